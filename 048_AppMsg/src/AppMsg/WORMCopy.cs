@@ -1,0 +1,400 @@
+//##################################################################
+//#   Auto generated code. Do not Edit!
+//#   Generation Time: 2022/04/08 15:23:06.407
+//#   Source File Name: outputcs//AppMsg/WORMCopy.cs
+//#
+//#   Constant Definition for Class: AppMsg.WORMCopy
+//#
+
+
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+
+namespace AppMsg {
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: WORMCopy
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+
+    [System.Serializable()]
+    //
+    // Constant Proto Data
+    // AppMsg::WORMCopy
+    [ProtoContract]
+    [ProtoClass(517808424)]
+    [XmlRoot("App_WORMCopy", Namespace="", IsNullable=false)]
+    //
+    public class WORMCopy : ProcessingInfoBase {
+
+        private string authCodeField;
+        private bool authCodeFieldSpecified;
+        private CvEntitiesMsg.StoragePolicyCopyEntity storagePolicyCopyField;
+        private bool storagePolicyCopyFieldSpecified;
+
+        [SensitiveAttribute]
+        [XmlAttribute]
+        [ProtoMember(5696437)]
+        /// <summary>
+        /// <para>Description: This field stores WORM auth code
+        /// </para>
+        /// </summary>
+#pragma warning disable CS0108 // hides inherited member
+        public string authCode {
+            get { return authCodeField; } 
+            set { 
+                this.authCodeField = value;
+                this.authCodeFieldSpecified = true;
+            }
+        }/// <val>This field stores WORM auth code</val>
+        
+        
+        public bool isauthCodeSet {
+            get { return authCodeFieldSpecified; } 
+            set {  }
+        }
+
+        [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [ProtoMember(7168162)]
+        public CvEntitiesMsg.StoragePolicyCopyEntity storagePolicyCopy {
+            get { return storagePolicyCopyField; } 
+            set { 
+                this.storagePolicyCopyField = value;
+                this.storagePolicyCopyFieldSpecified = true;
+            }
+        }
+        
+        public bool isstoragePolicyCopySet {
+            get { return storagePolicyCopyFieldSpecified; } 
+            set {  }
+        }
+#pragma warning restore CS0108
+
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: getClassDef
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Return the meta data class definition 
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override Cdef getClassDef()
+        {
+            return new Cdef("WORMCopy", "AppMsg", 517808424);
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: getFieldValue
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Return the field value 
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override bool getFieldValue(
+            int fieldId,
+            ref object fieldValue
+        )
+        {
+        switch(fieldId%10) {
+            case 2:
+                if (fieldId==7168162) {
+                    if (this.storagePolicyCopy==null) {
+                        fieldValue=new CvEntitiesMsg.StoragePolicyCopyEntity();
+                        return false;
+                    } else {
+                        fieldValue=this.storagePolicyCopy;
+                        return this.storagePolicyCopyFieldSpecified;
+                    }
+                }
+                break;
+            case 7:
+                if (fieldId==5696437) {
+                    fieldValue=this.authCode;
+                    return this.authCodeFieldSpecified;
+                }
+                break;
+        }
+            return base.getFieldValue(fieldId,ref fieldValue);
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: setFieldValue
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// set the field with the given value 
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override void setFieldValue(
+            int fieldId,
+            object fieldValue
+        )
+        {
+        switch(fieldId%10) {
+            case 2:
+                if (fieldId==7168162) {
+                    this.storagePolicyCopy=(CvEntitiesMsg.StoragePolicyCopyEntity)fieldValue;return;
+                }
+                break;
+            case 7:
+                if (fieldId==5696437) {
+                    this.authCode=(System.String)fieldValue;return;
+                }
+                break;
+        }
+            base.setFieldValue(fieldId,fieldValue); 
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: addMapEntryInField
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Add an Map Entry in the Field Value 
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override void addMapEntryInField(
+            int fieldId,
+            object fieldKeyContent,
+            object fieldValueContent
+        )
+        {
+        switch(fieldId%10) {
+        }
+             base.addMapEntryInField(fieldId,fieldKeyContent,fieldValueContent); 
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: getElementInstance
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Get an Element Instance for a List Field
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override object getElementInstance(
+            int fieldId
+        )
+        {
+        switch(fieldId%10) {
+        }
+             return null; 
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: getMapKeyInstance
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Get an Element Instance for a List Field
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override object getMapKeyInstance(
+            int fieldId
+        )
+        {
+        switch(fieldId%10) {
+        }
+             return null; 
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: getMapValueInstance
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Get an Value Instance for a Map Field
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override object getMapValueInstance(
+            int fieldId
+        )
+        {
+        switch(fieldId%10) {
+        }
+             return null; 
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: getNameToFieldId
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Return the field Id from the field name 
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override int getNameToFieldId(
+            string fieldName
+        )
+        {
+         switch(fieldName) {
+             case "authCode":
+                 return 5696437;
+             case "storagePolicyCopy":
+                 return 7168162;
+         }
+             return base.getNameToFieldId(fieldName); 
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: getFieldDef
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Return a field definition 
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override Fdef getFieldDef(
+            int fieldId
+        )
+        {
+        switch(fieldId%10) {
+            case 2:
+                if (fieldId==7168162) {
+                    return new Fdef("storagePolicyCopy",PrimitiveType.CLASS ,7168162,false,false);
+                }
+                break;
+            case 7:
+                if (fieldId==5696437) {
+                    return new Fdef("authCode",PrimitiveType.STRING ,5696437,false,false);
+                }
+                break;
+        }
+            return base.getFieldDef(fieldId);
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: getAllFields
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Return all the field definitions 
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override List<Fdef> getAllFields()
+        {
+            List<Fdef> allFields=base.getAllFields();
+            allFields.Add(new Fdef("authCode",PrimitiveType.STRING ,5696437,false,false));
+            allFields.Add(new Fdef("storagePolicyCopy",PrimitiveType.CLASS ,7168162,false,false));
+            return allFields;
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: getFieldAttribute
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Return a field attribute 
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override Attribute getFieldAttribute(
+            int fieldId,
+            AttributeEnum attributeName
+        )
+        {
+        switch(fieldId%10) {
+            case 2:
+                if (fieldId==7168162) {
+                    switch (attributeName) {
+                        case AttributeEnum.PROTOMEMBER:
+                            return new ProtoMember(7168162);
+                        case AttributeEnum.XMLELEMENT: {
+                            XmlElementAttribute n = new XmlElementAttribute();
+                            n.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                            return n;}
+                    }
+                    return null;
+                }
+                break;
+            case 7:
+                if (fieldId==5696437) {
+                    switch (attributeName) {
+                        case AttributeEnum.XMLATTRIBUTE:
+                            return new XmlAttributeAttribute();
+                        case AttributeEnum.PROTOMEMBER:
+                            return new ProtoMember(5696437);
+                        case AttributeEnum.SENSITIVE:
+                            return new SensitiveAttribute();
+                    }
+                    return null;
+                }
+                break;
+        }
+            return base.getFieldAttribute(fieldId,attributeName);
+        }
+
+/// <summary>
+/// <para>------------------------------------------------------------------------------
+/// </para><para>Name: getClassAttribute
+/// </para><para>
+/// </para><para>Description:
+/// </para><para>
+/// Return a class attribute 
+/// </para><para>-------------------------------------------------------------------------------
+/// </para><para>
+/// </para>
+/// </summary>
+        public override Attribute getClassAttribute(
+            AttributeEnum attributeName
+        )
+        {
+        switch (attributeName) {
+            case AttributeEnum.PROTOCONTRACT:
+                return new ProtoContract();
+            case AttributeEnum.PROTOCLASS:
+                return new ProtoClass(517808424);
+            case AttributeEnum.SERIALIZABLE:
+                return new System.SerializableAttribute();
+            case AttributeEnum.XMLROOT: {
+                XmlRootAttribute n = new XmlRootAttribute("App_WORMCopy");
+                n.Namespace = "";
+                n.IsNullable = false;
+                return n;}
+        }
+        return null;
+        }
+    }
+}

@@ -1,0 +1,3086 @@
+using System;
+using System.Collections.Generic;
+
+namespace CVModelsMsg
+{
+
+    [System.Serializable()]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2021353869)]
+    [System.Xml.Serialization.XmlRootAttribute("CVModels_CredentialDetailResponseMsgForWS", Namespace="", IsNullable=false)]
+    public class CredentialDetailResponseMsgForWS : ProcessingInfoBase
+    {
+        private string sslCaField;
+        private bool sslCaFieldSpecified;
+        private ManagedIdentityCredential MICredField;
+        private bool MICredFieldSpecified;
+        private string accessKeyIdField;
+        private bool accessKeyIdFieldSpecified;
+        private string k8namespaceField;
+        private bool k8namespaceFieldSpecified;
+        private string keyValueField;
+        private bool keyValueFieldSpecified;
+        private bool useSSHKeyField;
+        private bool useSSHKeyFieldSpecified;
+        private string dbNameField;
+        private bool dbNameFieldSpecified;
+        private int errorCodeField;
+        private bool errorCodeFieldSpecified;
+        private string publicKeyField;
+        private bool publicKeyFieldSpecified;
+        private bool autoLoginField;
+        private bool autoLoginFieldSpecified;
+        private string privateKeysPasswordField;
+        private bool privateKeysPasswordFieldSpecified;
+        private string tenancyOCIDField;
+        private bool tenancyOCIDFieldSpecified;
+        private string organizationIdField;
+        private bool organizationIdFieldSpecified;
+        private bool xuserField;
+        private bool xuserFieldSpecified;
+        private string passwordField;
+        private bool passwordFieldSpecified;
+        private string roleArnField;
+        private bool roleArnFieldSpecified;
+        private string sslCAFileField;
+        private bool sslCAFileFieldSpecified;
+        private string appIdField;
+        private bool appIdFieldSpecified;
+        private string fingerprintField;
+        private bool fingerprintFieldSpecified;
+        private string clientSecretField;
+        private bool clientSecretFieldSpecified;
+        private int idField;
+        private bool idFieldSpecified;
+        private string serviceTokenField;
+        private bool serviceTokenFieldSpecified;
+        private string caCertificateField;
+        private bool caCertificateFieldSpecified;
+        private string userOCIDField;
+        private bool userOCIDFieldSpecified;
+        private string databaseCredentialTypeField;
+        private bool databaseCredentialTypeFieldSpecified;
+        private string tokenIdField;
+        private bool tokenIdFieldSpecified;
+        private string hdbuserstorekeyField;
+        private bool hdbuserstorekeyFieldSpecified;
+        private string accountTypeField;
+        private bool accountTypeFieldSpecified;
+        private string authParamTypeField;
+        private bool authParamTypeFieldSpecified;
+        private string chapUsernameField;
+        private bool chapUsernameFieldSpecified;
+        private string accessTokenField;
+        private bool accessTokenFieldSpecified;
+        private string organizationUrlField;
+        private bool organizationUrlFieldSpecified;
+        private bool useSSLField;
+        private bool useSSLFieldSpecified;
+        private string secretAccessKeyField;
+        private bool secretAccessKeyFieldSpecified;
+        private string arraySecretField;
+        private bool arraySecretFieldSpecified;
+        private string apiEndpointField;
+        private bool apiEndpointFieldSpecified;
+        private string sslPEMKeyFileField;
+        private bool sslPEMKeyFileFieldSpecified;
+        private string userAccountField;
+        private bool userAccountFieldSpecified;
+        private string nameField;
+        private bool nameFieldSpecified;
+        private bool useAdAuthenticationField;
+        private bool useAdAuthenticationFieldSpecified;
+        private string chapSecretField;
+        private bool chapSecretFieldSpecified;
+        private string applicationIdField;
+        private bool applicationIdFieldSpecified;
+        private string projectIdField;
+        private bool projectIdFieldSpecified;
+        private string applicationSecretField;
+        private bool applicationSecretFieldSpecified;
+        private ExternalCredentialInfo externalCredentialInfoField;
+        private bool externalCredentialInfoFieldSpecified;
+        private string applicationCertificatePasswordField;
+        private bool applicationCertificatePasswordFieldSpecified;
+        private string vendorTypeField;
+        private bool vendorTypeFieldSpecified;
+        private bool passwordlessAuthenticationField;
+        private bool passwordlessAuthenticationFieldSpecified;
+        private string authParamNameField;
+        private bool authParamNameFieldSpecified;
+        private string accountNameField;
+        private bool accountNameFieldSpecified;
+        private string certificateField;
+        private bool certificateFieldSpecified;
+        private string descriptionField;
+        private bool descriptionFieldSpecified;
+        private string accountIdentifierField;
+        private bool accountIdentifierFieldSpecified;
+        private string consumerSecretField;
+        private bool consumerSecretFieldSpecified;
+        private Security securityField;
+        private bool securityFieldSpecified;
+        private string certificateThumbprintField;
+        private bool certificateThumbprintFieldSpecified;
+        private string authTypeField;
+        private bool authTypeFieldSpecified;
+        private string sharedSecretField;
+        private bool sharedSecretFieldSpecified;
+        private string consumerKeyField;
+        private bool consumerKeyFieldSpecified;
+        private string configurationTypeField;
+        private bool configurationTypeFieldSpecified;
+        private string emailField;
+        private bool emailFieldSpecified;
+        private string objectIdField;
+        private bool objectIdFieldSpecified;
+        private string applicationNameField;
+        private bool applicationNameFieldSpecified;
+        private AzureEndpoints endpointsField;
+        private bool endpointsFieldSpecified;
+        private string clientIdField;
+        private bool clientIdFieldSpecified;
+        private bool isUseHdbStoreKeyField;
+        private bool isUseHdbStoreKeyFieldSpecified;
+        private string sslClientCertFileField;
+        private bool sslClientCertFileFieldSpecified;
+        private string certificateP12Field;
+        private bool certificateP12FieldSpecified;
+        private string keyNameField;
+        private bool keyNameFieldSpecified;
+        private string errorMessageField;
+        private bool errorMessageFieldSpecified;
+        private string externalIdField;
+        private bool externalIdFieldSpecified;
+        private string serviceAccountField;
+        private bool serviceAccountFieldSpecified;
+        private string serviceNameField;
+        private bool serviceNameFieldSpecified;
+        private string userNameField;
+        private bool userNameFieldSpecified;
+        private string privateKeyField;
+        private bool privateKeyFieldSpecified;
+        private string environmentField;
+        private bool environmentFieldSpecified;
+        private string sshKeyField;
+        private bool sshKeyFieldSpecified;
+        private string sslKeyField;
+        private bool sslKeyFieldSpecified;
+        private string tenantIdField;
+        private bool tenantIdFieldSpecified;
+        private string restAPIKeyField;
+        private bool restAPIKeyFieldSpecified;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(9073546)]
+        public string sslCa
+        {
+            get
+            {
+                return this.sslCaField;
+            }
+            // Any assignment, including null, marks the field as set, so setting null is still
+            // reported as specified.
+            set
+            {
+                this.sslCaField = value;
+                this.sslCaFieldSpecified = true;
+            }
+        }
+
+        /// <summary>
+        /// The Set flag is true only after the setter has run, even with null, and is never
+        /// cleared, since the setter on this property ignores its value. The flag, not the value,
+        /// decides what getFieldValue reports as present. Every is...Set property below follows
+        /// this same pattern.
+        /// </summary>
+        public bool issslCaSet
+        {
+            get { return this.sslCaFieldSpecified; }
+            // Assignments are discarded. The empty setter lets serializers that need a writable
+            // property see this one without changing state.
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(9046282)]
+        public ManagedIdentityCredential MICred
+        {
+            get
+            {
+                return this.MICredField;
+            }
+            set
+            {
+                this.MICredField = value;
+                this.MICredFieldSpecified = true;
+            }
+        }
+
+        public bool isMICredSet
+        {
+            get { return this.MICredFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(5678294)]
+        public string accessKeyId
+        {
+            get
+            {
+                return this.accessKeyIdField;
+            }
+            set
+            {
+                this.accessKeyIdField = value;
+                this.accessKeyIdFieldSpecified = true;
+            }
+        }
+
+        public bool isaccessKeyIdSet
+        {
+            get { return this.accessKeyIdFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(4901582)]
+        public string k8namespace
+        {
+            get
+            {
+                return this.k8namespaceField;
+            }
+            set
+            {
+                this.k8namespaceField = value;
+                this.k8namespaceFieldSpecified = true;
+            }
+        }
+
+        public bool isk8namespaceSet
+        {
+            get { return this.k8namespaceFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(5711442)]
+        public string keyValue
+        {
+            get
+            {
+                return this.keyValueField;
+            }
+            set
+            {
+                this.keyValueField = value;
+                this.keyValueFieldSpecified = true;
+            }
+        }
+
+        public bool iskeyValueSet
+        {
+            get { return this.keyValueFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(10026910)]
+        public bool useSSHKey
+        {
+            get
+            {
+                return this.useSSHKeyField;
+            }
+            set
+            {
+                this.useSSHKeyField = value;
+                this.useSSHKeyFieldSpecified = true;
+            }
+        }
+
+        public bool isuseSSHKeySet
+        {
+            get { return this.useSSHKeyFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(3050537)]
+        public string dbName
+        {
+            get
+            {
+                return this.dbNameField;
+            }
+            set
+            {
+                this.dbNameField = value;
+                this.dbNameFieldSpecified = true;
+            }
+        }
+
+        public bool isdbNameSet
+        {
+            get { return this.dbNameFieldSpecified; }
+            set { }
+        }
+
+        /// <summary>
+        /// The Required marker here is mirrored in getFieldAttribute. An unassigned errorCode reads
+        /// as 0 while iserrorCodeSet stays false.
+        /// </summary>
+        [XmlManagedMsg.Required()]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(10268693)]
+        public int errorCode
+        {
+            get
+            {
+                return this.errorCodeField;
+            }
+            set
+            {
+                this.errorCodeField = value;
+                this.errorCodeFieldSpecified = true;
+            }
+        }
+
+        public bool iserrorCodeSet
+        {
+            get { return this.errorCodeFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(4058934)]
+        public string publicKey
+        {
+            get
+            {
+                return this.publicKeyField;
+            }
+            set
+            {
+                this.publicKeyField = value;
+                this.publicKeyFieldSpecified = true;
+            }
+        }
+
+        public bool ispublicKeySet
+        {
+            get { return this.publicKeyFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(16209658)]
+        public bool autoLogin
+        {
+            get
+            {
+                return this.autoLoginField;
+            }
+            set
+            {
+                this.autoLoginField = value;
+                this.autoLoginFieldSpecified = true;
+            }
+        }
+
+        public bool isautoLoginSet
+        {
+            get { return this.autoLoginFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(14443986)]
+        public string privateKeysPassword
+        {
+            get
+            {
+                return this.privateKeysPasswordField;
+            }
+            set
+            {
+                this.privateKeysPasswordField = value;
+                this.privateKeysPasswordFieldSpecified = true;
+            }
+        }
+
+        public bool isprivateKeysPasswordSet
+        {
+            get { return this.privateKeysPasswordFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(16750831)]
+        public string tenancyOCID
+        {
+            get
+            {
+                return this.tenancyOCIDField;
+            }
+            set
+            {
+                this.tenancyOCIDField = value;
+                this.tenancyOCIDFieldSpecified = true;
+            }
+        }
+
+        public bool istenancyOCIDSet
+        {
+            get { return this.tenancyOCIDFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(12481966)]
+        public string organizationId
+        {
+            get
+            {
+                return this.organizationIdField;
+            }
+            set
+            {
+                this.organizationIdField = value;
+                this.organizationIdFieldSpecified = true;
+            }
+        }
+
+        public bool isorganizationIdSet
+        {
+            get { return this.organizationIdFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(13758531)]
+        public bool xuser
+        {
+            get
+            {
+                return this.xuserField;
+            }
+            set
+            {
+                this.xuserField = value;
+                this.xuserFieldSpecified = true;
+            }
+        }
+
+        public bool isxuserSet
+        {
+            get { return this.xuserFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(9026203)]
+        public string password
+        {
+            get
+            {
+                return this.passwordField;
+            }
+            set
+            {
+                this.passwordField = value;
+                this.passwordFieldSpecified = true;
+            }
+        }
+
+        public bool ispasswordSet
+        {
+            get { return this.passwordFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(1123847)]
+        public string roleArn
+        {
+            get
+            {
+                return this.roleArnField;
+            }
+            set
+            {
+                this.roleArnField = value;
+                this.roleArnFieldSpecified = true;
+            }
+        }
+
+        public bool isroleArnSet
+        {
+            get { return this.roleArnFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(1054726)]
+        public string sslCAFile
+        {
+            get
+            {
+                return this.sslCAFileField;
+            }
+            set
+            {
+                this.sslCAFileField = value;
+                this.sslCAFileFieldSpecified = true;
+            }
+        }
+
+        public bool issslCAFileSet
+        {
+            get { return this.sslCAFileFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(9142044)]
+        public string appId
+        {
+            get
+            {
+                return this.appIdField;
+            }
+            set
+            {
+                this.appIdField = value;
+                this.appIdFieldSpecified = true;
+            }
+        }
+
+        public bool isappIdSet
+        {
+            get { return this.appIdFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(16574692)]
+        public string fingerprint
+        {
+            get
+            {
+                return this.fingerprintField;
+            }
+            set
+            {
+                this.fingerprintField = value;
+                this.fingerprintFieldSpecified = true;
+            }
+        }
+
+        public bool isfingerprintSet
+        {
+            get { return this.fingerprintFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(12708443)]
+        public string clientSecret
+        {
+            get
+            {
+                return this.clientSecretField;
+            }
+            set
+            {
+                this.clientSecretField = value;
+                this.clientSecretFieldSpecified = true;
+            }
+        }
+
+        public bool isclientSecretSet
+        {
+            get { return this.clientSecretFieldSpecified; }
+            set { }
+        }
+
+        /// <summary>
+        /// id has the smallest proto number in this class, 3355, which lands in bucket 5 of the
+        /// field switches.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(3355)]
+        public int id
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                this.idField = value;
+                this.idFieldSpecified = true;
+            }
+        }
+
+        public bool isidSet
+        {
+            get { return this.idFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(14216260)]
+        public string serviceToken
+        {
+            get
+            {
+                return this.serviceTokenField;
+            }
+            set
+            {
+                this.serviceTokenField = value;
+                this.serviceTokenFieldSpecified = true;
+            }
+        }
+
+        public bool isserviceTokenSet
+        {
+            get { return this.serviceTokenFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(12850777)]
+        public string caCertificate
+        {
+            get
+            {
+                return this.caCertificateField;
+            }
+            set
+            {
+                this.caCertificateField = value;
+                this.caCertificateFieldSpecified = true;
+            }
+        }
+
+        public bool iscaCertificateSet
+        {
+            get { return this.caCertificateFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(1768506)]
+        public string userOCID
+        {
+            get
+            {
+                return this.userOCIDField;
+            }
+            set
+            {
+                this.userOCIDField = value;
+                this.userOCIDFieldSpecified = true;
+            }
+        }
+
+        public bool isuserOCIDSet
+        {
+            get { return this.userOCIDFieldSpecified; }
+            set { }
+        }
+
+        [XmlManagedMsg.Required()]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(11276940)]
+        public string databaseCredentialType
+        {
+            get
+            {
+                return this.databaseCredentialTypeField;
+            }
+            set
+            {
+                this.databaseCredentialTypeField = value;
+                this.databaseCredentialTypeFieldSpecified = true;
+            }
+        }
+
+        public bool isdatabaseCredentialTypeSet
+        {
+            get { return this.databaseCredentialTypeFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(13641972)]
+        public string tokenId
+        {
+            get
+            {
+                return this.tokenIdField;
+            }
+            set
+            {
+                this.tokenIdField = value;
+                this.tokenIdFieldSpecified = true;
+            }
+        }
+
+        public bool istokenIdSet
+        {
+            get { return this.tokenIdFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(11028623)]
+        public string hdbuserstorekey
+        {
+            get
+            {
+                return this.hdbuserstorekeyField;
+            }
+            set
+            {
+                this.hdbuserstorekeyField = value;
+                this.hdbuserstorekeyFieldSpecified = true;
+            }
+        }
+
+        public bool ishdbuserstorekeySet
+        {
+            get { return this.hdbuserstorekeyFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(10530567)]
+        public string accountType
+        {
+            get
+            {
+                return this.accountTypeField;
+            }
+            set
+            {
+                this.accountTypeField = value;
+                this.accountTypeFieldSpecified = true;
+            }
+        }
+
+        public bool isaccountTypeSet
+        {
+            get { return this.accountTypeFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(3550367)]
+        public string authParamType
+        {
+            get
+            {
+                return this.authParamTypeField;
+            }
+            set
+            {
+                this.authParamTypeField = value;
+                this.authParamTypeFieldSpecified = true;
+            }
+        }
+
+        public bool isauthParamTypeSet
+        {
+            get { return this.authParamTypeFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(6548554)]
+        public string chapUsername
+        {
+            get
+            {
+                return this.chapUsernameField;
+            }
+            set
+            {
+                this.chapUsernameField = value;
+                this.chapUsernameFieldSpecified = true;
+            }
+        }
+
+        public bool ischapUsernameSet
+        {
+            get { return this.chapUsernameFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(14275317)]
+        public string accessToken
+        {
+            get
+            {
+                return this.accessTokenField;
+            }
+            set
+            {
+                this.accessTokenField = value;
+                this.accessTokenFieldSpecified = true;
+            }
+        }
+
+        public bool isaccessTokenSet
+        {
+            get { return this.accessTokenFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(1077052)]
+        public string organizationUrl
+        {
+            get
+            {
+                return this.organizationUrlField;
+            }
+            set
+            {
+                this.organizationUrlField = value;
+                this.organizationUrlFieldSpecified = true;
+            }
+        }
+
+        public bool isorganizationUrlSet
+        {
+            get { return this.organizationUrlFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(2800389)]
+        public bool useSSL
+        {
+            get
+            {
+                return this.useSSLField;
+            }
+            set
+            {
+                this.useSSLField = value;
+                this.useSSLFieldSpecified = true;
+            }
+        }
+
+        public bool isuseSSLSet
+        {
+            get { return this.useSSLFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(12262795)]
+        public string secretAccessKey
+        {
+            get
+            {
+                return this.secretAccessKeyField;
+            }
+            set
+            {
+                this.secretAccessKeyField = value;
+                this.secretAccessKeyFieldSpecified = true;
+            }
+        }
+
+        public bool issecretAccessKeySet
+        {
+            get { return this.secretAccessKeyFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(5883497)]
+        public string arraySecret
+        {
+            get
+            {
+                return this.arraySecretField;
+            }
+            set
+            {
+                this.arraySecretField = value;
+                this.arraySecretFieldSpecified = true;
+            }
+        }
+
+        public bool isarraySecretSet
+        {
+            get { return this.arraySecretFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(8143311)]
+        public string apiEndpoint
+        {
+            get
+            {
+                return this.apiEndpointField;
+            }
+            set
+            {
+                this.apiEndpointField = value;
+                this.apiEndpointFieldSpecified = true;
+            }
+        }
+
+        public bool isapiEndpointSet
+        {
+            get { return this.apiEndpointFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(14400367)]
+        public string sslPEMKeyFile
+        {
+            get
+            {
+                return this.sslPEMKeyFileField;
+            }
+            set
+            {
+                this.sslPEMKeyFileField = value;
+                this.sslPEMKeyFileFieldSpecified = true;
+            }
+        }
+
+        public bool issslPEMKeyFileSet
+        {
+            get { return this.sslPEMKeyFileFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(13986786)]
+        public string userAccount
+        {
+            get
+            {
+                return this.userAccountField;
+            }
+            set
+            {
+                this.userAccountField = value;
+                this.userAccountFieldSpecified = true;
+            }
+        }
+
+        public bool isuserAccountSet
+        {
+            get { return this.userAccountFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(3373707)]
+        public string name
+        {
+            get
+            {
+                return this.nameField;
+            }
+            set
+            {
+                this.nameField = value;
+                this.nameFieldSpecified = true;
+            }
+        }
+
+        public bool isnameSet
+        {
+            get { return this.nameFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(1662242)]
+        public bool useAdAuthentication
+        {
+            get
+            {
+                return this.useAdAuthenticationField;
+            }
+            set
+            {
+                this.useAdAuthenticationField = value;
+                this.useAdAuthenticationFieldSpecified = true;
+            }
+        }
+
+        public bool isuseAdAuthenticationSet
+        {
+            get { return this.useAdAuthenticationFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(10485540)]
+        public string chapSecret
+        {
+            get
+            {
+                return this.chapSecretField;
+            }
+            set
+            {
+                this.chapSecretField = value;
+                this.chapSecretFieldSpecified = true;
+            }
+        }
+
+        public bool ischapSecretSet
+        {
+            get { return this.chapSecretFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(12057227)]
+        public string applicationId
+        {
+            get
+            {
+                return this.applicationIdField;
+            }
+            set
+            {
+                this.applicationIdField = value;
+                this.applicationIdFieldSpecified = true;
+            }
+        }
+
+        public bool isapplicationIdSet
+        {
+            get { return this.applicationIdFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(11137556)]
+        public string projectId
+        {
+            get
+            {
+                return this.projectIdField;
+            }
+            set
+            {
+                this.projectIdField = value;
+                this.projectIdFieldSpecified = true;
+            }
+        }
+
+        public bool isprojectIdSet
+        {
+            get { return this.projectIdFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(2032672)]
+        public string applicationSecret
+        {
+            get
+            {
+                return this.applicationSecretField;
+            }
+            set
+            {
+                this.applicationSecretField = value;
+                this.applicationSecretFieldSpecified = true;
+            }
+        }
+
+        public bool isapplicationSecretSet
+        {
+            get { return this.applicationSecretFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(1109584)]
+        public ExternalCredentialInfo externalCredentialInfo
+        {
+            get
+            {
+                return this.externalCredentialInfoField;
+            }
+            set
+            {
+                this.externalCredentialInfoField = value;
+                this.externalCredentialInfoFieldSpecified = true;
+            }
+        }
+
+        public bool isexternalCredentialInfoSet
+        {
+            get { return this.externalCredentialInfoFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(10648034)]
+        public string applicationCertificatePassword
+        {
+            get
+            {
+                return this.applicationCertificatePasswordField;
+            }
+            set
+            {
+                this.applicationCertificatePasswordField = value;
+                this.applicationCertificatePasswordFieldSpecified = true;
+            }
+        }
+
+        public bool isapplicationCertificatePasswordSet
+        {
+            get { return this.applicationCertificatePasswordFieldSpecified; }
+            set { }
+        }
+
+        [XmlManagedMsg.Required()]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(6472866)]
+        public string vendorType
+        {
+            get
+            {
+                return this.vendorTypeField;
+            }
+            set
+            {
+                this.vendorTypeField = value;
+                this.vendorTypeFieldSpecified = true;
+            }
+        }
+
+        public bool isvendorTypeSet
+        {
+            get { return this.vendorTypeFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(948812)]
+        public bool passwordlessAuthentication
+        {
+            get
+            {
+                return this.passwordlessAuthenticationField;
+            }
+            set
+            {
+                this.passwordlessAuthenticationField = value;
+                this.passwordlessAuthenticationFieldSpecified = true;
+            }
+        }
+
+        public bool ispasswordlessAuthenticationSet
+        {
+            get { return this.passwordlessAuthenticationFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(3348464)]
+        public string authParamName
+        {
+            get
+            {
+                return this.authParamNameField;
+            }
+            set
+            {
+                this.authParamNameField = value;
+                this.authParamNameFieldSpecified = true;
+            }
+        }
+
+        public bool isauthParamNameSet
+        {
+            get { return this.authParamNameFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(10328664)]
+        public string accountName
+        {
+            get
+            {
+                return this.accountNameField;
+            }
+            set
+            {
+                this.accountNameField = value;
+                this.accountNameFieldSpecified = true;
+            }
+        }
+
+        public bool isaccountNameSet
+        {
+            get { return this.accountNameFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(6242711)]
+        public string certificate
+        {
+            get
+            {
+                return this.certificateField;
+            }
+            set
+            {
+                this.certificateField = value;
+                this.certificateFieldSpecified = true;
+            }
+        }
+
+        public bool iscertificateSet
+        {
+            get { return this.certificateFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(3507196)]
+        public string description
+        {
+            get
+            {
+                return this.descriptionField;
+            }
+            set
+            {
+                this.descriptionField = value;
+                this.descriptionFieldSpecified = true;
+            }
+        }
+
+        public bool isdescriptionSet
+        {
+            get { return this.descriptionFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(16580278)]
+        public string accountIdentifier
+        {
+            get
+            {
+                return this.accountIdentifierField;
+            }
+            set
+            {
+                this.accountIdentifierField = value;
+                this.accountIdentifierFieldSpecified = true;
+            }
+        }
+
+        public bool isaccountIdentifierSet
+        {
+            get { return this.accountIdentifierFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(1535558)]
+        public string consumerSecret
+        {
+            get
+            {
+                return this.consumerSecretField;
+            }
+            set
+            {
+                this.consumerSecretField = value;
+                this.consumerSecretFieldSpecified = true;
+            }
+        }
+
+        public bool isconsumerSecretSet
+        {
+            get { return this.consumerSecretFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(9598784)]
+        public Security security
+        {
+            get
+            {
+                return this.securityField;
+            }
+            set
+            {
+                this.securityField = value;
+                this.securityFieldSpecified = true;
+            }
+        }
+
+        public bool issecuritySet
+        {
+            get { return this.securityFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(5833614)]
+        public string certificateThumbprint
+        {
+            get
+            {
+                return this.certificateThumbprintField;
+            }
+            set
+            {
+                this.certificateThumbprintField = value;
+                this.certificateThumbprintFieldSpecified = true;
+            }
+        }
+
+        public bool iscertificateThumbprintSet
+        {
+            get { return this.certificateThumbprintFieldSpecified; }
+            set { }
+        }
+
+        [XmlManagedMsg.Required()]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(6212866)]
+        public string authType
+        {
+            get
+            {
+                return this.authTypeField;
+            }
+            set
+            {
+                this.authTypeField = value;
+                this.authTypeFieldSpecified = true;
+            }
+        }
+
+        public bool isauthTypeSet
+        {
+            get { return this.authTypeFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(2705269)]
+        public string sharedSecret
+        {
+            get
+            {
+                return this.sharedSecretField;
+            }
+            set
+            {
+                this.sharedSecretField = value;
+                this.sharedSecretFieldSpecified = true;
+            }
+        }
+
+        public bool issharedSecretSet
+        {
+            get { return this.sharedSecretFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(13997705)]
+        public string consumerKey
+        {
+            get
+            {
+                return this.consumerKeyField;
+            }
+            set
+            {
+                this.consumerKeyField = value;
+                this.consumerKeyFieldSpecified = true;
+            }
+        }
+
+        public bool isconsumerKeySet
+        {
+            get { return this.consumerKeyFieldSpecified; }
+            set { }
+        }
+
+        [XmlManagedMsg.Required()]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(789840)]
+        public string configurationType
+        {
+            get
+            {
+                return this.configurationTypeField;
+            }
+            set
+            {
+                this.configurationTypeField = value;
+                this.configurationTypeFieldSpecified = true;
+            }
+        }
+
+        public bool isconfigurationTypeSet
+        {
+            get { return this.configurationTypeFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(12733340)]
+        public string email
+        {
+            get
+            {
+                return this.emailField;
+            }
+            set
+            {
+                this.emailField = value;
+                this.emailFieldSpecified = true;
+            }
+        }
+
+        public bool isemailSet
+        {
+            get { return this.emailFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(6609082)]
+        public string objectId
+        {
+            get
+            {
+                return this.objectIdField;
+            }
+            set
+            {
+                this.objectIdField = value;
+                this.objectIdFieldSpecified = true;
+            }
+        }
+
+        public bool isobjectIdSet
+        {
+            get { return this.objectIdFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(10865659)]
+        public string applicationName
+        {
+            get
+            {
+                return this.applicationNameField;
+            }
+            set
+            {
+                this.applicationNameField = value;
+                this.applicationNameFieldSpecified = true;
+            }
+        }
+
+        public bool isapplicationNameSet
+        {
+            get { return this.applicationNameFieldSpecified; }
+            set { }
+        }
+
+        /// <summary>
+        /// The text here is repeated in getFieldAttribute, so the two copies must change together.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.TextAttribute(text = "Endpoints for Authentication, Storage and Management")]
+        [XmlManagedMsg.ProtoMember(1873278)]
+        public AzureEndpoints endpoints
+        {
+            get
+            {
+                return this.endpointsField;
+            }
+            set
+            {
+                this.endpointsField = value;
+                this.endpointsFieldSpecified = true;
+            }
+        }
+
+        public bool isendpointsSet
+        {
+            get { return this.endpointsFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(2438726)]
+        public string clientId
+        {
+            get
+            {
+                return this.clientIdField;
+            }
+            set
+            {
+                this.clientIdField = value;
+                this.clientIdFieldSpecified = true;
+            }
+        }
+
+        public bool isclientIdSet
+        {
+            get { return this.clientIdFieldSpecified; }
+            set { }
+        }
+
+        /// <summary>
+        /// The presence flag for this property is named isisUseHdbStoreKeySet, formed by prefixing
+        /// "is" to the property name.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(6530695)]
+        public bool isUseHdbStoreKey
+        {
+            get
+            {
+                return this.isUseHdbStoreKeyField;
+            }
+            set
+            {
+                this.isUseHdbStoreKeyField = value;
+                this.isUseHdbStoreKeyFieldSpecified = true;
+            }
+        }
+
+        public bool isisUseHdbStoreKeySet
+        {
+            get { return this.isUseHdbStoreKeyFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(3253207)]
+        public string sslClientCertFile
+        {
+            get
+            {
+                return this.sslClientCertFileField;
+            }
+            set
+            {
+                this.sslClientCertFileField = value;
+                this.sslClientCertFileFieldSpecified = true;
+            }
+        }
+
+        public bool issslClientCertFileSet
+        {
+            get { return this.sslClientCertFileFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(1242490)]
+        public string certificateP12
+        {
+            get
+            {
+                return this.certificateP12Field;
+            }
+            set
+            {
+                this.certificateP12Field = value;
+                this.certificateP12FieldSpecified = true;
+            }
+        }
+
+        public bool iscertificateP12Set
+        {
+            get { return this.certificateP12FieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(6440330)]
+        public string keyName
+        {
+            get
+            {
+                return this.keyNameField;
+            }
+            set
+            {
+                this.keyNameField = value;
+                this.keyNameFieldSpecified = true;
+            }
+        }
+
+        public bool iskeyNameSet
+        {
+            get { return this.keyNameFieldSpecified; }
+            set { }
+        }
+
+        [XmlManagedMsg.Required()]
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(12053727)]
+        public string errorMessage
+        {
+            get
+            {
+                return this.errorMessageField;
+            }
+            set
+            {
+                this.errorMessageField = value;
+                this.errorMessageFieldSpecified = true;
+            }
+        }
+
+        public bool iserrorMessageSet
+        {
+            get { return this.errorMessageFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(11511366)]
+        public string externalId
+        {
+            get
+            {
+                return this.externalIdField;
+            }
+            set
+            {
+                this.externalIdField = value;
+                this.externalIdFieldSpecified = true;
+            }
+        }
+
+        public bool isexternalIdSet
+        {
+            get { return this.externalIdFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(5395896)]
+        public string serviceAccount
+        {
+            get
+            {
+                return this.serviceAccountField;
+            }
+            set
+            {
+                this.serviceAccountField = value;
+                this.serviceAccountFieldSpecified = true;
+            }
+        }
+
+        public bool isserviceAccountSet
+        {
+            get { return this.serviceAccountFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(807648)]
+        public string serviceName
+        {
+            get
+            {
+                return this.serviceNameField;
+            }
+            set
+            {
+                this.serviceNameField = value;
+                this.serviceNameFieldSpecified = true;
+            }
+        }
+
+        public bool isserviceNameSet
+        {
+            get { return this.serviceNameFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(1768694)]
+        public string userName
+        {
+            get
+            {
+                return this.userNameField;
+            }
+            set
+            {
+                this.userNameField = value;
+                this.userNameFieldSpecified = true;
+            }
+        }
+
+        public bool isuserNameSet
+        {
+            get { return this.userNameFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(2977244)]
+        public string privateKey
+        {
+            get
+            {
+                return this.privateKeyField;
+            }
+            set
+            {
+                this.privateKeyField = value;
+                this.privateKeyFieldSpecified = true;
+            }
+        }
+
+        public bool isprivateKeySet
+        {
+            get { return this.privateKeyFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(14758419)]
+        public string environment
+        {
+            get
+            {
+                return this.environmentField;
+            }
+            set
+            {
+                this.environmentField = value;
+                this.environmentFieldSpecified = true;
+            }
+        }
+
+        public bool isenvironmentSet
+        {
+            get { return this.environmentFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(12733239)]
+        public string sshKey
+        {
+            get
+            {
+                return this.sshKeyField;
+            }
+            set
+            {
+                this.sshKeyField = value;
+                this.sshKeyFieldSpecified = true;
+            }
+        }
+
+        public bool issshKeySet
+        {
+            get { return this.sshKeyFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(12852403)]
+        public string sslKey
+        {
+            get
+            {
+                return this.sslKeyField;
+            }
+            set
+            {
+                this.sslKeyField = value;
+                this.sslKeyFieldSpecified = true;
+            }
+        }
+
+        public bool issslKeySet
+        {
+            get { return this.sslKeyFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(1929061)]
+        public string tenantId
+        {
+            get
+            {
+                return this.tenantIdField;
+            }
+            set
+            {
+                this.tenantIdField = value;
+                this.tenantIdFieldSpecified = true;
+            }
+        }
+
+        public bool istenantIdSet
+        {
+            get { return this.tenantIdFieldSpecified; }
+            set { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(10672857)]
+        public string restAPIKey
+        {
+            get
+            {
+                return this.restAPIKeyField;
+            }
+            set
+            {
+                this.restAPIKeyField = value;
+                this.restAPIKeyFieldSpecified = true;
+            }
+        }
+
+        public bool isrestAPIKeySet
+        {
+            get { return this.restAPIKeyFieldSpecified; }
+            set { }
+        }
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            // The numeric class id must match ProtoClass on the class and in getClassAttribute.
+            return new XmlManagedMsg.Cdef("CredentialDetailResponseMsgForWS", "CVModelsMsg", 2021353869);
+        }
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            // Field ids are bucketed by their last decimal digit so each lookup compares only
+            // against ids sharing that digit. Example: 10026910 % 10 is 0, so useSSHKey is tested
+            // in case 0. A new field must go in the case matching its id's last digit, or this
+            // method will fall through to the base class and report it as unknown.
+            switch (fieldId % 10)
+            {
+                case 0:
+                    if (fieldId == 10026910) { fieldValue = this.useSSHKey; return useSSHKeyFieldSpecified; }
+                    if (fieldId == 14216260) { fieldValue = this.serviceToken; return serviceTokenFieldSpecified; }
+                    if (fieldId == 11276940) { fieldValue = this.databaseCredentialType; return databaseCredentialTypeFieldSpecified; }
+                    if (fieldId == 10485540) { fieldValue = this.chapSecret; return chapSecretFieldSpecified; }
+                    if (fieldId == 789840) { fieldValue = this.configurationType; return configurationTypeFieldSpecified; }
+                    if (fieldId == 12733340) { fieldValue = this.email; return emailFieldSpecified; }
+                    if (fieldId == 1242490) { fieldValue = this.certificateP12; return certificateP12FieldSpecified; }
+                    if (fieldId == 6440330) { fieldValue = this.keyName; return keyNameFieldSpecified; }
+                    break;
+                case 1:
+                    if (fieldId == 16750831) { fieldValue = this.tenancyOCID; return tenancyOCIDFieldSpecified; }
+                    if (fieldId == 13758531) { fieldValue = this.xuser; return xuserFieldSpecified; }
+                    if (fieldId == 8143311) { fieldValue = this.apiEndpoint; return apiEndpointFieldSpecified; }
+                    if (fieldId == 6242711) { fieldValue = this.certificate; return certificateFieldSpecified; }
+                    if (fieldId == 1929061) { fieldValue = this.tenantId; return tenantIdFieldSpecified; }
+                    break;
+                case 2:
+                    // A null nested message is returned as a fresh empty ManagedIdentityCredential
+                    // with false, so callers never receive null for this object field. They must
+                    // check the return value rather than the output, since the output is always
+                    // non-null.
+                    if (fieldId == 9046282) { if (this.MICred == null) { fieldValue = new ManagedIdentityCredential(); return false; } fieldValue = this.MICred; return MICredFieldSpecified; }
+                    if (fieldId == 4901582) { fieldValue = this.k8namespace; return k8namespaceFieldSpecified; }
+                    if (fieldId == 5711442) { fieldValue = this.keyValue; return keyValueFieldSpecified; }
+                    if (fieldId == 16574692) { fieldValue = this.fingerprint; return fingerprintFieldSpecified; }
+                    if (fieldId == 13641972) { fieldValue = this.tokenId; return tokenIdFieldSpecified; }
+                    if (fieldId == 1077052) { fieldValue = this.organizationUrl; return organizationUrlFieldSpecified; }
+                    if (fieldId == 1662242) { fieldValue = this.useAdAuthentication; return useAdAuthenticationFieldSpecified; }
+                    if (fieldId == 2032672) { fieldValue = this.applicationSecret; return applicationSecretFieldSpecified; }
+                    if (fieldId == 948812) { fieldValue = this.passwordlessAuthentication; return passwordlessAuthenticationFieldSpecified; }
+                    if (fieldId == 6609082) { fieldValue = this.objectId; return objectIdFieldSpecified; }
+                    break;
+                case 3:
+                    if (fieldId == 10268693) { fieldValue = this.errorCode; return errorCodeFieldSpecified; }
+                    if (fieldId == 9026203) { fieldValue = this.password; return passwordFieldSpecified; }
+                    if (fieldId == 12708443) { fieldValue = this.clientSecret; return clientSecretFieldSpecified; }
+                    if (fieldId == 11028623) { fieldValue = this.hdbuserstorekey; return hdbuserstorekeyFieldSpecified; }
+                    if (fieldId == 12852403) { fieldValue = this.sslKey; return sslKeyFieldSpecified; }
+                    break;
+                case 4:
+                    if (fieldId == 5678294) { fieldValue = this.accessKeyId; return accessKeyIdFieldSpecified; }
+                    if (fieldId == 4058934) { fieldValue = this.publicKey; return publicKeyFieldSpecified; }
+                    if (fieldId == 9142044) { fieldValue = this.appId; return appIdFieldSpecified; }
+                    if (fieldId == 6548554) { fieldValue = this.chapUsername; return chapUsernameFieldSpecified; }
+                    // Like MICred, a null externalCredentialInfo yields a new empty instance and
+                    // false. An assigned non-null value returns the specified flag instead.
+                    if (fieldId == 1109584) { if (this.externalCredentialInfo == null) { fieldValue = new ExternalCredentialInfo(); return false; } fieldValue = this.externalCredentialInfo; return externalCredentialInfoFieldSpecified; }
+                    if (fieldId == 10648034) { fieldValue = this.applicationCertificatePassword; return applicationCertificatePasswordFieldSpecified; }
+                    if (fieldId == 3348464) { fieldValue = this.authParamName; return authParamNameFieldSpecified; }
+                    if (fieldId == 10328664) { fieldValue = this.accountName; return accountNameFieldSpecified; }
+                    // A null security object is replaced in the output by a new Security and
+                    // reported as not set.
+                    if (fieldId == 9598784) { if (this.security == null) { fieldValue = new Security(); return false; } fieldValue = this.security; return securityFieldSpecified; }
+                    if (fieldId == 5833614) { fieldValue = this.certificateThumbprint; return certificateThumbprintFieldSpecified; }
+                    if (fieldId == 1768694) { fieldValue = this.userName; return userNameFieldSpecified; }
+                    if (fieldId == 2977244) { fieldValue = this.privateKey; return privateKeyFieldSpecified; }
+                    break;
+                case 5:
+                    if (fieldId == 3355) { fieldValue = this.id; return idFieldSpecified; }
+                    if (fieldId == 12262795) { fieldValue = this.secretAccessKey; return secretAccessKeyFieldSpecified; }
+                    if (fieldId == 13997705) { fieldValue = this.consumerKey; return consumerKeyFieldSpecified; }
+                    if (fieldId == 6530695) { fieldValue = this.isUseHdbStoreKey; return isUseHdbStoreKeyFieldSpecified; }
+                    break;
+                case 6:
+                    if (fieldId == 9073546) { fieldValue = this.sslCa; return sslCaFieldSpecified; }
+                    if (fieldId == 14443986) { fieldValue = this.privateKeysPassword; return privateKeysPasswordFieldSpecified; }
+                    if (fieldId == 12481966) { fieldValue = this.organizationId; return organizationIdFieldSpecified; }
+                    if (fieldId == 1054726) { fieldValue = this.sslCAFile; return sslCAFileFieldSpecified; }
+                    if (fieldId == 1768506) { fieldValue = this.userOCID; return userOCIDFieldSpecified; }
+                    if (fieldId == 13986786) { fieldValue = this.userAccount; return userAccountFieldSpecified; }
+                    if (fieldId == 11137556) { fieldValue = this.projectId; return projectIdFieldSpecified; }
+                    if (fieldId == 6472866) { fieldValue = this.vendorType; return vendorTypeFieldSpecified; }
+                    if (fieldId == 3507196) { fieldValue = this.description; return descriptionFieldSpecified; }
+                    if (fieldId == 6212866) { fieldValue = this.authType; return authTypeFieldSpecified; }
+                    if (fieldId == 2438726) { fieldValue = this.clientId; return clientIdFieldSpecified; }
+                    if (fieldId == 11511366) { fieldValue = this.externalId; return externalIdFieldSpecified; }
+                    if (fieldId == 5395896) { fieldValue = this.serviceAccount; return serviceAccountFieldSpecified; }
+                    break;
+                case 7:
+                    if (fieldId == 3050537) { fieldValue = this.dbName; return dbNameFieldSpecified; }
+                    if (fieldId == 1123847) { fieldValue = this.roleArn; return roleArnFieldSpecified; }
+                    if (fieldId == 12850777) { fieldValue = this.caCertificate; return caCertificateFieldSpecified; }
+                    if (fieldId == 10530567) { fieldValue = this.accountType; return accountTypeFieldSpecified; }
+                    if (fieldId == 3550367) { fieldValue = this.authParamType; return authParamTypeFieldSpecified; }
+                    if (fieldId == 14275317) { fieldValue = this.accessToken; return accessTokenFieldSpecified; }
+                    if (fieldId == 5883497) { fieldValue = this.arraySecret; return arraySecretFieldSpecified; }
+                    if (fieldId == 14400367) { fieldValue = this.sslPEMKeyFile; return sslPEMKeyFileFieldSpecified; }
+                    if (fieldId == 3373707) { fieldValue = this.name; return nameFieldSpecified; }
+                    if (fieldId == 12057227) { fieldValue = this.applicationId; return applicationIdFieldSpecified; }
+                    if (fieldId == 3253207) { fieldValue = this.sslClientCertFile; return sslClientCertFileFieldSpecified; }
+                    if (fieldId == 12053727) { fieldValue = this.errorMessage; return errorMessageFieldSpecified; }
+                    if (fieldId == 10672857) { fieldValue = this.restAPIKey; return restAPIKeyFieldSpecified; }
+                    break;
+                case 8:
+                    if (fieldId == 16209658) { fieldValue = this.autoLogin; return autoLoginFieldSpecified; }
+                    if (fieldId == 16580278) { fieldValue = this.accountIdentifier; return accountIdentifierFieldSpecified; }
+                    if (fieldId == 1535558) { fieldValue = this.consumerSecret; return consumerSecretFieldSpecified; }
+                    // A null endpoints object comes back as a new AzureEndpoints with false,
+                    // matching the other nested message fields.
+                    if (fieldId == 1873278) { if (this.endpoints == null) { fieldValue = new AzureEndpoints(); return false; } fieldValue = this.endpoints; return endpointsFieldSpecified; }
+                    if (fieldId == 807648) { fieldValue = this.serviceName; return serviceNameFieldSpecified; }
+                    break;
+                case 9:
+                    if (fieldId == 2800389) { fieldValue = this.useSSL; return useSSLFieldSpecified; }
+                    if (fieldId == 2705269) { fieldValue = this.sharedSecret; return sharedSecretFieldSpecified; }
+                    if (fieldId == 10865659) { fieldValue = this.applicationName; return applicationNameFieldSpecified; }
+                    if (fieldId == 14758419) { fieldValue = this.environment; return environmentFieldSpecified; }
+                    if (fieldId == 12733239) { fieldValue = this.sshKey; return sshKeyFieldSpecified; }
+                    break;
+            }
+            // Ids not matched here, including any id that lands in the right bucket but equals
+            // none of its tests, are resolved by ProcessingInfoBase.
+            return base.getFieldValue(fieldId, ref fieldValue);
+        }
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            // This uses the same last-digit bucketing as getFieldValue, so both switches must list
+            // each id under the same case.
+            switch (fieldId % 10)
+            {
+                case 0:
+                    // The casts unbox directly, so the boxed value must be exactly the property's
+                    // type. A null passed for a bool or int field throws here, whereas a null for
+                    // a string or object field is stored and marks the field as set.
+                    if (fieldId == 10026910) { this.useSSHKey = (bool)fieldValue; return; }
+                    if (fieldId == 14216260) { this.serviceToken = (string)fieldValue; return; }
+                    if (fieldId == 11276940) { this.databaseCredentialType = (string)fieldValue; return; }
+                    if (fieldId == 10485540) { this.chapSecret = (string)fieldValue; return; }
+                    if (fieldId == 789840) { this.configurationType = (string)fieldValue; return; }
+                    if (fieldId == 12733340) { this.email = (string)fieldValue; return; }
+                    if (fieldId == 1242490) { this.certificateP12 = (string)fieldValue; return; }
+                    if (fieldId == 6440330) { this.keyName = (string)fieldValue; return; }
+                    break;
+                case 1:
+                    if (fieldId == 16750831) { this.tenancyOCID = (string)fieldValue; return; }
+                    if (fieldId == 13758531) { this.xuser = (bool)fieldValue; return; }
+                    if (fieldId == 8143311) { this.apiEndpoint = (string)fieldValue; return; }
+                    if (fieldId == 6242711) { this.certificate = (string)fieldValue; return; }
+                    if (fieldId == 1929061) { this.tenantId = (string)fieldValue; return; }
+                    break;
+                case 2:
+                    if (fieldId == 9046282) { this.MICred = (ManagedIdentityCredential)fieldValue; return; }
+                    if (fieldId == 4901582) { this.k8namespace = (string)fieldValue; return; }
+                    if (fieldId == 5711442) { this.keyValue = (string)fieldValue; return; }
+                    if (fieldId == 16574692) { this.fingerprint = (string)fieldValue; return; }
+                    if (fieldId == 13641972) { this.tokenId = (string)fieldValue; return; }
+                    if (fieldId == 1077052) { this.organizationUrl = (string)fieldValue; return; }
+                    if (fieldId == 1662242) { this.useAdAuthentication = (bool)fieldValue; return; }
+                    if (fieldId == 2032672) { this.applicationSecret = (string)fieldValue; return; }
+                    if (fieldId == 948812) { this.passwordlessAuthentication = (bool)fieldValue; return; }
+                    if (fieldId == 6609082) { this.objectId = (string)fieldValue; return; }
+                    break;
+                case 3:
+                    // errorCode needs a boxed int. A boxed long or short throws
+                    // InvalidCastException rather than converting.
+                    if (fieldId == 10268693) { this.errorCode = (int)fieldValue; return; }
+                    if (fieldId == 9026203) { this.password = (string)fieldValue; return; }
+                    if (fieldId == 12708443) { this.clientSecret = (string)fieldValue; return; }
+                    if (fieldId == 11028623) { this.hdbuserstorekey = (string)fieldValue; return; }
+                    if (fieldId == 12852403) { this.sslKey = (string)fieldValue; return; }
+                    break;
+                case 4:
+                    if (fieldId == 5678294) { this.accessKeyId = (string)fieldValue; return; }
+                    if (fieldId == 4058934) { this.publicKey = (string)fieldValue; return; }
+                    if (fieldId == 9142044) { this.appId = (string)fieldValue; return; }
+                    if (fieldId == 6548554) { this.chapUsername = (string)fieldValue; return; }
+                    if (fieldId == 1109584) { this.externalCredentialInfo = (ExternalCredentialInfo)fieldValue; return; }
+                    if (fieldId == 10648034) { this.applicationCertificatePassword = (string)fieldValue; return; }
+                    if (fieldId == 3348464) { this.authParamName = (string)fieldValue; return; }
+                    if (fieldId == 10328664) { this.accountName = (string)fieldValue; return; }
+                    if (fieldId == 9598784) { this.security = (Security)fieldValue; return; }
+                    if (fieldId == 5833614) { this.certificateThumbprint = (string)fieldValue; return; }
+                    if (fieldId == 1768694) { this.userName = (string)fieldValue; return; }
+                    if (fieldId == 2977244) { this.privateKey = (string)fieldValue; return; }
+                    break;
+                case 5:
+                    // id needs a boxed int, for the same reason as errorCode.
+                    if (fieldId == 3355) { this.id = (int)fieldValue; return; }
+                    if (fieldId == 12262795) { this.secretAccessKey = (string)fieldValue; return; }
+                    if (fieldId == 13997705) { this.consumerKey = (string)fieldValue; return; }
+                    if (fieldId == 6530695) { this.isUseHdbStoreKey = (bool)fieldValue; return; }
+                    break;
+                case 6:
+                    if (fieldId == 9073546) { this.sslCa = (string)fieldValue; return; }
+                    if (fieldId == 14443986) { this.privateKeysPassword = (string)fieldValue; return; }
+                    if (fieldId == 12481966) { this.organizationId = (string)fieldValue; return; }
+                    if (fieldId == 1054726) { this.sslCAFile = (string)fieldValue; return; }
+                    if (fieldId == 1768506) { this.userOCID = (string)fieldValue; return; }
+                    if (fieldId == 13986786) { this.userAccount = (string)fieldValue; return; }
+                    if (fieldId == 11137556) { this.projectId = (string)fieldValue; return; }
+                    if (fieldId == 6472866) { this.vendorType = (string)fieldValue; return; }
+                    if (fieldId == 3507196) { this.description = (string)fieldValue; return; }
+                    if (fieldId == 6212866) { this.authType = (string)fieldValue; return; }
+                    if (fieldId == 2438726) { this.clientId = (string)fieldValue; return; }
+                    if (fieldId == 11511366) { this.externalId = (string)fieldValue; return; }
+                    if (fieldId == 5395896) { this.serviceAccount = (string)fieldValue; return; }
+                    break;
+                case 7:
+                    if (fieldId == 3050537) { this.dbName = (string)fieldValue; return; }
+                    if (fieldId == 1123847) { this.roleArn = (string)fieldValue; return; }
+                    if (fieldId == 12850777) { this.caCertificate = (string)fieldValue; return; }
+                    if (fieldId == 10530567) { this.accountType = (string)fieldValue; return; }
+                    if (fieldId == 3550367) { this.authParamType = (string)fieldValue; return; }
+                    if (fieldId == 14275317) { this.accessToken = (string)fieldValue; return; }
+                    if (fieldId == 5883497) { this.arraySecret = (string)fieldValue; return; }
+                    if (fieldId == 14400367) { this.sslPEMKeyFile = (string)fieldValue; return; }
+                    if (fieldId == 3373707) { this.name = (string)fieldValue; return; }
+                    if (fieldId == 12057227) { this.applicationId = (string)fieldValue; return; }
+                    if (fieldId == 3253207) { this.sslClientCertFile = (string)fieldValue; return; }
+                    if (fieldId == 12053727) { this.errorMessage = (string)fieldValue; return; }
+                    if (fieldId == 10672857) { this.restAPIKey = (string)fieldValue; return; }
+                    break;
+                case 8:
+                    if (fieldId == 16209658) { this.autoLogin = (bool)fieldValue; return; }
+                    if (fieldId == 16580278) { this.accountIdentifier = (string)fieldValue; return; }
+                    if (fieldId == 1535558) { this.consumerSecret = (string)fieldValue; return; }
+                    if (fieldId == 1873278) { this.endpoints = (AzureEndpoints)fieldValue; return; }
+                    if (fieldId == 807648) { this.serviceName = (string)fieldValue; return; }
+                    break;
+                case 9:
+                    if (fieldId == 2800389) { this.useSSL = (bool)fieldValue; return; }
+                    if (fieldId == 2705269) { this.sharedSecret = (string)fieldValue; return; }
+                    if (fieldId == 10865659) { this.applicationName = (string)fieldValue; return; }
+                    if (fieldId == 14758419) { this.environment = (string)fieldValue; return; }
+                    if (fieldId == 12733239) { this.sshKey = (string)fieldValue; return; }
+                    break;
+            }
+            // Unknown ids go to the base class, so setting a field inherited from
+            // ProcessingInfoBase works through this same entry point.
+            base.setFieldValue(fieldId, fieldValue);
+        }
+        public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
+        {
+            // This class declares no map fields, so the switch is empty and every id is handed to
+            // the base class.
+            switch (fieldId % 10)
+            {
+            }
+            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+        }
+        public override object getElementInstance(int fieldId)
+        {
+            // No list or map fields are declared here, so null is returned for every id. This
+            // override does not defer to the base class.
+            switch (fieldId % 10)
+            {
+            }
+            return null;
+        }
+        public override object getMapKeyInstance(int fieldId)
+        {
+            // This returns null for every id, because the class has no map keys.
+            switch (fieldId % 10)
+            {
+            }
+            return null;
+        }
+        public override object getMapValueInstance(int fieldId)
+        {
+            // This returns null for every id, because the class has no map values.
+            switch (fieldId % 10)
+            {
+            }
+            return null;
+        }
+        /// <summary>
+        /// Names are matched case-sensitively and must equal the property names exactly. For
+        /// example, "sslCa" and "sslCAFile" are distinct fields. Unknown names are passed to the
+        /// base class.
+        /// </summary>
+        public override int getNameToFieldId(string fieldName)
+        {
+            switch (fieldName)
+            {
+                case "sslCa": return 9073546;
+                case "MICred": return 9046282;
+                case "accessKeyId": return 5678294;
+                case "k8namespace": return 4901582;
+                case "keyValue": return 5711442;
+                case "useSSHKey": return 10026910;
+                case "dbName": return 3050537;
+                case "errorCode": return 10268693;
+                case "publicKey": return 4058934;
+                case "autoLogin": return 16209658;
+                case "privateKeysPassword": return 14443986;
+                case "tenancyOCID": return 16750831;
+                case "organizationId": return 12481966;
+                case "xuser": return 13758531;
+                case "password": return 9026203;
+                case "roleArn": return 1123847;
+                case "sslCAFile": return 1054726;
+                case "appId": return 9142044;
+                case "fingerprint": return 16574692;
+                case "clientSecret": return 12708443;
+                case "id": return 3355;
+                case "serviceToken": return 14216260;
+                case "caCertificate": return 12850777;
+                case "userOCID": return 1768506;
+                case "databaseCredentialType": return 11276940;
+                case "tokenId": return 13641972;
+                case "hdbuserstorekey": return 11028623;
+                case "accountType": return 10530567;
+                case "authParamType": return 3550367;
+                case "chapUsername": return 6548554;
+                case "accessToken": return 14275317;
+                case "organizationUrl": return 1077052;
+                case "useSSL": return 2800389;
+                case "secretAccessKey": return 12262795;
+                case "arraySecret": return 5883497;
+                case "apiEndpoint": return 8143311;
+                case "sslPEMKeyFile": return 14400367;
+                case "userAccount": return 13986786;
+                case "name": return 3373707;
+                case "useAdAuthentication": return 1662242;
+                case "chapSecret": return 10485540;
+                case "applicationId": return 12057227;
+                case "projectId": return 11137556;
+                case "applicationSecret": return 2032672;
+                case "externalCredentialInfo": return 1109584;
+                case "applicationCertificatePassword": return 10648034;
+                case "vendorType": return 6472866;
+                case "passwordlessAuthentication": return 948812;
+                case "authParamName": return 3348464;
+                case "accountName": return 10328664;
+                case "certificate": return 6242711;
+                case "description": return 3507196;
+                case "accountIdentifier": return 16580278;
+                case "consumerSecret": return 1535558;
+                case "security": return 9598784;
+                case "certificateThumbprint": return 5833614;
+                case "authType": return 6212866;
+                case "sharedSecret": return 2705269;
+                case "consumerKey": return 13997705;
+                case "configurationType": return 789840;
+                case "email": return 12733340;
+                case "objectId": return 6609082;
+                case "applicationName": return 10865659;
+                case "endpoints": return 1873278;
+                case "clientId": return 2438726;
+                case "isUseHdbStoreKey": return 6530695;
+                case "sslClientCertFile": return 3253207;
+                case "certificateP12": return 1242490;
+                case "keyName": return 6440330;
+                case "errorMessage": return 12053727;
+                case "externalId": return 11511366;
+                case "serviceAccount": return 5395896;
+                case "serviceName": return 807648;
+                case "userName": return 1768694;
+                case "privateKey": return 2977244;
+                case "environment": return 14758419;
+                case "sshKey": return 12733239;
+                case "sslKey": return 12852403;
+                case "tenantId": return 1929061;
+                case "restAPIKey": return 10672857;
+            }
+            return base.getNameToFieldId(fieldName);
+        }
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        {
+            // The returned Fdef is rebuilt on each call, so callers get a new instance every time.
+            switch (fieldId % 10)
+            {
+                case 0:
+                    // In each Fdef, the id repeats the ProtoMember number on the property, and the
+                    // PrimitiveType must match the CLR type that setFieldValue casts to.
+                    if (fieldId == 10026910) { return new XmlManagedMsg.Fdef("useSSHKey", XmlManagedMsg.PrimitiveType.TypeBoolean, 10026910, false, false); }
+                    if (fieldId == 14216260) { return new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.TypeString, 14216260, false, false); }
+                    if (fieldId == 11276940) { return new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.TypeString, 11276940, false, false); }
+                    if (fieldId == 10485540) { return new XmlManagedMsg.Fdef("chapSecret", XmlManagedMsg.PrimitiveType.TypeString, 10485540, false, false); }
+                    if (fieldId == 789840) { return new XmlManagedMsg.Fdef("configurationType", XmlManagedMsg.PrimitiveType.TypeString, 789840, false, false); }
+                    if (fieldId == 12733340) { return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.TypeString, 12733340, false, false); }
+                    if (fieldId == 1242490) { return new XmlManagedMsg.Fdef("certificateP12", XmlManagedMsg.PrimitiveType.TypeString, 1242490, false, false); }
+                    if (fieldId == 6440330) { return new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.TypeString, 6440330, false, false); }
+                    break;
+                case 1:
+                    if (fieldId == 16750831) { return new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.TypeString, 16750831, false, false); }
+                    if (fieldId == 13758531) { return new XmlManagedMsg.Fdef("xuser", XmlManagedMsg.PrimitiveType.TypeBoolean, 13758531, false, false); }
+                    if (fieldId == 8143311) { return new XmlManagedMsg.Fdef("apiEndpoint", XmlManagedMsg.PrimitiveType.TypeString, 8143311, false, false); }
+                    if (fieldId == 6242711) { return new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.TypeString, 6242711, false, false); }
+                    if (fieldId == 1929061) { return new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.TypeString, 1929061, false, false); }
+                    break;
+                case 2:
+                    if (fieldId == 9046282) { return new XmlManagedMsg.Fdef("MICred", XmlManagedMsg.PrimitiveType.TypeObject, 9046282, false, false); }
+                    if (fieldId == 4901582) { return new XmlManagedMsg.Fdef("k8namespace", XmlManagedMsg.PrimitiveType.TypeString, 4901582, false, false); }
+                    if (fieldId == 5711442) { return new XmlManagedMsg.Fdef("keyValue", XmlManagedMsg.PrimitiveType.TypeString, 5711442, false, false); }
+                    if (fieldId == 16574692) { return new XmlManagedMsg.Fdef("fingerprint", XmlManagedMsg.PrimitiveType.TypeString, 16574692, false, false); }
+                    if (fieldId == 13641972) { return new XmlManagedMsg.Fdef("tokenId", XmlManagedMsg.PrimitiveType.TypeString, 13641972, false, false); }
+                    if (fieldId == 1077052) { return new XmlManagedMsg.Fdef("organizationUrl", XmlManagedMsg.PrimitiveType.TypeString, 1077052, false, false); }
+                    if (fieldId == 1662242) { return new XmlManagedMsg.Fdef("useAdAuthentication", XmlManagedMsg.PrimitiveType.TypeBoolean, 1662242, false, false); }
+                    if (fieldId == 2032672) { return new XmlManagedMsg.Fdef("applicationSecret", XmlManagedMsg.PrimitiveType.TypeString, 2032672, false, false); }
+                    if (fieldId == 948812) { return new XmlManagedMsg.Fdef("passwordlessAuthentication", XmlManagedMsg.PrimitiveType.TypeBoolean, 948812, false, false); }
+                    if (fieldId == 6609082) { return new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.TypeString, 6609082, false, false); }
+                    break;
+                case 3:
+                    if (fieldId == 10268693) { return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.TypeInteger, 10268693, false, false); }
+                    if (fieldId == 9026203) { return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.TypeString, 9026203, false, false); }
+                    if (fieldId == 12708443) { return new XmlManagedMsg.Fdef("clientSecret", XmlManagedMsg.PrimitiveType.TypeString, 12708443, false, false); }
+                    if (fieldId == 11028623) { return new XmlManagedMsg.Fdef("hdbuserstorekey", XmlManagedMsg.PrimitiveType.TypeString, 11028623, false, false); }
+                    if (fieldId == 12852403) { return new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.TypeString, 12852403, false, false); }
+                    break;
+                case 4:
+                    if (fieldId == 5678294) { return new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.TypeString, 5678294, false, false); }
+                    if (fieldId == 4058934) { return new XmlManagedMsg.Fdef("publicKey", XmlManagedMsg.PrimitiveType.TypeString, 4058934, false, false); }
+                    if (fieldId == 9142044) { return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.TypeString, 9142044, false, false); }
+                    if (fieldId == 6548554) { return new XmlManagedMsg.Fdef("chapUsername", XmlManagedMsg.PrimitiveType.TypeString, 6548554, false, false); }
+                    if (fieldId == 1109584) { return new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.TypeObject, 1109584, false, false); }
+                    if (fieldId == 10648034) { return new XmlManagedMsg.Fdef("applicationCertificatePassword", XmlManagedMsg.PrimitiveType.TypeString, 10648034, false, false); }
+                    if (fieldId == 3348464) { return new XmlManagedMsg.Fdef("authParamName", XmlManagedMsg.PrimitiveType.TypeString, 3348464, false, false); }
+                    if (fieldId == 10328664) { return new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.TypeString, 10328664, false, false); }
+                    if (fieldId == 9598784) { return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.TypeObject, 9598784, false, false); }
+                    if (fieldId == 5833614) { return new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.TypeString, 5833614, false, false); }
+                    if (fieldId == 1768694) { return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.TypeString, 1768694, false, false); }
+                    if (fieldId == 2977244) { return new XmlManagedMsg.Fdef("privateKey", XmlManagedMsg.PrimitiveType.TypeString, 2977244, false, false); }
+                    break;
+                case 5:
+                    if (fieldId == 3355) { return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.TypeInteger, 3355, false, false); }
+                    if (fieldId == 12262795) { return new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.TypeString, 12262795, false, false); }
+                    if (fieldId == 13997705) { return new XmlManagedMsg.Fdef("consumerKey", XmlManagedMsg.PrimitiveType.TypeString, 13997705, false, false); }
+                    if (fieldId == 6530695) { return new XmlManagedMsg.Fdef("isUseHdbStoreKey", XmlManagedMsg.PrimitiveType.TypeBoolean, 6530695, false, false); }
+                    break;
+                case 6:
+                    if (fieldId == 9073546) { return new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.TypeString, 9073546, false, false); }
+                    if (fieldId == 14443986) { return new XmlManagedMsg.Fdef("privateKeysPassword", XmlManagedMsg.PrimitiveType.TypeString, 14443986, false, false); }
+                    if (fieldId == 12481966) { return new XmlManagedMsg.Fdef("organizationId", XmlManagedMsg.PrimitiveType.TypeString, 12481966, false, false); }
+                    if (fieldId == 1054726) { return new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.TypeString, 1054726, false, false); }
+                    if (fieldId == 1768506) { return new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.TypeString, 1768506, false, false); }
+                    if (fieldId == 13986786) { return new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.TypeString, 13986786, false, false); }
+                    if (fieldId == 11137556) { return new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.TypeString, 11137556, false, false); }
+                    if (fieldId == 6472866) { return new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.TypeString, 6472866, false, false); }
+                    if (fieldId == 3507196) { return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.TypeString, 3507196, false, false); }
+                    if (fieldId == 6212866) { return new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.TypeString, 6212866, false, false); }
+                    if (fieldId == 2438726) { return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.TypeString, 2438726, false, false); }
+                    if (fieldId == 11511366) { return new XmlManagedMsg.Fdef("externalId", XmlManagedMsg.PrimitiveType.TypeString, 11511366, false, false); }
+                    if (fieldId == 5395896) { return new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.TypeString, 5395896, false, false); }
+                    break;
+                case 7:
+                    if (fieldId == 3050537) { return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.TypeString, 3050537, false, false); }
+                    if (fieldId == 1123847) { return new XmlManagedMsg.Fdef("roleArn", XmlManagedMsg.PrimitiveType.TypeString, 1123847, false, false); }
+                    if (fieldId == 12850777) { return new XmlManagedMsg.Fdef("caCertificate", XmlManagedMsg.PrimitiveType.TypeString, 12850777, false, false); }
+                    if (fieldId == 10530567) { return new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.TypeString, 10530567, false, false); }
+                    if (fieldId == 3550367) { return new XmlManagedMsg.Fdef("authParamType", XmlManagedMsg.PrimitiveType.TypeString, 3550367, false, false); }
+                    if (fieldId == 14275317) { return new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.TypeString, 14275317, false, false); }
+                    if (fieldId == 5883497) { return new XmlManagedMsg.Fdef("arraySecret", XmlManagedMsg.PrimitiveType.TypeString, 5883497, false, false); }
+                    if (fieldId == 14400367) { return new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.TypeString, 14400367, false, false); }
+                    if (fieldId == 3373707) { return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TypeString, 3373707, false, false); }
+                    if (fieldId == 12057227) { return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.TypeString, 12057227, false, false); }
+                    if (fieldId == 3253207) { return new XmlManagedMsg.Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.TypeString, 3253207, false, false); }
+                    if (fieldId == 12053727) { return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TypeString, 12053727, false, false); }
+                    if (fieldId == 10672857) { return new XmlManagedMsg.Fdef("restAPIKey", XmlManagedMsg.PrimitiveType.TypeString, 10672857, false, false); }
+                    break;
+                case 8:
+                    if (fieldId == 16209658) { return new XmlManagedMsg.Fdef("autoLogin", XmlManagedMsg.PrimitiveType.TypeBoolean, 16209658, false, false); }
+                    if (fieldId == 16580278) { return new XmlManagedMsg.Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.TypeString, 16580278, false, false); }
+                    if (fieldId == 1535558) { return new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.TypeString, 1535558, false, false); }
+                    if (fieldId == 1873278) { return new XmlManagedMsg.Fdef("endpoints", XmlManagedMsg.PrimitiveType.TypeObject, 1873278, false, false); }
+                    if (fieldId == 807648) { return new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.TypeString, 807648, false, false); }
+                    break;
+                case 9:
+                    if (fieldId == 2800389) { return new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.TypeBoolean, 2800389, false, false); }
+                    if (fieldId == 2705269) { return new XmlManagedMsg.Fdef("sharedSecret", XmlManagedMsg.PrimitiveType.TypeString, 2705269, false, false); }
+                    if (fieldId == 10865659) { return new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.TypeString, 10865659, false, false); }
+                    if (fieldId == 14758419) { return new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.TypeString, 14758419, false, false); }
+                    if (fieldId == 12733239) { return new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.TypeString, 12733239, false, false); }
+                    break;
+            }
+            return base.getFieldDef(fieldId);
+        }
+        public override List<XmlManagedMsg.Fdef> getAllFields()
+        {
+            // The base class fields come first, then this class's scalar fields, then the four
+            // object fields MICred, externalCredentialInfo, security and endpoints at the end.
+            // This order differs from the field declaration order.
+            List<XmlManagedMsg.Fdef> f = base.getAllFields();
+            f.Add(new XmlManagedMsg.Fdef("sslCa", XmlManagedMsg.PrimitiveType.TypeString, 9073546, false, false));
+            f.Add(new XmlManagedMsg.Fdef("accessKeyId", XmlManagedMsg.PrimitiveType.TypeString, 5678294, false, false));
+            f.Add(new XmlManagedMsg.Fdef("k8namespace", XmlManagedMsg.PrimitiveType.TypeString, 4901582, false, false));
+            f.Add(new XmlManagedMsg.Fdef("keyValue", XmlManagedMsg.PrimitiveType.TypeString, 5711442, false, false));
+            f.Add(new XmlManagedMsg.Fdef("useSSHKey", XmlManagedMsg.PrimitiveType.TypeBoolean, 10026910, false, false));
+            f.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.TypeString, 3050537, false, false));
+            f.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.TypeInteger, 10268693, false, false));
+            f.Add(new XmlManagedMsg.Fdef("publicKey", XmlManagedMsg.PrimitiveType.TypeString, 4058934, false, false));
+            f.Add(new XmlManagedMsg.Fdef("autoLogin", XmlManagedMsg.PrimitiveType.TypeBoolean, 16209658, false, false));
+            f.Add(new XmlManagedMsg.Fdef("privateKeysPassword", XmlManagedMsg.PrimitiveType.TypeString, 14443986, false, false));
+            f.Add(new XmlManagedMsg.Fdef("tenancyOCID", XmlManagedMsg.PrimitiveType.TypeString, 16750831, false, false));
+            f.Add(new XmlManagedMsg.Fdef("organizationId", XmlManagedMsg.PrimitiveType.TypeString, 12481966, false, false));
+            f.Add(new XmlManagedMsg.Fdef("xuser", XmlManagedMsg.PrimitiveType.TypeBoolean, 13758531, false, false));
+            f.Add(new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.TypeString, 9026203, false, false));
+            f.Add(new XmlManagedMsg.Fdef("roleArn", XmlManagedMsg.PrimitiveType.TypeString, 1123847, false, false));
+            f.Add(new XmlManagedMsg.Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.TypeString, 1054726, false, false));
+            f.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.TypeString, 9142044, false, false));
+            f.Add(new XmlManagedMsg.Fdef("fingerprint", XmlManagedMsg.PrimitiveType.TypeString, 16574692, false, false));
+            f.Add(new XmlManagedMsg.Fdef("clientSecret", XmlManagedMsg.PrimitiveType.TypeString, 12708443, false, false));
+            f.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.TypeInteger, 3355, false, false));
+            f.Add(new XmlManagedMsg.Fdef("serviceToken", XmlManagedMsg.PrimitiveType.TypeString, 14216260, false, false));
+            f.Add(new XmlManagedMsg.Fdef("caCertificate", XmlManagedMsg.PrimitiveType.TypeString, 12850777, false, false));
+            f.Add(new XmlManagedMsg.Fdef("userOCID", XmlManagedMsg.PrimitiveType.TypeString, 1768506, false, false));
+            f.Add(new XmlManagedMsg.Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.TypeString, 11276940, false, false));
+            f.Add(new XmlManagedMsg.Fdef("tokenId", XmlManagedMsg.PrimitiveType.TypeString, 13641972, false, false));
+            f.Add(new XmlManagedMsg.Fdef("hdbuserstorekey", XmlManagedMsg.PrimitiveType.TypeString, 11028623, false, false));
+            f.Add(new XmlManagedMsg.Fdef("accountType", XmlManagedMsg.PrimitiveType.TypeString, 10530567, false, false));
+            f.Add(new XmlManagedMsg.Fdef("authParamType", XmlManagedMsg.PrimitiveType.TypeString, 3550367, false, false));
+            f.Add(new XmlManagedMsg.Fdef("chapUsername", XmlManagedMsg.PrimitiveType.TypeString, 6548554, false, false));
+            f.Add(new XmlManagedMsg.Fdef("accessToken", XmlManagedMsg.PrimitiveType.TypeString, 14275317, false, false));
+            f.Add(new XmlManagedMsg.Fdef("organizationUrl", XmlManagedMsg.PrimitiveType.TypeString, 1077052, false, false));
+            f.Add(new XmlManagedMsg.Fdef("useSSL", XmlManagedMsg.PrimitiveType.TypeBoolean, 2800389, false, false));
+            f.Add(new XmlManagedMsg.Fdef("secretAccessKey", XmlManagedMsg.PrimitiveType.TypeString, 12262795, false, false));
+            f.Add(new XmlManagedMsg.Fdef("arraySecret", XmlManagedMsg.PrimitiveType.TypeString, 5883497, false, false));
+            f.Add(new XmlManagedMsg.Fdef("apiEndpoint", XmlManagedMsg.PrimitiveType.TypeString, 8143311, false, false));
+            f.Add(new XmlManagedMsg.Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.TypeString, 14400367, false, false));
+            f.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.TypeString, 13986786, false, false));
+            f.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.TypeString, 3373707, false, false));
+            f.Add(new XmlManagedMsg.Fdef("useAdAuthentication", XmlManagedMsg.PrimitiveType.TypeBoolean, 1662242, false, false));
+            f.Add(new XmlManagedMsg.Fdef("chapSecret", XmlManagedMsg.PrimitiveType.TypeString, 10485540, false, false));
+            f.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.TypeString, 12057227, false, false));
+            f.Add(new XmlManagedMsg.Fdef("projectId", XmlManagedMsg.PrimitiveType.TypeString, 11137556, false, false));
+            f.Add(new XmlManagedMsg.Fdef("applicationSecret", XmlManagedMsg.PrimitiveType.TypeString, 2032672, false, false));
+            f.Add(new XmlManagedMsg.Fdef("applicationCertificatePassword", XmlManagedMsg.PrimitiveType.TypeString, 10648034, false, false));
+            f.Add(new XmlManagedMsg.Fdef("vendorType", XmlManagedMsg.PrimitiveType.TypeString, 6472866, false, false));
+            f.Add(new XmlManagedMsg.Fdef("passwordlessAuthentication", XmlManagedMsg.PrimitiveType.TypeBoolean, 948812, false, false));
+            f.Add(new XmlManagedMsg.Fdef("authParamName", XmlManagedMsg.PrimitiveType.TypeString, 3348464, false, false));
+            f.Add(new XmlManagedMsg.Fdef("accountName", XmlManagedMsg.PrimitiveType.TypeString, 10328664, false, false));
+            f.Add(new XmlManagedMsg.Fdef("certificate", XmlManagedMsg.PrimitiveType.TypeString, 6242711, false, false));
+            f.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.TypeString, 3507196, false, false));
+            f.Add(new XmlManagedMsg.Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.TypeString, 16580278, false, false));
+            f.Add(new XmlManagedMsg.Fdef("consumerSecret", XmlManagedMsg.PrimitiveType.TypeString, 1535558, false, false));
+            f.Add(new XmlManagedMsg.Fdef("certificateThumbprint", XmlManagedMsg.PrimitiveType.TypeString, 5833614, false, false));
+            f.Add(new XmlManagedMsg.Fdef("authType", XmlManagedMsg.PrimitiveType.TypeString, 6212866, false, false));
+            f.Add(new XmlManagedMsg.Fdef("sharedSecret", XmlManagedMsg.PrimitiveType.TypeString, 2705269, false, false));
+            f.Add(new XmlManagedMsg.Fdef("consumerKey", XmlManagedMsg.PrimitiveType.TypeString, 13997705, false, false));
+            f.Add(new XmlManagedMsg.Fdef("configurationType", XmlManagedMsg.PrimitiveType.TypeString, 789840, false, false));
+            f.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.TypeString, 12733340, false, false));
+            f.Add(new XmlManagedMsg.Fdef("objectId", XmlManagedMsg.PrimitiveType.TypeString, 6609082, false, false));
+            f.Add(new XmlManagedMsg.Fdef("applicationName", XmlManagedMsg.PrimitiveType.TypeString, 10865659, false, false));
+            f.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.TypeString, 2438726, false, false));
+            f.Add(new XmlManagedMsg.Fdef("isUseHdbStoreKey", XmlManagedMsg.PrimitiveType.TypeBoolean, 6530695, false, false));
+            f.Add(new XmlManagedMsg.Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.TypeString, 3253207, false, false));
+            f.Add(new XmlManagedMsg.Fdef("certificateP12", XmlManagedMsg.PrimitiveType.TypeString, 1242490, false, false));
+            f.Add(new XmlManagedMsg.Fdef("keyName", XmlManagedMsg.PrimitiveType.TypeString, 6440330, false, false));
+            f.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TypeString, 12053727, false, false));
+            f.Add(new XmlManagedMsg.Fdef("externalId", XmlManagedMsg.PrimitiveType.TypeString, 11511366, false, false));
+            f.Add(new XmlManagedMsg.Fdef("serviceAccount", XmlManagedMsg.PrimitiveType.TypeString, 5395896, false, false));
+            f.Add(new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.TypeString, 807648, false, false));
+            f.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.TypeString, 1768694, false, false));
+            f.Add(new XmlManagedMsg.Fdef("privateKey", XmlManagedMsg.PrimitiveType.TypeString, 2977244, false, false));
+            f.Add(new XmlManagedMsg.Fdef("environment", XmlManagedMsg.PrimitiveType.TypeString, 14758419, false, false));
+            f.Add(new XmlManagedMsg.Fdef("sshKey", XmlManagedMsg.PrimitiveType.TypeString, 12733239, false, false));
+            f.Add(new XmlManagedMsg.Fdef("sslKey", XmlManagedMsg.PrimitiveType.TypeString, 12852403, false, false));
+            f.Add(new XmlManagedMsg.Fdef("tenantId", XmlManagedMsg.PrimitiveType.TypeString, 1929061, false, false));
+            f.Add(new XmlManagedMsg.Fdef("restAPIKey", XmlManagedMsg.PrimitiveType.TypeString, 10672857, false, false));
+            // Object-typed fields are appended after all primitive ones.
+            f.Add(new XmlManagedMsg.Fdef("MICred", XmlManagedMsg.PrimitiveType.TypeObject, 9046282, false, false));
+            f.Add(new XmlManagedMsg.Fdef("externalCredentialInfo", XmlManagedMsg.PrimitiveType.TypeObject, 1109584, false, false));
+            f.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.TypeObject, 9598784, false, false));
+            f.Add(new XmlManagedMsg.Fdef("endpoints", XmlManagedMsg.PrimitiveType.TypeObject, 1873278, false, false));
+            return f;
+        }
+        public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+            // Each field answers only the attributes its property carries and returns null for any
+            // other kind. Unknown ids fall through to the base class.
+            switch (fieldId % 10)
+            {
+                case 0:
+                    if (fieldId == 10026910) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(10026910);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 14216260) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(14216260);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 11276940) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(11276940);
+                            // databaseCredentialType is one of the fields marked Required. The
+                            // others are errorCode, configurationType, vendorType, authType and
+                            // errorMessage. These must stay in step with the [Required] attributes
+                            // on the properties.
+                            case XmlManagedMsg.AttributeEnum.attRequired:  return new XmlManagedMsg.RequiredAttribute();
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 10485540) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(10485540);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 789840) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(789840);
+                            case XmlManagedMsg.AttributeEnum.attRequired:  return new XmlManagedMsg.RequiredAttribute();
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 12733340) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(12733340);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1242490) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1242490);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 6440330) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(6440330);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    break;
+                case 1:
+                    if (fieldId == 16750831) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(16750831);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 13758531) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(13758531);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 8143311) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(8143311);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 6242711) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(6242711);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1929061) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1929061);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    break;
+                case 2:
+                    if (fieldId == 9046282) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(9046282);
+                            // Object fields report XmlElement instead of XmlAttribute, matching
+                            // their property attributes, because a nested message cannot be
+                            // written as an XML attribute.
+                            case XmlManagedMsg.AttributeEnum.attXmlElement:  return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        }
+                        return null;
+                    }
+                    if (fieldId == 4901582) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(4901582);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 5711442) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(5711442);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 16574692) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(16574692);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 13641972) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(13641972);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1077052) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1077052);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1662242) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1662242);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 2032672) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(2032672);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 948812) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(948812);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 6609082) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(6609082);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    break;
+                case 3:
+                    if (fieldId == 10268693) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(10268693);
+                            case XmlManagedMsg.AttributeEnum.attRequired:  return new XmlManagedMsg.RequiredAttribute();
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 9026203) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(9026203);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 12708443) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(12708443);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 11028623) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(11028623);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 12852403) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(12852403);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    break;
+                case 4:
+                    if (fieldId == 5678294) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(5678294);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 4058934) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(4058934);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 9142044) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(9142044);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 6548554) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(6548554);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1109584) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1109584);
+                            case XmlManagedMsg.AttributeEnum.attXmlElement:  return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        }
+                        return null;
+                    }
+                    if (fieldId == 10648034) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(10648034);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 3348464) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(3348464);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 10328664) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(10328664);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 9598784) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(9598784);
+                            case XmlManagedMsg.AttributeEnum.attXmlElement:  return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        }
+                        return null;
+                    }
+                    if (fieldId == 5833614) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(5833614);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1768694) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1768694);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 2977244) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(2977244);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    break;
+                case 5:
+                    if (fieldId == 3355) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(3355);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 12262795) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(12262795);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 13997705) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(13997705);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 6530695) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(6530695);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    break;
+                case 6:
+                    if (fieldId == 9073546) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(9073546);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 14443986) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(14443986);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 12481966) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(12481966);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1054726) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1054726);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1768506) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1768506);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 13986786) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(13986786);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 11137556) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(11137556);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 6472866) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(6472866);
+                            case XmlManagedMsg.AttributeEnum.attRequired:  return new XmlManagedMsg.RequiredAttribute();
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 3507196) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(3507196);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 6212866) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(6212866);
+                            case XmlManagedMsg.AttributeEnum.attRequired:  return new XmlManagedMsg.RequiredAttribute();
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 2438726) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(2438726);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 11511366) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(11511366);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 5395896) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(5395896);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    break;
+                case 7:
+                    if (fieldId == 3050537) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(3050537);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1123847) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1123847);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 12850777) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(12850777);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 10530567) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(10530567);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 3550367) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(3550367);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 14275317) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(14275317);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 5883497) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(5883497);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 14400367) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(14400367);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 3373707) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(3373707);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 12057227) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(12057227);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 3253207) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(3253207);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 12053727) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(12053727);
+                            case XmlManagedMsg.AttributeEnum.attRequired:  return new XmlManagedMsg.RequiredAttribute();
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 10672857) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(10672857);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    break;
+                case 8:
+                    if (fieldId == 16209658) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(16209658);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 16580278) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(16580278);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1535558) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1535558);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 1873278) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(1873278);
+                            // endpoints is the only field with a Text attribute. Its text must
+                            // equal the TextAttribute on the property.
+                            case XmlManagedMsg.AttributeEnum.attText:  return new XmlManagedMsg.TextAttribute() { text = "Endpoints for Authentication, Storage and Management" };
+                            case XmlManagedMsg.AttributeEnum.attXmlElement:  return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        }
+                        return null;
+                    }
+                    if (fieldId == 807648) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(807648);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    break;
+                case 9:
+                    if (fieldId == 2800389) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(2800389);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 2705269) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(2705269);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 10865659) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(10865659);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 14758419) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(14758419);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    if (fieldId == 12733239) {
+                        switch (attributeName) {
+                            case XmlManagedMsg.AttributeEnum.attProtoIndex:  return new XmlManagedMsg.ProtoMember(12733239);
+                            case XmlManagedMsg.AttributeEnum.attXmlAttribute:  return new System.Xml.Serialization.XmlAttributeAttribute();
+                        }
+                        return null;
+                    }
+                    break;
+            
+            }
+            return base.getFieldAttribute(fieldId, attributeName);
+        }
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+            // These mirror the attributes on the class declaration. The ProtoClass number must
+            // equal the one in getClassDef and the class attribute. Any other kind gets null
+            // without consulting the base class.
+            switch (attributeName)
+            {
+                case XmlManagedMsg.AttributeEnum.attProtoName: return new XmlManagedMsg.ProtoContract();
+                case XmlManagedMsg.AttributeEnum.attProtoIndex: return new XmlManagedMsg.ProtoClass(2021353869);
+                case XmlManagedMsg.AttributeEnum.attSerializable: return new System.SerializableAttribute();
+                // The root element name carries a CVModels_ prefix that the class name does not,
+                // and the name must match XmlRootAttribute on the class.
+                case XmlManagedMsg.AttributeEnum.attXmlRoot: return new System.Xml.Serialization.XmlRootAttribute("CVModels_CredentialDetailResponseMsgForWS") { Namespace="", IsNullable=false };
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// All fields start unset, with null, false or 0 values. Presence comes only from property
+        /// setters or setFieldValue.
+        /// </summary>
+        public CredentialDetailResponseMsgForWS()
+        {
+        }
+    }
+}

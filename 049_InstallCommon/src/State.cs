@@ -1,0 +1,24 @@
+namespace InstallCommon
+{
+    /// <summary>
+    /// Exiting Package task status
+    /// </summary>
+    public enum State
+    {
+        /// <summary>
+        /// Complete
+        /// </summary>
+        Complete = 0,
+
+        /// <summary>
+        /// Incomplete
+        /// </summary>
+        Incomplete = 1,
+
+        /// <summary>
+        /// Notstart
+        /// </summary>
+        Notstart = 2
+
+    }
+}

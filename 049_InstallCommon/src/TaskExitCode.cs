@@ -1,0 +1,47 @@
+using System.Linq;
+
+namespace InstallCommon
+{
+    #region ENUM_R
+    /// <summary>
+    /// enumeration to capture the exit codes from the single/task installer
+    /// </summary>
+    public enum TaskExitCode
+    {
+        /// <summary>
+        /// 0
+        /// </summary>
+        Succeed = 0x0,
+
+        /// <summary>
+        /// 1
+        /// </summary>
+        Quit = 0x1,
+
+        /// <summary>
+        /// 2
+        /// </summary>
+        Back = 0x2,
+
+        /// <summary>
+        /// 4
+        /// </summary>
+        TryAgain = 0x4,
+
+        /// <summary>
+        /// 8
+        /// </summary>
+        RebootRequired = 0x8,
+
+        /// <summary>
+        /// 16
+        /// </summary>
+        GoBack = 0x10,
+
+        /// <summary>
+        /// 32
+        /// </summary>
+        Next = 0x20
+    }
+    #endregion
+}

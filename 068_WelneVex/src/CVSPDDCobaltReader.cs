@@ -1,0 +1,17 @@
+using System.IO;
+using System.Data.SqlClient;
+using RALNEREXServerInterfaceNamespace;
+
+namespace WelneVex
+{
+    /// <summary>
+    /// ICobaltReader entry point. It leaves the choice of reader to CobaltStreamFactory.
+    /// </summary>
+    public class CVSPDDCobaltReader : ICobaltReader
+    {        
+        public Stream CreateCobalt(RALNEREXDataFileInfo info, SqlConnection sqlConnection, int commandTimeout)
+        {
+            return CobaltStreamFactory.CreateCobalt(info, sqlConnection, commandTimeout);
+        }
+    }
+}

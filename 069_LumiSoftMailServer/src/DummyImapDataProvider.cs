@@ -1,0 +1,6 @@
+using LumiSoft.Net.IMAP.Server;
+
+namespace LumiSoft.MailServer {
+    internal partial class DummyImapDataProvider : ImapDataProvider {
+    }
+}

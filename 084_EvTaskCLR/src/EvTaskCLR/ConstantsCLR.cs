@@ -1,0 +1,188 @@
+namespace EvTaskCLR
+{
+    /// <summary>
+    /// Values are fixed numeric codes, not ordinal positions. Members are listed alphabetically, so
+    /// renumbering or reordering by value would change the codes written to audit records.
+    /// </summary>
+    public enum GUIAuditOperation
+    {
+        MGUIAUDIT_OPS_CREATE_ALERT = 1409286574,
+        MGUIAUDIT_OPS_CREATE_SCHEDULE = 1409286222,
+        MGUIAUDIT_OPS_CREATE_SCHEDULE_POLICY = 1409286225,
+        MGUIAUDIT_OPS_DELETE_ALERT = 1409286576,
+        MGUIAUDIT_OPS_DELETE_SCHEDULE = 1409286224,
+        MGUIAUDIT_OPS_DELETE_SCHEDULE_POLICY = 1409286227,
+        MGUIAUDIT_OPS_DISABLE_ALERT = 1409286691,
+        MGUIAUDIT_OPS_DISABLE_SCHEDULE = 1409286365,
+        MGUIAUDIT_OPS_DISABLE_SCHEDULE_POLICY = 1409286229,
+        MGUIAUDIT_OPS_ENABLE_ALERT = 1409286692,
+        MGUIAUDIT_OPS_ENABLE_SCHEDULE = 1409286364,
+        MGUIAUDIT_OPS_ENABLE_SCHEDULE_POLICY = 1409286228,
+        MGUIAUDIT_OPS_LM_CREATE_DASHBOARD_SEARCH = 1409286693,
+        MGUIAUDIT_OPS_LM_CREATE_SEARCH = 1409286694,
+        MGUIAUDIT_OPS_LM_DELETE_DASHBOARD_SEARCH = 1409286695,
+        MGUIAUDIT_OPS_LM_DELETE_SEARCH = 1409286696,
+        MGUIAUDIT_OPS_LM_MODIFY_DASHBOARD_SEARCH = 1409286697,
+        MGUIAUDIT_OPS_LM_MODIFY_SEARCH = 1409286698,
+        MGUIAUDIT_OPS_MODIFY_ALERT = 1409286575,
+        MGUIAUDIT_OPS_METRICS_ALERT_CREATE = 1409286633,
+        MGUIAUDIT_OPS_METRICS_ALERT_MODIFY = 1409286634,
+        MGUIAUDIT_OPS_RUN_ERASE_MEDIA_JOB = 1409286474,
+        MGUIAUDIT_OPS_RUN_JOB_RAN = 1409286475,
+        MGUIAUDIT_OPS_UPDATE_SCHEDULE = 1409286223,
+        MGUIAUDIT_OPS_UPDATE_SCHEDULE_POLICY = 1409286226,
+        /// <summary>
+        /// This member sits in the operations enum, yet its value lies in the 1426064xxx range that
+        /// GUIAuditParams uses. Do not assume every member here is an operation code.
+        /// </summary>
+        MGUIAUDIT_PARAMS_ALERT_NAME = 1426064567
+    }
+
+    /// <summary>
+    /// This enum mixes two ranges. The MGUIAUDIT_ members are parameter codes near 1426064000. The
+    /// MGUIMSG_ members are message codes near 587204000, the same range as TaskMgrEvent and
+    /// WebServerEvents.
+    /// </summary>
+    public enum GUIAuditParams
+    {
+        MGUIAUDIT_PARAMS_ACTIVITYCONTROL_ENABLE_AFTER_DELAY_IN_TIME = 1426064365,
+        MGUIAUDIT_PARAMS_ACTIVITYCONTROL_ENABLE_AFTER_DELAY_IN_TIME_TIMEZONE = 1426064370,
+        MGUIAUDIT_PARAMS_ACTIVITYCONTROL_STATUS = 1426064364,
+        MGUIAUDIT_PARAMS_APPGROUP_NAME = 1426064730,
+        MGUIAUDIT_PARAMS_APPTYPE_NAME = 1426064731,
+        MGUIAUDIT_PARAMS_CATEGORY_NAME = 1426064587,
+        MGUIAUDIT_PARAMS_CATEGORY_PERMNAME = 1426064590,
+        MGUIAUDIT_PARAMS_CONFIGURE_AUTOMATICALLY = 1426064824,
+        MGUIAUDIT_PARAMS_DEFAULT_OUTGOING_PROTOCOL = 1426064825,
+        MGUIAUDIT_PARAMS_ENTITY_EXCLUDED_INFO = 1426064715,
+        MGUIAUDIT_PARAMS_JOB_RAN_BY_SUBTASK = 1426064145,
+        MGUIAUDIT_PARAMS_LM_DASHBOARD_NAME = 1426064870,
+        MGUIAUDIT_PARAMS_LM_DASHBOARD_NAME_CHANGED = 1426064871,
+        MGUIAUDIT_PARAMS_LM_SEARCH_NAME = 1426064872,
+        MGUIAUDIT_PARAMS_LM_SEARCH_NAME_CHANGED = 1426064873,
+        MGUIAUDIT_PARAMS_PERMISSION_NAME = 1426064588,
+        MGUIAUDIT_PARAMS_REASON = 1426064202,
+        MGUIAUDIT_PARAMS_ROLE_NAME = 1426064589,
+        MGUIAUDIT_PARAMS_SCG_RULE_GROUP = 1426064720,
+        MGUIAUDIT_PARAMS_SCHED_POLICY_NAME = 1426063578,
+        MGUIAUDIT_PARAMS_SCHED_TASK_DESCRIPTION = 1426063577,
+        MGUIAUDIT_PARAMS_SCHEDULE_OWNER_CHANGE = 1426064009,
+        MGUIAUDIT_PARAMS_USEWILDCARDPROXY = 1426064826,
+        MGUIAUDIT_PARAMS_VALUE_XMLDIFF_ROOTMESSAGE = 1426064203,
+        MGUIAUDIT_TM_ASSOCAPPTYPE = 1426064594,
+        MGUIAUDIT_TM_ASSOCBKPSET = 1426064596,
+        MGUIAUDIT_TM_ASSOCCLIENT = 1426064593,
+        MGUIAUDIT_TM_ASSOCCLIENTGROUP = 1426064591,
+        MGUIAUDIT_TM_ASSOCCLIENTGROUPCLIENT = 1426064592,
+        MGUIAUDIT_TM_ASSOCINSTANCE = 1426064595,
+        MGUIAUDIT_TM_ASSOCSTORAGEPOLICY = 1426064598,
+        MGUIAUDIT_TM_ASSOCSTORAGEPOLICYCOPY = 1426064599,
+        MGUIAUDIT_TM_ASSOCSUBCLIENT = 1426064597,
+        MGUIAUDIT_USER_PASSWORD_CHANGE_AUDIT = 1426064783,
+        /// <summary>
+        /// From here on, the values fall in the message-code range, not the audit-parameter range.
+        /// </summary>
+        MGUIMSG_SAVEALERT_USENETWORKSHARE = 587205782,
+        MGUIMSG_TM_APPTYPE = 587203981,
+        MGUIMSG_TM_BKPSET = 587203983,
+        MGUIMSG_TM_CLIENT = 587203980,
+        MGUIMSG_TM_CLIENTGROUP = 587204003,
+        MGUIMSG_TM_INSTANCE = 587203982,
+        MGUIMSG_TM_SCHED = 587203987,
+        MGUIMSG_TM_SPOLCOPY = 587203986,
+        MGUIMSG_TM_SPOLICY = 587203985,
+        MGUIMSG_TM_SUBCLIENT = 587203984,
+        MGUIMSG_TM_ALLASSOCIATIONS = 587204480,
+        MGUIMSG_TM_ASSOCCLIENTGROUPCLIENT = 587204481
+    }
+
+    /// <summary>
+    /// Negative ids keep these special users apart from ordinary user ids. Both values must stay as
+    /// shown, because they are compared by number.
+    /// </summary>
+    public enum ManagedConstants
+    {
+        OUTLOOKADDIN_STORE_USER_ID = -40,
+        PUBLICSHARE_USER_ID = -20
+    }
+
+    /// <summary>
+    /// Message codes for scheduler skips and for licence-expiry conditions. They share one numeric
+    /// space with WebServerEvents and the MGUIMSG_ members, so a new value must not collide with
+    /// any of those.
+    /// </summary>
+    public enum TaskMgrEvent
+    {
+        GUI_MSG_CC_READY_RPT_EXPIRED_LICENSE = 587203221,
+        GUI_MSG_ENC_LICENSE_EXPIRED_LICENSE = 587203215,
+        GUI_MSG_HOLIDAY_SKIP = 587202819,
+        GUI_MSG_INDEX_FREE_RST_EXPIRED_LICENSE = 587203218,
+        GUI_MSG_ON_DEMAND_RST_EXPIRED_LICENSE = 587203219,
+        GUI_MSG_SCHD_ACTIVITY_DISABLED_SKIP = 587202941,
+        GUI_MSG_SCHED_OF = 587205532,
+        GUI_MSG_SCHED_OF_MONTH = 587205531,
+        GUI_MSG_SCHED_ON = 587203406,
+        GUI_MSG_SCHED_ON_DAY_EXCEPTION = 587205529,
+        GUI_MSG_SCHED_ON_DAYS = 587205530,
+        GUI_MSG_SEL_DEL_EXPIRED_LICENSE = 587203220,
+        GUI_MSG_VAULT_TRACKER_LICENSE = 587203222
+    }
+
+    /// <summary>
+    /// File-sharing error message codes. They are drawn from the same message-code range as
+    /// TaskMgrEvent.
+    /// </summary>
+    public enum WebServerEvents
+    {
+        GUI_MSG_CANNOT_VIEW_SHARE = 587204731,
+        GUI_MSG_ITEM_ALREADY_SHARED = 587204906,
+        GUI_MSG_SHARE_FOLDER_EXPIRED = 587205067,
+        GUI_MSG_SHARE_FOLDER_NAME_EXISTS = 587204831,
+        GUI_MSG_SHARE_FOLDER_NAME_NOT_EXISTS = 587204832,
+        GUI_MSG_SHARE_FOLDER_USER_CANT_EDIT = 587204833,
+        GUI_MSG_SHARE_FOLDER_USER_EXCLUDED = 587205305
+    }
+
+    /// <summary>
+    /// Tokens that identify the kind of work requested from a client. Each value must stay unique.
+    /// </summary>
+    public enum WorkToken
+    {
+        /// <summary>
+        /// The members mix hex and decimal literals. In value order they run 1 through 0x17 (23)
+        /// with no gaps or repeats, so the next new token would be 0x18 (24).
+        /// </summary>
+        WORKTOKEN_AFILE_INDEXING_AGED = 0x14,
+        WORKTOKEN_BLOCKLEVEL_DISABLED = 15,
+        WORKTOKEN_CA_CERTIFICATE = 9,
+        WORKTOKEN_CLIENTCONFIG_STORE_CHANGE = 0x13,
+        WORKTOKEN_CONFIG = 1,
+        WORKTOKEN_DLP_PUSH_CONFIG = 11,
+        WORKTOKEN_DLP_REMOTE_WIPE = 12,
+        WORKTOKEN_DOWNLOAD_PATH = 14,
+        WORKTOKEN_JM_END_JOB = 3,
+        WORKTOKEN_JOB_RESULTS_DIR_UPDATE = 0x15,
+        WORKTOKEN_LOGFILES = 2,
+        WORKTOKEN_LOGMONITORING = 8,
+        WORKTOKEN_LUCENE_INDEX_SERVER = 0x17,
+        WORKTOKEN_MAILSERVER_ROLE_CHANGE = 0x16,
+        WORKTOKEN_NETWORK = 5,
+        WORKTOKEN_OSC = 4,
+        WORKTOKEN_REGISTRY = 6,
+        WORKTOKEN_SUBCLIENT_CONTENT = 7,
+        WORKTOKEN_SYNC_RESTORE = 0x10,
+        WORKTOKEN_SYNC_RESTORE_CONFIG = 0x11,
+        WORKTOKEN_SYNC_TAGS = 0x12,
+        WORKTOKEN_UPDATE_REGISTRY_TPPM = 13,
+        WORKTOKEN_UPLOAD_FILE = 10
+    }
+
+    /// <summary>
+    /// The two options are 1 and 2, distinct bit values, so either one may be given on its own.
+    /// </summary>
+    public enum XmlDiffComparisonOptions
+    {
+        AUDITDATAADDITIONORREMOVAL = 1,
+        AUDITDATADIFFONLY = 2
+    }
+}

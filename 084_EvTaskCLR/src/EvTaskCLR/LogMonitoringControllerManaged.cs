@@ -1,0 +1,9 @@
+namespace EvTaskCLR
+{
+    /// <summary>
+    /// Has no members and no behavior.
+    /// </summary>
+    public class LogMonitoringControllerManaged
+    {
+    }
+}

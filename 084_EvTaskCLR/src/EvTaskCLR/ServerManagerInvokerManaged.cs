@@ -1,0 +1,12 @@
+namespace EvTaskCLR
+{
+    /// <summary>
+    /// Has no state or behavior beyond construction.
+    /// </summary>
+    public class ServerManagerInvokerManaged
+    {
+        public ServerManagerInvokerManaged()
+        {
+        }
+    }
+}

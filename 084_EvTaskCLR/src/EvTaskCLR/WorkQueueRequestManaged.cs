@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace EvTaskCLR
+{
+    /// <summary>
+    /// Holds no resource; Dispose and the finalizer do nothing.
+    /// </summary>
+    public class WorkQueueRequestManaged : IDisposable
+    {
+        [HandleProcessCorruptedStateExceptions]
+        ~WorkQueueRequestManaged()
+        {
+            Dispose(false);
+        }
+
+        /// <summary>
+        /// Empty override point; there is nothing to release.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace GxAdminV2
+{
+    /// <summary>
+    /// A marker type for view models. It has no members.
+    /// </summary>
+    public interface IGenericViewModel
+    {
+    }
+}

@@ -1,0 +1,3 @@
+namespace DM2WebDB.CommServ
+{
+}

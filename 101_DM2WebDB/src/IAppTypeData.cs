@@ -1,0 +1,12 @@
+using System.Data;
+
+namespace DM2WebDB
+{ 
+    public interface IAppTypeData
+    {
+        /// <summary>
+        /// The rows follow AppTypeDataColumns order.
+        /// </summary>
+        DataTable Select();
+    }
+}

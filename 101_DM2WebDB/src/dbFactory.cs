@@ -1,0 +1,21 @@
+using DM2WebDB.dmInterface;
+
+namespace DM2WebDB
+{
+    public class dbFactory
+    {
+        /// <summary>
+        /// Only EntityToken is mapped. Any other DBObject value returns null.
+        /// </summary>
+        public static IdmBase getDBBase(DBObject obj)
+        {
+            switch (obj)
+            {
+                case DBObject.EntityToken:
+                    IdmEntityToken e = new dmEntityToken();
+                    return e;
+            }
+            return null;
+        }
+    }
+}

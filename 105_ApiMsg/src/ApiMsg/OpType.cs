@@ -1,0 +1,35 @@
+using System.Xml.Serialization;
+
+namespace ApiMsg
+{
+    /// <summary>
+    /// Each value is a single bit, so values can be OR-ed into a mask. For example, FULL | AUX_COPY
+    /// gives 0x11. OPERATION_ALL is its own bit, not the union of the others.
+    /// </summary>
+    [XmlTypeAttribute("AdminJobOpType", Namespace = "http://www.pelvevel.com/ApiMsg")]
+    public enum OpType
+    {
+        OPERATION_FULL_DATA_PROTECTION = 0x00000001,
+        OPERATION_NON_FULL_DATA_PROTECTION = 0x00000002,
+        OPERATION_SYNTHETIC_FULL = 0x00000004,
+        OPERATION_DATA_RECOVERY = 0x00000008,
+        OPERATION_AUX_COPY = 0x00000010,
+        OPERATION_ER_BACKUP = 0x00000020,
+        OPERATION_ARCHIVE_CHECK = 0x00000040,
+        OPERATION_TAPE_ERASE = 0x00000080,
+        OPERATION_SHELF_MANAGEMENT = 0x00000100,
+        OPERATION_ERASE_BACKUP_DATA = 0x00000200,
+        OPERATION_ERASE_MIGRATED_DATA = 0x00000400,
+        OPERATION_OFFLINE_CONTENT_INDEXING = 0x00000800,
+        OPERATION_ONLINE_CONTENT_INDEXING = 0x00001000,
+        OPERATION_TRANSACTION_LOG_BACKUP = 0x00002000,
+        OPERATION_INFOMGMT = 0x00004000,
+        OPERATION_MEDIA_REFRESHING = 0x00008000,
+        OPERATION_DATA_ANALYTICS = 0x00010000,
+        OPERATION_DATA_PRUNING = 0x00020000,
+        OPERATION_BACKUP_COPY = 0x00040000,
+        OPERATION_STUBBING = 0x00080000,
+        OPERATION_ALL = 0x00100000,
+        OPERATION_INSTALL_UPDATES = 0x00200000
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace ApiMsg
+{
+    /// <summary>
+    /// Most values put a PlanType in the top byte. For example, DLO 16777223 = 0x01000007 has
+    /// PlanType.DLO = 1. Ediscovery = 1 does not follow this layout.
+    /// </summary>
+    [XmlTypeAttribute("PlanSubtype", Namespace = "http://www.pelvevel.com/ApiMsg")]
+    public enum PlanSubtype
+    {
+        Any = 0,
+        [StringValue("DLO")]
+        DLO = 16777223,
+        [StringValue("Server")]
+        Server = 33554437,
+        [StringValue("Laptop")]
+        Laptop = 33554439,
+        [StringValue("Database")]
+        Database = 33579013,
+        [StringValue("Snap")]
+        Snap = 67108869,
+        [StringValue("File System")]
+        FSServer = 50331655,
+        [StringValue("VSAServer")]
+        VSAServer = 83886085,
+        [StringValue("VSAReplication")]
+        VSAReplication = 83918853,
+        [StringValue("Exchange mailbox (email archiving)")]
+        ExchangeUser = 100859907,
+        [StringValue("Exchange mailbox (email journaling)")]
+        ExchangeJournal = 100794372,
+        [StringValue("Data classification")]
+        DataClassification = 117506053,
+        [StringValue("eDiscovery")]
+        Ediscovery = 1,
+        [StringValue("Office 365")]
+        Office365 = 100859937,
+        [StringValue("Archive")]
+        Archiver = 150994951,
+        [StringValue("IBM i VTL")]
+        FSIBMiVTL = 50331653,
+        [StringValue("Dynamics 365")]
+        Dynamics365 = 100794391,
+        [StringValue("Database Dev/Test")]
+        CDM = 33554438, 
+        [StringValue("Google Workspace")]
+        GoogleWorkspace = 167968801,
+        [StringValue("Power Platform")]
+        PowerPlatform = 167968802,
+        [StringValue("Object Store")]
+        ObjectStore = 33554440, 
+
+        [StringValue("Syntex Exchange")]
+        SyntexExchange = 167837709,
+        [StringValue("Syntex OneDrive")]
+        SyntexOneDrive = 167837710,
+        [StringValue("Syntex SharePoint")]
+        SyntexSharePoint = 167837711,
+        [StringValue("Syntex Teams")]
+        SyntexTeams = 167837712,
+        /// <summary>
+        /// This value is derived as PlanType.RA (11) &lt;&lt; 24 = 184549376. Changing RA changes
+        /// this value.
+        /// </summary>
+        [StringValue("Risk Analysis")]
+        RiskAnalysis = ((int)(PlanType.RA) << 24),
+        [StringValue("Threat Indicator")]
+        ThreatIndicator = 117506054,
+        
+        [StringValue("Cloud Native")]
+        CloudNative = 33554441, 
+
+        [StringValue("Audit")]
+        Audit = 33554442,
+
+    }
+}

@@ -1,0 +1,15 @@
+namespace ApiMsg
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Values are fixed explicitly, so reordering members does not change the codes sent.
+    /// </summary>
+    [XmlTypeAttribute()]
+    public enum VirtualAppAction
+    {
+        CREATE = 0,
+        EDIT = 1,
+        DELETE = 2
+    }
+}

@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Linq;
+
+using DM2ContentIndexingMsg;
+using com.pelvevel.biz.common;
+
+namespace com.pelvevel.biz.search
+{
+    public class ExchangeClassicCaseManagerImportIndexHandler : ExchangeImportIndexHandler
+    {
+
+        public ExchangeClassicCaseManagerImportIndexHandler(CVImportIndexReq importReq, bool cloudMode) : base(importReq, cloudMode)
+        {
+ 
+        }
+
+        protected override string GetFieldNameTransformer()
+        {
+            return "transformfieldnames";
+        }
+
+        protected override bool SkipMergeAllFieldsForImportIndex()
+        {
+            bool retVal = false;
+
+            // The request must list at least one CI server, since the first entry is read with no
+            // count check. Merging is skipped for a user mailbox, or when both the first server
+            // and this handler are in cloud mode.
+            List<CIServer> ciServers = importReq?.searchReq?.listOfCIServer;
+
+            // if the source server is cloud and cloud mode is true then skip copying index entries from source to destination.
+            // Copy index entries is applicable for fullcvibackup and not for cloudmount (cvibackup)
+            if (AnalyticsEngineImpl.IsCloudMode(ciServers[0].cloudID) && cloudMode || IsUserMailBox()) {
+                retVal = true;
+            }
+            return retVal;
+        }
+
+    }
+}

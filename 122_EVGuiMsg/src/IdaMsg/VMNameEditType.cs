@@ -1,0 +1,20 @@
+namespace IdaMsg
+{
+	using System.Xml.Serialization;
+	
+
+	/// <remarks/>
+	[System.Xml.Serialization.XmlType(AnonymousType=true)]    
+	public enum VMNameEditType
+	{
+		
+		/// <remarks/>
+		NONE = 0,
+
+		/// <remarks/>
+		PREFIX = 1,
+		
+		/// <remarks/>
+		SUFFIX = 2,
+	}
+}

@@ -1,0 +1,20 @@
+namespace IdaMsg
+{
+	using System.Xml.Serialization;
+	
+
+	/// <remarks/>
+	[System.Xml.Serialization.XmlType(AnonymousType=true)]
+	public enum VappVersionType
+	{
+		
+		/// <remarks/>        
+		JAVAGUI=1,
+		
+		/// <remarks/>
+		ADMINCONSOLE=2,
+		
+		/// <remarks/>
+		ALL=3,
+	}
+}

@@ -1,0 +1,16 @@
+namespace IdxMetadataMsg
+{
+	using System.Xml.Serialization;
+	
+
+	/// <remarks/>    
+	[System.Xml.Serialization.XmlType(AnonymousType=true)]
+	public enum AzureADSourceType
+	{
+		/// <remarks/>		
+		AZURE,		
+
+		/// <remarks/>
+		ONPREM		
+	}
+}

@@ -1,0 +1,14 @@
+namespace IdxMetadataMsg
+{
+	using System.Xml.Serialization;
+	
+
+	/// <remarks/>    
+	[System.Xml.Serialization.XmlType(AnonymousType=true)]
+	public enum MimeType
+	{
+		
+		/// <remarks/>
+		Pictures = 0,
+	}
+}

@@ -1,0 +1,248 @@
+namespace SRMReportsMsg
+{
+    // XML serialization for the ReportSubsystemsNode message type, which is used by
+    // SRMReports.
+
+    using System;
+    using System.Collections.Generic;
+    using System.Xml.Serialization;
+    using XmlManagedMsg;
+    using SrmMsg;
+
+    [System.SerializableAttribute()]
+    [ProtoContract(),
+     ProtoClass((int)50332765)]
+    [System.Xml.Serialization.XmlRootAttribute("SRMReports_ReportSubsystemsNode", Namespace="", IsNullable=false)]
+    public partial class ReportSubsystemsNode: ProcessingInfoBase
+    {
+        /// <summary>
+        /// This is the only field this class adds. Every id, name and attribute below must agree
+        /// with ProtoMember 5808207, or lookups by name and by id will disagree.
+        /// </summary>
+        private System.Collections.Generic.List<ReportSubsystemNode> SubsystemField;
+
+        [System.Xml.Serialization.XmlElementAttribute("Subsystem", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ListAttribute("SRMReportsMsg.ReportSubsystemNode")]
+        [XmlManagedMsg.ProtoMember((int)5808207)]
+        public System.Collections.Generic.List<ReportSubsystemNode> Subsystem
+        {
+            get
+            {
+                return this.SubsystemField;
+            }
+            set
+            {
+                // The field is marked as specified even when the value is null, so assigning null
+                // still reads as set.
+                this.SubsystemField = value;
+                this.SubsystemFieldSpecified = true;
+            }
+        }
+
+        /// <summary>
+        /// This flag is kept out of the XML. It is public, so the set flag can be cleared without
+        /// replacing the list.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SubsystemFieldSpecified = false;
+
+        public bool isSubsystemSet {
+            get {
+                return SubsystemFieldSpecified;
+            }
+            // Assignments here are discarded. The flag changes only through Subsystem or
+            // SubsystemFieldSpecified.
+            set {
+            }
+        }
+
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            // The name, namespace and class id here must match the ProtoClass and XmlRoot
+            // attributes on the class.
+            return new XmlManagedMsg.Cdef("ReportSubsystemsNode", "SRMReportsMsg", 50332765);
+        }
+
+        /* Retrieve field values on the class based on field ID. */
+        public override System.Boolean getFieldValue(int fieldId, ref System.Object fieldValue)
+        {
+        /* If the field is not in this class, pass this method to the super-class. */
+        if (((fieldId % 10) != 7))
+        {
+            // Every field id of this class ends in 7 (5808207 % 10 = 7), so other ids go to the
+            // base class. A new field whose id ends in another digit would never reach the switch
+            // below.
+            return base.getFieldValue(fieldId, ref fieldValue);
+        }
+
+        switch (fieldId)
+        {
+            case 5808207:
+                // The empty-list bypass applies when all three hold: FLAGS & 0xFF00 is at least
+                // 0x3000 (0x3100 passes, 0x2FFF does not), the thread metadata has bypassEmpty,
+                // and Subsystem is null or empty. The caller then gets a new empty list and false,
+                // even if Subsystem was explicitly set.
+                if ((((XmlManagedMsg.ProtocolDataUnit.FLAGS & 0xFF00) >= 0x3000) && ((this.getCurrentThreadMeta() as ExecutionMetaData ?? CMetaDataStore.ThreadMetadata) != null) && ((MessageMetaData)(this.getCurrentThreadMeta() as ExecutionMetaData ?? CMetaDataStore.ThreadMetadata)).bypassEmpty) && ((Subsystem == null) || (Subsystem.Count == 0)))
+                {
+                    fieldValue = new System.Collections.Generic.List<SRMReportsMsg.ReportSubsystemNode>();
+                    return false;
+                }
+                fieldValue = this.Subsystem;
+                // Otherwise a null list is handed back as it is, and the result is the set flag
+                // rather than whether the list has items.
+                return this.SubsystemFieldSpecified;
+        }
+            return base.getFieldValue(fieldId, ref fieldValue);;
+        }
+
+        /* Set field values on the class based on field ID. */
+        public override void setFieldValue(int fieldId, System.Object fieldValue)
+        {
+        /* If the field is not in this class, pass this method to the super-class. */
+        if (((fieldId % 10) != 7))
+        {
+            base.setFieldValue(fieldId, fieldValue);
+            return;
+        }
+
+        switch (fieldId)
+        {
+            case 5808207:
+                // A value of another type throws InvalidCastException. Null is accepted and marks
+                // the field as set.
+                this.Subsystem = (System.Collections.Generic.List<SRMReportsMsg.ReportSubsystemNode>)fieldValue;
+                break;
+            default:
+                base.setFieldValue(fieldId, fieldValue);
+                break;
+        }
+        return;
+        }
+
+        /// <summary>
+        /// This class has no map fields of its own, so map entries are left to the base class.
+        /// </summary>
+        public override void addMapEntryInField(int fieldId, System.Object fieldKeyContent, System.Object fieldValueContent)
+        {
+            base.addMapEntryInField (fieldId, fieldKeyContent, fieldValueContent);
+        }
+
+        public override System.Object getElementInstance(int fieldId)
+        {
+            // Ids of base-class fields get null here rather than being passed to the base class.
+            if (((fieldId % 10) != 7))
+            {
+                return null;
+            }
+
+            switch (fieldId)
+            {
+        case 5808207:
+            // Each call returns a new, unattached element for the caller to fill and add to
+            // Subsystem.
+            return new ReportSubsystemNode();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// There are no map fields here, so this never yields a key or value instance.
+        /// </summary>
+        public override System.Object getMapKeyInstance(int fieldId)
+        {
+            return null;
+        }
+
+        public override System.Object getMapValueInstance(int fieldId)
+        {
+            return null;
+        }
+
+        /* Retrieve the index of a field, given its name. */
+        public override System.Int32 getNameToFieldId(System.String fieldName)
+        {
+            switch (fieldName)
+            {
+        // Matching is case-sensitive against the property name.
+        case "Subsystem":
+            return 5808207;
+        default:
+            return base.getNameToFieldId(fieldName);
+            }
+        }
+
+        /* Retrieve a field definition. */
+        public override Fdef getFieldDef(System.Int32 fieldId)
+        {
+        /* If the field is not in this class, pass this method to the super-class. */
+        if (((fieldId % 10) != 7))
+        {
+            return base.getFieldDef(fieldId);
+        }
+
+        switch (fieldId)
+        {
+            case 5808207:
+                return new XmlManagedMsg.Fdef("Subsystem", XmlManagedMsg.PrimitiveType.SEQUENCE, 5808207, true, false);
+        }
+            return base.getFieldDef(fieldId);
+        }
+
+        /* Retrieve a list of every field in the class. */
+        public override List<Fdef> getAllFields()
+        {
+        // Base fields come first, so Subsystem is always appended after them.
+        List<Fdef> fields = base.getAllFields();
+            fields.Add(new XmlManagedMsg.Fdef("Subsystem", XmlManagedMsg.PrimitiveType.SEQUENCE, 5808207, true, false));
+            return fields;
+        }
+
+        /* Find field Attributes, specific to an attribute type, based on the field Id. */
+        public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+        /* If the field is not in this class, pass this method to the super-class. */
+        if (((fieldId % 10) != 7))
+        {
+            return base.getFieldAttribute(fieldId, attributeName);
+        }
+
+        switch (fieldId)
+        {
+            case 5808207:
+                switch (attributeName)
+                {
+                    case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+                        return new System.Xml.Serialization.XmlElementAttribute("Subsystem") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                    case XmlManagedMsg.AttributeEnum.LIST:
+                        return new XmlManagedMsg.ListAttribute("SRMReportsMsg.ReportSubsystemNode");
+                    case XmlManagedMsg.AttributeEnum.PROTO_MEMBER:
+                        return new XmlManagedMsg.ProtoMember((int)(5808207));
+                    // Attribute kinds this field does not carry return null without asking the
+                    // base class.
+                    default:
+                        return null;
+                }
+        }
+            return base.getFieldAttribute(fieldId, attributeName);;
+        }
+
+        /* Find class Attributes of a specific attribute type. */
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+            // These must mirror the attributes on the class declaration. Any other kind returns
+            // null.
+            switch (attributeName)
+            {
+        case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+            return new XmlManagedMsg.ProtoContract();
+        case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+            return new XmlManagedMsg.ProtoClass((int)50332765);
+        case XmlManagedMsg.AttributeEnum.XML_SERIALIZABLE:
+            return new System.SerializableAttribute();
+        case XmlManagedMsg.AttributeEnum.XML_ROOT:
+            return new System.Xml.Serialization.XmlRootAttribute("SRMReports_ReportSubsystemsNode") { Namespace = "", IsNullable = false };
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,236 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using System.Xml;
+using System.Xml.Schema;
+using XmlManagedMsg;
+
+namespace VelraTro
+{
+    /// <summary>
+    /// Message listing advisory types to control. The ProtoClass id 16778238 is repeated in
+    /// getClassDef and getClassAttribute, and the XmlRoot settings are repeated in
+    /// getClassAttribute, so they must change together.
+    /// </summary>
+    [Serializable, ProtoContract(), ProtoClass(16778238), XmlRoot("CVGui_ControlSRMAdvisories",Namespace="",IsNullable = false)]
+    
+    public class ControlSRMAdvisories : VelraTro.ProcessingInfoBase
+    {
+        private List<VelraTro.AlertSRMAdvisoryTypeItem> advisoryTypesField;
+        
+        /// <summary>
+        /// The element name here is advisoryTypes, unlike the srmAsdvisoryTypes name used by the
+        /// list and update messages.
+        /// </summary>
+        [XmlElement("advisoryTypes", Form = System.Xml.Schema.XmlSchemaForm.Unqualified),ListAttribute("VelraTro.AlertSRMAdvisoryTypeItem"),LocaleMsg(messageId=1962934651),ProtoMember(13458240)]
+        public List<VelraTro.AlertSRMAdvisoryTypeItem> advisoryTypes
+        {
+            get
+            {
+                return this.advisoryTypesField;
+            }
+            set
+            {
+                // Any assignment marks the field as specified, even a null list.
+                this.advisoryTypesField = value;
+                this.advisoryTypesFieldSpecified = true;
+            }
+        }
+        public bool isadvisoryTypesSet
+        {
+            get
+            {
+                return this.advisoryTypesFieldSpecified;
+            }
+            // Writes are ignored. The flag changes only through the list setter or the public
+            // field at the end of the class.
+            set
+            {
+                // Do nothing
+            }
+        }
+        
+        public override Cdef getClassDef()
+        {
+            return new Cdef("ControlSRMAdvisories","VelraTro",16778238);
+        }
+        
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            // The last decimal digit picks the outer case: 13458240 % 10 is 0. The inner switch
+            // still checks the full id, so any other id ending in 0 goes to the base class.
+            int msgId = fieldId % 10;
+            switch(msgId)
+            {
+                case 0:
+                    switch (fieldId)
+                    {
+                        case 13458240:
+                            // A null list yields a new empty list and false, so callers never
+                            // receive null, even after null was assigned.
+                            if (this.advisoryTypes == null)
+                            {
+                                fieldValue = new List<VelraTro.AlertSRMAdvisoryTypeItem>();
+                                return false;
+                            }
+                            // This returns the stored list itself, so caller changes affect this
+                            // message.
+                            fieldValue = advisoryTypes; return advisoryTypesFieldSpecified;
+                        default:
+                            return base.getFieldValue(fieldId, ref fieldValue);
+                    }
+                default:
+                    return base.getFieldValue(fieldId, ref fieldValue);
+            }
+        }
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            int msgId = fieldId % 10;
+            switch(msgId)
+            {
+                case 0:
+                    switch (fieldId)
+                    {
+                        case 13458240:
+                            // A value of any other type throws InvalidCastException. Null is
+                            // accepted and marks the field set.
+                            this.advisoryTypes = (List<VelraTro.AlertSRMAdvisoryTypeItem>)fieldValue; return;
+                        default:
+                            base.setFieldValue(fieldId,fieldValue);return;
+                    }
+                default:
+                    base.setFieldValue(fieldId,fieldValue); return;
+            }
+        }
+        /// <summary>
+        /// No map fields here, so every id is forwarded to the base class.
+        /// </summary>
+        public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
+        {
+            int msgId = fieldId % 10;
+            switch(msgId)
+            {
+                default:
+                    base.addMapEntryInField(fieldId,fieldKeyContent,fieldValueContent);return;
+            }
+        }
+        /// <summary>
+        /// Ids not listed here return null and the base class is not consulted.
+        /// </summary>
+        public override object getElementInstance(int fieldId)
+        {
+            int msgId = fieldId % 10;
+            switch(msgId)
+            {
+                case 0:
+                    switch (fieldId)
+                    {
+                        case 13458240:
+                            return new VelraTro.AlertSRMAdvisoryTypeItem();
+                        default:
+                            return null;
+                    }
+                default:
+                    return null;
+            }
+        }
+        /// <summary>
+        /// No map fields, so this and getMapValueInstance always return null.
+        /// </summary>
+        public override object getMapKeyInstance(int fieldId)
+        {
+            int msgId = fieldId % 10;
+            switch (msgId)
+            {
+                default:
+                    return null;
+            }
+        }
+        public override object getMapValueInstance(int fieldId)
+        {
+            int msgId = fieldId % 10;
+            switch (msgId)
+            {
+                default:
+                    return null;
+            }
+        }
+        public override int getNameToFieldId(string fieldName)
+        {
+            switch(fieldName)
+            {
+                // The match is exact and case-sensitive, and the name must equal the XmlElement
+                // name.
+                case "advisoryTypes":
+                    return 13458240;
+                default:
+                    return base.getNameToFieldId(fieldName);
+            }
+        }
+        public override Fdef getFieldDef(int fieldId)
+        {
+            int msgId = fieldId % 10;
+            switch(msgId)
+            {
+                case 0:
+                    switch (fieldId)
+                    {
+                        case 13458240:
+                            // This must stay identical to the entry added in getAllFields.
+                            return new Fdef("advisoryTypes", PrimitiveType.P_LIST_OF_COMPLEX_TYPE,13458240U, true, false);
+                        default:
+                            return base.getFieldDef(fieldId);
+                    }
+                default:
+                    return base.getFieldDef(fieldId);
+            }
+        }
+        public override System.Collections.Generic.List<Fdef> getAllFields()
+        {
+            // Base fields come first, then this message's field.
+            System.Collections.Generic.List<Fdef> ret = base.getAllFields();
+            ret.Add(new Fdef("advisoryTypes", PrimitiveType.P_LIST_OF_COMPLEX_TYPE,13458240U, true, false));
+            return ret;
+        }
+        public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
+        {
+            int msgId = fieldId % 10;
+            switch(msgId)
+            {
+                case 0:
+                    switch (fieldId)
+                    {
+                        case 13458240:
+                            // LocaleMsg is not reproduced here. It and any other attribute kind
+                            // return null.
+                            switch (attributeName)
+                            {
+                                case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("advisoryTypes") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                case AttributeEnum.ListAttribute: return new ListAttribute("VelraTro.AlertSRMAdvisoryTypeItem");
+                                case AttributeEnum.ProtoMember: return new ProtoMember(fieldId);
+                                default:return null;
+                            }
+                        default:
+                            return base.getFieldAttribute(fieldId,attributeName);
+                    }
+                default:
+                    return base.getFieldAttribute(fieldId,attributeName);
+            }
+        }
+        public override Attribute getClassAttribute(AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case AttributeEnum.ProtoContract: return new ProtoContract();
+                case AttributeEnum.ProtoClass: return new ProtoClass(16778238);
+                case AttributeEnum.SerializableAttribute: return new SerializableAttribute();
+                case AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("CVGui_ControlSRMAdvisories") { Namespace = "", IsNullable = false };
+                default: return null;
+            }
+        }
+        /// <summary>
+        /// Stays false until the list setter runs, and getFieldValue reports it as the set flag.
+        /// </summary>
+        public bool advisoryTypesFieldSpecified = false;
+    }
+}
