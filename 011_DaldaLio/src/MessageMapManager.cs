@@ -92,8 +92,8 @@ namespace DaldaLio
                         {
                             cvmsgcode = LookupExtCode(fastmsgcode, subsystem);
                             // ulong.MaxValue is the value LookupExtCode keeps when the subsystem
-                            // has no map.
-                            if (ulong.MaxValue != cvmsgcode)
+                            // has no map, 0 when the code is not in the map.
+                            if (ulong.MaxValue != cvmsgcode && 0 != cvmsgcode)
                             {
                                 cachedMsgCode = true;
                             }

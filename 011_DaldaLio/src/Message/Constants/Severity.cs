@@ -1,6 +1,5 @@
 using System;
 using DaldaLio;
-using DaldaLio.Utility;
 
 namespace DaldaLio.Message.Constants
 {
