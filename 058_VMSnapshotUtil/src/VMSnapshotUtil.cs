@@ -371,7 +371,7 @@ namespace VMSnapshotUtil
           if (vmSnapshotInfo != null)
           {
             // remove the specified snapshot
-            RemoveSnapshots(strVMName, vmSnapshotInfo.rootSnapshotList, strSnapshotName, "", DateTime.MinValue, false);
+            RemoveSnapshots(strVMName, vmSnapshotInfo.rootSnapshotList, strSnapshotName, "", DateTime.MinValue, true);
           }
           nResult = 1;
         }
