@@ -860,73 +860,24 @@ namespace App
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct VmGuestScript
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct VmSLAInfo
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct VpnClient
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct VpnClientRules
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct VpnRouter
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct VpnRouterRules
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct VpnSettings
-    { 
-    private Int64 reserved;
-    }
 
 
 
@@ -940,62 +891,20 @@ namespace App
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct Win2KProperties
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct WindowsSubclientProp
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct XenServer
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct XenServerInfo
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct ZookeeperNode
-    { 
-    private Int64 reserved;
-    }
 
 
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct vServer
-    { 
-    private Int64 reserved;
-    }
 
 }

@@ -18,25 +18,7 @@ namespace BlockReplication
         private Int64 reserved;
     }
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct BLRGranularRecoveryOptions
-    {
-        private Int64 reserved;
-    }
 
-    [StructLayout(LayoutKind.Sequential, Size = 312)]
-    [System.Runtime.CompilerServices.UnsafeValueType]
-    [System.Runtime.CompilerServices.NativeCppClass]
-    internal struct BLRGranularRecoveryOptionsV2
-    {
-        /// <summary>
-        /// V2 keeps the same 312 bytes as BLRGranularRecoveryOptions, so switching between the two
-        /// leaves the buffer size unchanged.
-        /// </summary>
-        private Int64 reserved;
-    }
 
     #endregion BlockReplication
 }

@@ -9,7 +9,7 @@ namespace CVGui
     [StructLayout(LayoutKind.Sequential, Size = 312)]
     [UnsafeValueType]
     [NativeCppClass]
-    internal struct AlertEvAlertEx
+    public partial struct AlertEvAlertEx
     {
         private long hex;
     }
@@ -21,7 +21,7 @@ namespace CVGui
     [StructLayout(LayoutKind.Sequential, Size = 312)]
     [UnsafeValueType]
     [NativeCppClass]
-    internal struct AlertEvAlertExList
+    public partial struct AlertEvAlertExList
     {
         private long hxp;
     }
@@ -76,7 +76,7 @@ namespace CVGui
     [StructLayout(LayoutKind.Sequential, Size = 312)]
     [UnsafeValueType]
     [NativeCppClass]
-    public struct SyncSRMClientAdvisories
+    public partial struct SyncSRMClientAdvisories
     {
         private long djg;
     }
@@ -87,7 +87,7 @@ namespace CVGui
     [StructLayout(LayoutKind.Sequential, Size = 312)]
     [UnsafeValueType]
     [NativeCppClass]
-    public struct SyncSRMSourceAdvisories
+    public partial struct SyncSRMSourceAdvisories
     {
         private long djh;
     }
