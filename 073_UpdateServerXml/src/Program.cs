@@ -246,9 +246,7 @@ namespace UpdateServerXml
 
                 // Check for CVSearchSvc
                 directory = Path.Combine(Path.GetFullPath(galaxyHomeDir), "CVSearchService");
-                // Windows paths are case-insensitive, so "Web.config" here and "web.config" in
-                // ModifyServiceWebConfig name the same file.
-                currentXmlFilePath = Path.Combine(directory, "Web.config");
+                currentXmlFilePath = Path.Combine(directory, "web.config");
                 // Must match an embedded manifest resource name exactly. For an unknown name
                 // GetManifestResourceStream returns null, XDocument.Load throws, and
                 // createConfigAsNeeded returns -1.
@@ -258,7 +256,7 @@ namespace UpdateServerXml
                 {
                     // Check for CVProxySvc
                     directory = Path.Combine(Path.GetFullPath(galaxyHomeDir), "SeltaRio");
-                    currentXmlFilePath = Path.Combine(directory, "Web.config");
+                    currentXmlFilePath = Path.Combine(directory, "web.config");
                     srcPath = "UpdateServerXml.ProxyService.Web.config";
                     result = createConfigAsNeeded(currentXmlFilePath, srcPath, directory);
                 }
