@@ -47,7 +47,7 @@ namespace SelnoRixDll
         /// <summary>
         /// Collects server informational messages raised while PerformQuery runs, one per line.
         /// </summary>
-        private void SaveMessage(object osender, System.Data.SqlClient.SqlInfoMessageEventArgs oEventArgs)
+        private void SaveMessage(object osender, Microsoft.Data.SqlClient.SqlInfoMessageEventArgs oEventArgs)
         {
             m_sMessages = m_sMessages + oEventArgs.Message + "\n";
         }
@@ -798,8 +798,8 @@ namespace SelnoRixDll
                 oSvrConnection.StatementTimeout = iTimeout > 0 ? iTimeout : 86400;
                 // Removing before adding keeps exactly one handler across repeated calls. Removing
                 // a handler that was never attached does nothing.
-                oSvrConnection.InfoMessage -= new System.Data.SqlClient.SqlInfoMessageEventHandler(this.SaveMessage);
-                oSvrConnection.InfoMessage += new System.Data.SqlClient.SqlInfoMessageEventHandler(this.SaveMessage);
+                oSvrConnection.InfoMessage -= new Microsoft.Data.SqlClient.SqlInfoMessageEventHandler(this.SaveMessage);
+                oSvrConnection.InfoMessage += new Microsoft.Data.SqlClient.SqlInfoMessageEventHandler(this.SaveMessage);
                 // The result sets are discarded; only the informational messages gathered by
                 // SaveMessage are returned.
                 oSvrConnection.ExecuteWithResults(sQuery);
