@@ -30,7 +30,7 @@ namespace TestApp
             // Draw the text
             Rectangle newRect = new Rectangle(cellBounds.Location.X + 1 + 20, cellBounds.Location.Y + 4,
                                               cellBounds.Size.Width - 26, cellBounds.Size.Height - 6);
-            graphics.DrawString(value.ToString(), cellStyle.Font, new SolidBrush(cellStyle.ForeColor), newRect);
+            graphics.DrawString((value ?? OwningColumn.Name).ToString(), cellStyle.Font, new SolidBrush(cellStyle.ForeColor), newRect);
         }
 
         protected override void OnMouseClick(DataGridViewCellMouseEventArgs e)

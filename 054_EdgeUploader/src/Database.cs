@@ -143,7 +143,7 @@ namespace EdgeUploader
             CreateTable(tab, query);
         }
 
-        public bool IsDatabaseUpgraded(SQLiteHelper sh)
+        public bool IsDatabaseUpgraded(SQLiteHelper sh = null)
         {
             using (SQLiteConnection conn = new SQLiteConnection(Config.DataSource))
             {
@@ -187,7 +187,7 @@ namespace EdgeUploader
         /// transaction around these steps, so an exception stops the sequence where it is and is
         /// only logged.
         /// </summary>
-        public void UpgradeDatabase(SQLiteHelper sh)
+        public void UpgradeDatabase(SQLiteHelper sh = null)
         {
             using (SQLiteConnection conn = new SQLiteConnection(Config.DataSource))
             {

@@ -1131,13 +1131,13 @@ namespace EdgeUploader
                         }
                         catch (SQLiteException e)
                         {
-                            if (e.ResultCode == SQLiteErrorCode.Busy)
+                            if (e.ErrorCode == SQLiteErrorCode.Busy)
                             {
                                 retryCount++;
                                 Logger.Verbose("Insert operation failed as database is busy. Retrying after 2 secs...", logSource);
                                 Thread.Sleep(2000);
                             }
-                            else if (e.ResultCode == SQLiteErrorCode.Constraint)
+                            else if (e.ErrorCode == SQLiteErrorCode.Constraint)
                             {
                                 // A constraint violation is taken to mean the row exists and ends
                                 // the loop without retrying.
@@ -1269,7 +1269,7 @@ namespace EdgeUploader
                             }
                             catch (SQLiteException ex)
                             {
-                                if (ex.ResultCode == SQLiteErrorCode.Busy)
+                                if (ex.ErrorCode == SQLiteErrorCode.Busy)
                                 {
                                     retryCount++;
                                     Logger.Verbose(string.Format("Update operation failed for {0} as database is busy. Retrying after 2 secs...", TableName), logSource);
@@ -1327,7 +1327,7 @@ namespace EdgeUploader
                             }
                             catch (SQLiteException ex)
                             {
-                                if (ex.ResultCode == SQLiteErrorCode.Busy)
+                                if (ex.ErrorCode == SQLiteErrorCode.Busy)
                                 {
                                     retryCount++;
                                     Logger.Verbose(string.Format("Delete operation failed for {0} as database is busy. Retrying after 2 secs...",

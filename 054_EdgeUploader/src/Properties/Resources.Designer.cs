@@ -245,5 +245,47 @@ namespace EdgeUploader.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        internal static System.Drawing.Bitmap TreeNode_Icon_Folder_16px {
+            get {
+                object obj = ResourceManager.GetObject("TreeNode_Icon_Folder_16px", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static System.Drawing.Bitmap TreeNode_Icon_Drive_16px {
+            get {
+                object obj = ResourceManager.GetObject("TreeNode_Icon_Drive_16px", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static System.Drawing.Bitmap TreeNode_Icon_Shares_16px {
+            get {
+                object obj = ResourceManager.GetObject("TreeNode_Icon_Shares_16px", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static System.Drawing.Bitmap TreeNode_Icon_CollaborativeShare_16px {
+            get {
+                object obj = ResourceManager.GetObject("TreeNode_Icon_CollaborativeShare_16px", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static System.Drawing.Bitmap TreeNode_Icon_SharedByMe_16px {
+            get {
+                object obj = ResourceManager.GetObject("TreeNode_Icon_SharedByMe_16px", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static System.Drawing.Bitmap TreeNode_Icon_SharedWithMe_16px {
+            get {
+                object obj = ResourceManager.GetObject("TreeNode_Icon_SharedWithMe_16px", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+public class EdgeUploaderTests
+{
+    // The Edge drive web service is not part of the tree: this answers the calls sign-in makes.
+    static HttpListener Serve(out string host)
+    {
+        TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        host = "127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        HttpListener l = new HttpListener();
+        l.Prefixes.Add("http://" + host + "/webconsole/api/");
+        l.Start();
+        new Thread(() =>
+        {
+            while (l.IsListening)
+            {
+                HttpListenerContext c;
+                try { c = l.GetContext(); } catch { return; }
+                string body = new StreamReader(c.Request.InputStream).ReadToEnd(), path = c.Request.Url.AbsolutePath, reply;
+                if (path.EndsWith("Login"))
+                    reply = body.Contains("username=\"jdoe\"") && body.Contains(Convert.ToBase64String(Encoding.UTF8.GetBytes("pw1"))) ? "<R token=\"tok1\" userGUID=\"g1\" userName=\"jdoe\"/>" : "<R errorCode=\"5\"/>";
+                else if (path.EndsWith("EdgeDrive"))
+                    reply = c.Request.Headers["Authtoken"] == "tok1" ? "<R errorCode=\"0\"/>" : "<R errorCode=\"1\" errorMessage=\"denied\"/>";
+                else reply = "<R isSupported=\"1\"/>";
+                byte[] b = Encoding.UTF8.GetBytes(reply);
+                c.Response.OutputStream.Write(b, 0, b.Length);
+                c.Response.Close();
+            }
+        }) { IsBackground = true }.Start();
+        return l;
+    }
+
+    [Fact]
+    public void SignInRegistersUserInDatabase()
+    {
+        HttpListener server = Serve(out string host);
+        Form f = (Form)Activator.CreateInstance(Type.GetType("EdgeUploader.FormMain, EdgeUploader"));
+        try
+        {
+            Reflect.Call(f, "Start");
+            Reflect.Get<RichTextBox>(f, "textBoxServer").Text = host;
+            Reflect.Get<RichTextBox>(f, "textBoxUsername").Text = "jdoe";
+            var signIn = new DoWorkEventArgs(new Dictionary<string, string> { ["username"] = "jdoe", ["password"] = "wrong" });
+            Reflect.Call(f, "buttonSignIn_Click", f, EventArgs.Empty);
+            Reflect.Call(f, "bgwSignIn_DoWork", f, signIn);
+            Assert.False((bool)signIn.Result);
+            signIn = new DoWorkEventArgs(new Dictionary<string, string> { ["username"] = "jdoe", ["password"] = "pw1" });
+            Reflect.Call(f, "bgwSignIn_DoWork", f, signIn);
+            Assert.True((bool)signIn.Result);
+            Assert.True((bool)Reflect.Call(f, "RegisterUser"));
+            string db = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/EdgeUploader/" + Environment.UserName + "_uploadAgent.db";
+            using (var conn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
+            {
+                conn.Open();
+                var cmd = conn.CreateCommand();
+                cmd.CommandText = "SELECT AuthToken || ',' || IsSignedIn || ',' || LastUsedServerName FROM User WHERE PelvevelUserName='jdoe'";
+                Assert.Equal("tok1,1," + host, cmd.ExecuteScalar());
+            }
+        }
+        finally
+        {
+            f.Dispose();
+            server.Stop();
+        }
+    }
+}
