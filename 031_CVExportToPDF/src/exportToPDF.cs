@@ -58,6 +58,7 @@ namespace CVExportToPDF
 				arguments[BOTTOMMARGIN] = "40";
 				arguments[LOCALE] = "en_US";
 				arguments[JSENABLED] = "false";
+				arguments[ADD_PAGE_NUMBER] = "false";
 
 				foreach (string arg in args)
 				{

@@ -25,8 +25,8 @@ namespace CVOfficeBandwidthMonitor
         Stopwatch timer = new Stopwatch();
         List<FileOrFolder> itemOnlyList = new List<FileOrFolder>();
 
-        const string login_baseurl = "https://login.microsoftonline.com/common/oauth2";
-        const string content_baseurl = "https://graph.microsoft.com/v1.0/me";
+        static readonly string login_baseurl = Environment.GetEnvironmentVariable("CV_OFFICE_LOGIN_URL") ?? "https://login.microsoftonline.com/common/oauth2";
+        static readonly string content_baseurl = Environment.GetEnvironmentVariable("CV_OFFICE_GRAPH_URL") ?? "https://graph.microsoft.com/v1.0/me";
         
 
         bool fileLoadComplete;
@@ -94,7 +94,7 @@ namespace CVOfficeBandwidthMonitor
                     }
                     if (!string.IsNullOrEmpty(data.nextLink))
                     {
-                        request_url = content_baseurl + data.nextLink;
+                        request_url = data.nextLink;
                     }
                 } while (!string.IsNullOrEmpty(data.nextLink));
             }
@@ -126,7 +126,7 @@ namespace CVOfficeBandwidthMonitor
             strAuthCodeReturned = null;
 
             // Open the browser to logout from the browser
-            Process.Start(string.Format("https://login.microsoftonline.com/common/oauth2/v2.0/logout?post_logout_redirect_uri={0}", callbackUrl));
+            Process.Start(string.Format("{0}/v2.0/logout?post_logout_redirect_uri={1}", login_baseurl, callbackUrl));
         }
 
         /// <summary>
@@ -256,7 +256,7 @@ namespace CVOfficeBandwidthMonitor
                             {
                                 m_nTotalBytesRecieved += fileSize;
                             }
-                            bytesReceived += (ulong)m_nTotalBytesRecieved;
+                            bytesReceived += (ulong)fileSize;
                         }
 
                         Log.updatCountInfo((++itemCount).ToString(), bytesReceived.ToString());
