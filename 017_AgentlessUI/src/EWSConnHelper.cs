@@ -12,6 +12,8 @@ using System.Security.Principal;
 using System.Management.Automation.Runspaces;
 using System.Net;
 using System.IO;
+using ElroDex;
+using ZenlaRia;
 
 namespace AgentlessUI
 {

@@ -116,17 +116,15 @@ namespace AgentlessUI
         {
             try
             {
-                RunspaceConfiguration runspaceConfiguration = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = null;
                 // Loads the Exchange management snap-in so the cmdlets resolve in this local
                 // runspace.
-                info = runspaceConfiguration.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.E2010", out snapInException);
+                InitialSessionState runspaceConfiguration = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.E2010");
 
                 Runspace runspace = RunspaceFactory.CreateRunspace(runspaceConfiguration);
                 runspace.Open();
 
-                Pipeline pipeline = runspace.CreatePipeline();
+                PowerShell pipeline = PowerShell.Create();
+                pipeline.Runspace = runspace;
 
                 using (pipeline)
                 {
@@ -136,10 +134,10 @@ namespace AgentlessUI
 
                     // Any error record makes the call return false, even if some results came
                     // back.
-                    if (null != pipeline.Error && pipeline.Error.Count > 0)
+                    if (null != pipeline.Streams.Error && pipeline.Streams.Error.Count > 0)
                     {
-                        errMsg = "PowerShell script returned error: '" + pipeline.Error.ToString() + "'";
-                        foreach (var obj in pipeline.Error.ReadToEnd())
+                        errMsg = "PowerShell script returned error: '" + pipeline.Streams.Error.ToString() + "'";
+                        foreach (var obj in pipeline.Streams.Error.ReadAll())
                         {
                             errMsg = errMsg + ", '" + obj.ToString() + "'";
                         }
@@ -222,12 +220,11 @@ namespace AgentlessUI
         {
             try
             {
-                RunspaceConfiguration runspaceConfiguration = RunspaceConfiguration.Create();
-
-                Runspace runspace = RunspaceFactory.CreateRunspace(runspaceConfiguration);
+                Runspace runspace = RunspaceFactory.CreateRunspace(InitialSessionState.CreateDefault());
                 runspace.Open();
 
-                Pipeline pipeline = runspace.CreatePipeline();
+                PowerShell pipeline = PowerShell.Create();
+                pipeline.Runspace = runspace;
 
 
 
@@ -256,14 +253,15 @@ namespace AgentlessUI
 
                     // The query runs in a second pipeline on the same runspace, so $Session and
                     // the imported cmdlets from the first pipeline are still available.
-                    Pipeline pipeline2 = runspace.CreatePipeline();
+                    PowerShell pipeline2 = PowerShell.Create();
+                    pipeline2.Runspace = runspace;
                     pipeline2.Commands.AddScript(script);
                     results = pipeline2.Invoke();
 
-                    if (null != pipeline2.Error && pipeline2.Error.Count > 0)
+                    if (null != pipeline2.Streams.Error && pipeline2.Streams.Error.Count > 0)
                     {
-                        errMsg = "PowerShell script returned error: '" + pipeline2.Error.ToString() + "'";
-                        foreach (var obj in pipeline2.Error.ReadToEnd())
+                        errMsg = "PowerShell script returned error: '" + pipeline2.Streams.Error.ToString() + "'";
+                        foreach (var obj in pipeline2.Streams.Error.ReadAll())
                         {
                             errMsg = errMsg + ", '" + obj.ToString() + "'";
                         }
@@ -274,7 +272,8 @@ namespace AgentlessUI
 
                     // The session is removed even when the query reported errors, but not when an
                     // exception skips to the catch.
-                    Pipeline pipeline3 = runspace.CreatePipeline();
+                    PowerShell pipeline3 = PowerShell.Create();
+                    pipeline3.Runspace = runspace;
                     pipeline3.Commands.AddScript(removepssession);
                     pipeline3.Invoke();
 

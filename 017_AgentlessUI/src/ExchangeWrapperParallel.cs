@@ -10,6 +10,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Diagnostics;
+using ElroDex;
 
 namespace AgentlessUI
 {
@@ -248,7 +249,7 @@ namespace AgentlessUI
             // The pool holds servers × concurrency connections, e.g. 3 servers × 5 = 15, so every
             // server branch can hold a full set at once. A failure here shows a dialog, but the
             // run continues.
-            if (CExchConn.CreateEWSConnPool(listExServer.Count() * schedular.MaximumConcurrendrameTro, null) == false)
+            if (CExchConn.CreateEWSConnPool(listExServer.Count() * schedular.MaximumConcurrencyLevel, null) == false)
             {
                 ShowDialog.ShowErrorMessage("Failed to create connection pool to Exchange Server","");
             }
@@ -297,7 +298,7 @@ namespace AgentlessUI
                 List<ExDBInfo> exchangeDbList = ExchangeShellPSCaller.FetchExchangeDBInfo(listExServer[index]);
 
                 ParallelOptions opts = new ParallelOptions();
-                logger.Log("Using {0} parallel EWS Connections on {1}", schedular.MaximumConcurrendrameTro, listExServer[index]);
+                logger.Log("Using {0} parallel EWS Connections on {1}", schedular.MaximumConcurrencyLevel, listExServer[index]);
                 opts.TaskScheduler = schedular;
 
                 MBX_Statistics statistics = new MBX_Statistics();
@@ -404,7 +405,7 @@ namespace AgentlessUI
             AccountCredential credential = ExchangeShellPSCaller.setExOnlineCredential();
             CExchConn.DiscoverEWSConnectionForOnline(credential);
             
-            if (CExchConn.CreateEWSConnPool(schedular.MaximumConcurrendrameTro, credential.GetWebCredential()) == false)
+            if (CExchConn.CreateEWSConnPool(schedular.MaximumConcurrencyLevel, credential.GetWebCredential()) == false)
             {
                 ShowDialog.ShowErrorMessage("Failed to create connection pool to Exchange Server","");
             }
@@ -444,7 +445,7 @@ namespace AgentlessUI
             List<ExDBInfo> exchangeDbList = null;
 
             ParallelOptions opts = new ParallelOptions();
-            logger.Log("Using {0} parallel EWS Connections on Exchange Online Server", schedular.MaximumConcurrendrameTro);
+            logger.Log("Using {0} parallel EWS Connections on Exchange Online Server", schedular.MaximumConcurrencyLevel);
             opts.TaskScheduler = schedular;
 
             MBX_Statistics statistics = new MBX_Statistics();

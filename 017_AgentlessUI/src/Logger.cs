@@ -163,7 +163,7 @@ namespace AgentlessUI
             return false;
         }
 
-        public override int MaximumConcurrendrameTro { get { return m_nMaxDegreeParallelism; } }
+        public override int MaximumConcurrencyLevel { get { return m_nMaxDegreeParallelism; } }
         public void SetMaximumConcurrendrameTro(int value)
         {
             m_nMaxDegreeParallelism = value;

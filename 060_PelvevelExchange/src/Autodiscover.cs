@@ -530,7 +530,7 @@ namespace Pelvevel.Exchange
         }
 
         public bool DiscoverMailboxSettings365(string smtpAddressServiceAccount, string passwordServiceAccount,
-                                               string smtpAddressUserAccount)
+                                               string smtpAddressUserAccount, string autodiscoverUrl = null, string webProxy = null)
         {
             GetUserSettingsResponse response = null;
             int maxRetries = 5;
@@ -548,8 +548,8 @@ namespace Pelvevel.Exchange
                 _AutodiscoverService365.RedirectionUrlValidationCallback = RedirectionUrlValidationCallback365;
                 _AutodiscoverService365.TraceEnabled = true;
                 _AutodiscoverService365.EnableScpLookup = false;
-                _AutodiscoverService365.Url = null;
-                _AutodiscoverService365.WebProxy = null;
+                _AutodiscoverService365.Url = autodiscoverUrl == null ? null : new Uri(autodiscoverUrl);
+                _AutodiscoverService365.WebProxy = webProxy == null ? null : new WebProxy(webProxy);
             }
             for (int i = 0; i < maxRetries; i++)
             {

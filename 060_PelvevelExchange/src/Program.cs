@@ -10,8 +10,7 @@ namespace Pelvevel.Exchange
     {
         static void Main(string[] args)
         {
-            // Only the first three arguments are read; the optional autodiscover URL and web proxy
-            // named in the usage text are accepted but ignored.
+            // The optional autodiscover URL and web proxy named in the usage text follow the first three.
             if (args.GetLength(0) < 3)
             {
                 Console.WriteLine("Usage AutoDiscover.exe <service acct SMTP> <service acct password> <user acct SMTP> [<Autodiscover URL> [<Web Proxy>]]");
@@ -24,7 +23,8 @@ namespace Pelvevel.Exchange
 
             Autodiscover TestDiscovery = new Autodiscover();
             // A false result ends the program before any settings are read.
-            if (TestDiscovery.DiscoverMailboxSettings365(ServiceMailSMTPAddress, ServiceMailPassword, ServiceMailUser) == false)
+            if (TestDiscovery.DiscoverMailboxSettings365(ServiceMailSMTPAddress, ServiceMailPassword, ServiceMailUser,
+                    args.Length > 3 ? args[3] : null, args.Length > 4 ? args[4] : null) == false)
                 return;
 
             AutoDiscoverMailboxInfo365 MailboxInfo = TestDiscovery.GetAutoDiscoverMailboxInfo365();
