@@ -84,6 +84,8 @@ namespace ManagedLogging
 
         public void LogFunction(int level, string function, ulong jobId, string format, params object[] args) { Write(level, function, null, jobId, format, args); }
 
+        public void LogFunction(int level, string function, ulong jobId, long threadId, string format, params object[] args) { Write(level, function, null, jobId, threadId, format, args); }
+
         public void LogFunction(Enum level, string function, ulong jobId, string format, params object[] args) { Write(Convert.ToInt32(level), function, null, jobId, format, args); }
 
         public void LogModuleFunction(string module, string function, ulong jobId, string format, params object[] args) { Write(LOG_0, function, module, jobId, format, args); }
@@ -101,6 +103,11 @@ namespace ManagedLogging
         /// <summary>Appends one line: time, process/thread, job, level, module, function and the message.</summary>
         protected void Write(int msgLevel, string function, string module, ulong jobId, string format, object[] args)
         {
+            Write(msgLevel, function, module, jobId, Thread.CurrentThread.ManagedThreadId, format, args);
+        }
+
+        protected void Write(int msgLevel, string function, string module, ulong jobId, long threadId, string format, object[] args)
+        {
             if (msgLevel > level)
                 return;
             string text = format ?? "";
@@ -110,7 +117,7 @@ namespace ManagedLogging
                 catch (FormatException) { text = text + " " + string.Join(" ", args); }
             }
             string line = string.Format("{0:MM/dd HH:mm:ss.fff} {1} {2} {3} {4} {5}{6}: {7}{8}",
-                DateTime.Now, System.Diagnostics.Process.GetCurrentProcess().Id, Thread.CurrentThread.ManagedThreadId,
+                DateTime.Now, System.Diagnostics.Process.GetCurrentProcess().Id, threadId,
                 jobId, msgLevel, module == null ? "" : module + " ", function, text, Environment.NewLine);
             string file = GetLogFileName();
             lock (fileLock)

@@ -12,7 +12,7 @@ namespace XmlManagedMsg
     {
       if (target == null)
         target = InitializeTargetFromRoot(document);
-      if (target is ProcessingInfoBase)
+      if (target is CSMessageBase)
         return new CVXMLDecoder().UnserializeObject(document, target);
       else
         return new XMLDecoderRef().ReadXml(document, target);

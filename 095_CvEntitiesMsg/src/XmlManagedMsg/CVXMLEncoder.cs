@@ -205,6 +205,9 @@ namespace XmlManagedMsg
         void writeFieldValue(string name, string value, Fdef field)
         {
             bool hasUnicodeChars = false;
+            // In element-based form a list or map item's text goes straight into the item's own
+            // element, where the decoder reads it.
+            bool inItem = field.isList || field.isMap;
             if ((field.PrimitiveType == PrimitiveType.string_ ||
                 field.PrimitiveType == PrimitiveType.wstring_ ||
                 field.PrimitiveType == PrimitiveType.pstring_))
@@ -215,9 +218,9 @@ namespace XmlManagedMsg
                     value = XmlCharEntityHandler.EncodeCharEntity(value);
                     if (elementBasedFormat)
                     {
-                        xmlwriter.WriteStartElement(name);
+                        if (!inItem) xmlwriter.WriteStartElement(name);
                         xmlwriter.WriteRaw(value);
-                        xmlwriter.WriteEndElement();
+                        if (!inItem) xmlwriter.WriteEndElement();
                     }
                     else
                     {
@@ -230,9 +233,9 @@ namespace XmlManagedMsg
             }
             if (elementBasedFormat)
             {
-                xmlwriter.WriteStartElement(name);
+                if (!inItem) xmlwriter.WriteStartElement(name);
                 xmlwriter.WriteString(value);
-                xmlwriter.WriteEndElement();
+                if (!inItem) xmlwriter.WriteEndElement();
             }
             else
                 xmlwriter.WriteAttributeString(name, value);

@@ -90,7 +90,7 @@ namespace XmlManagedMsg
 						reader.ReadArrayStart();
 						// Decoded elements are appended to the list the field already holds. The
 						// list is not cleared first, so existing elements stay in front.
-						target.getFieldValue((int)field.HashId, out fieldObj);
+						target.getFieldValue((int)field.HashId, ref fieldObj);
 						IList list = (IList)fieldObj;
 						while (reader.PeekTokenType() != JsonTokenType.ArrayEnd)
 						{
@@ -119,12 +119,12 @@ namespace XmlManagedMsg
 						{
 							// A nested object is decoded into the instance the field already
 							// holds, so that instance must exist before decoding.
-							target.getFieldValue((int)field.HashId, out fieldObj);
+							target.getFieldValue((int)field.HashId, ref fieldObj);
 							DecodeRecur((CSMessageBase)fieldObj);
 						}
 						else if (field.PrimitiveType == PrimitiveType.enum_)
 						{
-							target.getFieldValue((int)field.HashId, out fieldObj);
+							target.getFieldValue((int)field.HashId, ref fieldObj);
 							// Enum names are matched case-insensitively, and the field's current
 							// value supplies the enum type.
 							fieldObj = Enum.Parse(fieldObj.GetType(), reader.ReadEnum(), true);
@@ -220,7 +220,7 @@ namespace XmlManagedMsg
 				curVal = null;
 				// A field with no value or a null value is omitted, name included, rather than
 				// written as null.
-				if (!objectVal.getFieldValue((int)field.HashId, out curVal))
+				if (!objectVal.getFieldValue((int)field.HashId, ref curVal))
 				{
 					continue;
 				}

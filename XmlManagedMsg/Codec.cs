@@ -1,0 +1,310 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using AnnotationMsg;
+
+namespace XmlManagedMsg
+{
+    /// <summary>
+    /// Walks a message by its field definitions and hands each set field to the encoder. The top
+    /// level is framed by writeClassInfo/writeClassFooter; nested messages (SerializeInternal) are
+    /// written field by field inside the element or stream the encoder opened for them.
+    /// </summary>
+    public abstract class SerializationBase
+    {
+        protected PasswordEncryptType defaultEncryptionType = PasswordEncryptType.NONE;
+        private readonly Dictionary<string, string> encoderProperties = new Dictionary<string, string>();
+
+        protected SerializationBase() { }
+        protected SerializationBase(PasswordEncryptType defaultEncryptionType) { this.defaultEncryptionType = defaultEncryptionType; }
+
+        public abstract byte[] getBuffer();
+        public abstract void writeClassFooter();
+        public abstract void writeClassInfo(Cdef classDef);
+        public abstract void writeFieldInfo(CSMessageBase parentObject, Fdef field, object fieldObject);
+        public virtual List<Fdef> getFieldsForClass(object msgObject) { return ((CSMessageBase)msgObject).getAllFields(); }
+
+        public byte[] SerializeObject(object value)
+        {
+            writeClassInfo(((CSMessageBase)value).getClassDef());
+            SerializeInternal(value);
+            writeClassFooter();
+            return getBuffer();
+        }
+
+        /// <summary>Unset fields, nulls and empty lists or maps are not written.</summary>
+        public void SerializeInternal(object value)
+        {
+            CSMessageBase msg = (CSMessageBase)value;
+            foreach (Fdef field in getFieldsForClass(msg))
+            {
+                object fieldValue = null;
+                if (!msg.getFieldValue(field.HashId, ref fieldValue) || fieldValue == null)
+                    continue;
+                if ((field.isList || field.isMap) && ((ICollection)fieldValue).Count == 0)
+                    continue;
+                writeFieldInfo(msg, field, fieldValue);
+            }
+        }
+
+        public void SetEncoderProperty(string name, string value) { encoderProperties[name] = value; }
+        public string GetEncoderProperty(string name)
+        {
+            string value;
+            return encoderProperties.TryGetValue(name, out value) ? value : null;
+        }
+
+        public static string EncodeInvalidXMLChar(string value) { return XmlCharEntityHandler.EncodeInvalidXmlChars(value); }
+        public static string EncryptPString(byte[] value, int encryptionType) { return EncryptionUtils.EncryptPString(value, encryptionType); }
+    }
+
+    /// <summary>Counterpart of SerializationBase: fills a message field by field from the decoder's input.</summary>
+    public abstract class UnserializationBase
+    {
+        public abstract void setBuffer(byte[] buffer);
+        public abstract void setBuffer(string buffer);
+        public abstract object readclassInfo(object target);
+        public abstract Fdef getNextField(CSMessageBase msgObject);
+        public abstract void setFieldValue(CSMessageBase msgObject, Fdef field);
+
+        public object UnserializeObject(byte[] buffer, object target)
+        {
+            setBuffer(buffer);
+            return UnserializeInternal((CSMessageBase)readclassInfo(target));
+        }
+
+        public object UnserializeInternal(CSMessageBase msgObject)
+        {
+            for (Fdef field = getNextField(msgObject); field != null; field = getNextField(msgObject))
+                setFieldValue(msgObject, field);
+            return msgObject;
+        }
+
+        public static string decodeInvalidXMLChars(string value) { return XmlCharEntityHandler.DecodeInvalidXmlChars(value); }
+        public static byte[] DecryptPString(string value, ref int encryptionType) { return EncryptionUtils.DecryptPString(value, ref encryptionType); }
+    }
+
+    public class UtilClass
+    {
+        /// <summary>Which half of a map entry a value belongs to.</summary>
+        public enum FieldTypeToWrite { UNKNOWN, MAP_KEY, MAP_VALUE }
+    }
+
+    /// <summary>Wire types of the binary form; the low three bits of every field key.</summary>
+    public enum BinaryEncodingType { VARINT = 0, FIXED64 = 1, VARSIZE = 2, FIXED32 = 5, SVARINT = 6 }
+
+    public static class BinaryEncodingSelector
+    {
+        /// <summary>Keys are fixed four-byte words: the decoders stop when fewer than four bytes remain.</summary>
+        public static BinaryEncodingType getEncodingForKey() { return BinaryEncodingType.FIXED32; }
+        /// <summary>Sizes are varints, as the string writer writes them.</summary>
+        public static BinaryEncodingType getEncodingForSize() { return BinaryEncodingType.VARINT; }
+
+        public static BinaryEncodingType getEncodingForType(PrimitiveType type)
+        {
+            switch (type)
+            {
+                case PrimitiveType.int_:
+                case PrimitiveType.long_:
+                    return BinaryEncodingType.SVARINT;
+                case PrimitiveType.longlong_:
+                case PrimitiveType.double_:
+                    return BinaryEncodingType.FIXED64;
+                case PrimitiveType.float_:
+                    return BinaryEncodingType.FIXED32;
+                // Plain text and nested messages are length-delimited. Byte and password strings go
+                // through writePrimitiveField like numbers, since list items of those kinds are byte[].
+                case PrimitiveType.string_:
+                case PrimitiveType.wstring_:
+                case PrimitiveType.cdata_:
+                case PrimitiveType.class_:
+                case PrimitiveType.map_:
+                    return BinaryEncodingType.VARSIZE;
+                default:
+                    return BinaryEncodingType.VARINT;
+            }
+        }
+    }
+
+    /// <summary>Field id that announces the element count of the list or map that follows.</summary>
+    public static class size_hash_id
+    {
+        public const int value = 1;
+    }
+
+    /// <summary>
+    /// Type lookup for decoding by class id or by XML root name. The map gives, for the first part of
+    /// a message namespace, the assembly the build puts that namespace in. classHash collects the
+    /// hashClass registries of the loaded message assemblies.
+    /// </summary>
+    public static class Initializer
+    {
+        public static Dictionary<string, string> namespaceAssemblyMap = new Dictionary<string, string>
+        {
+            { "XmlManagedMsg", "XmlManagedMsg" },
+            { "CvEntitiesMsg", "CvEntitiesMsg" }, { "DorreTo", "CvEntitiesMsg" },
+            { "AppMsg", "AppMsg" }, { "CVModelsMsg", "AppMsg" }, { "CommonMsg", "AppMsg" }, { "DraveMex", "AppMsg" },
+            { "FBRMsg", "AppMsg" }, { "VirtualServerMsg", "AppMsg" }, { "OktaMsg", "AppMsg" }, { "BlockReplicationMsg", "AppMsg" },
+            { "ApiMsg", "ApiMsg" }, { "EvveTix", "ApiMsg" }, { "JobManagerMsg", "ApiMsg" }, { "LogMonitoringMsg", "ApiMsg" },
+            { "RptMsg", "ApiMsg" }, { "ReportPlusMsg", "ApiMsg" }, { "GuiServerMsg", "ApiMsg" }, { "TBLMsg", "ApiMsg" },
+            { "EVGuiMsg", "EVGuiMsg" }, { "IdaMsg", "EVGuiMsg" }, { "IndexingMsg", "EVGuiMsg" }, { "IdxMetadataMsg", "EVGuiMsg" },
+            { "DM2ContentIndexingMsg", "EVGuiMsg" }, { "VelraTro", "EVGuiMsg" }, { "databrowseMsg", "EVGuiMsg" }, { "MediaManagerMsg", "EVGuiMsg" },
+            { "CNSessionMsg", "EVGuiMsg" }, { "DataCMsg", "EVGuiMsg" }, { "ExchangeVirtualAgentMsg", "EVGuiMsg" }, { "FDCMsg", "EVGuiMsg" },
+            { "GarroRio", "EVGuiMsg" }, { "MDMMsg", "EVGuiMsg" }, { "NASMsg", "EVGuiMsg" }, { "ResponseFileMsg", "EVGuiMsg" }, { "SRMReportsMsg", "EVGuiMsg" },
+            { "WebReportMsg", "WebReportMsg" }, { "SQLiDAMsg", "SQLiDAMsg" },
+            { "GalaxyUtilitiesMsg", "GalaxyUtilitiesMsg" }, { "QSDKLoginMsg", "GalaxyUtilitiesMsg" }, { "FenraRix", "FenraRix" },
+        };
+
+        private static Dictionary<int, Cdef> classes;
+
+        /// <summary>Every Cdef of every loaded type named hashClass that holds a classHash field.</summary>
+        public static Dictionary<int, Cdef> classHash
+        {
+            get
+            {
+                if (classes != null)
+                    return classes;
+                Dictionary<int, Cdef> all = new Dictionary<int, Cdef>();
+                foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    Type[] types;
+                    try { types = assembly.GetTypes(); }
+                    catch (ReflectionTypeLoadException e) { types = e.Types; }
+                    foreach (Type type in types)
+                    {
+                        if (type == null || type.Name != "hashClass" || type.GetConstructor(Type.EmptyTypes) == null) continue;
+                        FieldInfo registry = type.GetField("classHash");
+                        if (registry == null || registry.FieldType != typeof(Dictionary<int, Cdef>)) continue;
+                        foreach (KeyValuePair<int, Cdef> entry in (Dictionary<int, Cdef>)registry.GetValue(Activator.CreateInstance(type)))
+                            all[entry.Key] = entry.Value;
+                    }
+                }
+                return classes = all;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Text escapes of the XML form. Characters XML cannot hold are written "_xHHHH_" (an "_x" that
+    /// would read as an escape has its underscore escaped). Strings with characters beyond ASCII are
+    /// written as character references, with the markup characters escaped too, because they go out raw.
+    /// </summary>
+    public static class XmlCharEntityHandler
+    {
+        private static readonly Regex escape = new Regex("_x([0-9A-Fa-f]{4})_");
+
+        public static bool isUnicodeString(string value)
+        {
+            if (value == null) return false;
+            foreach (char c in value)
+                if (c > 127) return true;
+            return false;
+        }
+
+        public static string EncodeCharEntity(string value)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in value)
+            {
+                switch (c)
+                {
+                    case '&': sb.Append("&amp;"); break;
+                    case '<': sb.Append("&lt;"); break;
+                    case '>': sb.Append("&gt;"); break;
+                    case '"': sb.Append("&quot;"); break;
+                    case '\'': sb.Append("&apos;"); break;
+                    default:
+                        if (c > 127) sb.Append("&#").Append((int)c).Append(';');
+                        else sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
+        }
+
+        public static string EncodeInvalidXmlChars(string value)
+        {
+            if (value == null) return null;
+            StringBuilder sb = new StringBuilder();
+            for (int i = 0; i < value.Length; i++)
+            {
+                char c = value[i];
+                bool valid = c == '\t' || c == '\n' || c == '\r' || (c >= 0x20 && c <= 0xD7FF) || (c >= 0xE000 && c <= 0xFFFD)
+                    || (char.IsHighSurrogate(c) && i + 1 < value.Length && char.IsLowSurrogate(value[i + 1]))
+                    || (char.IsLowSurrogate(c) && i > 0 && char.IsHighSurrogate(value[i - 1]));
+                if (!valid || (c == '_' && escape.Match(value, i).Index == i && escape.Match(value, i).Success))
+                    sb.AppendFormat(CultureInfo.InvariantCulture, "_x{0:X4}_", (int)c);
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
+        public static string DecodeInvalidXmlChars(string value)
+        {
+            if (value == null) return null;
+            return escape.Replace(value, m => ((char)int.Parse(m.Groups[1].Value, NumberStyles.HexNumber)).ToString());
+        }
+    }
+
+    /// <summary>
+    /// Password (pstring) text. Type 0 (never set) is the UTF-8 text itself; any other type is
+    /// written "type:" followed by the Base64 of the bytes, so the decoder learns the type back and
+    /// the encoder re-encodes with it.
+    /// </summary>
+    public static class EncryptionUtils
+    {
+        private static readonly Regex typed = new Regex(@"^(\d{1,3}):([A-Za-z0-9+/]*={0,2})$");
+
+        public static string EncryptPString(byte[] value, int encryptionType)
+        {
+            if (value == null) return string.Empty;
+            if (encryptionType == 0) return Encoding.UTF8.GetString(value);
+            return encryptionType.ToString(CultureInfo.InvariantCulture) + ":" + Convert.ToBase64String(value);
+        }
+
+        public static byte[] DecryptPString(string value, ref int encryptionType)
+        {
+            if (value == null) { encryptionType = 0; return null; }
+            Match m = typed.Match(value);
+            if (m.Success && m.Groups[2].Length % 4 == 0)
+            {
+                encryptionType = int.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture);
+                return Convert.FromBase64String(m.Groups[2].Value);
+            }
+            encryptionType = 0;
+            return Encoding.UTF8.GetBytes(value);
+        }
+
+        /// <summary>JSON form: passwords and byte strings both go out typed, so one decrypt reads both.</summary>
+        public static string EncryptPassword(byte[] value, bool isPassword)
+        {
+            return EncryptPString(value, (int)PasswordEncryptType.BASE64);
+        }
+
+        public static byte[] decryptPassword(string value)
+        {
+            int encryptionType = 0;
+            return DecryptPString(value, ref encryptionType);
+        }
+
+        /// <summary>The type a password field was read with sits in the message's int property named
+        /// after the field plus "EncryptionType" (e.g. passwordEncryptionType); 0 where there is none.</summary>
+        public static int getFieldEncryptionType(CSMessageBase msgObject, Fdef field)
+        {
+            PropertyInfo property = msgObject == null ? null : msgObject.GetType().GetProperty(field.Name + "EncryptionType");
+            return property != null && property.PropertyType == typeof(int) ? (int)property.GetValue(msgObject, null) : 0;
+        }
+
+        public static void setFieldEncryptionType(CSMessageBase msgObject, Fdef field, int encryptionType)
+        {
+            PropertyInfo property = msgObject == null ? null : msgObject.GetType().GetProperty(field.Name + "EncryptionType");
+            if (property != null && property.PropertyType == typeof(int) && property.CanWrite)
+                property.SetValue(msgObject, encryptionType, null);
+        }
+    }
+}
