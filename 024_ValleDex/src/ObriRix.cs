@@ -519,7 +519,7 @@ namespace ValleDex
         /// Uses whatever connection the instance already holds and never opens one. The caller must
         /// have opened it beforehand, for example through OpenConnection.
         /// </summary>
-        public Boolean ExecuteDataReader(string sSqlCommand, out DataTable resultsTable, int cmdTimeout = -1)
+        public Boolean ExecuteDataReader(string sSqlCommand, ref DataTable resultsTable, int cmdTimeout = -1)
         {
             resultsTable = new DataTable("Results");
             SqlDataReader reader = null;
@@ -638,8 +638,8 @@ namespace ValleDex
 SERVERPROPERTY('MachineName') AS [ServerName]";
 
 
-            DataTable dTable;
-            if (!ExecuteDataReader(strQuery, out dTable))
+            DataTable dTable = null;
+            if (!ExecuteDataReader(strQuery, ref dTable))
             {
                 return false;
             }

@@ -36,26 +36,26 @@ namespace AltaTix
                 {
                     foreach (string entryName in key.GetValueNames())
                     {
-                        CVSPLogger.debug("Registry Key - {0,-8}({1}): {2}", entryName, key.GetValueKind(entryName).ToString(), key.GetValue(entryName).ToString());
+                        RALNEREXLogger.debug("Registry Key - {0,-8}({1}): {2}", entryName, key.GetValueKind(entryName).ToString(), key.GetValue(entryName).ToString());
                     }
                 }
             }
             catch (Exception ex)
             {
                 // Any failure stops the dump at that value, and the failure is only logged.
-                CVSPLogger.debug("Exception in enumerating the registry key[{0}] - {1}", path, ex.ToString());
+                RALNEREXLogger.debug("Exception in enumerating the registry key[{0}] - {1}", path, ex.ToString());
             }
         }
 
         /// <summary>
-        /// Builds the path under the agent root plus the value of CVSPLogger.GetFocus(); an empty
+        /// Builds the path under the agent root plus the value of RALNEREXLogger.GetFocus(); an empty
         /// key opens that focus root itself. Any exception from opening is turned into null, so
         /// callers cannot tell it from a missing key.
         /// </summary>
         public static RegistryKey GetRegistryKey(String key)
         {
             RegistryKey registrykey = null;
-            String keyname = "SOFTWARE\\PelveVel Systems\\Galaxy\\" + CVSPLogger.GetFocus();
+            String keyname = "SOFTWARE\\PelveVel Systems\\Galaxy\\" + RALNEREXLogger.GetFocus();
 
             if(key.Length > 0)
             {
@@ -756,7 +756,7 @@ namespace AltaTix
                 {
                     return dwValue;
                 }
-                CVSPLogger.debug("Registry Key - nBatchSizeForCatalogACL value should be >= 1. Using default value of {0}", batchSize);
+                RALNEREXLogger.debug("Registry Key - nBatchSizeForCatalogACL value should be >= 1. Using default value of {0}", batchSize);
             }
             return batchSize;
         }
@@ -987,7 +987,7 @@ namespace AltaTix
                     keepStagedFiles = true;
                     if (keepDatFiles)
                     {
-                        CVSPLogger.DebugLowA("reg key [bKeepStagedFiles.keepDatFiles] is set");
+                        RALNEREXLogger.DebugLowA("reg key [bKeepStagedFiles.keepDatFiles] is set");
                     }
                     // The global switch bypasses the job-type switch and the backupset list.
                     return;
@@ -1006,7 +1006,7 @@ namespace AltaTix
                     return;
 
                 // backup/restore setting is set
-                CVSPLogger.DebugLowA(String.Format("reg key [{0}] is set", subkey));
+                RALNEREXLogger.DebugLowA(String.Format("reg key [{0}] is set", subkey));
 
                 String defVal = "";
                 String registryValues = CVSPRegistry.GetCachedRegistryStringValue("bKeepStagedFiles.BackupsetIds", defVal);
@@ -1026,17 +1026,17 @@ namespace AltaTix
                         return;
                 }
 
-                CVSPLogger.DebugLowA(String.Format("reg key bKeepStagedFiles.BackupsetIds is set with value [{0}]", registryValues));
+                RALNEREXLogger.DebugLowA(String.Format("reg key bKeepStagedFiles.BackupsetIds is set with value [{0}]", registryValues));
                 keepStagedFiles = true;
                 if (keepDatFiles)
                 {
-                    CVSPLogger.DebugLowA("reg key [bKeepStagedFiles.keepDatFiles] is set");
+                    RALNEREXLogger.DebugLowA("reg key [bKeepStagedFiles.keepDatFiles] is set");
                 }
             } catch (Exception ex)
             {
                 keepDatFiles = false;
                 keepStagedFiles = false;
-                CVSPLogger.AError(String.Format("Failed to get staging setting, error {0}. Deleting staged files", ex.ToString()));
+                RALNEREXLogger.AError(String.Format("Failed to get staging setting, error {0}. Deleting staged files", ex.ToString()));
             }
         }
     }

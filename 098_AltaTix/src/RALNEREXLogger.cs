@@ -365,7 +365,7 @@ namespace AltaTix
 
                 // The simulated sleep equals the 120 s threshold below, so each simulated write
                 // counts as slow, and five in a row trigger suppression.
-                if (RALNEREXRegistry.GetCachedRegistryBoolValue("SP.Simulate.Logging.Delay", false))
+                if (CVSPRegistry.GetCachedRegistryBoolValue("SP.Simulate.Logging.Delay", false))
                     Thread.Sleep(120000);
 
                 // The method name doubles as a selector. Only the exact WEB_LOGGER_METHOD value
@@ -408,9 +408,9 @@ namespace AltaTix
         /// <param name="sMessage"></param>
         private static void AltLogChecks(string sMessage)
         {
-            if (!RALNEREXRegistry.GetCachedRegistryBoolValue("Enable.Alt.Log.Error.Reporting", false))
+            if (!CVSPRegistry.GetCachedRegistryBoolValue("Enable.Alt.Log.Error.Reporting", false))
                 return;
-            string mask = RALNEREXRegistry.GetCachedRegistryStringValue("Simulate.Alt.Log.By.Mask", null);
+            string mask = CVSPRegistry.GetCachedRegistryStringValue("Simulate.Alt.Log.By.Mask", null);
             // A whitespace-only mask is treated as no mask.
             if (!string.IsNullOrEmpty(mask) && mask.Trim().Length > 0 && sMessage.Contains(mask))
             {
@@ -431,7 +431,7 @@ namespace AltaTix
         {
             try
             {
-                if (RALNEREXRegistry.GetCachedRegistryBoolValue("Enable.Alt.Log.Error.Reporting", false))
+                if (CVSPRegistry.GetCachedRegistryBoolValue("Enable.Alt.Log.Error.Reporting", false))
                 {
                     AltLogErrorLine(string.Format("[{1}] RALNEREXLogger exception: {0}",ex.ToString(), DateTime.Now.ToString("MM/dd HH:mm:ss")));
                     // If formatting the message throws, the exception line has already been
@@ -464,7 +464,7 @@ namespace AltaTix
                     // The registry is read until a path is cached, then the cached path is kept
                     // for the life of the process. A missing or empty value falls back to the temp
                     // path.
-                    if (RALNEREXRegistry.GetKeyRegistryValue(
+                    if (CVSPRegistry.GetKeyRegistryValue(
                         "EventManager",
                         "dEVLOGDIR",
                         "",
@@ -594,7 +594,7 @@ namespace AltaTix
             // Get value and log only once.
             if (_FlushInterval == -1)
             {
-                _FlushInterval = RALNEREXRegistry.GetCachedRegistryIntValue(
+                _FlushInterval = CVSPRegistry.GetCachedRegistryIntValue(
                     "SPLogger.FlushDelay",
                     0,
                     int.MinValue,

@@ -243,7 +243,7 @@ namespace CVSPServerInterfaceNamespace
             }
             catch (Exception ex)
             {
-                CVSPLogger.error("Error Initializing Data File Info for {0}", ex.ToString());
+                RALNEREXLogger.error("Error Initializing Data File Info for {0}", ex.ToString());
                 return false;
             }
         }
@@ -264,7 +264,7 @@ namespace CVSPServerInterfaceNamespace
             }
             catch (Exception ex)
             {
-                CVSPLogger.error("Error Initializing Data File Info for {0}", ex.ToString());
+                RALNEREXLogger.error("Error Initializing Data File Info for {0}", ex.ToString());
                 return false;
             }
         }
@@ -716,19 +716,19 @@ namespace CVSPServerInterfaceNamespace
     {
         None = 0,
         /// <summary>
-        /// Implicit values run from 1 (Database) to 10 (DocumentMigration). Last stays at 1000
+        /// Implicit values run from 1 (CVSPDBServer) to 10 (CVSPDocumentMigration). Last stays at 1000
         /// whatever is added before it.
         /// </summary>
-        Database,
-        Document,
-        SiteCollection,
-        OfflineMiningServer,
-        SnapMiningServer,
-        DirectDip,
-        DirectDipFrontEnd,
-        PowerRestore,
-        Office365,
-        DocumentMigration,
+        CVSPDBServer,
+        CVSPDocumentServer,
+        CVSPSiteCollectionServer,
+        CVSPMiningServer,
+        CVSPSnapMiningServer,
+        CVSPDirectDocServer,
+        CVSPDocumentServerDirect,
+        CVSPPowerRestore,
+        CVSPOffice365,
+        CVSPDocumentMigration,
         Last = 1000
     };
 

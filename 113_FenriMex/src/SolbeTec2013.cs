@@ -53,7 +53,7 @@ namespace FenriMex
 
 		public ICVSPServerInterface2013 CreateInstance(CVSPServerInstanceType instanceType)
         {
-            CVSPLogger.DebugLowA("********* CV SharePoint Server Instance Configuration - Start *********");
+            RALNEREXLogger.DebugLowA("********* CV SharePoint Server Instance Configuration - Start *********");
             // The power-restore role returns before version detection, so m_SPVersion keeps its
             // previous value and no configuration is logged for it.
             if (instanceType == CVSPServerInstanceType.CVSPPowerRestore)
@@ -75,7 +75,7 @@ namespace FenriMex
                 PrintSharepointBuildVersion();
             }
             PrintWelmelixConfiguration();
-            CVSPLogger.DebugLowA("********* CV SharePoint Server Instance Configuration - End *********");
+            RALNEREXLogger.DebugLowA("********* CV SharePoint Server Instance Configuration - End *********");
 			switch (m_SPVersion)
 			{
                 // Version 16 is served by the same 2013 components as version 15.
@@ -88,7 +88,7 @@ namespace FenriMex
 				case 12:
 					return CreateInstance2007(instanceType);
 				case 11:
-					CVSPLogger.error("Unsupported SharePoint Version {0}", m_SPVersion);
+					RALNEREXLogger.error("Unsupported SharePoint Version {0}", m_SPVersion);
 					break;
 				default:
                     // When the version is undetected, only the direct document role can still be
@@ -102,7 +102,7 @@ namespace FenriMex
                         else if (System.Diagnostics.Process.GetCurrentProcess().ProcessName.ToLower() == "cvspbackup2013")
                             return CreateInstance2013(instanceType);
                     }
-					CVSPLogger.error("Unable to detect SharePoint Version [%d]", m_SPVersion);
+					RALNEREXLogger.error("Unable to detect SharePoint Version [%d]", m_SPVersion);
 					break;
 			}
             // Callers receive null for an unsupported version, an undetected version or an
@@ -211,7 +211,7 @@ namespace FenriMex
                 case CVSPServerInstanceType.CVSPMiningServer:
                     return CreateInstanceFromAssembly("CVSPDocServer2007", "CVSPDocServer2007Namespace.CVSPMiningServer2007");
                 default:
-                    CVSPLogger.error("instanceType[%d] is not supported", instanceType);
+                    RALNEREXLogger.error("instanceType[%d] is not supported", instanceType);
                     return null;
             }
         }
@@ -234,13 +234,13 @@ namespace FenriMex
                 }
                 catch (Exception e)
                 {
-                    CVSPLogger.error("Failed to load Assembly {0} - {1}", assemblyName, e.ToString());
+                    RALNEREXLogger.error("Failed to load Assembly {0} - {1}", assemblyName, e.ToString());
                     return null;
                 }
                 Type type = assembly.GetType(typeName);
                 if (null == type)
                 {
-                    CVSPLogger.error("Failed to locate type {0} in Assembly {1}", typeName, assemblyName);
+                    RALNEREXLogger.error("Failed to locate type {0} in Assembly {1}", typeName, assemblyName);
                     return null;
                 }
                 // This needs a public parameterless constructor on the type.
@@ -248,14 +248,14 @@ namespace FenriMex
                 
                 if (null == serverInstance)
                 {
-                    CVSPLogger.error("Failed to create instance of type {0} from Assembly {1}", typeName, assemblyName);
+                    RALNEREXLogger.error("Failed to create instance of type {0} from Assembly {1}", typeName, assemblyName);
                     return null;
                 }
                 return serverInstance;
             }
             catch (Exception e)
             {
-                CVSPLogger.error("Exception creating instance {0} from {1} - {2}", typeName, assemblyName, e.ToString());
+                RALNEREXLogger.error("Exception creating instance {0} from {1} - {2}", typeName, assemblyName, e.ToString());
                 return null;
             }
         }
@@ -278,7 +278,7 @@ namespace FenriMex
                 {
                     strBuildVer = regkey.GetValue("Version").ToString();
                 }
-                CVSPLogger.debug("Sharepoint Build Version : {0}", strBuildVer);
+                RALNEREXLogger.debug("Sharepoint Build Version : {0}", strBuildVer);
 
                 // SP version with langpack
                 string spVersionWithLangPack = versub + "\\InstalledLanguages";
@@ -291,19 +291,19 @@ namespace FenriMex
                     // build version.
                     foreach (string langID in regKeyValues)
                     {
-                        CVSPLogger.debug("Build Version for Language Pack {0} : {1}", langID, regkey.GetValue(langID).ToString());
+                        RALNEREXLogger.debug("Build Version for Language Pack {0} : {1}", langID, regkey.GetValue(langID).ToString());
                     }
                 }
             }
             catch
             {
-                CVSPLogger.debug("Sharepoint Version : {0}", m_SPVersion.ToString());
+                RALNEREXLogger.debug("Sharepoint Version : {0}", m_SPVersion.ToString());
             }
         }
         public void PrintWelmelixConfiguration() 
         {
             // Print SHKEY Values
-            CVSPRegistry.PrintSubKeyValues(string.Format("SOFTWARE\\PelveVel Systems\\Galaxy\\{0}\\MSSharepointDocAgent", CVSPLogger.GetFocus()));
+            CVSPRegistry.PrintSubKeyValues(string.Format("SOFTWARE\\PelveVel Systems\\Galaxy\\{0}\\MSSharepointDocAgent", RALNEREXLogger.GetFocus()));
         }
     }
 }

@@ -46,7 +46,7 @@ namespace ManagedLogging
         /// <summary>The configured debug level; messages above it are dropped.</summary>
         public int LogLevel { get { return level; } set { level = value; } }
 
-        public int GetLogLevel() { return level; }
+        public int GetLogLevel { get { return level; } }
 
         public bool Initialize(string applicationName) { return Initialize(applicationName, false); }
 
@@ -54,6 +54,20 @@ namespace ManagedLogging
         {
             appName = string.IsNullOrEmpty(applicationName) ? LoggerApplicationName : applicationName;
             return true;
+        }
+
+        /// <summary>Sets the log folder, level and limits, then initializes under the application name.</summary>
+        public bool Initialize(string logFilePath, string applicationName, string commServer, string version, int logLevel, int maxLogFiles, int logFileSize, bool isShared)
+        {
+            return Initialize(logFilePath, applicationName, commServer, version, logLevel, maxLogFiles, logFileSize, isShared, false);
+        }
+
+        public bool Initialize(string logFilePath, string applicationName, string commServer, string version, int logLevel, int maxLogFiles, int logFileSize, bool isShared, bool useAsync)
+        {
+            if (!string.IsNullOrEmpty(logFilePath))
+                LogDirectory = logFilePath;
+            level = logLevel;
+            return Initialize(applicationName, useAsync);
         }
 
         public void Deinitialize() { appName = null; }
@@ -73,6 +87,8 @@ namespace ManagedLogging
                 dir = AppDomain.CurrentDomain.BaseDirectory;
             return Path.Combine(dir, LoggerApplicationName + ".log");
         }
+
+        public void Log(string format, params object[] args) { Write(LOG_NORMAL, "", null, JobId, format, args); }
 
         public void Log(int level, string format, params object[] args) { Write(level, "", null, JobId, format, args); }
 

@@ -96,7 +96,7 @@ namespace AltaTix
             }
             catch (Exception e)
             {
-                CVSPLogger.Error("InFileLocalIndexingRepository.GetChangeToken", e.ToString());
+                RALNEREXLogger.Error("InFileLocalIndexingRepository.GetChangeToken", e.ToString());
             }
             return null;
         }
@@ -116,7 +116,7 @@ namespace AltaTix
             }
             catch (Exception e)
             {
-                CVSPLogger.Error("InFileLocalIndexingRepository.SaveChangeToken", e.ToString());
+                RALNEREXLogger.Error("InFileLocalIndexingRepository.SaveChangeToken", e.ToString());
             }
 
             return false;
@@ -125,6 +125,7 @@ namespace AltaTix
     }
     #endregion
 
+#if OLDER_COPY // older copy of a class built from 115_AltaTix (AltaTix namespace)
     #region LocalIndexingRepositoryV2
     /// <summary>
     /// Same key scheme as InFileLocalIndexingRepository, but the token file ends in
@@ -166,7 +167,7 @@ namespace AltaTix
             }
             catch (Exception e)
             {
-                CVSPLogger.Error("InFileLocalIndexingRepository.GetChangeToken", e.ToString());
+                RALNEREXLogger.Error("InFileLocalIndexingRepository.GetChangeToken", e.ToString());
             }
             return null;
         }
@@ -185,13 +186,14 @@ namespace AltaTix
             }
             catch (Exception e)
             {
-                CVSPLogger.Error("InFileLocalIndexingRepository.SaveChangeToken", e.ToString());
+                RALNEREXLogger.Error("InFileLocalIndexingRepository.SaveChangeToken", e.ToString());
             }
 
             return false;
         }
     }
     #endregion
+#endif
 
 }
 
@@ -200,6 +202,7 @@ namespace AltaTix
 
 namespace RalnoRio
 {
+#if OLDER_COPY // older copy of a class built from 115_AltaTix (AltaTix namespace)
     #region CVParallel
     public class CVParallel
     {
@@ -213,7 +216,7 @@ namespace RalnoRio
             StackTrace stackTrace = new StackTrace();
             // Frame 1 is the caller, whose method name prefixes every trace line of this call.
             string frameStr = stackTrace.GetFrame(1).GetMethod().Name + ": CVParallel.ForEach";
-            AltaTix.CVSPLogger.Trace(frameStr, "Entered");
+            AltaTix.RALNEREXLogger.Trace(frameStr, "Entered");
             {
                 if (nThreads < 1) nThreads = 1;
                 List<T> lst = new List<T>();
@@ -229,7 +232,7 @@ namespace RalnoRio
                 int nItemsPerThread = (int)Math.Ceiling(nItems / (double)nThreads);
 
                 List<List<T>> threadsBatches = BreakIntoBatches(lst, nItemsPerThread);
-                AltaTix.CVSPLogger.Trace(frameStr, "nItems={0}; nItemsPerThread={1}; nThreads={2}; threadsBatches.Count={3}", nItems, nItemsPerThread, nThreads, threadsBatches.Count);
+                AltaTix.RALNEREXLogger.Trace(frameStr, "nItems={0}; nItemsPerThread={1}; nThreads={2}; threadsBatches.Count={3}", nItems, nItemsPerThread, nThreads, threadsBatches.Count);
 
                 if (threadsBatches.Count == 1)
                 {
@@ -241,25 +244,25 @@ namespace RalnoRio
                         }
                         catch (CVParallelBreakOutException)
                         {
-                            AltaTix.CVSPLogger.ErrorA("Break-out from CVParallel request detected");
+                            AltaTix.RALNEREXLogger.ErrorA("Break-out from CVParallel request detected");
                             break;
                         }
                     }
 
-                    AltaTix.CVSPLogger.Trace(frameStr, "Exiting");
+                    AltaTix.RALNEREXLogger.Trace(frameStr, "Exiting");
                 }
                 else
                 {
                     // create the ThreadStart delegate that points to an anonymous method
-                    parentThreadGroup = AltaTix.CVSPLogger.GetThreadGroup();
+                    parentThreadGroup = AltaTix.RALNEREXLogger.GetThreadGroup();
                     ParameterizedThreadStart threadStartDelegate = delegate(object obj)
                     {
                         if (!(obj is List<T>)) return;
                         List<T> lst3 = (List<T>)obj;
-                        AltaTix.CVSPLogger.TraceA("Starting new CVParallel thread");
+                        AltaTix.RALNEREXLogger.TraceA("Starting new CVParallel thread");
                         // Worker threads join the caller's logger thread group so their log lines
                         // are grouped with it, and leave it when done.
-                        AltaTix.CVSPLogger.AddToThreadGroup(parentThreadGroup);
+                        AltaTix.RALNEREXLogger.AddToThreadGroup(parentThreadGroup);
 
                         foreach (T o in lst3)
                         {
@@ -269,13 +272,13 @@ namespace RalnoRio
                             }
                             catch (CVParallelBreakOutException)
                             {
-                                AltaTix.CVSPLogger.ErrorA("Break-out from CVParallel request detected");
+                                AltaTix.RALNEREXLogger.ErrorA("Break-out from CVParallel request detected");
                                 break;
                             }
                         }
 
-                        AltaTix.CVSPLogger.TraceA("Ending CVParallel thread");
-                        AltaTix.CVSPLogger.RemoveFromThreadGroup(parentThreadGroup);
+                        AltaTix.RALNEREXLogger.TraceA("Ending CVParallel thread");
+                        AltaTix.RALNEREXLogger.RemoveFromThreadGroup(parentThreadGroup);
                     };
 
                     List<Thread> threads = new List<Thread>();
@@ -304,7 +307,7 @@ namespace RalnoRio
                         if (!bOneAlive) bContinue = true;
                     }
 
-                    AltaTix.CVSPLogger.Trace(frameStr, "Exiting");
+                    AltaTix.RALNEREXLogger.Trace(frameStr, "Exiting");
                 }
             }
         }
@@ -371,6 +374,7 @@ namespace RalnoRio
         public CVParallelBreakOutException() { }
     }
     #endregion
+#endif
 
     #region FileVersionData
     public class FileVersionData
@@ -429,7 +433,7 @@ namespace RalnoRio
                             }
                             if (!HasNoParentSegments(fileValue))
                             {
-                                AltaTix.CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Invalid FileValue in manifest: {0}", manifestPath);
+                                AltaTix.RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Invalid FileValue in manifest: {0}", manifestPath);
                                 continue;
                             }
                         }
@@ -444,7 +448,7 @@ namespace RalnoRio
                         }
                         if (!HasNoParentSegments(fileUrl))
                         {
-                            AltaTix.CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Invalid file url in manifest: {0}", manifestPath);
+                            AltaTix.RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Invalid file url in manifest: {0}", manifestPath);
                             continue;
                         }
 
@@ -547,7 +551,7 @@ namespace RalnoRio
             }
             catch (Exception e)
             {
-                AltaTix.CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Exception: {0}", e.ToString());
+                AltaTix.RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Exception: {0}", e.ToString());
                 return null;
             }
         }
@@ -678,6 +682,7 @@ namespace RalnoRio
     }
     #endregion
 
+#if OLDER_COPY // older copy of a class built from 115_AltaTix (AltaTix namespace)
     #region OriginalFilesExtractor
     public class OriginalFilesExtractor
     {
@@ -721,12 +726,12 @@ namespace RalnoRio
                 // Sorting before batching gives each thread a contiguous run of manifest paths.
                 fileManifests.Sort();
 
-                CVSPLogger.Debug(MethodBase.GetCurrentMethod().Name, "{0} version manifests found", fileManifests.Count);
+                RALNEREXLogger.Debug(MethodBase.GetCurrentMethod().Name, "{0} version manifests found", fileManifests.Count);
 
                 Dictionary<string, List<FileVersionData>> dic = new Dictionary<string, List<FileVersionData>>();
 
                 int nThreads = CVSPRegistry.GetCachedRegistryIntValue("OriginalFilesExtractor.Threads", Environment.ProcessorCount, 1, 16);
-                CVSPLogger.DebugLowA("nThreads: {0}",nThreads);
+                RALNEREXLogger.DebugLowA("nThreads: {0}",nThreads);
 
                 RalnoRio.CVParallel.ForEach(fileManifests, nThreads, delegate(string fileManifest)
                 {
@@ -755,11 +760,11 @@ namespace RalnoRio
                     }
                     catch (Exception e)
                     {
-                        AltaTix.CVSPLogger.ErrorA(e.ToString());
+                        AltaTix.RALNEREXLogger.ErrorA(e.ToString());
                     }
                 });
 
-                AltaTix.CVSPLogger.Debug(MethodBase.GetCurrentMethod().Name, "{0} files identified", dic.Count);
+                AltaTix.RALNEREXLogger.Debug(MethodBase.GetCurrentMethod().Name, "{0} files identified", dic.Count);
 
                 // dic is only read here. The first ForEach returns only after every writer thread
                 // has ended, so no lock is needed for these lookups.
@@ -799,7 +804,7 @@ namespace RalnoRio
                         }
                         catch (Exception e)
                         {
-                            AltaTix.CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, e.Message);
+                            AltaTix.RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, e.Message);
                         }
 
                         if (!OnlyLatestVersions)
@@ -846,24 +851,24 @@ namespace RalnoRio
                                 }
                                 catch (Exception e)
                                 {
-                                    AltaTix.CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, e.Message);
+                                    AltaTix.RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, e.Message);
                                 }
                             }
                         }
                     }
                     catch (Exception e)
                     {
-                        AltaTix.CVSPLogger.ErrorA(e.ToString());
+                        AltaTix.RALNEREXLogger.ErrorA(e.ToString());
                     }
                 });
 
-                CVSPLogger.Debug(MethodBase.GetCurrentMethod().Name, "Finished");
+                RALNEREXLogger.Debug(MethodBase.GetCurrentMethod().Name, "Finished");
 
                 return originalFiles;
             }
             catch (Exception e)
             {
-                AltaTix.CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Exception: {0}", e.ToString());
+                AltaTix.RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Exception: {0}", e.ToString());
                 return null;
             }
         }
@@ -1010,7 +1015,7 @@ namespace RalnoRio
             }
             catch (Exception e)
             {
-                CVSPLogger.ErrorA(filePath + ": " + e.Message);
+                RALNEREXLogger.ErrorA(filePath + ": " + e.Message);
                 return null;
             }
         }
@@ -1064,11 +1069,12 @@ namespace RalnoRio
         /// </summary>
         public static bool Index( string topLevelUrl, string path, Dictionary<string, string> userLogins=null, Dictionary<string, string> userSIDs=null)
         {
-            CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Indexing is not supported for .NET framework before 4.0 or SharePoint before 2013");
+            RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Indexing is not supported for .NET framework before 4.0 or SharePoint before 2013");
             return false;
         }
     }
     #endregion
+#endif
 }
 
 namespace CVSPComUtilsNamespace

@@ -129,7 +129,7 @@ namespace AltaTix
             }
             catch (Exception e)
             {
-                CVSPLogger.Error("ReplaceForwardSlashInPath", "Exception In Regex Replace - {0}", e.Message);
+                RALNEREXLogger.Error("ReplaceForwardSlashInPath", "Exception In Regex Replace - {0}", e.Message);
             }
             return sNewPath;
         }
@@ -325,7 +325,7 @@ namespace AltaTix
 
                     string sMyStagingLocation = sParentStagingFolder + @"\" + @"Backup" + @"\" + sSpPathAsKey;
 
-                    CVSPLogger.Trace(MethodBase.GetCurrentMethod().Name, "Staging location is {0}", sMyStagingLocation);
+                    RALNEREXLogger.Trace(MethodBase.GetCurrentMethod().Name, "Staging location is {0}", sMyStagingLocation);
 
                     if (!Directory.Exists(sMyStagingLocation))
                     {
@@ -335,7 +335,7 @@ namespace AltaTix
                         }
                         catch (Exception e)
                         {
-                            CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Failed to create dir {0}. Error {1}", sMyStagingLocation, e.ToString());
+                            RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Failed to create dir {0}. Error {1}", sMyStagingLocation, e.ToString());
                             // Returns null rather than throwing, so callers must check for null
                             // before using the location.
                             return null;
@@ -363,9 +363,9 @@ namespace AltaTix
 
         public static string CombinePathsWithDelimeter(string sPath1, string sPath2, string sPath3)
         {
-            // Uses CVSPPath.backslashReplacementString, not DelimiterReplacementString above.
+            // Uses RALNEREXPath.backslashReplacementString, not DelimiterReplacementString above.
             // Split below uses the same one, so the two stay in step.
-            string sDelimiter = CVSPPath.backslashReplacementString;
+            string sDelimiter = RALNEREXPath.backslashReplacementString;
             string sCombinedStr = string.Format("{0}{1}{2}{3}{4}", sPath1, sDelimiter, sPath2, sDelimiter, sPath3);
             return sCombinedStr;
         }
@@ -376,7 +376,7 @@ namespace AltaTix
             sStr2 = "";
             sStr3 = "";
 
-            char[] delimiterChars = CVSPPath.backslashReplacementString.ToArray();
+            char[] delimiterChars = RALNEREXPath.backslashReplacementString.ToArray();
             string[] vnStr = sFullPath.Split(delimiterChars);
 
             // The split must give exactly three parts. A part that contains the delimiter makes
@@ -536,7 +536,7 @@ namespace AltaTix
 
             string sMyStagingLocation = sParentStagingFolder + @"\" + sSpPathAsKey;
 
-            CVSPLogger.Trace(MethodBase.GetCurrentMethod().Name, "Shortcut Staging location is {0}", sMyStagingLocation);
+            RALNEREXLogger.Trace(MethodBase.GetCurrentMethod().Name, "Shortcut Staging location is {0}", sMyStagingLocation);
 
             if (!Directory.Exists(sMyStagingLocation))
             {
@@ -546,7 +546,7 @@ namespace AltaTix
                 }
                 catch (Exception e)
                 {
-                    CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Failed to create dir {0}. Error {1}", sMyStagingLocation, e.ToString());
+                    RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Failed to create dir {0}. Error {1}", sMyStagingLocation, e.ToString());
                     return null;
                 }
             }
@@ -640,7 +640,7 @@ namespace AltaTix
             }
             catch (Exception e)
             {
-                CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, @"Could not find node {0}. Exception. Error {1}. StackTrace {2}", sXmlPath, e.Message, e.StackTrace);
+                RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, @"Could not find node {0}. Exception. Error {1}. StackTrace {2}", sXmlPath, e.Message, e.StackTrace);
                 return false;
             }
 

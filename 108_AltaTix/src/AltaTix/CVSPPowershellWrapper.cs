@@ -49,7 +49,7 @@ namespace AltaTix
                     case 200:
                     case 201:
                         command += string.Format("{0} | {1} | {2} | {3} \"{4}\" }} |", @"Select -ExpandProperty Lists ", @"Select -ExpandProperty Items ", @"Where { $_.HasUniqueRoleAssignments }", @"where {$_.UniqueId -Match ", EscapeForPowerShellString(objectId));
-                        CVSPLogger.error("in 200/201 : {0}", command);
+                        RALNEREXLogger.error("in 200/201 : {0}", command);
                         break;
                 }
 
@@ -59,7 +59,7 @@ namespace AltaTix
                 command += @" % { ForEach ($assgn in $_.RoleAssignments) { if ($assgn.Member.Xml.StartsWith('<Group') -eq ""True"")  { foreach ($spGrpMbr in $assgn.Member.Users) {$spGrpMbr.Id} }  else {$assgn.Member.Id} } }";
 
 
-                CVSPLogger.debugLow("command for uniq users {0}", command);
+                RALNEREXLogger.debugLow("command for uniq users {0}", command);
 
                 Collection<PSObject> values = null;
                 if (RunPowerShellCmd(command, ref values, ref errExceptionMsg))
@@ -83,7 +83,7 @@ namespace AltaTix
 
                 errExceptionMsg = e.ToString();
             }
-            CVSPLogger.Error(msgInfo, "Failed to get unique roleAssignments for {0} w error {1}", objectUrl, errExceptionMsg);
+            RALNEREXLogger.Error(msgInfo, "Failed to get unique roleAssignments for {0} w error {1}", objectUrl, errExceptionMsg);
             return false;
 
 
@@ -158,7 +158,6 @@ namespace AltaTix
             Runspace runSpace = null;
             try
             {
-                RunspaceConfiguration config = RunspaceConfiguration.Create();
                 InitialSessionState iss = InitialSessionState.CreateDefault();
                 // Unlike RunPowerShellCmd, this imports the online module and runs a single
                 // Command object rather than a script.
@@ -166,16 +165,16 @@ namespace AltaTix
                 runSpace = RunspaceFactory.CreateRunspace(iss);
                 runSpace.Open();
 
-                using (Pipeline pipe = runSpace.CreatePipeline())
+                using (PowerShell pipe = PowerShell.Create())
                 {
-                    pipe.Commands.Add(cmd);
+                    pipe.Runspace = runSpace; pipe.Commands.AddCommand(cmd);
                     results = pipe.Invoke();
                     // Non-terminating errors do not throw, so the error stream is checked
                     // explicitly to report failure.
-                    if (pipe.Error != null && pipe.Error.Count > 0)
+                    if (pipe.Streams.Error != null && pipe.Streams.Error.Count > 0)
                     {
                         errExceptionMsg = "";
-                        foreach (Object pipeErr in pipe.Error.ReadToEnd())
+                        foreach (Object pipeErr in pipe.Streams.Error.ReadAll())
                         {
                             errExceptionMsg += pipeErr.ToString();
                         }
@@ -187,7 +186,7 @@ namespace AltaTix
             catch (Exception ex)
             {
                 errExceptionMsg = ex.Message  + ex.StackTrace;
-                CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Exception while launching sharepoint powershell online {0}",errExceptionMsg);
+                RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Exception while launching sharepoint powershell online {0}",errExceptionMsg);
                 ret = false;
 
             }
@@ -213,7 +212,7 @@ namespace AltaTix
                 // remove-spserviceapplication w/ -RemoveData $spservice value
                 command += string.Format("{0}if({1} {2}) {{ {3} {4} {5} {6} }} ", Environment.NewLine, "$spapp", "-ne $null", "Remove-SPServiceApplication", "$spapp", "-RemoveData", "-confirm:$false");
 
-                CVSPLogger.debugLow("command for remove service application {0} : {1}", sName, command);
+                RALNEREXLogger.debugLow("command for remove service application {0} : {1}", sName, command);
 
                 Collection<PSObject> values = null;
                 if (RunPowerShellCmd(command, ref values, ref errExceptionMsg))
@@ -235,7 +234,7 @@ namespace AltaTix
 
                 errExceptionMsg = e.ToString();
             }
-            CVSPLogger.Error(msgInfo, "Failed to Remove Shared Service Application for {0} w error {1}", sName, errExceptionMsg);
+            RALNEREXLogger.Error(msgInfo, "Failed to Remove Shared Service Application for {0} w error {1}", sName, errExceptionMsg);
             return false;
         }
 
@@ -251,7 +250,7 @@ namespace AltaTix
                 // remove-spserviceapplicationproxy w/ -RemoveData $spproxyservice
                 command += string.Format("{0}if({1} {2}) {{ {3} {4} {5} {6} }} ", Environment.NewLine, "$spappproxy", "-ne $null", "Remove-SPServiceApplicationProxy", "$spappproxy", "-RemoveData", "-confirm:$false");
 
-                CVSPLogger.debugLow("command for remove service application proxy {0} : {1}", sName, command);
+                RALNEREXLogger.debugLow("command for remove service application proxy {0} : {1}", sName, command);
 
                 Collection<PSObject> values = null;
                 if (RunPowerShellCmd(command, ref values, ref errExceptionMsg))
@@ -271,7 +270,7 @@ namespace AltaTix
 
                 errExceptionMsg = e.ToString();
             }
-            CVSPLogger.Error(msgInfo, "Failed to Remove Shared Service Application Proxy for {0} w error {1}", sName, errExceptionMsg);
+            RALNEREXLogger.Error(msgInfo, "Failed to Remove Shared Service Application Proxy for {0} w error {1}", sName, errExceptionMsg);
             return false;
         }
 
@@ -332,25 +331,22 @@ namespace AltaTix
             Runspace runSpace = null;
             try
             {
-                RunspaceConfiguration config = RunspaceConfiguration.Create();
-                PSSnapInException ex = null;
-
-                PSSnapInInfo info = null;
+                InitialSessionState config = InitialSessionState.CreateDefault();
                 // The snap-in error is ignored here, so a load failure only shows up when a cmdlet
                 // is missing.
-                info = config.AddPSSnapIn("Microsoft.SharePoint.PowerShell", out ex);
+                config.ImportPSModule(new string[] { "Microsoft.SharePoint.PowerShell" });
 
                 runSpace = RunspaceFactory.CreateRunspace(config);
                 runSpace.Open();
 
-                using (Pipeline pipe = runSpace.CreatePipeline())
+                using (PowerShell pipe = PowerShell.Create())
                 {
-                    pipe.Commands.AddScript(cmd);
+                    pipe.Runspace = runSpace; pipe.AddScript(cmd);
                     results = pipe.Invoke();
-                    if (pipe.Error != null && pipe.Error.Count > 0)
+                    if (pipe.Streams.Error != null && pipe.Streams.Error.Count > 0)
                     {
                         errExceptionMsg = "";
-                        foreach (Object pipeErr in pipe.Error.ReadToEnd())
+                        foreach (Object pipeErr in pipe.Streams.Error.ReadAll())
                         {
                             errExceptionMsg += pipeErr.ToString();
                         }

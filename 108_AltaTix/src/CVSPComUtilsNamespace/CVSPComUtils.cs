@@ -140,7 +140,7 @@ namespace CVSPComUtilsNamespace
 
         public void InitializeLogger(string sAppname, string sInstance, int nJobId)
         {
-            AltaTix.CVSPLogger.Initialize(sAppname, sInstance, nJobId);
+            AltaTix.RALNEREXLogger.Initialize(sAppname, sInstance, nJobId);
         }
 
         public void SetPropertyListItem(CVSPProperties propertyName, string propertyValue)
@@ -236,7 +236,7 @@ namespace CVSPComUtilsNamespace
             }
             else
             {
-                AltaTix.CVSPLogger.Debug(MethodBase.GetCurrentMethod().Name, "Exception {0}", nLaunchAppRetVal);
+                AltaTix.RALNEREXLogger.Debug(MethodBase.GetCurrentMethod().Name, "Exception {0}", nLaunchAppRetVal);
             }
             return nLaunchAppRetVal;
         }

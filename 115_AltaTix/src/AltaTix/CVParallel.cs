@@ -37,7 +37,7 @@ namespace AltaTix
             StackTrace st = new StackTrace();
             string method = st.GetFrame(1).GetMethod().Name + ": CVParallel.ForEach";
 
-            CVSPLogger.Trace(method, "Entered");
+            RALNEREXLogger.Trace(method, "Entered");
 
             List<Thread> threads = new List<Thread>();
 
@@ -59,7 +59,7 @@ namespace AltaTix
 
                     if ((nMinThreads >= 1) && (nMinThreads != nThreads))
                     {
-                        CVSPLogger.TraceA(
+                        RALNEREXLogger.TraceA(
                             string.Format("Revised number of threads from {0} to {1} due to {2} CVParallel.ForEach() running.", nThreads, nMinThreads, nForEachRunning));
                         nThreads = nMinThreads;
                     } // if
@@ -80,7 +80,7 @@ namespace AltaTix
                 // per batch gives only 5 batches.
                 int nItemsPerThread = (int)Math.Ceiling(((double)nItems) / ((double)nThreads));
                 List<List<T>> threadsBatches = BreakIntoBatches(itemsList, nItemsPerThread);
-                CVSPLogger.Trace(method, "nItems={0}; nItemsPerThread={1}; nThreads={2}; threadsBatches.Count={3}",
+                RALNEREXLogger.Trace(method, "nItems={0}; nItemsPerThread={1}; nThreads={2}; threadsBatches.Count={3}",
                     nItems, nItemsPerThread, nThreads, threadsBatches.Count);
 
                 // A single batch runs inline on the calling thread with no new threads. An empty
@@ -95,23 +95,23 @@ namespace AltaTix
                         }
                         catch (CVParallelBreakOutException)
                         {
-                            CVSPLogger.ErrorA("Single thread, break-out from CVParallel request detected");
+                            RALNEREXLogger.ErrorA("Single thread, break-out from CVParallel request detected");
                             break;
                         } // catch
                     } // foreach
-                    CVSPLogger.Trace(method, "Exiting");
+                    RALNEREXLogger.Trace(method, "Exiting");
                     return;
                 } // if
 
                 // Captured here so worker log lines join the caller's thread group.
-                int parentThreadGroup = CVSPLogger.GetThreadGroup();
+                int parentThreadGroup = RALNEREXLogger.GetThreadGroup();
                 ParameterizedThreadStart start = (object obj) =>
                 {
                     if (!(obj is List<T>)) return;
                     List<T> sourceThreadBatch = (List<T>)obj;
 
-                    CVSPLogger.TraceA("Starting new CVParallel thread");
-                    CVSPLogger.AddToThreadGroup(parentThreadGroup);
+                    RALNEREXLogger.TraceA("Starting new CVParallel thread");
+                    RALNEREXLogger.AddToThreadGroup(parentThreadGroup);
                     foreach (T item in sourceThreadBatch)
                     {
                         try
@@ -120,12 +120,12 @@ namespace AltaTix
                         }
                         catch (CVParallelBreakOutException)
                         {
-                            CVSPLogger.ErrorA("ParameterizedThreadStart, break-out from CVParallel request detected");
+                            RALNEREXLogger.ErrorA("ParameterizedThreadStart, break-out from CVParallel request detected");
                             break;
                         } // catch
                     } // for each item
-                    CVSPLogger.TraceA("Ending CVParallel thread");
-                    CVSPLogger.RemoveFromThreadGroup(parentThreadGroup);
+                    RALNEREXLogger.TraceA("Ending CVParallel thread");
+                    RALNEREXLogger.RemoveFromThreadGroup(parentThreadGroup);
                 }; // ParameterizedThreadStart start = ...
 
                 // Add threads that did not start successfully to this separate batch
@@ -142,7 +142,7 @@ namespace AltaTix
                     }
                     catch (Exception ex)
                     {
-                        CVSPLogger.ErrorA("Failed to start thread! {0}", ex.Message);
+                        RALNEREXLogger.ErrorA("Failed to start thread! {0}", ex.Message);
                         failedThreadsBatch.AddRange(threadBatch);
                     } // catch
                 } // for
@@ -150,7 +150,7 @@ namespace AltaTix
                 // Do no let failed thread-creation cause root operation to fail, run it on triggering thread instead
                 if (failedThreadsBatch.Count > 0)
                 {
-                    CVSPLogger.DebugA("Warning: Processing {0} items on main thread instead of failed to start threads", failedThreadsBatch.Count);
+                    RALNEREXLogger.DebugA("Warning: Processing {0} items on main thread instead of failed to start threads", failedThreadsBatch.Count);
                     // Runs on the calling thread while started workers are still running, so body
                     // must tolerate concurrent calls.
                     foreach(T item in failedThreadsBatch)
@@ -161,7 +161,7 @@ namespace AltaTix
                         }
                         catch (CVParallelBreakOutException)
                         {
-                            CVSPLogger.ErrorA("FailedThreadItems, break-out from CVParallel request detected");
+                            RALNEREXLogger.ErrorA("FailedThreadItems, break-out from CVParallel request detected");
                             break;
                         } // catch
                     } // for each failed thread item.
@@ -169,7 +169,7 @@ namespace AltaTix
             } // try
             catch (Exception ex)
             {
-                CVSPLogger.AError("Parallel threads handling exception {0}", ex.Message);
+                RALNEREXLogger.AError("Parallel threads handling exception {0}", ex.Message);
                 // finally still waits for started workers before the exception leaves.
                 throw;
             }
@@ -195,7 +195,7 @@ namespace AltaTix
 
                     if (QuitFlagDetected)
                     {
-                        CVSPLogger.AError("Quit Flag is set. Not tracking running CVParallel threads.");
+                        RALNEREXLogger.AError("Quit Flag is set. Not tracking running CVParallel threads.");
                         break;
                     } // if
                 } // while
@@ -205,7 +205,7 @@ namespace AltaTix
                 Interlocked.Decrement(ref NForEachRunning);
             } // finally
 
-            CVSPLogger.Trace(method, "Exiting");
+            RALNEREXLogger.Trace(method, "Exiting");
         } // ForEach() with body Action<T>
 
         /// <summary>

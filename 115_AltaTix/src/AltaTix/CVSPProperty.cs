@@ -443,7 +443,7 @@ namespace AltaTix
         {
             get
             {
-                int tid = CVSPLogger.GetThreadGroup();
+                int tid = RALNEREXLogger.GetThreadGroup();
                 if (m_threadMap.ContainsKey(tid))
                 {
                     int tref = m_threadMap[tid];
@@ -470,7 +470,7 @@ namespace AltaTix
                 m_instanceMap.Add(threadReference, propInit);
             }
 
-            CVSPLogger.TraceA("Initialized for thread reference id - {0}", threadReference);
+            RALNEREXLogger.TraceA("Initialized for thread reference id - {0}", threadReference);
             return propInit;
         }
 
@@ -503,17 +503,17 @@ namespace AltaTix
         {
             lock (m_lock)
             {
-                int tid = CVSPLogger.GetThreadGroup();
+                int tid = RALNEREXLogger.GetThreadGroup();
                 m_threadMap[tid] = threadReference;
-                CVSPLogger.TraceA("Mapping this thread group to {0}", threadReference);
+                RALNEREXLogger.TraceA("Mapping this thread group to {0}", threadReference);
 
                 if (!m_instanceMap.ContainsKey(threadReference))
                 {
-                    CVSPLogger.TraceA("Thread reference not set in instance dictionary");
-                    CVSPLogger.TraceLowA("Instance map contains following thread references:");
+                    RALNEREXLogger.TraceA("Thread reference not set in instance dictionary");
+                    RALNEREXLogger.TraceLowA("Instance map contains following thread references:");
                     foreach (int tref in m_instanceMap.Keys)
                     {
-                        CVSPLogger.TraceLowA(tref.ToString());
+                        RALNEREXLogger.TraceLowA(tref.ToString());
                     }
                     return;
                 }
@@ -523,14 +523,14 @@ namespace AltaTix
                 if (!m_instanceMap[threadReference].InThreadGroups.Contains(tid))
                     m_instanceMap[threadReference].InThreadGroups.Add(tid);
 
-                CVSPLogger.TraceLowA("Properties set for this thread = {0}", m_instanceMap[threadReference].PropsCount);
+                RALNEREXLogger.TraceLowA("Properties set for this thread = {0}", m_instanceMap[threadReference].PropsCount);
             }
         }
 
         public void SetProperty(CVSPProperties propertyName, string propertyValue)
         {
             m_properties[propertyName] = propertyValue;
-            CVSPLogger.TraceLowA("Setting property {0} for thread reference id - {1}", propertyName.ToString(), m_threadReference);
+            RALNEREXLogger.TraceLowA("Setting property {0} for thread reference id - {1}", propertyName.ToString(), m_threadReference);
         }
         public Boolean IsPropertySet(CVSPProperties propertyName)
         {

@@ -53,7 +53,7 @@ namespace AltaTix
 			}
 			catch (Exception ex)
 			{
-				CVSPLogger.Error("InFileLocalIndexingRepository.GetChangeToken", ex.ToString());
+				RALNEREXLogger.Error("InFileLocalIndexingRepository.GetChangeToken", ex.ToString());
 			}
 			return null;
 		}
@@ -76,13 +76,13 @@ namespace AltaTix
                     if (existingFileName != fileName)
                     {
                         File.Delete(filePath);
-                        CVSPLogger.DebugA("Deleted file {0} due to different name casing expected: {1} at {2}", existingFileName, fileName, fileDir);
+                        RALNEREXLogger.DebugA("Deleted file {0} due to different name casing expected: {1} at {2}", existingFileName, fileName, fileDir);
                     }
                 }
             }
             catch (Exception ex)
             {
-                CVSPLogger.DebugLowA("{0}", ex.Message);
+                RALNEREXLogger.DebugLowA("{0}", ex.Message);
             }
         }
 
@@ -100,7 +100,7 @@ namespace AltaTix
 			}
 			catch (Exception ex)
 			{
-				CVSPLogger.Error("InFileLocalIndexingRepository.SaveChangeToken", ex.ToString());
+				RALNEREXLogger.Error("InFileLocalIndexingRepository.SaveChangeToken", ex.ToString());
 			}
 			return false;
 		}

@@ -4,6 +4,7 @@ using System.Linq;
 using System.IO;
 using System.Diagnostics;
 using AltaTix;
+using RalnoRio; // FileVersionData
 using NEON2SPSearchModule.Sealed; // OriginalFilesSet
 
 namespace AltaTix
@@ -57,11 +58,11 @@ namespace AltaTix
 			{
 				var allManifests = FindFileManifests(InputRootDir);
                 allManifests.Sort(); // the order is important for the manifests with identical name casings in the SPO access url
-				CVSPLogger.Debug(System.Reflection.MethodBase.GetCurrentMethod().Name, "{0} version manifests found", allManifests.Count);
+				RALNEREXLogger.Debug(System.Reflection.MethodBase.GetCurrentMethod().Name, "{0} version manifests found", allManifests.Count);
 				var group = new Dictionary<string, List<FileVersionData>>();
 
                 int nThreads = CVSPRegistry.GetCachedRegistryIntValue("OriginalFilesExtractor.Threads", Environment.ProcessorCount, 1, 16);
-                CVSPLogger.DebugLowA("nThreads: {0}", nThreads);
+                RALNEREXLogger.DebugLowA("nThreads: {0}", nThreads);
 
 				CVParallel.ForEach<string>(allManifests, nThreads, fileManifest =>
 				{
@@ -91,13 +92,13 @@ namespace AltaTix
 						}
 						catch (Exception ex)
 						{
-							CVSPLogger.ErrorA("{0}", ex.ToString());
+							RALNEREXLogger.ErrorA("{0}", ex.ToString());
 						}
 					}
 				}
 				);
                 
-				CVSPLogger.Debug(System.Reflection.MethodBase.GetCurrentMethod().Name, "{0} files identified", group.Count);
+				RALNEREXLogger.Debug(System.Reflection.MethodBase.GetCurrentMethod().Name, "{0} files identified", group.Count);
 
 					// Group is only read here, because the first parallel pass has finished.
 					CVParallel.ForEach<string>(group.Keys, nThreads, relativeFilePath =>
@@ -135,7 +136,7 @@ namespace AltaTix
 								}
 								catch (Exception ex)
 								{
-									CVSPLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+									RALNEREXLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
 								}
 
 								if (!OnlyLatestVersions)
@@ -175,14 +176,14 @@ namespace AltaTix
 										}
 										catch (Exception ex)
 										{
-											CVSPLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
+											RALNEREXLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.Message);
 										}
 									}
 								}
 							}
 							catch (Exception ex)
 							{
-								CVSPLogger.ErrorA("{0}", ex.ToString());
+								RALNEREXLogger.ErrorA("{0}", ex.ToString());
 							}
 						}
 					}
@@ -190,12 +191,12 @@ namespace AltaTix
 					
 				
 
-				CVSPLogger.Debug(System.Reflection.MethodBase.GetCurrentMethod().Name, "Finished");
+				RALNEREXLogger.Debug(System.Reflection.MethodBase.GetCurrentMethod().Name, "Finished");
 				return originalFiles;
 			}
 			catch (Exception ex)
 			{
-				CVSPLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, "Exception: {0}", ex.ToString());
+				RALNEREXLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, "Exception: {0}", ex.ToString());
 			}
 
 			return null;
@@ -327,7 +328,7 @@ namespace AltaTix
 			}
 			catch ( Exception ex )
 			{
-				CVSPLogger.ErrorA(filePath + ": " + ex.Message);
+				RALNEREXLogger.ErrorA(filePath + ": " + ex.Message);
 				return null;
 			}
 		}

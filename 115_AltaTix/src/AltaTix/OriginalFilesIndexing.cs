@@ -4,6 +4,7 @@ using System.Linq;
 using System.IO;
 using System.Xml.Linq;
 using AltaTix;
+using RalnoRio; // FileVersionData
 using NEON2SPSearchModule.Sealed; // OriginalFilesSet
 using System.Threading;
 using CVSPCLRLibrary; // IndexingBridgeEventArgs
@@ -114,7 +115,7 @@ namespace AltaTix
 	  int policyID;
 	  if ( !PrepareClrInstance( pushResponses, out clrInstance, out stagingDir, out policyID ) )
 	  {
-		CVSPLogger.ErrorA("Failed to prepare ClrInstance");
+		RALNEREXLogger.ErrorA("Failed to prepare ClrInstance");
         return false;
 	  }
 
@@ -129,20 +130,20 @@ namespace AltaTix
 
 	if (IndexFailedFiles.Count != 0)
 	{
-		CVSPLogger.ErrorA("Indexing failed for {0} items out of {1}", IndexFailedFiles.Count, sortedIndexData.Count);
+		RALNEREXLogger.ErrorA("Indexing failed for {0} items out of {1}", IndexFailedFiles.Count, sortedIndexData.Count);
 		// Integer form of "more than half failed": 2 × failures > total.
 		SignificantNumberFailure = 2 * IndexFailedFiles.Count > sortedIndexData.Count;
 	}
 	else
 	{
 		SignificantNumberFailure = false;
-		CVSPLogger.DebugA("Indexing completed for {0} items", sortedIndexData.Count);
+		RALNEREXLogger.DebugA("Indexing completed for {0} items", sortedIndexData.Count);
 	}
 	return bRet;
 	}
 	catch (Exception ex)
 	{
-		CVSPLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.ToString());
+		RALNEREXLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.ToString());
 		return false;
 	}
     }
@@ -161,7 +162,7 @@ namespace AltaTix
 		{
 			try
 			{
-				CVSPLogger.DebugLow("OriginalFilesIndexing.Index", "IndexingBridgeEvent({0},{1},{2}) raised", e.Path, e.Guid, e.Result);
+				RALNEREXLogger.DebugLow("OriginalFilesIndexing.Index", "IndexingBridgeEvent({0},{1},{2}) raised", e.Path, e.Guid, e.Result);
 				lock (pushResponses)
 				{
 					pushResponses[e.Guid] = e;
@@ -169,14 +170,14 @@ namespace AltaTix
 					PushResponseCount++;
 					if (e.Result == (int)IndexingResultCode.FAILED_FATAL)
 					{
-						if ( !FatalError ) CVSPLogger.ErrorA("Fatal Error detected. Stopping indexing routine.");
+						if ( !FatalError ) RALNEREXLogger.ErrorA("Fatal Error detected. Stopping indexing routine.");
 						FatalError = true;
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				CVSPLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.ToString());
+				RALNEREXLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, ex.ToString());
 			}
 
 		};
@@ -194,9 +195,9 @@ namespace AltaTix
 				if (!string.IsNullOrEmpty(wsUrlAssigned)) wsUrl = wsUrlAssigned;
 			}
 				wsUrl = wsUrl.TrimEnd('/');
-				CVSPLogger.Debug(System.Reflection.MethodBase.GetCurrentMethod().Name, "Using WebService url: {0}", wsUrl);
+				RALNEREXLogger.Debug(System.Reflection.MethodBase.GetCurrentMethod().Name, "Using WebService url: {0}", wsUrl);
 
-				long jid = CVSPLogger.GetJobId();
+				long jid = (long)RALNEREXLogger.GetJobId();
 				int subClientID = CVSPProperty.Instance.GetProperty(CVSPComUtilsNamespace.CVSPProperties.SubClientID, 0);
 				int analClientID = CVSPProperty.Instance.GetProperty(CVSPComUtilsNamespace.CVSPProperties.AnalyticsClientID, 0);
 
@@ -204,7 +205,7 @@ namespace AltaTix
 				// Only a positive value replaces the subclient ID.
 				if (debugSubclientID > 0)
 				{
-					CVSPLogger.Debug(System.Reflection.MethodBase.GetCurrentMethod().Name, "Warning! Overriding subClientID={0} with DebugIndexingSubClientID={1}", subClientID, debugSubclientID);
+					RALNEREXLogger.Debug(System.Reflection.MethodBase.GetCurrentMethod().Name, "Warning! Overriding subClientID={0} with DebugIndexingSubClientID={1}", subClientID, debugSubclientID);
 					subClientID = debugSubclientID;
 				}
 
@@ -217,7 +218,7 @@ namespace AltaTix
 				stagingDir = clrInstance.GetStatingDirectory();
 				if (string.IsNullOrEmpty(stagingDir))
 				{
-					CVSPLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, "Staging Directory is null or empty! Unable to proceed further");
+					RALNEREXLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, "Staging Directory is null or empty! Unable to proceed further");
 				    return false;
 				}
 				// Trimmed because staged paths are built as stagingDir + "\" + name.
@@ -230,7 +231,7 @@ namespace AltaTix
 		}
 		catch (Exception ex)
 		{
-			CVSPLogger.ErrorA(ex.ToString());
+			RALNEREXLogger.ErrorA(ex.ToString());
 			return false;
 		}
 	}
@@ -251,7 +252,7 @@ namespace AltaTix
 		Dictionary<string, IndexingBridgeEventArgs> pushResponses, int policyID, int attempt )
     {
       var PushFiles = new List<FileVersionData>();
-	  CVSPLogger.TraceA("IndexCollection entered for attempt: {0}", attempt);
+	  RALNEREXLogger.TraceA("IndexCollection entered for attempt: {0}", attempt);
 	  // This local list shadows the static property. It is copied to the property only when
 	  // something failed.
 	  var IndexFailedFiles = new List<FileVersionData>();
@@ -274,7 +275,7 @@ namespace AltaTix
           {
 			if ( CVSPLongPathHandler.FileExists( fvd.StagedFilePath ) )
 			{
-				CVSPLogger.DebugA("Warning: file already exists at staging location for indexing: {0}", fvd.StagedFilePath);
+				RALNEREXLogger.DebugA("Warning: file already exists at staging location for indexing: {0}", fvd.StagedFilePath);
 			}
 			else
 			{
@@ -292,7 +293,7 @@ namespace AltaTix
          
 	      if ( FatalError )
 		  {
-			CVSPLogger.ErrorA("Stopping indexing on Fatal Error");
+			RALNEREXLogger.ErrorA("Stopping indexing on Fatal Error");
 			return false;
 		  }
 
@@ -301,7 +302,7 @@ namespace AltaTix
 		  if ( bSimRecord )
 		  {
 			  string str4TraceOnly = string.IsNullOrEmpty(fvd.ServerRelativeUrl) ? fvd.FullUrl : fvd.ServerRelativeUrl;
-			  CVSPLogger.TraceA("SimulateAnalyticsFailure() for {0}", str4TraceOnly);
+			  RALNEREXLogger.TraceA("SimulateAnalyticsFailure() for {0}", str4TraceOnly);
 		  }
 
 		  if ( bSimRecord )
@@ -310,9 +311,9 @@ namespace AltaTix
 		  }
 		  else
 		  {
-			  CVSPLogger.TraceA("clrInstance.Push() before fileNumber:{0}", ++fileNumber);
+			  RALNEREXLogger.TraceA("clrInstance.Push() before fileNumber:{0}", ++fileNumber);
 			  clrInstance.Push(fvd.VersionGUID, fvd.StagedFilePath, fvd.IsFile, policyID, metaInfo);
-			  CVSPLogger.TraceA("clrInstance.Push() after");
+			  RALNEREXLogger.TraceA("clrInstance.Push() after");
 		  }
 
           fvd.PushTimeOut = DateTime.Now.AddSeconds(PushTimeOutSeconds);
@@ -322,14 +323,14 @@ namespace AltaTix
         catch (Exception ex)
         {
           // An item that throws before the push is failed at once and never waited for.
-          CVSPLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, "File: {0}. Exception: {1}", fvd.RestoredOriginalFilePath, ex.Message);
+          RALNEREXLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, "File: {0}. Exception: {1}", fvd.RestoredOriginalFilePath, ex.Message);
           IndexFailedFiles.Add(fvd);
         }
       }
 
 	  // Restarted so that the time spent pushing does not count as inactivity.
 	  LastIndexingBridgeEventTime = System.DateTime.Now;
-	  CVSPLogger.DebugLowA("Push Inactivity timeout will be reached @ {0}. PushFiles.Count={1}", LastIndexingBridgeEventTime.AddMinutes(InactivityTimeoutMinutes), PushFiles.Count);
+	  RALNEREXLogger.DebugLowA("Push Inactivity timeout will be reached @ {0}. PushFiles.Count={1}", LastIndexingBridgeEventTime.AddMinutes(InactivityTimeoutMinutes), PushFiles.Count);
 
 	  clrInstance.Flush();
       
@@ -346,7 +347,7 @@ namespace AltaTix
         {
 		  if ( FatalError )
 		  {
-			CVSPLogger.ErrorA("Stopping indexing on Fatal Error");
+			RALNEREXLogger.ErrorA("Stopping indexing on Fatal Error");
 			return false;
 		  }
 
@@ -356,7 +357,7 @@ namespace AltaTix
           {
             IndexFailedFiles.Add(fvd);
             newRemainingFiles.Add(fvd);
-            CVSPLogger.DebugLow(System.Reflection.MethodBase.GetCurrentMethod().Name, "Attempt# {1}. Push Time Out reached for: {0}", fvd.StagedFilePath, attempt);
+            RALNEREXLogger.DebugLow(System.Reflection.MethodBase.GetCurrentMethod().Name, "Attempt# {1}. Push Time Out reached for: {0}", fvd.StagedFilePath, attempt);
             continue;
           }
           lock (pushResponses)
@@ -368,7 +369,7 @@ namespace AltaTix
 				if (result.Result != 0) 
 				{
 					IndexFailedFiles.Add(fvd);
-					CVSPLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, "Failed to index file: {0}", result.Path);
+					RALNEREXLogger.Error(System.Reflection.MethodBase.GetCurrentMethod().Name, "Failed to index file: {0}", result.Path);
 				}
 				newRemainingFiles.Add(fvd);
 			  }
@@ -395,10 +396,10 @@ namespace AltaTix
       if (IndexFailedFiles.Count != 0)
       {
 		  OriginalFilesIndexing.IndexFailedFiles = IndexFailedFiles;
-        CVSPLogger.ErrorA("Indexing failed for {0} items", IndexFailedFiles.Count);
+        RALNEREXLogger.ErrorA("Indexing failed for {0} items", IndexFailedFiles.Count);
         return false;
       }
-	  CVSPLogger.TraceA("Indexing finished for all items"); 
+	  RALNEREXLogger.TraceA("Indexing finished for all items"); 
       return true;
     }
 

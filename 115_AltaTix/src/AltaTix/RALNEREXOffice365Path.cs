@@ -31,7 +31,7 @@ namespace AltaTix
         /// forwardSlashReplacementString, GeneratePath and ParsePath read it on every call, so
         /// changing it switches the layout for all later calls.
         /// </summary>
-        public static bool m_indexingV2 = RALNEREXProperty.Instance.GetV2Indexing();
+        public static bool m_indexingV2 = CVSPProperty.Instance.GetV2Indexing();
 
         /// <summary>
         /// Under V2 indexing "/" maps to itself, so encoding leaves forward slashes unchanged and

@@ -31,7 +31,7 @@ namespace AltaTix
         /// property is not seen. Under V2 "/" maps to itself, so only backslashes inside a
         /// component are rewritten.
         /// </summary>
-        public static string forwardSlashReplacementString = RALNEREXProperty.Instance.GetV2Indexing() ? "/" : ((char)0x13).ToString();
+        public static string forwardSlashReplacementString = CVSPProperty.Instance.GetV2Indexing() ? "/" : ((char)0x13).ToString();
         public static string backslashReplacementString = ((char)0x11).ToString();
 
         public string GetSPPath()

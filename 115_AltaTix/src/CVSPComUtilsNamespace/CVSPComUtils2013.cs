@@ -47,7 +47,7 @@ namespace CVSPComUtilsNamespace
         public void SetIndexingV2(string webId)
         {
             BraleNex.m_property.SetProperty(CVSPProperties.IsV2Indexing, true);
-            CVSPLogger.TraceA("Initializing props for web id {0}", webId);
+            RALNEREXLogger.TraceA("Initializing props for web id {0}", webId);
             // int.Parse throws on a non-numeric web id. A web id of 0 sets IsV2Indexing but leaves
             // the SetProperty* methods on the shared store.
             m_threadReferenceId =int.Parse(webId);
@@ -126,10 +126,10 @@ namespace CVSPComUtilsNamespace
             if (!string.IsNullOrEmpty(sPseudoClientName))
             {
                 //Set PseudoProxy Name
-                CVSPLogger.SetPseudoclientName(sPseudoClientName);
+                RALNEREXLogger.SetPseudoclientName(sPseudoClientName);
             }
 
-            CVSPLogger.Initialize(sAppname, sInstance, nJobId);
+            RALNEREXLogger.Initialize(sAppname, sInstance, nJobId);
         } // InitializeLogger()
 
         public void SetPropertyListItem(CVSPProperties propertyName, string propertyValue)
@@ -230,7 +230,7 @@ namespace CVSPComUtilsNamespace
             }
             else
             {
-                CVSPLogger.Debug(MethodBase.GetCurrentMethod().Name, "Exception {0}", nRetVal);
+                RALNEREXLogger.Debug(MethodBase.GetCurrentMethod().Name, "Exception {0}", nRetVal);
             }
             return nRetVal;
         }  // RunCompatibilityCheckTool()

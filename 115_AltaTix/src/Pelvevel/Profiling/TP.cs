@@ -270,7 +270,7 @@ namespace Pelvevel.Profiling
                     continue;
                 }
 
-                AltaTix.CVSPLogger.Debug("Profiling", l.Trim());
+                AltaTix.RALNEREXLogger.Debug("Profiling", l.Trim());
             }
         } // ReportToCVSPLogger ()
 
