@@ -1958,7 +1958,7 @@ namespace HyperVSDKWrapper
                 {
                     int opStatus = Convert.ToInt32(objectArray[1]);
                     if (opStatus == (int)VMOperationalStatus.MergingDisks ||
-                        opStatus == (int)VMOperationalStatus.MergingDiskm)
+                        opStatus == (int)VMOperationalStatus.MergingDisks)
                     {
                         taskCompleted = false;
                         return true;

@@ -655,7 +655,7 @@ namespace HyperVSDKWrapper
         /// exactly one pool matches. ResourceType 1 is matched on OtherResourceType, all other
         /// types on ResourceSubType.
         /// </summary>
-        public ManagementObject GetResourceAllocationSettingDataDefault(ushort resourceType, string resourceSubType, string otherResourceType)
+        public ManagementObject GetResourceAllocationSettingDataDefault(ushort resourceType, string resourceSubType, string otherResourceType = null)
         {
             ManagementObject resourceSettingDataObj = null;
             string query = string.Format("select * from Msvm_ResourcePool where ResourceType = '{0}' and ResourceSubType ='{1}' and OtherResourceType = '{2}'", resourceType, resourceSubType, otherResourceType);

@@ -5,7 +5,6 @@ using System.Collections;
 namespace Com.SolraRio.Esp.Search.Query
 {
 	
-	using SearchParameter = Com.SolraRio.Esp.Search.Query.SearchParameter;
 	
 
 	/// <summary> Contains search parameters that will be sent with a <code>Query</code>

@@ -5,6 +5,7 @@ using System.IO;
 using System.Text;
 using Com.SolraRio.Esp.Search.View;
 using Com.SolraRio.Esp.Search.Query;
+using Tokenizer = Com.SolraRio.Net.SupportClass.Tokenizer;
 namespace Com.SolraRio.Esp.Search.Result
 {
 	

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using SupportClass = Com.SolraRio.Net.SupportClass;
 namespace Com.SolraRio.Esp.Search.View
 {
 	

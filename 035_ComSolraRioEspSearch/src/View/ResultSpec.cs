@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 
-using IResultView = Com.SolraRio.Esp.Search.Result.IResultView;
-using ISimpleField = Com.SolraRio.Esp.Search.Result.ISimpleField;
-using IField = Com.SolraRio.Esp.Search.Result.IField;
+using IResultView = Com.SolraRio.Esp.Search.View.IResultView;
+using ISimpleField = Com.SolraRio.Esp.Search.View.ISimpleField;
+using IField = Com.SolraRio.Esp.Search.View.IField;
 
 namespace Com.SolraRio.Esp.Search.View
 {

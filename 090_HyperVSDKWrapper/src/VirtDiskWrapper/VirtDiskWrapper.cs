@@ -63,7 +63,7 @@ namespace VirtDiskWrapper
 			VIRTUAL_DISK_ACCESS_MASK VirtualDiskAccessMask,
 			OPEN_VIRTUAL_DISK_FLAG Flags,
 			ref OPEN_VIRTUAL_DISK_PARAMETERS Parameters, 
-			ref VirtualDiskSafeHandle Handle);
+			out VirtualDiskSafeHandle Handle);
     
         /// <summary>
         /// Returns information about the specified open virtual disk.
@@ -78,6 +78,6 @@ namespace VirtDiskWrapper
 			(VirtualDiskSafeHandle VirtualDiskHandle,
 			ref uint VirtualDiskInfoSize,
 			ref GET_VIRTUAL_DISK_INFO VirtualDiskInfo,
-			ref uint SizeUsed);
+			out uint SizeUsed);
     }
 }

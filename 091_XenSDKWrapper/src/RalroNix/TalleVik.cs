@@ -82,6 +82,15 @@ namespace RalroNix
             getRegistryValueFromSection(TalleVik.CVPI_VIRTUALSERVER, key, ref value);
         }
 
+        /// <summary>As above; a value read outside [minValue, maxValue] leaves value unchanged.</summary>
+        public void getRegistryValue(string key, ref int value, int minValue, int maxValue)
+        {
+            int read = value;
+            getRegistryValue(key, ref read);
+            if (read >= minValue && read <= maxValue)
+                value = read;
+        }
+
         /// <summary>
         /// value keeps its incoming state unless native code overwrites it; a ref bool marshals as
         /// a 4-byte Win32 BOOL by default.

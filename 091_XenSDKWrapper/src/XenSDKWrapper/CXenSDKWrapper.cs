@@ -1070,7 +1070,7 @@ namespace XenSDKWrapper
             {
                 try
                 {
-                    var vmSnapshotRefs = VM.get_snapshots(_mSession, vm.uuid);
+                    var vmSnapshotRefs = VM.get_snapshots(_mSession, vm.opaque_ref);
 
                     //Iterate through snap list and fill the info for N level.
                     foreach (var vmSnapshotRef in vmSnapshotRefs)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using SupportClass = Com.SolraRio.Net.SupportClass;
 using Com.SolraRio.Esp.Search;
 using Com.SolraRio.Esp.Search.View.Presentation;
 

@@ -5,7 +5,6 @@ namespace Com.SolraRio.Esp.Search.View.Presentation
 {
 	
 	using IView = Com.SolraRio.Esp.Search.View.IView;
-	using Scope = Com.SolraRio.Esp.Search.View.Scope;
 	using ISearchView = Com.SolraRio.Esp.Search.View.ISearchView;
 	
 	public class PresentationSpecParser : ViewParser

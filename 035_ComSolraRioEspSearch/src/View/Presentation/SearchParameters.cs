@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using Com.SolraRio.Esp.Search.View.Presentation;
-using SupportClass = Com.SolraRio.Esp.Search.Util.SupportClass;
+using SupportClass = Com.SolraRio.Net.SupportClass;
 
 namespace Com.SolraRio.Esp.Search.View.Presentation
 {
