@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using IxroFen.DataModel;
+using IxroFen.Mapi;
 using Microsoft.Isam.Esent.Interop;
 
 namespace IxroFen {

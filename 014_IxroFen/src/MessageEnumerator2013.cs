@@ -66,7 +66,7 @@ namespace IxroFen
                 ret = Api.JetSeek(Sesid,msgTableId, SeekGrbit.SeekGE);
                 // A seek that finds no row at all surfaces as a ManagedEsent exception. It is
                 // caught below and turned into an empty enumeration.
-                if(ret != JET_wrn.Success && ret != JET_wrn.RecordNotFound)
+                if(ret != JET_wrn.Success && ret != JET_wrn.SeekNotEqual)
                 {
                     info = String.Format("Seek folder table [{0}] with index [{1}] failed with error [{2}]",
                         MessageTableName, "MessageUnique", ret);

@@ -47,9 +47,12 @@ namespace ExMiningAgent
             BrowseRestoreService.EseFolder = eseFolder;
 
             // Mappings are registered before the host opens, ahead of any request.
-            Mapper.CreateMap<Mailbox, MailboxTag>();
-            Mapper.CreateMap<Folder, FolderTag>();
-            Mapper.CreateMap<Message, MessageTag>();
+            Mapper.Initialize(cfg =>
+            {
+                cfg.CreateMap<Mailbox, MailboxTag>();
+                cfg.CreateMap<Folder, FolderTag>();
+                cfg.CreateMap<Message, MessageTag>();
+            });
 
             string startEventName = "AS_" + tag;
             EventWaitHandle startHandle = NamedEvents.OpenOrCreate(startEventName, false, EventResetMode.AutoReset);
