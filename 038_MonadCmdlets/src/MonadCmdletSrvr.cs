@@ -72,23 +72,19 @@ namespace MonadCmdlets
                     return -1;
                 }
 
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = null;
-
                 // The snap-in name depends on the Exchange version detected from the registry.
-                // Loading the wrong one makes AddPSSnapIn fail and the catch returns -1.
+                // Loading the wrong one makes the snap-in load fail and the catch returns -1.
                 sExchangeConfig cfg = ReadExchangeConfig();
-                info = rsConfig.AddPSSnapIn(cfg.strPowershellSnapinName, out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create(cfg.strPowershellSnapinName);
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 // The runspace must be open before CreatePipeline, which fails on an unopened
                 // runspace.
                 myRunSpace.Open();
 
-                Pipeline pipeLine;
+                PowerShell pipeLine;
 
-                pipeLine = myRunSpace.CreatePipeline();
+                pipeLine = CreatePipeline(myRunSpace);
 
                 // The using block disposes the pipeline even when Invoke throws. The runspace is
                 // closed only on the success path.
@@ -105,7 +101,7 @@ namespace MonadCmdlets
                         cmd.Parameters.Add("Identity", strDbDN);
                     }
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
 
                     // Output is discarded. Success is judged only by the absence of a thrown
                     // exception.
@@ -135,13 +131,10 @@ namespace MonadCmdlets
 
             try
             {
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = null;
                 // Always loads the Exchange 2010 snap-in whatever version the registry reports,
                 // because the copy-status and activation-preference cmdlets used below come from
                 // that shell.
-                info = rsConfig.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.E2010", out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.E2010");
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
@@ -160,7 +153,7 @@ namespace MonadCmdlets
                 foreach (String Server in Servers)
                 {
                     ManagedLogging.EvEventLogger.Instance.DebugLvl(ManagedLogging.ieVerbosity.debug_msg, methodName, "Getting mailbox DB for server: {0}", Server);
-                    Pipeline pipeline = myRunSpace.CreatePipeline();
+                    PowerShell pipeline = CreatePipeline(myRunSpace);
                     using (pipeline)
                     {
                         Command myCommand = new Command("Get-MailboxDatabase");
@@ -171,14 +164,14 @@ namespace MonadCmdlets
                         {
                             myCommand.Parameters.Add("DomainController", domainController);
                         }
-                        pipeline.Commands.Add(myCommand);
+                        pipeline.Commands.AddCommand(myCommand);
                         ManagedLogging.EvEventLogger.Instance.DebugLvl(ManagedLogging.ieVerbosity.debug_msg, methodName, "Invoking Pipeline Command: {0}", myCommand.CommandText);
                         rsResult = pipeline.Invoke();
                         // The first error record ends the whole method. Status gathered so far is
                         // returned, and errExceptionMsg holds that one error's text.
-                        if ((pipeline.Error != null) && (pipeline.Error.Count > 0))
+                        if ((pipeline.Streams.Error != null) && (pipeline.Streams.Error.Count > 0))
                         {
-                            foreach (object result in pipeline.Error.ReadToEnd())
+                            foreach (object result in pipeline.Streams.Error.ReadAll())
                             {
                                 ManagedLogging.EvEventLogger.Instance.DebugLvl(ManagedLogging.ieVerbosity.debug_msg, methodName, "Powershell Command returned with error: [{0}]", result.ToString());
                                 errExceptionMsg = result.ToString();
@@ -239,7 +232,7 @@ namespace MonadCmdlets
                         continue;
                     }
                     ManagedLogging.EvEventLogger.Instance.DebugLvl(ManagedLogging.ieVerbosity.debug_msg, methodName, "Getting mailbox DB copy status for server: {0}", Server);
-                    Pipeline pipeline = myRunSpace.CreatePipeline();
+                    PowerShell pipeline = CreatePipeline(myRunSpace);
                     using (pipeline)
                     {
                         Command myCommand = new Command("Get-MailboxDatabaseCopyStatus");
@@ -252,12 +245,12 @@ namespace MonadCmdlets
                             myCommand.Parameters.Add("DomainController", domainController);
                         }
 
-                        pipeline.Commands.Add(myCommand);
+                        pipeline.Commands.AddCommand(myCommand);
                         ManagedLogging.EvEventLogger.Instance.DebugLvl(ManagedLogging.ieVerbosity.debug_msg, methodName, "Invoking Pipeline Command: {0}", myCommand.CommandText);
                         rsResult = pipeline.Invoke();
-                        if ((pipeline.Error != null) && (pipeline.Error.Count > 0))
+                        if ((pipeline.Streams.Error != null) && (pipeline.Streams.Error.Count > 0))
                         {
-                            foreach (object result in pipeline.Error.ReadToEnd())
+                            foreach (object result in pipeline.Streams.Error.ReadAll())
                             {
                                 ManagedLogging.EvEventLogger.Instance.DebugLvl(ManagedLogging.ieVerbosity.debug_msg, methodName, "Powershell Command returned with error: [{0}]", result.ToString());
                                 errExceptionMsg = result.ToString();
@@ -315,19 +308,15 @@ namespace MonadCmdlets
                     return -1;
                 }
 
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = null;
-
                 sExchangeConfig cfg = ReadExchangeConfig();
 
-                info = rsConfig.AddPSSnapIn(cfg.strPowershellSnapinName, out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create(cfg.strPowershellSnapinName);
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
-                Pipeline pipeLine;
-                pipeLine = myRunSpace.CreatePipeline();
+                PowerShell pipeLine;
+                pipeLine = CreatePipeline(myRunSpace);
 
                 using (pipeLine)
                 {
@@ -348,7 +337,7 @@ namespace MonadCmdlets
                     }
 
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
 
                     pipeLine.Invoke();
                 }
@@ -545,21 +534,18 @@ namespace MonadCmdlets
             try
             {
                 strExchSrvr = GetHostNameFromIpOrHostName(strExchSrvr);
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = null;
 
                 sExchangeConfig cfg = ReadExchangeConfig();
 
-                info = rsConfig.AddPSSnapIn(cfg.strPowershellSnapinName, out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create(cfg.strPowershellSnapinName);
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
-                Pipeline pipeLine;
+                PowerShell pipeLine;
                 Collection<PSObject> rsResult = null;
 
-                pipeLine = myRunSpace.CreatePipeline();
+                pipeLine = CreatePipeline(myRunSpace);
 
                 using (pipeLine)
                 {
@@ -577,7 +563,7 @@ namespace MonadCmdlets
                         cmd.Parameters.Add("DomainController", domainController);
                     }
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
                     rsResult = pipeLine.Invoke();
 
                     if (null != rsResult && rsResult.Count > 0)
@@ -665,22 +651,19 @@ namespace MonadCmdlets
             try
             {
                 strExchSrvr = GetHostNameFromIpOrHostName(strExchSrvr);
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = null;
 
                 // Read once per call. It picks both the snap-in and whether LogFolderPath is a
                 // per-database property.
                 sExchangeConfig exchCfg = ReadExchangeConfig();
 
-                info = rsConfig.AddPSSnapIn(exchCfg.strPowershellSnapinName, out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create(exchCfg.strPowershellSnapinName);
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
-                Pipeline pipeLine;
+                PowerShell pipeLine;
 
-                pipeLine = myRunSpace.CreatePipeline();
+                pipeLine = CreatePipeline(myRunSpace);
 
                 using (pipeLine)
                 {
@@ -713,13 +696,13 @@ namespace MonadCmdlets
                         cmd.Parameters.Add("DomainController", domainController);
                     }
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
                     rsResult = pipeLine.Invoke();
                     // Error records are drained and discarded. Whatever objects came back are
                     // still parsed.
-                    if ((pipeLine.Error != null) && (pipeLine.Error.Count > 0))
+                    if ((pipeLine.Streams.Error != null) && (pipeLine.Streams.Error.Count > 0))
                     {
-                        foreach (object result in pipeLine.Error.ReadToEnd())
+                        foreach (object result in pipeLine.Streams.Error.ReadAll())
                         {
                         }
                     }
@@ -826,20 +809,17 @@ namespace MonadCmdlets
             try
             {
                 strExchSrvr = GetHostNameFromIpOrHostName(strExchSrvr);
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = null;
 
                 sExchangeConfig exchCfg = ReadExchangeConfig();
 
-                info = rsConfig.AddPSSnapIn(exchCfg.strPowershellSnapinName, out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create(exchCfg.strPowershellSnapinName);
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
-                Pipeline pipeLine;
+                PowerShell pipeLine;
 
-                pipeLine = myRunSpace.CreatePipeline();
+                pipeLine = CreatePipeline(myRunSpace);
 
                 using (pipeLine)
                 {
@@ -870,11 +850,11 @@ namespace MonadCmdlets
                         cmd.Parameters.Add("DomainController", domainController);
                     }
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
                     rsResult = pipeLine.Invoke();
-                    if ((pipeLine.Error != null) && (pipeLine.Error.Count > 0))
+                    if ((pipeLine.Streams.Error != null) && (pipeLine.Streams.Error.Count > 0))
                     {
-                        foreach (object result in pipeLine.Error.ReadToEnd())
+                        foreach (object result in pipeLine.Streams.Error.ReadAll())
                         {
                         }
                     }
@@ -1146,16 +1126,14 @@ namespace MonadCmdlets
 
             try
             {
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = info = rsConfig.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.Admin", out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.Admin");
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
-                Pipeline pipeLine;
+                PowerShell pipeLine;
 
-                pipeLine = myRunSpace.CreatePipeline();
+                pipeLine = CreatePipeline(myRunSpace);
 
                 using (pipeLine)
                 {
@@ -1166,7 +1144,7 @@ namespace MonadCmdlets
                         cmd.Parameters.Add("DomainController", domainController);
                     }
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
                     rsResult = pipeLine.Invoke();
 
                     if (null != rsResult && rsResult.Count > 0)
@@ -1220,16 +1198,14 @@ namespace MonadCmdlets
 
             try
             {
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = info = rsConfig.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.Admin", out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.Admin");
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
-                Pipeline pipeLine;
+                PowerShell pipeLine;
 
-                pipeLine = myRunSpace.CreatePipeline();
+                pipeLine = CreatePipeline(myRunSpace);
 
                 // This pipeline is not in a using block. It is disposed explicitly on both exit
                 // paths below.
@@ -1241,7 +1217,7 @@ namespace MonadCmdlets
                 }
 
 
-                pipeLine.Commands.Add(cmd);
+                pipeLine.Commands.AddCommand(cmd);
                 rsResult = pipeLine.Invoke();
 
                 if (null != rsResult && rsResult.Count > 0)
@@ -1297,16 +1273,14 @@ namespace MonadCmdlets
 
             try
             {
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = info = rsConfig.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.Admin", out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.Admin");
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
-                Pipeline pipeLine;
+                PowerShell pipeLine;
 
-                pipeLine = myRunSpace.CreatePipeline();
+                pipeLine = CreatePipeline(myRunSpace);
 
                 using (pipeLine)
                 {
@@ -1318,7 +1292,7 @@ namespace MonadCmdlets
                     }
 
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
                     rsResult = pipeLine.Invoke();
 
                     if (null != rsResult && rsResult.Count > 0)
@@ -1368,14 +1342,12 @@ namespace MonadCmdlets
 
             try
             {
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = info = rsConfig.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.Admin", out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.Admin");
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
-                Pipeline pipeLine = myRunSpace.CreatePipeline();
+                PowerShell pipeLine = CreatePipeline(myRunSpace);
                 using (pipeLine)
                 {
                     Command cmd = new Command("Get-ClusteredMailboxServerStatus");
@@ -1384,7 +1356,7 @@ namespace MonadCmdlets
                         cmd.Parameters.Add("DomainController", domainController);
                     }
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
 
                     rsResult = pipeLine.Invoke();
 
@@ -1463,17 +1435,15 @@ namespace MonadCmdlets
         {
             try
             {
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = info = rsConfig.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.Admin", out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.Admin");
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
                 Collection<PSObject> rsResult = null;
-                Pipeline pipeLine;
+                PowerShell pipeLine;
 
-                pipeLine = myRunSpace.CreatePipeline();
+                pipeLine = CreatePipeline(myRunSpace);
 
                 using (pipeLine)
                 {
@@ -1485,7 +1455,7 @@ namespace MonadCmdlets
                     }
 
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
                     rsResult = pipeLine.Invoke();
 
                     if (null != rsResult && rsResult.Count > 0)
@@ -1512,9 +1482,7 @@ namespace MonadCmdlets
         {
             // The runspace is opened outside the try, so a snap-in or runspace failure here throws
             // to the caller instead of setting errExceptionMsg.
-            RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-            PSSnapInException snapInException = null;
-            PSSnapInInfo info = info = rsConfig.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.Admin", out snapInException);
+            InitialSessionState rsConfig = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.Admin");
 
             Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
             myRunSpace.Open();
@@ -1524,9 +1492,9 @@ namespace MonadCmdlets
 
             try
             {
-                Pipeline pipeLine;
+                PowerShell pipeLine;
 
-                pipeLine = myRunSpace.CreatePipeline();
+                pipeLine = CreatePipeline(myRunSpace);
 
                 using (pipeLine)
                 {
@@ -1556,11 +1524,11 @@ namespace MonadCmdlets
                         cmd.Parameters.Add("DomainController", domainController);
                     }
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
                     rsResult = pipeLine.Invoke();
-                    if ((pipeLine.Error != null) && (pipeLine.Error.Count > 0))
+                    if ((pipeLine.Streams.Error != null) && (pipeLine.Streams.Error.Count > 0))
                     {
-                        foreach (object result in pipeLine.Error.ReadToEnd())
+                        foreach (object result in pipeLine.Streams.Error.ReadAll())
                         {
                         }
                     }
@@ -1611,17 +1579,14 @@ namespace MonadCmdlets
 
             try
             {
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = null;
-                info = rsConfig.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.E2010", out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.E2010");
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
-                Pipeline pipeLine;
+                PowerShell pipeLine;
 
-                pipeLine = myRunSpace.CreatePipeline();
+                pipeLine = CreatePipeline(myRunSpace);
 
                 using (pipeLine)
                 {
@@ -1632,11 +1597,11 @@ namespace MonadCmdlets
                         cmd.Parameters.Add("DomainController", domainController);
                     }
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
                     rsResult = pipeLine.Invoke();
-                    if ((pipeLine.Error != null) && (pipeLine.Error.Count > 0))
+                    if ((pipeLine.Streams.Error != null) && (pipeLine.Streams.Error.Count > 0))
                     {
-                        foreach (object result in pipeLine.Error.ReadToEnd())
+                        foreach (object result in pipeLine.Streams.Error.ReadAll())
                         {
                         }
                     }
@@ -1688,19 +1653,16 @@ namespace MonadCmdlets
 
             try
             {
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = null;
-                info = rsConfig.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.E2010", out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.E2010");
 
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
                 foreach (string value in DBNames)
                 {
-                    Pipeline pipeLine;
+                    PowerShell pipeLine;
 
-                    pipeLine = myRunSpace.CreatePipeline();
+                    pipeLine = CreatePipeline(myRunSpace);
 
                     using (pipeLine)
                     {
@@ -1711,11 +1673,11 @@ namespace MonadCmdlets
                             cmd.Parameters.Add("DomainController", domainController);
                         }
 
-                        pipeLine.Commands.Add(cmd);
+                        pipeLine.Commands.AddCommand(cmd);
                         rsResult = pipeLine.Invoke();
-                        if ((pipeLine.Error != null) && (pipeLine.Error.Count > 0))
+                        if ((pipeLine.Streams.Error != null) && (pipeLine.Streams.Error.Count > 0))
                         {
-                            foreach (object result in pipeLine.Error.ReadToEnd())
+                            foreach (object result in pipeLine.Streams.Error.ReadAll())
                             {
                             }
                         }
@@ -1752,17 +1714,14 @@ namespace MonadCmdlets
         {
             List<sNetAppBackup> backups = new List<sNetAppBackup>();
 
-            RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-            PSSnapInException snapInException = null;
-
-            PSSnapInInfo info = rsConfig.AddPSSnapIn("NetApp.SnapManager.Exchange.PS.Admin", out snapInException);
+            InitialSessionState rsConfig = InitialSessionState.Create("NetApp.SnapManager.Exchange.PS.Admin");
 
             Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
             myRunSpace.Open();
 
-            Pipeline pipeLine;
+            PowerShell pipeLine;
 
-            pipeLine = myRunSpace.CreatePipeline();
+            pipeLine = CreatePipeline(myRunSpace);
             // Cleared before use because later messages are appended to it, not assigned.
             strExceptionMsg = "";
             try
@@ -1777,7 +1736,7 @@ namespace MonadCmdlets
 
                     // The Command object is added by reference, so the -Server and -Details
                     // parameters added below still reach the pipeline.
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
                     Collection<PSObject> rsResult;
                     if (strServer != null && strServer != "")
                     {
@@ -1794,9 +1753,9 @@ namespace MonadCmdlets
 
                     rsResult = pipeLine.Invoke();
 
-                    if ((pipeLine.Error != null) && (pipeLine.Error.Count > 0))
+                    if ((pipeLine.Streams.Error != null) && (pipeLine.Streams.Error.Count > 0))
                     {
-                        foreach (object result in pipeLine.Error.ReadToEnd())
+                        foreach (object result in pipeLine.Streams.Error.ReadAll())
                         {
                             System.Console.WriteLine("Encountered a pipeline error.\n");
                         }
@@ -1887,17 +1846,14 @@ namespace MonadCmdlets
         {
             List<sNetAppBackupSQL> backups = new List<sNetAppBackupSQL>();
 
-            RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-            PSSnapInException snapInException = null;
-
-            PSSnapInInfo info = rsConfig.AddPSSnapIn("NetApp.SnapManager.SQL.PS.Admin", out snapInException);
+            InitialSessionState rsConfig = InitialSessionState.Create("NetApp.SnapManager.SQL.PS.Admin");
 
             Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
             myRunSpace.Open();
 
-            Pipeline pipeLine;
+            PowerShell pipeLine;
 
-            pipeLine = myRunSpace.CreatePipeline();
+            pipeLine = CreatePipeline(myRunSpace);
             strExceptionMsg = "";
             try
             {
@@ -1910,16 +1866,16 @@ namespace MonadCmdlets
                         cmd.Parameters.Add("DomainController", domainController);
                     }
 
-                    pipeLine.Commands.Add(cmd);
+                    pipeLine.Commands.AddCommand(cmd);
                     if (strServer != null && strServer != "")
                     {
                         cmd.Parameters.Add("ServerInstance", strServer);
                     }
                     Collection<PSObject> rsResult = pipeLine.Invoke();
 
-                    if ((pipeLine.Error != null) && (pipeLine.Error.Count > 0))
+                    if ((pipeLine.Streams.Error != null) && (pipeLine.Streams.Error.Count > 0))
                     {
-                        foreach (object result in pipeLine.Error.ReadToEnd())
+                        foreach (object result in pipeLine.Streams.Error.ReadAll())
                         {
                             System.Console.WriteLine("Encountered a pipeline error.\n");
                         }
@@ -2008,18 +1964,15 @@ namespace MonadCmdlets
 
             try
             {
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = null;
-                info = rsConfig.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.E2010", out snapInException);
+                InitialSessionState rsConfig = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.E2010");
                 Runspace myRunSpace = RunspaceFactory.CreateRunspace(rsConfig);
                 myRunSpace.Open();
 
                 foreach (string dbName in dbNames)
                 {
                     bool publicFolderNotFound = false;
-                    Pipeline pipeLine;
-                    pipeLine = myRunSpace.CreatePipeline();
+                    PowerShell pipeLine;
+                    pipeLine = CreatePipeline(myRunSpace);
                     using (pipeLine)
                     {
 
@@ -2037,9 +1990,9 @@ namespace MonadCmdlets
                             cmd.Parameters.Add("DomainController", domainController);
                         }
 
-                        pipeLine.Commands.Add(cmd);
+                        pipeLine.Commands.AddCommand(cmd);
                         rsResult = pipeLine.Invoke();
-                        if ((pipeLine.Error != null) && (pipeLine.Error.Count > 0))
+                        if ((pipeLine.Streams.Error != null) && (pipeLine.Streams.Error.Count > 0))
                         {
                             // Any error from the mailbox lookup is taken to mean the name is a
                             // public folder database.
@@ -2050,7 +2003,7 @@ namespace MonadCmdlets
                     //Try to get a public folder database
                     if (publicFolderNotFound)
                     {
-                        using (pipeLine = myRunSpace.CreatePipeline())
+                        using (pipeLine = CreatePipeline(myRunSpace))
                         {
                             Command cmd1 = new Command("Get-PublicFolderDatabase");
                             cmd1.Parameters.Add("Identity", dbName);
@@ -2060,11 +2013,11 @@ namespace MonadCmdlets
 
                             }
 
-                            pipeLine.Commands.Add(cmd1);
+                            pipeLine.Commands.AddCommand(cmd1);
                             rsResult = pipeLine.Invoke();
-                            if ((pipeLine.Error != null) && (pipeLine.Error.Count > 0))
+                            if ((pipeLine.Streams.Error != null) && (pipeLine.Streams.Error.Count > 0))
                             {
-                                foreach (object result in pipeLine.Error.ReadToEnd())
+                                foreach (object result in pipeLine.Streams.Error.ReadAll())
                                 {
                                     errExceptionMsg = result.ToString();
                                     // A failed public folder lookup returns at once with that
@@ -3016,6 +2969,14 @@ namespace MonadCmdlets
             // reports the error through the ref string.
             System.Net.IPHostEntry hostEntry = System.Net.Dns.GetHostEntry(ipOrHostName);
             return hostEntry.HostName;
+        }
+
+        // Method to create a pipeline (a PowerShell instance) on an open runspace
+        private static PowerShell CreatePipeline(Runspace runspace)
+        {
+            PowerShell pipeLine = PowerShell.Create();
+            pipeLine.Runspace = runspace;
+            return pipeLine;
         }
     }
 }
