@@ -27,6 +27,24 @@ namespace AltaTix
             return RALNEREXPath.GetDecodedPath(name);
         }
 
+        /// <summary>childPath joined under parentPath (the static form of ComAppendPath).</summary>
+        public static string AppendPath(string parentPath, string childPath)
+        {
+            return Path.Combine(parentPath, childPath);
+        }
+
+        /// <summary>Splits a relative path at its last separator: "a\b\c.txt" gives folder "a\b" and file "c.txt";
+        /// no separator gives folder "" and the whole name. False for an empty path.</summary>
+        public static bool SplitFolderAndFileName(string path, ref string folder, ref string fileName)
+        {
+            if (String.IsNullOrEmpty(path))
+                return false;
+            int n = path.LastIndexOfAny(new[] { '\\', '/' });
+            folder = n < 0 ? "" : path.Substring(0, n);
+            fileName = path.Substring(n + 1);
+            return true;
+        }
+
         public static bool CreatePath(string path, bool deletePreviousStagedFiles)
         {
             try
