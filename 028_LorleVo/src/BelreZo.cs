@@ -108,7 +108,7 @@ namespace LorleVo
             }
             catch (Exception ex)
             {
-                CVSPLogger.Error(MethodInfo.GetCurrentMethod().Name, "Exception {0} ", ex.ToString());
+                RALNEREXLogger.Error(MethodInfo.GetCurrentMethod().Name, "Exception {0} ", ex.ToString());
                 return false;
             }
 
@@ -156,7 +156,7 @@ namespace LorleVo
                             }
                             catch
                             {
-                                CVSPLogger.Error(MethodInfo.GetCurrentMethod().Name, "exception enumerating blob {0} ", blobPath);
+                                RALNEREXLogger.Error(MethodInfo.GetCurrentMethod().Name, "exception enumerating blob {0} ", blobPath);
                             }
                         }                        
                     }
@@ -165,7 +165,7 @@ namespace LorleVo
             }
             catch (Exception e)
             {
-                CVSPLogger.Error(MethodInfo.GetCurrentMethod().Name, "Failed to enumerate blobs with error {0}", e.ToString());
+                RALNEREXLogger.Error(MethodInfo.GetCurrentMethod().Name, "Failed to enumerate blobs with error {0}", e.ToString());
             }
 
             return false;
@@ -219,7 +219,7 @@ namespace LorleVo
                 String sMetaInfo = m_hBlobFilePathToItemMetaData[key].ToString();
                 if (!WriteManifestInfo(key.ToString(), sMetaInfo))
                 {
-                    CVSPLogger.Error(sMethodName, "Failed to update manifest info.");
+                    RALNEREXLogger.Error(sMethodName, "Failed to update manifest info.");
                 }
             }
         }
@@ -241,7 +241,7 @@ namespace LorleVo
             }
 
             String sManifestPath = Path.Combine(sDir, "CVManifest");
-            sManifestPath += "_" + CVSPLogger.GetJobId().ToString() + ".xml";
+            sManifestPath += "_" + RALNEREXLogger.GetJobId().ToString() + ".xml";
 
             if (!File.Exists(sManifestPath))
             {
@@ -263,7 +263,7 @@ namespace LorleVo
             string[] values = metaInfo.Split('|');
             for (int i = 0; i < values.Length; i++)
             {
-                itemElem.Add(new XElement(((CVSPMetaData)i).ToString(), values[i]));
+                itemElem.Add(new XElement(((RALNEREXMetaData)i).ToString(), values[i]));
             }
 
             // Depends on ApplyMigrationRules having run for this batch.

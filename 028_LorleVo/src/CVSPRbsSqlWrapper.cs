@@ -64,7 +64,7 @@ namespace LorleVo
             }
             catch (Exception e)
             {
-                CVSPLogger.Error(sMethodName, "Failed to intialize error {0}", e.Message);
+                RALNEREXLogger.Error(sMethodName, "Failed to intialize error {0}", e.Message);
                 return false;
             }
 
@@ -105,7 +105,7 @@ namespace LorleVo
                         {
                             if (!m_pObriRix.OpenConnection())
                             {
-                                CVSPLogger.Error(MethodInfo.GetCurrentMethod().Name, "Failed to connect to db {0} on server {1}", sDbName, sDbServer);
+                                RALNEREXLogger.Error(MethodInfo.GetCurrentMethod().Name, "Failed to connect to db {0} on server {1}", sDbName, sDbServer);
                                 return false;
                             }
                             bIntegratedOpenSuccess = true;
@@ -117,7 +117,7 @@ namespace LorleVo
                 {
                     if (!m_pObriRix.OpenConnection())
                     {
-                        CVSPLogger.Error(MethodInfo.GetCurrentMethod().Name, "Failed to connect to db {0} on server {1}", sDbName, sDbServer);
+                        RALNEREXLogger.Error(MethodInfo.GetCurrentMethod().Name, "Failed to connect to db {0} on server {1}", sDbName, sDbServer);
                         return false;
                     }
                 }
@@ -128,7 +128,7 @@ namespace LorleVo
             }
             catch (Exception e)
             {
-                CVSPLogger.Error(sMethodName, "Failed to open connection error {0}", e.Message);
+                RALNEREXLogger.Error(sMethodName, "Failed to open connection error {0}", e.Message);
                 return false;
             }
 
@@ -156,7 +156,7 @@ namespace LorleVo
             }
             catch (Exception e)
             {
-                CVSPLogger.Error(sMethodName, "Failed to close connection error {0}", e.Message);
+                RALNEREXLogger.Error(sMethodName, "Failed to close connection error {0}", e.Message);
             }
         }
 
@@ -181,12 +181,12 @@ namespace LorleVo
                 sStoreIdList = sStoreIdList.Replace(",", "", (sStoreIdList.Length - 2), 2);
 
                 String sQuery = String.Format(CVSPRbsQueries.K_GetItemExportMetadataUsingBlobID, m_sCurrentContentDB, sStoreIdList);
-                CVSPLogger.DebugLvl(5, sMethodName, "Fetch blob metaInfo query {0}", sQuery);
+                RALNEREXLogger.DebugLvl(5, sMethodName, "Fetch blob metaInfo query {0}", sQuery);
 
                 DataTable dtStoreToItem = null;
                 if (!m_pObriRix.ExecuteDataReader(sQuery, ref dtStoreToItem))
                 {
-                    CVSPLogger.Error(sMethodName, "Failed to fetch metaInfo.");
+                    RALNEREXLogger.Error(sMethodName, "Failed to fetch metaInfo.");
                     return false;
                 }
 
@@ -194,7 +194,7 @@ namespace LorleVo
                 // left in place.
                 if (dtStoreToItem.Rows.Count == 0)
                 {
-                    CVSPLogger.Error(sMethodName, "Failed to find matching data.");
+                    RALNEREXLogger.Error(sMethodName, "Failed to find matching data.");
                     return false;
                 }
 
@@ -288,7 +288,7 @@ namespace LorleVo
                                 && !string.IsNullOrEmpty(sSPOwnerId)
                                 && !FetchOwnerGroupMembership(sOwnerGroupMembershipKey, out sOwnerGroup))
                             {
-                                CVSPLogger.Error(sMethodName, "Failed to fetch owner group membership.");
+                                RALNEREXLogger.Error(sMethodName, "Failed to fetch owner group membership.");
                                 return false;
                             }
 
@@ -298,12 +298,12 @@ namespace LorleVo
                                && !string.IsNullOrEmpty(sDbId)
                                && !FetchItemVersions(sItemVersionKey, out sItemVersions))
                             {
-                                CVSPLogger.Error(sMethodName, "Failed to fetch item versions.");
+                                RALNEREXLogger.Error(sMethodName, "Failed to fetch item versions.");
                                 return false;
                             }
 
                             // Field order is fixed because WriteManifestInfo names each element by
-                            // casting its index to CVSPMetaData, and FileInformation receives this
+                            // casting its index to RALNEREXMetaData, and FileInformation receives this
                             // string. Versions are joined with ',' and groups with '^' so each
                             // list stays inside one field.
                             String sManifestInfo = String.Format("{0}|{1}|{2}|{3}|{4}|{5}|{6}|{7}|{8}|{9}",
@@ -312,7 +312,7 @@ namespace LorleVo
                                                                     sSPAuthor, sSPEditor,
                                                                     sItemVersions, sOwnerGroup);
 
-                            CVSPLogger.debugLvl(5, "RBS ID fetched - {0}", sManifestInfo);
+                            RALNEREXLogger.debugLvl(5, "RBS ID fetched - {0}", sManifestInfo);
 
                             // If several rows share a store id, the first one kept wins.
                             if (!m_hStoreBlobToItemMetadata.Contains(sStoreBlobId))
@@ -327,7 +327,7 @@ namespace LorleVo
             }
             catch (Exception e)
             {
-                CVSPLogger.Error(sMethodName, "Failed to fetch blob metaInfo with error {0}", e.ToString());                
+                RALNEREXLogger.Error(sMethodName, "Failed to fetch blob metaInfo with error {0}", e.ToString());                
             }
 
             return false;
@@ -359,7 +359,7 @@ namespace LorleVo
                         DataTable dtOwnerGroups = null;
                         if (!m_pObriRix.ExecuteDataReader(query, ref dtOwnerGroups))
                         {
-                            CVSPLogger.Error(sMethodName, "Failed to fetch owner group membership.");
+                            RALNEREXLogger.Error(sMethodName, "Failed to fetch owner group membership.");
                             return false;
                         }
 
@@ -383,7 +383,7 @@ namespace LorleVo
             }
             catch (Exception e)
             {
-                CVSPLogger.Error(sMethodName, "Failed to fetch owner group membership with error {0}", e.ToString());                
+                RALNEREXLogger.Error(sMethodName, "Failed to fetch owner group membership with error {0}", e.ToString());                
             }
 
             return false;
@@ -413,7 +413,7 @@ namespace LorleVo
                         DataTable dsVersions = null;
                         if (!m_pObriRix.ExecuteDataReader(query, ref dsVersions))
                         {
-                            CVSPLogger.Error(sMethodName, "Failed to fetch item versions.");
+                            RALNEREXLogger.Error(sMethodName, "Failed to fetch item versions.");
                             return false;
                         }
 
@@ -437,7 +437,7 @@ namespace LorleVo
             }
             catch (Exception e)
             {
-                CVSPLogger.Error(sMethodName, "Failed to fetch item versions with error {0}", e.ToString());
+                RALNEREXLogger.Error(sMethodName, "Failed to fetch item versions with error {0}", e.ToString());
             }
 
             return false;
@@ -469,13 +469,13 @@ namespace LorleVo
 
                 if (!m_pObriRix.ExecuteDataReader(sQuery, ref dt))
                 {
-                    CVSPLogger.Error(sMethodName, "Failed to get RBS cache location ");
+                    RALNEREXLogger.Error(sMethodName, "Failed to get RBS cache location ");
                     return false;
                 }
 
                 if (dt.Rows.Count != 1)
                 {
-                    CVSPLogger.Error(sMethodName, "Failed to find matching RBS location. Row count {0}", dt.Rows.Count);
+                    RALNEREXLogger.Error(sMethodName, "Failed to find matching RBS location. Row count {0}", dt.Rows.Count);
                     return false;
                 }
 
@@ -486,18 +486,18 @@ namespace LorleVo
                 {
                     // Returned untrimmed; a whitespace-only value passes the check above.
                     sRBSCacheLocation = row["blob_store_location"].ToString();
-                    CVSPLogger.Trace(sMethodName, "RBS location for database [{0}] is {1}", m_sCurrentContentDB, sRBSCacheLocation);
+                    RALNEREXLogger.Trace(sMethodName, "RBS location for database [{0}] is {1}", m_sCurrentContentDB, sRBSCacheLocation);
                 }
                 else
                 {
-                    CVSPLogger.ErrorWithoutStackTrace(sMethodName, "RBS location for database [{0}] is empty, will not attempt to process", m_sCurrentContentDB);
+                    RALNEREXLogger.Error(sMethodName, "RBS location for database [{0}] is empty, will not attempt to process", m_sCurrentContentDB);
                 }
 
                 return true;
             }
             catch (Exception e)
             {
-                CVSPLogger.Error(sMethodName, "Failed to get RBS cache location for {0}. Error: {1}", m_sCurrentContentDB, e.ToString());
+                RALNEREXLogger.Error(sMethodName, "Failed to get RBS cache location for {0}. Error: {1}", m_sCurrentContentDB, e.ToString());
             }
 
             return false;
@@ -518,13 +518,13 @@ namespace LorleVo
 
                 if (!m_pObriRix.ExecuteDataReader(sQuery, ref dt))
                 {
-                    CVSPLogger.Error(sMethodName, "Failed to get FC locations");
+                    RALNEREXLogger.Error(sMethodName, "Failed to get FC locations");
                     return false;
                 }
 
                 if (dt.Rows.Count == 0)
                 {
-                    CVSPLogger.DebugLow(sMethodName, "No FC connected library in site with id {0}", siteId);
+                    RALNEREXLogger.DebugLow(sMethodName, "No FC connected library in site with id {0}", siteId);
                     return true;
                 }
 
@@ -535,14 +535,14 @@ namespace LorleVo
                     {
                         sFileShareLocations.Add(sFileShare);
                     }
-                    CVSPLogger.Trace(sMethodName, "File Connector file share location [{0}] for site id [{1}] tracked.", sFileShare, siteId);
+                    RALNEREXLogger.Trace(sMethodName, "File Connector file share location [{0}] for site id [{1}] tracked.", sFileShare, siteId);
                 }
 
                 return true;
             }
             catch (Exception ex)
             {
-                CVSPLogger.Error(sMethodName, "Exception while getting File Connector share locations for site id {0}. Error: {1}", siteId, ex.ToString());
+                RALNEREXLogger.Error(sMethodName, "Exception while getting File Connector share locations for site id {0}. Error: {1}", siteId, ex.ToString());
             }
 
             return false;

@@ -8,7 +8,7 @@ namespace PrideZa.ProjectOnline {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:pelvevel-projectonline-schema")]
-    public class CVPODraftAssignment : CVPOAssignment {
+    public class CVPODraftAssignment : RALMEVOAssignment {
         
         private CVPOUserIdInfo ownerField;
         

@@ -18,7 +18,7 @@ namespace PrideZa.ProjectOnline {
         
         private CVPODraftProjectResource[] projectResourcesField;
         
-        private CVPODraftTaskLink[] taskLinksField;
+        private RALMEVODraftTaskLink[] taskLinksField;
         
         private CVPODraftTask[] tasksField;
         
@@ -187,7 +187,7 @@ namespace PrideZa.ProjectOnline {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("DraftTaskLink", IsNullable=false)]
-        public CVPODraftTaskLink[] TaskLinks {
+        public RALMEVODraftTaskLink[] TaskLinks {
             get {
                 return this.taskLinksField;
             }

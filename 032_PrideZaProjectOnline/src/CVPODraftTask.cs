@@ -16,11 +16,11 @@ namespace PrideZa.ProjectOnline {
         
         private CVPOGuidAnchor parentField;
         
-        private CVPODraftTaskLink[] predecessorsField;
+        private RALMEVODraftTaskLink[] predecessorsField;
         
         private CVPOUserIdInfo statusManagerField;
         
-        private CVPODraftTaskLink[] successorsField;
+        private RALMEVODraftTaskLink[] successorsField;
         
         private double actualCostField;
         
@@ -177,7 +177,7 @@ namespace PrideZa.ProjectOnline {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("DraftTaskLink", IsNullable=false)]
-        public CVPODraftTaskLink[] Predecessors {
+        public RALMEVODraftTaskLink[] Predecessors {
             get {
                 return this.predecessorsField;
             }
@@ -198,7 +198,7 @@ namespace PrideZa.ProjectOnline {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("DraftTaskLink", IsNullable=false)]
-        public CVPODraftTaskLink[] Successors {
+        public RALMEVODraftTaskLink[] Successors {
             get {
                 return this.successorsField;
             }

@@ -13,15 +13,15 @@ namespace PrideZa.ProjectOnline {
         
         private CVPOGuidAnchor baseCalendarField;
         
-        private CVPOEnterpriseResourceCostRateTable[] costRateTablesField;
+        private RALMEVOEnterpriseResourceCostRateTable[] costRateTablesField;
         
         private CVPOGuidAnchor[] customFieldsField;
         
         private CVPOUserIdInfo defaultAssignmentOwnerField;
         
-        private CVPOResourceEngagement[] engagementsField;
+        private RALMEVOResourceEngagement[] engagementsField;
         
-        private CVPOCalendarException[] resourceCalendarExceptionsField;
+        private RALMEVOCalendarException[] resourceCalendarExceptionsField;
         
         private CVPOUserIdInfo timesheetManagerField;
         
@@ -134,7 +134,7 @@ namespace PrideZa.ProjectOnline {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("EnterpriseResourceCostRateTable", IsNullable=false)]
-        public CVPOEnterpriseResourceCostRateTable[] CostRateTables {
+        public RALMEVOEnterpriseResourceCostRateTable[] CostRateTables {
             get {
                 return this.costRateTablesField;
             }
@@ -166,7 +166,7 @@ namespace PrideZa.ProjectOnline {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("ResourceEngagement", IsNullable=false)]
-        public CVPOResourceEngagement[] Engagements {
+        public RALMEVOResourceEngagement[] Engagements {
             get {
                 return this.engagementsField;
             }
@@ -177,7 +177,7 @@ namespace PrideZa.ProjectOnline {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("CalendarException", IsNullable=false)]
-        public CVPOCalendarException[] ResourceCalendarExceptions {
+        public RALMEVOCalendarException[] ResourceCalendarExceptions {
             get {
                 return this.resourceCalendarExceptionsField;
             }

@@ -19,7 +19,7 @@ namespace PrideZa.ProjectOnline
         
         private CVPOPSIDataset[] cVPOPSIDatasetCollectionField;
         
-        private CVPOCustomField[] cVPOCustomFieldCollectionField;
+        private RALMEVOCustomField[] cVPOCustomFieldCollectionField;
         
         private CVPOEnterpriseProjectType[] cVPOEnterpriseProjectTypeCollectionField;
         
@@ -77,7 +77,7 @@ namespace PrideZa.ProjectOnline
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayItemAttribute("CustomField", IsNullable=false)]
-        public CVPOCustomField[] CVPOCustomFieldCollection {
+        public RALMEVOCustomField[] CVPOCustomFieldCollection {
             get {
                 return this.cVPOCustomFieldCollectionField;
             }

@@ -5,7 +5,7 @@ namespace PrideZa.ProjectOnline {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:pelvevel-projectonline-schema")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CVPODraftProjectResource))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CVPOPublishedProjectResource))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RALMEVOPublishedProjectResource))]
     public class CVPOProjectResource {
         
         private CVPOGuidAnchor[] customFieldsField;

@@ -14,7 +14,7 @@ namespace PrideZa.ProjectOnline {
         
         private CVPOGuidAnchor[] customFieldsField;
         
-        private CVPOPublishedProject subProjectField;
+        private RALMEVOPublishedProject subProjectField;
         
         private double actualCostWorkPerformedField;
         
@@ -298,7 +298,7 @@ namespace PrideZa.ProjectOnline {
         }
         
         /// <remarks/>
-        public CVPOPublishedProject SubProject {
+        public RALMEVOPublishedProject SubProject {
             get {
                 return this.subProjectField;
             }

@@ -9,7 +9,7 @@ namespace PrideZa.ProjectOnline
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(CVPODraftProject))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CVPOPublishedProject))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RALMEVOPublishedProject))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:pelvevel-projectonline-schema")]
     public partial class CVPOProject
     {

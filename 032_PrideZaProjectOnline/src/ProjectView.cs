@@ -8,7 +8,7 @@ namespace PrideZa.ProjectOnline {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:pelvevel-projectonline-schema")]
     public class RALMEVOCalendarException {
         
-        private RALMEVOCalendar calendarField;
+        private CVPOCalendar calendarField;
         
         private System.DateTime finishField;
         
@@ -84,7 +84,7 @@ namespace PrideZa.ProjectOnline {
         
         private bool startFieldSpecified;
         
-        public RALMEVOCalendar Calendar {
+        public CVPOCalendar Calendar {
             get {
                 return this.calendarField;
             }
@@ -879,7 +879,7 @@ namespace PrideZa.ProjectOnline {
         
         private RALMEVOLookupEntry[] lookupEntriesField;
         
-        private RALMEVOGuidAnchor lookupTableField;
+        private CVPOGuidAnchor lookupTableField;
         
         private string appAlternateIdField;
         
@@ -962,7 +962,7 @@ namespace PrideZa.ProjectOnline {
             }
         }
         
-        public RALMEVOGuidAnchor LookupTable {
+        public CVPOGuidAnchor LookupTable {
             get {
                 return this.lookupTableField;
             }

@@ -1,6 +1,6 @@
 namespace PrideZa.ProjectOnline {
     /// <comment>
-    /// An extended subclass of the RALMEVOProject representing a Published project.
+    /// An extended subclass of the CVPOProject representing a Published project.
     /// </comment>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:pelvevel-projectonline-schema")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:pelvevel-projectonline-schema", IsNullable=false)]
@@ -8,21 +8,21 @@ namespace PrideZa.ProjectOnline {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class RALMEVOPublishedProject : RALMEVOProject {
+    public class RALMEVOPublishedProject : CVPOProject {
         
         private RALMEVOPublishedAssignment[] assignmentsField;
         
-        private RALMEVOGuidAnchor calendarField;
+        private CVPOGuidAnchor calendarField;
         
-        private RALMEVODraftProject draftField;
+        private CVPODraftProject draftField;
         
         private RALMEVOPublishedProjectResource[] projectResourcesField;
         
         private RALMEVOPublishedTaskLink[] taskLinksField;
         
-        private RALMEVOPublishedTask[] tasksField;
+        private CVPOPublishedTask[] tasksField;
         
-        private RALMEVOUserIdInfo ownerField;
+        private CVPOUserIdInfo ownerField;
         
         private string currencyCodeField;
         
@@ -154,7 +154,7 @@ namespace PrideZa.ProjectOnline {
             }
         }
         
-        public RALMEVOGuidAnchor Calendar {
+        public CVPOGuidAnchor Calendar {
             get {
                 return this.calendarField;
             }
@@ -163,7 +163,7 @@ namespace PrideZa.ProjectOnline {
             }
         }
         
-        public RALMEVODraftProject Draft {
+        public CVPODraftProject Draft {
             get {
                 return this.draftField;
             }
@@ -193,7 +193,7 @@ namespace PrideZa.ProjectOnline {
         }
         
         [System.Xml.Serialization.XmlArrayItemAttribute("PublishedTask", IsNullable=false)]
-        public RALMEVOPublishedTask[] Tasks {
+        public CVPOPublishedTask[] Tasks {
             get {
                 return this.tasksField;
             }
@@ -202,7 +202,7 @@ namespace PrideZa.ProjectOnline {
             }
         }
         
-        public RALMEVOUserIdInfo Owner {
+        public CVPOUserIdInfo Owner {
             get {
                 return this.ownerField;
             }
@@ -822,13 +822,13 @@ namespace PrideZa.ProjectOnline {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class RALMEVOPublishedAssignment : RALMEVOAssignment {
         
-        private RALMEVOUserIdInfo ownerField;
+        private CVPOUserIdInfo ownerField;
         
-        private RALMEVOGuidAnchor parentField;
+        private CVPOGuidAnchor parentField;
         
-        private RALMEVOGuidAnchor resourceField;
+        private CVPOGuidAnchor resourceField;
         
-        private RALMEVOGuidAnchor taskField;
+        private CVPOGuidAnchor taskField;
         
         private double actualCostField;
         
@@ -910,7 +910,7 @@ namespace PrideZa.ProjectOnline {
         
         private string workTimeSpanField;
 
-        public RALMEVOUserIdInfo Owner {
+        public CVPOUserIdInfo Owner {
             get {
                 return this.ownerField;
             }
@@ -919,7 +919,7 @@ namespace PrideZa.ProjectOnline {
             }
         }
 
-        public RALMEVOGuidAnchor Parent {
+        public CVPOGuidAnchor Parent {
             get {
                 return this.parentField;
             }
@@ -928,7 +928,7 @@ namespace PrideZa.ProjectOnline {
             }
         }
         
-        public RALMEVOGuidAnchor Resource {
+        public CVPOGuidAnchor Resource {
             get {
                 return this.resourceField;
             }
@@ -937,7 +937,7 @@ namespace PrideZa.ProjectOnline {
             }
         }
         
-        public RALMEVOGuidAnchor Task {
+        public CVPOGuidAnchor Task {
             get {
                 return this.taskField;
             }

@@ -7,11 +7,11 @@ namespace PrideZa.ProjectOnline {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:pelvevel-projectonline-schema")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RALMEVODraftAssignment))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CVPODraftAssignment))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(RALMEVOPublishedAssignment))]
     public class RALMEVOAssignment {
         
-        private RALMEVOGuidAnchor[] customFieldsField;
+        private CVPOGuidAnchor[] customFieldsField;
         
         private double actualCostWorkPerformedField;
         
@@ -146,7 +146,7 @@ namespace PrideZa.ProjectOnline {
         private string workVarianceTimeSpanField;
         
         [System.Xml.Serialization.XmlArrayItemAttribute("GuidAnchor", IsNullable=false)]
-        public RALMEVOGuidAnchor[] CustomFields {
+        public CVPOGuidAnchor[] CustomFields {
             get {
                 return this.customFieldsField;
             }

@@ -7,11 +7,11 @@ namespace PrideZa.ProjectOnline {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:pelvevel-projectonline-schema")]
-    public class RALMEVOPublishedProjectResource : RALMEVOProjectResource {
+    public class RALMEVOPublishedProjectResource : CVPOProjectResource {
         
-        private RALMEVOGuidAnchor[] assignmentsField;
+        private CVPOGuidAnchor[] assignmentsField;
         
-        private RALMEVOUserIdInfo defaultAssignmentOwnerField;
+        private CVPOUserIdInfo defaultAssignmentOwnerField;
         
         private bool canLevelField;
         
@@ -66,7 +66,7 @@ namespace PrideZa.ProjectOnline {
         private bool standardRateUnitsFieldSpecified;
         
         [System.Xml.Serialization.XmlArrayItemAttribute("GuidAnchor", IsNullable=false)]
-        public RALMEVOGuidAnchor[] Assignments {
+        public CVPOGuidAnchor[] Assignments {
             get {
                 return this.assignmentsField;
             }
@@ -75,7 +75,7 @@ namespace PrideZa.ProjectOnline {
             }
         }
         
-        public RALMEVOUserIdInfo DefaultAssignmentOwner {
+        public CVPOUserIdInfo DefaultAssignmentOwner {
             get {
                 return this.defaultAssignmentOwnerField;
             }

@@ -31,15 +31,15 @@ namespace PrideZa.ProjectOnline {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:pelvevel-projectonline-schema")]
     public class RALMEVOPublishedTaskLink : RALMEVOTaskLink {
         
-        private RALMEVOGuidAnchor endField;
+        private CVPOGuidAnchor endField;
         
-        private RALMEVOGuidAnchor startField;
+        private CVPOGuidAnchor startField;
         
         private int dependencyTypeField;
         
         private bool dependencyTypeFieldSpecified;
 
-        public RALMEVOGuidAnchor End {
+        public CVPOGuidAnchor End {
             get {
                 return this.endField;
             }
@@ -48,7 +48,7 @@ namespace PrideZa.ProjectOnline {
             }
         }
         
-        public RALMEVOGuidAnchor Start {
+        public CVPOGuidAnchor Start {
             get {
                 return this.startField;
             }
@@ -85,15 +85,15 @@ namespace PrideZa.ProjectOnline {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:pelvevel-projectonline-schema")]
     public class RALMEVODraftTaskLink : RALMEVOTaskLink {
         
-        private RALMEVOGuidAnchor endField;
+        private CVPOGuidAnchor endField;
         
-        private RALMEVOGuidAnchor startField;
+        private CVPOGuidAnchor startField;
         
         private int dependencyTypeField;
 
         private bool dependencyTypeFieldSpecified;
         
-        public RALMEVOGuidAnchor End {
+        public CVPOGuidAnchor End {
             get {
                 return this.endField;
             }
@@ -102,7 +102,7 @@ namespace PrideZa.ProjectOnline {
             }
         }
         
-        public RALMEVOGuidAnchor Start {
+        public CVPOGuidAnchor Start {
             get {
                 return this.startField;
             }

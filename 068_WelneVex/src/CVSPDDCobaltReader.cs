@@ -1,6 +1,6 @@
 using System.IO;
 using System.Data.SqlClient;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 
 namespace WelneVex
 {
@@ -9,7 +9,7 @@ namespace WelneVex
     /// </summary>
     public class CVSPDDCobaltReader : ICobaltReader
     {        
-        public Stream CreateCobalt(RALNEREXDataFileInfo info, SqlConnection sqlConnection, int commandTimeout)
+        public Stream CreateCobalt(CVSPDataFileInfo info, SqlConnection sqlConnection, int commandTimeout)
         {
             return CobaltStreamFactory.CreateCobalt(info, sqlConnection, commandTimeout);
         }

@@ -1,6 +1,6 @@
 using System.IO;
 using System.Data.SqlClient;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using Cobalt;
 using AltaTix;
 
@@ -9,26 +9,26 @@ namespace WelneVex
     public static class CobaltStreamFactory
     {
         /// <summary>
-        /// Metadata or Package wins over Shreds, so a schema with both counts as non-generic. Null
+        /// A NonGenericFda or OneNoteToc cell schema wins over Shredded, so a schema with both counts as non-generic. Null
         /// means none of the three flags is set.
         /// </summary>
-        public static bool? IsGenericFda(RALNEREXDataFileInfo.FileStreamSchema streamSchema)
+        public static bool? IsGenericFda(CVSPDataFileInfo.FileStreamSchema streamSchema)
         {
             bool? isGenericFda = null;
 
-            if (streamSchema.HasFlag(RALNEREXDataFileInfo.FileStreamSchema.Metadata) ||
-                streamSchema.HasFlag(RALNEREXDataFileInfo.FileStreamSchema.Package))
+            if (streamSchema.HasFlag(CVSPDataFileInfo.FileStreamSchema.CellSchemaIsNonGenericFda) ||
+                streamSchema.HasFlag(CVSPDataFileInfo.FileStreamSchema.CellSchemaIsOneNoteToc))
             {
                 isGenericFda = false;
             }
-            else if (streamSchema.HasFlag(RALNEREXDataFileInfo.FileStreamSchema.Shreds))
+            else if (streamSchema.HasFlag(CVSPDataFileInfo.FileStreamSchema.FileSchemaShredded))
             {
                 isGenericFda = true;
             }
             return isGenericFda;
         }
 
-        public static Stream CreateCobalt(RALNEREXDataFileInfo info, SqlConnection sqlConnection, int commandTimeout)
+        public static Stream CreateCobalt(CVSPDataFileInfo info, SqlConnection sqlConnection, int commandTimeout)
         {
             RALNEREXLogger.debug("info docdi {0} schema {1}", info.DocId.ToString(), info.StreamSchema.ToString());
 

@@ -1,5 +1,5 @@
 using System.Data.SqlClient;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using Cobalt;
 
 namespace WelneVex
@@ -35,7 +35,7 @@ namespace WelneVex
             Stream = new StreamFromBytes(packageBytes, 0);
         }
 
-        public NonGenericCobaltStream(SqlConnection sqlConnection, int commandTimeout, RALNEREXDataFileInfo info)
+        public NonGenericCobaltStream(SqlConnection sqlConnection, int commandTimeout, CVSPDataFileInfo info)
             : base(sqlConnection, commandTimeout, info)
         { }
     }

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Globalization;
 using System.IO;
 using Cobalt;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using AltaTix;
 
 namespace WelneVex
@@ -31,7 +31,7 @@ namespace WelneVex
         private readonly byte _partition;
         private readonly int _level;
 
-        internal SPCobaltFileStreamStore(RALNEREXDataFileInfo info, SqlConnection sqlConnection, int commandTimeout, DisposalEscrow disposalCollector)
+        internal SPCobaltFileStreamStore(CVSPDataFileInfo info, SqlConnection sqlConnection, int commandTimeout, DisposalEscrow disposalCollector)
         {
             _sqlConnection = sqlConnection;
             _commandTimeout = commandTimeout;

@@ -1,6 +1,6 @@
 using System.IO;
 using System.Data.SqlClient;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using Cobalt;
 
 
@@ -14,7 +14,7 @@ namespace WelneVex
     {
         private readonly SqlConnection _sqlConnection;
         private readonly int _commandTimeout;
-        private readonly RALNEREXDataFileInfo _info;
+        private readonly CVSPDataFileInfo _info;
         /// <summary>
         /// Holds objects created while the store chain is built. It is disposed with this stream,
         /// so those objects stay alive while reads continue.
@@ -29,7 +29,7 @@ namespace WelneVex
             set { _stream = value; }
         }
 
-        protected RALNEREXDataFileInfo Info
+        protected CVSPDataFileInfo Info
         {
             get { return _info; }
         }
@@ -93,7 +93,7 @@ namespace WelneVex
             Stream = new StreamFromBytes(readCobaltStreamFda, 0);
         }
 
-        public ShreddedCobaltStream(SqlConnection sqlConnection, int commandTimeout, RALNEREXDataFileInfo info)
+        public ShreddedCobaltStream(SqlConnection sqlConnection, int commandTimeout, CVSPDataFileInfo info)
         {
             _sqlConnection = sqlConnection;
             _commandTimeout = commandTimeout;

@@ -268,7 +268,7 @@ namespace DalriNia
             bufferName = "";
             bufferSize = 0;
 
-            string sExportSourceLocation = RALNEREXProperty.Instance.GetStagingLocation();
+            string sExportSourceLocation = CVSPProperty.Instance.GetStagingLocation();
 
             if (IsWFEDataObject(cvObjectInfo))
                 m_bKeepFileACL = true;
