@@ -19,7 +19,7 @@ namespace IMAPServerCache
         public MessageS()
         {
             this.DataType = 4;
-            this.DocId = Guid.NewGuid().ToString();
+            this.DocId = System.Guid.NewGuid().ToString();
         }
 
         [SolrField("contentid")]

@@ -389,6 +389,24 @@ namespace IMAPServerCache
         }
 
         /// <summary>
+        /// Like AddMessages, with every message stored under folderPath.
+        /// </summary>
+        public override void AddMessagesForFolder(IEnumerable<Message> messages, string folderPath)
+        {
+            foreach (var m in messages)
+            {
+                var newM = Mapper.Map<MessageS>(m);
+                newM.DataType = DocType.Message;
+                newM.UserName = _userName;
+                newM.FolderPath = folderPath;
+
+                _solrMessage.Add(newM);
+            }
+
+            _solrMessage.Commit();
+        }
+
+        /// <summary>
         /// Marks the folder with this machine's name, creating the folder document if none exists.
         /// Other servers see the mark through IsAddingMessageByOtherServer. EndAddingMessage clears
         /// it.
@@ -498,6 +516,11 @@ namespace IMAPServerCache
             }
         }
 
+        public override Message AddMessage(string sGuid, int size, DateTime timeStamp, string folderPath)
+        {
+            return AddMessage(new Message { Guid = sGuid, Size = size, TimeStamp = timeStamp, FolderPath = folderPath });
+        }
+
         /// <summary>
         /// Saves every pending message in one batch, then stores _lastUID as the mailbox LastUID so
         /// numbering resumes from there on the next start. Does nothing when nothing is pending.
@@ -535,6 +558,17 @@ namespace IMAPServerCache
             {
                 ((IDictionary<string, MessageS>)_uncommetedMessages).Remove(guid);
             }
+        }
+
+        /// <summary>
+        /// Deletes the user's messages older than cutOffDays days.
+        /// </summary>
+        public override void PruneMessages(int cutOffDays)
+        {
+            _solrMessage.Delete(new SolrQueryByField("DataType", DocType.Message.ToString()) &
+                new SolrQueryByField("UserName", _userName) &
+                new SolrQueryByRange<DateTime>("TimeStamp", DateTime.MinValue, DateTime.UtcNow.AddDays(-cutOffDays)));
+            _solrMessage.Commit();
         }
 
         /// <summary>
