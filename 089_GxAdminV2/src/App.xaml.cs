@@ -117,7 +117,8 @@ namespace GxAdminV2
                     (GlobalConfigsCache.CmdLineArgs["console"] != null) ||
                     (GlobalConfigsCache.CmdLineArgs["help"] != null))
                 {
-                    LaunchCommandLineMode();
+                    ConsoleMode.LaunchCommandLineMode();
+                    Shutdown();
                 }
                 else
                 {
@@ -173,7 +174,15 @@ namespace GxAdminV2
 
 
         //ConsoleMode
-        private void PrintConsoleUsage()
+    }
+
+    /// <summary>
+    /// The console commands, kept apart from the WPF App so that they also run where no WPF is
+    /// present (Program.Main starts them directly).
+    /// </summary>
+    internal static partial class ConsoleMode
+    {
+        internal static void PrintConsoleUsage()
         {
             //This part of the code will be called only if we were 'officially' launched as GxAdmin.exe -console.
             Console.WriteLine("\nUsage: GxAdmin.exe [-consoleMode | -console] <COMMAND>\n\n");
@@ -253,6 +262,10 @@ namespace GxAdminV2
             Console.WriteLine("    E.g. gxadmin -console -disablewindowserrorreporting \n");
         }
 
+    }
+
+    public partial class App
+    {
         /// <summary>
         /// Shows the main window and starts a listener that raises it whenever another launch of
         /// the same instance signals the event.
@@ -287,11 +300,15 @@ namespace GxAdminV2
             signalListener.Start();
         }
 
+    }
+
+    internal static partial class ConsoleMode
+    {
         /// <summary>
         /// Runs at most one command, chosen by the first matching flag in this order. With no
         /// recognised command, or with dump or killproc given without -pid, it prints usage.
         /// </summary>
-        private void LaunchCommandLineMode()
+        internal static void LaunchCommandLineMode()
         {
             GxLogger.Debug("App.LaunchCommandLineMode()", "---------------------------------------------------------------------------------------------");
             GxLogger.Debug("App.LaunchCommandLineMode()", "Starting GxAdmin Console Mode");
@@ -398,15 +415,17 @@ namespace GxAdminV2
                 PrintConsoleUsage();
 
             // The process exit code reflects the result of the console operation that ran.
+            // App shuts down once this returns.
             System.Environment.ExitCode = (int)consoleOps.ExitCode;
-            // Shutdown is requested before the final log lines; they are still written because the
-            // method returns first.
-            Shutdown();
             GxLogger.Debug(funcName, "Exiting GxAdmin Console Mode");
             GxLogger.Debug(funcName, "---------------------------------------------------------------------------------------------");
         }
 
 
+    }
+
+    public partial class App
+    {
         /// <summary>
         /// FATAL GxExceptions and non-Gx exceptions close the app. CRITICAL_INFO shows a message
         /// and keeps running. Any other level is left unhandled.

@@ -61,7 +61,7 @@ namespace GxAdminV2 {
         /// <param name="propertyName">
         /// A <see cref="String"/> representing the name of the property that has a new value.
         /// </param>
-        protected virtual void OnPropertyChanged(string propertyName) {
+        protected virtual void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null) {
             var handlers = PropertyChanged;
             if (handlers != null)
                 handlers(this, new PropertyChangedEventArgs(propertyName));

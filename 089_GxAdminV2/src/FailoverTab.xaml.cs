@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
-using GxUILib;
 using GxAdminV2.Properties;
 
 namespace GxAdminV2

@@ -41,8 +41,15 @@ namespace GxAdminV2
         static GlobalConfigsCache()
         {
             try { clientInfo = new GxClientInfo("GxAdmin", true); localInstanceName = clientInfo.GetLocalInstanceName(); }
-            catch (Exception e) { System.Windows.MessageBox.Show(Properties.StringResources.GxAdmin_MessageBox_EmptyInstancenameError + String.Format("[{0}]", e.Message), Properties.StringResources.GxAdmin_MessageBox_ErrorHeader, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Hand); System.Windows.Application.Current.Shutdown(); }
+            catch (Exception e) { ShowInstanceNameError(e); }
             CmdArgs = new CommandLineParser();
+        }
+
+        // Kept out of the type initializer so the console commands start where WPF is absent.
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static void ShowInstanceNameError(Exception e)
+        {
+            System.Windows.MessageBox.Show(Properties.StringResources.GxAdmin_MessageBox_EmptyInstancenameError + String.Format("[{0}]", e.Message), Properties.StringResources.GxAdmin_MessageBox_ErrorHeader, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Hand); System.Windows.Application.Current.Shutdown();
         }
 
         /// <summary>
@@ -50,6 +57,22 @@ namespace GxAdminV2
         /// the backend is asked once per name. Two concurrent misses both query it, and the last
         /// Set wins.
         /// </summary>
+        /// <summary>The local instance's GxAdmin.ini services and groups, read once and kept.</summary>
+        public static GxConfigs CachedGxServiceConfigs
+        {
+            get
+            {
+                GxConfigs configs = cache["GxServiceConfigs"] as GxConfigs;
+                if (configs == null)
+                {
+                    configs = new GxConfigs();
+                    clientInfo.GetSimpanaConfigs(clientInfo.GetConfigFile(), ref configs);
+                    cache.Set("GxServiceConfigs", configs, System.Runtime.Caching.ObjectCache.InfiniteAbsoluteExpiration);
+                }
+                return configs;
+            }
+        }
+
         public static void GetInstanceInfo(string instance, ref SimpanaInfo info)
         {
             info = cache[instance] as SimpanaInfo;

@@ -6,7 +6,6 @@ using System.Diagnostics;
 using Microsoft.Win32;
 using System.Linq;
 using System.Timers;
-using GxAdminV2.viewModel;
 using System.ServiceProcess;
 
 namespace GxAdminV2

@@ -244,7 +244,7 @@ namespace GxAdminV2
                 bool enableIfBrowseRestoreAvailable = sInfo.isCommserve || sInfo.isMediaAgent;
                 // Writes the backing fields directly, so no change notification is raised for
                 // IsPluginEnabled or IsRefreshEnabled here.
-                pctrl.IsExpPluginSupported(out isPluginEnabled, out isRefreshEnabled, enableIfBrowseRestoreAvailable);
+                pctrl.IsExpPluginSupported(ref isPluginEnabled, ref isRefreshEnabled, enableIfBrowseRestoreAvailable);
 
                 //DTS : CTLP-6915 - Support for DriverLess Mode in EP
                 this.DlpStatusText = Properties.StringResources.GxAdmin_Plugin_ExpPluginUnlockLabel;

@@ -13,7 +13,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
-using WMI = WMI.Win32;
+
 
 namespace GxAdminV2
 {
@@ -114,7 +114,7 @@ namespace GxAdminV2
 
         private bool isEnumerating = false;
 
-        public WMI.ProcessWatcher watch;
+        public WMI.Win32.ProcessWatcher watch;
 
         private bool IsUsingFilteredList = false;
 
@@ -368,7 +368,7 @@ namespace GxAdminV2
             LoadProcessesAsync(); // Load current Simpana processes
 
             // Process watcher for new Simpana processes creation
-            watch = new WMI.ProcessWatcher(homePath);
+            watch = new WMI.Win32.ProcessWatcher(homePath);
             watch.ProcessCreated += procWatcher_ProcessCreated;
             watch.Start();
             int nProcessRefreshSeconds = 0;
@@ -715,7 +715,7 @@ namespace GxAdminV2
             try
             {
                 isEnumerating = true;
-                List<List<Process>> list = procctrl.GetActiveSimpanaProcessList(instancename, isCs);
+                List<List<Process>> list = procctrl.GetActiveSimpanaProcessList(instancename, isCs).ToList();
 
                 foreach (List<Process> batch in list)
                 {
@@ -1034,7 +1034,7 @@ namespace GxAdminV2
         /// Called from the watcher. Work is marshalled synchronously onto the dispatcher because
         /// procs is UI-bound.
         /// </summary>
-        public void procWatcher_ProcessCreated(WMI.Win32_Process proc)
+        public void procWatcher_ProcessCreated(WMI.Win32.Win32_Process proc)
         {
             string functionName = "ProcessTabViewModel.procWatcher_ProcessCreated()";
             Application.Current.Dispatcher.Invoke(() =>

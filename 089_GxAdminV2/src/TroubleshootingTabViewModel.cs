@@ -6,11 +6,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
-using static GxAdminBackendDll.ReturnValues;
-using static GxAdminBackendDll.GxAlertDetails;
-using static GxAdminBackendDll.GlobalParamDetails;
-using static GxAdminBackendDll.GxMsg;
-using static GxAdminBackendDll.GxMsgBox;
 
 namespace GxAdminV2
 {

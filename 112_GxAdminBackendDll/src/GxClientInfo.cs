@@ -733,14 +733,14 @@ namespace GxAdminBackendDll
 
             public string GetLocalInstanceName()
             {
-                // The instance name comes from a rensavanvm file beside this process's executable,
-                // not from the registry. Trimming drops the trailing newline so the name can be
+                // The instance name comes from a rensavanvm file beside this library (installed
+                // with the executable), not from the registry. Trimming drops the trailing newline so the name can be
                 // joined into registry paths.
                 Process currentProc = Process.GetCurrentProcess();
 
                 try
                 {
-                    String moduleFileName = currentProc.MainModule.FileName;
+                    String moduleFileName = System.Reflection.Assembly.GetExecutingAssembly().Location;
 
                     if (String.IsNullOrEmpty(moduleFileName))
                     {
@@ -1067,7 +1067,7 @@ namespace GxAdminBackendDll
                             }
                             else
                             {
-                                GxLogger.error(functionName, "Error while parsing reg key value");
+                                GxLogger.Error(functionName, "Error while parsing reg key value");
                                 return false;
                             }
                         }

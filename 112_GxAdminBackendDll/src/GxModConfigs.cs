@@ -1,4 +1,3 @@
-using CVJaveLib;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;

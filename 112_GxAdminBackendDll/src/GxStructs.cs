@@ -11,7 +11,8 @@ namespace GxAdminBackendDll
         FATAL = 0,
         ERROR,
         WARNING,
-        INFO
+        INFO,
+        CRITICAL_INFO
     }
 
 

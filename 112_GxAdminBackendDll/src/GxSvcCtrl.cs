@@ -1502,7 +1502,7 @@ namespace GxAdminBackendDll
             }
             catch (Exception e)
             {
-                GxLogger.debugLow("KillIfTomcat Failed with exception {0}", e);
+                GxLogger.DebugLow("KillIfTomcat", "KillIfTomcat Failed with exception {0}", e);
                 return false;
             }
             return false;

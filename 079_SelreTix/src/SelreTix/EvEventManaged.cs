@@ -8,7 +8,7 @@ namespace SelreTix
     /// MarshalManaged entry point with that pointer, then calls GC.KeepAlive(this) so the wrapper
     /// is not collected while native code still uses the pointer.
     /// </summary>
-    public class EvEventManaged : IDisposable
+    public partial class EvEventManaged : IDisposable
     {
         /// <summary>
         /// Owned by this wrapper and released by DestroyNativeEvent or FinalizeNativeEvent. Nothing

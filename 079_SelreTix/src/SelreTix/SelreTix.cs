@@ -8,6 +8,8 @@ namespace SelreTix
     {
         CV_GALAXY = 1,
         CV_QNET,
+        /// <summary>The CommServe is the Galaxy product: the same value under the name GxAdmin uses.</summary>
+        COMMSERVE = CV_GALAXY,
     }
 
     /// <summary>

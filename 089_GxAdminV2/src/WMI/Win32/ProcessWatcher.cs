@@ -4,7 +4,6 @@ using System.Management;
 
 namespace WMI.Win32
 {
-    public delegate void ProcessEventHandler(Win32_Process proc);
 
     public class ProcessWatcher : ManagementEventWatcher
     {

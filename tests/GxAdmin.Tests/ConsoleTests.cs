@@ -1,0 +1,127 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Backend.Tests;
+using GxAdminBackendDll;
+using Microsoft.Win32;
+using Xunit;
+
+namespace GxAdmin.Tests
+{
+    /// <summary>GxAdmin's console commands through its own start, on instance Instance001 of this machine.</summary>
+    public class ConsoleTests
+    {
+        const string Galaxy = @"SOFTWARE\PelveVel Systems\Galaxy\Instance001";
+        static readonly string Home = Path.Combine(Path.GetTempPath(), "gxadmin-test");
+
+        static ConsoleTests()
+        {
+            Directory.CreateDirectory(Home);
+            // The instance name file sits beside the back end, as installed.
+            File.WriteAllText(Path.Combine(Path.GetDirectoryName(typeof(GxClientInfo).Assembly.Location), "rensavanvm"), "Instance001\n");
+            File.WriteAllText(Path.Combine(Home, "GxAdmin.ini"), "[GxServicesDescription]\nGxCVD=Communications Service\n");
+            using (var k = Registry.LocalMachine.CreateSubKey(Galaxy + @"\Base")) k.SetValue("dBASEHOME", Home);
+        }
+
+        static string Run(params string[] args)
+        {
+            string output;
+            var all = new string[args.Length + 1];
+            all[0] = "-console";
+            args.CopyTo(all, 1);
+            ProgramRunner.Run(ProgramRunner.Load("GxAdmin"), out output, all);
+            Environment.ExitCode = 0;
+            return output;
+        }
+
+        [Fact]
+        public void Help_PrintsUsage()
+        {
+            Assert.Contains("Usage: GxAdmin.exe [-consoleMode | -console] <COMMAND>", Run("-help"));
+        }
+
+        [Fact]
+        public void Status_OfUnknownService_SaysNotFound()
+        {
+            Assert.Contains("Service with service name GxNone(Instance001) cannot be found.", Run("-status", "-serviceName", "GxNone(Instance001)"));
+        }
+
+        [Fact]
+        public void WindowsErrorReporting_EnableWritesLocalDumps_DisableRemovesThem()
+        {
+            const string wer = @"SOFTWARE\Microsoft\Windows\Windows Error Reporting";
+            Registry.LocalMachine.CreateSubKey(wer).Dispose();
+            Run("-enablewindowserrorreporting", "-dumpfolder", @"C:\dumps", "-dumpcount", "5");
+            using (var k = Registry.LocalMachine.OpenSubKey(wer + @"\LocalDumps"))
+            {
+                Assert.Equal(@"C:\dumps", k.GetValue("DumpFolder"));
+                Assert.Equal(5, Convert.ToInt32(k.GetValue("DumpCount")));
+            }
+            Run("-disablewindowserrorreporting");
+            using (var k = Registry.LocalMachine.OpenSubKey(wer + @"\LocalDumps"))
+                Assert.True(k == null || k.GetValue("DumpFolder") == null);
+        }
+
+        [Fact]
+        public void AutoStartOption_FalseSetsFlag_TrueClearsIt()
+        {
+            Registry.LocalMachine.CreateSubKey(Galaxy + @"\FileSystemAgent").Dispose();
+            Run("-enableautostartoption", "False");
+            using (var k = Registry.LocalMachine.OpenSubKey(Galaxy + @"\FileSystemAgent"))
+                Assert.Equal(1, k.GetValue("nDisableAutoStart"));
+            Run("-enableautostartoption", "True");
+            using (var k = Registry.LocalMachine.OpenSubKey(Galaxy + @"\FileSystemAgent"))
+                Assert.Null(k.GetValue("nDisableAutoStart"));
+            Assert.Contains("Invalid input passed for enabled option", Run("-enableautostartoption", "Maybe"));
+        }
+
+        [Fact]
+        public void KillProc_KillsTheProcess()
+        {
+            using (var p = Process.Start(new ProcessStartInfo("sleep", "30") { UseShellExecute = false }))
+            {
+                Assert.Contains("Killed PID: " + p.Id, Run("-killproc", "-pid", p.Id.ToString()));
+                Assert.True(p.WaitForExit(5000));
+            }
+            Assert.Contains("Error killing process", Run("-killproc", "-pid", "999999"));
+        }
+
+        [Fact]
+        public void Dump_RunsToTheNativeDumpWriter()
+        {
+            // dbghelp.dll (MiniDumpWriteDump) is Windows' own: the job runs up to that call.
+            Assert.Contains("Error creating process dump", Run("-dump", "-pid", Process.GetCurrentProcess().Id.ToString(), "-outputPath", Home));
+        }
+
+        [Fact]
+        public void ServiceCommands_WithNoServicesInstalled()
+        {
+            Assert.Contains("Successfully stopped service group All", Run("-stopsvcgrp", "All"));
+            // A named service goes to the service control manager, which is absent here.
+            Assert.Contains("Error occurred during operation", Run("-startsvc", "GxCVD(Instance001)"));
+            Assert.DoesNotContain("Error", Run("-setsvcstartmode", "Manual"));
+        }
+
+        [Fact]
+        public void Failover_WithoutThePackage_IsSkipped()
+        {
+            Assert.Contains("Failover package is not installed", Run("-failover", "-getnodeinfo"));
+        }
+
+        [Fact]
+        public void Configs_GroupMembersAreTheInstanceServiceNames_AndAnUnknownMemberIsFatal()
+        {
+            string ini = Path.Combine(Home, "groups.ini");
+            File.WriteAllText(ini, "[GxServices]\nGxCVD=GxCVD(InstanceXXX)\n[GxServiceGroups]\nClient=Client Services\n[Client]\nGxCVD=\nDependsOn=Base\n");
+            var info = new GxClientInfo("GxAdmin", "Instance001", false);
+            var cfg = new GxConfigs();
+            Assert.True(info.GetSimpanaConfigs(ini, ref cfg));
+            Assert.Equal(new[] { "GxCVD(Instance001)" }, cfg.grpMembers["Client Services"]);
+            Assert.Equal("Base", cfg.deps["Client"]);
+
+            File.AppendAllText(ini, "GxNone=\n");
+            cfg = new GxConfigs();
+            Assert.Equal(GxError.FATAL, Assert.Throws<GxException>(() => info.GetSimpanaConfigs(ini, ref cfg)).errlvl);
+        }
+    }
+}
