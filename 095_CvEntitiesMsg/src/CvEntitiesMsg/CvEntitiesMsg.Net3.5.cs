@@ -195,6 +195,14 @@ namespace CvEntitiesMsg
 					// listed here unless a caller changes the dictionary that getHashClass
 					// returns.
 					classHash.Add(309462509, new Cdef("ResourcePoolEntity","CvEntitiesMsg",309462509));
+					classHash.Add(314103808, new Cdef("CVAS_ScaleTargetEntity","CvEntitiesMsg",314103808));
+					classHash.Add(311251880, new Cdef("WorkloadEntity","CvEntitiesMsg",311251880));
+					classHash.Add(309834139, new Cdef("GlobalConfigInfo","CvEntitiesMsg",309834139));
+					classHash.Add(315337582, new Cdef("SolutionEntity","CvEntitiesMsg",315337582));
+					classHash.Add(307299343, new Cdef("CommCellPolicyEntity","CvEntitiesMsg",307299343));
+					classHash.Add(313033115, new Cdef("ExternalEndpointEntity","CvEntitiesMsg",313033115));
+					classHash.Add(302707006, new Cdef("RiskAnalysisPolicyEntity","CvEntitiesMsg",302707006));
+					classHash.Add(309667276, new Cdef("WebhookEntity","CvEntitiesMsg",309667276));
 		}
 	 
 		/// <summary>

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
-using CvMsgTypes;
-using CvOpenDataTypes;
 
 namespace CvEntitiesMsg
 {

@@ -2,19 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvMsgUtils;
-using JClassification;
 
 #pragma warning disable 162
 
 
 namespace CvEntitiesMsg
 {
-	[Serializable]	
-	[CustomComparer(functionName = "GenericEntityComparer")]
-	[ProtoClass(311168122L)]
-	[XmlRoot("CvEntities_GenericEntity", Namespace = "", IsNullable = false)]
-	[ProtoContract()]
 	public partial class GenericEntity : ProcessingInfoBase
 	{
 		/// <summary>

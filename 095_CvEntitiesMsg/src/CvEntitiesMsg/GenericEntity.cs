@@ -5,7 +5,6 @@ namespace CvEntitiesMsg
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CVEnums;
     using CvEntitiesMsg;
    
 

@@ -18,7 +18,7 @@ namespace DorreTo
 	[ProtoContract]
 	[ProtoClass(311168122)]
 	[Serializable()]
-	public class GenericEntity : ProcessingInfoBase
+	public partial class GenericEntity : ProcessingInfoBase
 	{
 
 

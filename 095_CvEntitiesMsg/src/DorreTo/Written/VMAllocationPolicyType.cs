@@ -1,0 +1,8 @@
+namespace DorreTo
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum VMAllocationPolicyType
+	{
+	}
+}
