@@ -62,7 +62,7 @@ namespace ZalreNor
                 origDbNameStruct = new CVSPDDSnapshotInfo();
                 // An existing snapshot is reused only when the registry setting allows it;
                 // otherwise every call creates a fresh one.
-                bool reuse = RALNEREXRegistry.IsReuseSQLSnapshot () && m_DbSnapshotMap.TryGetValue(databaseName, out origDbNameStruct);
+                bool reuse = CVSPRegistry.IsReuseSQLSnapshot () && m_DbSnapshotMap.TryGetValue(databaseName, out origDbNameStruct);
                 if ( reuse == false )
                 {
                     cvSqlWrapper = new ObriRix(databaseName, databaseServer);

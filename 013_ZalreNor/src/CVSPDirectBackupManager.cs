@@ -37,7 +37,7 @@ namespace ZalreNor
         public string CurrentChangeToken { get; set; }
         public string ChangeTokenToUse { get; set; }
         public long lChangeTokenRefTime { get; set; }
-        public CVSPSqlSessionWrapper SqlSession { get; set; }
+        public RALNEREXSqlSessionWrapper SqlSession { get; set; }
         public SharePointVersion SPVersion
         {
             get
@@ -57,7 +57,7 @@ namespace ZalreNor
         private CVSPDDWFEInfo m_wfeInfo = null;
 
         /// <summary>
-        /// Loaded from CVSPFrontEnd.cvf under ExportLocation on first access, so ExportLocation
+        /// Loaded from CVSPDDWFEInfo.COLLECT_FILE_NAME under ExportLocation on first access, so ExportLocation
         /// must be set first. The result is cached even if ExportLocation changes later.
         /// </summary>
         public CVSPDDWFEInfo WFEInfo
@@ -65,7 +65,7 @@ namespace ZalreNor
             get {
                 if(m_wfeInfo == null)
                 {
-                    m_wfeInfo = CVSPDDWFEInfo.DeSerialize(BraleNex.AppendPath(ExportLocation, "CVSPFrontEnd.cvf"));
+                    m_wfeInfo = CVSPDDWFEInfo.DeSerialize(BraleNex.AppendPath(ExportLocation, CVSPDDWFEInfo.COLLECT_FILE_NAME));
                 }
                 return m_wfeInfo;
             }
@@ -76,9 +76,9 @@ namespace ZalreNor
         #region Private Members
 
         private CMessageInfo m_lastexportparsererror;
-        private Dictionary<string, CVSPDirectBackupObject> m_objects = new Dictionary<string, CVSPDirectBackupObject>();
+        private Dictionary<string, RALNEREXDirectBackupObject> m_objects = new Dictionary<string, RALNEREXDirectBackupObject>();
         IEnumerator m_objectEnumerator = null;
-        private Dictionary<String, List<CVSPListField>> m_fieldListColumnMap = new Dictionary<string, List<CVSPListField>>();
+        private Dictionary<String, List<RALNEREXListField>> m_fieldListColumnMap = new Dictionary<string, List<RALNEREXListField>>();
         private SPExportSettings m_settings = new SPExportSettings();
 
         #endregion
@@ -112,27 +112,27 @@ namespace ZalreNor
         /// Builds a manager for a single object. A malformed objectId or siteId makes new Guid
         /// throw out of this method. Otherwise it returns true.
         /// </summary>
-        public static Boolean GetBackupSettings(CVSPObject spObject, String stagedLocation, String changeTokenToUse, SPIncludeVersions spincludeVersions, out CVSPDirectBackupManager backupManager)
+        public static Boolean GetBackupSettings(RALNEREXObject spObject, String stagedLocation, String changeTokenToUse, SPIncludeVersions spincludeVersions, out CVSPDirectBackupManager backupManager)
         {
             SPExportObject sPExportObject = new SPExportObject();
             switch (spObject.ObjType)
             {
-                case CVSPObjectType.SPWeb:
+                case CVSPObjectType.Web:
                     sPExportObject.Type = SPDeploymentObjectType.Web;
                     sPExportObject.IncludeDescendants = SPIncludeDescendants.Content;
                     break;
-                case CVSPObjectType.SPList:
-                case CVSPObjectType.SPDocLibrary:
+                case CVSPObjectType.List:
+                case CVSPObjectType.DocumentLibrary:
                     sPExportObject.Type = SPDeploymentObjectType.List;
                     sPExportObject.IncludeDescendants = SPIncludeDescendants.Content;
                     break;
-                case CVSPObjectType.SPFolder:
+                case CVSPObjectType.Folder:
                     sPExportObject.Type = SPDeploymentObjectType.Folder;
                     // Folders include all descendants. Every other type, including unknown ones
                     // exported as Web, includes content only.
                     sPExportObject.IncludeDescendants = SPIncludeDescendants.All;
                     break;
-                case CVSPObjectType.SPListItem:
+                case CVSPObjectType.ListItem:
                     sPExportObject.Type = SPDeploymentObjectType.ListItem;
                     sPExportObject.IncludeDescendants = SPIncludeDescendants.Content;
                     break;
@@ -143,7 +143,7 @@ namespace ZalreNor
             }
             String serverRelUrl;
             // The export url comes from the site collection url, not the object's own path.
-            CVSPPath.GetServerRelativeUrl(spObject.sSiteCollectionUrl, out serverRelUrl);
+            RALNEREXPath.GetServerRelativeUrl(spObject.sSiteCollectionUrl, out serverRelUrl);
             sPExportObject.Url = serverRelUrl;
             sPExportObject.Id = new Guid(spObject.objectId);
             backupManager = new CVSPDirectBackupManager(stagedLocation);
@@ -202,7 +202,7 @@ namespace ZalreNor
         public bool GetNextObject(out String objectName, ref CVSPServerInterfaceNamespace.CVSPObjectInfo objectInfo)
         {
             objectName = "";
-            KeyValuePair<string, CVSPDirectBackupObject> kv;
+            KeyValuePair<string, RALNEREXDirectBackupObject> kv;
             try
             {
                 while (true)
@@ -216,7 +216,7 @@ namespace ZalreNor
                         m_objectEnumerator = null;
                         return false;
                     }
-                    kv = (KeyValuePair<string, CVSPDirectBackupObject>)m_objectEnumerator.Current;
+                    kv = (KeyValuePair<string, RALNEREXDirectBackupObject>)m_objectEnumerator.Current;
                     // Skip objects that do not have any files
                     if (kv.Value.files == null || kv.Value.files.Count <= 0)
                         continue;
@@ -259,7 +259,7 @@ namespace ZalreNor
             }
             catch (Exception ex)
             {
-                CVSPLogger.Error("GetNextObject", "Failed to get the next object - {0}", ex.ToString());
+                RALNEREXLogger.Error("GetNextObject", "Failed to get the next object - {0}", ex.ToString());
                 return false;
             }
         }
@@ -287,7 +287,7 @@ namespace ZalreNor
         public bool GetFileList(String objectName, out List<CVSPServerInterfaceNamespace.CVSPFileInfo> files)
         {
             files = null;
-            KeyValuePair<string, CVSPDirectBackupObject> kv = (KeyValuePair<string, CVSPDirectBackupObject>)m_objectEnumerator.Current;
+            KeyValuePair<string, RALNEREXDirectBackupObject> kv = (KeyValuePair<string, RALNEREXDirectBackupObject>)m_objectEnumerator.Current;
 
             if (objectName != "")
             {
@@ -295,14 +295,14 @@ namespace ZalreNor
                 // both "/Lists/A" and "Lists/A".
                 if (kv.Value.url != objectName && kv.Value.url.Substring(1) != objectName)
                 {
-                    CVSPLogger.error("Requested object {0} is not the current object {1}", objectName, kv.Value.url);
+                    RALNEREXLogger.error("Requested object {0} is not the current object {1}", objectName, kv.Value.url);
                     return false;
                 }
             }
 
             if (kv.Value.files == null)
             {
-                CVSPLogger.error("There is no file list for {0}", objectName);
+                RALNEREXLogger.error("There is no file list for {0}", objectName);
                 return false;
             }
 
@@ -334,13 +334,13 @@ namespace ZalreNor
             }
         }
 
-        public void AddObject(String dstDir, CVSPDirectBackupObject objectValue)
+        public void AddObject(String dstDir, RALNEREXDirectBackupObject objectValue)
         {
-            CVSPDirectBackupObject objVal;
+            RALNEREXDirectBackupObject objVal;
             if (objectValue != null)
-                objVal = CVSPDirectBackupObject.Copy(objectValue);
+                objVal = RALNEREXDirectBackupObject.Copy(objectValue);
             else
-                objVal = new CVSPDirectBackupObject(); // When only adding empty object with date
+                objVal = new RALNEREXDirectBackupObject(); // When only adding empty object with date
             // A duplicate dstDir makes Dictionary.Add throw ArgumentException. A null value stores
             // an empty object.
             m_objects.Add(dstDir, objVal);
@@ -351,7 +351,7 @@ namespace ZalreNor
         /// </summary>
         public void AddObject(String dstDir, CVSPObjectType objectType)
         {
-            CVSPDirectBackupObject objVal = new CVSPDirectBackupObject();
+            RALNEREXDirectBackupObject objVal = new RALNEREXDirectBackupObject();
             objVal.type = objectType;
             m_objects.Add(dstDir, objVal);
         }
@@ -362,7 +362,7 @@ namespace ZalreNor
         /// replaced only when non-zero. Failure messages accumulate, separated by two spaces.
         /// bIsDeleted always takes the newest value, and files are unioned.
         /// </summary>
-        public void AddOrUpdateObject(string dstDir, CVSPDirectBackupObject objectValue)
+        public void AddOrUpdateObject(string dstDir, RALNEREXDirectBackupObject objectValue)
         {
             if (m_objects.ContainsKey(dstDir))
             {
@@ -413,7 +413,7 @@ namespace ZalreNor
         /// </summary>
         CVSPServerInterfaceNamespace.CVSPObjectType UpdateSPObjectType(CVSPServerInterfaceNamespace.CVSPObjectType oldObjectType, CVSPServerInterfaceNamespace.CVSPObjectType newObjectType)
         {
-            if (newObjectType == CVSPServerInterfaceNamespace.CVSPObjectType.SPSolutionGallery && oldObjectType != CVSPServerInterfaceNamespace.CVSPObjectType.None)
+            if (newObjectType == CVSPServerInterfaceNamespace.CVSPObjectType.SPSolutionGallery && oldObjectType != CVSPServerInterfaceNamespace.CVSPObjectType.Unknown)
                 return oldObjectType;
 
                 Boolean bParentCurrent = IsSPObjectTypeParent(oldObjectType);
@@ -434,8 +434,8 @@ namespace ZalreNor
         {
             switch (spObjectType)
             {
-                case CVSPServerInterfaceNamespace.CVSPObjectType.SPListItem:
-                case CVSPServerInterfaceNamespace.CVSPObjectType.SPFile:
+                case CVSPServerInterfaceNamespace.CVSPObjectType.ListItem:
+                case CVSPServerInterfaceNamespace.CVSPObjectType.File:
                     return false;
                 default:
                     return true;
@@ -451,21 +451,21 @@ namespace ZalreNor
             switch (objectTypeString)
             {
                 case "SPListItem":
-                    return CVSPServerInterfaceNamespace.CVSPObjectType.SPListItem;
+                    return CVSPServerInterfaceNamespace.CVSPObjectType.ListItem;
                 case "SPFile":
-                    return CVSPServerInterfaceNamespace.CVSPObjectType.SPFile;
+                    return CVSPServerInterfaceNamespace.CVSPObjectType.File;
                 case "SPFolder":
-                    return CVSPServerInterfaceNamespace.CVSPObjectType.SPFolder;
+                    return CVSPServerInterfaceNamespace.CVSPObjectType.Folder;
                 case "SPList":
-                    return CVSPServerInterfaceNamespace.CVSPObjectType.SPList;
+                    return CVSPServerInterfaceNamespace.CVSPObjectType.List;
                 case "SPDocumentLibrary":
-                    return CVSPServerInterfaceNamespace.CVSPObjectType.SPDocLibrary;
+                    return CVSPServerInterfaceNamespace.CVSPObjectType.DocumentLibrary;
                 case "SPSite":
-                    return CVSPServerInterfaceNamespace.CVSPObjectType.SPSite;
+                    return CVSPServerInterfaceNamespace.CVSPObjectType.SiteCollection;
                 case "SPWeb":
-                    return CVSPServerInterfaceNamespace.CVSPObjectType.SPWeb;
+                    return CVSPServerInterfaceNamespace.CVSPObjectType.Web;
                 default:
-                    return CVSPServerInterfaceNamespace.CVSPObjectType.None;
+                    return CVSPServerInterfaceNamespace.CVSPObjectType.Unknown;
 
             }
         }
@@ -495,7 +495,7 @@ namespace ZalreNor
             }
             catch (Exception ex)
             {
-                CVSPLogger.Error("WriteExportSettingsXML", "Exception while writing ExportSettings - ", ex.Message);
+                RALNEREXLogger.Error("WriteExportSettingsXML", "Exception while writing ExportSettings - ", ex.Message);
             }
             finally
             {
@@ -598,14 +598,14 @@ namespace ZalreNor
 
         #region FieldInformation
 
-        public void AddFieldsToList(String listId, List<CVSPListField> cvspListFields)
+        public void AddFieldsToList(String listId, List<RALNEREXListField> cvspListFields)
         {
             // The first field list registered for a list id wins, and later ones are ignored.
             if (!m_fieldListColumnMap.ContainsKey(listId))
                 m_fieldListColumnMap.Add(listId, cvspListFields);
         }
 
-        public bool GetFieldsForList(String listId, out List<CVSPListField> cvspListFields)
+        public bool GetFieldsForList(String listId, out List<RALNEREXListField> cvspListFields)
         {
             return m_fieldListColumnMap.TryGetValue(listId, out cvspListFields);
         }
@@ -614,7 +614,7 @@ namespace ZalreNor
         {
             String strFieldMetadata;
             // Returns null when decompression fails, and also when parsing throws below.
-            if (!CVSPDirectUtils.GetUnCompressedString(fieldMetadata, out strFieldMetadata))
+            if (!RALNEREXDirectUtils.GetUnCompressedString(fieldMetadata, out strFieldMetadata))
                 return null;
             try
             {
@@ -632,7 +632,7 @@ namespace ZalreNor
             catch (Exception ex)
             {
                 // {1} is the list url and {0} is the exception, so the argument order matters.
-                CVSPLogger.Error("UpdateFields", "Exception serializing field metadata for List {1} - {0}",
+                RALNEREXLogger.Error("UpdateFields", "Exception serializing field metadata for List {1} - {0}",
                     ex.ToString(), parentListUrl);
                 return null;
             }
@@ -656,7 +656,7 @@ namespace ZalreNor
             // Parse the XML tree
             IEnumerable<XElement> fields = fieldsNode.Descendants().Where(el => el.Attribute("Name") != null &&
                 el.Attribute("ColName") != null);
-            List<CVSPListField> cvspListFields = new List<CVSPListField>();
+            List<RALNEREXListField> cvspListFields = new List<RALNEREXListField>();
             foreach (XElement spFieldNode in fields)
             {
                 String name = spFieldNode.Attribute("Name").Value;
@@ -680,7 +680,7 @@ namespace ZalreNor
                     String type = "";
                     if (spFieldNode.Attribute("Type") != null)
                         type = spFieldNode.Attribute("Type").Value;
-                    CVSPListField cvspListField = new CVSPListField(name, type, nameId, columnValue);
+                    RALNEREXListField cvspListField = new RALNEREXListField(name, type, nameId, columnValue);
                     ParseLookups(listId, spFieldNode, cvspListField);
 
                     cvspListFields.Add(cvspListField);
@@ -697,14 +697,14 @@ namespace ZalreNor
         /// A field without a Type attribute is never treated as a lookup, even if it has a List
         /// attribute. A field qualifies when it is a Lookup type or names any List.
         /// </summary>
-        private void ParseLookups(String listId, XElement spFieldNode, CVSPListField cvspListField)
+        private void ParseLookups(String listId, XElement spFieldNode, RALNEREXListField cvspListField)
         {
             if (spFieldNode.Attribute("Type") != null)
             {
                 string type = spFieldNode.Attribute("Type").Value;
-                CVSPListFieldType cvspListFieldType = CVSPListField.GetFieldType(type);
+                RALNEREXListFieldType cvspListFieldType = RALNEREXListField.GetFieldType(type);
                 String lookupListId = spFieldNode.Attribute("List") != null ? spFieldNode.Attribute("List").Value : "";
-                if (cvspListFieldType == CVSPListFieldType.Lookup || !String.IsNullOrEmpty(lookupListId))
+                if (cvspListFieldType == RALNEREXListFieldType.Lookup || !String.IsNullOrEmpty(lookupListId))
                 {
                     // "Self" is matched case-sensitively here. Other casings are rejected by
                     // IsPossibleListGuidLookup. After this step the current listId must itself
@@ -720,7 +720,7 @@ namespace ZalreNor
                         // "{ABC...}" and "abc..." give the same key in LookUpLists and
                         // ListFolderMap.
                         lookupListId = lookupListGuid.ToString();
-                        cvspListField.AddProperty(CVSPListField.prop_LookupListId, lookupListId);
+                        cvspListField.AddProperty(RALNEREXListField.prop_LookupListId, lookupListId);
                         if (!LookUpLists.ContainsKey(lookupListId))
                         {
                             string rootfolder = null;

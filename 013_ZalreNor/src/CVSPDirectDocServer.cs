@@ -26,11 +26,11 @@ namespace ZalreNor
 
         private CVSPDirectBackupManager m_CurrentBackupManager = null;
 
-        private CVSPExportReader m_exportReader = null;
+        private RALNEREXExportReader m_exportReader = null;
 
-        private CVSPPath m_currentItemPath = null;
+        private RALNEREXPath m_currentItemPath = null;
 
-        private CVSPPath m_currentPath = null;
+        private RALNEREXPath m_currentPath = null;
 
         private bool m_backupValid = false;
 
@@ -40,7 +40,7 @@ namespace ZalreNor
         /// The map is keyed by content path. It is public, but this class reads and writes it only
         /// through the two locked helpers below.
         /// </summary>
-        public Dictionary<string, CVSPExportedSiteInfo> m_exportedSiteMap = new Dictionary<string, CVSPExportedSiteInfo>();
+        public Dictionary<string, RALNEREXExportedSiteInfo> m_exportedSiteMap = new Dictionary<string, RALNEREXExportedSiteInfo>();
         /// <summary>
         /// Thread safe way to query export
         /// </summary>
@@ -54,7 +54,7 @@ namespace ZalreNor
             backupManager = null;
             spObjectXml = "";
 
-            CVSPExportedSiteInfo exportInfo ;
+            RALNEREXExportedSiteInfo exportInfo ;
             bool isFound = false;
             lock (m_exportedSiteMapLock)
             {
@@ -78,7 +78,7 @@ namespace ZalreNor
         /// <param name="spObjectXml">SharePointItem XML that also contains the changeStream.cbt</param>
         void AddExportToMap(string url, CVSPDirectBackupManager backupManager,string spObjectXml)
         {
-            CVSPExportedSiteInfo exportInfo = new CVSPExportedSiteInfo();
+            RALNEREXExportedSiteInfo exportInfo = new RALNEREXExportedSiteInfo();
             exportInfo.backupManager = backupManager;
             exportInfo.exportObjectMetadata = spObjectXml;
             lock(m_exportedSiteMapLock)
@@ -95,10 +95,10 @@ namespace ZalreNor
         /// <returns></returns>
         public override bool Backup(string spPathXml)
         {
-            CVSPObject spObject ;
-            if (!CVSPObject.GetSPObjectFromXml(spPathXml, out spObject))
+            RALNEREXObject spObject ;
+            if (!RALNEREXObject.GetSPObjectFromXml(spPathXml, out spObject))
             {
-                CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Could not form CVSPObject from XML");
+                RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Could not form CVSPObject from XML");
                 return false;
             }
 
@@ -110,23 +110,23 @@ namespace ZalreNor
             // Farm, web application and site collection objects have no export of their own.
             // Clearing m_backupValid makes GetNextForBackup return false at once, so nothing is
             // enumerated for them.
-            if (spObject.ObjType == CVSPObjectType.SPFarm ||
-                spObject.ObjType == CVSPObjectType.SPWebApp || 
-                spObject.ObjType == CVSPObjectType.SPSiteCollection)
+            if (spObject.ObjType == CVSPObjectType.Farm ||
+                spObject.ObjType == CVSPObjectType.WebApplication || 
+                spObject.ObjType == CVSPObjectType.SiteCollection)
             {
                 m_backupValid = false;
                 return true;
             }
 
-            CVSPPath destPath = spObject.sContentPath;
+            RALNEREXPath destPath = spObject.sContentPath;
             // This is the root path that GetNextForBackup joins each relative sub path onto.
-            m_currentPath = new CVSPPath(destPath.GetWebApp(), destPath.GetSiteCollection(), destPath.GetWeb(), destPath.GetSubPath(), false);
+            m_currentPath = new RALNEREXPath(destPath.GetWebApp(), destPath.GetSiteCollection(), destPath.GetWeb(), destPath.GetSubPath(), false);
 
             CVSPDirectBackupManager backupManager;
             string parentObjectXml;
             if (!GetExportFromMap(spPath, out backupManager,out parentObjectXml))
             {
-                CVSPLogger.Error("Backup", "There is no export for {0}",spPath);
+                RALNEREXLogger.Error("Backup", "There is no export for {0}",spPath);
                 SetLastError("Export does not exist in the map");
 
                 Addarguments("");
@@ -139,14 +139,14 @@ namespace ZalreNor
             // One reader is created per Backup call and bound to this export's SQL session and
             // schema version. OpenForBackup, Read and Close reuse it for every item, so Backup
             // must succeed before any of them is called.
-            m_exportReader = new CVSPExportReader(m_CurrentBackupManager.SqlSession, m_CurrentBackupManager.WFEInfo.SPSchema.Version);
+            m_exportReader = new RALNEREXExportReader(m_CurrentBackupManager.SqlSession, m_CurrentBackupManager.WFEInfo.SPSchema.Version);
 
             m_backupValid = true;
 
             // eBackupType defaults to 1 when unset, and any other value turns on skipping. The
             // previous backup list must be loaded here, because GetNextForBackup reads
             // m_previousBackupFiles under the same setting.
-            int incremental = m_spProperty.GetProperty(CVSPProperties.eBackupType, 1);
+            int incremental = m_spProperty.GetProperty(CVSPProperties.BackupMethod, 1);
             if (incremental != 1)
             {
                 m_previousBackupFiles = new List<string>();
@@ -179,12 +179,12 @@ namespace ZalreNor
             // staged .cvf files are then cleaned (unless they are kept externally) and the method
             // returns early, leaving the copied DLL alone. The try block runs only when snapshots
             // are preserved or the quit flag is set.
-            if (!m_spProperty.IsPropertySet(CVSPProperties.ePreserveSnapshot))
+            if (!m_spProperty.IsPropertySet(CVSPProperties.PreserveSnapshot))
             {
                 if (!CVSPDDSnapshotManager.Dispose())
-                    CVSPLogger.Trace(MethodBase.GetCurrentMethod().Name, "Failed to delete SQL snapshots");
+                    RALNEREXLogger.Trace(MethodBase.GetCurrentMethod().Name, "Failed to delete SQL snapshots");
 
-                if (!m_spProperty.IsPropertySet(CVSPProperties.eQuitFlag))
+                if (!m_spProperty.IsPropertySet(CVSPProperties.IsQuitFlagSet))
                 {
                     if (!CVSPRegistry.IsKeepStagedFilesExternal())
                         BraleNex.CleanStagedFolder(strNetWorkShareLocation, ".cvf", false);
@@ -196,7 +196,7 @@ namespace ZalreNor
             try
             {
                 //Delete
-                if (!m_spProperty.IsPropertySet(CVSPProperties.eQuitFlag))
+                if (!m_spProperty.IsPropertySet(CVSPProperties.IsQuitFlagSet))
                 {
                     //Delete cvf files staged by the current job. Preserve others so that indexing is not done for entire environment.
                     BraleNex.CleanStagedFolder(strNetWorkShareLocation, ".cvf", false);
@@ -207,12 +207,12 @@ namespace ZalreNor
                     if (File.Exists(strDest))
                         File.Delete(strDest);
                     else 
-                        CVSPLogger.error("{0} does not exists in dest", "Microsoft.CobaltCore.dll");
+                        RALNEREXLogger.error("{0} does not exists in dest", "Microsoft.CobaltCore.dll");
                                             
                 }
                 else
                 {
-                    CVSPLogger.Debug("CleanUp", "Quit Flag Set, Cleaning up partially staged files");
+                    RALNEREXLogger.Debug("CleanUp", "Quit Flag Set, Cleaning up partially staged files");
 
                     //If we quit the job then clean up all cvf files since they might not be complete
                     if (Directory.Exists(strNetWorkShareLocation))
@@ -220,7 +220,7 @@ namespace ZalreNor
                         // A suspended job overrides the keep-staged-files setting, because
                         // partially written files must not be left behind.
                         if (CVSPRegistry.IsKeepStagedFilesExternal())
-                            CVSPLogger.Debug("CleanUp", "bKeepStagedFile will be over-riden since job is suspending and a partial cleanup is required");
+                            RALNEREXLogger.Debug("CleanUp", "bKeepStagedFile will be over-riden since job is suspending and a partial cleanup is required");
 
                         DirectoryInfo dirInfo = new DirectoryInfo(strNetWorkShareLocation);
 
@@ -244,7 +244,7 @@ namespace ZalreNor
             }
             catch (Exception e)
             {
-                CVSPLogger.error("Exception while cleaning up - {0}", e.ToString());
+                RALNEREXLogger.error("Exception while cleaning up - {0}", e.ToString());
                 return false;
             }
 
@@ -291,7 +291,7 @@ namespace ZalreNor
             catch(Exception e)
             {
                 // On any parse failure the error is logged and an empty path is returned.
-                CVSPLogger.Error(method, "Exception Getting ContentPath - {0}", e.Message);
+                RALNEREXLogger.Error(method, "Exception Getting ContentPath - {0}", e.Message);
             }
 
             return contentPath;
@@ -305,7 +305,7 @@ namespace ZalreNor
         public override bool GetNextForBackup(out string spPathStr, out CVSPObjectInfo info)
         {
             String method = MethodBase.GetCurrentMethod().Name;
-            int incremental = m_spProperty.GetProperty(CVSPProperties.eBackupType, 1);
+            int incremental = m_spProperty.GetProperty(CVSPProperties.BackupMethod, 1);
             // The loop repeats only when an item is skipped. Each pass resets info and spPathStr,
             // so a skipped item's values are never returned.
             while (true)
@@ -322,7 +322,7 @@ namespace ZalreNor
                     return false;
 
                 // Subpaths are relative, so we need to sew up the full path with the root path
-                CVSPPath objectPath = new CVSPPath(m_currentPath.GetSPPath());
+                RALNEREXPath objectPath = new RALNEREXPath(m_currentPath.GetSPPath());
                 // Leading '/' characters are trimmed so the sub path is relative. For example,
                 // "/Docs/a.txt" becomes "Docs/a.txt".
                 objectPath.SetSubPath(docSubPathClean.TrimStart(new char[] { '/' }));
@@ -351,16 +351,16 @@ namespace ZalreNor
                                 // For example, path P with version 2.0 gives "P\2.0".
                                 string checkstr = spPathStr + "\\" + info.version;
                                 if(!m_previousBackupFiles.Contains(checkstr))
-                                    CVSPLogger.Trace(method, "Including Object as it is not already backed up {0}", spPathStr);
+                                    RALNEREXLogger.Trace(method, "Including Object as it is not already backed up {0}", spPathStr);
                                 else
                                 {
-                                    CVSPLogger.Trace(method, "Skipping Object as it is already backed up {0}", spPathStr);
+                                    RALNEREXLogger.Trace(method, "Skipping Object as it is already backed up {0}", spPathStr);
                                     continue;
                                 }
                             }
                             else
                             {
-                                CVSPLogger.Trace(method, "Skipping Object {0}", spPathStr);
+                                RALNEREXLogger.Trace(method, "Skipping Object {0}", spPathStr);
                                 continue;
                             }
                         }
@@ -377,7 +377,7 @@ namespace ZalreNor
                         if (!string.IsNullOrEmpty(backupManager.CurrentChangeToken))
                         {
                             info.changeToken = backupManager.CurrentChangeToken;
-                            CVSPLogger.error("sending change token {0}", info.changeToken);
+                            RALNEREXLogger.error("sending change token {0}", info.changeToken);
                         }
                     }
                 }
@@ -441,18 +441,18 @@ namespace ZalreNor
                 if (File.Exists(srcPath))
                 {
                     String destPath = CVSPRegistry.GetBaseDirectory() + "\\Microsoft.CobaltCore.dll";
-                    CVSPLogger.Debug(MethodBase.GetCurrentMethod().Name, "Copying {0} to {1}", srcPath, destPath);
+                    RALNEREXLogger.Debug(MethodBase.GetCurrentMethod().Name, "Copying {0} to {1}", srcPath, destPath);
                     if (File.Exists(destPath))
                         File.Delete(destPath);
 
                     File.Copy(srcPath, destPath);
                 }
                 else
-                    CVSPLogger.Debug(MethodBase.GetCurrentMethod().Name, "{0} does not exists", srcPath);
+                    RALNEREXLogger.Debug(MethodBase.GetCurrentMethod().Name, "{0} does not exists", srcPath);
             }
             catch (Exception e)
             {
-                CVSPLogger.debug("Could not load {0}", e.ToString());
+                RALNEREXLogger.debug("Could not load {0}", e.ToString());
             }
             
             String strSrc = "", strDest = "";
@@ -462,7 +462,7 @@ namespace ZalreNor
             {
             }
             else
-                CVSPLogger.error("{0} does not exists in source", "Microsoft.CobaltCore.dll");
+                RALNEREXLogger.error("{0} does not exists in source", "Microsoft.CobaltCore.dll");
 
             return true;
         }
@@ -479,13 +479,13 @@ namespace ZalreNor
             // one is opened.
             if (m_currentItemPath != null)
             {
-                CVSPLogger.error("Attempting to open {0} when {1} is still open", spPathStr, m_currentItemPath.GetSPPath());
+                RALNEREXLogger.error("Attempting to open {0} when {1} is still open", spPathStr, m_currentItemPath.GetSPPath());
                 Close();
             }
 
-            CVSPLogger.DebugLow(method, "Opening {0}", spPathStr);
+            RALNEREXLogger.DebugLow(method, "Opening {0}", spPathStr);
 
-            CVSPPath itemPath = new CVSPPath(spPathStr);
+            RALNEREXPath itemPath = new RALNEREXPath(spPathStr);
 
             List<CVSPFileInfo> fileList;
             // This returns false without setting a last error when the export has no file list for
@@ -523,10 +523,10 @@ namespace ZalreNor
         /// <returns></returns>
         public override bool PostBackup(string spPathXml)
         {
-            CVSPObject spObject ;
-            if (!CVSPObject.GetSPObjectFromXml(spPathXml, out spObject))
+            RALNEREXObject spObject ;
+            if (!RALNEREXObject.GetSPObjectFromXml(spPathXml, out spObject))
             {
-                CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Could not form CVSPObject from XML");
+                RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Could not form CVSPObject from XML");
                 return false;
             }
 
@@ -534,9 +534,9 @@ namespace ZalreNor
 
             ClearLastError();
 
-            if (spObject.ObjType == CVSPObjectType.SPFarm ||
-                spObject.ObjType == CVSPObjectType.SPWebApp || 
-                spObject.ObjType == CVSPObjectType.SPSiteCollection)
+            if (spObject.ObjType == CVSPObjectType.Farm ||
+                spObject.ObjType == CVSPObjectType.WebApplication || 
+                spObject.ObjType == CVSPObjectType.SiteCollection)
             {
                 m_backupValid = false;
                 return true;
@@ -546,7 +546,7 @@ namespace ZalreNor
             string parentObjectXml;
             if (!GetExportFromMap(spPath, out backupManager,out parentObjectXml))
             {
-                CVSPLogger.Error("Backup", "There is no export for {0}", spPath);
+                RALNEREXLogger.Error("Backup", "There is no export for {0}", spPath);
                 SetLastError("Export does not exist in the map");
 
                 Addarguments("");
@@ -566,7 +566,7 @@ namespace ZalreNor
                 }
                 catch (Exception e)
                 {
-                    CVSPLogger.error("Excetion while cleaning up - {0}", e.ToString());
+                    RALNEREXLogger.error("Excetion while cleaning up - {0}", e.ToString());
                 }
             }
 
@@ -593,10 +593,10 @@ namespace ZalreNor
             string method = "PreBackup";
             try
             {
-                CVSPObject spObject ;
-                if (!CVSPObject.GetSPObjectFromXml(spPathXml, out spObject))
+                RALNEREXObject spObject ;
+                if (!RALNEREXObject.GetSPObjectFromXml(spPathXml, out spObject))
                 {
-                    CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Could not form CVSPObject from XML");
+                    RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Could not form CVSPObject from XML");
                     return false;
                 }
 
@@ -608,15 +608,15 @@ namespace ZalreNor
                 if (spObject.ObjType != CVSPObjectType.SPItem)
                     return true;
 
-                CVSPLogger.Debug(method, "Prebackup start - {0}", spPathXml);
+                RALNEREXLogger.Debug(method, "Prebackup start - {0}", spPathXml);
 
-                int incremental = m_spProperty.GetProperty(CVSPProperties.eBackupType, 1);
+                int incremental = m_spProperty.GetProperty(CVSPProperties.BackupMethod, 1);
                 string changetokenfromIndexing = m_changetokenFromIndexing;
                 // The indexing token is parsed according to the backup type, and the raw value is
                 // kept for FormatChangeToken below.
                 string spMaxChangeToken = BraleNex.ExtractChangeToken(changetokenfromIndexing, incremental);
 
-                CVSPLogger.Trace(method, "Indexing token: {0}, Parsed change token is {1}", changetokenfromIndexing, spMaxChangeToken);
+                RALNEREXLogger.Trace(method, "Indexing token: {0}, Parsed change token is {1}", changetokenfromIndexing, spMaxChangeToken);
 
 
                 string networkShareLocation = Path.Combine(m_spProperty.GetNetworkShareDir(),spObject.stagedLocation);
@@ -641,11 +641,11 @@ namespace ZalreNor
                             backupManager.DatabaseToUse = snapShotName;
                     }
 
-                    CVSPExport exporter = new CVSPExport(backupManager);
+                    RALNEREXExport exporter = new RALNEREXExport(backupManager);
 
                     if (!exporter.Run())
                     {
-                        CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Could not export");
+                        RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Could not export");
                         return false;
                     }
 
@@ -666,7 +666,7 @@ namespace ZalreNor
             }
             catch (Exception e)
             {
-                CVSPLogger.Error("PreBackup", "Exception {0}", e.ToString());
+                RALNEREXLogger.Error("PreBackup", "Exception {0}", e.ToString());
             }
 
             return true;
@@ -706,7 +706,7 @@ namespace ZalreNor
             }
             catch (Exception e)
             {
-                CVSPLogger.Error(MethodBase.GetCurrentMethod().Name, "Exception reading - {0}", e.ToString());
+                RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Exception reading - {0}", e.ToString());
                 return false;
             }
 
@@ -793,7 +793,7 @@ namespace ZalreNor
             }
             catch (Exception e)
             {
-                CVSPLogger.Error("FetchPrevBackupFiles", "Exception reading the previous backedup files - {0}", e.ToString());
+                RALNEREXLogger.Error("FetchPrevBackupFiles", "Exception reading the previous backedup files - {0}", e.ToString());
                 return false;
             }
 

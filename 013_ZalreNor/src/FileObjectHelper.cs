@@ -13,7 +13,7 @@ using System.Globalization;
 
 using AltaTix;
 using RALNEREXXmlManagedMsg;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 
 namespace ZalreNor
 {
@@ -21,7 +21,7 @@ namespace ZalreNor
     {
         private Dictionary<int, int> m_UItoInternalVersionMap = new Dictionary<int, int>();
 
-        public FileObjectHelper(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDirectBackupManager settings)
+        public FileObjectHelper(RALNEREXSqlSessionWrapper sqlSession, CVSPDirectBackupManager settings)
             : base(sqlSession,settings)
         {
 
@@ -119,7 +119,7 @@ namespace ZalreNor
 
         #region Internal methods
 
-        private bool WriteSPObjectXml(string version, bool isDefaultItem, List<RALNEREXFileInfo> dataFileList, List<string> frontEndFileList)
+        private bool WriteSPObjectXml(string version, bool isDefaultItem, List<CVSPFileInfo> dataFileList, List<string> frontEndFileList)
         {
             RALNEREXExportObject obj = ExportObject;
             string url = GetRelativeUrl(obj.Url, obj.ParentWebUrl).Trim('/');
@@ -191,10 +191,10 @@ namespace ZalreNor
             }
 
             RALNEREXDirectBackupObject backupObject = obj.SPBackupObject;
-            List<RALNEREXFileInfo> dataFileList = new List<RALNEREXFileInfo>();
+            List<CVSPFileInfo> dataFileList = new List<CVSPFileInfo>();
             List<string> frontEndFileList = new List<string>();
 
-            backupObject.type = RALNEREXObjectType.SPUniqueFile;
+            backupObject.type = CVSPObjectType.File;
             obj.SPObjectNode.Add(fileNode);
                 
             bool isCheckedOut = false;
@@ -370,22 +370,22 @@ namespace ZalreNor
             {
                 if (BackupManager.SPVersion == SharePointVersion.v2013)
                 {
-                    RALNEREXDataFileInfo dataFileInfo = new RALNEREXDataFileInfo();
+                    CVSPDataFileInfo dataFileInfo = new CVSPDataFileInfo();
                     if (SqlSession.InitializeFileInfoFor2013(ref dataFileInfo, obj.Id, m_UItoInternalVersionMap[RALNEREXDirectUtils.GetUIVersionInt(documentVersion)]))
                     {
                         string datafileName = dataFileInfo.DataFileName;
                         XElementUtils.AddXAttribute(fileNode, "FileValue", datafileName);
-                        dataFileList.Add(new RALNEREXFileInfo(dataFileInfo));
+                        dataFileList.Add(new CVSPFileInfo(dataFileInfo));
                     }
                 }
                 else
                 {
-                    RALNEREXDataFileInfo dataFileInfo = new RALNEREXDataFileInfo();
+                    CVSPDataFileInfo dataFileInfo = new CVSPDataFileInfo();
                     if (dataFileInfo.Initialize2010(BackupManager.SiteId, obj.Id, m_UItoInternalVersionMap[RALNEREXDirectUtils.GetUIVersionInt(documentVersion)]))
                     {
                         string datafileName = dataFileInfo.DataFileName;
                         XElementUtils.AddXAttribute(fileNode, "FileValue", datafileName);
-                        dataFileList.Add(new RALNEREXFileInfo(dataFileInfo));
+                        dataFileList.Add(new CVSPFileInfo(dataFileInfo));
                     }
                 }
             }
@@ -603,7 +603,7 @@ namespace ZalreNor
             string version = "";
             // Both lists are created once, so each version's write also receives the files
             // collected for the versions before it.
-            List<RALNEREXFileInfo> dataFileList = new List<RALNEREXFileInfo>();
+            List<CVSPFileInfo> dataFileList = new List<CVSPFileInfo>();
             List<string> frontEndFileList = new List<string>();
 
             // Despite its name, this list holds the UI versions already written. A version present
@@ -679,7 +679,7 @@ namespace ZalreNor
                         {
                             if (BackupManager.SPVersion == SharePointVersion.v2013)
                             {
-                                RALNEREXDataFileInfo dataFileInfo = new RALNEREXDataFileInfo();
+                                CVSPDataFileInfo dataFileInfo = new CVSPDataFileInfo();
                                 // The key is the row's UI version from column 1. A missing key
                                 // throws, and the catch below still writes this version, with a
                                 // failure message.
@@ -687,18 +687,18 @@ namespace ZalreNor
                                 {
                                     string datafileName = dataFileInfo.DataFileName;
                                     XElementUtils.AddXAttribute(childFileNode, "FileValue", datafileName);
-                                    dataFileList.Add(new RALNEREXFileInfo(dataFileInfo));
+                                    dataFileList.Add(new CVSPFileInfo(dataFileInfo));
                                 }
                             }
                             else
                             {
-                                RALNEREXDataFileInfo dataFileInfo = new RALNEREXDataFileInfo();
+                                CVSPDataFileInfo dataFileInfo = new CVSPDataFileInfo();
                                 if (dataFileInfo.Initialize2010(BackupManager.SiteId, obj.Id, m_UItoInternalVersionMap[(int)childRow.ItemArray[1]]))
                                 {
                                     string datafileName = dataFileInfo.DataFileName;
                                     XElementUtils.AddXAttribute(childFileNode, "FileValue", datafileName);
                                     RALNEREXLogger.debugLvl(9, "Assigning DataFile {0} - {1}/{2}", datafileName, obj.Url, version);
-                                    dataFileList.Add(new RALNEREXFileInfo(dataFileInfo));
+                                    dataFileList.Add(new CVSPFileInfo(dataFileInfo));
                                 }
                             }
 

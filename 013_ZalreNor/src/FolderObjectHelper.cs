@@ -12,7 +12,7 @@ namespace ZalreNor
     public class FolderObjectHelper : ObjectHelper
     {
 
-        public FolderObjectHelper(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDirectBackupManager exportSettings)
+        public FolderObjectHelper(RALNEREXSqlSessionWrapper sqlSession, CVSPDirectBackupManager exportSettings)
             : base(sqlSession, exportSettings)
         {
         }
@@ -93,7 +93,7 @@ namespace ZalreNor
                 RALNEREXLogger.DebugLvl(5, "WriteSPObjectXml", "Including folder - {0} - with parent - [{1}]", SavedUrl, folderUrl);
             }
             
-            exportObject.SPBackupObject.type = RALNEREXServerInterfaceNamespace.RALNEREXObjectType.RALNEREXDefaultFolder;
+            exportObject.SPBackupObject.type = CVSPServerInterfaceNamespace.CVSPObjectType.Folder;
             exportObject.SPBackupObject.url = folderUrl;
 
             string localOutFile;
@@ -230,7 +230,7 @@ namespace ZalreNor
 
 
             XElement propsXmlNode = GetPropertiesNode(row.ItemArray[11]);
-            SPBackupObject.type = RALNEREXServerInterfaceNamespace.RALNEREXObjectType.RALNEREXDefaultFolder;
+            SPBackupObject.type = CVSPServerInterfaceNamespace.CVSPObjectType.Folder;
 
             // The properties element is added only when GetPropertiesNode returns one.
             if (propsXmlNode != null)

@@ -8,7 +8,7 @@ using System.Security.Cryptography;
 using System.Text;
 using PrideZa.LookupListMap;
 using RALNEREXDirectUtilsNamespace;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using ValleDex;
 using AltaTix;
 using System.Xml.Linq;
@@ -21,7 +21,7 @@ namespace ZalreNor
         Dictionary<string, string> m_LookUpColumns = new Dictionary<string, string>();        
 
         public ListItemObjectHelper(RALNEREXSqlSessionWrapper sqlSession,
-            RALNEREXDirectBackupManager settings, Guid listGuid, List<RALNEREXListField> fieldColumnList)
+            CVSPDirectBackupManager settings, Guid listGuid, List<RALNEREXListField> fieldColumnList)
             : base(sqlSession, settings)
         {
             m_ListFields = fieldColumnList;
@@ -180,7 +180,7 @@ namespace ZalreNor
             RALNEREXDirectBackupObject spBackupObject = exportObject.SPBackupObject;
             XElement spListItemNode = new XElement("ListItem");
             exportObject.SPObjectNode.Add(spListItemNode);
-            List<RALNEREXFileInfo> attachMentFileInfo = new List<RALNEREXFileInfo>();
+            List<CVSPFileInfo> attachMentFileInfo = new List<CVSPFileInfo>();
           
             DataRow dataRow = exportObject.DataSet.Tables[0].Rows[exportObject.DataSetRow];
 
@@ -230,7 +230,7 @@ namespace ZalreNor
             spBackupObject.timeModified = tTimeModified;
             if (dataRow.ItemArray[10] != DBNull.Value)
                 spBackupObject.modifiedById = (int)dataRow.ItemArray[10];
-            spBackupObject.type = RALNEREXObjectType.SPListItem;
+            spBackupObject.type = CVSPObjectType.ListItem;
 
             // Column 27 is 0 for a file and 1 for a folder; anything else is Unknown. A folder
             // changes the object type, which drops the version subfolder when writing.
@@ -241,7 +241,7 @@ namespace ZalreNor
                     break;
                 case 1:
                     XElementUtils.AddXAttribute(spListItemNode, "DocType", "Folder", false);
-                    spBackupObject.type = RALNEREXObjectType.SPListItemFolder;
+                    spBackupObject.type = CVSPObjectType.Folder;
                     break;
                 default:
                     XElementUtils.AddXAttribute(spListItemNode, "DocType", "Unknown", false);
@@ -322,7 +322,7 @@ namespace ZalreNor
         /// item's Fields element, or first if there is none. It is written out and then removed, so
         /// every version is written against the same item-level tree.
         /// </summary>
-        private bool SerializeVersionMetadata(DataRow dataRow, XElement spListItemNode, string latestVersion, List<RALNEREXFileInfo> attachmentFileInfo)
+        private bool SerializeVersionMetadata(DataRow dataRow, XElement spListItemNode, string latestVersion, List<CVSPFileInfo> attachmentFileInfo)
         {
             RALNEREXExportObject exportObject = ExportObject;
             RALNEREXDirectBackupObject spBackupObject = exportObject.SPBackupObject;
@@ -579,9 +579,9 @@ namespace ZalreNor
             return true;
         }
 
-        private bool SerializeAttachmentMetadata(XElement spListItemNode, DataRow[] dataRows, out List<RALNEREXFileInfo> attachMentFileInfo)
+        private bool SerializeAttachmentMetadata(XElement spListItemNode, DataRow[] dataRows, out List<CVSPFileInfo> attachMentFileInfo)
         {
-            attachMentFileInfo = new List<RALNEREXFileInfo>();
+            attachMentFileInfo = new List<CVSPFileInfo>();
 
             XElement attachmentsNode = new XElement("Attachments");
             spListItemNode.Add(attachmentsNode);
@@ -612,7 +612,7 @@ namespace ZalreNor
                     if (SqlSession.FetchInternalVersions(dataRow1.ItemArray[1].ToString(), out versionsList))
                     {
                         int serialNo = (versionsList.Count > 0) ? versionsList.FirstOrDefault().Value : 0;
-                        RALNEREXDataFileInfo idf = new RALNEREXDataFileInfo();
+                        CVSPDataFileInfo idf = new CVSPDataFileInfo();
 
                         if (idf.Initialize2010(BackupManager.SiteId, (Guid)dataRow1.ItemArray[1], serialNo))
                         {
@@ -620,7 +620,7 @@ namespace ZalreNor
                             XElementUtils.AddXAttribute(newAttachment, "FileValue", attachmentDataFileName, false);
 
                             RALNEREXLogger.debugLvl(9, "Saving Attachment File {0} - {1}", attachmentDataFileName, fileUrl);
-                            attachMentFileInfo.Add(new RALNEREXFileInfo(idf));
+                            attachMentFileInfo.Add(new CVSPFileInfo(idf));
                         }
                     }
                 }
@@ -629,14 +629,14 @@ namespace ZalreNor
                     if (SqlSession.FetchInternalVersions(dataRow1.ItemArray[1].ToString(), out versionsList))
                     {
                         int serialNo = (versionsList.Count > 0) ? versionsList.FirstOrDefault().Value : 0;
-                        RALNEREXDataFileInfo idf = new RALNEREXDataFileInfo();
+                        CVSPDataFileInfo idf = new CVSPDataFileInfo();
 
                         if (SqlSession.InitializeFileInfoFor2013(ref idf, (Guid)dataRow1.ItemArray[1], serialNo))
                         {
                             String attachmentDataFileName = idf.DataFileName;
                             XElementUtils.AddXAttribute(newAttachment, "FileValue", attachmentDataFileName, false);
 
-                            attachMentFileInfo.Add(new RALNEREXFileInfo(idf));
+                            attachMentFileInfo.Add(new CVSPFileInfo(idf));
                         }
                     }
                 }
@@ -651,10 +651,10 @@ namespace ZalreNor
         /// with a version also get a version subfolder, e.g. "D:\exp" and "Lists/Tasks/5" at "2.0"
         /// give "D:\exp\Lists\Tasks\5\2.0". Folders are never split by version.
         /// </summary>
-        bool WriteSPObjectXml(String version, List<RALNEREXFileInfo> attachmentFileInfo)
+        bool WriteSPObjectXml(String version, List<CVSPFileInfo> attachmentFileInfo)
         {
             RALNEREXExportObject exportObject = ExportObject;
-            RALNEREXObjectType spObjectType = exportObject.SPBackupObject.type;
+            CVSPObjectType spObjectType = exportObject.SPBackupObject.type;
 
             // Update file url information
             string fileUrl = GetRelativeUrl(exportObject.Url, exportObject.ParentWebUrl);
@@ -669,7 +669,7 @@ namespace ZalreNor
             {
                 RALNEREXLogger.Trace("WriteSPObjectXml", "Trimmed Path - [{0}] -> [{1}]", oldFolderPath, folderPath);
             }
-            if (spObjectType != RALNEREXObjectType.SPListItemFolder)
+            if (spObjectType != CVSPObjectType.Folder)
             {
                 // Update version information
                 if (!String.IsNullOrEmpty(version))

@@ -25,7 +25,7 @@ namespace ZalreNor
         /// List Serializer Member Function
         /// </summary>
         /// <param name="sqlSession">CVSPSqlSessionWrapper object</param>
-        public ListObjectHelper(CVSPSqlSessionWrapper sqlSession, CVSPDirectBackupManager settings)
+        public ListObjectHelper(RALNEREXSqlSessionWrapper sqlSession, CVSPDirectBackupManager settings)
             : base(sqlSession, settings)
         {
         }
@@ -125,13 +125,13 @@ namespace ZalreNor
         /// </summary>
         /// <param name="exportObject">CVSPExportObject Object to serialize</param>
         /// <returns>True on Success, False on Failure</returns>
-        public override bool RetrieveData(CVSPExportObject exportObject)
+        public override bool RetrieveData(RALNEREXExportObject exportObject)
         {
             // Deleted objects skip the database read. Only the deleted marker is carried onto the
             // backup object.
             if (exportObject.IsDeleted)
             {
-                CVSPLogger.Debug("RetrieveData", "Item {0} is deleted", exportObject.Url);
+                RALNEREXLogger.Debug("RetrieveData", "Item {0} is deleted", exportObject.Url);
                 ExportObject = exportObject;
                 ExportObject.SPBackupObject.bIsDeleted = ExportObject.IsDeleted;
                 return true;
@@ -162,12 +162,12 @@ namespace ZalreNor
 
         private bool SerializeListMetadata()
         {
-            CVSPExportObject exportObj = ExportObject;
+            RALNEREXExportObject exportObj = ExportObject;
             // A deleted list is written without its List or DocumentLibrary element.
             if (exportObj.IsDeleted)
                 return WriteSPObjectXml();
 
-            CVSPDirectBackupObject bObj = exportObj.SPBackupObject;
+            RALNEREXDirectBackupObject bObj = exportObj.SPBackupObject;
             DataRow listMetadata = exportObj.DataSet.Tables[(int)DataSetTables.ObjectMetaData].Rows[(int)exportObj.DataSetRow];
             XElement spList;
             // Unboxing to the enum requires the column to hold the enum's underlying type exactly,
@@ -180,12 +180,12 @@ namespace ZalreNor
                 // node to already carry that attribute.
                 exportObj.SPObjectNode.Attribute("ObjectType").Value = "SPDocumentLibrary";
                 spList = new XElement("DocumentLibrary");
-                bObj.type = (CVSPObjectType)CVSPServerInterface.CVSPDocumentLibrary;
+                bObj.type = CVSPObjectType.DocumentLibrary;
             }
             else
             {
                 spList = new XElement("List");
-                bObj.type = (CVSPObjectType)CVSPServerInterface.CVSPList;
+                bObj.type = CVSPObjectType.List;
 
             }
 
@@ -434,7 +434,7 @@ namespace ZalreNor
                         XElement spFieldsNode = XElement.Parse(schema);
                         spListNode.Add(spFieldsNode);
                         BackupManager.ParseAndAddFields(listId.ToString(), spFieldsNode);
-                        CVSPLogger.DebugLow("SerializeFields", " Serializing field for {0}", ExportObject.Url.ToString());
+                        RALNEREXLogger.DebugLow("SerializeFields", " Serializing field for {0}", ExportObject.Url.ToString());
                     }
                 }
                 else
@@ -447,7 +447,7 @@ namespace ZalreNor
             }
             catch (Exception e)
             {
-                CVSPLogger.Error("SerializeFields", "Exception Serializing Fields - {0} {1}", ExportObject.Url, e.ToString());
+                RALNEREXLogger.Error("SerializeFields", "Exception Serializing Fields - {0} {1}", ExportObject.Url, e.ToString());
                 return false;
             }
 
@@ -464,7 +464,7 @@ namespace ZalreNor
             try
             {
                 // A stream that cannot be decompressed returns false without logging.
-                if (!CVSPDirectUtils.GetUnCompressedString(contentTypeStream, out contentTypes))
+                if (!RALNEREXDirectUtils.GetUnCompressedString(contentTypeStream, out contentTypes))
                     return false;
 
                 // Embedded NUL characters are removed first because XElement.Parse rejects them.
@@ -483,7 +483,7 @@ namespace ZalreNor
             {
                 // The log entry includes the whole decompressed string so a parse failure can be
                 // traced to its content.
-                CVSPLogger.Error("SerializeContentTypes", "Exception Serializing Content types - {0} {1}", contentTypes, e.ToString());
+                RALNEREXLogger.Error("SerializeContentTypes", "Exception Serializing Content types - {0} {1}", contentTypes, e.ToString());
                 return false;
             }
             return true;
@@ -504,7 +504,7 @@ namespace ZalreNor
                 // This relies on the PAGETYPE ordering. Values from PAGE_VIEWPAGE up to, but not
                 // including, PAGE_DISPLAYFORM are views, and every other valid page type is
                 // treated as a form.
-                if ((int)pageType >= (int)PAGETYPE.PAGE_VIEWPAGE && pageType < PAGETYPE.PAGE_DISPLAYFORM)
+                if ((int)pageType >= (int)PAGETYPE.PAGE_DEFAULTVIEW && pageType < PAGETYPE.PAGE_DISPLAYFORM)
                 {
                     SerializeView(spViewsNode, webPart);
                 }
@@ -564,11 +564,11 @@ namespace ZalreNor
             if(!(row.ItemArray[(int)WebPartColumns.ContentTypeIdx] is DBNull))
             {
                 byte[] ctId = row.ItemArray[(int)WebPartColumns.ContentTypeIdx] as byte[];
-                string ctIdStr = CVSPDirectUtils.HexStringFromBytes(ctId);
+                string ctIdStr = RALNEREXDirectUtils.HexStringFromBytes(ctId);
                 int hashcode = ctIdStr.GetHashCode();
                 // The ContentTypeID attribute is written only when the hex string's hash differs
                 // from the hash of the hex string for an empty byte array.
-                if (hashcode != CVSPDirectUtils.HexStringFromBytes(new byte[]{}).GetHashCode())
+                if (hashcode != RALNEREXDirectUtils.HexStringFromBytes(new byte[]{}).GetHashCode())
                     XElementUtils.AddXAttribute(spView, "ContentTypeID", ctIdStr, false);
             }
 
@@ -587,7 +587,7 @@ namespace ZalreNor
                 string propsStr = null;
                 // The return value is ignored, so a blob that fails to decompress is handled like
                 // an empty one.
-                CVSPDirectUtils.GetUnCompressedString(props, out propsStr);
+                RALNEREXDirectUtils.GetUnCompressedString(props, out propsStr);
                 if (!string.IsNullOrEmpty(propsStr))
                 {
                     // The property blob is also a fragment, so it is wrapped in a throwaway root.
@@ -616,27 +616,27 @@ namespace ZalreNor
 
             if ((uint)(flags & 2048u) != 0)
             {
-                viewType = CVSPDirectUtils.ViewTypeToString(ViewType.Grid);
+                viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Grid);
             }
             else if ((uint)(flags & 131072u) != 0)
             {
-                viewType = CVSPDirectUtils.ViewTypeToString(ViewType.Chart);
+                viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Chart);
             }
             else if ((uint)(flags & 524288u) != 0)
             {
-                viewType = CVSPDirectUtils.ViewTypeToString(ViewType.Calendar);
+                viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Calendar);
             }
             else if ((uint)(flags & 67108864u) != 0)
             {
-                viewType = CVSPDirectUtils.ViewTypeToString(ViewType.Gantt);
+                viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Gantt);
             }
             else if ((uint)(flags & 8193u) != 0)
             {
-                viewType = CVSPDirectUtils.ViewTypeToString(ViewType.Recurrence);
+                viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Recurrence);
             }
             else if ((uint)(flags & 1u) != 0)
             {
-                viewType = CVSPDirectUtils.ViewTypeToString(ViewType.Html);
+                viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Html);
             }
             return viewType;
         }
@@ -693,7 +693,7 @@ namespace ZalreNor
 
         private bool WriteSPObjectXml()
         {
-            CVSPExportObject obj = ExportObject;
+            RALNEREXExportObject obj = ExportObject;
             string relUrl = GetRelativeUrl(obj.Url, obj.ParentWebUrl);
             // Forward slashes become backslashes and leading separators are trimmed so the path
             // joins under the export location. For example, a relative URL "/Lists/Tasks" becomes

@@ -5,7 +5,7 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using ZenriVio;
 using AltaTix;
 using System.Xml.Serialization;
@@ -21,10 +21,10 @@ namespace ZalreNor
     public class LookupListMapExport
     {
         RALNEREXSqlSessionWrapper SqlSession;
-        RALNEREXDirectBackupManager BackupManager;
+        CVSPDirectBackupManager BackupManager;
         bool error = false;
         
-        public LookupListMapExport(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDirectBackupManager backupManager)
+        public LookupListMapExport(RALNEREXSqlSessionWrapper sqlSession, CVSPDirectBackupManager backupManager)
         {
             SqlSession = sqlSession;
             BackupManager = backupManager;

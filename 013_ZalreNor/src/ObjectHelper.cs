@@ -7,7 +7,7 @@ using System.Reflection;
 using System.Xml;
 using System.Xml.Linq;
 using System.Globalization;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using ValleDex;
 using AltaTix;
 
@@ -60,7 +60,7 @@ namespace ZalreNor
         /// </summary>
         /// <param name="sqlSession">The sql session</param>
         /// <param name="settings">The backup manager</param>
-        public ObjectHelper(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDirectBackupManager settings)
+        public ObjectHelper(RALNEREXSqlSessionWrapper sqlSession, CVSPDirectBackupManager settings)
         {
             // Only this constructor stores the session. Every database method needs a helper built
             // with it.
@@ -269,7 +269,7 @@ namespace ZalreNor
         /// <param name="dstDir">The backup directory for the given object</param>
         /// <param name="dataFileList">The list of files having serialized data for given object. This method will not copy the physical file, it only writes tho xml file.</param>
         /// <returns>true if success else false</returns>
-        protected virtual bool WriteSPObjectXml(string dstDir, List<RALNEREXFileInfo> dataFileList, List<string> fronEndFileList = null)
+        protected virtual bool WriteSPObjectXml(string dstDir, List<CVSPFileInfo> dataFileList, List<string> fronEndFileList = null)
         {
             // Data files are registered only after the manifest call; if it reports failure, none
             // of them is added.
@@ -279,7 +279,7 @@ namespace ZalreNor
                 return false;
             }
 
-            foreach (RALNEREXFileInfo fileInfo in dataFileList)
+            foreach (CVSPFileInfo fileInfo in dataFileList)
             {
                 BackupManager.AddFileToObject(dstDir, fileInfo);
             }
@@ -546,7 +546,7 @@ namespace ZalreNor
             return relativeUrl;
         }
 
-        protected RALNEREXDirectBackupManager BackupManager
+        protected CVSPDirectBackupManager BackupManager
         {
             get;
             set;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 
 namespace ZalreNor
 {
@@ -93,13 +93,13 @@ namespace ZalreNor
     public class RALNEREXDirectBackupObject
     {
         public string url;
-        public RALNEREXObjectType type = RALNEREXObjectType.Unknown;
+        public CVSPObjectType type = CVSPObjectType.Unknown;
         public string author;
         public string version;
         public string title;
         public ulong size;
         public string aclInfo;
-        public HashSet<RALNEREXFileInfo> files = new HashSet<RALNEREXFileInfo>();
+        public HashSet<CVSPFileInfo> files = new HashSet<CVSPFileInfo>();
         public DateTime timeCreated = DateTime.MinValue;
         public DateTime timeModified = DateTime.MinValue;
         public int modifiedById = 0;
@@ -125,7 +125,7 @@ namespace ZalreNor
             RALNEREXDirectBackupObject copy = (RALNEREXDirectBackupObject)rhs.MemberwiseClone();
 
             if (rhs.files != null)
-                copy.files = new HashSet<RALNEREXFileInfo>(rhs.files);
+                copy.files = new HashSet<CVSPFileInfo>(rhs.files);
             else
                 copy.files = null;
 

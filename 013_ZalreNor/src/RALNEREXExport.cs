@@ -5,7 +5,7 @@ using AltaTix;
 using System.Data;
 using System.Data.Sql;
 using System.Data.SqlClient;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 
 namespace ZalreNor
 {
@@ -18,7 +18,7 @@ namespace ZalreNor
     /// Builds the SQL session and also stores it on the backup manager, so the manager and this
     /// export share one session and the temporary tables created on it.
     /// </summary>
-    public RALNEREXExport(RALNEREXDirectBackupManager settings)
+    public RALNEREXExport(CVSPDirectBackupManager settings)
     {
       // Both fields end up holding the same object; assigning through the setter makes a null
       // settings argument throw NullReferenceException here.
@@ -62,15 +62,15 @@ namespace ZalreNor
       return true;
     }
     
-    private RALNEREXDirectBackupManager m_settings;
-    public RALNEREXDirectBackupManager BackupManager
+    private CVSPDirectBackupManager m_settings;
+    public CVSPDirectBackupManager BackupManager
     {
       get
       {
         // A missing manager is replaced by a default one, so this getter never returns null.
         if (m_settings == null)
         {
-          this.BackupManager = new RALNEREXDirectBackupManager();
+          this.BackupManager = new CVSPDirectBackupManager();
         }
         return m_settings;
       }
@@ -392,7 +392,7 @@ namespace ZalreNor
       this.BackupManager.RequirementsInfo.SerializeRequirements(this.BackupManager.ExportLocation);
 
       //  Add all non-object files to the export object manager (i.e. others not part of FarmId\WebAppId\DBId\** )
-      this.BackupManager.AddObject("", RALNEREXObjectType.EXPORT_SOURCE);
+      this.BackupManager.AddObject("", CVSPObjectType.EXPORT_SOURCE);
       // This listing runs after every writer above, so any .xml files they put in the export root
       // are included. Only the top level is searched, and directory names matching the pattern are
       // returned as well.

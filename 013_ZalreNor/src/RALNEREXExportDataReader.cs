@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using System.IO;
 
 using AltaTix;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 
 namespace ZalreNor
 {
@@ -115,7 +115,7 @@ namespace ZalreNor
             // value.
             error = false;
             bufferSize = 0;
-            return m_iConnector.Read(ref bufferSize, ref buffer);
+            return m_iConnector.Read(out bufferSize, ref buffer);
         }
     };
 
@@ -136,7 +136,7 @@ namespace ZalreNor
     /// </summary>
     class RALNEREXExportSQLReader : RALNEREXExportDataReader
     {
-        RALNEREXDataFileInfo m_fileInfo;
+        CVSPDataFileInfo m_fileInfo;
         RALNEREXSqlSessionWrapper m_sqlSession;
         SqlDataReader m_sqlDataReader = null;
         /// <summary>
@@ -144,7 +144,7 @@ namespace ZalreNor
         /// </summary>
         Int64 m_bytesRead = 0;
         
-        public RALNEREXExportSQLReader(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDataFileInfo fileInfo)
+        public RALNEREXExportSQLReader(RALNEREXSqlSessionWrapper sqlSession, CVSPDataFileInfo fileInfo)
         {
             m_sqlSession = sqlSession;
             m_fileInfo = fileInfo;
@@ -234,7 +234,7 @@ namespace ZalreNor
     /// </summary>
     class RALNEREXExportShreddedSQLReader : RALNEREXExportDataReader
     {
-        public RALNEREXExportShreddedSQLReader(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDataFileInfo fileInfo, string spVersion)
+        public RALNEREXExportShreddedSQLReader(RALNEREXSqlSessionWrapper sqlSession, CVSPDataFileInfo fileInfo, string spVersion)
         {
             ICobaltReader io2013Reader = null;
             

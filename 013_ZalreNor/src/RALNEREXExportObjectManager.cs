@@ -8,7 +8,7 @@ namespace ZalreNor
     using System.IO;
     using System.Xml.Linq;
 
-    using RALNEREXServerInterfaceNamespace;
+    using CVSPServerInterfaceNamespace;
     using AltaTix;
 
     /// <summary>
@@ -19,7 +19,7 @@ namespace ZalreNor
     public class RALNEREXExportObjectManager : IEnumerable
     {
         private RALNEREXSqlSessionWrapper m_sqlSession;
-        private RALNEREXDirectBackupManager m_Settings;
+        private CVSPDirectBackupManager m_Settings;
         private int m_currentExportObjectListIndex;
         private bool m_eof;
         private int m_lastExportObjectOrdinal = 0;
@@ -31,7 +31,7 @@ namespace ZalreNor
         private ListItemObjectHelper m_listItemHelper = null;
         private FolderObjectHelper m_folderHelper = null;
 
-        public RALNEREXExportObjectManager(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDirectBackupManager settings)
+        public RALNEREXExportObjectManager(RALNEREXSqlSessionWrapper sqlSession, CVSPDirectBackupManager settings)
         {
             m_sqlSession = sqlSession;
             m_Settings = settings;

@@ -4,7 +4,7 @@ namespace ZalreNor {
     using System.IO;
     using System.Reflection;
 
-    using RALNEREXServerInterfaceNamespace;
+    using CVSPServerInterfaceNamespace;
     using AltaTix;
 
     /// <summary>
@@ -12,10 +12,10 @@ namespace ZalreNor {
     /// file as each is exhausted.
     /// </summary>
     internal class RALNEREXExportReader {
-        private RALNEREXFileInfo[] m_fileList;
+        private CVSPFileInfo[] m_fileList;
         private int m_fileListIndex;
         private string m_fileName;
-        private RALNEREXBufferType m_fileBufferType;
+        private CVSPBufferType m_fileBufferType;
         private string m_fileBufferName;
         private RALNEREXSqlSessionWrapper m_sqlSession;
         private RALNEREXExportDataReader m_ExportReader = null;
@@ -27,7 +27,7 @@ namespace ZalreNor {
             this.m_spVersion = spVersion;
         }
 
-        public bool Open(List<RALNEREXFileInfo> files) {
+        public bool Open(List<CVSPFileInfo> files) {
             this.m_fileList = files.ToArray();
             return true;
         }
@@ -36,7 +36,7 @@ namespace ZalreNor {
             this.m_fileList = null;
             this.m_fileListIndex = 0;
             this.m_fileName = null;
-            this.m_fileBufferType = RALNEREXBufferType.None;
+            this.m_fileBufferType = CVSPBufferType.None;
         }
 
         public CMessageInfo GetLastExportReaderError() {
@@ -116,13 +116,13 @@ namespace ZalreNor {
 
                 if (this.m_fileListIndex >= this.m_fileList.Length)
                     return false;
-                RALNEREXFileInfo fileInfo = this.m_fileList[this.m_fileListIndex];
+                CVSPFileInfo fileInfo = this.m_fileList[this.m_fileListIndex];
                 this.m_fileName = fileInfo.FilePath;
                 this.m_fileBufferType = GetBufferTypeFromFileName(this.m_fileName);
 
                 // The index is not advanced for an unknown name, so a retry fails on the same
                 // file.
-                if (this.m_fileBufferType == RALNEREXBufferType.None) {
+                if (this.m_fileBufferType == CVSPBufferType.None) {
                     RALNEREXLogger.Error(funcname, "Unknown buffer type for {0}", this.m_fileName);
                     error = true;
                     return false;
@@ -132,11 +132,11 @@ namespace ZalreNor {
 
                 // Only the database reader is opened here, and its Open result decides success.
                 // The shredded and disk readers are returned unopened.
-                if (fileInfo.FileReadType == RALNEREXReadFileType.FromDatabase) {
+                if (fileInfo.FileReadType == CVSPReadFileType.SQLBlob) {
                     this.m_ExportReader = new RALNEREXExportSQLReader(this.m_sqlSession, fileInfo.DataFileInfo);
                     return this.m_ExportReader.Open();
                 }
-                else if (fileInfo.FileReadType == RALNEREXReadFileType.FromShreddedDatabase) {
+                else if (fileInfo.FileReadType == CVSPReadFileType.ShreddedSQLBlob) {
                     this.m_ExportReader = new RALNEREXExportShreddedSQLReader(this.m_sqlSession, fileInfo.DataFileInfo, m_spVersion);
                 }
                 else {
@@ -190,32 +190,32 @@ namespace ZalreNor {
         /// Matching is by suffix and ignores case, so any name ending in "Manifest.xml" is a
         /// manifest. A name matching none gives None, which OpenNextFile treats as an error.
         /// </summary>
-        private RALNEREXBufferType GetBufferTypeFromFileName(string fileName) {
+        private CVSPBufferType GetBufferTypeFromFileName(string fileName) {
             if (fileName.EndsWith(".dat", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.CData;
+                return CVSPBufferType.Data;
             if (fileName.EndsWith(".log", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.Log;
+                return CVSPBufferType.Log;
             if (fileName.EndsWith("Manifest.xml", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.Manifest;
+                return CVSPBufferType.ManifestXML;
             if (fileName.EndsWith("ExportSettings.xml", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.ExportSettings;
+                return CVSPBufferType.ExportSettingsXML;
             if (fileName.EndsWith("Requirements.xml", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.Requirements;
+                return CVSPBufferType.RequirementsXML;
             if (fileName.EndsWith("RootObjectMap.xml", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.RootMap;
+                return CVSPBufferType.RootObjectMapXML;
             if (fileName.EndsWith("SystemData.xml", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.SystemData;
+                return CVSPBufferType.SystemDataXML;
             if (fileName.EndsWith("UserGroup.xml", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.UserGroups;
+                return CVSPBufferType.UserGroupXML;
             if (fileName.EndsWith("ViewFormsList.xml", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.ViewFormsList;
+                return CVSPBufferType.ViewFormsListXML;
             if (fileName.EndsWith("LookupListMap.xml", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.LookupListMap;
+                return CVSPBufferType.LookupListMapXML;
             if (fileName.EndsWith("ListUniquePermissions.xml", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.ListUniquePermissions;
+                return CVSPBufferType.ListUniquePermissionsXML;
             if (fileName.EndsWith("Manifest_temp.xml", StringComparison.OrdinalIgnoreCase))
-                return RALNEREXBufferType.ManifestTemp;
-            return RALNEREXBufferType.None;
+                return CVSPBufferType.ManifestTempXML;
+            return CVSPBufferType.None;
         }
     }
 }

@@ -27,7 +27,7 @@ namespace ZalreNor
     /// </summary>
     public struct RALNEREXExportedSiteInfo
     {
-        public RALNEREXDirectBackupManager backupManager;
+        public CVSPDirectBackupManager backupManager;
         public string exportObjectMetadata;
     }
 

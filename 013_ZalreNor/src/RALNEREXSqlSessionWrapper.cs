@@ -6,7 +6,7 @@ namespace ZalreNor
     using System.Data;
 
     using AltaTix;
-    using RALNEREXServerInterfaceNamespace;
+    using CVSPServerInterfaceNamespace;
     using ValleDex;
 
     public class RALNEREXSqlSessionWrapper
@@ -38,7 +38,7 @@ namespace ZalreNor
             m_SqlWrapper = new ObriRix(DatabaseName, databaseServer);
 
             int timeOut = 1; 
-            RALNEREXRegistry.GetSqlTimeoutForDDA(out timeOut);
+            CVSPRegistry.GetSqlTimeoutForDDA(ref timeOut);
             RALNEREXLogger.debug("SQL Command Timeout - {0} minute(s)", timeOut);
             // The registry value is in minutes, so 5 gives 300 seconds.
             m_sqlCommandTimeout = timeOut * 60;
@@ -126,7 +126,7 @@ namespace ZalreNor
 
         }
 
-        public bool InitializeFileInfoFor2013(ref RALNEREXDataFileInfo fileInfo, Guid guid, int internalVersion)
+        public bool InitializeFileInfoFor2013(ref CVSPDataFileInfo fileInfo, Guid guid, int internalVersion)
         {
             return fileInfo.Initialize2013(m_SqlWrapper, DatabaseName,m_databaseServer, guid, internalVersion);
         }

@@ -107,7 +107,7 @@ namespace ZalreNor
             const string MethodSignature = "SerializeRequirements";
             try
             {
-                XElement rootXml = RALNEREXExportNameSpaces.CreateRequirementsNode("Requirements");
+                XElement rootXml = CVSPExportNameSpaces.CreateRequirementsNode("Requirements");
                 // With no requirements the file still holds an empty Requirements root.
                 foreach (Requirement req in _requirements.Values)
                 {
@@ -117,7 +117,7 @@ namespace ZalreNor
                         // it in the output with only the attributes added so far. The loop then
                         // continues with the next requirement.
                         XElement newReqNode =
-                        RALNEREXExportNameSpaces.CreateRequirementsNode("Requirement");
+                        CVSPExportNameSpaces.CreateRequirementsNode("Requirement");
                         rootXml.Add(newReqNode);
 
                         newReqNode.Add(new XAttribute("Type", req.Type));

@@ -9,7 +9,7 @@ using System.IO;
 using Microsoft.SqlServer.Server;
 
 using ValleDex;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using LannoLin;
 using AltaTix;
 using DalriNia;
@@ -32,7 +32,7 @@ namespace ZalreNor
 
         #region Initializations
 
-        public RoleAssignmentsObjectHelper(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDirectBackupManager settings)
+        public RoleAssignmentsObjectHelper(RALNEREXSqlSessionWrapper sqlSession, CVSPDirectBackupManager settings)
             : base(sqlSession, settings)
         {
             this.SQLSession = sqlSession;

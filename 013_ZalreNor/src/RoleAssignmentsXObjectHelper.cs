@@ -8,7 +8,7 @@ using System.IO;
 using Microsoft.SqlServer.Server;
 
 using ValleDex;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using LannoLin;
 using AltaTix;
 using DalriNia;
@@ -31,7 +31,7 @@ namespace ZalreNor
 
         #region Initializations
 
-        public RoleAssignmentsXObjectHelper(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDirectBackupManager settings)
+        public RoleAssignmentsXObjectHelper(RALNEREXSqlSessionWrapper sqlSession, CVSPDirectBackupManager settings)
             : base(sqlSession, settings)
         {
             this.SQLSession = sqlSession;

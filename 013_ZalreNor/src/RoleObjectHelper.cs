@@ -7,7 +7,7 @@ using System.Globalization;
 using Microsoft.SqlServer.Server;
 
 using ValleDex;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using LannoLin;
 using AltaTix;
 
@@ -28,7 +28,7 @@ namespace ZalreNor
 
         #region Initializations
 
-        public RoleObjectHelper(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDirectBackupManager settings)
+        public RoleObjectHelper(RALNEREXSqlSessionWrapper sqlSession, CVSPDirectBackupManager settings)
             : base(sqlSession, settings)
         {
             this.SQLSession = sqlSession;

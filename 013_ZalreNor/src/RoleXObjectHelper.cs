@@ -7,7 +7,7 @@ using System.Globalization;
 using Microsoft.SqlServer.Server;
 
 using ValleDex;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using LannoLin;
 using AltaTix;
 
@@ -30,7 +30,7 @@ namespace ZalreNor
         #endregion
         #region Initializations
         
-        public RoleXObjectHelper(RALNEREXSqlSessionWrapper sqlSession, RALNEREXDirectBackupManager settings)
+        public RoleXObjectHelper(RALNEREXSqlSessionWrapper sqlSession, CVSPDirectBackupManager settings)
             : base(sqlSession, settings)
         {
             this.SQLSession = sqlSession;

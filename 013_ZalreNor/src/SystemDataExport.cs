@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Data;
 using System.Data.SqlClient;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using AltaTix;
 using ZenriVio;
 

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Xml;
 using System.Xml.Linq;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using AltaTix;
 
 namespace ZalreNor
@@ -27,10 +27,10 @@ namespace ZalreNor
         int m_curGroupId = -1;
 
         readonly XNamespace K_USERGROPMAP_XMLNS = "urn:deployment-usergroupmap-schema";
-        readonly Dictionary<string, RALNEREXSecurityObject> m_userObjects = new Dictionary<string, RALNEREXSecurityObject>();
+        readonly Dictionary<string, CVSPSecurityObject> m_userObjects = new Dictionary<string, CVSPSecurityObject>();
 
         public UserGroupExport(RALNEREXSqlSessionWrapper sqlSession, Guid siteId, string fileLocation,
-            Dictionary<string, RALNEREXSecurityObject> userMap)
+            Dictionary<string, CVSPSecurityObject> userMap)
         {            
             m_sqlSession = sqlSession;
             m_siteId = siteId;
@@ -41,7 +41,7 @@ namespace ZalreNor
             // Add throws if the key already exists, so passing the same map to a second instance
             // fails.
             m_userObjects.Add("1073741823",
-                new RALNEREXSecurityObject("SHAREPOINT\\system", ""));
+                new CVSPSecurityObject("SHAREPOINT\\system", ""));
             
         }
 
@@ -98,7 +98,7 @@ namespace ZalreNor
                             // get SID
                             string strSID = "";
                             BraleNex.ConvertToSID(userSID, userLogin.Contains("|"), ref strSID);
-                            RALNEREXSecurityObject secObj = new RALNEREXSecurityObject(userLogin, strSID);
+                            CVSPSecurityObject secObj = new CVSPSecurityObject(userLogin, strSID);
                             RALNEREXLogger.debugLow("Parsing User Info {0} - {1}", userLogin, strSID);
                             // The key is the id GetUserXmlNode has just stored for this row, and
                             // existing entries are kept.

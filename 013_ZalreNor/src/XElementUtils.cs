@@ -10,7 +10,7 @@ namespace ZalreNor
         /// becomes "" and DBNull adds its own string form. Adding a name the element already has
         /// throws.
         /// </summary>
-        public static void AddXAttribute(XElement spNode, string name, object value, bool forceAdd = false)
+        public static void AddXAttribute(this XElement spNode, string name, object value, bool forceAdd = false)
         {
             if (value != null && value != DBNull.Value && !string.IsNullOrEmpty(value.ToString()))
                 spNode.Add(new XAttribute(name, value.ToString()));
@@ -33,7 +33,7 @@ namespace ZalreNor
                 spNode.Add(new XAttribute(name, dt.ToString("s")));
         }
 
-        public static void AddXAttributeBool(XElement spNode, string name, int value)
+        public static void AddXAttributeBool(this XElement spNode, string name, int value)
         {
             // Any nonzero value, including negatives, becomes "true".
             string sVal = value == 0 ? "false" : "true";
@@ -42,7 +42,7 @@ namespace ZalreNor
 
         }
 
-        public static void AddXAttributeBool(XElement spNode, string name, bool bVal)
+        public static void AddXAttributeBool(this XElement spNode, string name, bool bVal)
         {
             string sVal = bVal ? "true" : "false";
             spNode.Add(new XAttribute(name, sVal));

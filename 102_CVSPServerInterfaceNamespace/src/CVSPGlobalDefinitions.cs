@@ -690,6 +690,11 @@ namespace CVSPServerInterfaceNamespace
         ProjectOnlineTasksFolder = 4002,
         ProjectOnlineTask = 4003,
         ProjectOnlineLinkFolder = 4004,
+        // kinds of the direct-DB document server (013_ZalreNor)
+        SPItem = 5000,          // a subclient content item: PreBackup exports it
+        SPSolutionGallery,      // never replaces a type already set (CVSPDirectBackupManager.UpdateSPObjectType)
+        BE_OBJ_MYSITE,          // "\MB": the My Site root (RALNEREXObject.GetSPObjectFromXml)
+        EXPORT_SOURCE,          // the export package's own files: Manifest.xml, Requirements.xml ... (RALNEREXExport)
         Last = 10000
     };
 

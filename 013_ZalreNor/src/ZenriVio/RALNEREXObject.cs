@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using RALNEREXServerInterfaceNamespace;
+using CVSPServerInterfaceNamespace;
 using AltaTix;
 using RALNEREXXmlManagedMsgNamespace;
 using EVGuiMsg;
@@ -32,7 +32,7 @@ namespace ZenriVio
         public string sSiteCollectionUrl = "";  //Absolute url of the site on which object resides
         public string sWebUrl = "";             //Absolute url of the web on which object resides
 
-        public RALNEREXObjectType ObjType = RALNEREXObjectType.BE_OBJ_UNKNOWN;       //Object type of the sp object
+        public CVSPObjectType ObjType = CVSPObjectType.Unknown;       //Object type of the sp object
         public string sObjDescription = "";
         public string conentDbName = "";        //SQL database name
         public string objectId = "";
@@ -58,7 +58,7 @@ namespace ZenriVio
         /// <param name="inWebUrl">Absolute path of the web which contains the object</param>
         /// <param name="inObjType">SPObject type</param>
         public RALNEREXObject(string inFullPath, string inRelPath, string inWebAppUrl,
-                              string inSiteCollUrl, string inWebUrl,string inContentPath, RALNEREXObjectType inObjType)
+                              string inSiteCollUrl, string inWebUrl,string inContentPath, CVSPObjectType inObjType)
         {
             // Only the seven arguments are stored. Content database, ids, staged location and
             // instance stay empty until the caller sets them.
@@ -74,18 +74,18 @@ namespace ZenriVio
         /// <summary>
         /// Convert string to type
         /// </summary>
-        public static RALNEREXObjectType GetObjType(string objTypeStr)
+        public static CVSPObjectType GetObjType(string objTypeStr)
         {
             // Null, non-numeric or out-of-range input for int.Parse gives BE_OBJ_UNKNOWN. An
             // integer with no matching enum member is still cast through unchanged.
-            RALNEREXObjectType objType = RALNEREXObjectType.BE_OBJ_UNKNOWN;
+            CVSPObjectType objType = CVSPObjectType.Unknown;
             try
             {
-                objType = (RALNEREXObjectType)int.Parse(objTypeStr);
+                objType = (CVSPObjectType)int.Parse(objTypeStr);
             }
             catch
             {
-                objType = RALNEREXObjectType.BE_OBJ_UNKNOWN;
+                objType = CVSPObjectType.Unknown;
             }
             return objType;
         }
@@ -100,7 +100,7 @@ namespace ZenriVio
             if (xml == "\\MB" || string.IsNullOrEmpty(xml))
             {
                 spObject = new RALNEREXObject();
-                spObject.ObjType = RALNEREXObjectType.BE_OBJ_MYSITE;
+                spObject.ObjType = CVSPObjectType.BE_OBJ_MYSITE;
                 spObject.sRelativePath = "\\MB";
                 spObject.sContentPath = new RALNEREXPath("\\MB");
                 return true;
@@ -124,7 +124,7 @@ namespace ZenriVio
                 string objectId = "";
                 string stagedLocation = "";
                 string databaseInstance = "";
-                RALNEREXObjectType srcType = RALNEREXObjectType.BE_OBJ_UNKNOWN;
+                CVSPObjectType srcType = CVSPObjectType.Unknown;
                 if (!string.IsNullOrEmpty(siteDetails.fullPath))
                 {
                     // Only full and web paths have their trailing '/' stripped, so "/webs/test/"
@@ -178,7 +178,7 @@ namespace ZenriVio
 		        }
 
                 // The integer is cast without checking it against the enum.
-                srcType = (RALNEREXObjectType)siteDetails.objectType;
+                srcType = (CVSPObjectType)siteDetails.objectType;
                 spObject = new RALNEREXObject(fullPath, relativePath, webAppPath, siteCollection, webPath, contentPath, srcType);
                 spObject.conentDbName = contentDbName;
                 spObject.siteId = siteId;
@@ -242,7 +242,7 @@ namespace ZenriVio
         }
 
         //Copies the web app, site collection, web details and appends web paths.
-        public RALNEREXObject Copy(RALNEREXObjectType objType, string subPath)
+        public RALNEREXObject Copy(CVSPObjectType objType, string subPath)
         {
             // Ids, content database, staged location and instance are not carried over and stay
             // empty on the copy.

@@ -1173,7 +1173,8 @@ namespace CVSPComUtilsNamespace
         RestoreLatestVersionOnly,
         IsRestore,
         CurrentObjUrl,
-        CurrentObjTitle
+        CurrentObjTitle,
+        PreserveSnapshot
     }
 
     /// <summary>

@@ -175,5 +175,92 @@ namespace AltaTix
                 return File.Exists(file) ? Assembly.LoadFrom(file) : null;
             };
         }
-    }
+    
+        // ---- called by 013_ZalreNor (the direct-DB document server and its export writer) ----
+
+        /// <summary>Deletes the staged files with the given extension in folder (and its subfolders when recursive).
+        /// A missing folder is nothing to clean.</summary>
+        public static bool CleanStagedFolder(string folder, string extension, bool recursive)
+        {
+            if (!Directory.Exists(folder))
+                return true;
+            foreach (string file in Directory.GetFiles(folder, "*" + extension, recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly))
+                File.Delete(file);
+            return true;
+        }
+
+        /// <summary>Bytes as "0x" and upper-case hex: { 0x01, 0xAB } gives "0x01AB"; null gives "".</summary>
+        public static string ConvertByteArrayToString(byte[] bytes)
+        {
+            return bytes == null ? "" : "0x" + BitConverter.ToString(bytes).Replace("-", "");
+        }
+
+        /// <summary>The last part of name after separator, once the trailing trimChars are cut: "a\b\c.aspx" gives "c.aspx".</summary>
+        public static string GetChildName(string name, char separator, char[] trimChars)
+        {
+            string trimmed = name.TrimEnd(trimChars);
+            return trimmed.Substring(trimmed.LastIndexOf(separator) + 1);
+        }
+
+        /// <summary>Cuts a staging path that passes the Windows path limit (248 characters for a folder, 260 for a
+        /// file, less reservedLength) down to it; true when it was cut.</summary>
+        public static bool TrimPath(ref string path, int reservedLength, bool isFile)
+        {
+            int limit = (isFile ? 260 : 248) - reservedLength;
+            if (path == null || path.Length <= limit)
+                return false;
+            path = path.Substring(0, limit).TrimEnd('\\', ' ', '.');
+            return true;
+        }
+
+        /// <summary>Creates the staging folder dir (its path cut to the limit first, see TrimPath).</summary>
+        public static bool CreateDirectory(ref string dir, bool deleteExisting)
+        {
+            TrimPath(ref dir, 0, false);
+            return CreatePath(dir, deleteExisting);
+        }
+
+        /// <summary>A SharePoint change token "version;scope;scopeId;ticks;changeNumber": its time (field 4, UTC ticks).</summary>
+        public static bool ParseChangeTokenReferenceTime(string changeToken, out DateTime time)
+        {
+            time = DateTime.MinValue;
+            string[] parts = (changeToken ?? "").Split(';');
+            long ticks;
+            if (parts.Length < 5 || !long.TryParse(parts[3], out ticks) || ticks < 0 || ticks > DateTime.MaxValue.Ticks)
+                return false;
+            time = new DateTime(ticks, DateTimeKind.Utc);
+            return true;
+        }
+
+        /// <summary>The change token an export starts from: none for a full backup (backup type 1), else the
+        /// token the indexing phase recorded.</summary>
+        public static string ExtractChangeToken(string indexingChangeToken, int backupType)
+        {
+            return backupType == 1 || indexingChangeToken == null ? "" : indexingChangeToken;
+        }
+
+        /// <summary>The change token kept for the next backup: the one the export ended at, else the indexing one.</summary>
+        public static string FormatChangeToken(string indexingChangeToken, string exportChangeToken, int backupType)
+        {
+            return String.IsNullOrEmpty(exportChangeToken) ? (indexingChangeToken ?? "") : exportChangeToken;
+        }
+
+        /// <summary>A user's SID column (Base64) as "S-1-5-..."; claims users (isClaims) and values that are no
+        /// Windows SID keep the Base64 text.</summary>
+        public static bool ConvertToSID(string base64Sid, bool isClaims, ref string sid)
+        {
+            sid = base64Sid;
+            if (isClaims || String.IsNullOrEmpty(base64Sid))
+                return false;
+            try
+            {
+                sid = new System.Security.Principal.SecurityIdentifier(Convert.FromBase64String(base64Sid), 0).Value;
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+}
 }
