@@ -451,7 +451,7 @@ namespace SQLiDAMsg {
                     break;
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UInt32, 3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UInt64, 3355, false, false);
                     }
                     break;
                 case 6:
@@ -459,7 +459,7 @@ namespace SQLiDAMsg {
                         return new XmlManagedMsg.Fdef("reservedOption1", XmlManagedMsg.PrimitiveType.String, 9319956, false, false);
                     }
                     if ((fieldId == 2503546)) {
-                        return new XmlManagedMsg.Fdef("systemDbFlags", XmlManagedMsg.PrimitiveType.UInt32, 2503546, false, false);
+                        return new XmlManagedMsg.Fdef("systemDbFlags", XmlManagedMsg.PrimitiveType.UInt64, 2503546, false, false);
                     }
                     break;
                 case 7:
@@ -498,9 +498,9 @@ namespace SQLiDAMsg {
             ret.Add(new XmlManagedMsg.Fdef("reservedOption4", XmlManagedMsg.PrimitiveType.Int32, 9319959, false, false));
             ret.Add(new XmlManagedMsg.Fdef("maxSize", XmlManagedMsg.PrimitiveType.Int64, 5220229, false, false));
             ret.Add(new XmlManagedMsg.Fdef("reservedOption1", XmlManagedMsg.PrimitiveType.String, 9319956, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UInt32, 3355, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UInt64, 3355, false, false));
             ret.Add(new XmlManagedMsg.Fdef("reservedOption2", XmlManagedMsg.PrimitiveType.String, 9319957, false, false));
-            ret.Add(new XmlManagedMsg.Fdef("systemDbFlags", XmlManagedMsg.PrimitiveType.UInt32, 2503546, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("systemDbFlags", XmlManagedMsg.PrimitiveType.UInt64, 2503546, false, false));
             return ret;
         }
         

@@ -154,12 +154,12 @@ namespace SQLiDAMsg {
                     if((fieldId == 8388851L)) {
                         // LONG must match the long properties, since setFieldValue unboxes to
                         // long.
-                        return new Fdef("startingOffset", PrimitiveType.LONG, 8388851u, isArray: false, isMap: false);
+                        return new Fdef("startingOffset", PrimitiveType.LONG, 8388851u,  false,  false);
                     }
                     break;
                 case 4:
                     if((fieldId == 1597104L)) {
-                        return new Fdef("extentLength", PrimitiveType.LONG, 1597104u, isArray: false, isMap: false);
+                        return new Fdef("extentLength", PrimitiveType.LONG, 1597104u,  false,  false);
                     }
                     break;
             }
@@ -173,9 +173,9 @@ namespace SQLiDAMsg {
         public override List<Fdef> getAllFields() {
             List<Fdef> fdeflist = base.getAllFields();
 
-            fdeflist.Add(new Fdef("startingOffset", PrimitiveType.LONG, 8388851u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("startingOffset", PrimitiveType.LONG, 8388851u,  false,  false));
 
-            fdeflist.Add(new Fdef("extentLength", PrimitiveType.LONG, 1597104u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("extentLength", PrimitiveType.LONG, 1597104u,  false,  false));
 
             return fdeflist;
         }

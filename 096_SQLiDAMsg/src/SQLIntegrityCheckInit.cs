@@ -560,7 +560,7 @@ namespace SQLiDAMsg {
             case 2: {
                 if (fieldId == 9745692) { return new Fdef("unused2", PrimitiveType.UInt64, 9745692, false, false); }
                 else if (fieldId == 15152202) { return new Fdef("srcClientId", PrimitiveType.UInt64, 15152202, false, false); }
-                else if (fieldId == 633272) { return new Fdef("jobId", PrimitiveType.UInt32, 633272, false, false); }
+                else if (fieldId == 633272) { return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false); }
                 else if (fieldId == 7376482) { return new Fdef("majorNumber", PrimitiveType.UInt64, 7376482, false, false); }
                 break;
             }
@@ -613,7 +613,7 @@ namespace SQLiDAMsg {
             retVal.Add(new Fdef("userid", PrimitiveType.String, 2830886, false, false));
             retVal.Add(new Fdef("unused1", PrimitiveType.UInt64, 9745691, false, false));
             retVal.Add(new Fdef("strReserved1", PrimitiveType.String, 2663128, false, false));
-            retVal.Add(new Fdef("jobId", PrimitiveType.UInt32, 633272, false, false));
+            retVal.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
             retVal.Add(new Fdef("strReserved2", PrimitiveType.String, 2663129, false, false));
             retVal.Add(new Fdef("majorNumber", PrimitiveType.UInt64, 7376482, false, false));
             retVal.Add(new Fdef("password", PrimitiveType.String, 9026203, false, false));

@@ -117,7 +117,7 @@ namespace SQLiDAMsg {
                     if((fieldId == 4841394L)) {
                         // MESSAGE means the value is a SQLLunInfo object rather than a primitive,
                         // matching the cast in setFieldValue.
-                        return new Fdef("LUN_INFORMATION", PrimitiveType.MESSAGE, 4841394u, isArray: false, isMap: false);
+                        return new Fdef("LUN_INFORMATION", PrimitiveType.MESSAGE, 4841394u,  false,  false);
                     }
                     break;
             }
@@ -129,7 +129,7 @@ namespace SQLiDAMsg {
             List<Fdef> fdeflist = base.getAllFields();
 
             // Base fields come first, then LUN_INFORMATION.
-            fdeflist.Add(new Fdef("LUN_INFORMATION", PrimitiveType.MESSAGE, 4841394u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("LUN_INFORMATION", PrimitiveType.MESSAGE, 4841394u,  false,  false));
 
             return fdeflist;
         }

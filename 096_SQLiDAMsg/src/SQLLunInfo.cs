@@ -492,49 +492,49 @@ namespace SQLiDAMsg {
                         // The same id appears as a long in ProtoMember, as a uint here and as an
                         // int in getNameToFieldId. Every id in this class is below int.MaxValue,
                         // so all three forms hold the same number.
-                        return new Fdef("productId", PrimitiveType.STRING, 5133930u, isArray: false, isMap: false);
+                        return new Fdef("productId", PrimitiveType.STRING, 5133930u,  false,  false);
                     }
                     break;
                 case 3:
                     if((fieldId == 16678493L)) {
-                        return new Fdef("serialNumber", PrimitiveType.STRING, 16678493u, isArray: false, isMap: false);
+                        return new Fdef("serialNumber", PrimitiveType.STRING, 16678493u,  false,  false);
                     }
                     break;
                 case 5:
                     if((fieldId == 687235L)) {
-                        return new Fdef("vendorId", PrimitiveType.STRING, 687235u, isArray: false, isMap: false);
+                        return new Fdef("vendorId", PrimitiveType.STRING, 687235u,  false,  false);
                     }
                     break;
                 case 6:
                     if((fieldId == 9438896L)) {
-                        return new Fdef("deviceType", PrimitiveType.INT, 9438896u, isArray: false, isMap: false);
+                        return new Fdef("deviceType", PrimitiveType.INT, 9438896u,  false,  false);
                     }
 
                     if((fieldId == 13984156L)) {
-                        return new Fdef("commandQueueing", PrimitiveType.STRING, 13984156u, isArray: false, isMap: false);
+                        return new Fdef("commandQueueing", PrimitiveType.STRING, 13984156u,  false,  false);
                     }
                     break;
                 case 7:
                     if((fieldId == 6340007L)) {
-                        return new Fdef("deviceTypeModifier", PrimitiveType.INT, 6340007u, isArray: false, isMap: false);
+                        return new Fdef("deviceTypeModifier", PrimitiveType.INT, 6340007u,  false,  false);
                     }
                     break;
                 case 8:
                     if((fieldId == 4604378L)) {
-                        return new Fdef("busType", PrimitiveType.STRING, 4604378u, isArray: false, isMap: false);
+                        return new Fdef("busType", PrimitiveType.STRING, 4604378u,  false,  false);
                     }
 
                     if((fieldId == 1597028L)) {
-                        return new Fdef("deviceIdentification", PrimitiveType.STRING, 1597028u, isArray: false, isMap: false);
+                        return new Fdef("deviceIdentification", PrimitiveType.STRING, 1597028u,  false,  false);
                     }
 
                     if((fieldId == 3443178L)) {
-                        return new Fdef("productRevision", PrimitiveType.STRING, 3443178u, isArray: false, isMap: false);
+                        return new Fdef("productRevision", PrimitiveType.STRING, 3443178u,  false,  false);
                     }
                     break;
                 case 9:
                     if((fieldId == 15313819L)) {
-                        return new Fdef("diskSignature", PrimitiveType.STRING, 15313819u, isArray: false, isMap: false);
+                        return new Fdef("diskSignature", PrimitiveType.STRING, 15313819u,  false,  false);
                     }
                     break;
             }
@@ -549,25 +549,25 @@ namespace SQLiDAMsg {
         public override List<Fdef> getAllFields() {
             List<Fdef> fdeflist = base.getAllFields();
 
-            fdeflist.Add(new Fdef("deviceType", PrimitiveType.INT, 9438896u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("deviceType", PrimitiveType.INT, 9438896u,  false,  false));
 
-            fdeflist.Add(new Fdef("diskSignature", PrimitiveType.STRING, 15313819u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("diskSignature", PrimitiveType.STRING, 15313819u,  false,  false));
 
-            fdeflist.Add(new Fdef("serialNumber", PrimitiveType.STRING, 16678493u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("serialNumber", PrimitiveType.STRING, 16678493u,  false,  false));
 
-            fdeflist.Add(new Fdef("productId", PrimitiveType.STRING, 5133930u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("productId", PrimitiveType.STRING, 5133930u,  false,  false));
 
-            fdeflist.Add(new Fdef("deviceTypeModifier", PrimitiveType.INT, 6340007u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("deviceTypeModifier", PrimitiveType.INT, 6340007u,  false,  false));
 
-            fdeflist.Add(new Fdef("commandQueueing", PrimitiveType.STRING, 13984156u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("commandQueueing", PrimitiveType.STRING, 13984156u,  false,  false));
 
-            fdeflist.Add(new Fdef("vendorId", PrimitiveType.STRING, 687235u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("vendorId", PrimitiveType.STRING, 687235u,  false,  false));
 
-            fdeflist.Add(new Fdef("busType", PrimitiveType.STRING, 4604378u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("busType", PrimitiveType.STRING, 4604378u,  false,  false));
 
-            fdeflist.Add(new Fdef("deviceIdentification", PrimitiveType.STRING, 1597028u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("deviceIdentification", PrimitiveType.STRING, 1597028u,  false,  false));
 
-            fdeflist.Add(new Fdef("productRevision", PrimitiveType.STRING, 3443178u, isArray: false, isMap: false));
+            fdeflist.Add(new Fdef("productRevision", PrimitiveType.STRING, 3443178u,  false,  false));
 
             return fdeflist;
         }

@@ -674,8 +674,7 @@ public class SqlUpdateBkpResp : ProcessingInfoBase {
 
     /// <summary>
     /// backupTime and instanceId are ulong, so their values must arrive as a boxed ulong. A boxed
-    /// long throws InvalidCastException on unboxing, even though the field definitions describe
-    /// them as t_long.
+    /// long throws InvalidCastException on unboxing.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
         switch ((fieldId % 10)) {
@@ -757,14 +756,12 @@ public class SqlUpdateBkpResp : ProcessingInfoBase {
                     return new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.t_std_string, 3050537, false, false);
                 }
                 if ((fieldId == 5475247)) {
-                    // The ulong fields backupTime and instanceId are described to the serializer
-                    // as t_long.
-                    return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.t_long, 5475247, false, false);
+                    return new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.ulong_, 5475247, false, false);
                 }
                 break;
             case 8:
                 if ((fieldId == 12831888)) {
-                    return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.t_long, 12831888, false, false);
+                    return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ulong_, 12831888, false, false);
                 }
                 break;
         }
@@ -776,9 +773,9 @@ public class SqlUpdateBkpResp : ProcessingInfoBase {
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
         allFields.Add(new XmlManagedMsg.Fdef("lastLsn", XmlManagedMsg.PrimitiveType.t_std_string, 3246417, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.t_long, 12831888, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.ulong_, 12831888, false, false));
         allFields.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.t_std_string, 3050537, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.t_long, 5475247, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("backupTime", XmlManagedMsg.PrimitiveType.ulong_, 5475247, false, false));
         return allFields;
     }    
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

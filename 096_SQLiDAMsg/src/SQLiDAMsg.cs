@@ -28,6 +28,7 @@ namespace SQLiDAMsg {
         }
     }
 
+#if SQLIDAMSG_SECOND_COPIES // DBFileGroup and SQLTunableParameters: fuller copies built from DBFileGroup.cs, SQLTunableParameters.cs
     [System.Xml.Serialization.XmlRootAttribute("SQLiDA_DBFileGroup", Namespace="", IsNullable=false)]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [XmlManagedMsg.ProtoContract]
@@ -575,6 +576,7 @@ namespace SQLiDAMsg {
             return null;
         }
     }
+#endif
 
     [System.Serializable]
     [XmlManagedMsg.ProtoContract]

@@ -383,7 +383,7 @@ namespace SQLiDAMsg {
                     return new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160u, false, false);
                 }
                 if ((fieldId == 14077680)) {
-                    return new XmlManagedMsg.Fdef("copyOnlyFull", XmlManagedMsg.PrimitiveType.UInt32, 14077680u, false, false);
+                    return new XmlManagedMsg.Fdef("copyOnlyFull", XmlManagedMsg.PrimitiveType.Int32, 14077680u, false, false);
                 }
                 if ((fieldId == 12346210)) {
                     return new XmlManagedMsg.Fdef("diskCaching", XmlManagedMsg.PrimitiveType.Boolean, 12346210u, false, false);
@@ -391,7 +391,7 @@ namespace SQLiDAMsg {
                 break;
                 case 2:
                 if ((fieldId == 633272)) {
-                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt32, 633272u, false, false);
+                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int32, 633272u, false, false);
                 }
                 break;
                 case 4:
@@ -417,10 +417,10 @@ namespace SQLiDAMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = base.getAllFields();
-            list.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt32, 633272u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int32, 633272u, false, false));
             list.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UInt64, 12831888u, false, false));
             list.Add(new XmlManagedMsg.Fdef("instanceName", XmlManagedMsg.PrimitiveType.String, 340160u, false, false));
-            list.Add(new XmlManagedMsg.Fdef("copyOnlyFull", XmlManagedMsg.PrimitiveType.UInt32, 14077680u, false, false));
+            list.Add(new XmlManagedMsg.Fdef("copyOnlyFull", XmlManagedMsg.PrimitiveType.Int32, 14077680u, false, false));
             list.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.UInt64, 9142044u, false, false));
             list.Add(new XmlManagedMsg.Fdef("diskCaching", XmlManagedMsg.PrimitiveType.Boolean, 12346210u, false, false));
             list.Add(new XmlManagedMsg.Fdef("databases", XmlManagedMsg.PrimitiveType.String, 7937624u, true, false));
