@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using System.Xml.Linq;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using EvTaskCLROrch;
 using EvTaskCLR;
 
 namespace TMDBLinq

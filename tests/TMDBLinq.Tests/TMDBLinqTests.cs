@@ -1,0 +1,69 @@
+using System;
+using System.Data;
+using System.Data.Linq;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using TMDBLinq;
+using Xunit;
+
+public class TMDBLinqTests
+{
+    // No SQL Server here: fix the provider's dialect so GetCommand translates without opening the connection.
+    static T Offline<T>(T c) where T : DataContext
+    {
+        var p = typeof(DataContext).GetProperty("Provider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c);
+        var f = p.GetType().GetField("mode", BindingFlags.NonPublic | BindingFlags.Instance);
+        f.SetValue(p, Enum.Parse(f.FieldType, "Sql2008"));
+        return c;
+    }
+
+    [Fact]
+    public void TMDataContext_TranslatesShareUserQuery()
+    {
+        var db = Offline(new TMDataContext(new SqlConnection()));
+        var ids = new[] { 3, 7 };
+        var q = from u in db.UMUsers where ids.Contains(u.id)
+                join p in db.UMDSProviders on u.umDSproviderId equals p.id
+                select new { u.login, p.domainName };
+        var sql = db.GetCommand(q).CommandText;
+        Assert.Contains("FROM [dbo].[UMUsers] AS [t0]", sql);
+        Assert.Contains("INNER JOIN [dbo].[UMDSProviders] AS [t1] ON [t0].[umDSproviderId] = [t1].[id]", sql);
+        Assert.Contains("WHERE [t0].[id] IN (@p0, @p1)", sql);
+        Assert.Equal(ConnectionState.Closed, db.Connection.State);
+    }
+
+    [Fact]
+    public void TMDataContext_MapsTablesAndProcedures()
+    {
+        var m = new TMDataContext(new SqlConnection()).Mapping;
+        Assert.Equal(62, m.GetTables().Count());
+        Assert.Equal(270, m.GetFunctions().Count());
+        var fn = m.GetFunction(typeof(TMDataContext).GetMethod("AppGetCommservEvents"));
+        Assert.Equal("dbo.AppGetCommservEvents", fn.MappedName);
+        Assert.Equal(typeof(AppGetDorneniaEventsResult), fn.ResultRowTypes.Single().Type);
+        Assert.Equal(14, fn.Parameters.Count);
+    }
+
+    [Fact]
+    public void AppServerDataContext_TranslatesSmartFolderQuery()
+    {
+        var db = Offline(new AppServerDataContext(new SqlConnection()));
+        var sql = db.GetCommand(db.App_SmartFolders.Where(f => f.ownerId == 5 && f.folderType == 2).Select(f => f.name)).CommandText;
+        Assert.Contains("FROM [dbo].[App_SmartFolder] AS [t0]", sql);
+        Assert.Contains("WHERE ([t0].[ownerId] = @p0) AND ([t0].[folderType] = @p1)", sql);
+        Assert.Equal(7, db.Mapping.GetFunctions().Count());
+    }
+
+    [Fact]
+    public void DBUtil_RetargetsDesignTimeConnection()
+    {
+        DBUtil.ConnectionString = null;
+        // No cached string: DBUtil asks the native CVPI_DataBase (absent here) for the instance.
+        Assert.Throws<DllNotFoundException>(() => new TMDataContext());
+        DBUtil.ConnectionString = "server=127.0.0.1;database=commserv;Connection Timeout=60;Integrated Security=True;";
+        Assert.Equal(DBUtil.ConnectionString, new TMDataContext().Connection.ConnectionString);
+        Assert.Equal(DBUtil.ConnectionString, new AppServerDataContext().Connection.ConnectionString);
+        Assert.Equal("server=other", new TMDataContext("server=other").Connection.ConnectionString);
+    }
+}
