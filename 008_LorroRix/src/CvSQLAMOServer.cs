@@ -8,6 +8,7 @@ using RestoreInfo = Microsoft.AnalysisServices.RestoreInfo;
 using RestoreFolder = Microsoft.AnalysisServices.RestoreFolder;
 using RestoreLocation = Microsoft.AnalysisServices.RestoreLocation;
 using RestoreLocationCollection = Microsoft.AnalysisServices.RestoreLocationCollection;
+using RemotePartitionInfo = GetAnalysisRemotePartitionInfoNameSpace.RemotePartitionInfo;
 using SQLiDAMsg;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
