@@ -9,8 +9,9 @@ namespace EdgeUploader
     {
         /// <summary>The agent's folder under the user's application data, ending with a separator.</summary>
         public static readonly string AppDataFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EdgeUploader") + Path.DirectorySeparatorChar;
-        /// <summary>Appended to a local folder path: the cache that downloads are written to first.</summary>
-        public static readonly string DownloadCacheFolder = Path.DirectorySeparatorChar + ".EdgeDownloadCache";
+        /// <summary>Appended to a local folder path: the cache that downloads are written to first. It ends with a
+        /// separator, as the filter checks take Path.GetDirectoryName of it to get the cache folder itself.</summary>
+        public static readonly string DownloadCacheFolder = Path.DirectorySeparatorChar + ".EdgeDownloadCache" + Path.DirectorySeparatorChar;
         public const string FolderDrive = "Drive";
         public const string DriveLabel = "Drive";
         public const string SharedWithMeLabel = "Shared with me";
@@ -44,11 +45,16 @@ namespace EdgeUploader
         public UploadData(string uploadPath, int folderShareId) { UploadPath = uploadPath; FolderShareId = folderShareId; }
     }
 
-    /// <summary>Reads the agent's settings from the appSettings section of its configuration file.</summary>
+    /// <summary>
+    /// Reads the agent's settings from the appSettings section of its configuration file, taken once at
+    /// start: under Mono, System.Web's HttpUtility (the notification listener) swaps in the web
+    /// configuration system, after which ConfigurationManager.AppSettings comes back empty.
+    /// </summary>
     public class AppSettingsReader
     {
         public static AppSettingsReader Instance { get; } = new AppSettingsReader();
-        public string GetSettingValue(string key) => System.Configuration.ConfigurationManager.AppSettings[key];
+        readonly System.Collections.Specialized.NameValueCollection settings = System.Configuration.ConfigurationManager.AppSettings;
+        public string GetSettingValue(string key) => settings[key];
     }
 
     public static class Helper
@@ -151,7 +157,8 @@ namespace EdgeUploader
             }
         }
 
-        static ulong Inode(string path) => (ulong)Mono.Unix.UnixFileSystemInfo.GetFileSystemEntry(path).Inode;
+        // The agent builds paths with backslashes; MONO_IOMAP maps them for System.IO but not for Mono.Unix.
+        static ulong Inode(string path) => (ulong)Mono.Unix.UnixFileSystemInfo.GetFileSystemEntry(path.Replace('\\', '/')).Inode;
 
         struct BY_HANDLE_FILE_INFORMATION
         {
