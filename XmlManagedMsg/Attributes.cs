@@ -188,6 +188,8 @@ namespace XmlManagedMsg
         public string group { get; set; }
         public bool do_Not_Add { get; set; }
         public bool visible { get; set; }
+        public string osgroup { get; set; }
+        public bool dirBrowse { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]

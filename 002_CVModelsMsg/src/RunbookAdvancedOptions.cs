@@ -1,3 +1,7 @@
+using CRRStorageType = CVModelsMsg.CRRStorageType;
+using DROperationScript = CVModelsMsg.DROperationScript;
+using IdName = AppMsg.IdName;
+using RecoveryExpirationOptions = CVModelsMsg.RecoveryExpirationOptions;
 namespace 
 DraveMex {
   using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using CloudCredentialInfo = CVModelsMsg.CloudCredentialInfo;
 namespace AppMsg
 {
 

@@ -25,7 +25,7 @@ namespace AppMsg
         /// </summary>
         private string BkpJobsToSyncField;
 
-        private AppMsg.CvEntitiesMsg.SubtaskEntity subTaskField;
+        private CvEntitiesMsg.SubtaskEntity subTaskField;
 
         private string configurationField;
 
@@ -33,13 +33,13 @@ namespace AppMsg
 
         private long protectedSizeField;
 
-        private AppMsg.CvEntitiesMsg.SubClientEntity destinationField;
+        private CvEntitiesMsg.SubClientEntity destinationField;
 
         private int flagsField;
 
         private ulong toTimeForRestoreField;
 
-        private AppMsg.CvEntitiesMsg.SubClientEntity sourceField;
+        private CvEntitiesMsg.SubClientEntity sourceField;
 
         private AppMsg.VSAFailoverStatus failoverStatusField;
 
@@ -61,7 +61,7 @@ namespace AppMsg
 
         private string optionsField;
 
-        private AppMsg.CvEntitiesMsg.VMAllocationPolicyEntity replicationTargetField;
+        private CvEntitiesMsg.VMAllocationPolicyEntity replicationTargetField;
 
         private string replicationGuidField;
 
@@ -69,7 +69,7 @@ namespace AppMsg
 
         private string proxyVMNameField;
 
-        private AppMsg.CvEntitiesMsg.ClientEntity destProxyField;
+        private CvEntitiesMsg.ClientEntity destProxyField;
 
         private int clientIdField;
 
@@ -79,7 +79,7 @@ namespace AppMsg
 
         private ulong lastSyncedBkpJobField;
 
-        private AppMsg.CvEntitiesMsg.ReplicationGroupEntity replicationGroupField;
+        private CvEntitiesMsg.ReplicationGroupEntity replicationGroupField;
 
         private AppMsg.VMSLAStatus SLAStatusField;
 
@@ -145,7 +145,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId = 36316033)]
         [ProtoMember(10504165)]
-        public AppMsg.CvEntitiesMsg.SubtaskEntity subTask {
+        public CvEntitiesMsg.SubtaskEntity subTask {
             get {
                 return this.subTaskField;
             }
@@ -231,7 +231,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId = 36316035)]
         [ProtoMember(12993550)]
-        public AppMsg.CvEntitiesMsg.SubClientEntity destination {
+        public CvEntitiesMsg.SubClientEntity destination {
             get {
                 return this.destinationField;
             }
@@ -301,7 +301,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId = 36316034)]
         [ProtoMember(9463835)]
-        public AppMsg.CvEntitiesMsg.SubClientEntity source {
+        public CvEntitiesMsg.SubClientEntity source {
             get {
                 return this.sourceField;
             }
@@ -569,7 +569,7 @@ namespace AppMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(10837117)]
-        public AppMsg.CvEntitiesMsg.VMAllocationPolicyEntity replicationTarget {
+        public CvEntitiesMsg.VMAllocationPolicyEntity replicationTarget {
             get {
                 return this.replicationTargetField;
             }
@@ -678,7 +678,7 @@ namespace AppMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(9285868)]
-        public AppMsg.CvEntitiesMsg.ClientEntity destProxy {
+        public CvEntitiesMsg.ClientEntity destProxy {
             get {
                 return this.destProxyField;
             }
@@ -787,7 +787,7 @@ namespace AppMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(16449043)]
-        public AppMsg.CvEntitiesMsg.ReplicationGroupEntity replicationGroup {
+        public CvEntitiesMsg.ReplicationGroupEntity replicationGroup {
             get {
                 return this.replicationGroupField;
             }
@@ -1093,7 +1093,7 @@ namespace AppMsg
                     // destinationFieldSpecified, but the next read still reports unset. A non-null
                     // destination is returned by reference, so edits to it change this message.
                     if (this.destination == null) {
-                        fieldValue = new AppMsg.CvEntitiesMsg.SubClientEntity();
+                        fieldValue = new CvEntitiesMsg.SubClientEntity();
                         return false;
                     } else {
                         fieldValue = this.destination;
@@ -1165,7 +1165,7 @@ namespace AppMsg
                     // false, whatever the flag holds. The substitute is not stored, so the field
                     // is still null afterwards.
                     if (this.replicationGroup == null) {
-                        fieldValue = new AppMsg.CvEntitiesMsg.ReplicationGroupEntity();
+                        fieldValue = new CvEntitiesMsg.ReplicationGroupEntity();
                         return false;
                     } else {
                         fieldValue = this.replicationGroup;
@@ -1196,7 +1196,7 @@ namespace AppMsg
                     // Null subTask reads back as a new empty SubtaskEntity with false. Only a
                     // non-null subTask can report true, and then only if the flag was raised.
                     if (this.subTask == null) {
-                        fieldValue = new AppMsg.CvEntitiesMsg.SubtaskEntity();
+                        fieldValue = new CvEntitiesMsg.SubtaskEntity();
                         return false;
                     } else {
                         fieldValue = this.subTask;
@@ -1220,7 +1220,7 @@ namespace AppMsg
                     // destination. Callers always get a non-null object for this id, but must
                     // check the return value to know whether it carries data.
                     if (this.source == null) {
-                        fieldValue = new AppMsg.CvEntitiesMsg.SubClientEntity();
+                        fieldValue = new CvEntitiesMsg.SubClientEntity();
                         return false;
                     } else {
                         fieldValue = this.source;
@@ -1285,7 +1285,7 @@ namespace AppMsg
                     // with false. The substitute is built on every call, so two reads of an unset
                     // field give two distinct objects.
                     if (this.replicationTarget == null) {
-                        fieldValue = new AppMsg.CvEntitiesMsg.VMAllocationPolicyEntity();
+                        fieldValue = new CvEntitiesMsg.VMAllocationPolicyEntity();
                         return false;
                     } else {
                         fieldValue = this.replicationTarget;
@@ -1319,7 +1319,7 @@ namespace AppMsg
                     // eight message-typed and list fields get this substitution. A null string
                     // field comes back as null with its flag as it stands.
                     if (this.destProxy == null) {
-                        fieldValue = new AppMsg.CvEntitiesMsg.ClientEntity();
+                        fieldValue = new CvEntitiesMsg.ClientEntity();
                         return false;
                     } else {
                         fieldValue = this.destProxy;
@@ -1368,7 +1368,7 @@ namespace AppMsg
                 if (fieldId == 12993550) {
                     // A null here is stored and marks destination as set. getFieldValue will still
                     // report it as unset because of its null check.
-                    this.destination = (AppMsg.CvEntitiesMsg.SubClientEntity)fieldValue;
+                    this.destination = (CvEntitiesMsg.SubClientEntity)fieldValue;
                     return;
                 }
                 if (fieldId == 5182340) {
@@ -1436,7 +1436,7 @@ namespace AppMsg
                     return;
                 }
                 if (fieldId == 16449043) {
-                    this.replicationGroup = (AppMsg.CvEntitiesMsg.ReplicationGroupEntity)fieldValue;
+                    this.replicationGroup = (CvEntitiesMsg.ReplicationGroupEntity)fieldValue;
                     return;
                 }
                 break;
@@ -1460,7 +1460,7 @@ namespace AppMsg
                 break;
               case 5:
                 if (fieldId == 10504165) {
-                    this.subTask = (AppMsg.CvEntitiesMsg.SubtaskEntity)fieldValue;
+                    this.subTask = (CvEntitiesMsg.SubtaskEntity)fieldValue;
                     return;
                 }
                 if (fieldId == 6474535) {
@@ -1478,7 +1478,7 @@ namespace AppMsg
                     return;
                 }
                 if (fieldId == 9463835) {
-                    this.source = (AppMsg.CvEntitiesMsg.SubClientEntity)fieldValue;
+                    this.source = (CvEntitiesMsg.SubClientEntity)fieldValue;
                     return;
                 }
                 if (fieldId == 13407065) {
@@ -1529,7 +1529,7 @@ namespace AppMsg
                     return;
                 }
                 if (fieldId == 10837117) {
-                    this.replicationTarget = (AppMsg.CvEntitiesMsg.VMAllocationPolicyEntity)fieldValue;
+                    this.replicationTarget = (CvEntitiesMsg.VMAllocationPolicyEntity)fieldValue;
                     return;
                 }
                 if (fieldId == 3114057) {
@@ -1547,7 +1547,7 @@ namespace AppMsg
                     return;
                 }
                 if (fieldId == 9285868) {
-                    this.destProxy = (AppMsg.CvEntitiesMsg.ClientEntity)fieldValue;
+                    this.destProxy = (CvEntitiesMsg.ClientEntity)fieldValue;
                     return;
                 }
                 if (fieldId == 7971478) {

@@ -1,3 +1,4 @@
+using LastBackupJobInfo = CVModelsMsg.LastBackupJobInfo;
 #pragma warning disable 1591
 
 namespace AppMsg {

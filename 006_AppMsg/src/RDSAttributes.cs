@@ -616,7 +616,7 @@ namespace AppMsg {
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             // Kinds not listed return null. The base class is not consulted for class attributes.
             switch(attributeName) {
-            case XmlManagedMsg.AttributeEnum.ProtoClass: { return new XmlManagedMsg.ProtoContract(); }
+            case XmlManagedMsg.AttributeEnum.ProtoContract: { return new XmlManagedMsg.ProtoContract(); }
             case XmlManagedMsg.AttributeEnum.ProtoClassId: { return new XmlManagedMsg.ProtoClass(508394648); }
             case XmlManagedMsg.AttributeEnum.Serializable: { return new System.SerializableAttribute(); }
             case XmlManagedMsg.AttributeEnum.XMLRoot: { return new System.Xml.Serialization.XmlRootAttribute("App_RDSAttributes") { Namespace = "",IsNullable = false, }; }

@@ -1142,12 +1142,12 @@ public class UMDSProvider : ProcessingInfoBase {
               }
             
               if(fieldId == 14659701) {
-                // When IsvalueDefault holds, the caller gets a freshly built empty list and false,
+                // When the list is null, the caller gets a freshly built empty list and false,
                 // even if the primaryContacts setter was called and the flag is true. The stored
                 // list is not handed out in that case, and items added to the returned list are
                 // not kept. Callers therefore never receive null for this field through this
                 // method.
-                if(IsvalueDefault(this.primaryContacts)) {
+                if((this.primaryContacts == null)) {
                   fieldValue = new List<OrgContactInfo>();
                   return false;
                 }
@@ -1172,7 +1172,7 @@ public class UMDSProvider : ProcessingInfoBase {
               if(fieldId == 1495662) {
                 // Same default rule for commcell: a new CommCellEntity is returned with false
                 // instead of the stored value.
-                if(IsvalueDefault(this.commcell)) {
+                if((this.commcell == null)) {
                   fieldValue = new CvEntitiesMsg.CommCellEntity();
                   return false;
                 }
@@ -1214,7 +1214,7 @@ public class UMDSProvider : ProcessingInfoBase {
               if(fieldId == 3646265) {
                 // A default transferInfo is reported as unset even if it was assigned. A new
                 // OwnershipTransfer is returned in its place, and changes to it are not stored.
-                if(IsvalueDefault(this.transferInfo)) {
+                if((this.transferInfo == null)) {
                   fieldValue = new OwnershipTransfer();
                   return false;
                 }
@@ -1246,7 +1246,7 @@ public class UMDSProvider : ProcessingInfoBase {
                 // resourceProvider and shortName share the UMDSProviderShortName type but are
                 // checked and replaced independently. Each default value yields its own new
                 // instance.
-                if(IsvalueDefault(this.resourceProvider)) {
+                if((this.resourceProvider == null)) {
                   fieldValue = new UMDSProviderShortName();
                   return false;
                 }
@@ -1268,7 +1268,7 @@ public class UMDSProvider : ProcessingInfoBase {
             
               if(fieldId == 14787466) {
                 // A default deactivateOptions is replaced by a new instance and reported as unset.
-                if(IsvalueDefault(this.deactivateOptions)) {
+                if((this.deactivateOptions == null)) {
                   fieldValue = new DeactivateOptions();
                   return false;
                 }
@@ -1303,7 +1303,7 @@ public class UMDSProvider : ProcessingInfoBase {
               if(fieldId == 980098) {
                 // A default customProvider is reported as unset, with a new CustomProviderType
                 // returned in its place.
-                if(IsvalueDefault(this.customProvider)) {
+                if((this.customProvider == null)) {
                   fieldValue = new CustomProviderType();
                   return false;
                 }
@@ -1319,7 +1319,7 @@ public class UMDSProvider : ProcessingInfoBase {
               if(fieldId == 3342698) {
                 // As with primaryContacts, a default additionalSettings is reported as unset, and
                 // the caller gets a new empty list rather than the stored one.
-                if(IsvalueDefault(this.additionalSettings)) {
+                if((this.additionalSettings == null)) {
                   fieldValue = new List<RegistryKeyInfo>();
                   return false;
                 }
@@ -1328,9 +1328,9 @@ public class UMDSProvider : ProcessingInfoBase {
               }
             
               if(fieldId == 5943208) {
-                // Same handling for emailDomainNames: when IsvalueDefault holds, the caller gets a
+                // Same handling for emailDomainNames: when the list is null, the caller gets a
                 // new List<string> and false.
-                if(IsvalueDefault(this.emailDomainNames)) {
+                if((this.emailDomainNames == null)) {
                   fieldValue = new List<string>();
                   return false;
                 }
@@ -1362,7 +1362,7 @@ public class UMDSProvider : ProcessingInfoBase {
             
               if(fieldId == 3566969) {
                 // A default tppm is handed back as a new FirewallTPPM with false.
-                if(IsvalueDefault(this.tppm)) {
+                if((this.tppm == null)) {
                   fieldValue = new FirewallTPPM();
                   return false;
                 }
@@ -1376,7 +1376,7 @@ public class UMDSProvider : ProcessingInfoBase {
               }
             
               if(fieldId == 1824039) {
-                if(IsvalueDefault(this.shortName)) {
+                if((this.shortName == null)) {
                   fieldValue = new UMDSProviderShortName();
                   return false;
                 }

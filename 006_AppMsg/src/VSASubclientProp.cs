@@ -22,7 +22,7 @@ namespace AppMsg
     {
         private bool autoDetectVMOwnerField;
 
-        private AppMsg.CommonMsg.VSVendor vendorTypeField;
+        private CommonMsg.VSVendor vendorTypeField;
 
         private bool quiesceGuestFileSystemAndApplicationsField;
 
@@ -30,7 +30,7 @@ namespace AppMsg
 
         private AppMsg.VirtualServerRetention virtualServerRetentionField;
 
-        private AppMsg.VirtualServerMsg.VSSnapInfo proxyESXServerField;
+        private VirtualServerMsg.VSSnapInfo proxyESXServerField;
 
         private bool useChangedTrackingOnVMField;
 
@@ -83,7 +83,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsg(messageId = 36314103L)]
         [ProtoMember(6472866L)]
-        public AppMsg.CommonMsg.VSVendor vendorType
+        public CommonMsg.VSVendor vendorType
         {
             get
             {
@@ -236,7 +236,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId = 36314104L)]
         [ProtoMember(5309087L)]
-        public AppMsg.VirtualServerMsg.VSSnapInfo proxyESXServer
+        public VirtualServerMsg.VSSnapInfo proxyESXServer
         {
             get
             {
@@ -785,7 +785,7 @@ namespace AppMsg
                         // Same rule: null becomes an empty VSSnapInfo and the return is false.
                         if (fieldValue == null)
                         {
-                            fieldValue = new AppMsg.VirtualServerMsg.VSSnapInfo();
+                            fieldValue = new VirtualServerMsg.VSSnapInfo();
                             return false;
                         }
                         else
@@ -874,7 +874,7 @@ namespace AppMsg
                 case 6:
                     if (fieldId == 6472866)
                     {
-                        this.vendorType= (AppMsg.CommonMsg.VSVendor)fieldValue;
+                        this.vendorType= (CommonMsg.VSVendor)fieldValue;
                         return;
                     }
                     break;
@@ -913,7 +913,7 @@ namespace AppMsg
                 case 7:
                     if (fieldId == 5309087)
                     {
-                        this.proxyESXServer= (AppMsg.VirtualServerMsg.VSSnapInfo)fieldValue;
+                        this.proxyESXServer= (VirtualServerMsg.VSSnapInfo)fieldValue;
                         return;
                     }
                     break;
@@ -1444,8 +1444,6 @@ namespace AppMsg
                     // Same id as the ProtoClass attribute on the class and the one passed to Cdef
                     // in getClassDef.
                     return new ProtoClass(509638986);
-                case AttributeEnum.XmlType:
-                    break;
                 case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRoot:

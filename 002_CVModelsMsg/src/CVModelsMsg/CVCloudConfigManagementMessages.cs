@@ -1,3 +1,4 @@
+using MatchRuleContent = DraveMex.MatchRuleContent;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -31,7 +31,7 @@ namespace CVModelsMsg{
         }
 
         public override Cdef getClassDef() {
-            return new Cdef("OCIGetQuickCreateLinkResponse","CVModelsMsg",(ulong)2027243235);
+            return new Cdef("OCIGetQuickCreateLinkResponse","CVModelsMsg",(long)2027243235);
         }
         
         /// <summary>

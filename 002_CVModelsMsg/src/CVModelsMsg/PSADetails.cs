@@ -1,3 +1,4 @@
+using PSAType = DraveMex.PSAType;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

@@ -6,7 +6,6 @@ namespace CVModelsMsg
     using System;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using ManagedLogger;
     
     using System.Xml.Serialization;
     

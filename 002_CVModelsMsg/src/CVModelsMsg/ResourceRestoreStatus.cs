@@ -1,3 +1,4 @@
+using ResourceJobStatus = DraveMex.ResourceJobStatus;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

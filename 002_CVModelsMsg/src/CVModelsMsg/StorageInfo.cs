@@ -1,3 +1,5 @@
+using StoragePoolType = DraveMex.StoragePoolType;
+using StorageType = DraveMex.StorageType;
 namespace CVModelsMsg {
     using System.Xml.Serialization;
     
@@ -163,7 +165,7 @@ namespace CVModelsMsg {
 				{
 					if(fieldId==11309141)
 					{
-						this.storageType =  (CVModelsMsg.StorageType)fieldValue;
+						this.storageType =  (DraveMex.StorageType)fieldValue;
 						return;
 					}
 					break;
@@ -181,7 +183,7 @@ namespace CVModelsMsg {
 				{
 					if(fieldId==15018257)
 					{
-						this.storagePoolType =  (CVModelsMsg.StoragePoolType)fieldValue;
+						this.storagePoolType =  (DraveMex.StoragePoolType)fieldValue;
 						return;
 					}
 					break;

@@ -1,6 +1,7 @@
 namespace CVModelsMsg
 {
     #region Type Definitions
+#if GCPPROJECT_SECOND_COPY // GCPProject is built from 048_AppMsg/src/CVModelsMsg/MsgsCVSecret.cs
 
     /// <summary>
     /// ProtoClass carries the class id 2020496773, which getClassDef and getClassAttribute repeat;
@@ -419,6 +420,7 @@ namespace CVModelsMsg
         }
     }
 
+#endif
 
 
     /// <summary>

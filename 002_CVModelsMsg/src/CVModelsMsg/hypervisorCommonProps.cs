@@ -1,3 +1,4 @@
+using RetireClientPhase = AppMsg.RetireClientPhase;
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;
@@ -144,7 +145,7 @@ namespace CVModelsMsg{
         }
 
         public override Cdef getClassDef() {
-            return new Cdef("hypervisorCommonProps","CVModelsMsg",(ulong)2013502126);
+            return new Cdef("hypervisorCommonProps","CVModelsMsg",(long)2013502126);
         }
         
         /// <summary>

@@ -29,7 +29,7 @@ namespace CVModelsMsg{
         }
 
         public override Cdef getClassDef() {
-            return new Cdef("quickCreateLinkResp","CVModelsMsg",(ulong)2015152979);
+            return new Cdef("quickCreateLinkResp","CVModelsMsg",(long)2015152979);
         }
         
         /// <summary>

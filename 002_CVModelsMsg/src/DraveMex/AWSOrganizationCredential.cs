@@ -1,3 +1,4 @@
+using AWSOrganizationCredentialType = CVModelsMsg.AWSOrganizationCredentialType;
 namespace DraveMex {
     using XmlManagedMsg;
     
@@ -207,7 +208,7 @@ namespace DraveMex {
                 case 7:
                     if ((fieldId == 124977)) {
                         // Going through the property sets the Specified flag as well as the value.
-                        this.credentialType = ((DraveMex.AWSOrganizationCredentialType)(fieldValue));
+                        this.credentialType = ((CVModelsMsg.AWSOrganizationCredentialType)(fieldValue));
                         return;
                     }
                     break;

@@ -16,37 +16,37 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
     /// Each platform block follows the same pattern: a nullable options object plus a flag that
     /// turns true on the first assignment through its property and never resets.
     /// </summary>
-    private DraveMex.ReplicationGroupAdvOptionsAmazon amazonField;
+    private CVModelsMsg.ReplicationGroupAdvOptionsAmazon amazonField;
 
     private bool amazonFieldSpecified = false;
 
 
-    private DraveMex.ReplicationGroupAdvOptionsEvteTo vellatroField;
+    private CVModelsMsg.ReplicationGroupAdvOptionsEvteTo vellatroField;
 
     private bool vellatroFieldSpecified = false;
 
 
-    private DraveMex.ReplicationGroupAdvOptionsOCI ociField;
+    private CVModelsMsg.ReplicationGroupAdvOptionsOCI ociField;
 
     private bool ociFieldSpecified = false;
 
 
-    private DraveMex.ReplicationGroupAdvOptionsGCP gcpField;
+    private CVModelsMsg.ReplicationGroupAdvOptionsGCP gcpField;
 
     private bool gcpFieldSpecified = false;
 
 
-    private DraveMex.ReplicationGroupAdvOptionsOpenStack openStackField;
+    private CVModelsMsg.ReplicationGroupAdvOptionsOpenStack openStackField;
 
     private bool openStackFieldSpecified = false;
 
 
-    private DraveMex.ReplicationGroupAdvOptionsWelrotra welrotraField;
+    private CVModelsMsg.ReplicationGroupAdvOptionsWelrotra welrotraField;
 
     private bool welrotraFieldSpecified = false;
 
 
-    private DraveMex.ReplicationGroupAdvOptionsAzure azureField;
+    private CVModelsMsg.ReplicationGroupAdvOptionsAzure azureField;
 
     private bool azureFieldSpecified = false;
 
@@ -66,7 +66,7 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 39983803)]
     [XmlManagedMsg.ProtoMember((long)11798020)]
-    public DraveMex.ReplicationGroupAdvOptionsAmazon amazon
+    public CVModelsMsg.ReplicationGroupAdvOptionsAmazon amazon
     {
         get
         {
@@ -87,7 +87,7 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 39983805)]
     [XmlManagedMsg.ProtoMember((long)116896)]
-    public DraveMex.ReplicationGroupAdvOptionsEvteTo vellatro
+    public CVModelsMsg.ReplicationGroupAdvOptionsEvteTo vellatro
     {
         get
         {
@@ -108,7 +108,7 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember((long)109845)]
-    public DraveMex.ReplicationGroupAdvOptionsOCI oci
+    public CVModelsMsg.ReplicationGroupAdvOptionsOCI oci
     {
         get
         {
@@ -127,7 +127,7 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 39983804)]
     [XmlManagedMsg.ProtoMember((long)102164)]
-    public DraveMex.ReplicationGroupAdvOptionsGCP gcp
+    public CVModelsMsg.ReplicationGroupAdvOptionsGCP gcp
     {
         get
         {
@@ -146,7 +146,7 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 39983808)]
     [XmlManagedMsg.ProtoMember((long)8522334)]
-    public DraveMex.ReplicationGroupAdvOptionsOpenStack openStack
+    public CVModelsMsg.ReplicationGroupAdvOptionsOpenStack openStack
     {
         get
         {
@@ -165,7 +165,7 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 39983807)]
     [XmlManagedMsg.ProtoMember((long)2416425)]
-    public DraveMex.ReplicationGroupAdvOptionsWelrotra welrotra
+    public CVModelsMsg.ReplicationGroupAdvOptionsWelrotra welrotra
     {
         get
         {
@@ -184,7 +184,7 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId = 39983802)]
     [XmlManagedMsg.ProtoMember((long)9446031)]
-    public DraveMex.ReplicationGroupAdvOptionsAzure azure
+    public CVModelsMsg.ReplicationGroupAdvOptionsAzure azure
     {
         get
         {
@@ -235,7 +235,7 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
             {
                 // A null field returns a new empty options object and false, so callers get a
                 // non-null value that is marked as absent.
-                if(amazon == null) { fieldValue = new DraveMex.ReplicationGroupAdvOptionsAmazon(); return false; }
+                if(amazon == null) { fieldValue = new CVModelsMsg.ReplicationGroupAdvOptionsAmazon(); return false; }
                 fieldValue = amazon; 
                 return amazonFieldSpecified;
             }
@@ -244,7 +244,7 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
           case 1:
             if(fieldId == 9446031)
             {
-                if(azure == null) { fieldValue = new DraveMex.ReplicationGroupAdvOptionsAzure(); return false; }
+                if(azure == null) { fieldValue = new CVModelsMsg.ReplicationGroupAdvOptionsAzure(); return false; }
                 fieldValue = azure; 
                 return azureFieldSpecified;
             }
@@ -252,13 +252,13 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
           case 4:
             if(fieldId == 102164)
             {
-                if(gcp == null) { fieldValue = new DraveMex.ReplicationGroupAdvOptionsGCP(); return false; }
+                if(gcp == null) { fieldValue = new CVModelsMsg.ReplicationGroupAdvOptionsGCP(); return false; }
                 fieldValue = gcp; 
                 return gcpFieldSpecified;
             }
             if(fieldId == 8522334)
             {
-                if(openStack == null) { fieldValue = new DraveMex.ReplicationGroupAdvOptionsOpenStack(); return false; }
+                if(openStack == null) { fieldValue = new CVModelsMsg.ReplicationGroupAdvOptionsOpenStack(); return false; }
                 fieldValue = openStack; 
                 return openStackFieldSpecified;
             }
@@ -273,13 +273,13 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
           case 5:
             if(fieldId == 109845)
             {
-                if(oci == null) { fieldValue = new DraveMex.ReplicationGroupAdvOptionsOCI(); return false; }
+                if(oci == null) { fieldValue = new CVModelsMsg.ReplicationGroupAdvOptionsOCI(); return false; }
                 fieldValue = oci; 
                 return ociFieldSpecified;
             }
             if(fieldId == 2416425)
             {
-                if(welrotra == null) { fieldValue = new DraveMex.ReplicationGroupAdvOptionsWelrotra(); return false; }
+                if(welrotra == null) { fieldValue = new CVModelsMsg.ReplicationGroupAdvOptionsWelrotra(); return false; }
                 fieldValue = welrotra; 
                 return welrotraFieldSpecified;
             }
@@ -288,7 +288,7 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
           case 6:
             if(fieldId == 116896)
             {
-                if(vellatro == null) { fieldValue = new DraveMex.ReplicationGroupAdvOptionsEvteTo(); return false; }
+                if(vellatro == null) { fieldValue = new CVModelsMsg.ReplicationGroupAdvOptionsEvteTo(); return false; }
                 fieldValue = vellatro; 
                 return vellatroFieldSpecified; 
             }
@@ -312,23 +312,23 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
           {
             // Assigning through the property sets amazonFieldSpecified; an object of another type
             // throws InvalidCastException.
-            amazon = (DraveMex.ReplicationGroupAdvOptionsAmazon)fieldValue; return;
+            amazon = (CVModelsMsg.ReplicationGroupAdvOptionsAmazon)fieldValue; return;
           }
           break;
         case 1:
           if(fieldId == 9446031)
           {
-            azure = (DraveMex.ReplicationGroupAdvOptionsAzure)fieldValue; return;
+            azure = (CVModelsMsg.ReplicationGroupAdvOptionsAzure)fieldValue; return;
           }
           break;
         case 4:
           if(fieldId == 102164)
           {
-            gcp = (DraveMex.ReplicationGroupAdvOptionsGCP)fieldValue; return;
+            gcp = (CVModelsMsg.ReplicationGroupAdvOptionsGCP)fieldValue; return;
           }
           if(fieldId == 8522334)
           {
-            openStack = (DraveMex.ReplicationGroupAdvOptionsOpenStack)fieldValue; return;
+            openStack = (CVModelsMsg.ReplicationGroupAdvOptionsOpenStack)fieldValue; return;
           }
           if(fieldId == 5607274)
           {
@@ -338,17 +338,17 @@ public  partial class AdvancedRecoveryConfiguration : DraveMex.ProcessingInfoBas
         case 5:
           if(fieldId == 109845)
           {
-            oci = (DraveMex.ReplicationGroupAdvOptionsOCI)fieldValue; return;
+            oci = (CVModelsMsg.ReplicationGroupAdvOptionsOCI)fieldValue; return;
           }
           if(fieldId == 2416425)
           {
-            welrotra = (DraveMex.ReplicationGroupAdvOptionsWelrotra)fieldValue; return;
+            welrotra = (CVModelsMsg.ReplicationGroupAdvOptionsWelrotra)fieldValue; return;
           }
           break;
         case 6:
           if(fieldId == 116896)
           {
-            vellatro = (DraveMex.ReplicationGroupAdvOptionsEvteTo)fieldValue; return;
+            vellatro = (CVModelsMsg.ReplicationGroupAdvOptionsEvteTo)fieldValue; return;
           }
           break;
         default: break;

@@ -1,3 +1,4 @@
+using ArraySvmDiscoveryItem = CVModelsMsg.ArraySvmDiscoveryItem;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

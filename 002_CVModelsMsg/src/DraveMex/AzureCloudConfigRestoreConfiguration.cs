@@ -1,3 +1,6 @@
+using AzureCloudConfigCredentialMapping = CVModelsMsg.AzureCloudConfigCredentialMapping;
+using AzureCloudConfigResourceGroupMappingInfo = CVModelsMsg.AzureCloudConfigResourceGroupMappingInfo;
+using AzureCloudConfigResourcePrefixConfiguration = CVModelsMsg.AzureCloudConfigResourcePrefixConfiguration;
 #pragma warning disable 1591
 namespace DraveMex {
     using System;

@@ -1,3 +1,4 @@
+using GenericResp = AppMsg.GenericResp;
 namespace DraveMex{
 using XmlManagedMsg;
 

@@ -1,3 +1,4 @@
+using CRRDefenderScanType = CVModelsMsg.CRRDefenderScanType;
 namespace DraveMex {
     using XmlManagedMsg;
     using System.Xml.Serialization;

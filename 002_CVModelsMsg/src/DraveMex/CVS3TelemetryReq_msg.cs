@@ -1,3 +1,8 @@
+using CVS3Endpoint = CVModelsMsg.CVS3Endpoint;
+using CVS3StoreEntity = CVModelsMsg.CVS3StoreEntity;
+using CVS3UserOrGroup = CVModelsMsg.CVS3UserOrGroup;
+using TimeRange = CVModelsMsg.TimeRange;
+using cvs3EndpointProp = CVModelsMsg.cvs3EndpointProp;
 namespace DraveMex
 {
     using System;

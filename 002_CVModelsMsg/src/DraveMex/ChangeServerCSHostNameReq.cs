@@ -16,7 +16,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoClass(2023534696L)]
     public class ChangeServerCSHostNameReq : ProcessingInfoBase {
 		
-		private System.Collections.Generic.List<DraveMex.IdName> serversField;
+		private System.Collections.Generic.List<AppMsg.IdName> serversField;
 		
 		private string newCommServeField;
 		
@@ -45,7 +45,7 @@ namespace DraveMex {
 		[XmlManagedMsg.List("DraveMex.IdName")]
 		[XmlManagedMsg.LocaleMsg(messageId = 39984195L)]
         [XmlManagedMsg.ProtoMember(4438416L)]
-        public System.Collections.Generic.List<DraveMex.IdName> servers {
+        public System.Collections.Generic.List<AppMsg.IdName> servers {
 			get {
 				return this.serversField;
 			}
@@ -163,7 +163,7 @@ namespace DraveMex {
                     // A null list yields a fresh empty list and false, so callers always get a
                     // non-null value, but it is a new object that is not attached to this message.
                     if (servers == null) {
-                        fieldValue = new System.Collections.Generic.List<DraveMex.IdName>();
+                        fieldValue = new System.Collections.Generic.List<AppMsg.IdName>();
                         return false;
                     }
                     fieldValue = servers;
@@ -199,7 +199,7 @@ namespace DraveMex {
                 }
             } else if (tmp_0 == 6) {
                 if (fieldId == 4438416) {
-                    servers = ((System.Collections.Generic.List<DraveMex.IdName>)(fieldValue));
+                    servers = ((System.Collections.Generic.List<AppMsg.IdName>)(fieldValue));
                     return;
                 }
             } else if (tmp_0 == 9) {
@@ -232,7 +232,7 @@ namespace DraveMex {
             int tmp_0 = fieldId % 10;
             if (tmp_0 == 6) {
                 if (fieldId == 4438416) {
-                    return new DraveMex.IdName();
+                    return new AppMsg.IdName();
                 }
             }
             return null;

@@ -21,7 +21,7 @@ namespace DraveMex {
 		/// The servers field id matches the request's id, 4438416, but here it holds
 		/// ServerErrorResp items, not IdName.
 		/// </summary>
-		private DraveMex.GenericResponse errorField;
+		private CVModelsMsg.GenericResponse errorField;
 		
 		private bool serversFieldSpecified = false;
 		
@@ -56,7 +56,7 @@ namespace DraveMex {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(12898824L)]
-        public DraveMex.GenericResponse error {
+        public CVModelsMsg.GenericResponse error {
 			get {
 				return this.errorField;
 			}
@@ -90,7 +90,7 @@ namespace DraveMex {
             if (tmp_0 == 4) {
                 if (fieldId == 12898824) {
                     if (error == null) {
-                        fieldValue = new DraveMex.GenericResponse();
+                        fieldValue = new CVModelsMsg.GenericResponse();
                         return false;
                     }
                     fieldValue = error;
@@ -117,7 +117,7 @@ namespace DraveMex {
             int tmp_0 = fieldId % 10;
             if (tmp_0 == 4) {
                 if (fieldId == 12898824) {
-                    error = ((DraveMex.GenericResponse)(fieldValue));
+                    error = ((CVModelsMsg.GenericResponse)(fieldValue));
                     return;
                 }
             } else if (tmp_0 == 6) {

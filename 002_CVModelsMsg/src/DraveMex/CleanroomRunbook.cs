@@ -1,3 +1,6 @@
+using CleanroomTarget = CVModelsMsg.CleanroomTarget;
+using IdName = AppMsg.IdName;
+using RecoveryEntity = CVModelsMsg.RecoveryEntity;
 using System;
 using System.Collections.Generic;
 using System.Xml;

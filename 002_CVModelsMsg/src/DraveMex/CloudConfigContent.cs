@@ -1,3 +1,8 @@
+using AmazonCloudConfigContent = CVModelsMsg.AmazonCloudConfigContent;
+using AzureCloudConfigContent = CVModelsMsg.AzureCloudConfigContent;
+using CloudConfigRuleGroup = CVModelsMsg.CloudConfigRuleGroup;
+using GCPCloudConfigContent = CVModelsMsg.GCPCloudConfigContent;
+using OCICloudConfigContent = CVModelsMsg.OCICloudConfigContent;
 namespace DraveMex {
     
     

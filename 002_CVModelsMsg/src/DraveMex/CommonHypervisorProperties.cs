@@ -1,3 +1,13 @@
+using ActivityControlOptions = CVModelsMsg.ActivityControlOptions;
+using HypervisorAdminInstanceInfo = CVModelsMsg.HypervisorAdminInstanceInfo;
+using IdName = AppMsg.IdName;
+using IdNameStatus = CVModelsMsg.IdNameStatus;
+using VMExistingCredential = CVModelsMsg.VMExistingCredential;
+using VSVendor = CVModelsMsg.VSVendor;
+using accessNodeListModel = CVModelsMsg.accessNodeListModel;
+using hypervisorAccountDetails = CVModelsMsg.hypervisorAccountDetails;
+using hypervisorGeneralProperties = CVModelsMsg.hypervisorGeneralProperties;
+using hypervisorSettings = CVModelsMsg.hypervisorSettings;
 namespace DraveMex {
     using System.Xml.Serialization;
     using XmlManagedMsg;

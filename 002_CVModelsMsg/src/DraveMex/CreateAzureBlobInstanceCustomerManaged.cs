@@ -1,3 +1,6 @@
+using IdName = AppMsg.IdName;
+using ObjectStorageAccessNodes = CVModelsMsg.ObjectStorageAccessNodes;
+using ObjectStorageContents = CVModelsMsg.ObjectStorageContents;
 #pragma warning disable 1591
 
 namespace DraveMex

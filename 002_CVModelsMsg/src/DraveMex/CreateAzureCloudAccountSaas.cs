@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 namespace DraveMex
 {
     using System;

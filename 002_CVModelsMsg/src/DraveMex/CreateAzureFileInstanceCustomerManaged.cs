@@ -1,3 +1,6 @@
+using IdName = AppMsg.IdName;
+using ObjectStorageAccessNodes = CVModelsMsg.ObjectStorageAccessNodes;
+using ObjectStorageContents = CVModelsMsg.ObjectStorageContents;
 namespace DraveMex
 {
     using System.Collections.Generic;
@@ -163,7 +166,7 @@ namespace DraveMex
                         }
                         else
                         {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             return false;
                         }
                     }
@@ -180,7 +183,7 @@ namespace DraveMex
                         }
                         else
                         {
-                            fieldValue = new DraveMex.ObjectStorageContents();
+                            fieldValue = new CVModelsMsg.ObjectStorageContents();
                             return false;
                         }
                     }
@@ -209,7 +212,7 @@ namespace DraveMex
                         }
                         else
                         {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             return false;
                         }
                     }
@@ -228,7 +231,7 @@ namespace DraveMex
                         }
                         else
                         {
-                            fieldValue = new System.Collections.Generic.List<DraveMex.ObjectStorageAccessNodes>();
+                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.ObjectStorageAccessNodes>();
                             return false;
                         }
                     }
@@ -252,7 +255,7 @@ namespace DraveMex
                 {
                     if (fieldId == 4450391)
                     {
-                        this.credential = (DraveMex.IdName)fieldValue;
+                        this.credential = (AppMsg.IdName)fieldValue;
                         return;
                     }
                     break;
@@ -261,7 +264,7 @@ namespace DraveMex
                 {
                     if (fieldId == 3103514)
                     {
-                        this.contents = (DraveMex.ObjectStorageContents)fieldValue;
+                        this.contents = (CVModelsMsg.ObjectStorageContents)fieldValue;
                         return;
                     }
                     break;
@@ -280,7 +283,7 @@ namespace DraveMex
                     }
                     if (fieldId == 3443497)
                     {
-                        this.plan = (DraveMex.IdName)fieldValue;
+                        this.plan = (AppMsg.IdName)fieldValue;
                         return;
                     }
                     break;
@@ -291,7 +294,7 @@ namespace DraveMex
                     {
                         // The list object is stored as passed, not copied. Later changes by the
                         // caller show through this field.
-                        this.accessNodes = (System.Collections.Generic.List<DraveMex.ObjectStorageAccessNodes>)fieldValue;
+                        this.accessNodes = (System.Collections.Generic.List<CVModelsMsg.ObjectStorageAccessNodes>)fieldValue;
                         return;
                     }
                     break;
@@ -324,7 +327,7 @@ namespace DraveMex
                 case 9:
                 {
                     if (fieldId == 8727469L)
-                        return new DraveMex.ObjectStorageAccessNodes();
+                        return new CVModelsMsg.ObjectStorageAccessNodes();
                     return null;
                 }
                 default:

@@ -1,3 +1,6 @@
+using IdName = AppMsg.IdName;
+using ObjectStorageAccessNodes = CVModelsMsg.ObjectStorageAccessNodes;
+using ObjectStorageContents = CVModelsMsg.ObjectStorageContents;
 namespace DraveMex
 {
     using System.Collections.Generic;
@@ -171,7 +174,7 @@ namespace DraveMex
                         }
                         else
                         {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             return false;
                         }
                     }
@@ -188,7 +191,7 @@ namespace DraveMex
                         }
                         else
                         {
-                            fieldValue = new DraveMex.ObjectStorageContents();
+                            fieldValue = new CVModelsMsg.ObjectStorageContents();
                             return false;
                         }
                     }
@@ -203,7 +206,7 @@ namespace DraveMex
                         }
                         else
                         {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             return false;
                         }
                     }
@@ -232,7 +235,7 @@ namespace DraveMex
                         }
                         else
                         {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             return false;
                         }
                     }
@@ -251,7 +254,7 @@ namespace DraveMex
                         }
                         else
                         {
-                            fieldValue = new System.Collections.Generic.List<DraveMex.ObjectStorageAccessNodes>();
+                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.ObjectStorageAccessNodes>();
                             return false;
                         }
                     }
@@ -274,7 +277,7 @@ namespace DraveMex
                 {
                     if (fieldId == 4450391)
                     {
-                        this.credential = (DraveMex.IdName)fieldValue;
+                        this.credential = (AppMsg.IdName)fieldValue;
                         return;
                     }
                     break;
@@ -283,13 +286,13 @@ namespace DraveMex
                 {
                     if (fieldId == 3103514)
                     {
-                        this.contents = (DraveMex.ObjectStorageContents)fieldValue;
+                        this.contents = (CVModelsMsg.ObjectStorageContents)fieldValue;
                         return;
                     }
                     if (fieldId == 4728564)
                     {
                         // region must be an IdName or null.
-                        this.region = (DraveMex.IdName)fieldValue;
+                        this.region = (AppMsg.IdName)fieldValue;
                         return;
                     }
                     break;
@@ -308,7 +311,7 @@ namespace DraveMex
                     }
                     if (fieldId == 3443497)
                     {
-                        this.plan = (DraveMex.IdName)fieldValue;
+                        this.plan = (AppMsg.IdName)fieldValue;
                         return;
                     }
                     break;
@@ -318,7 +321,7 @@ namespace DraveMex
                     if (fieldId == 8727469)
                     {
                         // The list reference is kept as given, without copying.
-                        this.accessNodes = (System.Collections.Generic.List<DraveMex.ObjectStorageAccessNodes>)fieldValue;
+                        this.accessNodes = (System.Collections.Generic.List<CVModelsMsg.ObjectStorageAccessNodes>)fieldValue;
                         return;
                     }
                     break;
@@ -351,7 +354,7 @@ namespace DraveMex
                 case 9:
                 {
                     if (fieldId == 8727469L)
-                        return new DraveMex.ObjectStorageAccessNodes();
+                        return new CVModelsMsg.ObjectStorageAccessNodes();
                     return null;
                 }
                 default:

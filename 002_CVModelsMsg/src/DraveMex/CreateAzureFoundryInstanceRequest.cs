@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

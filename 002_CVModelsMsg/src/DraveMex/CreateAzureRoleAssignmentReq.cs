@@ -1,3 +1,5 @@
+using AzureRoleType = CVModelsMsg.AzureRoleType;
+using GuidName = CVModelsMsg.GuidName;
 namespace DraveMex{
 using XmlManagedMsg;
 

@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 #pragma warning disable 1591
 
 namespace DraveMex {

@@ -19,7 +19,7 @@ namespace DraveMex
 			"/TorlaTia_CreateIPLibraryReq/@workPoolNumber"})]
 	public class CreateIPLibraryReq : ProcessingInfoBase
 	{
-		private global::DraveMex.IdName mediaAgentField;
+		private global::AppMsg.IdName mediaAgentField;
 		
 		private global::DraveMex.IPLibraryVendor vendorField;
 		
@@ -60,7 +60,7 @@ namespace DraveMex
 		[global::XmlManagedMsg.Required]
 		[global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.ProtoMember(15937921L)]
-		public global::DraveMex.IdName mediaAgent 
+		public global::AppMsg.IdName mediaAgent 
 		{
 			get 
 			{
@@ -339,7 +339,7 @@ namespace DraveMex
 						// never receive a null here.
 						if ((this.mediaAgent == null)) 
 						{
-							fieldValue = new global::DraveMex.IdName();
+							fieldValue = new global::AppMsg.IdName();
 							return false;
 						}
 						fieldValue = this.mediaAgent;
@@ -411,7 +411,7 @@ namespace DraveMex
 				case 1:
 					if ((fieldId == 15937921)) 
 					{
-						this.mediaAgent = ((global::DraveMex.IdName)(fieldValue));
+						this.mediaAgent = ((global::AppMsg.IdName)(fieldValue));
 						return;
 					}
 					if ((fieldId == 14822821)) 

@@ -1,3 +1,4 @@
+using CreateArchivePlanBackupDestination = CVModelsMsg.CreateArchivePlanBackupDestination;
 using System;
 
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using GenericResp = AppMsg.GenericResp;
+using IdName = AppMsg.IdName;
 using System;
 
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using CreateAuditPlan = CVModelsMsg.CreateAuditPlan;
+using IdName = AppMsg.IdName;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,3 +1,7 @@
+using AzureEndpoints = CVModelsMsg.AzureEndpoints;
+using ExternalCredentialInfo = CVModelsMsg.ExternalCredentialInfo;
+using ManagedIdentityCredential = CVModelsMsg.ManagedIdentityCredential;
+using Security = CVModelsMsg.Security;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,3 +1,5 @@
+using AzureEndpoints = CVModelsMsg.AzureEndpoints;
+using ManagedIdentityCredential = CVModelsMsg.ManagedIdentityCredential;
 namespace DraveMex {
     /// <summary>
     /// Message type for one stored credential. Each value has a backing field plus a "Specified"

@@ -1,3 +1,6 @@
+using RecoveryRunbook = CVModelsMsg.RecoveryRunbook;
+using RecoveryGroup = CVModelsMsg.RecoveryGroup;
+using RecoveryEntity = CVModelsMsg.RecoveryEntity;
 #pragma warning disable 1591
 
 namespace DraveMex
@@ -14,11 +17,11 @@ namespace DraveMex
 	[global::XmlManagedMsg.ProtoClass(2022385528)]
 	public class RecoveryGroupListResp : global::DraveMex.ProcessingInfoBase
 	{
-		private global::System.Collections.Generic.List<global::DraveMex.RecoveryGroup> recoveryGroupsField;
+		private global::System.Collections.Generic.List<global::CVModelsMsg.RecoveryGroup> recoveryGroupsField;
 		[global::System.Xml.Serialization.XmlElementAttribute("recoveryGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.List("DraveMex.RecoveryGroup")]
 		[global::XmlManagedMsg.ProtoMember(15106505)]
-		public global::System.Collections.Generic.List<global::DraveMex.RecoveryGroup> recoveryGroups
+		public global::System.Collections.Generic.List<global::CVModelsMsg.RecoveryGroup> recoveryGroups
 		{
 			get
 			{
@@ -372,11 +375,11 @@ namespace DraveMex
 	[global::XmlManagedMsg.ProtoClass(2017738029)]
 	public class RecoveryRunbookListResp : global::DraveMex.ProcessingInfoBase
 	{
-		private global::System.Collections.Generic.List<global::DraveMex.RecoveryRunbook> runbooksField;
+		private global::System.Collections.Generic.List<global::CVModelsMsg.RecoveryRunbook> runbooksField;
 		[global::System.Xml.Serialization.XmlElementAttribute("runbooks", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.List("DraveMex.RecoveryRunbook")]
 		[global::XmlManagedMsg.ProtoMember(13453055)]
-		public global::System.Collections.Generic.List<global::DraveMex.RecoveryRunbook> runbooks
+		public global::System.Collections.Generic.List<global::CVModelsMsg.RecoveryRunbook> runbooks
 		{
 			get
 			{
@@ -702,7 +705,7 @@ namespace DraveMex
 	[global::XmlManagedMsg.ProtoClass(2021277758)]
 	public class GetRecoveryGroupDetailsResp : global::DraveMex.ProcessingInfoBase
 	{
-		private global::DraveMex.RecoveryGroup recoveryGroupField;
+		private global::CVModelsMsg.RecoveryGroup recoveryGroupField;
 	/// <summary>
 	/// Model to provide basic detail of recovery group 
 	/// </summary>
@@ -710,7 +713,7 @@ namespace DraveMex
 		[global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.LocaleMsg(messageId=39983827)]
 		[global::XmlManagedMsg.ProtoMember(3734506)]
-		public global::DraveMex.RecoveryGroup recoveryGroup
+		public global::CVModelsMsg.RecoveryGroup recoveryGroup
 		{
 			get
 			{
@@ -739,11 +742,11 @@ namespace DraveMex
 			{
 			}
 		}
-		private global::System.Collections.Generic.List<global::DraveMex.RecoveryEntity> entitiesField;
+		private global::System.Collections.Generic.List<global::CVModelsMsg.RecoveryEntity> entitiesField;
 		[global::System.Xml.Serialization.XmlElementAttribute("entities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.List("DraveMex.RecoveryEntity")]
 		[global::XmlManagedMsg.ProtoMember(11814849)]
-		public global::System.Collections.Generic.List<global::DraveMex.RecoveryEntity> entities
+		public global::System.Collections.Generic.List<global::CVModelsMsg.RecoveryEntity> entities
 		{
 			get
 			{
@@ -855,7 +858,7 @@ namespace DraveMex
 				{ 
 					// The cast throws on a wrong type. Null is accepted and marks the group as
 					// set.
-					this.recoveryGroup = (global::DraveMex.RecoveryGroup)fieldValue;
+					this.recoveryGroup = (global::CVModelsMsg.RecoveryGroup)fieldValue;
 					return; 
 				}
 				break;
@@ -1158,7 +1161,7 @@ namespace DraveMex
 			{
 			}
 		}
-		private global::DraveMex.RecoveryRunbook runbookField;
+		private global::CVModelsMsg.RecoveryRunbook runbookField;
 	/// <summary>
 	/// Model to provide basic detail of recovery runbook 
 	/// </summary>
@@ -1166,7 +1169,7 @@ namespace DraveMex
 		[global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.LocaleMsg(messageId=39983828)]
 		[global::XmlManagedMsg.ProtoMember(6928372)]
-		public global::DraveMex.RecoveryRunbook runbook
+		public global::CVModelsMsg.RecoveryRunbook runbook
 		{
 			get
 			{
@@ -1286,7 +1289,7 @@ namespace DraveMex
 				{ 
 					// The cast throws on a wrong type; null is accepted and marks the field as
 					// set.
-					this.runbook = (global::DraveMex.RecoveryRunbook)fieldValue;
+					this.runbook = (global::CVModelsMsg.RecoveryRunbook)fieldValue;
 					return; 
 				}
 				break;

@@ -1,3 +1,5 @@
+using DBRecoveryConfigurationDatabase = CVModelsMsg.DBRecoveryConfigurationDatabase;
+using IdName = AppMsg.IdName;
 namespace DraveMex
 {
     using System;

@@ -1,3 +1,5 @@
+using ChangeRateLevel = CVModelsMsg.ChangeRateLevel;
+using CloudServiceType = CVModelsMsg.CloudServiceType;
 namespace DraveMex
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using CloudServiceType = CVModelsMsg.CloudServiceType;
 namespace DraveMex
 {
     /// <summary>

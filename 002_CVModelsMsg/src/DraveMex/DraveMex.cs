@@ -1,3 +1,5 @@
+using IdName = AppMsg.IdName;
+using UserOrGroupsType = CVModelsMsg.UserOrGroupsType;
 namespace DraveMex {
     using System;
     using System.Xml.Serialization;

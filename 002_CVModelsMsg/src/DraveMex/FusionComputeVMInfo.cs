@@ -406,7 +406,7 @@ namespace DraveMex
 				{
 					if (fieldId == 15464150)
 					{
-						return new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.string_, 15464150, isArray:false, isCdef:false);
+						return new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.string_, 15464150, false, false);
 					}
 					break;
 				}	
@@ -414,7 +414,7 @@ namespace DraveMex
 				{
 					if (fieldId == 2545582)
 					{
-						return new XmlManagedMsg.Fdef("datastoreClusterName", XmlManagedMsg.PrimitiveType.string_, 2545582, isArray:false, isCdef:false);
+						return new XmlManagedMsg.Fdef("datastoreClusterName", XmlManagedMsg.PrimitiveType.string_, 2545582, false, false);
 					}
 					break;
 				}	
@@ -422,7 +422,7 @@ namespace DraveMex
 				{
 					if (fieldId == 3373707)
 					{
-						return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, 3373707, isArray:false, isCdef:false);
+						return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, 3373707, false, false);
 					}
 					break;
 				}	
@@ -430,11 +430,11 @@ namespace DraveMex
 				{
 					if (fieldId == 690619)
 					{
-						return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.string_, 690619, isArray:false, isCdef:false);
+						return new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.string_, 690619, false, false);
 					}
 					else if (fieldId == 7422839)
 					{
-						return new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.string_, 7422839, isArray:false, isCdef:false);
+						return new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.string_, 7422839, false, false);
 					}
 					break;
 				}	
@@ -449,11 +449,11 @@ namespace DraveMex
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fl = base.getAllFields();
-			fl.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.string_, 690619, isArray:false, isCdef:false));
-			fl.Add(new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.string_, 7422839, isArray:false, isCdef:false));
-			fl.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, 3373707, isArray:false, isCdef:false));
-			fl.Add(new XmlManagedMsg.Fdef("datastoreClusterName", XmlManagedMsg.PrimitiveType.string_, 2545582, isArray:false, isCdef:false));
-			fl.Add(new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.string_, 15464150, isArray:false, isCdef:false));
+			fl.Add(new XmlManagedMsg.Fdef("sourceVMGuid", XmlManagedMsg.PrimitiveType.string_, 690619, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("datastore", XmlManagedMsg.PrimitiveType.string_, 7422839, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, 3373707, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("datastoreClusterName", XmlManagedMsg.PrimitiveType.string_, 2545582, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("destinationHost", XmlManagedMsg.PrimitiveType.string_, 15464150, false, false));
 			return fl;
 		}
 		

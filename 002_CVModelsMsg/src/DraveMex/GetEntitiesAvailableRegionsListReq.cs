@@ -1,3 +1,5 @@
+using EntityWorkloadType = CVModelsMsg.EntityWorkloadType;
+using IdNameGUID = CVModelsMsg.IdNameGUID;
 using System;
 
 namespace DraveMex

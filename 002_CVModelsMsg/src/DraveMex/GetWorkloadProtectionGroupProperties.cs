@@ -13,7 +13,7 @@ namespace DraveMex
 	{
 		private int filterQueryCountField;
 		
-		private global::DraveMex.WorkloadProtectionGroupProperties protectionGroupPropertiesField;
+		private global::CVModelsMsg.WorkloadProtectionGroupProperties protectionGroupPropertiesField;
 		
 		/// <summary>
 		/// Only the filterQueryCount setter turns this flag on, and nothing turns it back off.
@@ -61,7 +61,7 @@ namespace DraveMex
 		[global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.LocaleMsg(messageId=39984611L)]
 		[global::XmlManagedMsg.ProtoMember(8846585L)]
-		public global::DraveMex.WorkloadProtectionGroupProperties protectionGroupProperties 
+		public global::CVModelsMsg.WorkloadProtectionGroupProperties protectionGroupProperties 
 		{
 			get 
 			{
@@ -111,7 +111,7 @@ namespace DraveMex
 						// not a null. The false return shows that nothing was set.
 						if ((this.protectionGroupProperties == null)) 
 						{
-							fieldValue = new global::DraveMex.WorkloadProtectionGroupProperties();
+							fieldValue = new global::CVModelsMsg.WorkloadProtectionGroupProperties();
 							return false;
 						}
 						fieldValue = this.protectionGroupProperties;
@@ -141,7 +141,7 @@ namespace DraveMex
 					{
 						// The property setter marks the field as set, even when the value passed
 						// in is null.
-						this.protectionGroupProperties = ((global::DraveMex.WorkloadProtectionGroupProperties)(fieldValue));
+						this.protectionGroupProperties = ((global::CVModelsMsg.WorkloadProtectionGroupProperties)(fieldValue));
 						return;
 					}
 					break;

@@ -1,3 +1,4 @@
+using HyperVVMInfo = CVModelsMsg.HyperVVMInfo;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

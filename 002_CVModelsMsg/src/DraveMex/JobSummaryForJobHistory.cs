@@ -1,3 +1,5 @@
+using SimpleClientInfo = CVModelsMsg.SimpleClientInfo;
+using UserIdName = CVModelsMsg.UserIdName;
 using System;
 using System.Xml.Serialization;
 using System.Xml;

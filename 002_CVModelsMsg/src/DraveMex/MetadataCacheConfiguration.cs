@@ -1,3 +1,6 @@
+using IdName = AppMsg.IdName;
+using MetadataCache = CVModelsMsg.MetadataCache;
+using UserNamePassword = CVModelsMsg.UserNamePassword;
 namespace DraveMex {
     using System.Xml.Serialization;
     

@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System;

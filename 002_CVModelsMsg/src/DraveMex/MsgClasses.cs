@@ -1,3 +1,5 @@
+using ApplyRetentionOn = CVModelsMsg.ApplyRetentionOn;
+using WeekOfTheMonth = AppMsg.WeekOfTheMonth;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 namespace DraveMex {

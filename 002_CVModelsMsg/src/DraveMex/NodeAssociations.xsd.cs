@@ -1,3 +1,4 @@
+using NodeStoragePoolAssociation = CVModelsMsg.NodeStoragePoolAssociation;
 namespace DraveMex
 {
     using System;

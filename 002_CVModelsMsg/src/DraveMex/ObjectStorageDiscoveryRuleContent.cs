@@ -1,3 +1,4 @@
+using ObjectStorageDiscoveryRuleEntity = CVModelsMsg.ObjectStorageDiscoveryRuleEntity;
 #pragma warning disable 1591
 
 namespace DraveMex

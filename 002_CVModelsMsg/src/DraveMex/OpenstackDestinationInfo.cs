@@ -1,3 +1,4 @@
+using OpenstackInstanceInfo = CVModelsMsg.OpenstackInstanceInfo;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -16,7 +16,7 @@ namespace DraveMex
         /// properties read these flags. Setting a field to null still counts as specified.
         /// </summary>
         private bool ociInstanceInfoListFieldSpecified = false;
-        private List<DraveMex.OCIInstanceInfo> ociInstanceInfoListField;
+        private List<CVModelsMsg.OCIInstanceInfo> ociInstanceInfoListField;
         private bool namePrefixFieldSpecified = false;
         private string namePrefixField;
         private bool nameSuffixFieldSpecified = false;
@@ -31,7 +31,7 @@ namespace DraveMex
         [List("DraveMex.OCIInstanceInfo")]
         [LocaleMsg(messageId = (Int64)39982425)]
         [ProtoMember((Int64)4472150)]
-        public List<DraveMex.OCIInstanceInfo> ociInstanceInfoList {
+        public List<CVModelsMsg.OCIInstanceInfo> ociInstanceInfoList {
             get { return this.ociInstanceInfoListField; }
             set {
 				            this.ociInstanceInfoListField = value;
@@ -94,7 +94,7 @@ namespace DraveMex
                         // never get null here. Assigning that empty list does not set the field or
                         // its specified flag.
                         if (this.ociInstanceInfoList == null) {
-                            fieldValue = new List<DraveMex.OCIInstanceInfo>();
+                            fieldValue = new List<CVModelsMsg.OCIInstanceInfo>();
                             return false;
                         }
                         fieldValue = ociInstanceInfoList;
@@ -131,7 +131,7 @@ namespace DraveMex
                     if (fieldId == 4472150) {
                         // The cast throws InvalidCastException when the value is of another type.
                         // A null value passes the cast and still marks the field as specified.
-                        ociInstanceInfoList = (List<DraveMex.OCIInstanceInfo>)fieldValue;
+                        ociInstanceInfoList = (List<CVModelsMsg.OCIInstanceInfo>)fieldValue;
                         return;
                     }
                     break;
@@ -172,7 +172,7 @@ namespace DraveMex
             switch (fieldId % 10) {
                 case 0:{
                     if (fieldId == 4472150) {
-                        return new DraveMex.OCIInstanceInfo();
+                        return new CVModelsMsg.OCIInstanceInfo();
                     }
                     break;
                 }

@@ -1,3 +1,5 @@
+using IdName = AppMsg.IdName;
+using WorkloadLocation = CVModelsMsg.WorkloadLocation;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,6 @@
+using BackupToCopySchedule = CVModelsMsg.BackupToCopySchedule;
+using ExtendedRetentionRules = CVModelsMsg.ExtendedRetentionRules;
+using IdName = AppMsg.IdName;
 /// Auto Generated, do not Edit!!!
 
 using System;

@@ -27,7 +27,7 @@ namespace DraveMex
 		/// Null until assigned. A list reached through the getter and changed in place does not
 		/// raise the Specified flag.
 		/// </summary>
-		private List<DraveMex.ProxmoxVMInfo> proxmoxVMInfoListField;
+		private List<CVModelsMsg.ProxmoxVMInfo> proxmoxVMInfoListField;
 		
 		private string nameSuffixField;
 		
@@ -63,7 +63,7 @@ namespace DraveMex
 		[XmlManagedMsg.List("DraveMex.ProxmoxVMInfo")]
 		[XmlManagedMsg.LocaleMsg(messageId=39982514)]
 		[XmlManagedMsg.ProtoMember(1511502)]
-		public List<DraveMex.ProxmoxVMInfo> proxmoxVMInfoList
+		public List<CVModelsMsg.ProxmoxVMInfo> proxmoxVMInfoList
 		{
 			get 
 			{
@@ -137,7 +137,7 @@ namespace DraveMex
 						// null.
 						if (this.proxmoxVMInfoList == null)
 						{
-							var tmp = new List<DraveMex.ProxmoxVMInfo>();
+							var tmp = new List<CVModelsMsg.ProxmoxVMInfo>();
 							fieldValue = tmp;
 							return false;
 						}
@@ -179,7 +179,7 @@ namespace DraveMex
 					{
 						// A non-list value throws InvalidCastException. Null is stored and counts
 						// as set.
-						this.proxmoxVMInfoList = (List<DraveMex.ProxmoxVMInfo>)fieldValue;
+						this.proxmoxVMInfoList = (List<CVModelsMsg.ProxmoxVMInfo>)fieldValue;
 						return;
 					}
 					break;
@@ -232,7 +232,7 @@ namespace DraveMex
 				{
 					if (fieldId == 1511502)
 					{
-						return new DraveMex.ProxmoxVMInfo();
+						return new CVModelsMsg.ProxmoxVMInfo();
 					}
 					break;
 				}
@@ -300,7 +300,7 @@ namespace DraveMex
 						// isArray is true and the type is class_. This must agree with the List
 						// attribute and with getElementInstance, which names the same element
 						// type.
-						return new XmlManagedMsg.Fdef("proxmoxVMInfoList", XmlManagedMsg.PrimitiveType.class_, 1511502, isArray:true, isCdef:false);
+						return new XmlManagedMsg.Fdef("proxmoxVMInfoList", XmlManagedMsg.PrimitiveType.class_, 1511502, true, false);
 					}
 					break;
 				}	
@@ -308,7 +308,7 @@ namespace DraveMex
 				{
 					if (fieldId == 7670204)
 					{
-						return new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.string_, 7670204, isArray:false, isCdef:false);
+						return new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.string_, 7670204, false, false);
 					}
 					break;
 				}	
@@ -316,7 +316,7 @@ namespace DraveMex
 				{
 					if (fieldId == 2868477)
 					{
-						return new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.string_, 2868477, isArray:false, isCdef:false);
+						return new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.string_, 2868477, false, false);
 					}
 					break;
 				}	
@@ -331,9 +331,9 @@ namespace DraveMex
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fl = base.getAllFields();
-			fl.Add(new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.string_, 2868477, isArray:false, isCdef:false));
-			fl.Add(new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.string_, 7670204, isArray:false, isCdef:false));
-			fl.Add(new XmlManagedMsg.Fdef("proxmoxVMInfoList", XmlManagedMsg.PrimitiveType.class_, 1511502, isArray:true, isCdef:false));
+			fl.Add(new XmlManagedMsg.Fdef("namePrefix", XmlManagedMsg.PrimitiveType.string_, 2868477, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("nameSuffix", XmlManagedMsg.PrimitiveType.string_, 7670204, false, false));
+			fl.Add(new XmlManagedMsg.Fdef("proxmoxVMInfoList", XmlManagedMsg.PrimitiveType.class_, 1511502, true, false));
 			return fl;
 		}
 		

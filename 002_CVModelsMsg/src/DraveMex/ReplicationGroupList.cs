@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 using System;
 using XmlManagedMsg;
 using DraveMex;
@@ -240,7 +241,7 @@ namespace DraveMex {
                         // A null nested object yields a fresh empty IdName and false, so callers
                         // always receive a non-null object but know it was not set.
                         if(destination == null) {
-                        	fieldValue = new DraveMex.IdName();
+                        	fieldValue = new AppMsg.IdName();
                             return false;
                         }
                         fieldValue = destination;
@@ -275,7 +276,7 @@ namespace DraveMex {
                         // Same null handling as destination: an empty IdName is handed back and
                         // the field reported unset.
                         if(source == null) {
-                        	fieldValue = new DraveMex.IdName();
+                        	fieldValue = new AppMsg.IdName();
                             return false;
                         }
                         fieldValue = source;

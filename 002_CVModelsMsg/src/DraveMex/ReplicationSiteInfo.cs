@@ -1,3 +1,5 @@
+using IdName = AppMsg.IdName;
+using VSVendor = CVModelsMsg.VSVendor;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using RecoveryEntity = CVModelsMsg.RecoveryEntity;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -16,7 +16,7 @@ public  partial class RunbookResourcesIdPriority : DraveMex.ProcessingInfoBase
     /// Null until assigned; the serializer reads the isresourcesSet flag rather than testing for
     /// null to decide whether the list was provided.
     /// </summary>
-    private List<DraveMex.IdPriority> resourcesField;
+    private List<CVModelsMsg.IdPriority> resourcesField;
 
     /// <summary>
     /// Becomes true on any assignment through the property, including assigning null, and never
@@ -30,7 +30,7 @@ public  partial class RunbookResourcesIdPriority : DraveMex.ProcessingInfoBase
     [System.Xml.Serialization.XmlElementAttribute("resources", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("DraveMex.IdPriority")]
     [XmlManagedMsg.ProtoMember((long)13418021)]
-    public List<DraveMex.IdPriority> resources
+    public List<CVModelsMsg.IdPriority> resources
     {
         get
         {
@@ -63,7 +63,7 @@ public  partial class RunbookResourcesIdPriority : DraveMex.ProcessingInfoBase
             {
                 // A null list yields a fresh empty list and false, so callers always get a
                 // non-null object but are told the field is unset.
-                if(resources == null) { fieldValue = new List<DraveMex.IdPriority>(); return false; }
+                if(resources == null) { fieldValue = new List<CVModelsMsg.IdPriority>(); return false; }
                 fieldValue = resources; 
                 // A non-null list still reports unset if it was put straight into the backing
                 // field without going through the setter.
@@ -86,7 +86,7 @@ public  partial class RunbookResourcesIdPriority : DraveMex.ProcessingInfoBase
           {
             // Assigning through the property rather than the field is what sets the specified
             // flag; a value of the wrong type throws InvalidCastException.
-            resources = (List<DraveMex.IdPriority>)fieldValue; return;
+            resources = (List<CVModelsMsg.IdPriority>)fieldValue; return;
           }
           break;
         default: break;
@@ -113,7 +113,7 @@ public  partial class RunbookResourcesIdPriority : DraveMex.ProcessingInfoBase
           {
             // Gives the deserializer an empty element to fill for each list entry; the id must
             // match the ProtoMember on resources.
-            return new DraveMex.IdPriority();
+            return new CVModelsMsg.IdPriority();
           }
           break;
 

@@ -17,7 +17,7 @@ namespace DraveMex {
 		
 		private int idField;
 		
-		private DraveMex.GenericResponse errorField;
+		private CVModelsMsg.GenericResponse errorField;
 		
 		private bool idFieldSpecified = false;
 		
@@ -51,7 +51,7 @@ namespace DraveMex {
 		
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(12898824L)]
-        public DraveMex.GenericResponse error {
+        public CVModelsMsg.GenericResponse error {
 			get {
 				return this.errorField;
 			}
@@ -85,7 +85,7 @@ namespace DraveMex {
             if (tmp_0 == 4) {
                 if (fieldId == 12898824) {
                     if (error == null) {
-                        fieldValue = new DraveMex.GenericResponse();
+                        fieldValue = new CVModelsMsg.GenericResponse();
                         return false;
                     }
                     fieldValue = error;
@@ -107,7 +107,7 @@ namespace DraveMex {
             int tmp_0 = fieldId % 10;
             if (tmp_0 == 4) {
                 if (fieldId == 12898824) {
-                    error = ((DraveMex.GenericResponse)(fieldValue));
+                    error = ((CVModelsMsg.GenericResponse)(fieldValue));
                     return;
                 }
             } else if (tmp_0 == 5) {

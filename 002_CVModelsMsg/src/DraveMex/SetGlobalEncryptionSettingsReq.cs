@@ -1,3 +1,4 @@
+using GlobalHardwareEncryptionSettings = CVModelsMsg.GlobalHardwareEncryptionSettings;
 namespace DraveMex
 {
 
@@ -88,7 +89,7 @@ namespace DraveMex
             {
                 case 2:
         
-                        if (fieldId == 9368782) { if(this.hardwareEncryptionSettings == null){ fieldValue = new DraveMex.GlobalHardwareEncryptionSettings(); return false;}else{ fieldValue = this.hardwareEncryptionSettings; return this.hardwareEncryptionSettingsFieldSpecified; }} break;
+                        if (fieldId == 9368782) { if(this.hardwareEncryptionSettings == null){ fieldValue = new CVModelsMsg.GlobalHardwareEncryptionSettings(); return false;}else{ fieldValue = this.hardwareEncryptionSettings; return this.hardwareEncryptionSettingsFieldSpecified; }} break;
                 case 7:
         
                         // Ids 9477837 and 9368782 end in 7 and 2, so each sits alone in its case.
@@ -107,7 +108,7 @@ namespace DraveMex
             {
                 case 2:
         
-                    if (fieldId == 9368782) {this.hardwareEncryptionSettings = ((DraveMex.GlobalHardwareEncryptionSettings)fieldValue) ; return;} break;
+                    if (fieldId == 9368782) {this.hardwareEncryptionSettings = ((CVModelsMsg.GlobalHardwareEncryptionSettings)fieldValue) ; return;} break;
                 case 7:
         
                     if (fieldId == 9477837) {this.softwareEncryptionSettings = ((DraveMex.GlobalSoftwareEncryptionSettings)fieldValue) ; return;} break;

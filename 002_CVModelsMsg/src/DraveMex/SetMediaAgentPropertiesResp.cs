@@ -1,3 +1,4 @@
+using GenericResp = AppMsg.GenericResp;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,5 @@
+using GuidNameType = CVModelsMsg.GuidNameType;
+using VMExtensionRestorePolicy = CVModelsMsg.VMExtensionRestorePolicy;
 namespace DraveMex {
     
     

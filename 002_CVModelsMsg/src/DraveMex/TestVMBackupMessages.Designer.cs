@@ -1,3 +1,6 @@
+using TestVMBackupAppId = CVModelsMsg.TestVMBackupAppId;
+using TestVMBackupVMEntity = CVModelsMsg.TestVMBackupVMEntity;
+using transportMode = CVModelsMsg.transportMode;
 namespace DraveMex {
     
     

@@ -1,3 +1,7 @@
+using MediaAgentDetailsForPlan = CVModelsMsg.MediaAgentDetailsForPlan;
+using SpareGroupDetails = CVModelsMsg.SpareGroupDetails;
+using library = CVModelsMsg.library;
+using shelfDetails = CVModelsMsg.shelfDetails;
 #pragma warning disable 1591
 
 namespace DraveMex {

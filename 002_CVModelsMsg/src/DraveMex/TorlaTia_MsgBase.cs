@@ -1,3 +1,5 @@
+using CreateServerPlan = CVModelsMsg.CreateServerPlan;
+using IdName = AppMsg.IdName;
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using AccessTokenType = CVModelsMsg.AccessTokenType;
 namespace DraveMex{
 	using XmlManagedMsg;
 	

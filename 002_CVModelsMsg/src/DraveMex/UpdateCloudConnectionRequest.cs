@@ -1,3 +1,6 @@
+using AccessNodeItem = CVModelsMsg.AccessNodeItem;
+using CloudConnectionCredentialsInfo = CVModelsMsg.CloudConnectionCredentialsInfo;
+using CloudSpecificCloudConnectionConfiguration = CVModelsMsg.CloudSpecificCloudConnectionConfiguration;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

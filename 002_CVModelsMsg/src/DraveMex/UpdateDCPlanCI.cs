@@ -1,3 +1,6 @@
+using ContentIndexingOperationType = CVModelsMsg.ContentIndexingOperationType;
+using DCPlanOCRLanguage = CVModelsMsg.DCPlanOCRLanguage;
+using SemanticModelDetail = CVModelsMsg.SemanticModelDetail;
 using System;
 using System.Xml;
 using System.Collections.Generic;

@@ -1,3 +1,7 @@
+using AWSOrganizationAccountDiscoveryDetails = CVModelsMsg.AWSOrganizationAccountDiscoveryDetails;
+using IdName = AppMsg.IdName;
+using VSVendor = CVModelsMsg.VSVendor;
+using WorkloadProtectionGroupDeleteSettings = CVModelsMsg.WorkloadProtectionGroupDeleteSettings;
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;
@@ -45,11 +49,11 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
     /// <summary>
     /// Only a list that is both assigned and non-null is reported as set in the numeric format.
     /// </summary>
-    private List<DraveMex.ProtectionGroupContent> filterContentField;
+    private List<CVModelsMsg.ProtectionGroupContent> filterContentField;
     [System.Xml.Serialization.XmlElement("filterContent", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.List("DraveMex.ProtectionGroupContent")]
     [XmlManagedMsg.ProtoMember(633313)]
-    public List<DraveMex.ProtectionGroupContent> filterContent
+    public List<CVModelsMsg.ProtectionGroupContent> filterContent
     {
         get{return this.filterContentField;}
         set{
@@ -65,11 +69,11 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 		set{}
     }
 
-    private List<DraveMex.ProtectionGroupWorkload> workloadsField;
+    private List<CVModelsMsg.ProtectionGroupWorkload> workloadsField;
     [System.Xml.Serialization.XmlElement("workloads", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.List("DraveMex.ProtectionGroupWorkload")]
     [XmlManagedMsg.ProtoMember(11850716)]
-    public List<DraveMex.ProtectionGroupWorkload> workloads
+    public List<CVModelsMsg.ProtectionGroupWorkload> workloads
     {
         get{return this.workloadsField;}
         set{
@@ -153,11 +157,11 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 		set{}
     }
 
-    private List<DraveMex.ProtectionGroupContent> contentField;
+    private List<CVModelsMsg.ProtectionGroupContent> contentField;
     [System.Xml.Serialization.XmlElement("content", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.List("DraveMex.ProtectionGroupContent")]
     [XmlManagedMsg.ProtoMember(12006521)]
-    public List<DraveMex.ProtectionGroupContent> content
+    public List<CVModelsMsg.ProtectionGroupContent> content
     {
         get{return this.contentField;}
         set{
@@ -306,11 +310,11 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 		set{}
     }
 
-    private List<DraveMex.ProtectionGroupWorkload> filterWorkloadsField;
+    private List<CVModelsMsg.ProtectionGroupWorkload> filterWorkloadsField;
     [System.Xml.Serialization.XmlElement("filterWorkloads", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.List("DraveMex.ProtectionGroupWorkload")]
     [XmlManagedMsg.ProtoMember(4165444)]
-    public List<DraveMex.ProtectionGroupWorkload> filterWorkloads
+    public List<CVModelsMsg.ProtectionGroupWorkload> filterWorkloads
     {
         get{return this.filterWorkloadsField;}
         set{
@@ -390,7 +394,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 					// and raised the flag. A fresh empty list goes out in its place, so callers
 					// never receive null for this field.
 					if( this.content == null){
-						fieldValue = new List<DraveMex.ProtectionGroupContent>();
+						fieldValue = new List<CVModelsMsg.ProtectionGroupContent>();
 						return false;
 						}
 					
@@ -410,7 +414,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 			case 3:
 				if (fieldId == 633313){
 					if( this.filterContent == null){
-						fieldValue = new List<DraveMex.ProtectionGroupContent>();
+						fieldValue = new List<CVModelsMsg.ProtectionGroupContent>();
 						return false;
 						}
 					
@@ -427,7 +431,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 					// Object fields behave the same way: null gives a new default instance and a
 					// false return, whatever the specified flag says.
 					if( this.deleteActions == null){
-						fieldValue = new DraveMex.WorkloadProtectionGroupDeleteSettings();
+						fieldValue = new CVModelsMsg.WorkloadProtectionGroupDeleteSettings();
 						return false;
 						}
 					
@@ -436,7 +440,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 				}
 				if (fieldId == 4165444){
 					if( this.filterWorkloads == null){
-						fieldValue = new List<DraveMex.ProtectionGroupWorkload>();
+						fieldValue = new List<CVModelsMsg.ProtectionGroupWorkload>();
 						return false;
 						}
 					
@@ -451,7 +455,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 				}
 				if (fieldId == 11850716){
 					if( this.workloads == null){
-						fieldValue = new List<DraveMex.ProtectionGroupWorkload>();
+						fieldValue = new List<CVModelsMsg.ProtectionGroupWorkload>();
 						return false;
 						}
 					
@@ -462,7 +466,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 			case 7:
 				if (fieldId == 3443497){
 					if( this.plan == null){
-						fieldValue = new DraveMex.IdName();
+						fieldValue = new AppMsg.IdName();
 						return false;
 						}
 					
@@ -473,7 +477,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 			case 8:
 				if (fieldId == 11979558){
 					if( this.protectionGroup == null){
-						fieldValue = new DraveMex.IdName();
+						fieldValue = new AppMsg.IdName();
 						return false;
 						}
 					
@@ -482,7 +486,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 				}
 				if (fieldId == 1467138){
 					if( this.awsAccountDiscoveryDetails == null){
-						fieldValue = new DraveMex.AWSOrganizationAccountDiscoveryDetails();
+						fieldValue = new CVModelsMsg.AWSOrganizationAccountDiscoveryDetails();
 						return false;
 						}
 					
@@ -512,7 +516,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 					return;
 				}
 				if (fieldId == 3575610){
-					this.type = (DraveMex.VSVendor)fieldValue;
+					this.type = (CVModelsMsg.VSVendor)fieldValue;
 					return;
 				}
 				if (fieldId == 12200160){
@@ -522,7 +526,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 				break;
 			case 1:
 				if (fieldId == 12006521){
-					this.content = (List<DraveMex.ProtectionGroupContent>)fieldValue;
+					this.content = (List<CVModelsMsg.ProtectionGroupContent>)fieldValue;
 					return;
 				}
 				if (fieldId == 9107771){
@@ -532,7 +536,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 				break;
 			case 3:
 				if (fieldId == 633313){
-					this.filterContent = (List<DraveMex.ProtectionGroupContent>)fieldValue;
+					this.filterContent = (List<CVModelsMsg.ProtectionGroupContent>)fieldValue;
 					return;
 				}
 				if (fieldId == 16304203){
@@ -542,11 +546,11 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 				break;
 			case 4:
 				if (fieldId == 9155794){
-					this.deleteActions = (DraveMex.WorkloadProtectionGroupDeleteSettings)fieldValue;
+					this.deleteActions = (CVModelsMsg.WorkloadProtectionGroupDeleteSettings)fieldValue;
 					return;
 				}
 				if (fieldId == 4165444){
-					this.filterWorkloads = (List<DraveMex.ProtectionGroupWorkload>)fieldValue;
+					this.filterWorkloads = (List<CVModelsMsg.ProtectionGroupWorkload>)fieldValue;
 					return;
 				}
 				break;
@@ -556,23 +560,23 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 					return;
 				}
 				if (fieldId == 11850716){
-					this.workloads = (List<DraveMex.ProtectionGroupWorkload>)fieldValue;
+					this.workloads = (List<CVModelsMsg.ProtectionGroupWorkload>)fieldValue;
 					return;
 				}
 				break;
 			case 7:
 				if (fieldId == 3443497){
-					this.plan = (DraveMex.IdName)fieldValue;
+					this.plan = (AppMsg.IdName)fieldValue;
 					return;
 				}
 				break;
 			case 8:
 				if (fieldId == 11979558){
-					this.protectionGroup = (DraveMex.IdName)fieldValue;
+					this.protectionGroup = (AppMsg.IdName)fieldValue;
 					return;
 				}
 				if (fieldId == 1467138){
-					this.awsAccountDiscoveryDetails = (DraveMex.AWSOrganizationAccountDiscoveryDetails)fieldValue;
+					this.awsAccountDiscoveryDetails = (CVModelsMsg.AWSOrganizationAccountDiscoveryDetails)fieldValue;
 					return;
 				}
 				break;
@@ -602,7 +606,7 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 		switch(storeField){
 			case 1:
 				if (fieldId == 12006521){
-					return new DraveMex.ProtectionGroupContent();
+					return new CVModelsMsg.ProtectionGroupContent();
 				}
 				if (fieldId == 9107771){
 					return new DraveMex.CloudAccount();
@@ -610,17 +614,17 @@ public class UpdateWorkloadProtectionGroupReq : ProcessingInfoBase
 				break;
 			case 3:
 				if (fieldId == 633313){
-					return new DraveMex.ProtectionGroupContent();
+					return new CVModelsMsg.ProtectionGroupContent();
 				}
 				break;
 			case 4:
 				if (fieldId == 4165444){
-					return new DraveMex.ProtectionGroupWorkload();
+					return new CVModelsMsg.ProtectionGroupWorkload();
 				}
 				break;
 			case 6:
 				if (fieldId == 11850716){
-					return new DraveMex.ProtectionGroupWorkload();
+					return new CVModelsMsg.ProtectionGroupWorkload();
 				}
 				break;
 		}

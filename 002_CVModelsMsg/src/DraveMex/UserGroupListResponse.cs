@@ -1,3 +1,4 @@
+using UserGroupSummary = CVModelsMsg.UserGroupSummary;
 namespace DraveMex {
     using System.Xml.Serialization;
     using XmlManagedMsg;

@@ -1,3 +1,10 @@
+using EvteToTransportMode = CVModelsMsg.EvteToTransportMode;
+using IdName = AppMsg.IdName;
+using ScheduleRestorePattern = CVModelsMsg.ScheduleRestorePattern;
+using VMDestinationInfo = CVModelsMsg.VMDestinationInfo;
+using VMDiskOption = CVModelsMsg.VMDiskOption;
+using VMLiveRecoveryOptions = CVModelsMsg.VMLiveRecoveryOptions;
+using VMRestoreDestination = CVModelsMsg.VMRestoreDestination;
 namespace DraveMex {
     using System.Xml.Serialization;
 

@@ -1,3 +1,9 @@
+using ReplicationConfigurationAmazon = CVModelsMsg.ReplicationConfigurationAmazon;
+using ReplicationConfigurationEvteTo = CVModelsMsg.ReplicationConfigurationEvteTo;
+using ReplicationConfigurationGCP = CVModelsMsg.ReplicationConfigurationGCP;
+using ReplicationConfigurationHyperV = CVModelsMsg.ReplicationConfigurationHyperV;
+using ReplicationConfigurationOCI = CVModelsMsg.ReplicationConfigurationOCI;
+using ReplicationConfigurationOpenStack = CVModelsMsg.ReplicationConfigurationOpenStack;
 namespace DraveMex
 {
     using System;

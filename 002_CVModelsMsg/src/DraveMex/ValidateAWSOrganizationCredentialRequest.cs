@@ -1,3 +1,4 @@
+using AccessNodeItem = CVModelsMsg.AccessNodeItem;
 namespace DraveMex {
     using XmlManagedMsg;
     
@@ -118,7 +119,7 @@ namespace DraveMex {
                     break;
                 case 9:
                     if ((fieldId == 8727469)) {
-                        this.accessNodes = ((System.Collections.Generic.List<DraveMex.AccessNodeItem>)(fieldValue));
+                        this.accessNodes = ((System.Collections.Generic.List<CVModelsMsg.AccessNodeItem>)(fieldValue));
                         return;
                     }
                     break;
@@ -138,7 +139,7 @@ namespace DraveMex {
             switch ((fieldId % 10)) {
                 case 9:
                     if ((fieldId == 8727469)) {
-                        return new DraveMex.AccessNodeItem();
+                        return new CVModelsMsg.AccessNodeItem();
                     }
                     break;
             }

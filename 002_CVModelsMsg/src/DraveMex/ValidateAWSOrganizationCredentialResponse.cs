@@ -1,3 +1,4 @@
+using AWSOrganizationDetails = CVModelsMsg.AWSOrganizationDetails;
 namespace DraveMex {
     using XmlManagedMsg;
     
@@ -76,7 +77,7 @@ namespace DraveMex {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 4517171)) {
-                        this.organization = ((DraveMex.AWSOrganizationDetails)(fieldValue));
+                        this.organization = ((CVModelsMsg.AWSOrganizationDetails)(fieldValue));
                         return;
                     }
                     break;

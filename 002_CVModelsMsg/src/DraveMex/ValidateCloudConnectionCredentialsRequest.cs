@@ -1,3 +1,8 @@
+using AccessNodeItem = CVModelsMsg.AccessNodeItem;
+using CloudConnectionCloudType = CVModelsMsg.CloudConnectionCloudType;
+using CloudConnectionCredentialsInfo = CVModelsMsg.CloudConnectionCredentialsInfo;
+using CloudConnectionType = VirtualServerMsg.CloudConnectionType;
+using CloudSpecificCloudConnectionConfiguration = CVModelsMsg.CloudSpecificCloudConnectionConfiguration;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using WorkloadProtectionGroupSummary = CVModelsMsg.WorkloadProtectionGroupSummary;
 namespace DraveMex {
 
     using System.Xml.Serialization;

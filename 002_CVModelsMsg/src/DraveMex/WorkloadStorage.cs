@@ -1,3 +1,4 @@
+using CloudServiceType = CVModelsMsg.CloudServiceType;
 using System;
 using System.CodeDom.Compiler;
 using System.Xml;

@@ -1,3 +1,6 @@
+using EntityRegionInfo = CVModelsMsg.EntityRegionInfo;
+using IdName = AppMsg.IdName;
+using IdNameGUID = CVModelsMsg.IdNameGUID;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,3 +1,4 @@
+using PSAAgreement = CVModelsMsg.PSAAgreement;
 #pragma warning disable 1591
 namespace DraveMex {
     

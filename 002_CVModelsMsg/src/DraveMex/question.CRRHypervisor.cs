@@ -1,3 +1,7 @@
+using CreateHypervisorGroupAmazon = CVModelsMsg.CreateHypervisorGroupAmazon;
+using CreateHypervisorGroupEvteTo = CVModelsMsg.CreateHypervisorGroupEvteTo;
+using CreateHypervisorGroupHyperV = CVModelsMsg.CreateHypervisorGroupHyperV;
+using IdName = AppMsg.IdName;
 namespace DraveMex {
   using System;
   using System.Xml;
@@ -153,7 +157,7 @@ namespace DraveMex {
               // object. The false return marks it as not present, even if null was explicitly
               // assigned.
               if ((entity == null)) {
-                fieldValue = new DraveMex.IdName();
+                fieldValue = new AppMsg.IdName();
                 return false;
               }
               fieldValue = entity;
@@ -168,7 +172,7 @@ namespace DraveMex {
               // Same pattern as entity: a null option returns an empty placeholder and reports the
               // field as absent.
               if ((optionsEvteTo == null)) {
-                fieldValue = new DraveMex.CreateHypervisorGroupEvteTo();
+                fieldValue = new CVModelsMsg.CreateHypervisorGroupEvteTo();
                 return false;
               }
               fieldValue = optionsEvteTo;
@@ -194,7 +198,7 @@ namespace DraveMex {
           switch (fieldId) {
             case 14488488: {
               if ((optionsHyperV == null)) {
-                fieldValue = new DraveMex.CreateHypervisorGroupHyperV();
+                fieldValue = new CVModelsMsg.CreateHypervisorGroupHyperV();
                 return false;
               }
               fieldValue = optionsHyperV;
@@ -202,7 +206,7 @@ namespace DraveMex {
             }
             case 3902018: {
               if ((optionsAmazon == null)) {
-                fieldValue = new DraveMex.CreateHypervisorGroupAmazon();
+                fieldValue = new CVModelsMsg.CreateHypervisorGroupAmazon();
                 return false;
               }
               fieldValue = optionsAmazon;

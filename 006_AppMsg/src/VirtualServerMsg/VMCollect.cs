@@ -192,7 +192,7 @@ public class VMCollect: ProcessingInfoBase{
                 // property, which had set the flag to true.
                 if (this.guestCredentials == null)
                 {
-                    fieldValue = new VirtualServerMsg.CommonMsg.UserPassword();
+                    fieldValue = new CommonMsg.UserPassword();
                     return false;
                 }
                 fieldValue = guestCredentials;
@@ -241,7 +241,7 @@ public class VMCollect: ProcessingInfoBase{
             {
                 if (this.vmApplicationCredentials == null)
                 {
-                    fieldValue = new VirtualServerMsg.CommonMsg.UserPassword();
+                    fieldValue = new CommonMsg.UserPassword();
                     return false;
                 }
                 fieldValue = vmApplicationCredentials;
@@ -414,7 +414,7 @@ public class VMCollect: ProcessingInfoBase{
             if(fieldId == 7734788) {
                 // The reference is stored as given, not copied, so later changes to the caller's
                 // object are visible through this message.
-                this.guestCredentials = (VirtualServerMsg.CommonMsg.UserPassword)fieldValue;
+                this.guestCredentials = (CommonMsg.UserPassword)fieldValue;
                 return;
             }
             if(fieldId == 3061018) {
@@ -449,7 +449,7 @@ public class VMCollect: ProcessingInfoBase{
                 return;
             }
             if(fieldId == 6036259) {
-                this.vmApplicationCredentials = (VirtualServerMsg.CommonMsg.UserPassword)fieldValue;
+                this.vmApplicationCredentials = (CommonMsg.UserPassword)fieldValue;
                 return;
             }
 
@@ -1833,7 +1833,7 @@ public class VMCollect: ProcessingInfoBase{
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [ProtoMember(7734788)]
-    public VirtualServerMsg.CommonMsg.UserPassword guestCredentials
+    public CommonMsg.UserPassword guestCredentials
     {
         get
         {
@@ -2084,7 +2084,7 @@ public class VMCollect: ProcessingInfoBase{
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [ProtoMember(6036259)]
-    public VirtualServerMsg.CommonMsg.UserPassword vmApplicationCredentials
+    public CommonMsg.UserPassword vmApplicationCredentials
     {
         get
         {
@@ -2148,7 +2148,7 @@ public class VMCollect: ProcessingInfoBase{
     private long vmChildJobEndTimeField;
     private int vmStubStateField;
     private uint vmArchFileIdField;
-    private VirtualServerMsg.CommonMsg.UserPassword guestCredentialsField;
+    private CommonMsg.UserPassword guestCredentialsField;
     private string strStubDataField;
     private string strDeleteTimeStampField;
     private VirtualServerMsg.SSHKeyDetails sshKeyField;
@@ -2158,7 +2158,7 @@ public class VMCollect: ProcessingInfoBase{
     private int vmSimOsIdField;
     private long vmSourceBkpJobIdField;
     private bool fullBackupField;
-    private VirtualServerMsg.CommonMsg.UserPassword vmApplicationCredentialsField;
+    private CommonMsg.UserPassword vmApplicationCredentialsField;
     #endregion
 
 }

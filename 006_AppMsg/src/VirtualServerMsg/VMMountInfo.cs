@@ -1244,7 +1244,7 @@ namespace VirtualServerMsg
                             // declaration.
                             case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("proxyList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.XmlListAttribute:
+                            case AttributeEnum.ListAttribute:
                                 return new ListAttribute("VirtualServerMsg.VMLivebrowseProxy");
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(10291244L);

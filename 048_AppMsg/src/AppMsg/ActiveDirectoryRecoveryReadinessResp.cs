@@ -659,11 +659,7 @@ namespace AppMsg
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                 });
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -672,12 +668,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -699,12 +689,6 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
-                            case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
-                                return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
                             case AttributeEnum.XmlAttribute:
@@ -718,10 +702,6 @@ namespace AppMsg
                                 {
                                     defaultValue = 0,
                                 });
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
-                                return null;
                             default:
                                 return null;
                         }
@@ -743,11 +723,7 @@ namespace AppMsg
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                 });
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -756,12 +732,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -785,11 +755,7 @@ namespace AppMsg
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                 });
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -798,12 +764,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -824,11 +784,7 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -837,12 +793,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -862,11 +812,7 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -875,12 +821,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -901,11 +841,7 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -914,12 +850,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -939,11 +869,7 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -952,12 +878,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -981,11 +901,7 @@ namespace AppMsg
                                 {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                 });
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -994,12 +910,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -1040,8 +950,6 @@ namespace AppMsg
                         IsNullable = false,
                     });
                 case AttributeEnum.XmlInclude:
-                    return null;
-                case AttributeEnum.DataContract:
                     return null;
                 case AttributeEnum.KnownType:
                     return null;

@@ -1,3 +1,4 @@
+using WorkloadEntity = CVModelsMsg.WorkloadEntity;
 namespace AppMsg {
     using System;
     using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using AzureCloudConfigCredentialType = CVModelsMsg.AzureCloudConfigCredentialType;
 namespace AppMsg
 {
 

@@ -2,7 +2,6 @@ namespace AppMsg {
   using System;
   using System.Collections.Generic;
   using System.Xml.Serialization;
-  using XmlManagedMsg = global::XmlManagedMsg;
 
 	#pragma warning disable 1591
 

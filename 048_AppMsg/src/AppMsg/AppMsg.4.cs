@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 using XmlManagedMsg;
 namespace AppMsg {
     

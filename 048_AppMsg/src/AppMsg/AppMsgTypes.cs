@@ -1,3 +1,5 @@
+using UserPassword = CommonMsg.UserPassword;
+using AzureCloudConfigAuthType = CVModelsMsg.AzureCloudConfigAuthType;
 namespace AppMsg
 {
     using System;
@@ -430,9 +432,8 @@ namespace AppMsg
                 case XmlManagedMsg.AttributeEnum.XmlElement: return null;
                 case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass: return new ProtoClass(515045961);
-                case XmlManagedMsg.AttributeEnum.XmlType: return null;
-                case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("App_DBLogDumpMetadata") { Namespace = "", IsNullable=false };
+                case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 default: return null;
             }
         }
@@ -1095,9 +1096,8 @@ namespace AppMsg
                 case XmlManagedMsg.AttributeEnum.XmlElement: return null;
                 case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass: return new ProtoClass(509366608);
-                case XmlManagedMsg.AttributeEnum.XmlType: return null;
-                case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("App_AzureResourceManager") { Namespace = "", IsNullable=false };
+                case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
                 default: return null;
             }
         }

@@ -1,3 +1,4 @@
+using PSACompanyStatusEnum = DraveMex.PSACompanyStatusEnum;
 using System;
 using XmlManagedMsg;
 using System.Xml;

@@ -259,20 +259,20 @@ namespace AppMsg {
 				case 6: {
 					switch (fieldId) {
 						case 13162456: {
-							return new Fdef("presentCSTime", PrimitiveType.Uint64, 13162456, isList:false);
+							return new Fdef("presentCSTime", PrimitiveType.Uint64, 13162456, false);
 						}
 						case 12661746: {
-							return new Fdef("idxBkpAppId", PrimitiveType.Int32, 12661746, isList:false);
+							return new Fdef("idxBkpAppId", PrimitiveType.Int32, 12661746, false);
 						}
 					}
 				} break;
 				case 2: {
 					switch (fieldId) {
 						case 8102942: {
-							return new Fdef("fetchRetentionDetails", PrimitiveType.Bool, 8102942, isList:false);
+							return new Fdef("fetchRetentionDetails", PrimitiveType.Bool, 8102942, false);
 						}
 						case 15350652: {
-							return new Fdef("indexDbInfoList", PrimitiveType.Message, 15350652, isList:true);
+							return new Fdef("indexDbInfoList", PrimitiveType.Message, 15350652, true);
 						}
 					}
 				} break;
@@ -286,10 +286,10 @@ namespace AppMsg {
 		/// </summary>
 		override public System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-			fdefList.Add(new Fdef("presentCSTime", PrimitiveType.Uint64, 13162456, isList:false));
-			fdefList.Add(new Fdef("idxBkpAppId", PrimitiveType.Int32, 12661746, isList:false));
-			fdefList.Add(new Fdef("fetchRetentionDetails", PrimitiveType.Bool, 8102942, isList:false));
-			fdefList.Add(new Fdef("indexDbInfoList", PrimitiveType.Message, 15350652, isList:true));
+			fdefList.Add(new Fdef("presentCSTime", PrimitiveType.Uint64, 13162456, false));
+			fdefList.Add(new Fdef("idxBkpAppId", PrimitiveType.Int32, 12661746, false));
+			fdefList.Add(new Fdef("fetchRetentionDetails", PrimitiveType.Bool, 8102942, false));
+			fdefList.Add(new Fdef("indexDbInfoList", PrimitiveType.Message, 15350652, true));
 			return fdefList;
 		}
 		
@@ -508,7 +508,7 @@ namespace AppMsg {
 				case 2: {
 					switch (fieldId) {
 						case 15350652: {
-							return new Fdef("indexDbInfoList", PrimitiveType.Message, 15350652, isList:true);
+							return new Fdef("indexDbInfoList", PrimitiveType.Message, 15350652, true);
 						}
 					}
 				} break;
@@ -518,7 +518,7 @@ namespace AppMsg {
 		
 		override public System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-			fdefList.Add(new Fdef("indexDbInfoList", PrimitiveType.Message, 15350652, isList:true));
+			fdefList.Add(new Fdef("indexDbInfoList", PrimitiveType.Message, 15350652, true));
 			return fdefList;
 		}
 		
@@ -684,7 +684,7 @@ namespace AppMsg {
 				case 7: {
 					switch (fieldId) {
 						case 6770197: {
-							return new Fdef("idxDbProps", PrimitiveType.Message, 6770197, isList:true);
+							return new Fdef("idxDbProps", PrimitiveType.Message, 6770197, true);
 						}
 					}
 				} break;
@@ -694,7 +694,7 @@ namespace AppMsg {
 		
 		override public System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-			fdefList.Add(new Fdef("idxDbProps", PrimitiveType.Message, 6770197, isList:true));
+			fdefList.Add(new Fdef("idxDbProps", PrimitiveType.Message, 6770197, true));
 			return fdefList;
 		}
 		
@@ -940,21 +940,21 @@ namespace AppMsg {
 				case 3: {
 					switch (fieldId) {
 						case 10268693: {
-							return new Fdef("errorCode", PrimitiveType.Int32, 10268693, isList:false);
+							return new Fdef("errorCode", PrimitiveType.Int32, 10268693, false);
 						}
 					}
 				} break;
 				case 5: {
 					switch (fieldId) {
 						case 13334585: {
-							return new Fdef("errorString", PrimitiveType.String, 13334585, isList:false);
+							return new Fdef("errorString", PrimitiveType.String, 13334585, false);
 						}
 					}
 				} break;
 				case 8: {
 					switch (fieldId) {
 						case 14590598: {
-							return new Fdef("idxSrvrInfo", PrimitiveType.Message, 14590598, isList:false);
+							return new Fdef("idxSrvrInfo", PrimitiveType.Message, 14590598, false);
 						}
 					}
 				} break;
@@ -968,9 +968,9 @@ namespace AppMsg {
 		/// </summary>
 		override public System.Collections.Generic.List<Fdef> getAllFields() {
 			System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-			fdefList.Add(new Fdef("errorString", PrimitiveType.String, 13334585, isList:false));
-			fdefList.Add(new Fdef("errorCode", PrimitiveType.Int32, 10268693, isList:false));
-			fdefList.Add(new Fdef("idxSrvrInfo", PrimitiveType.Message, 14590598, isList:false));
+			fdefList.Add(new Fdef("errorString", PrimitiveType.String, 13334585, false));
+			fdefList.Add(new Fdef("errorCode", PrimitiveType.Int32, 10268693, false));
+			fdefList.Add(new Fdef("idxSrvrInfo", PrimitiveType.Message, 14590598, false));
 			return fdefList;
 		}
 		

@@ -152,7 +152,7 @@ namespace AppMsg
                     {
                         // Repeated and not packed, because the elements are messages. This must
                         // match the ProtoMember id on the property.
-                        return new Fdef("backupset", PrimitiveType.Message, 13195104, repeated: true, packed: false);
+                        return new Fdef("backupset", PrimitiveType.Message, 13195104,  true,  false);
                     }
                     break;
             }
@@ -165,7 +165,7 @@ namespace AppMsg
             System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
 
             // Base fields are listed first and this class's field after them.
-            allFields.Add(new Fdef("backupset", PrimitiveType.Message, 13195104, repeated: true, packed: false));
+            allFields.Add(new Fdef("backupset", PrimitiveType.Message, 13195104,  true,  false));
 
             return allFields;
         }

@@ -142,7 +142,7 @@ namespace AppMsg
                     {
                         // This id matches the pseudoClient id in GetMemberServersResponse, so the
                         // field keeps the same binary tag in both messages.
-                        return new Fdef("pseudoClient", PrimitiveType.Message, 16128809, repeated: false, packed: false);
+                        return new Fdef("pseudoClient", PrimitiveType.Message, 16128809,  false,  false);
                     }
                     break;
             }
@@ -154,7 +154,7 @@ namespace AppMsg
         {
             System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
 
-            allFields.Add(new Fdef("pseudoClient", PrimitiveType.Message, 16128809, repeated: false, packed: false));
+            allFields.Add(new Fdef("pseudoClient", PrimitiveType.Message, 16128809,  false,  false));
 
             return allFields;
         }

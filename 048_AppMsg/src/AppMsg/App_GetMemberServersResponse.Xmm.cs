@@ -195,13 +195,13 @@ namespace AppMsg
                 case 1:
                     if (fieldId == 7925041)
                     {
-                        return new Fdef("physicalClients", PrimitiveType.Message, 7925041, repeated: false, packed: false);
+                        return new Fdef("physicalClients", PrimitiveType.Message, 7925041,  false,  false);
                     }
                     break;
                 case 9:
                     if (fieldId == 16128809)
                     {
-                        return new Fdef("pseudoClient", PrimitiveType.Message, 16128809, repeated: false, packed: false);
+                        return new Fdef("pseudoClient", PrimitiveType.Message, 16128809,  false,  false);
                     }
                     break;
             }
@@ -214,8 +214,8 @@ namespace AppMsg
             System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
 
             // Fields are appended after the base class fields, in this order.
-            allFields.Add(new Fdef("physicalClients", PrimitiveType.Message, 7925041, repeated: false, packed: false));
-            allFields.Add(new Fdef("pseudoClient", PrimitiveType.Message, 16128809, repeated: false, packed: false));
+            allFields.Add(new Fdef("physicalClients", PrimitiveType.Message, 7925041,  false,  false));
+            allFields.Add(new Fdef("pseudoClient", PrimitiveType.Message, 16128809,  false,  false));
 
             return allFields;
         }

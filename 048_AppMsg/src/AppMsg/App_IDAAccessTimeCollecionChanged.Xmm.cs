@@ -237,19 +237,19 @@ namespace AppMsg
                 case 0:
                     if (fieldId == 7836270)
                     {
-                        return new Fdef("isAccessTimeCollected", PrimitiveType.Bool, 7836270, repeated: false, packed: false);
+                        return new Fdef("isAccessTimeCollected", PrimitiveType.Bool, 7836270,  false,  false);
                     }
                     break;
                 case 5:
                     if (fieldId == 5858665)
                     {
-                        return new Fdef("isRebootPermitted", PrimitiveType.Bool, 5858665, repeated: false, packed: false);
+                        return new Fdef("isRebootPermitted", PrimitiveType.Bool, 5858665,  false,  false);
                     }
                     break;
                 case 6:
                     if (fieldId == 13881396)
                     {
-                        return new Fdef("Idainfo", PrimitiveType.Message, 13881396, repeated: false, packed: false);
+                        return new Fdef("Idainfo", PrimitiveType.Message, 13881396,  false,  false);
                     }
                     break;
             }
@@ -263,9 +263,9 @@ namespace AppMsg
 
             // This order differs from the field declaration order and from the case order. Keep
             // any code that reads this list independent of its order.
-            allFields.Add(new Fdef("isRebootPermitted", PrimitiveType.Bool, 5858665, repeated: false, packed: false));
-            allFields.Add(new Fdef("isAccessTimeCollected", PrimitiveType.Bool, 7836270, repeated: false, packed: false));
-            allFields.Add(new Fdef("Idainfo", PrimitiveType.Message, 13881396, repeated: false, packed: false));
+            allFields.Add(new Fdef("isRebootPermitted", PrimitiveType.Bool, 5858665,  false,  false));
+            allFields.Add(new Fdef("isAccessTimeCollected", PrimitiveType.Bool, 7836270,  false,  false));
+            allFields.Add(new Fdef("Idainfo", PrimitiveType.Message, 13881396,  false,  false));
 
             return allFields;
         }

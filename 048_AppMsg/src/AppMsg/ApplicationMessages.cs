@@ -153,7 +153,7 @@ namespace AppMsg {
                 case 3:
                     switch (fieldId) {
                         case 11998273:
-                            return new XmlManagedMsg.Fdef((string)"response", XmlManagedMsg.PrimitiveType.CustomMsg, 11998273, isList: true, isMap: false);
+                            return new XmlManagedMsg.Fdef((string)"response", XmlManagedMsg.PrimitiveType.CustomMsg, 11998273,  true,  false);
                     }
                     return base.getFieldDef(fieldId);
                 default: 
@@ -167,7 +167,7 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef((string)"response", XmlManagedMsg.PrimitiveType.CustomMsg, 11998273, isList: true, isMap: false));
+            fieldList.Add(new XmlManagedMsg.Fdef((string)"response", XmlManagedMsg.PrimitiveType.CustomMsg, 11998273,  true,  false));
             return fieldList;
         }
 
@@ -355,7 +355,7 @@ namespace AppMsg {
                 case 9:
                     switch (fieldId) {
                         case 13163649:
-                            return new XmlManagedMsg.Fdef((string)"association", XmlManagedMsg.PrimitiveType.CustomMsg, 13163649, isList: false, isMap: false);
+                            return new XmlManagedMsg.Fdef((string)"association", XmlManagedMsg.PrimitiveType.CustomMsg, 13163649,  false,  false);
                     }
                     return base.getFieldDef(fieldId);
                 default: 
@@ -365,7 +365,7 @@ namespace AppMsg {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef((string)"association", XmlManagedMsg.PrimitiveType.CustomMsg, 13163649, isList: false, isMap: false));
+            fieldList.Add(new XmlManagedMsg.Fdef((string)"association", XmlManagedMsg.PrimitiveType.CustomMsg, 13163649,  false,  false));
             return fieldList;
         }
 
@@ -541,7 +541,7 @@ namespace AppMsg {
                 case 3:
                     switch (fieldId) {
                         case 11998273:
-                            return new XmlManagedMsg.Fdef((string)"response", XmlManagedMsg.PrimitiveType.CustomMsg, 11998273, isList: true, isMap: false);
+                            return new XmlManagedMsg.Fdef((string)"response", XmlManagedMsg.PrimitiveType.CustomMsg, 11998273,  true,  false);
                     }
                     return base.getFieldDef(fieldId);
                 default: 
@@ -551,7 +551,7 @@ namespace AppMsg {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef((string)"response", XmlManagedMsg.PrimitiveType.CustomMsg, 11998273, isList: true, isMap: false));
+            fieldList.Add(new XmlManagedMsg.Fdef((string)"response", XmlManagedMsg.PrimitiveType.CustomMsg, 11998273,  true,  false));
             return fieldList;
         }
 
@@ -905,25 +905,25 @@ namespace AppMsg {
                 case 4:
                     switch (fieldId) {
                         case 15688384:
-                            return new XmlManagedMsg.Fdef((string)"customScriptDescription", XmlManagedMsg.PrimitiveType.CustomMsg, 15688384, isList: false, isMap: false);
+                            return new XmlManagedMsg.Fdef((string)"customScriptDescription", XmlManagedMsg.PrimitiveType.CustomMsg, 15688384,  false,  false);
                     }
                     return base.getFieldDef(fieldId);
                 case 5:
                     switch (fieldId) {
                         case 12965605:
-                            return new XmlManagedMsg.Fdef((string)"clientGroupDetail", XmlManagedMsg.PrimitiveType.CustomMsg, 12965605, isList: false, isMap: false);
+                            return new XmlManagedMsg.Fdef((string)"clientGroupDetail", XmlManagedMsg.PrimitiveType.CustomMsg, 12965605,  false,  false);
                         case 2828975:
                             // Enum fields are described with isMap: true, and the same descriptor
                             // appears in getAllFields.
-                            return new XmlManagedMsg.Fdef((string)"propertyLevel", XmlManagedMsg.PrimitiveType.ENUM, 2828975, isList: false, isMap: true);
+                            return new XmlManagedMsg.Fdef((string)"propertyLevel", XmlManagedMsg.PrimitiveType.ENUM, 2828975,  false,  true);
                         case 13627015:
-                            return new XmlManagedMsg.Fdef((string)"flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, isList: false, isMap: false);
+                            return new XmlManagedMsg.Fdef((string)"flags", XmlManagedMsg.PrimitiveType.Int32, 13627015,  false,  false);
                     }
                     return base.getFieldDef(fieldId);
                 case 9:
                     switch (fieldId) {
                         case 3948589:
-                            return new XmlManagedMsg.Fdef((string)"clientGroupOperationType", XmlManagedMsg.PrimitiveType.ENUM, 3948589, isList: false, isMap: true);
+                            return new XmlManagedMsg.Fdef((string)"clientGroupOperationType", XmlManagedMsg.PrimitiveType.ENUM, 3948589,  false,  true);
                     }
                     return base.getFieldDef(fieldId);
                 default: 
@@ -939,11 +939,11 @@ namespace AppMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
             // This descriptor must agree with the one returned by getFieldDef for 3948589.
-            fieldList.Add(new XmlManagedMsg.Fdef((string)"clientGroupOperationType", XmlManagedMsg.PrimitiveType.ENUM, 3948589, isList: false, isMap: true));
-            fieldList.Add(new XmlManagedMsg.Fdef((string)"propertyLevel", XmlManagedMsg.PrimitiveType.ENUM, 2828975, isList: false, isMap: true));
-            fieldList.Add(new XmlManagedMsg.Fdef((string)"flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, isList: false, isMap: false));
-            fieldList.Add(new XmlManagedMsg.Fdef((string)"clientGroupDetail", XmlManagedMsg.PrimitiveType.CustomMsg, 12965605, isList: false, isMap: false));
-            fieldList.Add(new XmlManagedMsg.Fdef((string)"customScriptDescription", XmlManagedMsg.PrimitiveType.CustomMsg, 15688384, isList: false, isMap: false));
+            fieldList.Add(new XmlManagedMsg.Fdef((string)"clientGroupOperationType", XmlManagedMsg.PrimitiveType.ENUM, 3948589,  false,  true));
+            fieldList.Add(new XmlManagedMsg.Fdef((string)"propertyLevel", XmlManagedMsg.PrimitiveType.ENUM, 2828975,  false,  true));
+            fieldList.Add(new XmlManagedMsg.Fdef((string)"flags", XmlManagedMsg.PrimitiveType.Int32, 13627015,  false,  false));
+            fieldList.Add(new XmlManagedMsg.Fdef((string)"clientGroupDetail", XmlManagedMsg.PrimitiveType.CustomMsg, 12965605,  false,  false));
+            fieldList.Add(new XmlManagedMsg.Fdef((string)"customScriptDescription", XmlManagedMsg.PrimitiveType.CustomMsg, 15688384,  false,  false));
             return fieldList;
         }
 
@@ -1168,7 +1168,7 @@ namespace AppMsg {
                 case 5:
                     switch (fieldId) {
                         case 12965605:
-                            return new XmlManagedMsg.Fdef((string)"clientGroupDetail", XmlManagedMsg.PrimitiveType.CustomMsg, 12965605, isList: false, isMap: false);
+                            return new XmlManagedMsg.Fdef((string)"clientGroupDetail", XmlManagedMsg.PrimitiveType.CustomMsg, 12965605,  false,  false);
                     }
                     return base.getFieldDef(fieldId);
                 default: 
@@ -1178,7 +1178,7 @@ namespace AppMsg {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef((string)"clientGroupDetail", XmlManagedMsg.PrimitiveType.CustomMsg, 12965605, isList: false, isMap: false));
+            fieldList.Add(new XmlManagedMsg.Fdef((string)"clientGroupDetail", XmlManagedMsg.PrimitiveType.CustomMsg, 12965605,  false,  false));
             return fieldList;
         }
 

@@ -1,3 +1,4 @@
+using PSAType = DraveMex.PSAType;
 namespace AppMsg {
     using System;
     

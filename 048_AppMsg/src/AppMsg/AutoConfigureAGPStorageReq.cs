@@ -187,7 +187,7 @@ namespace AppMsg
         /// bucket: company 10959997 and plan 3443497 both end in 7, so bucket 7 tests each in turn.
         /// Ids not matched fall through to the base class.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue)
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch ((fieldId % 10))
             {
@@ -263,7 +263,7 @@ namespace AppMsg
                     }
                     break;
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         /// <summary>

@@ -380,33 +380,33 @@ namespace AppMsg
 			case 1:
 				if (fieldId == 1302791)
 				{
-					return new Fdef("encodedAccessToken", PrimitiveType.BYTES, 1302791u, isPacked: false, isEnum: false);
+					return new Fdef("encodedAccessToken", PrimitiveType.BYTES, 1302791u,  false,  false);
 				}
 				if (fieldId == 1929061)
 				{
-					return new Fdef("tenantId", PrimitiveType.STRING, 1929061u, isPacked: false, isEnum: false);
+					return new Fdef("tenantId", PrimitiveType.STRING, 1929061u,  false,  false);
 				}
 				break;
 			case 2:
 				if (fieldId == 8601172)
 				{
-					return new Fdef("scope", PrimitiveType.STRING, 8601172u, isPacked: false, isEnum: false);
+					return new Fdef("scope", PrimitiveType.STRING, 8601172u,  false,  false);
 				}
 				break;
 			case 3:
 				if (fieldId == 15890603)
 				{
-					return new Fdef("expiresSeconds", PrimitiveType.UINT32, 15890603u, isPacked: false, isEnum: false);
+					return new Fdef("expiresSeconds", PrimitiveType.UINT32, 15890603u,  false,  false);
 				}
 				break;
 			case 6:
 				if (fieldId == 10316156)
 				{
-					return new Fdef("authorizingUserName", PrimitiveType.STRING, 10316156u, isPacked: false, isEnum: false);
+					return new Fdef("authorizingUserName", PrimitiveType.STRING, 10316156u,  false,  false);
 				}
 				if (fieldId == 16177946)
 				{
-					return new Fdef("credentialEntity", PrimitiveType.MESSAGE, 16177946u, isPacked: false, isEnum: false);
+					return new Fdef("credentialEntity", PrimitiveType.MESSAGE, 16177946u,  false,  false);
 				}
 				break;
 			}
@@ -418,12 +418,12 @@ namespace AppMsg
 			List<Fdef> allFields = base.getAllFields();
 			// These fields follow the declaration order of the properties, not the order of the
 			// ids.
-			allFields.Add(new Fdef("authorizingUserName", PrimitiveType.STRING, 10316156u, isPacked: false, isEnum: false));
-			allFields.Add(new Fdef("encodedAccessToken", PrimitiveType.BYTES, 1302791u, isPacked: false, isEnum: false));
-			allFields.Add(new Fdef("scope", PrimitiveType.STRING, 8601172u, isPacked: false, isEnum: false));
-			allFields.Add(new Fdef("tenantId", PrimitiveType.STRING, 1929061u, isPacked: false, isEnum: false));
-			allFields.Add(new Fdef("expiresSeconds", PrimitiveType.UINT32, 15890603u, isPacked: false, isEnum: false));
-			allFields.Add(new Fdef("credentialEntity", PrimitiveType.MESSAGE, 16177946u, isPacked: false, isEnum: false));
+			allFields.Add(new Fdef("authorizingUserName", PrimitiveType.STRING, 10316156u,  false,  false));
+			allFields.Add(new Fdef("encodedAccessToken", PrimitiveType.BYTES, 1302791u,  false,  false));
+			allFields.Add(new Fdef("scope", PrimitiveType.STRING, 8601172u,  false,  false));
+			allFields.Add(new Fdef("tenantId", PrimitiveType.STRING, 1929061u,  false,  false));
+			allFields.Add(new Fdef("expiresSeconds", PrimitiveType.UINT32, 15890603u,  false,  false));
+			allFields.Add(new Fdef("credentialEntity", PrimitiveType.MESSAGE, 16177946u,  false,  false));
 			return allFields;
 		}
 

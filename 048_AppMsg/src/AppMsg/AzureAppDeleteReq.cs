@@ -1,3 +1,4 @@
+using AzureAdAppDetails = CVModelsMsg.AzureAdAppDetails;
 namespace AppMsg {
     using System.Xml.Serialization;
 
@@ -63,7 +64,7 @@ namespace AppMsg {
                             // of null and a false result. The fresh object is not stored on this
                             // message.
                             if (this.azureAppDetails == null) {
-                                fieldValue = new AppMsg.AzureAdAppDetails();
+                                fieldValue = new CVModelsMsg.AzureAdAppDetails();
                                 return false;
                             }
                             fieldValue = this.azureAppDetails;
@@ -94,7 +95,7 @@ namespace AppMsg {
                         case 3731664:
                             // The cast throws InvalidCastException for a value of another type. A
                             // null value is stored and marks the field as set.
-                            this.azureAppDetails = (AppMsg.AzureAdAppDetails) fieldValue;
+                            this.azureAppDetails = (CVModelsMsg.AzureAdAppDetails) fieldValue;
                             return;
                             
                         default:

@@ -1,3 +1,4 @@
+using UserPassword = CommonMsg.UserPassword;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using AzureAdAppDetails = CVModelsMsg.AzureAdAppDetails;
 namespace AppMsg {
     using System.Xml.Serialization;
 
@@ -83,7 +84,7 @@ namespace AppMsg {
                     {
                         case 3731664:
                             if (this.azureAppDetails == null) {
-                                fieldValue = new AppMsg.AzureAdAppDetails();
+                                fieldValue = new CVModelsMsg.AzureAdAppDetails();
                                 return false;
                             }
                             fieldValue = this.azureAppDetails;
@@ -125,7 +126,7 @@ namespace AppMsg {
                     switch (fieldId)
                     {
                         case 3731664:
-                            this.azureAppDetails = (AppMsg.AzureAdAppDetails) fieldValue;
+                            this.azureAppDetails = (CVModelsMsg.AzureAdAppDetails) fieldValue;
                             return;
                             
                         default:

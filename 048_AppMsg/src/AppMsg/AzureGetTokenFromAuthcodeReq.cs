@@ -1,3 +1,4 @@
+using AzureAdAppDetails = CVModelsMsg.AzureAdAppDetails;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -193,13 +194,13 @@ namespace AppMsg
 			case 4:
 				if (fieldId == 3731664)
 				{
-					return new Fdef("azureAppDetails", PrimitiveType.MESSAGE, 3731664u, isPacked: false, isEnum: false);
+					return new Fdef("azureAppDetails", PrimitiveType.MESSAGE, 3731664u,  false,  false);
 				}
 				break;
 			case 7:
 				if (fieldId == 5696437)
 				{
-					return new Fdef("authCode", PrimitiveType.STRING, 5696437u, isPacked: false, isEnum: false);
+					return new Fdef("authCode", PrimitiveType.STRING, 5696437u,  false,  false);
 				}
 				break;
 			}
@@ -209,8 +210,8 @@ namespace AppMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("authCode", PrimitiveType.STRING, 5696437u, isPacked: false, isEnum: false));
-			allFields.Add(new Fdef("azureAppDetails", PrimitiveType.MESSAGE, 3731664u, isPacked: false, isEnum: false));
+			allFields.Add(new Fdef("authCode", PrimitiveType.STRING, 5696437u,  false,  false));
+			allFields.Add(new Fdef("azureAppDetails", PrimitiveType.MESSAGE, 3731664u,  false,  false));
 			return allFields;
 		}
 

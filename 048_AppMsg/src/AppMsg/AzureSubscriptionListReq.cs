@@ -1,3 +1,4 @@
+using AzureAdAppDetails = CVModelsMsg.AzureAdAppDetails;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -207,13 +208,13 @@ namespace AppMsg
 				{
 					// The name, type and id must match the property's attributes and getAllFields,
 					// or the generic serializers disagree with the typed ones.
-					return new Fdef("azureAppDetails", PrimitiveType.MESSAGE, 3731664u, isPacked: false, isEnum: false);
+					return new Fdef("azureAppDetails", PrimitiveType.MESSAGE, 3731664u,  false,  false);
 				}
 				break;
 			case 7:
 				if (fieldId == 12331557)
 				{
-					return new Fdef("azureAuthInfo", PrimitiveType.MESSAGE, 12331557u, isPacked: false, isEnum: false);
+					return new Fdef("azureAuthInfo", PrimitiveType.MESSAGE, 12331557u,  false,  false);
 				}
 				break;
 			}
@@ -224,8 +225,8 @@ namespace AppMsg
 		{
 			// The base fields come first, then this class's fields.
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("azureAppDetails", PrimitiveType.MESSAGE, 3731664u, isPacked: false, isEnum: false));
-			allFields.Add(new Fdef("azureAuthInfo", PrimitiveType.MESSAGE, 12331557u, isPacked: false, isEnum: false));
+			allFields.Add(new Fdef("azureAppDetails", PrimitiveType.MESSAGE, 3731664u,  false,  false));
+			allFields.Add(new Fdef("azureAuthInfo", PrimitiveType.MESSAGE, 12331557u,  false,  false));
 			return allFields;
 		}
 

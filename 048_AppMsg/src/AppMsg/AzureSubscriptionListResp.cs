@@ -147,7 +147,7 @@ namespace AppMsg
 				{
 					// This is declared packed because it is a repeated field. getAllFields must
 					// carry the same flag.
-					return new Fdef("subscriptions", PrimitiveType.MESSAGE, 7654134u, isPacked: true, isEnum: false);
+					return new Fdef("subscriptions", PrimitiveType.MESSAGE, 7654134u,  true,  false);
 				}
 				break;
 			}
@@ -157,7 +157,7 @@ namespace AppMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("subscriptions", PrimitiveType.MESSAGE, 7654134u, isPacked: true, isEnum: false));
+			allFields.Add(new Fdef("subscriptions", PrimitiveType.MESSAGE, 7654134u,  true,  false));
 			return allFields;
 		}
 

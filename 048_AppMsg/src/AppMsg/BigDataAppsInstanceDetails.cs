@@ -6,29 +6,10 @@ using System.Xml.Serialization;
 namespace AppMsg
 {
     using LocaleMsgAttribute = XmlManagedMsg.LocaleMsgAttribute;
-    using ProtoMember = XmlManagedMsg.ProtoMember;
-    using ProtoClass = XmlManagedMsg.ProtoClass;
-    using ProtoContract = XmlManagedMsg.ProtoContract;
-    using IgnoreErrorField = XmlManagedMsg.IgnoreErrorField;
-    using LowVersion = XmlManagedMsg.LowVersion;
-    using HighVersion = XmlManagedMsg.HighVersion;
-    using ReadOnly = XmlManagedMsg.ReadOnly;
-    using SubscribableMsg = XmlManagedMsg.SubscribableMsg;
-    using ProcessingInfoBase = XmlManagedMsg.ProcessingInfoBase;
-    using ProtoMapEntry = XmlManagedMsg.ProtoMapEntry;
-    using ProtoEnum = XmlManagedMsg.ProtoEnum;
-    using ProtoAttributeDefault = XmlManagedMsg.ProtoAttributeDefault;
-    using CVOption = XmlManagedMsg.CVOption;
-    using CVSpecialSyntax = XmlManagedMsg.CVSpecialSyntax;
-    using StaticInitializer = XmlManagedMsg.StaticInitializer;
-    using SingletonNewInstance = XmlManagedMsg.SingletonNewInstance;
-    using SingletonGetInstance = XmlManagedMsg.SingletonGetInstance;
+    using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
+    using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
+    using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
     using StoredProcedureAttribute = XmlManagedMsg.StoredProcedureAttribute;
-    using InputParamAttribute = XmlManagedMsg.InputParamAttribute;
-    using OutputParamAttribute = XmlManagedMsg.OutputParamAttribute;
-    using IndexAttribute = XmlManagedMsg.IndexAttribute;
-    using DatabaseDialectAttribute = XmlManagedMsg.DatabaseDialectAttribute;
-    using ProtoEnumValueAttribute = XmlManagedMsg.ProtoEnumValueAttribute;
     // begin attributes for App_BigDataAppsInstanceDetails
     [System.Serializable()]
     [ProtoContract()]

@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 using CvEntitiesMsg;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using XmlManagedMsg;
 using System;
 using System.Xml.Serialization;
 using MsgUtility;

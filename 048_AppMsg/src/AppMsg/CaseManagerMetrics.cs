@@ -160,19 +160,19 @@ public override Fdef getFieldDef(int fieldId) {
    case 2:
       switch (fieldId) {
       case 9838752:
-         return new Fdef("numberOfItems", PrimitiveType.UINT64, 9838752u, isOptional: false, isList: false);
+         return new Fdef("numberOfItems", PrimitiveType.UINT64, 9838752u,  false,  false);
       }
       break;
    case 3:
       switch (fieldId) {
       case 7627813:
-         return new Fdef("numberOfItemsCIed", PrimitiveType.UINT64, 7627813u, isOptional: false, isList: false);
+         return new Fdef("numberOfItemsCIed", PrimitiveType.UINT64, 7627813u,  false,  false);
       }
       break;
    case 6:
       switch (fieldId) {
       case 10804456:
-         return new Fdef("sizeOfItems", PrimitiveType.UINT64, 10804456u, isOptional: false, isList: false);
+         return new Fdef("sizeOfItems", PrimitiveType.UINT64, 10804456u,  false,  false);
       }
       break;
    }
@@ -183,9 +183,9 @@ public override Fdef getFieldDef(int fieldId) {
 /// </summary>
 public override List<Fdef> getAllFields() {
    var ret = base.getAllFields();
-   ret.Add(new Fdef("numberOfItemsCIed", PrimitiveType.UINT64, 7627813u, isOptional: false, isList: false));
-   ret.Add(new Fdef("numberOfItems", PrimitiveType.UINT64, 9838752u, isOptional: false, isList: false));
-   ret.Add(new Fdef("sizeOfItems", PrimitiveType.UINT64, 10804456u, isOptional: false, isList: false));
+   ret.Add(new Fdef("numberOfItemsCIed", PrimitiveType.UINT64, 7627813u,  false,  false));
+   ret.Add(new Fdef("numberOfItems", PrimitiveType.UINT64, 9838752u,  false,  false));
+   ret.Add(new Fdef("sizeOfItems", PrimitiveType.UINT64, 10804456u,  false,  false));
    return ret;
 }
 /// <summary>

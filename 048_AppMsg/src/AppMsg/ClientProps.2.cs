@@ -8,10 +8,6 @@ namespace AppMsg
     using XmlManagedMsg;
     using CvEntitiesMsg;
 
-    [System.Xml.Serialization.XmlRootAttribute("App_ClientProps", Namespace = "", IsNullable = false)]
-    [Serializable]
-    [ProtoContract]
-    [ProtoClass(0x1e3b3445L)]
     public partial class ClientProps : ProcessingInfoBase
     {
         /// <summary>

@@ -1,261 +1,11 @@
+using CloudRegionType = CVModelsMsg.CloudRegionType;
+using ListOperationType = DraveMex.ListOperationType;
 namespace AppMsg
 {
     using System.Xml.Serialization;
 
     /// <remarks/>
     public partial class ClientProps : ProcessingInfoBase {
-
-        /// <summary>
-        /// Settings message for one client. Each value below is a pair: the value field and the
-        /// Specified flag declared right after it. The flag starts false and only the matching
-        /// property setter raises it. Nothing in this class lowers it again, so once a value counts
-        /// as set it stays set for the life of the instance.
-        /// </summary>
-        private string AutoUpdateLocationField;
-
-        /// <summary>
-        /// A bool field defaults to false, so a freshly constructed message reports every value as
-        /// unset until that value's setter runs.
-        /// </summary>
-        private bool AutoUpdateLocationFieldSpecified;
-
-        /// <summary>
-        /// This stays null until registryKeys is assigned. Calling Add on the getter's result of a
-        /// new instance throws NullReferenceException.
-        /// </summary>
-        private System.Collections.Generic.List<RegistryKeyInfo> registryKeysField;
-
-        private bool registryKeysFieldSpecified;
-
-        /// <summary>
-        /// An unset value reads as 0, the same as an explicit 0. isclientHealthStatusSet is the
-        /// only way to tell the two apart.
-        /// </summary>
-        private int clientHealthStatusField;
-
-        private bool clientHealthStatusFieldSpecified;
-
-        /// <summary>
-        /// An unset value reads as the enum's zero value, whether or not CloudRegionType declares a
-        /// member for 0.
-        /// </summary>
-        private CloudRegionType regionTypeField;
-
-        private bool regionTypeFieldSpecified;
-
-        private int JobResultsDiskCapThresholdField;
-
-        private bool JobResultsDiskCapThresholdFieldSpecified;
-
-        private DorreTo.PlanEntity planField;
-
-        private bool planFieldSpecified;
-
-        /// <summary>
-        /// On a new instance, maxStreams reads 0 and ismaxStreamsSet is false. After maxStreams = 0
-        /// the value is still 0, but the flag is true.
-        /// </summary>
-        private int maxStreamsField;
-
-        private bool maxStreamsFieldSpecified;
-
-        private DorreTo.ClientEntity UpdateCacheAgentField;
-
-        private bool UpdateCacheAgentFieldSpecified;
-
-        private bool isAddInClientField;
-
-        private bool isAddInClientFieldSpecified;
-
-        private HTTPProxySettings httpProxyField;
-
-        private bool httpProxyFieldSpecified;
-
-        private DorreTo.ClientEntity ProxyHostForContentSearchField;
-
-        private bool ProxyHostForContentSearchFieldSpecified;
-
-        private ForceClientSideDownload forceClientSideDownloadField;
-
-        private bool forceClientSideDownloadFieldSpecified;
-
-        /// <summary>
-        /// An unset value reads as null, the same as a string explicitly assigned null. Only
-        /// isoverloadedReasonSet separates the two.
-        /// </summary>
-        private string overloadedReasonField;
-
-        private bool overloadedReasonFieldSpecified;
-
-        private bool is1TouchClientField;
-
-        private bool is1TouchClientFieldSpecified;
-
-        private DorreTo.ClientEntity WebServerField;
-
-        private bool WebServerFieldSpecified;
-
-        private bool isAgentLicenseConsumedField;
-
-        private bool isAgentLicenseConsumedFieldSpecified;
-
-        private bool isExchangePackageInstalledField;
-
-        private bool isExchangePackageInstalledFieldSpecified;
-
-        private bool isMARoleSetField;
-
-        private bool isMARoleSetFieldSpecified;
-
-        private bool IsVirtualServerPresentField;
-
-        private bool IsVirtualServerPresentFieldSpecified;
-
-        private bool PartOfClusterField;
-
-        private bool PartOfClusterFieldSpecified;
-
-        /// <summary>
-        /// This operation type and the dataInterfacePair list carry separate flags. Either can be
-        /// set without the other, so a reader has to check both.
-        /// </summary>
-        private ListOperationType dataInterfacePairOperationTypeField;
-
-        private bool dataInterfacePairOperationTypeFieldSpecified;
-
-        private string AltCachePartitionForQSnapField;
-
-        private bool AltCachePartitionForQSnapFieldSpecified;
-
-        private bool RestartServiceField;
-
-        private bool RestartServiceFieldSpecified;
-
-        private string UpdatesCacheLocationField;
-
-        private bool UpdatesCacheLocationFieldSpecified;
-
-        private bool clientContainsArchiverEnabledField;
-
-        private bool clientContainsArchiverEnabledFieldSpecified;
-
-        /// <summary>
-        /// An unset value reads as the enum's zero value, the same as an explicit assignment of
-        /// that value.
-        /// </summary>
-        private CacheSource cacheSourceField;
-
-        private bool cacheSourceFieldSpecified;
-
-        private System.Collections.Generic.List<DorreTo.Tag> customTagsForCvCreatedEntitiesField;
-
-        private bool customTagsForCvCreatedEntitiesFieldSpecified;
-
-        private bool isAdvancedFSPackageInstalledField;
-
-        private bool isAdvancedFSPackageInstalledFieldSpecified;
-
-        private ActivityControl activityControlField;
-
-        private bool activityControlFieldSpecified;
-
-        private AdvancedClientProperties advancedClientPropertiesField;
-
-        private bool advancedClientPropertiesFieldSpecified;
-
-        private bool isCCPChildField;
-
-        private bool isCCPChildFieldSpecified;
-
-        /// <summary>
-        /// The mask is kept as a 64-bit long. An int assigned to it widens without loss.
-        /// </summary>
-        private long indexingV2EnabledMaskField;
-
-        private bool indexingV2EnabledMaskFieldSpecified;
-
-        private string encryptionStatusField;
-
-        private bool encryptionStatusFieldSpecified;
-
-        private int releasedIDWhenClientWasInstalledField;
-
-        private bool releasedIDWhenClientWasInstalledFieldSpecified;
-
-        private VirtualEntityType virtualEntityTypeField;
-
-        private bool virtualEntityTypeFieldSpecified;
-
-        private bool NoValidIdaPresentField;
-
-        private bool NoValidIdaPresentFieldSpecified;
-
-        private int EncryptKeyLengthField;
-
-        private bool EncryptKeyLengthFieldSpecified;
-
-        private bool isIndexingV2Field;
-
-        private bool isIndexingV2FieldSpecified;
-
-        private CommonMsg.UserPassword devsnapInitiatorUserField;
-
-        private bool devsnapInitiatorUserFieldSpecified;
-
-        private bool IsQsnapUNIXField;
-
-        private bool IsQsnapUNIXFieldSpecified;
-
-        private int dm2CacheDiskCapThresholdField;
-
-        private bool dm2CacheDiskCapThresholdFieldSpecified;
-
-        /// <summary>
-        /// The list may hold duplicate entries. Nothing here removes or checks them.
-        /// </summary>
-        private System.Collections.Generic.List<string> clientMacAddressField;
-
-        private bool clientMacAddressFieldSpecified;
-
-        private int devsnapTargetPortField;
-
-        private bool devsnapTargetPortFieldSpecified;
-
-        private bool EnableContentIndexingField;
-
-        private bool EnableContentIndexingFieldSpecified;
-
-        private System.Collections.Generic.List<DataInterfacePair> dataInterfacePairField;
-
-        private bool dataInterfacePairFieldSpecified;
-
-        private System.Collections.Generic.List<IdName> clientRolesField;
-
-        private bool clientRolesFieldSpecified;
-
-        private bool isVSAssociatedClientField;
-
-        private bool isVSAssociatedClientFieldSpecified;
-
-        private VpnSettings vpnSettingsField;
-
-        private bool vpnSettingsFieldSpecified;
-
-        private string recallServiceField;
-
-        private bool recallServiceFieldSpecified;
-
-        private bool isFilerMigratedSourceServerField;
-
-        private bool isFilerMigratedSourceServerFieldSpecified;
-
-        private bool isInfrastructureField;
-
-        private bool isInfrastructureFieldSpecified;
-
-        private bool isProtectionGroupGeneratedClientField;
-
-        private bool isProtectionGroupGeneratedClientFieldSpecified;
 
         /// <remarks/>
         [XmlManagedMsg.LocaleMsg(messageId= 36307125)]
@@ -398,7 +148,7 @@ namespace AppMsg
         [XmlManagedMsg.LocaleMsg(messageId= 36314347)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(3443497)]
-        public DorreTo.PlanEntity plan {
+        public CvEntitiesMsg.PlanEntity plan {
             get {
                 return this.planField;
             }
@@ -450,7 +200,7 @@ namespace AppMsg
         [XmlManagedMsg.LocaleMsg(messageId= 36307132)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(5224044)]
-        public DorreTo.ClientEntity UpdateCacheAgent {
+        public CvEntitiesMsg.ClientEntity UpdateCacheAgent {
             get {
                 return this.UpdateCacheAgentField;
             }
@@ -528,7 +278,7 @@ namespace AppMsg
         [XmlManagedMsg.LocaleMsg(messageId= 36307129)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(4636270)]
-        public DorreTo.ClientEntity ProxyHostForContentSearch {
+        public CvEntitiesMsg.ClientEntity ProxyHostForContentSearch {
             get {
                 return this.ProxyHostForContentSearchField;
             }
@@ -621,7 +371,7 @@ namespace AppMsg
         [XmlManagedMsg.LocaleMsg(messageId= 36307123)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(10631063)]
-        public DorreTo.ClientEntity WebServer {
+        public CvEntitiesMsg.ClientEntity WebServer {
             get {
                 return this.WebServerField;
             }
@@ -923,9 +673,9 @@ namespace AppMsg
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("customTagsForCvCreatedEntities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("DorreTo.Tag")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag")]
         [XmlManagedMsg.ProtoMember(6907479)]
-        public System.Collections.Generic.List<DorreTo.Tag> customTagsForCvCreatedEntities {
+        public System.Collections.Generic.List<CvEntitiesMsg.Tag> customTagsForCvCreatedEntities {
             get {
                 return this.customTagsForCvCreatedEntitiesField;
             }

@@ -7,13 +7,6 @@ using System.Xml.Schema;
 using System.Xml.XPath;
 
 namespace AppMsg {
-	[Serializable]
-
-	[XmlManagedMsg.ProtoContract]
-
-	[XmlManagedMsg.ProtoClass(507196485)]
-
-	[System.Xml.Serialization.XmlRootAttribute("App_ClientProps", Namespace="", IsNullable=false)]
 	public partial class ClientProps: ProcessingInfoBase {
 		
 		/// <summary>

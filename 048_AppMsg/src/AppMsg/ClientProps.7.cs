@@ -228,7 +228,7 @@ if (fieldId == 10800736) { isSolraRioSupported = (System.Boolean)fieldValue; ret
 if (fieldId == 16047666) { deskTopGuiProperties = (AppMsg.DesktopGuiProperties)fieldValue; return; }
 if (fieldId == 13363226) { IsDeletedClient = (System.Boolean)fieldValue; return; }
 if (fieldId == 13718836) { isCleanroomSupported = (System.Boolean)fieldValue; return; }
-if (fieldId == 10634136) { dataInterfacePairOperationType = (AppMsg.ListOperationType)fieldValue; return; }
+if (fieldId == 10634136) { dataInterfacePairOperationType = (DraveMex.ListOperationType)fieldValue; return; }
 if (fieldId == 7486006) { isCCPChild = (System.Boolean)fieldValue; return; }
 if (fieldId == 10445816) { isVSAssociatedClient = (System.Boolean)fieldValue; return; }
 if (fieldId == 10370536) { CVS3BucketName = (System.String)fieldValue; return; }
@@ -288,7 +288,7 @@ if (fieldId == 9797678) { isIndexingV2VSA = (System.Boolean)fieldValue; return; 
 if (fieldId == 15689018) { isUserCentricClient = (System.Boolean)fieldValue; return; }
 if (fieldId == 12779038) { EnableRetryOnNetworkError = (System.Boolean)fieldValue; return; }
 if (fieldId == 11882048) { appDataLocation = (System.String)fieldValue; return; }
-if (fieldId == 6000718) { regionType = (AppMsg.CloudRegionType)fieldValue; return; }
+if (fieldId == 6000718) { regionType = (CVModelsMsg.CloudRegionType)fieldValue; return; }
 if (fieldId == 14910368) { advancedClientProperties = (AppMsg.AdvancedClientProperties)fieldValue; return; }
 if (fieldId == 11979558) { protectionGroup = (CvEntitiesMsg.GenericEntity)fieldValue; return; }
 if (fieldId == 11079218) { isMAPackageInstalled = (System.Boolean)fieldValue; return; }

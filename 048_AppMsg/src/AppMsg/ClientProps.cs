@@ -1,3 +1,5 @@
+using CloudRegionType = CVModelsMsg.CloudRegionType;
+using ListOperationType = DraveMex.ListOperationType;
 namespace AppMsg
 {
     using System.Xml.Serialization;

@@ -1,3 +1,7 @@
+using AWSCloudConfigDestinationInfo = CVModelsMsg.AWSCloudConfigDestinationInfo;
+using AzureCloudConfigDestinationInfo = CVModelsMsg.AzureCloudConfigDestinationInfo;
+using GCPCloudConfigDestinationInfo = CVModelsMsg.GCPCloudConfigDestinationInfo;
+using OCICloudConfigDestinationInfo = CVModelsMsg.OCICloudConfigDestinationInfo;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using CommcellInfo = CVModelsMsg.CommcellInfo;
 using System;
 using System.Collections.Generic;
 

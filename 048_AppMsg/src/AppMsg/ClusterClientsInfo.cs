@@ -1,13 +1,10 @@
 using Dct = System.Collections.Generic.Dictionary<string, dynamic>;
-using Cvt = XmlManagedMsg.Cvt;
 using TextAttribute = XmlManagedMsg.TextAttribute;
 using DefaultValueAttribute = XmlManagedMsg.DefaultValueAttribute;
 using LocaleMsgAttribute = XmlManagedMsg.LocaleMsgAttribute;
-using DisplayAttribute = XmlManagedMsg.DisplayAttribute;
-using ProtoContract = XmlManagedMsg.ProtoContract;
-using ProtoMember = XmlManagedMsg.ProtoMember;
-using ProtoClass = XmlManagedMsg.ProtoClass;
-using Scope = XmlManagedMsg.ScopeAttribute;
+using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
+using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
+using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
 
 namespace AppMsg {
 	using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using ActivityControlOptions = CVModelsMsg.ActivityControlOptions;
 using System;
 using System.Collections.Generic;
 using System.Xml; // This is for serializer info.

@@ -1,6 +1,5 @@
 namespace AppMsg {
     using System.Xml.Serialization;
-    using XmlManagedMsg = global::XmlManagedMsg;
     
     
     /// <summary>

@@ -222,7 +222,7 @@ namespace AppMsg
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("CreateSQLAGClientInstanceRequest", "AppMsg", (ulong) 509526295);
+            return new XmlManagedMsg.Cdef("CreateSQLAGClientInstanceRequest", "AppMsg", (long)509526295);
         }
         /// <summary>
         /// Returns true only when the field was set through its property. The switch on fieldId %

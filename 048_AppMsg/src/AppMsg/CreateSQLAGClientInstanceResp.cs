@@ -68,7 +68,7 @@ namespace AppMsg
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("CreateSQLAGClientInstanceResp", "AppMsg", (ulong) 515070536);
+            return new XmlManagedMsg.Cdef("CreateSQLAGClientInstanceResp", "AppMsg", (long)515070536);
         }
         /// <summary>
         /// Ids are bucketed by their last digit: 10869291 % 10 = 1 and 7513845 % 10 = 5. A null

@@ -142,7 +142,7 @@ namespace AppMsg
         /// decimal digit before the exact compare, e.g. 12898824 % 10 = 4. Ids not matched here go
         /// to the base class.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue)
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             switch ((fieldId % 10))
             {
@@ -194,7 +194,7 @@ namespace AppMsg
                     }
                     break;
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         /// <summary>

@@ -150,7 +150,7 @@ namespace AppMsg
                     }
                     break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
@@ -158,7 +158,7 @@ namespace AppMsg
             switch(fieldId % 10)
             {
                 default:
-                    base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+                    base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
                     return;
             }
         }

@@ -137,7 +137,7 @@ namespace AppMsg
                     }
                     break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
@@ -145,7 +145,7 @@ namespace AppMsg
             switch(fieldId % 10)
             {
                 default:
-                    base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+                    base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
                     return;
             }
         }

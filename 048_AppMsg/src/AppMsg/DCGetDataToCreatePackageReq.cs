@@ -767,7 +767,7 @@ namespace AppMsg
 		{
 			// The values returned must match the attributes declared on the class itself.
 			switch (attributeName) {
-			case AttributeEnum.Class : {
+			case AttributeEnum.ProtoContract : {
 			return new ProtoContract();			}
 			case AttributeEnum.classTag : {
 			return new ProtoClass(505195952);			}

@@ -138,9 +138,9 @@ public override Fdef getFieldDef(int fieldId) {
    case 5:
       switch (fieldId) {
       case 8457025:
-         return new Fdef("pseudoEntity", PrimitiveType.MESSAGE, 8457025u, isOptional: false, isList: false);
+         return new Fdef("pseudoEntity", PrimitiveType.MESSAGE, 8457025u,  false,  false);
       case 4562905:
-         return new Fdef("proxyClient", PrimitiveType.MESSAGE, 4562905u, isOptional: false, isList: false);
+         return new Fdef("proxyClient", PrimitiveType.MESSAGE, 4562905u,  false,  false);
       }
       break;
    }
@@ -149,8 +149,8 @@ public override Fdef getFieldDef(int fieldId) {
 public override List<Fdef> getAllFields() {
    var ret = base.getAllFields();
    // Field order here is declaration order. Ids, types and flags must match getFieldDef exactly.
-   ret.Add(new Fdef("pseudoEntity", PrimitiveType.MESSAGE, 8457025u, isOptional: false, isList: false));
-   ret.Add(new Fdef("proxyClient", PrimitiveType.MESSAGE, 4562905u, isOptional: false, isList: false));
+   ret.Add(new Fdef("pseudoEntity", PrimitiveType.MESSAGE, 8457025u,  false,  false));
+   ret.Add(new Fdef("proxyClient", PrimitiveType.MESSAGE, 4562905u,  false,  false));
    return ret;
 }
 public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

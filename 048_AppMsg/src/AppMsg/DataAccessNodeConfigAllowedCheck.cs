@@ -111,7 +111,7 @@ public override Fdef getFieldDef(int fieldId) {
       case 1912449:
          // Described as non-list MESSAGE with isOptional true. The list-ness is carried by
          // ListAttribute and getElementInstance.
-         return new Fdef("dataAccessNodeConfigs", PrimitiveType.MESSAGE, 1912449u, isOptional: true, isList: false);
+         return new Fdef("dataAccessNodeConfigs", PrimitiveType.MESSAGE, 1912449u,  true,  false);
       }
       break;
    }
@@ -119,7 +119,7 @@ public override Fdef getFieldDef(int fieldId) {
 }
 public override List<Fdef> getAllFields() {
    var ret = base.getAllFields();
-   ret.Add(new Fdef("dataAccessNodeConfigs", PrimitiveType.MESSAGE, 1912449u, isOptional: true, isList: false));
+   ret.Add(new Fdef("dataAccessNodeConfigs", PrimitiveType.MESSAGE, 1912449u,  true,  false));
    return ret;
 }
 public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using static XmlManagedMsg.Globals;
+
 namespace AppMsg {
     [System.Serializable()]
     [XmlRootAttribute("App_DeleteExternalEndpointResp", Namespace="", IsNullable=false)]

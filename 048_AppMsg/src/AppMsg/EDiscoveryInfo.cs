@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
@@ -1132,7 +1133,7 @@ public class EDiscoveryInfo : ProcessingInfoBase {
         this.additionalPlans = (List<PlanEntity>)fieldValue;
         return;
       case 5560115:
-        this.dataSourcesOperationType = (global::AppMsg.ListOperationType)fieldValue;
+        this.dataSourcesOperationType = (global::DraveMex.ListOperationType)fieldValue;
         return;
       case 4019725:
         this.holdInfo = (List<global::AppMsg.CMHoldInfo>)fieldValue;

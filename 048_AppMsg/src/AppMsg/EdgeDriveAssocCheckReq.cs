@@ -370,8 +370,6 @@ namespace AppMsg
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.ProtoInclude:
-                    break;
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(512749822L);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:

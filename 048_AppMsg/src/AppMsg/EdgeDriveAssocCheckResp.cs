@@ -345,8 +345,6 @@ namespace AppMsg
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.ProtoInclude:
-                    break;
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(510537584L);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:

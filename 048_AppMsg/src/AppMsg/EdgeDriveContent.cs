@@ -224,11 +224,11 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 2986456)
 				{
-					return new Fdef("itemPath", PrimitiveType.PrString, 2986456u, isRepeated: false, isEnum: false);
+					return new Fdef("itemPath", PrimitiveType.PrString, 2986456u,  false,  false);
 				}
 				if (fieldId == 2705436)
 				{
-					return new Fdef("itemGUID", PrimitiveType.PrString, 2705436u, isRepeated: false, isEnum: false);
+					return new Fdef("itemGUID", PrimitiveType.PrString, 2705436u,  false,  false);
 				}
 				break;
 			case 7:
@@ -236,7 +236,7 @@ namespace AppMsg
 				{
 					// The enum is described as a 32-bit integer with isEnum set, so generic code
 					// handles it by numeric value.
-					return new Fdef("contentType", PrimitiveType.PrI32, 13521747u, isRepeated: false, isEnum: true);
+					return new Fdef("contentType", PrimitiveType.PrI32, 13521747u,  false,  true);
 				}
 				break;
 			}
@@ -246,9 +246,9 @@ namespace AppMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("itemPath", PrimitiveType.PrString, 2986456u, isRepeated: false, isEnum: false));
-			allFields.Add(new Fdef("itemGUID", PrimitiveType.PrString, 2705436u, isRepeated: false, isEnum: false));
-			allFields.Add(new Fdef("contentType", PrimitiveType.PrI32, 13521747u, isRepeated: false, isEnum: true));
+			allFields.Add(new Fdef("itemPath", PrimitiveType.PrString, 2986456u,  false,  false));
+			allFields.Add(new Fdef("itemGUID", PrimitiveType.PrString, 2705436u,  false,  false));
+			allFields.Add(new Fdef("contentType", PrimitiveType.PrI32, 13521747u,  false,  true));
 			return allFields;
 		}
 

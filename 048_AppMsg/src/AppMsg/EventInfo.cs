@@ -391,36 +391,36 @@ namespace AppMsg {
 			switch (fieldId % 10) {
 			case 0:
 				if (fieldId == 633240) {
-					return new Fdef("jobID", Cdef.LONG, 633240, false, false);
+					return new Fdef("jobID", XmlManagedMsg.PrimitiveType.LONG, 633240, false, false);
 				}
 				else if (fieldId == 9379460) {
-					return new Fdef("program", Cdef.STRING, 9379460, false, false);
+					return new Fdef("program", XmlManagedMsg.PrimitiveType.STRING, 9379460, false, false);
 				}
 				break;
 			case 1:
 				if (fieldId == 3560141) {
-					return new Fdef("time", Cdef.INT, 3560141, false, false);
+					return new Fdef("time", XmlManagedMsg.PrimitiveType.INT, 3560141, false, false);
 				}
 				break;
 			case 5:
 				if (fieldId == 1905405) {
-					return new Fdef("severity", Cdef.INT, 1905405, false, false);
+					return new Fdef("severity", XmlManagedMsg.PrimitiveType.INT, 1905405, false, false);
 				}
 				else if (fieldId == 14137255) {
-					return new Fdef("eventCode", Cdef.STRING, 14137255, false, false);
+					return new Fdef("eventCode", XmlManagedMsg.PrimitiveType.STRING, 14137255, false, false);
 				}
 				else if (fieldId == 16006485) {
-					return new Fdef("eventId", Cdef.INT, 16006485, false, false);
+					return new Fdef("eventId", XmlManagedMsg.PrimitiveType.INT, 16006485, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 3507196) {
-					return new Fdef("description", Cdef.STRING, 3507196, false, false);
+					return new Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 4816667) {
-					return new Fdef("computer", Cdef.STRING, 4816667, false, false);
+					return new Fdef("computer", XmlManagedMsg.PrimitiveType.STRING, 4816667, false, false);
 				}
 				break;
 			}
@@ -433,14 +433,14 @@ namespace AppMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("severity", XmlManagedMsg.Cdef.INT, 1905405, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("eventCode", XmlManagedMsg.Cdef.STRING, 14137255, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("eventId", XmlManagedMsg.Cdef.INT, 16006485, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.Cdef.LONG, 633240, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("computer", XmlManagedMsg.Cdef.STRING, 4816667, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.Cdef.STRING, 3507196, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("time", XmlManagedMsg.Cdef.INT, 3560141, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("program", XmlManagedMsg.Cdef.STRING, 9379460, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("severity", XmlManagedMsg.PrimitiveType.INT, 1905405, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("eventCode", XmlManagedMsg.PrimitiveType.STRING, 14137255, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("eventId", XmlManagedMsg.PrimitiveType.INT, 16006485, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.LONG, 633240, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("computer", XmlManagedMsg.PrimitiveType.STRING, 4816667, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("time", XmlManagedMsg.PrimitiveType.INT, 3560141, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("program", XmlManagedMsg.PrimitiveType.STRING, 9379460, false, false));
             return fieldDefs;
         }
 

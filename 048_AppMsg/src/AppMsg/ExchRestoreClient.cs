@@ -302,7 +302,7 @@ namespace AppMsg
                     }
                     break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
@@ -310,7 +310,7 @@ namespace AppMsg
             switch(fieldId % 10)
             {
                 default:
-                    base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+                    base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
                     return;
             }
         }

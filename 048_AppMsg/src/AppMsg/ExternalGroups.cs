@@ -488,8 +488,6 @@ namespace AppMsg
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.ProtoInclude:
-                    break;
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(505262495L);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:

@@ -1,8 +1,8 @@
 namespace AppMsg {
     using System;
-    using ProtoClass = XmlManagedMsg.ProtoClass;
-    using ProtoContract = XmlManagedMsg.ProtoContract;
-    using ProtoMember = XmlManagedMsg.ProtoMember;
+    using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
+    using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
+    using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
 
     /// <summary>
     /// Request carrying client (1242059) and syncWebFolder (8112263). The class id 505065144

@@ -1,3 +1,4 @@
+using GCPCloudConfigRecoveryType = DraveMex.GCPCloudConfigRecoveryType;
 using System;
 using System.Xml;
 using System.Xml.Schema;

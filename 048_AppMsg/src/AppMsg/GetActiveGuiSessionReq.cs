@@ -1,3 +1,4 @@
+using ConsoleTypes = CVModelsMsg.ConsoleTypes;
 namespace AppMsg;
 
 using System;

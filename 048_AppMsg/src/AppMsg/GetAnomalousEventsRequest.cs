@@ -109,7 +109,7 @@ namespace AppMsg {
 			switch (fieldId % 10) {
 			case 1:
 				if (fieldId == 15582991) {
-					return new Fdef("hours", Cdef.INT, 15582991, false, false);
+					return new Fdef("hours", XmlManagedMsg.PrimitiveType.INT, 15582991, false, false);
 				}
 				break;
 			}
@@ -118,7 +118,7 @@ namespace AppMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("hours", XmlManagedMsg.Cdef.INT, 15582991, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("hours", XmlManagedMsg.PrimitiveType.INT, 15582991, false, false));
             return fieldDefs;
         }
 

@@ -123,7 +123,7 @@ namespace AppMsg {
 					// The first true flag marks the field as a list. Its element type comes from
 					// ListAttribute as "AppMsg.EventInfo", which must match the namespace and
 					// class name of EventInfo.
-					return new Fdef("anomalousEvents", Cdef.OBJECT, 16098128, true, false);
+					return new Fdef("anomalousEvents", XmlManagedMsg.PrimitiveType.OBJECT, 16098128, true, false);
 				}
 				break;
 			}
@@ -132,7 +132,7 @@ namespace AppMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new XmlManagedMsg.Fdef("anomalousEvents", XmlManagedMsg.Cdef.OBJECT, 16098128, true, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("anomalousEvents", XmlManagedMsg.PrimitiveType.OBJECT, 16098128, true, false));
             return fieldDefs;
         }
 

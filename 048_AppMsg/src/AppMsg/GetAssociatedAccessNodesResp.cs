@@ -188,8 +188,6 @@ namespace AppMsg {
                 case AttributeEnum.ProtoIncludeAttribute: break;
                 case AttributeEnum.ProtoConcreteClass:
                     return new ProtoClass(504399009);
-                case AttributeEnum.ProtoBaseClass:
-                    break;
                 case AttributeEnum.XmlClassRootAttribute:
                     {
                         var attr = new XmlRootAttribute("App_GetAssociatedAccessNodesResp");

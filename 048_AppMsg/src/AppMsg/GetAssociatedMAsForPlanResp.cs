@@ -1,3 +1,4 @@
+using MediaAgentDetailsForPlan = CVModelsMsg.MediaAgentDetailsForPlan;
 using System.Collections.Generic;
 
 using XmlManagedMsg;

@@ -99,7 +99,7 @@ public override Fdef getFieldDef(int fieldId) {
       case 14756688:
          // Name, type and id must stay the same as in getAllFields and getNameToFieldId, or
          // lookups by name and by id diverge.
-         return new Fdef("ConsumedQuota", PrimitiveType.INT64, 14756688u, isOptional: false, isList: false);
+         return new Fdef("ConsumedQuota", PrimitiveType.INT64, 14756688u,  false,  false);
       }
       break;
    }
@@ -107,7 +107,7 @@ public override Fdef getFieldDef(int fieldId) {
 }
 public override List<Fdef> getAllFields() {
    var ret = base.getAllFields();
-   ret.Add(new Fdef("ConsumedQuota", PrimitiveType.INT64, 14756688u, isOptional: false, isList: false));
+   ret.Add(new Fdef("ConsumedQuota", PrimitiveType.INT64, 14756688u,  false,  false));
    return ret;
 }
 /// <summary>

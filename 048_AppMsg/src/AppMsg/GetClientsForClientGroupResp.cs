@@ -2,7 +2,6 @@
 
 namespace AppMsg
 {
-    using XmlManagedMsg = global::XmlManagedMsg;
     
     
     /// <summary>

@@ -251,8 +251,6 @@ namespace AppMsg {
                 case AttributeEnum.ProtoIncludeAttribute: break;
                 case AttributeEnum.ProtoConcreteClass:
                     return new ProtoClass(506188265);
-                case AttributeEnum.ProtoBaseClass:
-                    break;
                 case AttributeEnum.XmlClassRootAttribute:
                     {
                         var attr = new XmlRootAttribute("App_GetDescriptionForEntityRequest");

@@ -247,8 +247,6 @@ namespace AppMsg {
                 case AttributeEnum.ProtoIncludeAttribute: break;
                 case AttributeEnum.ProtoConcreteClass:
                     return new ProtoClass(511057959);
-                case AttributeEnum.ProtoBaseClass:
-                    break;
                 case AttributeEnum.XmlClassRootAttribute:
                     {
                         var attr = new XmlRootAttribute("App_GetDescriptionForEntityResponse");

@@ -584,24 +584,19 @@ namespace AppMsg
                                 // element, as its property declares.
                                 case AttributeEnum.XML_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.XML_TEXT: return null;
-                                case AttributeEnum.XML_ARRAY: return null;
                                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                                 case AttributeEnum.XML_IGNORE: return null;
                                 case AttributeEnum.XSD_REQUIRED: return null;
                                 case AttributeEnum.XSD_TOPLEVEL: return null;
                                 case AttributeEnum.PROTO_CONTRACT: return null;
-                                case AttributeEnum.PROTO_NODE: return null;
                                 case AttributeEnum.PROTO_MEMBER: return new ProtoMember(11592547);
-                                case AttributeEnum.TEXT: return null;
                                 case AttributeEnum.LIST: return null;
                                 case AttributeEnum.MAP: return null;
                                 case AttributeEnum.LOCALE_MSG: return null;
                                 case AttributeEnum.DEFAULT_VALUE: return null;
                                 case AttributeEnum.PROTO_CLASS: return null;
-                                case AttributeEnum.PROTO_INCLUDE: return null;
                                 case AttributeEnum.XML_TYPE: return null;
                                 case AttributeEnum.XML_ROOT: return null;
-                                case AttributeEnum.SERIALIZABLE: return null;
                             }
                             break;
                     }
@@ -617,24 +612,19 @@ namespace AppMsg
                                 case AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.XML_ATTRIBUTE: return null;
                                 case AttributeEnum.XML_TEXT: return null;
-                                case AttributeEnum.XML_ARRAY: return null;
                                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                                 case AttributeEnum.XML_IGNORE: return null;
                                 case AttributeEnum.XSD_REQUIRED: return null;
                                 case AttributeEnum.XSD_TOPLEVEL: return null;
                                 case AttributeEnum.PROTO_CONTRACT: return null;
-                                case AttributeEnum.PROTO_NODE: return null;
                                 case AttributeEnum.PROTO_MEMBER: return new ProtoMember(542350);
-                                case AttributeEnum.TEXT: return null;
                                 case AttributeEnum.LIST: return null;
                                 case AttributeEnum.MAP: return null;
                                 case AttributeEnum.LOCALE_MSG: return new LocaleMsgAttribute() { messageId = 36317349 };
                                 case AttributeEnum.DEFAULT_VALUE: return null;
                                 case AttributeEnum.PROTO_CLASS: return null;
-                                case AttributeEnum.PROTO_INCLUDE: return null;
                                 case AttributeEnum.XML_TYPE: return null;
                                 case AttributeEnum.XML_ROOT: return null;
-                                case AttributeEnum.SERIALIZABLE: return null;
                             }
                             break;
                     }
@@ -648,24 +638,19 @@ namespace AppMsg
                                 case AttributeEnum.XML_ELEMENT: return null;
                                 case AttributeEnum.XML_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.XML_TEXT: return null;
-                                case AttributeEnum.XML_ARRAY: return null;
                                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                                 case AttributeEnum.XML_IGNORE: return null;
                                 case AttributeEnum.XSD_REQUIRED: return null;
                                 case AttributeEnum.XSD_TOPLEVEL: return null;
                                 case AttributeEnum.PROTO_CONTRACT: return null;
-                                case AttributeEnum.PROTO_NODE: return null;
                                 case AttributeEnum.PROTO_MEMBER: return new ProtoMember(14093349);
-                                case AttributeEnum.TEXT: return null;
                                 case AttributeEnum.LIST: return null;
                                 case AttributeEnum.MAP: return null;
                                 case AttributeEnum.LOCALE_MSG: return null;
                                 case AttributeEnum.DEFAULT_VALUE: return null;
                                 case AttributeEnum.PROTO_CLASS: return null;
-                                case AttributeEnum.PROTO_INCLUDE: return null;
                                 case AttributeEnum.XML_TYPE: return null;
                                 case AttributeEnum.XML_ROOT: return null;
-                                case AttributeEnum.SERIALIZABLE: return null;
                             }
                             break;
                         case 13163649:
@@ -674,24 +659,19 @@ namespace AppMsg
                                 case AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.XML_ATTRIBUTE: return null;
                                 case AttributeEnum.XML_TEXT: return null;
-                                case AttributeEnum.XML_ARRAY: return null;
                                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                                 case AttributeEnum.XML_IGNORE: return null;
                                 case AttributeEnum.XSD_REQUIRED: return null;
                                 case AttributeEnum.XSD_TOPLEVEL: return null;
                                 case AttributeEnum.PROTO_CONTRACT: return null;
-                                case AttributeEnum.PROTO_NODE: return null;
                                 case AttributeEnum.PROTO_MEMBER: return new ProtoMember(13163649);
-                                case AttributeEnum.TEXT: return null;
                                 case AttributeEnum.LIST: return null;
                                 case AttributeEnum.MAP: return null;
                                 case AttributeEnum.LOCALE_MSG: return new LocaleMsgAttribute() { messageId = 36317352 };
                                 case AttributeEnum.DEFAULT_VALUE: return null;
                                 case AttributeEnum.PROTO_CLASS: return null;
-                                case AttributeEnum.PROTO_INCLUDE: return null;
                                 case AttributeEnum.XML_TYPE: return null;
                                 case AttributeEnum.XML_ROOT: return null;
-                                case AttributeEnum.SERIALIZABLE: return null;
                             }
                             break;
                     }
@@ -705,15 +685,12 @@ namespace AppMsg
                                 case AttributeEnum.XML_ELEMENT: return null;
                                 case AttributeEnum.XML_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.XML_TEXT: return null;
-                                case AttributeEnum.XML_ARRAY: return null;
                                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                                 case AttributeEnum.XML_IGNORE: return null;
                                 case AttributeEnum.XSD_REQUIRED: return null;
                                 case AttributeEnum.XSD_TOPLEVEL: return null;
                                 case AttributeEnum.PROTO_CONTRACT: return null;
-                                case AttributeEnum.PROTO_NODE: return null;
                                 case AttributeEnum.PROTO_MEMBER: return new ProtoMember(7230162);
-                                case AttributeEnum.TEXT: return null;
                                 case AttributeEnum.LIST: return null;
                                 case AttributeEnum.MAP: return null;
                                 case AttributeEnum.LOCALE_MSG: return new LocaleMsgAttribute() { messageId = 36317351 };
@@ -721,10 +698,8 @@ namespace AppMsg
                                 // declares. Both have to change together.
                                 case AttributeEnum.DEFAULT_VALUE: return new DefaultValueAttribute() { defaultValue = MediaAgentFilterType.NONE };
                                 case AttributeEnum.PROTO_CLASS: return null;
-                                case AttributeEnum.PROTO_INCLUDE: return null;
                                 case AttributeEnum.XML_TYPE: return null;
                                 case AttributeEnum.XML_ROOT: return null;
-                                case AttributeEnum.SERIALIZABLE: return null;
                             }
                             break;
                     }
@@ -738,24 +713,19 @@ namespace AppMsg
                                 case AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.XML_ATTRIBUTE: return null;
                                 case AttributeEnum.XML_TEXT: return null;
-                                case AttributeEnum.XML_ARRAY: return null;
                                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                                 case AttributeEnum.XML_IGNORE: return null;
                                 case AttributeEnum.XSD_REQUIRED: return null;
                                 case AttributeEnum.XSD_TOPLEVEL: return null;
                                 case AttributeEnum.PROTO_CONTRACT: return null;
-                                case AttributeEnum.PROTO_NODE: return null;
                                 case AttributeEnum.PROTO_MEMBER: return new ProtoMember(14220294);
-                                case AttributeEnum.TEXT: return null;
                                 case AttributeEnum.LIST: return null;
                                 case AttributeEnum.MAP: return null;
                                 case AttributeEnum.LOCALE_MSG: return new LocaleMsgAttribute() { messageId = 36317350 };
                                 case AttributeEnum.DEFAULT_VALUE: return null;
                                 case AttributeEnum.PROTO_CLASS: return null;
-                                case AttributeEnum.PROTO_INCLUDE: return null;
                                 case AttributeEnum.XML_TYPE: return null;
                                 case AttributeEnum.XML_ROOT: return null;
-                                case AttributeEnum.SERIALIZABLE: return null;
                             }
                             break;
                     }
@@ -775,22 +745,17 @@ namespace AppMsg
                 case AttributeEnum.XML_ELEMENT: return null;
                 case AttributeEnum.XML_ATTRIBUTE: return null;
                 case AttributeEnum.XML_TEXT: return null;
-                case AttributeEnum.XML_ARRAY: return null;
                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                 case AttributeEnum.XML_IGNORE: return null;
                 case AttributeEnum.XSD_REQUIRED: return null;
                 case AttributeEnum.XSD_TOPLEVEL: return null;
                 case AttributeEnum.PROTO_CONTRACT: return new ProtoContract();
                 case AttributeEnum.PROTO_NODE: return null;
-                case AttributeEnum.PROTO_MEMBER: return null;
-                case AttributeEnum.TEXT: return null;
                 case AttributeEnum.LIST: return null;
                 case AttributeEnum.MAP: return null;
                 case AttributeEnum.LOCALE_MSG: return null;
                 case AttributeEnum.DEFAULT_VALUE: return null;
                 case AttributeEnum.PROTO_CLASS: return new ProtoClass(513443059);
-                case AttributeEnum.PROTO_INCLUDE: return null;
-                case AttributeEnum.XML_TYPE: return null;
                 case AttributeEnum.XML_ROOT: return new System.Xml.Serialization.XmlRootAttribute("App_GetMediaAgentsRequest") { Namespace = "", IsNullable = false };
                 case AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute();
 

@@ -1,3 +1,4 @@
+using MediaAgentInfo = CVModelsMsg.MediaAgentInfo;
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
@@ -382,24 +383,19 @@ namespace AppMsg
                                 case AttributeEnum.XML_ELEMENT: return null;
                                 case AttributeEnum.XML_ATTRIBUTE: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.XML_TEXT: return null;
-                                case AttributeEnum.XML_ARRAY: return null;
                                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                                 case AttributeEnum.XML_IGNORE: return null;
                                 case AttributeEnum.XSD_REQUIRED: return null;
                                 case AttributeEnum.XSD_TOPLEVEL: return null;
                                 case AttributeEnum.PROTO_CONTRACT: return null;
-                                case AttributeEnum.PROTO_NODE: return null;
                                 case AttributeEnum.PROTO_MEMBER: return new ProtoMember(3815103);
-                                case AttributeEnum.TEXT: return null;
                                 case AttributeEnum.LIST: return null;
                                 case AttributeEnum.MAP: return null;
                                 case AttributeEnum.LOCALE_MSG: return null;
                                 case AttributeEnum.DEFAULT_VALUE: return null;
                                 case AttributeEnum.PROTO_CLASS: return null;
-                                case AttributeEnum.PROTO_INCLUDE: return null;
                                 case AttributeEnum.XML_TYPE: return null;
                                 case AttributeEnum.XML_ROOT: return null;
-                                case AttributeEnum.SERIALIZABLE: return null;
                             }
                             break;
                     }
@@ -413,24 +409,19 @@ namespace AppMsg
                                 case AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.XML_ATTRIBUTE: return null;
                                 case AttributeEnum.XML_TEXT: return null;
-                                case AttributeEnum.XML_ARRAY: return null;
                                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                                 case AttributeEnum.XML_IGNORE: return null;
                                 case AttributeEnum.XSD_REQUIRED: return null;
                                 case AttributeEnum.XSD_TOPLEVEL: return null;
                                 case AttributeEnum.PROTO_CONTRACT: return null;
-                                case AttributeEnum.PROTO_NODE: return null;
                                 case AttributeEnum.PROTO_MEMBER: return new ProtoMember(12898824);
-                                case AttributeEnum.TEXT: return null;
                                 case AttributeEnum.LIST: return null;
                                 case AttributeEnum.MAP: return null;
                                 case AttributeEnum.LOCALE_MSG: return new LocaleMsgAttribute() { messageId = 36317354 };
                                 case AttributeEnum.DEFAULT_VALUE: return null;
                                 case AttributeEnum.PROTO_CLASS: return null;
-                                case AttributeEnum.PROTO_INCLUDE: return null;
                                 case AttributeEnum.XML_TYPE: return null;
                                 case AttributeEnum.XML_ROOT: return null;
-                                case AttributeEnum.SERIALIZABLE: return null;
                             }
                             break;
                     }
@@ -446,14 +437,11 @@ namespace AppMsg
                                 // its own mediaAgentList element.
                                 case AttributeEnum.XML_ELEMENT: return new System.Xml.Serialization.XmlElementAttribute("mediaAgentList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.XML_ATTRIBUTE: return null;
-                                case AttributeEnum.XML_TEXT: return null;
-                                case AttributeEnum.XML_ARRAY: return null;
                                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                                 case AttributeEnum.XML_IGNORE: return null;
                                 case AttributeEnum.XSD_REQUIRED: return null;
                                 case AttributeEnum.XSD_TOPLEVEL: return null;
                                 case AttributeEnum.PROTO_CONTRACT: return null;
-                                case AttributeEnum.PROTO_NODE: return null;
                                 case AttributeEnum.PROTO_MEMBER: return new ProtoMember(3190207);
                                 case AttributeEnum.TEXT: return new TextAttribute() { text = "MediaAgent List" };
                                 case AttributeEnum.LIST: return new ListAttribute("AppMsg.MediaAgentInfo");
@@ -461,10 +449,8 @@ namespace AppMsg
                                 case AttributeEnum.LOCALE_MSG: return new LocaleMsgAttribute() { messageId = 36317353 };
                                 case AttributeEnum.DEFAULT_VALUE: return null;
                                 case AttributeEnum.PROTO_CLASS: return null;
-                                case AttributeEnum.PROTO_INCLUDE: return null;
                                 case AttributeEnum.XML_TYPE: return null;
                                 case AttributeEnum.XML_ROOT: return null;
-                                case AttributeEnum.SERIALIZABLE: return null;
                             }
                             break;
                     }
@@ -484,25 +470,20 @@ namespace AppMsg
                 case AttributeEnum.XML_ELEMENT: return null;
                 case AttributeEnum.XML_ATTRIBUTE: return null;
                 case AttributeEnum.XML_TEXT: return null;
-                case AttributeEnum.XML_ARRAY: return null;
                 case AttributeEnum.XML_ARRAY_ITEM: return null;
                 case AttributeEnum.XML_IGNORE: return null;
                 case AttributeEnum.XSD_REQUIRED: return null;
                 case AttributeEnum.XSD_TOPLEVEL: return null;
                 case AttributeEnum.PROTO_CONTRACT: return new ProtoContract();
-                case AttributeEnum.PROTO_NODE: return null;
                 case AttributeEnum.PROTO_MEMBER: return null;
-                case AttributeEnum.TEXT: return null;
                 case AttributeEnum.LIST: return null;
                 case AttributeEnum.MAP: return null;
                 case AttributeEnum.LOCALE_MSG: return null;
                 case AttributeEnum.DEFAULT_VALUE: return null;
                 case AttributeEnum.PROTO_CLASS: return new ProtoClass(517852765);
-                case AttributeEnum.PROTO_INCLUDE: return null;
-                case AttributeEnum.XML_TYPE: return null;
-                case AttributeEnum.XML_ROOT: return new System.Xml.Serialization.XmlRootAttribute("App_GetMediaAgentsResponse") { Namespace = "", IsNullable = false };
                 case AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute();
 
+                case AttributeEnum.XML_ROOT: return new System.Xml.Serialization.XmlRootAttribute("App_GetMediaAgentsResponse") { Namespace = "", IsNullable = false };
             }
             return null;
         }

@@ -156,7 +156,7 @@ namespace AppMsg
           if (field == 1 && fieldId == 9947121)
           {
             // A single message field, not repeated, with no custom type.
-            return new Fdef("cloudPool", PrimitiveType.FieldTypeConstants.MESSAGE, 9947121, false, false);
+            return new Fdef("cloudPool", PrimitiveType.MESSAGE, 9947121, false, false);
           }
           break;
         default:
@@ -170,7 +170,7 @@ namespace AppMsg
     public override List<Fdef> getAllFields()
     {
       List<Fdef> l = base.getAllFields();
-      { l.Add(new Fdef("cloudPool", PrimitiveType.FieldTypeConstants.MESSAGE, 9947121, false, false)); }
+      { l.Add(new Fdef("cloudPool", PrimitiveType.MESSAGE, 9947121, false, false)); }
       return l;
     }
 

@@ -208,13 +208,13 @@ namespace AppMsg
           {
             // type is the only CUSTOM field in these messages and the only one with the last flag
             // true, and it is serialized as an XML attribute rather than an element.
-            return new Fdef("type", PrimitiveType.FieldTypeConstants.CUSTOM, 3575610, false, true);
+            return new Fdef("type", PrimitiveType.CUSTOM, 3575610, false, true);
           }
           break;
         case 9:
           if (field == 9 && fieldId == 1242059)
           {
-            return new Fdef("client", PrimitiveType.FieldTypeConstants.MESSAGE, 1242059, false, false);
+            return new Fdef("client", PrimitiveType.MESSAGE, 1242059, false, false);
           }
           break;
         default:
@@ -227,8 +227,8 @@ namespace AppMsg
     public override List<Fdef> getAllFields()
     {
       List<Fdef> l = base.getAllFields();
-      { l.Add(new Fdef("type", PrimitiveType.FieldTypeConstants.CUSTOM, 3575610, false, true)); }
-      { l.Add(new Fdef("client", PrimitiveType.FieldTypeConstants.MESSAGE, 1242059, false, false)); }
+      { l.Add(new Fdef("type", PrimitiveType.CUSTOM, 3575610, false, true)); }
+      { l.Add(new Fdef("client", PrimitiveType.MESSAGE, 1242059, false, false)); }
       return l;
     }
 

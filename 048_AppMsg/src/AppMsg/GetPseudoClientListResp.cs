@@ -272,7 +272,7 @@ namespace AppMsg
         case 1:
           if (field == 1 && fieldId == 15468031)
           {
-            return new Fdef("zookerEntityList", PrimitiveType.FieldTypeConstants.MESSAGE, 15468031, true, false);
+            return new Fdef("zookerEntityList", PrimitiveType.MESSAGE, 15468031, true, false);
           }
           break;
         case 7:
@@ -280,13 +280,13 @@ namespace AppMsg
           {
             // The repeated flag is false here because cloudInfo holds one CloudInfo, unlike the
             // two list fields around it.
-            return new Fdef("cloudInfo", PrimitiveType.FieldTypeConstants.MESSAGE, 9737347, false, false);
+            return new Fdef("cloudInfo", PrimitiveType.MESSAGE, 9737347, false, false);
           }
           break;
         case 9:
           if (field == 9 && fieldId == 12486769)
           {
-            return new Fdef("indexServerPool", PrimitiveType.FieldTypeConstants.MESSAGE, 12486769, true, false);
+            return new Fdef("indexServerPool", PrimitiveType.MESSAGE, 12486769, true, false);
           }
           break;
         default:
@@ -299,9 +299,9 @@ namespace AppMsg
     public override List<Fdef> getAllFields()
     {
       List<Fdef> l = base.getAllFields();
-      { l.Add(new Fdef("zookerEntityList", PrimitiveType.FieldTypeConstants.MESSAGE, 15468031, true, false)); }
-      { l.Add(new Fdef("cloudInfo", PrimitiveType.FieldTypeConstants.MESSAGE, 9737347, false, false)); }
-      { l.Add(new Fdef("indexServerPool", PrimitiveType.FieldTypeConstants.MESSAGE, 12486769, true, false)); }
+      { l.Add(new Fdef("zookerEntityList", PrimitiveType.MESSAGE, 15468031, true, false)); }
+      { l.Add(new Fdef("cloudInfo", PrimitiveType.MESSAGE, 9737347, false, false)); }
+      { l.Add(new Fdef("indexServerPool", PrimitiveType.MESSAGE, 12486769, true, false)); }
       return l;
     }
 

@@ -1,8 +1,8 @@
 namespace AppMsg {
     using System;
-    using ProtoClass = XmlManagedMsg.ProtoClass;
-    using ProtoContract = XmlManagedMsg.ProtoContract;
-    using ProtoMember = XmlManagedMsg.ProtoMember;
+    using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
+    using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
+    using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
 
     /// <summary>
     /// Request with one field, client. It is a SubClientEntity, unlike the ClientEntity in

@@ -229,7 +229,7 @@ namespace AppMsg
 									// Must mirror the attributes declared on the vmClients
 									// property. A change to one without the other makes the
 									// reflective and switch-based paths disagree.
-									return new System.Xml.Serialization.XmlElementAttribute("vmClients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified);
+									return new System.Xml.Serialization.XmlElementAttribute("vmClients") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
 								case XmlManagedMsg.AttributeEnum.ATTR_XML_LIST:
 								{

@@ -281,7 +281,7 @@ namespace AppMsg
 							{
 								case XmlManagedMsg.AttributeEnum.ATTR_XML_ELEMENT:
 								{
-									return new System.Xml.Serialization.XmlElementAttribute("vmClient", Form=System.Xml.Schema.XmlSchemaForm.Unqualified);
+									return new System.Xml.Serialization.XmlElementAttribute("vmClient") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
 								case XmlManagedMsg.AttributeEnum.ATTR_XML_LIST:
 								{
@@ -316,7 +316,7 @@ namespace AppMsg
 								{
 									// No element name is given, so the XML element takes the
 									// property name "error".
-									return new System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified);
+									return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
 								case XmlManagedMsg.AttributeEnum.ATTR_LOCALMSG:
 								{

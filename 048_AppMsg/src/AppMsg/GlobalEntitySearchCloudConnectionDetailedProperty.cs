@@ -1,3 +1,4 @@
+using CloudConnectionDetails = CVModelsMsg.CloudConnectionDetails;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using MediaAgentInfo = CVModelsMsg.MediaAgentInfo;
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;

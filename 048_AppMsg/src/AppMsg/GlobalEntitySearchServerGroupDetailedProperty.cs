@@ -1,3 +1,4 @@
+using ServerGroup = DraveMex.ServerGroup;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using ListOperationType = DraveMex.ListOperationType;
+using MgalviVanmcellUserGroupSyncType = DraveMex.MgalviVanmcellUserGroupSyncType;
 namespace AppMsg {
     /// <summary>
     /// Message class for a user group. Each property has a private backing field and a "Specified"
@@ -445,7 +447,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=AppMsg.ListOperationType.ADD)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=DraveMex.ListOperationType.ADD)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36316401)]
         [XmlManagedMsg.ProtoMember(9405975)]
         public ListOperationType localUserGroupsOperationType {
@@ -624,7 +626,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=AppMsg.ListOperationType.ADD)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=DraveMex.ListOperationType.ADD)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313387)]
         [XmlManagedMsg.ProtoMember(1906103)]
         public ListOperationType externalUserGroupsOperationType {
@@ -665,7 +667,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=AppMsg.ListOperationType.ADD)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=DraveMex.ListOperationType.ADD)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36307797)]
         [XmlManagedMsg.ProtoMember(6616655)]
         public ListOperationType associationsOperationType {
@@ -825,7 +827,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=AppMsg.ListOperationType.ADD)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=DraveMex.ListOperationType.ADD)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36307795)]
         [XmlManagedMsg.ProtoMember(6530347)]
         public ListOperationType capabilitiesOperationType {
@@ -1141,7 +1143,7 @@ namespace AppMsg {
         }
 
         [System.Xml.Serialization.XmlAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=AppMsg.ListOperationType.ADD)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=DraveMex.ListOperationType.ADD)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36307793)]
         [XmlManagedMsg.ProtoMember(16350233)]
         public ListOperationType usersOperationType {
@@ -1831,7 +1833,7 @@ namespace AppMsg {
                             this.capabilities = ((System.Collections.Generic.List<AppMsg.Capability>)(fieldValue));
                             return;
                         case 6704642:
-                            this.mgalviVanmcellUserGroupSyncType = ((AppMsg.MgalviVanmcellUserGroupSyncType)(fieldValue));
+                            this.mgalviVanmcellUserGroupSyncType = ((DraveMex.MgalviVanmcellUserGroupSyncType)(fieldValue));
                             return;
                         case 13872042:
                             this.externalUserGroups = ((System.Collections.Generic.List<CvEntitiesMsg.ExternalGroupEntity>)(fieldValue));
@@ -1847,7 +1849,7 @@ namespace AppMsg {
                             this.enforceFSQuota = ((bool)(fieldValue));
                             return;
                         case 1906103:
-                            this.externalUserGroupsOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                            this.externalUserGroupsOperationType = ((DraveMex.ListOperationType)(fieldValue));
                             return;
                         case 7806403:
                             this.vcloudGroupProp = ((AppMsg.VcloudProp)(fieldValue));
@@ -1856,7 +1858,7 @@ namespace AppMsg {
                             this.groupSecurity = ((AppMsg.SecurityAssociationForEntityList)(fieldValue));
                             return;
                         case 16350233:
-                            this.usersOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                            this.usersOperationType = ((DraveMex.ListOperationType)(fieldValue));
                             return;
                     }
                     break;
@@ -1872,7 +1874,7 @@ namespace AppMsg {
                             this.roleType = ((AppMsg.PlanUserRole)(fieldValue));
                             return;
                         case 6659224:
-                            this.planOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                            this.planOperationType = ((DraveMex.ListOperationType)(fieldValue));
                             return;
                     }
                     break;
@@ -1885,13 +1887,13 @@ namespace AppMsg {
                             this.agePasswordDays = ((int)(fieldValue));
                             return;
                         case 9405975:
-                            this.localUserGroupsOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                            this.localUserGroupsOperationType = ((DraveMex.ListOperationType)(fieldValue));
                             return;
                         case 11105155:
                             this.quotaLimitInGB = ((int)(fieldValue));
                             return;
                         case 6616655:
-                            this.associationsOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                            this.associationsOperationType = ((DraveMex.ListOperationType)(fieldValue));
                             return;
                         case 13333805:
                             this.enforceEdgeDriveQuota = ((bool)(fieldValue));
@@ -1944,7 +1946,7 @@ namespace AppMsg {
                             this.inviteSent = ((bool)(fieldValue));
                             return;
                         case 6530347:
-                            this.capabilitiesOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                            this.capabilitiesOperationType = ((DraveMex.ListOperationType)(fieldValue));
                             return;
                         case 1644627:
                             this.allAssociations = ((bool)(fieldValue));
@@ -2610,7 +2612,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.protoMember: return new XmlManagedMsg.ProtoMember(1906103);
                                 case XmlManagedMsg.AttributeEnum.xcleAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.defValue: return new XmlManagedMsg.DefaultValueAttribute() {
-                                    defaultValue = AppMsg.ListOperationType.ADD
+                                    defaultValue = DraveMex.ListOperationType.ADD
                                 }
                                 ;
                                 case XmlManagedMsg.AttributeEnum.locMsg: return new XmlManagedMsg.LocaleMsgAttribute {
@@ -2650,7 +2652,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.protoMember: return new XmlManagedMsg.ProtoMember(16350233);
                                 case XmlManagedMsg.AttributeEnum.xcleAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.defValue: return new XmlManagedMsg.DefaultValueAttribute() {
-                                    defaultValue = AppMsg.ListOperationType.ADD
+                                    defaultValue = DraveMex.ListOperationType.ADD
                                 }
                                 ;
                                 case XmlManagedMsg.AttributeEnum.locMsg: return new XmlManagedMsg.LocaleMsgAttribute {
@@ -2731,7 +2733,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.protoMember: return new XmlManagedMsg.ProtoMember(9405975);
                                 case XmlManagedMsg.AttributeEnum.xcleAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.defValue: return new XmlManagedMsg.DefaultValueAttribute() {
-                                    defaultValue = AppMsg.ListOperationType.ADD
+                                    defaultValue = DraveMex.ListOperationType.ADD
                                 }
                                 ;
                                 case XmlManagedMsg.AttributeEnum.locMsg: return new XmlManagedMsg.LocaleMsgAttribute {
@@ -2755,7 +2757,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.protoMember: return new XmlManagedMsg.ProtoMember(6616655);
                                 case XmlManagedMsg.AttributeEnum.xcleAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.defValue: return new XmlManagedMsg.DefaultValueAttribute() {
-                                    defaultValue = AppMsg.ListOperationType.ADD
+                                    defaultValue = DraveMex.ListOperationType.ADD
                                 }
                                 ;
                                 case XmlManagedMsg.AttributeEnum.locMsg: return new XmlManagedMsg.LocaleMsgAttribute {
@@ -2906,7 +2908,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.protoMember: return new XmlManagedMsg.ProtoMember(6530347);
                                 case XmlManagedMsg.AttributeEnum.xcleAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.defValue: return new XmlManagedMsg.DefaultValueAttribute() {
-                                    defaultValue = AppMsg.ListOperationType.ADD
+                                    defaultValue = DraveMex.ListOperationType.ADD
                                 }
                                 ;
                                 case XmlManagedMsg.AttributeEnum.locMsg: return new XmlManagedMsg.LocaleMsgAttribute {

@@ -1,3 +1,5 @@
+using DDBDiskInfo = CVModelsMsg.DDBDiskInfo;
+using MediaAgentInfo = CVModelsMsg.MediaAgentInfo;
 namespace AppMsg
 {
 	using System;

@@ -105,7 +105,7 @@ namespace AppMsg
                     }
                     break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace AppMsg
             switch(fieldId % 10)
             {
                 default:
-                    base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+                    base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
                     return;
             }
         }

@@ -5,7 +5,7 @@ namespace AppMsg
   using XmlManagedMsg;
   using System.Xml.Serialization;
 
-  using static CVConstantsGlobal.CVConstantsGlobalNames;
+  
   
   
   /// <summary>

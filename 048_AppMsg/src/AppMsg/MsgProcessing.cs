@@ -1,3 +1,4 @@
+using UserPassword = CommonMsg.UserPassword;
 using System;
 using CommonMsg;
 using System.Xml.Serialization;

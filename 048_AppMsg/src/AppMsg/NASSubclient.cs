@@ -5,12 +5,12 @@ namespace AppMsg
     using System.Xml.Serialization;
     using XmlManagedMsg;
     using ModelCommon;
-    using static AppMsgEnums;
-    using static CVEnumMapping;
-    using static MessageModelUtility.CStringUtility;
-    using static MessageModelUtility.AbstractBufferedStream;
-    using static CommonMsgEnums;
-    using static XmlManagedMsg.ClassFactory;
+    
+    
+    
+    
+    
+    
 
     /// <summary>
     /// Message class for a NAS subclient's options. Every field is reachable by numeric id through

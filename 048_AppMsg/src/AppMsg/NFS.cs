@@ -155,7 +155,7 @@ namespace AppMsg {
                     }
                 break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace AppMsg {
                 default:
             		break;
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
             return ;
         }
 
@@ -366,7 +366,7 @@ namespace AppMsg {
         /// instType is an enum, so its default value is always present even when no value was
         /// assigned. Only isinstTypeSet tells whether it was actually given.
         /// </summary>
-        private CvEnumSpecMsg.CloudAppsInstanceType instTypeField;public bool isinstTypeSet { get { return this.instTypeFieldSpecified; } set { } }
+        private CloudAppsInstanceType instTypeField;public bool isinstTypeSet { get { return this.instTypeFieldSpecified; } set { } }
 
         private bool instTypeFieldSpecified;
 
@@ -376,7 +376,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36316483)]
         [XmlManagedMsg.ProtoMember(1103520)]
-        public CvEnumSpecMsg.CloudAppsInstanceType instType {
+        public CloudAppsInstanceType instType {
             get {
                 return this.instTypeField;
             }
@@ -428,12 +428,12 @@ namespace AppMsg {
                      if (fieldId == 1103520) {
                         // An unboxing cast from dynamic. It throws if fieldValue is null or cannot
                         // be converted to CloudAppsInstanceType.
-                        this.instType = (CvEnumSpecMsg.CloudAppsInstanceType)fieldValue;
+                        this.instType = (CloudAppsInstanceType)fieldValue;
                         return ;
                     }
                 break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
@@ -442,7 +442,7 @@ namespace AppMsg {
                 default:
             		break;
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
             return ;
         }
 
@@ -595,7 +595,7 @@ namespace AppMsg {
         /// This declaration is the same as in the proxy request, including field id 1103520. Ids
         /// are unique only within a class, so the same id can be reused in different messages.
         /// </summary>
-        private CvEnumSpecMsg.CloudAppsInstanceType instTypeField;public bool isinstTypeSet { get { return this.instTypeFieldSpecified; } set { } }
+        private CloudAppsInstanceType instTypeField;public bool isinstTypeSet { get { return this.instTypeFieldSpecified; } set { } }
 
         private bool instTypeFieldSpecified;
 
@@ -605,7 +605,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36316484)]
         [XmlManagedMsg.ProtoMember(1103520)]
-        public CvEnumSpecMsg.CloudAppsInstanceType instType {
+        public CloudAppsInstanceType instType {
             get {
                 return this.instTypeField;
             }
@@ -654,12 +654,12 @@ namespace AppMsg {
             switch(fieldId % 10)  {
                 case 0 :
                      if (fieldId == 1103520) {
-                        this.instType = (CvEnumSpecMsg.CloudAppsInstanceType)fieldValue;
+                        this.instType = (CloudAppsInstanceType)fieldValue;
                         return ;
                     }
                 break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
@@ -668,7 +668,7 @@ namespace AppMsg {
                 default:
             		break;
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
             return ;
         }
 
@@ -891,7 +891,7 @@ namespace AppMsg {
                     }
                 break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
@@ -900,7 +900,7 @@ namespace AppMsg {
                 default:
             		break;
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
             return ;
         }
 
@@ -1135,7 +1135,7 @@ namespace AppMsg {
                     }
                 break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
@@ -1144,7 +1144,7 @@ namespace AppMsg {
                 default:
             		break;
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
             return ;
         }
 

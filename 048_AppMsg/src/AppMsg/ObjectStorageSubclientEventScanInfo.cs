@@ -1310,7 +1310,7 @@ namespace AppMsg
             case 0: {
               if (fieldId == 265600) {
               switch(attributeName){
-                case XmlManagedMsg.AttributeEnum.ELEMENT: { return new XmlManagedMsg.ListAttribute("String"); }
+                case XmlManagedMsg.AttributeEnum.ListAttribute: { return new XmlManagedMsg.ListAttribute("String"); }
                 // The long argument has to equal the ProtoMember value on the property; a mismatch
                 // would make the reflected and declared forms disagree.
                 case XmlManagedMsg.AttributeEnum.PROTO: { return new XmlManagedMsg.ProtoMember(265600L); }
@@ -1338,7 +1338,7 @@ namespace AppMsg
 
              if (fieldId == 2756281) {
               switch(attributeName){
-                case XmlManagedMsg.AttributeEnum.ELEMENT: { return new XmlManagedMsg.ListAttribute("String"); }
+                case XmlManagedMsg.AttributeEnum.ListAttribute: { return new XmlManagedMsg.ListAttribute("String"); }
                 case XmlManagedMsg.AttributeEnum.PROTO: { return new XmlManagedMsg.ProtoMember(2756281L); }
                 case XmlManagedMsg.AttributeEnum.XMLELEMENT: { return new System.Xml.Serialization.XmlElementAttribute("newContent"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; }
             }
@@ -1347,7 +1347,7 @@ namespace AppMsg
 
              if (fieldId == 6402871) {
               switch(attributeName){
-                case XmlManagedMsg.AttributeEnum.ELEMENT: { return new XmlManagedMsg.ListAttribute("String"); }
+                case XmlManagedMsg.AttributeEnum.ListAttribute: { return new XmlManagedMsg.ListAttribute("String"); }
                 case XmlManagedMsg.AttributeEnum.PROTO: { return new XmlManagedMsg.ProtoMember(6402871L); }
                 case XmlManagedMsg.AttributeEnum.XMLELEMENT: { return new System.Xml.Serialization.XmlElementAttribute("newRules"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; }
             }
@@ -1407,7 +1407,7 @@ namespace AppMsg
             case 4: {
               if (fieldId == 14110814) {
               switch(attributeName){
-                case XmlManagedMsg.AttributeEnum.ELEMENT: { return new XmlManagedMsg.ListAttribute("String"); }
+                case XmlManagedMsg.AttributeEnum.ListAttribute: { return new XmlManagedMsg.ListAttribute("String"); }
                 case XmlManagedMsg.AttributeEnum.PROTO: { return new XmlManagedMsg.ProtoMember(14110814L); }
                 case XmlManagedMsg.AttributeEnum.XMLELEMENT: { return new System.Xml.Serialization.XmlElementAttribute("deletedRules"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; }
             }
@@ -1432,7 +1432,7 @@ namespace AppMsg
 
              if (fieldId == 1995454) {
               switch(attributeName){
-                case XmlManagedMsg.AttributeEnum.ELEMENT: { return new XmlManagedMsg.ListAttribute("String"); }
+                case XmlManagedMsg.AttributeEnum.ListAttribute: { return new XmlManagedMsg.ListAttribute("String"); }
                 case XmlManagedMsg.AttributeEnum.PROTO: { return new XmlManagedMsg.ProtoMember(1995454L); }
                 case XmlManagedMsg.AttributeEnum.XMLELEMENT: { return new System.Xml.Serialization.XmlElementAttribute("guiContent"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; }
             }
@@ -1460,7 +1460,7 @@ namespace AppMsg
               switch(attributeName){
                 // The element type name must match the List attribute on pathNotifications, which
                 // is the one list that is not of String.
-                case XmlManagedMsg.AttributeEnum.ELEMENT: { return new XmlManagedMsg.ListAttribute("AppMsg.ObjectStorageEventNotificationInfo"); }
+                case XmlManagedMsg.AttributeEnum.ListAttribute: { return new XmlManagedMsg.ListAttribute("AppMsg.ObjectStorageEventNotificationInfo"); }
                 case XmlManagedMsg.AttributeEnum.PROTO: { return new XmlManagedMsg.ProtoMember(9569475L); }
                 case XmlManagedMsg.AttributeEnum.XMLELEMENT: { return new System.Xml.Serialization.XmlElementAttribute("pathNotifications"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; }
             }
@@ -1469,7 +1469,7 @@ namespace AppMsg
 
              if (fieldId == 1090555) {
               switch(attributeName){
-                case XmlManagedMsg.AttributeEnum.ELEMENT: { return new XmlManagedMsg.ListAttribute("String"); }
+                case XmlManagedMsg.AttributeEnum.ListAttribute: { return new XmlManagedMsg.ListAttribute("String"); }
                 case XmlManagedMsg.AttributeEnum.PROTO: { return new XmlManagedMsg.ProtoMember(1090555L); }
                 case XmlManagedMsg.AttributeEnum.XMLELEMENT: { return new System.Xml.Serialization.XmlElementAttribute("filters"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; }
             }
@@ -1495,7 +1495,7 @@ namespace AppMsg
 
              if (fieldId == 12379996) {
               switch(attributeName){
-                case XmlManagedMsg.AttributeEnum.ELEMENT: { return new XmlManagedMsg.ListAttribute("String"); }
+                case XmlManagedMsg.AttributeEnum.ListAttribute: { return new XmlManagedMsg.ListAttribute("String"); }
                 case XmlManagedMsg.AttributeEnum.PROTO: { return new XmlManagedMsg.ProtoMember(12379996L); }
                 case XmlManagedMsg.AttributeEnum.XMLELEMENT: { return new System.Xml.Serialization.XmlElementAttribute("exceptionsToFilters"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; }
             }
@@ -1522,7 +1522,7 @@ namespace AppMsg
             case 8: {
               if (fieldId == 11337248) {
               switch(attributeName){
-                case XmlManagedMsg.AttributeEnum.ELEMENT: { return new XmlManagedMsg.ListAttribute("String"); }
+                case XmlManagedMsg.AttributeEnum.ListAttribute: { return new XmlManagedMsg.ListAttribute("String"); }
                 case XmlManagedMsg.AttributeEnum.PROTO: { return new XmlManagedMsg.ProtoMember(11337248L); }
                 case XmlManagedMsg.AttributeEnum.XMLELEMENT: { return new System.Xml.Serialization.XmlElementAttribute("deletedContent"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; }
             }

@@ -23,7 +23,7 @@ namespace AppMsg {
 
 		private bool appTypeFieldSpecified;
 
-		private XmlManagedMsg.CommcellEnvironmentType environmentTypeField;
+		private CommcellEnvironmentType environmentTypeField;
 
 		private bool environmentTypeFieldSpecified;
 
@@ -85,7 +85,7 @@ namespace AppMsg {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(2880493L)]
-        public XmlManagedMsg.CommcellEnvironmentType environmentType {
+        public CommcellEnvironmentType environmentType {
 			get {
 				return this.environmentTypeField;
 			}
@@ -230,7 +230,7 @@ namespace AppMsg {
 					break;
 				case 3:
 					if(fieldId==2880493) { 
-						this.environmentType = (XmlManagedMsg.CommcellEnvironmentType) fieldValue;
+						this.environmentType = (CommcellEnvironmentType) fieldValue;
 						return;
 					}
 					

@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 namespace AppMsg
 {
 
@@ -1227,10 +1228,9 @@ namespace AppMsg
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-            case XmlManagedMsg.AttributeEnum.Class:
-                return new XmlManagedMsg.ProtoContract();
             case XmlManagedMsg.AttributeEnum.classProto:
                 return new XmlManagedMsg.ProtoClass(510036043L);
+                return new XmlManagedMsg.ProtoContract();
             case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.xmltag:

@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using PSAServiceStatus = DraveMex.PSAServiceStatus;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using PSAServiceStatus = DraveMex.PSAServiceStatus;
 namespace AppMsg {
     using System;
     

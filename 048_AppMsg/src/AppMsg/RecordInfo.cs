@@ -90,11 +90,11 @@ namespace AppMsg {
 		/// propertiesOperationType and foldersOperationType each travel as their own XML attribute,
 		/// separate from the lists they describe.
 		/// </summary>
-		private AppMsg.ListOperationType propertiesOperationTypeField;
+		private DraveMex.ListOperationType propertiesOperationTypeField;
 		[ LocaleMsgAttribute( messageId = 36313590 )]
 		[ System.Xml.Serialization.XmlAttributeAttribute() ]		
 		[ ProtoMember( 11123406 )]
-		public AppMsg.ListOperationType propertiesOperationType {
+		public DraveMex.ListOperationType propertiesOperationType {
 			get {
 				return this.propertiesOperationTypeField;
 			}
@@ -178,11 +178,11 @@ namespace AppMsg {
 			set {}
 		}
 
-		private AppMsg.ListOperationType foldersOperationTypeField;
+		private DraveMex.ListOperationType foldersOperationTypeField;
 		[ LocaleMsgAttribute( messageId = 36313588 )]
 		[ System.Xml.Serialization.XmlAttributeAttribute() ]		
 		[ ProtoMember( 4215676 )]
-		public AppMsg.ListOperationType foldersOperationType {
+		public DraveMex.ListOperationType foldersOperationType {
 			get {
 				return this.foldersOperationTypeField;
 			}
@@ -487,7 +487,7 @@ namespace AppMsg {
                     break;
                 case 6:
                     if( fieldId == 11123406 ) {
-						propertiesOperationType = (AppMsg.ListOperationType)fieldValue;
+						propertiesOperationType = (DraveMex.ListOperationType)fieldValue;
 						return;
 					}
 					if( fieldId == 3507196 ) {
@@ -495,7 +495,7 @@ namespace AppMsg {
 						return;
 					}
 					if( fieldId == 4215676 ) {
-						foldersOperationType = (AppMsg.ListOperationType)fieldValue;
+						foldersOperationType = (DraveMex.ListOperationType)fieldValue;
 						return;
 					}
                     break;

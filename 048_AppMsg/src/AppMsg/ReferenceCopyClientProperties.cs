@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 using System;
 using System.Xml;
 using System.Xml.Schema;

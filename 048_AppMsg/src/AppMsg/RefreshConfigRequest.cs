@@ -333,29 +333,29 @@ public class RefreshConfigRequest : ProcessingInfoBase
 		case 1:
 			if (fieldId == 4292451)
 			{
-				return new Fdef("userCentricData", PrimitiveType.Bool, 4292451u, isRepeated: false, isPacked: false);
+				return new Fdef("userCentricData", PrimitiveType.Bool, 4292451u,  false,  false);
 			}
 			break;
 		case 2:
 			if (fieldId == 14087642)
 			{
-				return new Fdef("laptop", PrimitiveType.Class, 14087642u, isRepeated: false, isPacked: false);
+				return new Fdef("laptop", PrimitiveType.Class, 14087642u,  false,  false);
 			}
 			break;
 		case 3:
 			if (fieldId == 65303)
 			{
-				return new Fdef("edgeDriveData", PrimitiveType.Bool, 65303u, isRepeated: false, isPacked: false);
+				return new Fdef("edgeDriveData", PrimitiveType.Bool, 65303u,  false,  false);
 			}
 			break;
 		case 9:
 			if (fieldId == 14483979)
 			{
-				return new Fdef("subclient", PrimitiveType.Class, 14483979u, isRepeated: false, isPacked: false);
+				return new Fdef("subclient", PrimitiveType.Class, 14483979u,  false,  false);
 			}
 			if (fieldId == 14844649)
 			{
-				return new Fdef("syncFolder", PrimitiveType.Class, 14844649u, isRepeated: false, isPacked: false);
+				return new Fdef("syncFolder", PrimitiveType.Class, 14844649u,  false,  false);
 			}
 			break;
 		}
@@ -368,11 +368,11 @@ public class RefreshConfigRequest : ProcessingInfoBase
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("userCentricData", PrimitiveType.Bool, 4292451u, isRepeated: false, isPacked: false));
-		allFields.Add(new Fdef("edgeDriveData", PrimitiveType.Bool, 65303u, isRepeated: false, isPacked: false));
-		allFields.Add(new Fdef("subclient", PrimitiveType.Class, 14483979u, isRepeated: false, isPacked: false));
-		allFields.Add(new Fdef("syncFolder", PrimitiveType.Class, 14844649u, isRepeated: false, isPacked: false));
-		allFields.Add(new Fdef("laptop", PrimitiveType.Class, 14087642u, isRepeated: false, isPacked: false));
+		allFields.Add(new Fdef("userCentricData", PrimitiveType.Bool, 4292451u,  false,  false));
+		allFields.Add(new Fdef("edgeDriveData", PrimitiveType.Bool, 65303u,  false,  false));
+		allFields.Add(new Fdef("subclient", PrimitiveType.Class, 14483979u,  false,  false));
+		allFields.Add(new Fdef("syncFolder", PrimitiveType.Class, 14844649u,  false,  false));
+		allFields.Add(new Fdef("laptop", PrimitiveType.Class, 14087642u,  false,  false));
 		return allFields;
 	}
 	/// <summary>

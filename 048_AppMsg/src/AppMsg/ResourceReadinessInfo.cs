@@ -466,11 +466,7 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -479,12 +475,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -504,11 +494,7 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -517,12 +503,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -543,11 +523,7 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -556,12 +532,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -581,11 +551,7 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -594,12 +560,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -620,11 +580,7 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -633,12 +589,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -659,11 +609,7 @@ namespace AppMsg
                                 return null;
                             case AttributeEnum.XmlElement:
                                 return null;
-                            case AttributeEnum.XmlArray:
-                                return null;
                             case AttributeEnum.XmlDefaultValue:
-                                return null;
-                            case AttributeEnum.XmlElementName:
                                 return null;
                             case AttributeEnum.XmlChoiceIdentifier:
                                 return null;
@@ -672,12 +618,6 @@ namespace AppMsg
                             case AttributeEnum.XmlArrayItem:
                                 return null;
                             case AttributeEnum.XmlType:
-                                return null;
-                            case AttributeEnum.DefaultValue:
-                                return null;
-                            case AttributeEnum.DataContract:
-                                return null;
-                            case AttributeEnum.DataMember:
                                 return null;
                             default:
                                 return null;
@@ -716,8 +656,6 @@ namespace AppMsg
                         IsNullable = false,
                     });
                 case AttributeEnum.XmlInclude:
-                    return null;
-                case AttributeEnum.DataContract:
                     return null;
                 case AttributeEnum.KnownType:
                     return null;

@@ -166,7 +166,7 @@ namespace AppMsg
           case 5368490:
             // The first flag is true for this list field and false for single-valued fields in the
             // other messages, so it appears to mark repeated fields.
-            return new Fdef("roleMetaInfos", PrimitiveType.FieldTypeConstants.MESSAGE, 5368490, true, false);
+            return new Fdef("roleMetaInfos", PrimitiveType.MESSAGE, 5368490, true, false);
           default:
             break;
         }
@@ -178,7 +178,7 @@ namespace AppMsg
     {
       // Base fields come first and this class's field is appended after them.
       List<Fdef> l = base.getAllFields();
-      { l.Add(new Fdef("roleMetaInfos", PrimitiveType.FieldTypeConstants.MESSAGE, 5368490, true, false)); }
+      { l.Add(new Fdef("roleMetaInfos", PrimitiveType.MESSAGE, 5368490, true, false)); }
       return l;
     }
 

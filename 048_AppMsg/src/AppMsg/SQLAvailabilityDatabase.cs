@@ -5,12 +5,12 @@ namespace AppMsg
     using System.Xml.Serialization;
     using XmlManagedMsg;
     using ModelCommon;
-    using static AppMsgEnums;
-    using static CVEnumMapping;
-    using static MessageModelUtility.CStringUtility;
-    using static MessageModelUtility.AbstractBufferedStream;
-    using static CommonMsgEnums;
-    using static XmlManagedMsg.ClassFactory;
+    
+    
+    
+    
+    
+    
 
     /// <summary>
     /// This describes one availability database with an id, a name and a creation value. Each field

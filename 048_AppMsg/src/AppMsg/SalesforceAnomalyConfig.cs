@@ -145,17 +145,17 @@ namespace AppMsg {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch ((fieldId % 10)) {
                 // Must stay in step with getAllFields. Only opType has its last flag set to true.
-                case 1: if(fieldId == 12335291) { return new Fdef("opType", AppMsg.PT.ENUM, 12335291u, false, true); }break;
-                case 5: if(fieldId == 10986135) { return new Fdef("alerts", AppMsg.PT.cLASS, 10986135u, true, false); }break;
-                case 9: if(fieldId == 13163649) { return new Fdef("association", AppMsg.PT.cLASS, 13163649u, false, false); }break;
+                case 1: if(fieldId == 12335291) { return new Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291u, false, true); }break;
+                case 5: if(fieldId == 10986135) { return new Fdef("alerts", XmlManagedMsg.PrimitiveType.CLASS, 10986135u, true, false); }break;
+                case 9: if(fieldId == 13163649) { return new Fdef("association", XmlManagedMsg.PrimitiveType.CLASS, 13163649u, false, false); }break;
             }
             return base.getFieldDef(fieldId);
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = base.getAllFields();
-            fdefList.Add(new Fdef("opType", AppMsg.PT.ENUM, 12335291u, false, true));
-            fdefList.Add(new Fdef("alerts", AppMsg.PT.cLASS, 10986135u, true, false));
-            fdefList.Add(new Fdef("association", AppMsg.PT.cLASS, 13163649u, false, false));
+            fdefList.Add(new Fdef("opType", XmlManagedMsg.PrimitiveType.ENUM, 12335291u, false, true));
+            fdefList.Add(new Fdef("alerts", XmlManagedMsg.PrimitiveType.CLASS, 10986135u, true, false));
+            fdefList.Add(new Fdef("association", XmlManagedMsg.PrimitiveType.CLASS, 13163649u, false, false));
             return fdefList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

@@ -94,13 +94,13 @@ namespace AppMsg {
             switch ((fieldId % 10)) {
                 // Must agree with the entry in getAllFields. The true in the fourth position marks
                 // alerts as a repeated field.
-                case 5: if(fieldId == 10986135) { return new Fdef("alerts", AppMsg.PT.cLASS, 10986135u, true, false); }break;
+                case 5: if(fieldId == 10986135) { return new Fdef("alerts", XmlManagedMsg.PrimitiveType.CLASS, 10986135u, true, false); }break;
             }
             return base.getFieldDef(fieldId);
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = base.getAllFields();
-            fdefList.Add(new Fdef("alerts", AppMsg.PT.cLASS, 10986135u, true, false));
+            fdefList.Add(new Fdef("alerts", XmlManagedMsg.PrimitiveType.CLASS, 10986135u, true, false));
             return fdefList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

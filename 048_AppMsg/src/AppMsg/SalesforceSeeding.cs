@@ -318,7 +318,7 @@ namespace AppMsg {
                     // newItem for this id instead of null, and false as the result. Callers should
                     // check the result before they treat that instance as data.
                     if ((this.queryBlock == null)) {
-                        XmlManagedMsg.ObjectUtils.newItem(fieldId, ref fieldValue);
+                        fieldValue = new QueryBuilderBlock();
                         return false;
                     }
                     fieldValue = this.queryBlock;
@@ -341,7 +341,7 @@ namespace AppMsg {
                     // same as for queryBlock. Assigning an empty list still counts as specified,
                     // so it returns true.
                     if ((this.excludedObjects == null)) {
-                        XmlManagedMsg.ObjectUtils.newItem(fieldId, ref fieldValue);
+                        fieldValue = new System.Collections.Generic.List<string>();
                         return false;
                     }
                     fieldValue = this.excludedObjects;

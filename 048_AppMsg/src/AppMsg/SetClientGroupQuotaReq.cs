@@ -95,7 +95,7 @@ public override Fdef getFieldDef(int fieldId) {
       switch (fieldId) {
       case 11292248:
          // INT64 here must agree with the property type and the cast in setFieldValue.
-         return new Fdef("Quota", PrimitiveType.INT64, 11292248u, isOptional: false, isList: false);
+         return new Fdef("Quota", PrimitiveType.INT64, 11292248u,  false,  false);
       }
       break;
    }
@@ -103,7 +103,7 @@ public override Fdef getFieldDef(int fieldId) {
 }
 public override List<Fdef> getAllFields() {
    var ret = base.getAllFields();
-   ret.Add(new Fdef("Quota", PrimitiveType.INT64, 11292248u, isOptional: false, isList: false));
+   ret.Add(new Fdef("Quota", PrimitiveType.INT64, 11292248u,  false,  false));
    return ret;
 }
 public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

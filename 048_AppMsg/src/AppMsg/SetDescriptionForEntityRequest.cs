@@ -337,8 +337,6 @@ namespace AppMsg {
                 case AttributeEnum.ProtoIncludeAttribute: break;
                 case AttributeEnum.ProtoConcreteClass:
                     return new ProtoClass(507764061);
-                case AttributeEnum.ProtoBaseClass:
-                    break;
                 case AttributeEnum.XmlClassRootAttribute:
                     {
                         var attr = new XmlRootAttribute("App_SetDescriptionForEntityRequest");

@@ -182,8 +182,6 @@ namespace AppMsg {
                 case AttributeEnum.ProtoIncludeAttribute: break;
                 case AttributeEnum.ProtoConcreteClass:
                     return new ProtoClass(509575987);
-                case AttributeEnum.ProtoBaseClass:
-                    break;
                 case AttributeEnum.XmlClassRootAttribute:
                     {
                         var attr = new XmlRootAttribute("App_SetDescriptionForEntityResponse");

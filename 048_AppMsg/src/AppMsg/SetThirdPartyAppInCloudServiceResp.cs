@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using XmlManagedMsg = CVBaseClassesLib.CVXmlProtoManagedClasses;
 using System.Xml.Schema;
 
 namespace AppMsg {

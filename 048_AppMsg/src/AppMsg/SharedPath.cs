@@ -1,3 +1,4 @@
+using OSType = CommonMsg.OSType;
 using System;
 using System.Xml.Serialization;
 

@@ -132,7 +132,7 @@ namespace AppMsg
         }
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef("Step", "AppMsg", (ulong) 505903852);
+            return new XmlManagedMsg.Cdef("Step", "AppMsg", (long)505903852);
         }
         /// <summary>
         /// Buckets by last digit: 9708120 % 10 = 0, 13488114 % 10 = 4, 5823305 % 10 = 5, 13950627 %

@@ -1,3 +1,4 @@
+using StoragePoolType = DraveMex.StoragePoolType;
 namespace AppMsg
 {
 	using System;

@@ -1,3 +1,4 @@
+using LastBackupJobInfo = CVModelsMsg.LastBackupJobInfo;
 namespace AppMsg
 {
 

@@ -2,10 +2,6 @@ using System;
 using XmlManagedMsg;
 
 namespace AppMsg {
-  [System.SerializableAttribute()]
-  [ProtoContract()]
-  [ProtoClass(515402841L)]
-  [System.Xml.Serialization.XmlRootAttribute("App_SubClientCommonProp", Namespace="", IsNullable=false)]
   public partial class SubClientCommonProp : ProcessingInfoBase {
     
     /// <summary>

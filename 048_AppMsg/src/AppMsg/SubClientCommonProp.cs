@@ -118,7 +118,7 @@ namespace AppMsg
         private bool repsetInfoFieldSpecified;
         private ulong backupsetModifiedTimeStampField;
         private bool backupsetModifiedTimeStampFieldSpecified;
-        private AppMsg.LastBackupJobInfo lastBackupJobInfoField;
+        private CVModelsMsg.LastBackupJobInfo lastBackupJobInfoField;
         private bool lastBackupJobInfoFieldSpecified;
         private ulong svuField;
         private bool svuFieldSpecified;

@@ -1,11 +1,8 @@
+using ListOperationType = DraveMex.ListOperationType;
 namespace AppMsg {
 
 
     /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("App_SubClientInfo", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClass(515565913L)]
     public partial class SubClientInfo : ProcessingInfoBase {
         
         /// <remarks/>

@@ -1,3 +1,5 @@
+using ListOperationType = DraveMex.ListOperationType;
+using CloudRegionType = CVModelsMsg.CloudRegionType;
 namespace AppMsg {
     using ProtoBuf = XmlManagedMsg;
     using System.Xml.Serialization;

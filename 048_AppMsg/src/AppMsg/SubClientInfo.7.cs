@@ -4,11 +4,7 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 
 namespace AppMsg {
-    [Serializable()]
-    [ProtoContract()]
-    [ProtoClass(0x1EBAE959)]
-    [XmlRoot("App_SubClientInfo", Namespace="", IsNullable=false)]
-    public class SubClientInfo : ProcessingInfoBase
+    public partial class SubClientInfo : ProcessingInfoBase
     {
         /// <summary>
         /// Returns fresh instances that mirror the attributes on this class, so the ProtoClass id

@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 namespace AppMsg {
     
     

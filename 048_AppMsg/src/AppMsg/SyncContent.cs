@@ -1,8 +1,8 @@
 namespace AppMsg {
     using System;
-    using ProtoClass = XmlManagedMsg.ProtoClass;
-    using ProtoContract = XmlManagedMsg.ProtoContract;
-    using ProtoMember = XmlManagedMsg.ProtoMember;
+    using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
+    using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
+    using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
 
     /// <summary>
     /// Carries fromWebFolder (12323928, bool) and content (12006521, message). The class id

@@ -410,35 +410,35 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 6634050)
 				{
-					return new Fdef("preserveModifiedFiles", PrimitiveType.PrBool, 6634050u, isRepeated: false, isEnum: false);
+					return new Fdef("preserveModifiedFiles", PrimitiveType.PrBool, 6634050u,  false,  false);
 				}
 				if (fieldId == 1931300)
 				{
-					return new Fdef("deleteOrphanFiles", PrimitiveType.PrBool, 1931300u, isRepeated: false, isEnum: false);
+					return new Fdef("deleteOrphanFiles", PrimitiveType.PrBool, 1931300u,  false,  false);
 				}
 				break;
 			case 1:
 				if (fieldId == 6779671)
 				{
-					return new Fdef("selectiveSync", PrimitiveType.PrBool, 6779671u, isRepeated: false, isEnum: false);
+					return new Fdef("selectiveSync", PrimitiveType.PrBool, 6779671u,  false,  false);
 				}
 				break;
 			case 2:
 				if (fieldId == 9756972)
 				{
-					return new Fdef("defaultDirectory", PrimitiveType.PrString, 9756972u, isRepeated: false, isEnum: false);
+					return new Fdef("defaultDirectory", PrimitiveType.PrString, 9756972u,  false,  false);
 				}
 				break;
 			case 4:
 				if (fieldId == 2707354)
 				{
-					return new Fdef("selectiveItemsToSync", PrimitiveType.PrObj, 2707354u, isRepeated: true, isEnum: false);
+					return new Fdef("selectiveItemsToSync", PrimitiveType.PrObj, 2707354u,  true,  false);
 				}
 				break;
 			case 5:
 				if (fieldId == 5641975)
 				{
-					return new Fdef("filterCriteria", PrimitiveType.PrObj, 5641975u, isRepeated: true, isEnum: false);
+					return new Fdef("filterCriteria", PrimitiveType.PrObj, 5641975u,  true,  false);
 				}
 				break;
 			}
@@ -452,12 +452,12 @@ namespace AppMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("selectiveSync", PrimitiveType.PrBool, 6779671u, isRepeated: false, isEnum: false));
-			allFields.Add(new Fdef("preserveModifiedFiles", PrimitiveType.PrBool, 6634050u, isRepeated: false, isEnum: false));
-			allFields.Add(new Fdef("defaultDirectory", PrimitiveType.PrString, 9756972u, isRepeated: false, isEnum: false));
-			allFields.Add(new Fdef("deleteOrphanFiles", PrimitiveType.PrBool, 1931300u, isRepeated: false, isEnum: false));
-			allFields.Add(new Fdef("filterCriteria", PrimitiveType.PrObj, 5641975u, isRepeated: true, isEnum: false));
-			allFields.Add(new Fdef("selectiveItemsToSync", PrimitiveType.PrObj, 2707354u, isRepeated: true, isEnum: false));
+			allFields.Add(new Fdef("selectiveSync", PrimitiveType.PrBool, 6779671u,  false,  false));
+			allFields.Add(new Fdef("preserveModifiedFiles", PrimitiveType.PrBool, 6634050u,  false,  false));
+			allFields.Add(new Fdef("defaultDirectory", PrimitiveType.PrString, 9756972u,  false,  false));
+			allFields.Add(new Fdef("deleteOrphanFiles", PrimitiveType.PrBool, 1931300u,  false,  false));
+			allFields.Add(new Fdef("filterCriteria", PrimitiveType.PrObj, 5641975u,  true,  false));
+			allFields.Add(new Fdef("selectiveItemsToSync", PrimitiveType.PrObj, 2707354u,  true,  false));
 			return allFields;
 		}
 

@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 using System.Collections.Generic;
 using System;
 using System.Xml.Serialization;
@@ -189,7 +190,7 @@ namespace AppMsg
 			case 5:
 				if (fieldId == 10937965)
 				{
-					return new Fdef("excludePathsOperationType", PrimitiveType.PrI32, 10937965u, isRepeated: false, isEnum: true);
+					return new Fdef("excludePathsOperationType", PrimitiveType.PrI32, 10937965u,  false,  true);
 				}
 				break;
 			case 8:
@@ -197,7 +198,7 @@ namespace AppMsg
 				{
 					// This is a repeated primitive string field, listed as "String" in its List
 					// attribute rather than as a class name.
-					return new Fdef("excludePaths", PrimitiveType.PrString, 5696308u, isRepeated: true, isEnum: false);
+					return new Fdef("excludePaths", PrimitiveType.PrString, 5696308u,  true,  false);
 				}
 				break;
 			}
@@ -207,8 +208,8 @@ namespace AppMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("excludePathsOperationType", PrimitiveType.PrI32, 10937965u, isRepeated: false, isEnum: true));
-			allFields.Add(new Fdef("excludePaths", PrimitiveType.PrString, 5696308u, isRepeated: true, isEnum: false));
+			allFields.Add(new Fdef("excludePathsOperationType", PrimitiveType.PrI32, 10937965u,  false,  true));
+			allFields.Add(new Fdef("excludePaths", PrimitiveType.PrString, 5696308u,  true,  false));
 			return allFields;
 		}
 

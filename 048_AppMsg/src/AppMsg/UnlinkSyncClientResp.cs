@@ -1,8 +1,8 @@
 namespace AppMsg {
     using System;
-    using ProtoClass = XmlManagedMsg.ProtoClass;
-    using ProtoContract = XmlManagedMsg.ProtoContract;
-    using ProtoMember = XmlManagedMsg.ProtoMember;
+    using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
+    using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
+    using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
 
     /// <summary>
     /// Message class with one field, response, addressed as 11998273 by the id-based accessors, by

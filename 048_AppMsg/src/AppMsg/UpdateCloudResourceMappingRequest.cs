@@ -18,7 +18,7 @@ namespace AppMsg
 
         private bool cloudAssemblyInfoFieldSpecified;
 
-        private AppMsg.ListOperationType opTypeField;
+        private DraveMex.ListOperationType opTypeField;
 
         private bool opTypeFieldSpecified;
         
@@ -47,7 +47,7 @@ namespace AppMsg
 
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.ProtoMember((long)12335291)]
-        public AppMsg.ListOperationType opType {
+        public DraveMex.ListOperationType opType {
             get {
                 return this.opTypeField;
             }
@@ -113,7 +113,7 @@ namespace AppMsg
                     if ((fieldId == 12335291)) {
                         // The value must be a boxed ListOperationType or a compatible integer.
                         // Null throws when unboxed.
-                        this.opType = ((AppMsg.ListOperationType)(fieldValue));
+                        this.opType = ((DraveMex.ListOperationType)(fieldValue));
                         return;
                     }
                     break;

@@ -371,7 +371,7 @@ namespace AppMsg
 							{
 								case XmlManagedMsg.AttributeEnum.ATTR_XML_ELEMENT:
 								{
-									return new System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified);
+									return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
 								case XmlManagedMsg.AttributeEnum.ATTR_LOCALMSG:
 								{
@@ -402,7 +402,7 @@ namespace AppMsg
 							{
 								case XmlManagedMsg.AttributeEnum.ATTR_XML_ELEMENT:
 								{
-									return new System.Xml.Serialization.XmlElementAttribute("addedList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified);
+									return new System.Xml.Serialization.XmlElementAttribute("addedList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
 								case XmlManagedMsg.AttributeEnum.ATTR_XML_LIST:
 								{
@@ -435,7 +435,7 @@ namespace AppMsg
 							{
 								case XmlManagedMsg.AttributeEnum.ATTR_XML_ELEMENT:
 								{
-									return new System.Xml.Serialization.XmlElementAttribute("deletedList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified);
+									return new System.Xml.Serialization.XmlElementAttribute("deletedList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
 								case XmlManagedMsg.AttributeEnum.ATTR_XML_LIST:
 								{

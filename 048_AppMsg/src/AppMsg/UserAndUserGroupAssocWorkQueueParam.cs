@@ -220,7 +220,7 @@ namespace AppMsg
 									// Must mirror the attributes on the assocChangeInfoList
 									// property, including LocaleMsg 36316072 and ProtoMember
 									// 5814705.
-									return new System.Xml.Serialization.XmlElementAttribute("assocChangeInfoList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified);
+									return new System.Xml.Serialization.XmlElementAttribute("assocChangeInfoList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
 								case XmlManagedMsg.AttributeEnum.ATTR_XML_LIST:
 								{

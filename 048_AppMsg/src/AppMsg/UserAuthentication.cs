@@ -1,3 +1,4 @@
+using UserPassword = CommonMsg.UserPassword;
 namespace AppMsg {
     using System.Xml.Serialization;
     using ProtoBuf;

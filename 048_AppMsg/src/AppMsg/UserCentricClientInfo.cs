@@ -294,25 +294,25 @@ public class UserCentricClientInfo : ProcessingInfoBase
 			{
 				break;
 			}
-			return new Fdef("physicalClient", PrimitiveType.Class, 7832450u, isRepeated: false, isPacked: false);
+			return new Fdef("physicalClient", PrimitiveType.Class, 7832450u,  false,  false);
 		case 1:
 			if (fieldId != 13590721)
 			{
 				break;
 			}
-			return new Fdef("userCentricSubclients", PrimitiveType.Class, 13590721u, isRepeated: true, isPacked: false);
+			return new Fdef("userCentricSubclients", PrimitiveType.Class, 13590721u,  true,  false);
 		case 3:
 			if (fieldId != 16376143)
 			{
 				break;
 			}
-			return new Fdef("associatedPlan", PrimitiveType.Class, 16376143u, isRepeated: false, isPacked: false);
+			return new Fdef("associatedPlan", PrimitiveType.Class, 16376143u,  false,  false);
 		case 7:
 			if (fieldId != 3599307)
 			{
 				break;
 			}
-			return new Fdef("user", PrimitiveType.Class, 3599307u, isRepeated: false, isPacked: false);
+			return new Fdef("user", PrimitiveType.Class, 3599307u,  false,  false);
 		}
 		return base.getFieldDef(fieldId);
 	}
@@ -323,10 +323,10 @@ public class UserCentricClientInfo : ProcessingInfoBase
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("physicalClient", PrimitiveType.Class, 7832450u, isRepeated: false, isPacked: false));
-		allFields.Add(new Fdef("associatedPlan", PrimitiveType.Class, 16376143u, isRepeated: false, isPacked: false));
-		allFields.Add(new Fdef("user", PrimitiveType.Class, 3599307u, isRepeated: false, isPacked: false));
-		allFields.Add(new Fdef("userCentricSubclients", PrimitiveType.Class, 13590721u, isRepeated: true, isPacked: false));
+		allFields.Add(new Fdef("physicalClient", PrimitiveType.Class, 7832450u,  false,  false));
+		allFields.Add(new Fdef("associatedPlan", PrimitiveType.Class, 16376143u,  false,  false));
+		allFields.Add(new Fdef("user", PrimitiveType.Class, 3599307u,  false,  false));
+		allFields.Add(new Fdef("userCentricSubclients", PrimitiveType.Class, 13590721u,  true,  false));
 		return allFields;
 	}
 	/// <summary>

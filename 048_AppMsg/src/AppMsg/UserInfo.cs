@@ -1,3 +1,5 @@
+using IdentityServer = CVModelsMsg.IdentityServer;
+using ListOperationType = DraveMex.ListOperationType;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -1619,19 +1621,19 @@ public class UserInfo : ProcessingInfoBase {
           if (fieldId == 12501180) { fieldValue = this.istfaEnabled; return this.istfaEnabledFieldSpecified; }
           // For object and list fields, null short-circuits. The caller gets a Fieldini carrying
           // the field name and false, even if the flag was set by assigning null.
-          if (fieldId == 11433870) { if (this.userEntity == null) { fieldValue = new XmlManagedMsg.Fieldini("userEntity"); return false; } fieldValue = this.userEntity; return this.userEntityFieldSpecified; }
+          if (fieldId == 11433870) { if (this.userEntity == null) { fieldValue = new CvEntitiesMsg.UserEntity(); return false; } fieldValue = this.userEntity; return this.userEntityFieldSpecified; }
           if (fieldId == 12245130) { fieldValue = this.loggedInMode; return this.loggedInModeFieldSpecified; }
           if (fieldId == 12733340) { fieldValue = this.email; return this.emailFieldSpecified; }
           if (fieldId == 13950640) { fieldValue = this.edgeDriveQuotaLimitInGB; return this.edgeDriveQuotaLimitInGBFieldSpecified; }
           if (fieldId == 12969400) { fieldValue = this.linkedLocalUserId; return this.linkedLocalUserIdFieldSpecified; }
-          if (fieldId == 16201850) { if (this.sensitiveProps == null) { fieldValue = new XmlManagedMsg.Fieldini("sensitiveProps"); return false; } fieldValue = this.sensitiveProps; return this.sensitivePropsFieldSpecified; }
-          if (fieldId == 15012990) { if (this.apiQuota == null) { fieldValue = new XmlManagedMsg.Fieldini("apiQuota"); return false; } fieldValue = this.apiQuota; return this.apiQuotaFieldSpecified; }
+          if (fieldId == 16201850) { if (this.sensitiveProps == null) { fieldValue = new SensitiveProps(); return false; } fieldValue = this.sensitiveProps; return this.sensitivePropsFieldSpecified; }
+          if (fieldId == 15012990) { if (this.apiQuota == null) { fieldValue = new RESTAPIQuota(); return false; } fieldValue = this.apiQuota; return this.apiQuotaFieldSpecified; }
           if (fieldId == 14203260) { fieldValue = this.userFlags; return this.userFlagsFieldSpecified; }
           break;
         case 1:
           if (fieldId == 4285551) { fieldValue = this.isUserEmailVerified; return this.isUserEmailVerifiedFieldSpecified; }
-          if (fieldId == 8448951) { if (this.loginInfo == null) { fieldValue = new XmlManagedMsg.Fieldini("loginInfo"); return false; } fieldValue = this.loginInfo; return this.loginInfoFieldSpecified; }
-          if (fieldId == 6819621) { if (this.associatedUserGroups == null) { fieldValue = new XmlManagedMsg.Fieldini("associatedUserGroups"); return false; } fieldValue = this.associatedUserGroups; return this.associatedUserGroupsFieldSpecified; }
+          if (fieldId == 8448951) { if (this.loginInfo == null) { fieldValue = new LoginProps(); return false; } fieldValue = this.loginInfo; return this.loginInfoFieldSpecified; }
+          if (fieldId == 6819621) { if (this.associatedUserGroups == null) { fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.UserGroupEntity>(); return false; } fieldValue = this.associatedUserGroups; return this.associatedUserGroupsFieldSpecified; }
           if (fieldId == 4946731) { fieldValue = this.autoCreatedBySync; return this.autoCreatedBySyncFieldSpecified; }
           if (fieldId == 1009551) { fieldValue = this.serviceType; return this.serviceTypeFieldSpecified; }
           if (fieldId == 5045441) { fieldValue = this.idleTime; return this.idleTimeFieldSpecified; }
@@ -1639,33 +1641,33 @@ public class UserInfo : ProcessingInfoBase {
           if (fieldId == 6607571) { fieldValue = this.isLoginBackupCodeEnabled; return this.isLoginBackupCodeEnabledFieldSpecified; }
           if (fieldId == 13822471) { fieldValue = this.syncADUserProps; return this.syncADUserPropsFieldSpecified; }
           if (fieldId == 14354691) { fieldValue = this.isMFAEnabled; return this.isMFAEnabledFieldSpecified; }
-          if (fieldId == 13421611) { if (this.userSecurity == null) { fieldValue = new XmlManagedMsg.Fieldini("userSecurity"); return false; } fieldValue = this.userSecurity; return this.userSecurityFieldSpecified; }
-          if (fieldId == 2322891) { if (this.loggedInDeviceInfo == null) { fieldValue = new XmlManagedMsg.Fieldini("loggedInDeviceInfo"); return false; } fieldValue = this.loggedInDeviceInfo; return this.loggedInDeviceInfoFieldSpecified; }
-          if (fieldId == 320751) { if (this.myApplications == null) { fieldValue = new XmlManagedMsg.Fieldini("myApplications"); return false; } fieldValue = this.myApplications; return this.myApplicationsFieldSpecified; }
+          if (fieldId == 13421611) { if (this.userSecurity == null) { fieldValue = new SecurityAssociationForEntityList(); return false; } fieldValue = this.userSecurity; return this.userSecurityFieldSpecified; }
+          if (fieldId == 2322891) { if (this.loggedInDeviceInfo == null) { fieldValue = new System.Collections.Generic.List<LoggedInDeviceInfo>(); return false; } fieldValue = this.loggedInDeviceInfo; return this.loggedInDeviceInfoFieldSpecified; }
+          if (fieldId == 320751) { if (this.myApplications == null) { fieldValue = new MyApplications(); return false; } fieldValue = this.myApplications; return this.myApplicationsFieldSpecified; }
           if (fieldId == 2198231) { fieldValue = this.inheritGroupQuotaSettings; return this.inheritGroupQuotaSettingsFieldSpecified; }
           if (fieldId == 1901281) { fieldValue = this.userRole; return this.userRoleFieldSpecified; }
           break;
         case 2:
-          if (fieldId == 7839602) { if (this.securityAssociations == null) { fieldValue = new XmlManagedMsg.Fieldini("securityAssociations"); return false; } fieldValue = this.securityAssociations; return this.securityAssociationsFieldSpecified; }
+          if (fieldId == 7839602) { if (this.securityAssociations == null) { fieldValue = new SecurityAssociationForUserOrGroupList(); return false; } fieldValue = this.securityAssociations; return this.securityAssociationsFieldSpecified; }
           if (fieldId == 11510952) { fieldValue = this.companyName; return this.companyNameFieldSpecified; }
           if (fieldId == 14908142) { fieldValue = this.isExtendedUser; return this.isExtendedUserFieldSpecified; }
           if (fieldId == 2767712) { fieldValue = this.enforcePINForNextLogin; return this.enforcePINForNextLoginFieldSpecified; }
           if (fieldId == 16043912) { fieldValue = this.isPrimaryContact; return this.isPrimaryContactFieldSpecified; }
           if (fieldId == 9531932) { fieldValue = this.associatedUserGroupsOperationType; return this.associatedUserGroupsOperationTypeFieldSpecified; }
-          if (fieldId == 7793112) { if (this.LinkedPelvevelUser == null) { fieldValue = new XmlManagedMsg.Fieldini("LinkedPelvevelUser"); return false; } fieldValue = this.LinkedPelvevelUser; return this.LinkedPelvevelUserFieldSpecified; }
+          if (fieldId == 7793112) { if (this.LinkedPelvevelUser == null) { fieldValue = new CommonMsg.UserPassword(); return false; } fieldValue = this.LinkedPelvevelUser; return this.LinkedPelvevelUserFieldSpecified; }
           if (fieldId == 1816792) { fieldValue = this.currentSessionId; return this.currentSessionIdFieldSpecified; }
-          if (fieldId == 11008352) { if (this.authenticators == null) { fieldValue = new XmlManagedMsg.Fieldini("authenticators"); return false; } fieldValue = this.authenticators; return this.authenticatorsFieldSpecified; }
+          if (fieldId == 11008352) { if (this.authenticators == null) { fieldValue = new System.Collections.Generic.List<IdentityServer>(); return false; } fieldValue = this.authenticators; return this.authenticatorsFieldSpecified; }
           if (fieldId == 8920402) { fieldValue = this.inheritGroupEdgeDriveQuotaSettings; return this.inheritGroupEdgeDriveQuotaSettingsFieldSpecified; }
           if (fieldId == 14863622) { fieldValue = this.authenticationServerName; return this.authenticationServerNameFieldSpecified; }
           if (fieldId == 354272) { fieldValue = this.lastLogIntime; return this.lastLogIntimeFieldSpecified; }
           break;
         case 3:
-          if (fieldId == 6853733) { if (this.userProps == null) { fieldValue = new XmlManagedMsg.Fieldini("userProps"); return false; } fieldValue = this.userProps; return this.userPropsFieldSpecified; }
+          if (fieldId == 6853733) { if (this.userProps == null) { fieldValue = new NameValueMaps(); return false; } fieldValue = this.userProps; return this.userPropsFieldSpecified; }
           if (fieldId == 9026203) { fieldValue = this.password; return this.passwordFieldSpecified; }
           if (fieldId == 84243) { fieldValue = this.UPN; return this.UPNFieldSpecified; }
-          if (fieldId == 9341353) { if (this.profile == null) { fieldValue = new XmlManagedMsg.Fieldini("profile"); return false; } fieldValue = this.profile; return this.profileFieldSpecified; }
+          if (fieldId == 9341353) { if (this.profile == null) { fieldValue = new CvEntitiesMsg.ProfileEntity(); return false; } fieldValue = this.profile; return this.profileFieldSpecified; }
           if (fieldId == 10011133) { fieldValue = this.isMFAPlatformAuthenticatorsOnly; return this.isMFAPlatformAuthenticatorsOnlyFieldSpecified; }
-          if (fieldId == 3105603) { if (this.validationParameters == null) { fieldValue = new XmlManagedMsg.Fieldini("validationParameters"); return false; } fieldValue = this.validationParameters; return this.validationParametersFieldSpecified; }
+          if (fieldId == 3105603) { if (this.validationParameters == null) { fieldValue = new UserValidationParams(); return false; } fieldValue = this.validationParameters; return this.validationParametersFieldSpecified; }
           if (fieldId == 9783803) { fieldValue = this.isMFAUsernamelessAllowed; return this.isMFAUsernamelessAllowedFieldSpecified; }
           if (fieldId == 228233) { fieldValue = this.enforceFSQuota; return this.enforceFSQuotaFieldSpecified; }
           if (fieldId == 12843093) { fieldValue = this.otpCreateDate; return this.otpCreateDateFieldSpecified; }
@@ -1673,20 +1675,20 @@ public class UserInfo : ProcessingInfoBase {
           if (fieldId == 2608893) { fieldValue = this.lastUsedIdpId; return this.lastUsedIdpIdFieldSpecified; }
           break;
         case 4:
-          if (fieldId == 3249274) { if (this.currentAuthenticator == null) { fieldValue = new XmlManagedMsg.Fieldini("currentAuthenticator"); return false; } fieldValue = this.currentAuthenticator; return this.currentAuthenticatorFieldSpecified; }
-          if (fieldId == 1853264) { if (this.associatedExternalUserGroups == null) { fieldValue = new XmlManagedMsg.Fieldini("associatedExternalUserGroups"); return false; } fieldValue = this.associatedExternalUserGroups; return this.associatedExternalUserGroupsFieldSpecified; }
+          if (fieldId == 3249274) { if (this.currentAuthenticator == null) { fieldValue = new IdentityServer(); return false; } fieldValue = this.currentAuthenticator; return this.currentAuthenticatorFieldSpecified; }
+          if (fieldId == 1853264) { if (this.associatedExternalUserGroups == null) { fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.ExternalGroupEntity>(); return false; } fieldValue = this.associatedExternalUserGroups; return this.associatedExternalUserGroupsFieldSpecified; }
           if (fieldId == 9402064) { fieldValue = this.allowUserToChangeTFA; return this.allowUserToChangeTFAFieldSpecified; }
-          if (fieldId == 359534) { if (this.validationParametersFromGui == null) { fieldValue = new XmlManagedMsg.Fieldini("validationParametersFromGui"); return false; } fieldValue = this.validationParametersFromGui; return this.validationParametersFromGuiFieldSpecified; }
-          if (fieldId == 720504) { if (this.ownedDevices == null) { fieldValue = new XmlManagedMsg.Fieldini("ownedDevices"); return false; } fieldValue = this.ownedDevices; return this.ownedDevicesFieldSpecified; }
+          if (fieldId == 359534) { if (this.validationParametersFromGui == null) { fieldValue = new UserValidationParams(); return false; } fieldValue = this.validationParametersFromGui; return this.validationParametersFromGuiFieldSpecified; }
+          if (fieldId == 720504) { if (this.ownedDevices == null) { fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.ClientEntity>(); return false; } fieldValue = this.ownedDevices; return this.ownedDevicesFieldSpecified; }
           if (fieldId == 16637314) { fieldValue = this.isServiceAccount; return this.isServiceAccountFieldSpecified; }
           if (fieldId == 10133784) { fieldValue = this.deniedNavItems; return this.deniedNavItemsFieldSpecified; }
-          if (fieldId == 7351764) { if (this.webAuthenticators == null) { fieldValue = new XmlManagedMsg.Fieldini("webAuthenticators"); return false; } fieldValue = this.webAuthenticators; return this.webAuthenticatorsFieldSpecified; }
+          if (fieldId == 7351764) { if (this.webAuthenticators == null) { fieldValue = new System.Collections.Generic.List<MFAAuthenticatorBasicDetails>(); return false; } fieldValue = this.webAuthenticators; return this.webAuthenticatorsFieldSpecified; }
           if (fieldId == 10842894) { fieldValue = this.spaceConsumed; return this.spaceConsumedFieldSpecified; }
           if (fieldId == 4098194) { fieldValue = this.failedLoginAttempts; return this.failedLoginAttemptsFieldSpecified; }
           if (fieldId == 6659224) { fieldValue = this.planOperationType; return this.planOperationTypeFieldSpecified; }
           break;
         case 5:
-          if (fieldId == 3646265) { if (this.transferInfo == null) { fieldValue = new XmlManagedMsg.Fieldini("transferInfo"); return false; } fieldValue = this.transferInfo; return this.transferInfoFieldSpecified; }
+          if (fieldId == 3646265) { if (this.transferInfo == null) { fieldValue = new OwnershipTransfer(); return false; } fieldValue = this.transferInfo; return this.transferInfoFieldSpecified; }
           if (fieldId == 11105155) { fieldValue = this.quotaLimitInGB; return this.quotaLimitInGBFieldSpecified; }
           if (fieldId == 10592305) { fieldValue = this.agePasswordDays; return this.agePasswordDaysFieldSpecified; }
           if (fieldId == 168625) { fieldValue = this.pagerAddress; return this.pagerAddressFieldSpecified; }
@@ -1699,31 +1701,31 @@ public class UserInfo : ProcessingInfoBase {
           if (fieldId == 3522646) { fieldValue = this.salt; return this.saltFieldSpecified; }
           if (fieldId == 16287076) { fieldValue = this.lockStartTime; return this.lockStartTimeFieldSpecified; }
           if (fieldId == 3507196) { fieldValue = this.description; return this.descriptionFieldSpecified; }
-          if (fieldId == 2839526) { if (this.legalHoldInfo == null) { fieldValue = new XmlManagedMsg.Fieldini("legalHoldInfo"); return false; } fieldValue = this.legalHoldInfo; return this.legalHoldInfoFieldSpecified; }
+          if (fieldId == 2839526) { if (this.legalHoldInfo == null) { fieldValue = new LegalHoldInfo(); return false; } fieldValue = this.legalHoldInfo; return this.legalHoldInfoFieldSpecified; }
           if (fieldId == 8118436) { fieldValue = this.lastFailedLoginAttemptTime; return this.lastFailedLoginAttemptTimeFieldSpecified; }
-          if (fieldId == 9923966) { if (this.samlProvider == null) { fieldValue = new XmlManagedMsg.Fieldini("samlProvider"); return false; } fieldValue = this.samlProvider; return this.samlProviderFieldSpecified; }
+          if (fieldId == 9923966) { if (this.samlProvider == null) { fieldValue = new CvEntitiesMsg.ProviderEntity(); return false; } fieldValue = this.samlProvider; return this.samlProviderFieldSpecified; }
           break;
         case 7:
           if (fieldId == 1406487) { fieldValue = this.isMFAAuthenticatorRegistered; return this.isMFAAuthenticatorRegisteredFieldSpecified; }
           if (fieldId == 9174427) { fieldValue = this.deniedGlobalNavItems; return this.deniedGlobalNavItemsFieldSpecified; }
-          if (fieldId == 3443497) { if (this.plan == null) { fieldValue = new XmlManagedMsg.Fieldini("plan"); return false; } fieldValue = this.plan; return this.planFieldSpecified; }
+          if (fieldId == 3443497) { if (this.plan == null) { fieldValue = new CvEntitiesMsg.PlanEntity(); return false; } fieldValue = this.plan; return this.planFieldSpecified; }
           if (fieldId == 6866497) { fieldValue = this.inviteSent; return this.inviteSentFieldSpecified; }
           if (fieldId == 12130257) { fieldValue = this.associatedExternalUserGroupsOperationType; return this.associatedExternalUserGroupsOperationTypeFieldSpecified; }
           if (fieldId == 15193487) { fieldValue = this.isLaptopUser; return this.isLaptopUserFieldSpecified; }
           if (fieldId == 5184747) { fieldValue = this.showQRCode; return this.showQRCodeFieldSpecified; }
           if (fieldId == 9248037) { fieldValue = this.includeNavItems; return this.includeNavItemsFieldSpecified; }
           if (fieldId == 6582957) { fieldValue = this.enforcePasswordChange; return this.enforcePasswordChangeFieldSpecified; }
-          if (fieldId == 2360817) { if (this.provider == null) { fieldValue = new XmlManagedMsg.Fieldini("provider"); return false; } fieldValue = this.provider; return this.providerFieldSpecified; }
-          if (fieldId == 10959997) { if (this.company == null) { fieldValue = new XmlManagedMsg.Fieldini("company"); return false; } fieldValue = this.company; return this.companyFieldSpecified; }
+          if (fieldId == 2360817) { if (this.provider == null) { fieldValue = new CvEntitiesMsg.ProviderEntity(); return false; } fieldValue = this.provider; return this.providerFieldSpecified; }
+          if (fieldId == 10959997) { if (this.company == null) { fieldValue = new CvEntitiesMsg.ProviderEntity(); return false; } fieldValue = this.company; return this.companyFieldSpecified; }
           break;
         case 8:
           if (fieldId == 8091718) { fieldValue = this.userNameAfterRedirection; return this.userNameAfterRedirectionFieldSpecified; }
-          if (fieldId == 3342698) { if (this.additionalSettings == null) { fieldValue = new XmlManagedMsg.Fieldini("additionalSettings"); return false; } fieldValue = this.additionalSettings; return this.additionalSettingsFieldSpecified; }
+          if (fieldId == 3342698) { if (this.additionalSettings == null) { fieldValue = new System.Collections.Generic.List<RegistryKeyInfo>(); return false; } fieldValue = this.additionalSettings; return this.additionalSettingsFieldSpecified; }
           if (fieldId == 14630068) { fieldValue = this.isVcloudUser; return this.isVcloudUserFieldSpecified; }
           if (fieldId == 9485078) { fieldValue = this.isMFAPasswordlessAllowed; return this.isMFAPasswordlessAllowedFieldSpecified; }
           if (fieldId == 6454248) { fieldValue = this.includeGlobalNavItems; return this.includeGlobalNavItemsFieldSpecified; }
           if (fieldId == 5452218) { fieldValue = this.fullName; return this.fullNameFieldSpecified; }
-          if (fieldId == 13375038) { if (this.restrictConsoleTypes == null) { fieldValue = new XmlManagedMsg.Fieldini("restrictConsoleTypes"); return false; } fieldValue = this.restrictConsoleTypes; return this.restrictConsoleTypesFieldSpecified; }
+          if (fieldId == 13375038) { if (this.restrictConsoleTypes == null) { fieldValue = new UserConsoleTypes(); return false; } fieldValue = this.restrictConsoleTypes; return this.restrictConsoleTypesFieldSpecified; }
           break;
         case 9:
           if (fieldId == 14219159) { fieldValue = this.isPeerUser; return this.isPeerUserFieldSpecified; }
@@ -1734,7 +1736,7 @@ public class UserInfo : ProcessingInfoBase {
           if (fieldId == 3598989) { fieldValue = this.isAccountLocked; return this.isAccountLockedFieldSpecified; }
           if (fieldId == 5514909) { fieldValue = this.lockEndTime; return this.lockEndTimeFieldSpecified; }
           if (fieldId == 10119039) { fieldValue = this.systemGeneratePassword; return this.systemGeneratePasswordFieldSpecified; }
-          if (fieldId == 5051059) { if (this.claimAttributes == null) { fieldValue = new XmlManagedMsg.Fieldini("claimAttributes"); return false; } fieldValue = this.claimAttributes; return this.claimAttributesFieldSpecified; }
+          if (fieldId == 5051059) { if (this.claimAttributes == null) { fieldValue = new NameValueMaps(); return false; } fieldValue = this.claimAttributes; return this.claimAttributesFieldSpecified; }
           break;
       }
       // Ids that match no field of this class are handed to the base class, which owns the

@@ -1,3 +1,5 @@
+using IdentityServer = CVModelsMsg.IdentityServer;
+using ListOperationType = DraveMex.ListOperationType;
 namespace AppMsg
 {
     using System;
@@ -2787,7 +2789,7 @@ namespace AppMsg
 				}
 				if(fieldId==9531932)
 				{
-					this.associatedUserGroupsOperationType = (AppMsg.ListOperationType)fieldValue;
+					this.associatedUserGroupsOperationType = (DraveMex.ListOperationType)fieldValue;
 					return;
 				}
 				if(fieldId==7793112)
@@ -2802,7 +2804,7 @@ namespace AppMsg
 				}
 				if(fieldId==11008352)
 				{
-					this.authenticators = (System.Collections.Generic.List<AppMsg.IdentityServer>)fieldValue;
+					this.authenticators = (System.Collections.Generic.List<CVModelsMsg.IdentityServer>)fieldValue;
 					return;
 				}
 				if(fieldId==8920402)
@@ -2891,7 +2893,7 @@ namespace AppMsg
 				}
 				if(fieldId==3249274)
 				{
-					this.currentAuthenticator = (AppMsg.IdentityServer)fieldValue;
+					this.currentAuthenticator = (CVModelsMsg.IdentityServer)fieldValue;
 					return;
 				}
 				if(fieldId==1853264)
@@ -2941,7 +2943,7 @@ namespace AppMsg
 				}
 				if(fieldId==6659224)
 				{
-					this.planOperationType = (AppMsg.ListOperationType)fieldValue;
+					this.planOperationType = (DraveMex.ListOperationType)fieldValue;
 					return;
 				}
 				break;
@@ -3047,7 +3049,7 @@ namespace AppMsg
 				}
 				if(fieldId==12130257)
 				{
-					this.associatedExternalUserGroupsOperationType = (AppMsg.ListOperationType)fieldValue;
+					this.associatedExternalUserGroupsOperationType = (DraveMex.ListOperationType)fieldValue;
 					return;
 				}
 				if(fieldId==15193487)
@@ -3408,7 +3410,7 @@ namespace AppMsg
 				{
 					if(this.authenticators == null)
 					{
-						fieldValue = new System.Collections.Generic.List<AppMsg.IdentityServer>();
+						fieldValue = new System.Collections.Generic.List<CVModelsMsg.IdentityServer>();
 						return false;
 					}
 					fieldValue = this.authenticators;
@@ -3519,7 +3521,7 @@ namespace AppMsg
 				{
 					if(this.currentAuthenticator == null)
 					{
-						fieldValue = new AppMsg.IdentityServer();
+						fieldValue = new CVModelsMsg.IdentityServer();
 						return false;
 					}
 					fieldValue = this.currentAuthenticator;
@@ -3885,7 +3887,7 @@ namespace AppMsg
 				break;
 			case 2:
 				if(fieldId==11008352)
-					return new AppMsg.IdentityServer();
+					return new CVModelsMsg.IdentityServer();
 				break;
 			case 4:
 				if(fieldId==1853264)
@@ -4859,7 +4861,7 @@ namespace AppMsg
 					case XmlManagedMsg.AttributeEnum.DefaultValue:
 						// This returns metadata only. The actual starting value comes from the
 						// field initializer at the end of the class.
-						return new XmlManagedMsg.DefaultValueAttribute(){ defaultValue  = AppMsg.ListOperationType.ADD };
+						return new XmlManagedMsg.DefaultValueAttribute(){ defaultValue  = DraveMex.ListOperationType.ADD };
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -5442,7 +5444,7 @@ namespace AppMsg
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12130257);
 					case XmlManagedMsg.AttributeEnum.DefaultValue:
-						return new XmlManagedMsg.DefaultValueAttribute(){ defaultValue  = AppMsg.ListOperationType.ADD };
+						return new XmlManagedMsg.DefaultValueAttribute(){ defaultValue  = DraveMex.ListOperationType.ADD };
 					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -5739,7 +5741,7 @@ namespace AppMsg
 		/// The initializer assigns the field directly and leaves the specified flag false. The
 		/// default ADD therefore reads as unset until a caller assigns it.
 		/// </summary>
-		private AppMsg.ListOperationType associatedExternalUserGroupsOperationTypeField = AppMsg.ListOperationType.ADD;
+		private DraveMex.ListOperationType associatedExternalUserGroupsOperationTypeField = DraveMex.ListOperationType.ADD;
 		/// <summary>
 		/// Starts true without marking the field as specified. getFieldValue returns true as the
 		/// value together with false as the return result until the setter is used.
@@ -5749,6 +5751,6 @@ namespace AppMsg
 		/// Same as the other operation type: it defaults to ADD but stays unset until assigned
 		/// through the property.
 		/// </summary>
-		private AppMsg.ListOperationType associatedUserGroupsOperationTypeField = AppMsg.ListOperationType.ADD;
+		private DraveMex.ListOperationType associatedUserGroupsOperationTypeField = DraveMex.ListOperationType.ADD;
 	}
 }

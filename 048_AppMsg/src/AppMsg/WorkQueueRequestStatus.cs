@@ -121,7 +121,7 @@ public class WorkQueueRequestStatus : ProcessingInfoBase {
                 }
                 break;
         }
-        base.setFieldValue(fieldId, fieldValue);
+        base.setFieldValue(fieldId, (object)fieldValue);
     }
 
     /// <summary>
@@ -130,7 +130,7 @@ public class WorkQueueRequestStatus : ProcessingInfoBase {
     public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent){
         switch (fieldId % 10) { // last digit
         }
-        base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+        base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
     }
 
     /// <summary>

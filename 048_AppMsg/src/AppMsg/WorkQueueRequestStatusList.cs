@@ -77,13 +77,13 @@ public class WorkQueueRequestStatusList : ProcessingInfoBase {
                 }
                 break;
         }
-        base.setFieldValue(fieldId, fieldValue);
+        base.setFieldValue(fieldId, (object)fieldValue);
     }
 
     public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent){
         switch (fieldId % 10) { // last digit
         }
-        base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+        base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
     }
 
     /// <summary>

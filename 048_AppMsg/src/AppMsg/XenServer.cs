@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 #pragma warning disable 1591
 namespace AppMsg {
     

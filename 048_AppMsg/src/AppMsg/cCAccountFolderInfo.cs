@@ -9,9 +9,9 @@ namespace AppMsg {
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(513696713L)]
-    [System.Xml.Serialization.XmlRootAttribute("App_CCAccountFolderInfo", Namespace = "", IsNullable = false)]
+    [global::System.Xml.Serialization.XmlRootAttribute("App_CCAccountFolderInfo", Namespace = "", IsNullable = false)]
     public class CCAccountFolderInfo: ProcessingInfoBase {
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36316487)]
         [XmlManagedMsg.ProtoMember(16427658)]
         public string folderTitle {
@@ -31,7 +31,7 @@ namespace AppMsg {
         private string folderTitleField;
         private bool folderTitleFieldSpecified;
 
-        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [global::System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36316488)]
         [XmlManagedMsg.ProtoMember(8897065)]
         public string folderId {
@@ -142,13 +142,13 @@ namespace AppMsg {
                 case 5:
                     switch (fieldId) {
                         case 8897065:
-                            return new XmlManagedMsg.Fdef("folderId", primitiveType8, 8897065u, false, false);
+                            return new XmlManagedMsg.Fdef("folderId", (XmlManagedMsg.PrimitiveType)8, 8897065u, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                         case 16427658:
-                            return new XmlManagedMsg.Fdef("folderTitle", primitiveType8, 16427658u, false, false);
+                            return new XmlManagedMsg.Fdef("folderTitle", (XmlManagedMsg.PrimitiveType)8, 16427658u, false, false);
                     }
                     break;
             }
@@ -160,8 +160,8 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("folderTitle", primitiveType8, 16427658u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("folderId", primitiveType8, 8897065u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("folderTitle", (XmlManagedMsg.PrimitiveType)8, 16427658u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("folderId", (XmlManagedMsg.PrimitiveType)8, 8897065u, false, false));
             return fields;
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace AppMsg {
                         case 8897065:
                             switch (attributeName) {
                                 case XML_ATTRIBUTE_ATTRIBUTE:
-                                    return new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new global::System.Xml.Serialization.XmlAttributeAttribute();
                                 case LOCALE_MSG_ATTRIBUTE:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36316488};
                                 case PROTO_MEMBER_ATTRIBUTE:
@@ -189,7 +189,7 @@ namespace AppMsg {
                         case 16427658:
                             switch (attributeName) {
                                 case XML_ATTRIBUTE_ATTRIBUTE:
-                                    return new System.Xml.Serialization.XmlAttributeAttribute();
+                                    return new global::System.Xml.Serialization.XmlAttributeAttribute();
                                 case LOCALE_MSG_ATTRIBUTE:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36316487};
                                 case PROTO_MEMBER_ATTRIBUTE:
@@ -213,7 +213,7 @@ namespace AppMsg {
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XML_ROOT_ATTRIBUTE:
-                    return new System.Xml.Serialization.XmlRootAttribute("App_CCAccountFolderInfo") {Namespace = "", IsNullable = false};
+                    return new global::System.Xml.Serialization.XmlRootAttribute("App_CCAccountFolderInfo") {Namespace = "", IsNullable = false};
             }
             return null;
         }

@@ -9,9 +9,9 @@ namespace AppMsg {
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(519163736L)]
-    [System.Xml.Serialization.XmlRootAttribute("App_CCAccountFolders", Namespace = "", IsNullable = false)]
+    [global::System.Xml.Serialization.XmlRootAttribute("App_CCAccountFolders", Namespace = "", IsNullable = false)]
     public class CCAccountFolders: ProcessingInfoBase {
-        [System.Xml.Serialization.XmlElementAttribute("folderInfo", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [global::System.Xml.Serialization.XmlElementAttribute("folderInfo", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.CCAccountFolderInfo")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36316486)]
         [XmlManagedMsg.ProtoMember(10489404)]
@@ -119,7 +119,7 @@ namespace AppMsg {
                 case 4:
                     switch (fieldId) {
                         case 10489404:
-                            return new XmlManagedMsg.Fdef("folderInfo", primitiveType13, 10489404u, true, false); // data[]
+                            return new XmlManagedMsg.Fdef("folderInfo", (XmlManagedMsg.PrimitiveType)13, 10489404u, true, false); // data[]
                     }
                     break;
             }
@@ -131,7 +131,7 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("folderInfo", primitiveType13, 10489404u, true, false)); // data[]
+            fields.Add(new XmlManagedMsg.Fdef("folderInfo", (XmlManagedMsg.PrimitiveType)13, 10489404u, true, false)); // data[]
             return fields;
         }
         /// <summary>
@@ -145,7 +145,7 @@ namespace AppMsg {
                         case 10489404:
                             switch (attributeName) {
                                 case XML_ELEMENT_ATTRIBUTE:
-                                    return new System.Xml.Serialization.XmlElementAttribute("folderInfo") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                                    return new global::System.Xml.Serialization.XmlElementAttribute("folderInfo") {Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case LIST_ATTRIBUTE:
                                     return new XmlManagedMsg.ListAttribute("AppMsg.CCAccountFolderInfo");
                                 case LOCALE_MSG_ATTRIBUTE:
@@ -171,7 +171,7 @@ namespace AppMsg {
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XML_ROOT_ATTRIBUTE:
-                    return new System.Xml.Serialization.XmlRootAttribute("App_CCAccountFolders") {Namespace = "", IsNullable = false};
+                    return new global::System.Xml.Serialization.XmlRootAttribute("App_CCAccountFolders") {Namespace = "", IsNullable = false};
             }
             return null;
         }

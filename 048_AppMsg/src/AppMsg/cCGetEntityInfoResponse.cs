@@ -10,9 +10,9 @@ namespace AppMsg {
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(515272712L)]
-    [System.Xml.Serialization.XmlRootAttribute("App_CCGetEntityInfoResponse", Namespace = "", IsNullable = false)]
+    [global::System.Xml.Serialization.XmlRootAttribute("App_CCGetEntityInfoResponse", Namespace = "", IsNullable = false)]
     public class CCGetEntityInfoResponse: ProcessingInfoBase {
-        [System.Xml.Serialization.XmlElementAttribute("entityInfo", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [global::System.Xml.Serialization.XmlElementAttribute("entityInfo", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.CCEntityInfo")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36312230)]
         [XmlManagedMsg.ProtoMember(9835313)]
@@ -40,7 +40,7 @@ namespace AppMsg {
         /// The XML element name defaults to the property name "errors", since no name is given
         /// here.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [global::System.Xml.Serialization.XmlElementAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 36310886)]
         [XmlManagedMsg.ProtoMember(13987691)]
         public GenericResponse errors {
@@ -176,13 +176,13 @@ namespace AppMsg {
                 case 1:
                     switch (fieldId) {
                         case 13987691:
-                            return new XmlManagedMsg.Fdef("errors", primitiveType13, 13987691u, false, false);
+                            return new XmlManagedMsg.Fdef("errors", (XmlManagedMsg.PrimitiveType)13, 13987691u, false, false);
                     }
                     break;
                 case 3:
                     switch (fieldId) {
                         case 9835313:
-                            return new XmlManagedMsg.Fdef("entityInfo", primitiveType13, 9835313u, true, false); // data[]
+                            return new XmlManagedMsg.Fdef("entityInfo", (XmlManagedMsg.PrimitiveType)13, 9835313u, true, false); // data[]
                     }
                     break;
             }
@@ -194,8 +194,8 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("entityInfo", primitiveType13, 9835313u, true, false)); // data[]
-            fields.Add(new XmlManagedMsg.Fdef("errors", primitiveType13, 13987691u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entityInfo", (XmlManagedMsg.PrimitiveType)13, 9835313u, true, false)); // data[]
+            fields.Add(new XmlManagedMsg.Fdef("errors", (XmlManagedMsg.PrimitiveType)13, 13987691u, false, false));
             return fields;
         }
         /// <summary>
@@ -209,7 +209,7 @@ namespace AppMsg {
                         case 13987691:
                             switch (attributeName) {
                                 case XML_ELEMENT_ATTRIBUTE:
-                                    return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                                    return new global::System.Xml.Serialization.XmlElementAttribute() {Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case LOCALE_MSG_ATTRIBUTE:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId = 36310886};
                                 case PROTO_MEMBER_ATTRIBUTE:
@@ -223,7 +223,7 @@ namespace AppMsg {
                         case 9835313:
                             switch (attributeName) {
                                 case XML_ELEMENT_ATTRIBUTE:
-                                    return new System.Xml.Serialization.XmlElementAttribute("entityInfo") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                                    return new global::System.Xml.Serialization.XmlElementAttribute("entityInfo") {Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case LIST_ATTRIBUTE:
                                     return new XmlManagedMsg.ListAttribute("AppMsg.CCEntityInfo");
                                 case LOCALE_MSG_ATTRIBUTE:
@@ -249,7 +249,7 @@ namespace AppMsg {
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XML_ROOT_ATTRIBUTE:
-                    return new System.Xml.Serialization.XmlRootAttribute("App_CCGetEntityInfoResponse") {Namespace = "", IsNullable = false};
+                    return new global::System.Xml.Serialization.XmlRootAttribute("App_CCGetEntityInfoResponse") {Namespace = "", IsNullable = false};
             }
             return null;
         }

@@ -1,3 +1,4 @@
+using OktaAppType = OktaMsg.OktaAppType;
 namespace AppMsg {
     using System.Xml.Serialization;
 

@@ -8,6 +8,7 @@ namespace BlockReplicationMsg {
 		TEST_BOOT = 1,
 		/// <remarks/>
 		VSA_FAIL_OVER = 2,
+		FAIL_OVER = 2,
 		/// <remarks/>
 		DELETE = 3,
 		/// <remarks/>

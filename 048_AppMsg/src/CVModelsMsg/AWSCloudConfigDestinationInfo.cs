@@ -1,3 +1,4 @@
+using AWSCloudConfigRestoreConfiguration = AppMsg.AWSCloudConfigRestoreConfiguration;
 namespace CVModelsMsg
 {
     using System;

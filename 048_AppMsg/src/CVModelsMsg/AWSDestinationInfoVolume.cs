@@ -1,3 +1,4 @@
+using NameValue = DraveMex.NameValue;
 using System;
 
 namespace CVModelsMsg {

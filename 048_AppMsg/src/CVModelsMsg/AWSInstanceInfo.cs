@@ -1,3 +1,4 @@
+using NameValue = DraveMex.NameValue;
 namespace CVModelsMsg {
     using System.Collections.Generic;
     using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using InfrastructureWorkloadType = DraveMex.InfrastructureWorkloadType;
 namespace CVModelsMsg {
     /// <summary>
 	/// Class Derived from Model
@@ -67,7 +68,7 @@ namespace CVModelsMsg {
 				// A null list comes back as a new empty list so callers can iterate it without a
 				// null check. The false return says it was never given a value.
 				if((this.workloadTypes == null)) {
-					fieldValue =  new System.Collections.Generic.List<CVModelsMsg.InfrastructureWorkloadType>();
+					fieldValue =  new System.Collections.Generic.List<DraveMex.InfrastructureWorkloadType>();
 					return false;
 				}
 				else {
@@ -108,7 +109,7 @@ namespace CVModelsMsg {
 			// Gives the serializer a template value for one list element. For this enum list that
 			// is GENERIC, not null.
 			if((fieldId == 11755330L)) {
-				return CVModelsMsg.InfrastructureWorkloadType.GENERIC;
+				return DraveMex.InfrastructureWorkloadType.GENERIC;
 			}
 			return null;
 		}

@@ -1,3 +1,4 @@
+using NameValue = DraveMex.NameValue;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

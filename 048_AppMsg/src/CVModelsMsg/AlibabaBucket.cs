@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using TypeDef = System.Collections.Generic.Dictionary<int, System.Func<XmlManagedMsg.IMessage>>;
+
 using FieldDef = System.Collections.Generic.Dictionary<int, string>;
 using FDef = System.Collections.Generic.List<XmlManagedMsg.Fdef>;
 using System.Xml.Serialization;

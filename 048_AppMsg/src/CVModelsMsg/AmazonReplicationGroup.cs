@@ -739,7 +739,7 @@ namespace CVModelsMsg
                                 // The list element type is reported under FIELD_ATTRIBUTE as a
                                 // full type name string. It must match the element type created in
                                 // getElementInstance.
-                                case AttributeEnum.FIELD_ATTRIBUTE:
+                                case AttributeEnum.ListAttribute:
                                     return new ListAttribute("CVModelsMsg.ReplicationConfigurationAmazon");
                                 case AttributeEnum.LOCALE_MSG_ATTRIBUTE:
                                     return new LocaleMsgAttribute() { messageId = 39980314 };

@@ -512,55 +512,55 @@ namespace CVModelsMsg
                 case 0:
                 {
                     if (fieldId==11276940) {
-                        return new Fdef("databaseCredentialType", Cconst.enSTRING, 11276940, false, false);
+                        return new Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.STRING, 11276940, false, false);
                     }
                     else if (fieldId==6440330) {
-                        return new Fdef("keyName", Cconst.enSTRING, 6440330, false, false);
+                        return new Fdef("keyName", XmlManagedMsg.PrimitiveType.STRING, 6440330, false, false);
                     }
                     break;
                 }
                 case 2:
                 {
                     if (fieldId==5711442) {
-                        return new Fdef("keyValue", Cconst.enSTRING, 5711442, false, false);
+                        return new Fdef("keyValue", XmlManagedMsg.PrimitiveType.STRING, 5711442, false, false);
                     }
                     break;
                 }
                 case 3:
                 {
                     if (fieldId==9026203) {
-                        return new Fdef("password", Cconst.enSTRING, 9026203, false, false);
+                        return new Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false);
                     }
                     else if (fieldId==12708443) {
-                        return new Fdef("clientSecret", Cconst.enSTRING, 12708443, false, false);
+                        return new Fdef("clientSecret", XmlManagedMsg.PrimitiveType.STRING, 12708443, false, false);
                     }
                     break;
                 }
                 case 4:
                 {
                     if (fieldId==1768694) {
-                        return new Fdef("userName", Cconst.enSTRING, 1768694, false, false);
+                        return new Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false);
                     }
                     break;
                 }
                 case 6:
                 {
                     if (fieldId==2438726) {
-                        return new Fdef("clientId", Cconst.enSTRING, 2438726, false, false);
+                        return new Fdef("clientId", XmlManagedMsg.PrimitiveType.STRING, 2438726, false, false);
                     }
                     break;
                 }
                 case 7:
                 {
                     if (fieldId==10530567) {
-                        return new Fdef("accountType", Cconst.enSTRING, 10530567, false, false);
+                        return new Fdef("accountType", XmlManagedMsg.PrimitiveType.STRING, 10530567, false, false);
                     }
                     break;
                 }
                 case 8:
                 {
                     if (fieldId==16580278) {
-                        return new Fdef("accountIdentifier", Cconst.enSTRING, 16580278, false, false);
+                        return new Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.STRING, 16580278, false, false);
                     }
                     break;
                 }
@@ -573,15 +573,15 @@ namespace CVModelsMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> result = base.getAllFields();
-            result.Add(new Fdef("databaseCredentialType", Cconst.enSTRING, 11276940, false, false));
-            result.Add(new Fdef("password", Cconst.enSTRING, 9026203, false, false));
-            result.Add(new Fdef("clientId", Cconst.enSTRING, 2438726, false, false));
-            result.Add(new Fdef("keyValue", Cconst.enSTRING, 5711442, false, false));
-            result.Add(new Fdef("accountType", Cconst.enSTRING, 10530567, false, false));
-            result.Add(new Fdef("keyName", Cconst.enSTRING, 6440330, false, false));
-            result.Add(new Fdef("clientSecret", Cconst.enSTRING, 12708443, false, false));
-            result.Add(new Fdef("accountIdentifier", Cconst.enSTRING, 16580278, false, false));
-            result.Add(new Fdef("userName", Cconst.enSTRING, 1768694, false, false));
+            result.Add(new Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.STRING, 11276940, false, false));
+            result.Add(new Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false));
+            result.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.STRING, 2438726, false, false));
+            result.Add(new Fdef("keyValue", XmlManagedMsg.PrimitiveType.STRING, 5711442, false, false));
+            result.Add(new Fdef("accountType", XmlManagedMsg.PrimitiveType.STRING, 10530567, false, false));
+            result.Add(new Fdef("keyName", XmlManagedMsg.PrimitiveType.STRING, 6440330, false, false));
+            result.Add(new Fdef("clientSecret", XmlManagedMsg.PrimitiveType.STRING, 12708443, false, false));
+            result.Add(new Fdef("accountIdentifier", XmlManagedMsg.PrimitiveType.STRING, 16580278, false, false));
+            result.Add(new Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false));
             return result;
         }
 

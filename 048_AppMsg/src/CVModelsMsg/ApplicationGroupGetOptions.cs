@@ -1,3 +1,4 @@
+using ApplicationGroupWorkerResourcesOptions = DraveMex.ApplicationGroupWorkerResourcesOptions;
 namespace CVModelsMsg
 {
 	[System.SerializableAttribute()]

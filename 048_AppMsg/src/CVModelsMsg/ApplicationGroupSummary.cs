@@ -1,3 +1,4 @@
+using IndexingStatusType = DraveMex.IndexingStatusType;
 #pragma warning disable CS1591,CS0612,CS0618,CS3021,CS8079,CS8073,CS1573
 namespace CVModelsMsg {
     using System;

@@ -1,3 +1,4 @@
+using ArchivePlanBackupDestination = DraveMex.ArchivePlanBackupDestination;
 using System;
 
 namespace CVModelsMsg {

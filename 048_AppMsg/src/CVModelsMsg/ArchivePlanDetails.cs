@@ -1,3 +1,4 @@
+using ArchivePlanBackupDestination = DraveMex.ArchivePlanBackupDestination;
 namespace CVModelsMsg {
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]

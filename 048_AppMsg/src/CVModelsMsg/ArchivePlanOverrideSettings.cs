@@ -1,3 +1,4 @@
+using PlanOverrideOptions = DraveMex.PlanOverrideOptions;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -145,21 +146,21 @@ namespace CVModelsMsg
                 case 1:
                     if (fieldId == 81361)
                     {
-                        this.RPO = (CVModelsMsg.PlanOverrideOptions)fieldValue;
+                        this.RPO = (DraveMex.PlanOverrideOptions)fieldValue;
                         return;
                     }
                     break;
                 case 3:
                     if (fieldId == 11180343)
                     {
-                        this.storagePool = (CVModelsMsg.PlanOverrideOptions)fieldValue;
+                        this.storagePool = (DraveMex.PlanOverrideOptions)fieldValue;
                         return;
                     }
                     break;
                 case 4:
                     if (fieldId == 7260984)
                     {
-                        this.archivingRules = (CVModelsMsg.PlanOverrideOptions)fieldValue;
+                        this.archivingRules = (DraveMex.PlanOverrideOptions)fieldValue;
                         return;
                     }
                     break;

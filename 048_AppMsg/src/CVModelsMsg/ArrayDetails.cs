@@ -19,7 +19,7 @@ public class ArrayDetails : CVModelsMsg.ProcessingInfoBase {
     /// Each data field has a companion flag. The flag is raised only by the property setter and is
     /// never cleared anywhere in this class.
     /// </summary>
-    private System.Collections.Generic.List<CVModelsMsg.ISServerGroup> serverGroupsField;
+    private System.Collections.Generic.List<DraveMex.ISServerGroup> serverGroupsField;
     
     private bool serverGroupsFieldSpecified;
     
@@ -31,7 +31,7 @@ public class ArrayDetails : CVModelsMsg.ProcessingInfoBase {
     
     private bool securityFieldSpecified;
     
-    private CVModelsMsg.VendorCapabilities capabilitiesField;
+    private DraveMex.VendorCapabilities capabilitiesField;
     
     private bool capabilitiesFieldSpecified;
     
@@ -54,7 +54,7 @@ public class ArrayDetails : CVModelsMsg.ProcessingInfoBase {
     [System.Xml.Serialization.XmlElementAttribute("serverGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [ListAttribute("CVModelsMsg.ISServerGroup")]
     [ProtoMember(4667127)]
-    public System.Collections.Generic.List<CVModelsMsg.ISServerGroup> serverGroups {
+    public System.Collections.Generic.List<DraveMex.ISServerGroup> serverGroups {
         get {
             return this.serverGroupsField;
         }
@@ -127,7 +127,7 @@ public class ArrayDetails : CVModelsMsg.ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [ProtoMember(5574582)]
-    public CVModelsMsg.VendorCapabilities capabilities {
+    public DraveMex.VendorCapabilities capabilities {
         get {
             return this.capabilitiesField;
         }
@@ -280,7 +280,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue) {
                     return this.generalFieldSpecified;
                 case 5574582:
                     if(capabilities == null) {
-                        fieldValue = new CVModelsMsg.VendorCapabilities();
+                        fieldValue = new DraveMex.VendorCapabilities();
                         return false;
                     }
                     fieldValue = capabilities;
@@ -320,7 +320,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch (fieldId) {
                 case 4667127:
                     if(serverGroups == null) {
-                        fieldValue = new System.Collections.Generic.List<CVModelsMsg.ISServerGroup>();
+                        fieldValue = new System.Collections.Generic.List<DraveMex.ISServerGroup>();
                         return false;
                     }
                     fieldValue = serverGroups;
@@ -365,7 +365,7 @@ public override void setFieldValue(int fieldId, object fieldValue) {
                     general = (CVModelsMsg.ArrayGenDetails)fieldValue;
                     return;
                 case 5574582:
-                    capabilities = (CVModelsMsg.VendorCapabilities)fieldValue;
+                    capabilities = (DraveMex.VendorCapabilities)fieldValue;
                     return;
             }
             break;      
@@ -389,7 +389,7 @@ public override void setFieldValue(int fieldId, object fieldValue) {
         case 7:
             switch (fieldId) {
                 case 4667127:
-                    serverGroups = (System.Collections.Generic.List<CVModelsMsg.ISServerGroup>)fieldValue;
+                    serverGroups = (System.Collections.Generic.List<DraveMex.ISServerGroup>)fieldValue;
                     return;
             }
             break;      
@@ -434,7 +434,7 @@ public override object getElementInstance(int fieldId) {
         case 7:
             switch (fieldId) {
                 case 4667127:
-                    return new CVModelsMsg.ISServerGroup();
+                    return new DraveMex.ISServerGroup();
             }
             break;      
         case 9:

@@ -1,3 +1,4 @@
+using FailoverStatus = DraveMex.FailoverStatus;
 namespace CVModelsMsg;
 /// <summary>
 /// Message for one storage array replication pair; each field records whether it was assigned so an

@@ -43,14 +43,14 @@ private System.Boolean agreementFieldSpecified = false;
 /// </summary>
 [System.Xml.Serialization.XmlAttributeAttribute()]
 [XmlManagedMsg.ProtoMember(7743256u)] // Enum class(2029763331) field (7743256)  qualifier:enumTypeName=CVModelsMsg.PSAType
-public CVModelsMsg.PSAType psaType
+public DraveMex.PSAType psaType
 {
   get { return psaTypeField; }
   // Any assignment, including the enum's default value, marks the field as set.
   set { psaTypeField = value; psaTypeFieldSpecified = true; }
 }
 
-private CVModelsMsg.PSAType psaTypeField;
+private DraveMex.PSAType psaTypeField;
 /// <summary>
 /// Reports whether psaType was assigned; assignments to this property are ignored.
 /// </summary>
@@ -125,7 +125,7 @@ switch(fieldId%10)
             case 7743256:
                 // Unboxing throws NullReferenceException on null and InvalidCastException on a
                 // value that is not a boxed PSAType.
-                this.psaType = (CVModelsMsg.PSAType)fieldValue;
+                this.psaType = (DraveMex.PSAType)fieldValue;
                 return;
             default:
                 base.setFieldValue(fieldId, fieldValue);

@@ -1,3 +1,4 @@
+using PlanType = DraveMex.PlanType;
 //------------------------------------------------------------------------------
 // This code was generated.
 //

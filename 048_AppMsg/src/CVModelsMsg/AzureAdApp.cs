@@ -481,7 +481,7 @@ namespace CVModelsMsg
             {
                 case AttributeEnum.xmlRootElement:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_AzureAdApp"){Namespace = "", IsNullable = false};
-                case AttributeEnum.protoMessage:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(2026793423);
                 case AttributeEnum.protoContract:
                     return new ProtoContract();

@@ -2,7 +2,6 @@ namespace CVModelsMsg {
 using XmlManagedMsg;
 using System;
 using System.Collections.Generic;
-using XmlManagedMsg.System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml;
 

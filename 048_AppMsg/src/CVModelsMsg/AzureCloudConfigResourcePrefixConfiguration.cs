@@ -5,7 +5,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using XmlManagedMsg.System.Xml.Serialization;
 
 
 /// <summary>

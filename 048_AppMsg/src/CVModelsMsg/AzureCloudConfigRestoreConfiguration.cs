@@ -1,3 +1,4 @@
+using NameValue = DraveMex.NameValue;
 namespace CVModelsMsg {
     using System.Xml.Serialization;
 

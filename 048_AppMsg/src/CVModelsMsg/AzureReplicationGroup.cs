@@ -1,3 +1,4 @@
+using ReplicationConfigurationAzure = DraveMex.ReplicationConfigurationAzure;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -521,43 +522,43 @@ namespace CVModelsMsg
 				{
 					// The numeric id in each Fdef must equal the id on the ProtoMember attribute
 					// of that property and the id used in the dispatch switches.
-					return new Fdef("vendor", PrimitiveType.PTYPE_STRING, 2008392u, isArray: false, isMap: false);
+					return new Fdef("vendor", PrimitiveType.PTYPE_STRING, 2008392u,  false,  false);
 				}
 				break;
 			case 5:
 				if (fieldId == 3355)
 				{
-					return new Fdef("id", PrimitiveType.PTYPE_INTEGER, 3355u, isArray: false, isMap: false);
+					return new Fdef("id", PrimitiveType.PTYPE_INTEGER, 3355u,  false,  false);
 				}
 				if (fieldId == 11551355)
 				{
-					return new Fdef("storage", PrimitiveType.PTYPE_CCLASSREF, 11551355u, isArray: false, isMap: false);
+					return new Fdef("storage", PrimitiveType.PTYPE_CCLASSREF, 11551355u,  false,  false);
 				}
 				if (fieldId == 12368695)
 				{
-					return new Fdef("advancedOption", PrimitiveType.PTYPE_CCLASSREF, 12368695u, isArray: false, isMap: false);
+					return new Fdef("advancedOption", PrimitiveType.PTYPE_CCLASSREF, 12368695u,  false,  false);
 				}
 				break;
 			case 6:
 				if (fieldId == 15116426)
 				{
-					return new Fdef("replicationConfiguration", PrimitiveType.PTYPE_CCLASSREF, 15116426u, isArray: true, isMap: false);
+					return new Fdef("replicationConfiguration", PrimitiveType.PTYPE_CCLASSREF, 15116426u,  true,  false);
 				}
 				break;
 			case 7:
 				if (fieldId == 113137)
 				{
-					return new Fdef("rpo", PrimitiveType.PTYPE_CCLASSREF, 113137u, isArray: false, isMap: false);
+					return new Fdef("rpo", PrimitiveType.PTYPE_CCLASSREF, 113137u,  false,  false);
 				}
 				if (fieldId == 3373707)
 				{
-					return new Fdef("name", PrimitiveType.PTYPE_STRING, 3373707u, isArray: false, isMap: false);
+					return new Fdef("name", PrimitiveType.PTYPE_STRING, 3373707u,  false,  false);
 				}
 				break;
 			case 8:
 				if (fieldId == 4630438)
 				{
-					return new Fdef("summary", PrimitiveType.PTYPE_CCLASSREF, 4630438u, isArray: false, isMap: false);
+					return new Fdef("summary", PrimitiveType.PTYPE_CCLASSREF, 4630438u,  false,  false);
 				}
 				break;
 			}
@@ -569,16 +570,16 @@ namespace CVModelsMsg
 			// The fields of this class are appended after the inherited ones. Their order here
 			// differs from the declaration order and from the order of the switch cases.
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("vendor", PrimitiveType.PTYPE_STRING, 2008392u, isArray: false, isMap: false));
-			allFields.Add(new Fdef("name", PrimitiveType.PTYPE_STRING, 3373707u, isArray: false, isMap: false));
-			allFields.Add(new Fdef("id", PrimitiveType.PTYPE_INTEGER, 3355u, isArray: false, isMap: false));
-			allFields.Add(new Fdef("summary", PrimitiveType.PTYPE_CCLASSREF, 4630438u, isArray: false, isMap: false));
-			allFields.Add(new Fdef("rpo", PrimitiveType.PTYPE_CCLASSREF, 113137u, isArray: false, isMap: false));
-			allFields.Add(new Fdef("storage", PrimitiveType.PTYPE_CCLASSREF, 11551355u, isArray: false, isMap: false));
-			allFields.Add(new Fdef("advancedOption", PrimitiveType.PTYPE_CCLASSREF, 12368695u, isArray: false, isMap: false));
+			allFields.Add(new Fdef("vendor", PrimitiveType.PTYPE_STRING, 2008392u,  false,  false));
+			allFields.Add(new Fdef("name", PrimitiveType.PTYPE_STRING, 3373707u,  false,  false));
+			allFields.Add(new Fdef("id", PrimitiveType.PTYPE_INTEGER, 3355u,  false,  false));
+			allFields.Add(new Fdef("summary", PrimitiveType.PTYPE_CCLASSREF, 4630438u,  false,  false));
+			allFields.Add(new Fdef("rpo", PrimitiveType.PTYPE_CCLASSREF, 113137u,  false,  false));
+			allFields.Add(new Fdef("storage", PrimitiveType.PTYPE_CCLASSREF, 11551355u,  false,  false));
+			allFields.Add(new Fdef("advancedOption", PrimitiveType.PTYPE_CCLASSREF, 12368695u,  false,  false));
 			// Only this entry is an array. It matches the List type and the ListAttribute on the
 			// property.
-			allFields.Add(new Fdef("replicationConfiguration", PrimitiveType.PTYPE_CCLASSREF, 15116426u, isArray: true, isMap: false));
+			allFields.Add(new Fdef("replicationConfiguration", PrimitiveType.PTYPE_CCLASSREF, 15116426u,  true,  false));
 			return allFields;
 		}
 

@@ -1,3 +1,4 @@
+using AzureStackHCIDestinationInfoDisk = DraveMex.AzureStackHCIDestinationInfoDisk;
 namespace CVModelsMsg {
     #pragma warning disable
 

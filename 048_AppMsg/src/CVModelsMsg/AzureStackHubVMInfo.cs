@@ -769,10 +769,6 @@ namespace CVModelsMsg{
           // This must match the XmlRoot on the class, so that reflective and attribute-driven
           // serialization give the same root element.
           return new XmlRootAttribute {Namespace="", ElementName="CVModels_AzureStackHubVMInfo", IsNullable=false};
-        case AttributeEnum.XmlDefaultValue:
-          return null;
-        case AttributeEnum.Container:
-          return null;
         case AttributeEnum.XmlIgnore:
           return null;
         default:

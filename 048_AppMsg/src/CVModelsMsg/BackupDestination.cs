@@ -1,3 +1,9 @@
+using PlanCopyType = DraveMex.PlanCopyType;
+using PlanCopyTypeName = DraveMex.PlanCopyTypeName;
+using PlanFullBackupType = DraveMex.PlanFullBackupType;
+using PlanFullBackupTypeToCopy = DraveMex.PlanFullBackupTypeToCopy;
+using RetentionRuleTypes = DraveMex.RetentionRuleTypes;
+using StorageType = DraveMex.StorageType;
 #pragma warning disable 1591
 
 namespace CVModelsMsg {

@@ -1,3 +1,5 @@
+using DayOfTheWeek = AppMsg.DayOfTheWeek;
+using MonthOfYear = DraveMex.MonthOfYear;
 #region --- main namespace ---
 namespace CVModelsMsg {
 #region --- main class ---

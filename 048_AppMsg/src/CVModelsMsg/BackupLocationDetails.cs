@@ -1,3 +1,5 @@
+using CredentialUserName = DraveMex.CredentialUserName;
+using DiskStorageConfiguration = DraveMex.DiskStorageConfiguration;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using AlertTypeIdName = DraveMex.AlertTypeIdName;
 #nullable disable
 
 namespace CVModelsMsg

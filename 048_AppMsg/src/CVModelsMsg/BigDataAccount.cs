@@ -429,41 +429,41 @@ namespace CVModelsMsg
                 case 0:
                 {
                     if (fieldId==11276940) {
-                        return new Fdef("databaseCredentialType", Cconst.enSTRING, 11276940, false, false);
+                        return new Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.STRING, 11276940, false, false);
                     }
                     break;
                 }
                 case 3:
                 {
                     if (fieldId==9026203) {
-                        return new Fdef("password", Cconst.enSTRING, 9026203, false, false);
+                        return new Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false);
                     }
                     break;
                 }
                 case 4:
                 {
                     if (fieldId==1768694) {
-                        return new Fdef("userName", Cconst.enSTRING, 1768694, false, false);
+                        return new Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false);
                     }
                     break;
                 }
                 case 6:
                 {
                     if (fieldId==1054726) {
-                        return new Fdef("sslCAFile", Cconst.enSTRING, 1054726, false, false);
+                        return new Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.STRING, 1054726, false, false);
                     }
                     break;
                 }
                 case 7:
                 {
                     if (fieldId==14400367) {
-                        return new Fdef("sslPEMKeyFile", Cconst.enSTRING, 14400367, false, false);
+                        return new Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.STRING, 14400367, false, false);
                     }
                     else if (fieldId==3253207) {
-                        return new Fdef("sslClientCertFile", Cconst.enSTRING, 3253207, false, false);
+                        return new Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.STRING, 3253207, false, false);
                     }
                     else if (fieldId==10530567) {
-                        return new Fdef("accountType", Cconst.enSTRING, 10530567, false, false);
+                        return new Fdef("accountType", XmlManagedMsg.PrimitiveType.STRING, 10530567, false, false);
                     }
                     break;
                 }
@@ -477,13 +477,13 @@ namespace CVModelsMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> result = base.getAllFields();
-            result.Add(new Fdef("databaseCredentialType", Cconst.enSTRING, 11276940, false, false));
-            result.Add(new Fdef("password", Cconst.enSTRING, 9026203, false, false));
-            result.Add(new Fdef("sslPEMKeyFile", Cconst.enSTRING, 14400367, false, false));
-            result.Add(new Fdef("sslCAFile", Cconst.enSTRING, 1054726, false, false));
-            result.Add(new Fdef("sslClientCertFile", Cconst.enSTRING, 3253207, false, false));
-            result.Add(new Fdef("accountType", Cconst.enSTRING, 10530567, false, false));
-            result.Add(new Fdef("userName", Cconst.enSTRING, 1768694, false, false));
+            result.Add(new Fdef("databaseCredentialType", XmlManagedMsg.PrimitiveType.STRING, 11276940, false, false));
+            result.Add(new Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false));
+            result.Add(new Fdef("sslPEMKeyFile", XmlManagedMsg.PrimitiveType.STRING, 14400367, false, false));
+            result.Add(new Fdef("sslCAFile", XmlManagedMsg.PrimitiveType.STRING, 1054726, false, false));
+            result.Add(new Fdef("sslClientCertFile", XmlManagedMsg.PrimitiveType.STRING, 3253207, false, false));
+            result.Add(new Fdef("accountType", XmlManagedMsg.PrimitiveType.STRING, 10530567, false, false));
+            result.Add(new Fdef("userName", XmlManagedMsg.PrimitiveType.STRING, 1768694, false, false));
             return result;
         }
 

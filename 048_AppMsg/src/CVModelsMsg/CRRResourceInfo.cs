@@ -1,3 +1,6 @@
+using ResourceOrchestrationScope = DraveMex.ResourceOrchestrationScope;
+using ScaleResourceStatus = DraveMex.ScaleResourceStatus;
+using ScaleResourceType = DraveMex.ScaleResourceType;
 namespace CVModelsMsg
 {
     using System;

@@ -1,3 +1,6 @@
+using PlanCopyType = DraveMex.PlanCopyType;
+using PlanFullBackupType = DraveMex.PlanFullBackupType;
+using PlanType = DraveMex.PlanType;
 #pragma warning disable 108 // new keyword hides inherited member
 
 using System;

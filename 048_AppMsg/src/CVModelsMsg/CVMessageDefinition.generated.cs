@@ -1,3 +1,5 @@
+using RMRequestStatus = DraveMex.RMRequestStatus;
+using RMRequestType = DraveMex.RMRequestType;
 using System;
 namespace CVModelsMsg {
     using System.Xml.Serialization;

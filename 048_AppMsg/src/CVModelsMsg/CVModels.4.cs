@@ -1,3 +1,4 @@
+using PlanRuleExecutionMode = DraveMex.PlanRuleExecutionMode;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

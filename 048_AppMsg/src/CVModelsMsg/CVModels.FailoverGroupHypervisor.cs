@@ -17,7 +17,7 @@ public class FailoverGroupHypervisor : ProcessingInfoBase {
     private bool nameFieldSpecified = false;
     private int idField;
     private bool idFieldSpecified = false;
-    private CVModelsMsg.FailoverGroupHypervisorType typeField;
+    private DraveMex.FailoverGroupHypervisorType typeField;
     private bool typeFieldSpecified = false;
 
     /// <remarks/>
@@ -96,7 +96,7 @@ public class FailoverGroupHypervisor : ProcessingInfoBase {
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=39980354L)]
     [global::XmlManagedMsg.ProtoMember(3575610L)]
-    public CVModelsMsg.FailoverGroupHypervisorType type {
+    public DraveMex.FailoverGroupHypervisorType type {
       get {
         return typeField;
       }
@@ -180,7 +180,7 @@ public class FailoverGroupHypervisor : ProcessingInfoBase {
     switch(fieldId % 10) {
       case 0:
         if (fieldId == 3575610) {
-          this.type = (CVModelsMsg.FailoverGroupHypervisorType)fieldValue;
+          this.type = (DraveMex.FailoverGroupHypervisorType)fieldValue;
           return;
         }
         break;

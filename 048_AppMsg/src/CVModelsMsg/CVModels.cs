@@ -1,3 +1,4 @@
+using DiscoveredAWSAccountResponseEntity = DraveMex.DiscoveredAWSAccountResponseEntity;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -322,7 +322,7 @@ namespace CVModelsMsg
 		
 		private bool weekFieldSpecified;
 		
-		private CVModelsMsg.MonthOfYear monthField;
+		private DraveMex.MonthOfYear monthField;
 		
 		private bool monthFieldSpecified;
 		
@@ -338,7 +338,7 @@ namespace CVModelsMsg
 		
 		private bool fridayFieldSpecified;
 		
-		private CVModelsMsg.DayOfWeek dayField;
+		private DraveMex.DayOfWeek dayField;
 		
 		private bool dayFieldSpecified;
 		
@@ -464,7 +464,7 @@ namespace CVModelsMsg
 		/// </summary>
 		[System.Xml.Serialization.XmlAttribute()]
 		[XmlManagedMsg.ProtoMember(3416704)]
-		public CVModelsMsg.MonthOfYear month {
+		public DraveMex.MonthOfYear month {
 			get {
 				return this.monthField;
 			}
@@ -549,7 +549,7 @@ namespace CVModelsMsg
 		/// </summary>
 		[System.Xml.Serialization.XmlAttribute()]
 		[XmlManagedMsg.ProtoMember(99228)]
-		public CVModelsMsg.DayOfWeek day {
+		public DraveMex.DayOfWeek day {
 			get {
 				return this.dayField;
 			}
@@ -703,7 +703,7 @@ namespace CVModelsMsg
                                             // Unboxing to the enum accepts a boxed MonthOfYear or
                                             // a boxed value of its underlying type; anything else
                                             // throws.
-                                            month = (CVModelsMsg.MonthOfYear) fieldValue;
+                                            month = (DraveMex.MonthOfYear) fieldValue;
                                             return;
                                         }
                                         break;
@@ -732,7 +732,7 @@ namespace CVModelsMsg
                                         }
 										if (fieldId == 99228) {
 
-                                            day = (CVModelsMsg.DayOfWeek) fieldValue;
+                                            day = (DraveMex.DayOfWeek) fieldValue;
                                             return;
                                         }
                                         break;

@@ -1,3 +1,5 @@
+using ReplicationConfigurationAzure = DraveMex.ReplicationConfigurationAzure;
+using ReplicationConfigurationWelrotra = DraveMex.ReplicationConfigurationWelrotra;
 #pragma warning disable 1591
 
 namespace CVModelsMsg {

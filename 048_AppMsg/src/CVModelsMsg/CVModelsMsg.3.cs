@@ -1,3 +1,6 @@
+using JobStatus = DraveMex.JobStatus;
+using ReasonDetails = DraveMex.ReasonDetails;
+using SLAStatus = DraveMex.SLAStatus;
 #pragma warning disable 1591
 
 using System;

@@ -1,3 +1,5 @@
+using JobStatus = DraveMex.JobStatus;
+using SLAStatus = DraveMex.SLAStatus;
 namespace CVModelsMsg
 {
 	using System;

@@ -1,3 +1,5 @@
+using SecurityOwnersAssoc = DraveMex.SecurityOwnersAssoc;
+using VMSecurityAssoc = DraveMex.VMSecurityAssoc;
 using System;
 using System.Collections.Generic;
 using System.Net.Security;

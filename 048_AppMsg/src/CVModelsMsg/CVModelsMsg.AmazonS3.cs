@@ -297,11 +297,11 @@ namespace CVModelsMsg
             {
               if (fieldId == 15937921L)
               {
-                // A null message field yields an empty cvct.Message and false, so callers always
+                // A null message field yields an empty IdName and false, so callers always
                 // get a non-null object back.
                 if (this.mediaAgent == null)
                 {
-                  fieldValue = new cvct.Message();
+                  fieldValue = new IdName();
                   return false;
                 }
 
@@ -325,7 +325,7 @@ namespace CVModelsMsg
               // A null list yields an empty list and false rather than null.
               if (this.deduplicationDBLocation == null)
               {
-                fieldValue = new List<cvct.Message>();
+                fieldValue = new List<DedupePath>();
                 return false;
               }
 
@@ -366,7 +366,7 @@ namespace CVModelsMsg
               {
                 if (this.credentials == null)
                 {
-                  fieldValue = new cvct.Message();
+                  fieldValue = new IdName();
                   return false;
                 }
 

@@ -525,7 +525,7 @@ namespace CVModelsMsg {
     public class PlanOverridenOptions : ProcessingInfoBase {
         [System.Xml.Serialization.XmlAttribute()]
         [XmlManagedMsg.ProtoMember(15454397L)]
-        public  CVModelsMsg.PlanOverrideOptions overrideBase {
+        public  DraveMex.PlanOverrideOptions overrideBase {
             get {
                 return this.overrideBaseField;
             }
@@ -541,7 +541,7 @@ namespace CVModelsMsg {
         /// </summary>
         public bool isoverrideBaseSet { get { return this.overrideBaseFieldSpecified; } set { }}
 
-        private  CVModelsMsg.PlanOverrideOptions overrideBaseField;
+        private  DraveMex.PlanOverrideOptions overrideBaseField;
 
         private  bool overrideBaseFieldSpecified;
 
@@ -599,7 +599,7 @@ namespace CVModelsMsg {
                 if (fieldId==4153780) {this.overridden=(bool)fieldValue;return;}
                 break;
             case 7:
-                if (fieldId==15454397) {this.overrideBase=(CVModelsMsg.PlanOverrideOptions)fieldValue;return;}
+                if (fieldId==15454397) {this.overrideBase=(DraveMex.PlanOverrideOptions)fieldValue;return;}
                 break;
             }//switch
             base.setFieldValue(fieldId, fieldValue);

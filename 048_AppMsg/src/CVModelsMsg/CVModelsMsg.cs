@@ -1,3 +1,5 @@
+using DayOfTheWeek = AppMsg.DayOfTheWeek;
+using SubTypes = DraveMex.SubTypes;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -3,7 +3,6 @@ namespace CVModelsMsg {
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using XmlManagedMsg = global::XmlManagedMsg;
     
     
     /// <summary>

@@ -1,3 +1,4 @@
+using StoragePoolType = DraveMex.StoragePoolType;
 namespace CVModelsMsg
 {
 	using System;
@@ -373,7 +374,7 @@ namespace CVModelsMsg
 					}
 					else if (fieldId == 3575610)
 					{
-						this.type = (CVModelsMsg.StoragePoolType) fieldValue;
+						this.type = (DraveMex.StoragePoolType) fieldValue;
 						return;
 					}
 					break;
@@ -789,8 +790,6 @@ namespace CVModelsMsg
 					return new ProtoClass(2014593303);
 				case AttributeEnum.Serializable:
 					return new SerializableAttribute();
-				case AttributeEnum.XmlRoot:
-					return new XmlRootAttribute("CVModels_StoragePool") { Namespace = "", IsNullable = false };
 				case AttributeEnum.XmlType:
 					return null;
 				
@@ -798,6 +797,7 @@ namespace CVModelsMsg
 				
 				
 				
+					return new XmlRootAttribute("CVModels_StoragePool") { Namespace = "", IsNullable = false };
 			}
 			return null;
 		}

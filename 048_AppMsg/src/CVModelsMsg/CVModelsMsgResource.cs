@@ -1,3 +1,4 @@
+using MAAssociatedEntityType = DraveMex.MAAssociatedEntityType;
 namespace CVModelsMsg
 {
 
@@ -9,7 +10,7 @@ namespace CVModelsMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2016210493)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_MAAssociatedEntity", Namespace = "", IsNullable = false)]
-    public class MAAssociatedEntity : CVDotNetXMLBase.ProcessingInfoBase
+    public class MAAssociatedEntity : ProcessingInfoBase
     {
 
         #region Fields 
@@ -446,7 +447,7 @@ namespace CVModelsMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2022026363)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_MAAssociatedEntityList", Namespace = "", IsNullable = false)]
-    public class MAAssociatedEntityList : CVDotNetXMLBase.ProcessingInfoBase
+    public class MAAssociatedEntityList : ProcessingInfoBase
     {
 
         #region Fields 
@@ -660,7 +661,7 @@ namespace CVModelsMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(2014147350)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VSAApplicationDetails", Namespace = "", IsNullable = false)]
-    public class VSAApplicationDetails : CVDotNetXMLBase.ProcessingInfoBase
+    public class VSAApplicationDetails : ProcessingInfoBase
     {
 
         #region Fields 

@@ -1,3 +1,4 @@
+using FailoverGroupSource = DraveMex.FailoverGroupSource;
 using System;
 using System.Collections.Generic;
 namespace CVModelsMsg{using System.Collections.Generic;using XmlManagedMsg;

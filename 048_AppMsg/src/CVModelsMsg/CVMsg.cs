@@ -1,3 +1,4 @@
+using PlanAddonStatus = DraveMex.PlanAddonStatus;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

@@ -1,3 +1,4 @@
+using SmartProtectSolutionType = DraveMex.SmartProtectSolutionType;
 using XmlManagedMsg;
 using System;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using PlanFullBackupTypeToCopy = DraveMex.PlanFullBackupTypeToCopy;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -319,7 +320,7 @@ namespace CVModelsMsg
 							// such as a long for an int field or a string for an enum, throws
 							// InvalidCastException. A null throws NullReferenceException for the
 							// value-type fields but is accepted for action.
-							this.backupFullToCopy = ((CVModelsMsg.PlanFullBackupTypeToCopy)(fieldValue));
+							this.backupFullToCopy = ((DraveMex.PlanFullBackupTypeToCopy)(fieldValue));
 							return;
 						case (int)428741: 
 							this.skipAfterThresholdDays = ((int)(fieldValue));
@@ -869,7 +870,7 @@ namespace CVModelsMsg
 					switch (fieldId)
 					{
 						case (int)13675361: 
-							this.backupFullToCopy = ((CVModelsMsg.PlanFullBackupTypeToCopy)(fieldValue));
+							this.backupFullToCopy = ((DraveMex.PlanFullBackupTypeToCopy)(fieldValue));
 							return;
 					}
 					break;

@@ -1,3 +1,5 @@
+using MappingType = DraveMex.MappingType;
+using SnapshotCopyMappingVendors = DraveMex.SnapshotCopyMappingVendors;
 namespace CVModelsMsg {
 	using System;
 	using System.Xml.Serialization;

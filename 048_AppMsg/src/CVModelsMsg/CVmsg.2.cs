@@ -1,3 +1,5 @@
+using MatchRuleContent = DraveMex.MatchRuleContent;
+using ServerRuleGroupOperation = DraveMex.ServerRuleGroupOperation;
 namespace CVModelsMsg
 {
     using System;
@@ -690,7 +692,7 @@ namespace CVModelsMsg
             switch (fieldId % 10)
             {
                 case 1:
-                    if (fieldId == 9992801) {  matchRule = (CVModelsMsg.MatchRuleContent)fieldValue; return; }
+                    if (fieldId == 9992801) {  matchRule = (DraveMex.MatchRuleContent)fieldValue; return; }
                     break;
                 case 6:
                     if (fieldId == 3507196) {  description = (string)fieldValue; return; }
@@ -957,7 +959,7 @@ namespace CVModelsMsg
                     if (fieldId == 16477411) {  ruleGroup = (System.Collections.Generic.List<ServerRuleGroup>)fieldValue; return; }
                     break;
                 case 9:
-                    if (fieldId == 3004869) {  match = (CVModelsMsg.ServerRuleGroupOperation)fieldValue; return; }
+                    if (fieldId == 3004869) {  match = (DraveMex.ServerRuleGroupOperation)fieldValue; return; }
                     break;
             }
 

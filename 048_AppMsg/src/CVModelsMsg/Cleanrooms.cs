@@ -1,3 +1,4 @@
+using CreateHypervisorGroupAzure = DraveMex.CreateHypervisorGroupAzure;
 namespace CVModelsMsg {
     
     

@@ -12,7 +12,7 @@ namespace CVModelsMsg
     [XmlRoot("CVModels_CloudConfigSubclient", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(2020566548)]
-    public class CloudConfigSubclient : XMLBaseMsg.ProcessingInfoBase
+    public class CloudConfigSubclient : ProcessingInfoBase
     {
 
         private CloudConfigContent cloudConfigContentField;

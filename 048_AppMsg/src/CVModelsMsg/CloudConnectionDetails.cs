@@ -1,3 +1,4 @@
+using DiscoveryOperationStatus = DraveMex.DiscoveryOperationStatus;
 using XmlManagedMsg;
 
 namespace CVModelsMsg

@@ -616,49 +616,49 @@ namespace CVModelsMsg {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 9488690)) {
-                        return new XmlManagedMsg.Fdef("operatorsOperationType", XmlManagedMsg.PrimitiveType.Int32, 9488690, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("operatorsOperationType", XmlManagedMsg.PrimitiveType.Int32, 9488690, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 5771231)) {
-                        return new XmlManagedMsg.Fdef("emailSettings", XmlManagedMsg.PrimitiveType.XomValue, 5771231, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("emailSettings", XmlManagedMsg.PrimitiveType.XomValue, 5771231, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 3737832)) {
-                        return new XmlManagedMsg.Fdef("general", XmlManagedMsg.PrimitiveType.XomValue, 3737832, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("general", XmlManagedMsg.PrimitiveType.XomValue, 3737832, false, false);
                     }
                     if ((fieldId == 12869792)) {
-                        return new XmlManagedMsg.Fdef("fileExceptions", XmlManagedMsg.PrimitiveType.XomValue, 12869792, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("fileExceptions", XmlManagedMsg.PrimitiveType.XomValue, 12869792, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 9598784)) {
-                        return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.XomValue, 9598784, isList:true, isMap:false);
+                        return new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.XomValue, 9598784, true, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 10633925)) {
-                        return new XmlManagedMsg.Fdef("tenantOperators", XmlManagedMsg.PrimitiveType.XomValue, 10633925, isList:true, isMap:false);
+                        return new XmlManagedMsg.Fdef("tenantOperators", XmlManagedMsg.PrimitiveType.XomValue, 10633925, true, false);
                     }
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 8957516)) {
-                        return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.Int32, 8957516, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.Int32, 8957516, false, false);
                     }
                     if ((fieldId == 6085226)) {
-                        return new XmlManagedMsg.Fdef("plans", XmlManagedMsg.PrimitiveType.XomValue, 6085226, isList:true, isMap:false);
+                        return new XmlManagedMsg.Fdef("plans", XmlManagedMsg.PrimitiveType.XomValue, 6085226, true, false);
                     }
                     if ((fieldId == 8784396)) {
-                        return new XmlManagedMsg.Fdef("sites", XmlManagedMsg.PrimitiveType.XomValue, 8784396, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("sites", XmlManagedMsg.PrimitiveType.XomValue, 8784396, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 2973779)) {
-                        return new XmlManagedMsg.Fdef("contacts", XmlManagedMsg.PrimitiveType.XomValue, 2973779, isList:true, isMap:false);
+                        return new XmlManagedMsg.Fdef("contacts", XmlManagedMsg.PrimitiveType.XomValue, 2973779, true, false);
                     }
                     break;
             }
@@ -672,17 +672,17 @@ namespace CVModelsMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("operatorsOperationType", XmlManagedMsg.PrimitiveType.Int32, 9488690, isList:false, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.Int32, 8957516, isList:false, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, isList:false, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("general", XmlManagedMsg.PrimitiveType.XomValue, 3737832, isList:false, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.XomValue, 9598784, isList:true, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("fileExceptions", XmlManagedMsg.PrimitiveType.XomValue, 12869792, isList:false, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("plans", XmlManagedMsg.PrimitiveType.XomValue, 6085226, isList:true, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("emailSettings", XmlManagedMsg.PrimitiveType.XomValue, 5771231, isList:false, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("tenantOperators", XmlManagedMsg.PrimitiveType.XomValue, 10633925, isList:true, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("sites", XmlManagedMsg.PrimitiveType.XomValue, 8784396, isList:false, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("contacts", XmlManagedMsg.PrimitiveType.XomValue, 2973779, isList:true, isMap:false));
+            fields.Add(new XmlManagedMsg.Fdef("operatorsOperationType", XmlManagedMsg.PrimitiveType.Int32, 9488690, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("creationTime", XmlManagedMsg.PrimitiveType.Int32, 8957516, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int32, 3355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("general", XmlManagedMsg.PrimitiveType.XomValue, 3737832, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("security", XmlManagedMsg.PrimitiveType.XomValue, 9598784, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("fileExceptions", XmlManagedMsg.PrimitiveType.XomValue, 12869792, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("plans", XmlManagedMsg.PrimitiveType.XomValue, 6085226, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("emailSettings", XmlManagedMsg.PrimitiveType.XomValue, 5771231, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tenantOperators", XmlManagedMsg.PrimitiveType.XomValue, 10633925, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("sites", XmlManagedMsg.PrimitiveType.XomValue, 8784396, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("contacts", XmlManagedMsg.PrimitiveType.XomValue, 2973779, true, false));
             return fields;
         }
         
@@ -1104,20 +1104,20 @@ namespace CVModelsMsg {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 6405530)) {
-                        return new XmlManagedMsg.Fdef("fullname", XmlManagedMsg.PrimitiveType.XomString, 6405530, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("fullname", XmlManagedMsg.PrimitiveType.XomString, 6405530, false, false);
                     }
                     if ((fieldId == 12733340)) {
-                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.XomString, 12733340, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.XomString, 12733340, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.XomString, 3355, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.XomString, 3355, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XomString, 3373707, isList:false, isMap:false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XomString, 3373707, false, false);
                     }
                     break;
             }
@@ -1130,10 +1130,10 @@ namespace CVModelsMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XomString, 3373707, isList:false, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.XomString, 3355, isList:false, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("fullname", XmlManagedMsg.PrimitiveType.XomString, 6405530, isList:false, isMap:false));
-            fields.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.XomString, 12733340, isList:false, isMap:false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.XomString, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.XomString, 3355, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("fullname", XmlManagedMsg.PrimitiveType.XomString, 6405530, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.XomString, 12733340, false, false));
             return fields;
         }
         

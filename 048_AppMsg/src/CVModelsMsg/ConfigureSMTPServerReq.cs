@@ -1,3 +1,4 @@
+using SMTPServerEncryptionAlgorithm = DraveMex.SMTPServerEncryptionAlgorithm;
 namespace CVModelsMsg
 {
     /// <summary>

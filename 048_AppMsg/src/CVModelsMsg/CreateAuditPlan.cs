@@ -1,3 +1,4 @@
+using ServerBackupPlanRPO = DraveMex.ServerBackupPlanRPO;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -3,7 +3,7 @@ namespace CVModelsMsg {
     using System;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using static XmlManagedMsg.Helpers;
+    
     
     
     /// <summary>

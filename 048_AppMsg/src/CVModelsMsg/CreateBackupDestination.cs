@@ -1,3 +1,7 @@
+using PlanFullBackupType = DraveMex.PlanFullBackupType;
+using PlanFullBackupTypeToCopy = DraveMex.PlanFullBackupTypeToCopy;
+using RetentionRuleTypes = DraveMex.RetentionRuleTypes;
+using StorageType = DraveMex.StorageType;
 #pragma warning disable 1591
 
 namespace CVModelsMsg

@@ -1,3 +1,4 @@
+using ServerBackupPlanRPO = DraveMex.ServerBackupPlanRPO;
 using System;
 using XmlManagedMsg;
 using System.Xml.Serialization;

@@ -259,20 +259,12 @@ namespace CVModelsMsg
                                 return null;
                             case AttributeEnum.CVENT_ATTR_MAP_KEY_TYPE:
                                 return null;
-                            case AttributeEnum.CVENT_ATTR_MAP_VALUE_TYPE:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_OBJECT_TYPE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_TEXT:
                                 return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ATTR_ARRAY:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case AttributeEnum.CVENT_ATTR_XML_ELEM_ARRAY:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ELEMENT:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_LOCALE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_PROTOMEMBER:
@@ -291,20 +283,12 @@ namespace CVModelsMsg
                                 return null;
                             case AttributeEnum.CVENT_ATTR_MAP_KEY_TYPE:
                                 return null;
-                            case AttributeEnum.CVENT_ATTR_MAP_VALUE_TYPE:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_OBJECT_TYPE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_TEXT:
                                 return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ATTR_ARRAY:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case AttributeEnum.CVENT_ATTR_XML_ELEM_ARRAY:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ELEMENT:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_LOCALE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_PROTOMEMBER:
@@ -323,20 +307,12 @@ namespace CVModelsMsg
                                 return null;
                             case AttributeEnum.CVENT_ATTR_MAP_KEY_TYPE:
                                 return null;
-                            case AttributeEnum.CVENT_ATTR_MAP_VALUE_TYPE:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_OBJECT_TYPE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_TEXT:
                                 return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ATTR_ARRAY:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case AttributeEnum.CVENT_ATTR_XML_ELEM_ARRAY:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ELEMENT:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_LOCALE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_PROTOMEMBER:
@@ -361,8 +337,6 @@ namespace CVModelsMsg
                                 return null;
                             case AttributeEnum.CVENT_ATTR_MAP_KEY_TYPE:
                                 return null;
-                            case AttributeEnum.CVENT_ATTR_MAP_VALUE_TYPE:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_OBJECT_TYPE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_PROTOCLASS:
@@ -373,10 +347,6 @@ namespace CVModelsMsg
                             // These grouped kinds share a single null result. That gives the same
                             // outcome as the separate cases in the request class.
                             case AttributeEnum.CVENT_ATTR_XML_ATTR_ARRAY:
-                            case AttributeEnum.CVENT_ATTR_XML_ATTRIBUTE:
-                            case AttributeEnum.CVENT_ATTR_XML_ELEM_ARRAY:
-                            case AttributeEnum.CVENT_ATTR_XML_ELEMENT:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_SERIALIZABLE:
                                 return new System.SerializableAttribute();
                             case AttributeEnum.CVENT_ATTR_XMLROOT:

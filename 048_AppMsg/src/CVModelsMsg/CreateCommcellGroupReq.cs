@@ -243,21 +243,21 @@ namespace CVModelsMsg
 					switch (fieldId) 
 					{
 						case (12423312):
-							return new Fdef("serviceCommcells", PrimitiveType.Message, 12423312, isList:true);
+							return new Fdef("serviceCommcells", PrimitiveType.Message, 12423312, true);
 					}
 					break;
 				case 6:
 					switch (fieldId) 
 					{
 						case (3507196):
-							return new Fdef("description", PrimitiveType.String, 3507196, isList:false);
+							return new Fdef("description", PrimitiveType.String, 3507196, false);
 					}
 					break;
 				case 7:
 					switch (fieldId) 
 					{
 						case (3373707):
-							return new Fdef("name", PrimitiveType.String, 3373707, isList:false);
+							return new Fdef("name", PrimitiveType.String, 3373707, false);
 					}
 					break;
 			}
@@ -270,9 +270,9 @@ namespace CVModelsMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = base.getAllFields();
-			fields.Add(new Fdef("name", PrimitiveType.String, 3373707, isList:false));
-			fields.Add(new Fdef("description", PrimitiveType.String, 3507196, isList:false));
-			fields.Add(new Fdef("serviceCommcells", PrimitiveType.Message, 12423312, isList:true));
+			fields.Add(new Fdef("name", PrimitiveType.String, 3373707, false));
+			fields.Add(new Fdef("description", PrimitiveType.String, 3507196, false));
+			fields.Add(new Fdef("serviceCommcells", PrimitiveType.Message, 12423312, true));
 			return fields;
 		}
 

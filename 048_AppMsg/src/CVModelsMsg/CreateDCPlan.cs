@@ -1,3 +1,4 @@
+using PlanTargetApp = DraveMex.PlanTargetApp;
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;

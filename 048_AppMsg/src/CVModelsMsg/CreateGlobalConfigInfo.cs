@@ -1,3 +1,4 @@
+using GlobalConfigCommcellInfo = DraveMex.GlobalConfigCommcellInfo;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using ErrorCode = FBRMsg.ErrorCode;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -504,12 +504,9 @@ namespace CVModelsMsg {
             switch(fieldId % 10){
             case 0:
                 if(fieldId == 13107640) {
-                    // When the list is null and ishandleCounter is false, the caller gets a fresh
-                    // empty list and false, so it never receives null for this collection. When
-                    // ishandleCounter is true, the null itself is handed back along with the
-                    // Specified flag.
-                    if(((this.scaleProfileTags == null) 
-                                && (ishandleCounter == false))) {
+                    // When the list is null, the caller gets a fresh empty list and false, so it
+                    // never receives null for this collection.
+                    if((this.scaleProfileTags == null)) {
                         // This empty list is a throwaway. Filling it does not attach it to this
                         // message, because scaleProfileTagsField stays null.
                         fieldValue = new System.Collections.Generic.List<resourceTag>();
@@ -566,8 +563,7 @@ namespace CVModelsMsg {
                 if(fieldId == 5061705) {
                     // Same null rule as scaleProfileTags: a new EtcdProtectionItem and false are
                     // returned, and the field itself stays null.
-                    if(((this.etcdProtection == null) 
-                                && (ishandleCounter == false))) {
+                    if(((this.etcdProtection == null))) {
                         fieldValue = new EtcdProtectionItem();
                         return false;
                     }
@@ -580,8 +576,7 @@ namespace CVModelsMsg {
                     // planEntity, workloadRegion and credentials all share the IdName type. Each
                     // null check returns its own new instance, so callers never share an object
                     // between fields.
-                    if(((this.planEntity == null) 
-                                && (ishandleCounter == false))) {
+                    if(((this.planEntity == null))) {
                         fieldValue = new IdName();
                         return false;
                     }
@@ -605,8 +600,7 @@ namespace CVModelsMsg {
                     return this.nameFieldSpecified;
                 }
                 if(fieldId == 3209547) {
-                    if(((this.workloadRegion == null) 
-                                && (ishandleCounter == false))) {
+                    if(((this.workloadRegion == null))) {
                         fieldValue = new IdName();
                         return false;
                     }
@@ -616,8 +610,7 @@ namespace CVModelsMsg {
                 break;
             case 8:
                 if(fieldId == 3744508) {
-                    if(((this.credentials == null) 
-                                && (ishandleCounter == false))) {
+                    if(((this.credentials == null))) {
                         fieldValue = new IdName();
                         return false;
                     }
@@ -632,9 +625,8 @@ namespace CVModelsMsg {
                 }
                 if(fieldId == 8727469) {
                     // Same null rule as the other object fields: a new empty list and false when
-                    // the list is null and ishandleCounter is false.
-                    if(((this.accessNodes == null) 
-                                && (ishandleCounter == false))) {
+                    // the list is null.
+                    if(((this.accessNodes == null))) {
                         fieldValue = new System.Collections.Generic.List<accessNodeModel>();
                         return false;
                     }

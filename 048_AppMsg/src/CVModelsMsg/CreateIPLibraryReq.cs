@@ -1,3 +1,6 @@
+using IPLibraryModel = DraveMex.IPLibraryModel;
+using IPLibraryType = DraveMex.IPLibraryType;
+using IPLibraryVendor = DraveMex.IPLibraryVendor;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

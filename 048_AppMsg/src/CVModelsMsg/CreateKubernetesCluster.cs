@@ -1,3 +1,4 @@
+using KubernetesCloudStorage = DraveMex.KubernetesCloudStorage;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

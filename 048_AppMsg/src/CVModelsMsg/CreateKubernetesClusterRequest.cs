@@ -1,3 +1,4 @@
+using KubernetesServiceTypes = DraveMex.KubernetesServiceTypes;
 #pragma warning disable
 namespace CVModelsMsg
 {

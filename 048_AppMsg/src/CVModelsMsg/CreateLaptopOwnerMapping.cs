@@ -47,7 +47,7 @@ namespace CVModelsMsg {
             return new XmlManagedMsg.Cdef("CreateLaptopOwnerMapping", "CVModelsMsg", 2017782737);
         }
         
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // 12398997 % 10 = 7, so the modulo prefilter passes and the equality check decides.
             // Other ids go to the base class.
             if ((((fieldId % 10) == 7) 
@@ -62,7 +62,7 @@ namespace CVModelsMsg {
                     return this.laptopOwnerMappingFieldSpecified;
                 }
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {

@@ -1,3 +1,5 @@
+using ObjectStoreBackupPlanRPO = DraveMex.ObjectStoreBackupPlanRPO;
+using ObjectStorePlanBackupDestination = DraveMex.ObjectStorePlanBackupDestination;
 using System;
 using XmlManagedMsg;
 using System.Xml.Serialization;

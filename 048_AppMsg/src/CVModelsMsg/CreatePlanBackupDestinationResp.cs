@@ -438,7 +438,7 @@ namespace CVModelsMsg
                 {
                     return new ProtoClass( 2023372151);
                 }
-                case AttributeEnum.XmlType:
+                case AttributeEnum.SerializableAttribute:
                 {
                     return new SerializableAttribute();
                 }

@@ -530,7 +530,7 @@ namespace CVModelsMsg
                 {
                     return new ProtoClass( 2022629452);
                 }
-                case AttributeEnum.XmlType:
+                case AttributeEnum.SerializableAttribute:
                 {
                     return new SerializableAttribute();
                 }

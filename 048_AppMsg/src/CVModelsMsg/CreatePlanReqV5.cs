@@ -1,3 +1,4 @@
+using PlanSubType = DraveMex.PlanSubType;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using StorageCopyCreate = DraveMex.StorageCopyCreate;
 namespace CVModelsMsg
 {
     using System;

@@ -1,3 +1,5 @@
+using ReplicationType = DraveMex.ReplicationType;
+using StorageCopyCreate = DraveMex.StorageCopyCreate;
 #pragma warning restore 108
 namespace CVModelsMsg {
 

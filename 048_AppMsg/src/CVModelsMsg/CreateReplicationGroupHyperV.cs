@@ -1,3 +1,4 @@
+using StorageCopyCreate = DraveMex.StorageCopyCreate;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using System.Xml.Serialization;

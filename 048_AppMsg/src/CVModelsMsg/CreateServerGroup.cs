@@ -1,3 +1,4 @@
+using ServerGroupType = DraveMex.ServerGroupType;
 using System;
 using XmlManagedMsg;
 

@@ -1,3 +1,5 @@
+using PlanTier = DraveMex.PlanTier;
+using ServerBackupPlanRPO = DraveMex.ServerBackupPlanRPO;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

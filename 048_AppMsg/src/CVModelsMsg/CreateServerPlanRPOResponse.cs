@@ -1,3 +1,4 @@
+using ServerBackupPlanRPO = DraveMex.ServerBackupPlanRPO;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -428,7 +428,7 @@ namespace CVModelsMsg
             {
                 case AttributeEnum.xmlRootElement:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_CreateSharepointClient"){Namespace = "", IsNullable = false};
-                case AttributeEnum.protoMessage:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(2014265720);
                 case AttributeEnum.protoContract:
                     return new ProtoContract();

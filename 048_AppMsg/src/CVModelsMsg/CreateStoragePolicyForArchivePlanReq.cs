@@ -4,9 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using DataContract=XmlManagedMsg.DataContractAttribute;
-using Member=XmlManagedMsg.DataMemberAttribute;
-using Ns=XmlManagedMsg.DataContractAttribute;
 namespace CVModelsMsg {
     /// <summary>
     /// Request to create a storage policy for an archive plan, with a name and a list of copies. It

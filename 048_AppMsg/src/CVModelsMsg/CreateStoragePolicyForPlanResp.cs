@@ -4,9 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using DataContract=XmlManagedMsg.DataContractAttribute;
-using Member=XmlManagedMsg.DataMemberAttribute;
-using Ns=XmlManagedMsg.DataContractAttribute;
 namespace CVModelsMsg {
     /// <summary>
     /// Response to creating a storage policy for a plan. Every field records whether it was

@@ -1,3 +1,5 @@
+using TCOAssessmentProperties = DraveMex.TCOAssessmentProperties;
+using TCOCredentialAuthType = DraveMex.TCOCredentialAuthType;
 namespace CVModelsMsg {
     using XmlManagedMsg;
     using System.Xml.Serialization;

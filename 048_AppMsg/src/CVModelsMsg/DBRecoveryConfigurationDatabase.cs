@@ -349,13 +349,8 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
                                 return new ProtoMember(15629241);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
-                            // The message ID must match the LocaleMsgAttribute on destinationName.
                             case XmlManagedMsg.AttributeEnum.locale:
                                 return new LocaleMsgAttribute(){messageId=39983823};
-                            case XmlManagedMsg.AttributeEnum.duplicateLocale:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.text:
                                 // The text must match the TextAttribute on destinationName.
                                 return new TextAttribute(){text="Name of the destination database"};
@@ -388,19 +383,11 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
@@ -416,13 +403,9 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
                                 return new ProtoMember(3355);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.locale:
                                 // The message ID must match the LocaleMsgAttribute on id.
                                 return new LocaleMsgAttribute(){messageId=39983821};
-                            case XmlManagedMsg.AttributeEnum.duplicateLocale:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.text:
                                 return new TextAttribute(){text="ID of the source database"};
                             case XmlManagedMsg.AttributeEnum.list:
@@ -452,19 +435,11 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
@@ -480,13 +455,9 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
                                 return new ProtoMember(12439878);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.locale:
                                 // The message ID must match the LocaleMsgAttribute on sourceName.
                                 return new LocaleMsgAttribute(){messageId=39983822};
-                            case XmlManagedMsg.AttributeEnum.duplicateLocale:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.text:
                                 return new TextAttribute(){text="Name of the source database"};
                             case XmlManagedMsg.AttributeEnum.list:
@@ -516,19 +487,11 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
@@ -544,11 +507,7 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
                                 return new ProtoMember(139009);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.locale:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.duplicateLocale:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.text:
                                 return null;
@@ -585,19 +544,11 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
@@ -620,11 +571,7 @@ namespace CVModelsMsg {
                     return null;
                 case XmlManagedMsg.AttributeEnum.protoMember:
                     return null;
-                case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.locale:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.duplicateLocale:
                     return null;
                 case XmlManagedMsg.AttributeEnum.text:
                     return null;
@@ -656,19 +603,11 @@ namespace CVModelsMsg {
                     return null;
                 case XmlManagedMsg.AttributeEnum.inputType:
                     return null;
-                case XmlManagedMsg.AttributeEnum.formElement:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.valType:
                     return null;
                 case XmlManagedMsg.AttributeEnum.model:
                     return null;
-                case XmlManagedMsg.AttributeEnum.listLabels:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.rows:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.constant:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.textf:
                     return null;
                 case XmlManagedMsg.AttributeEnum.gui:
                     return null;

@@ -242,11 +242,7 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
                                 return new ProtoMember(12993550);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.locale:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.duplicateLocale:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.text:
                                 return null;
@@ -281,19 +277,11 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
@@ -311,11 +299,7 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
                                 return new ProtoMember(9463835);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.locale:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.duplicateLocale:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.text:
                                 return null;
@@ -350,19 +334,11 @@ namespace CVModelsMsg {
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
                                 return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
@@ -384,11 +360,7 @@ namespace CVModelsMsg {
                     return null;
                 case XmlManagedMsg.AttributeEnum.protoMember:
                     return null;
-                case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.locale:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.duplicateLocale:
                     return null;
                 case XmlManagedMsg.AttributeEnum.text:
                     return null;
@@ -420,19 +392,11 @@ namespace CVModelsMsg {
                     return null;
                 case XmlManagedMsg.AttributeEnum.inputType:
                     return null;
-                case XmlManagedMsg.AttributeEnum.formElement:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.valType:
                     return null;
                 case XmlManagedMsg.AttributeEnum.model:
                     return null;
-                case XmlManagedMsg.AttributeEnum.listLabels:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.rows:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.constant:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.textf:
                     return null;
                 case XmlManagedMsg.AttributeEnum.gui:
                     return null;

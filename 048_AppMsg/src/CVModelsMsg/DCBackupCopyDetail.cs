@@ -1,5 +1,9 @@
+using PlanType = DraveMex.PlanType;
+using StoragePoolType = DraveMex.StoragePoolType;
+using StorageSubType = DraveMex.StorageSubType;
+using StorageType = DraveMex.StorageType;
 namespace CVModelsMsg{
-using System.Collections.Generic;  using System.Text; using System; using XmlManagedMsg;using ModeEnum = XmlManagedMsg.ModeEnum;using ModeFmt = XmlManagedMsg.ModeFmt;using DbType = XmlManagedMsg.DbType;using TypeId = XmlManagedMsg.TypeId;using PrimitiveType = XmlManagedMsg.PrimitiveType;using CvSerializableBase = XmlManagedMsg.CvSerializableBase;using Cdef = XmlManagedMsg.Cdef;using Fdef = XmlManagedMsg.Fdef;using CommonSerializableBase = XmlManagedMsg.CommonSerializableBase;using BASEException = XmlManagedMsg.BASEException;using XmlAttributeAttribute = System.Xml.Serialization.XmlAttributeAttribute;using XmlRootAttribute = System.Xml.Serialization.XmlRootAttribute;using ProtoContract = XmlManagedMsg.ProtoContract;using ProtoClass = XmlManagedMsg.ProtoClass;using ProtoMember = XmlManagedMsg.ProtoMember;using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute; using TextAttribute = XmlManagedMsg.TextAttribute;using LocaleMsgAttribute = XmlManagedMsg.LocaleMsgAttribute; using System.Linq.Expressions;
+using System.Collections.Generic;  using System.Text; using System; using XmlManagedMsg;using PrimitiveType = XmlManagedMsg.PrimitiveType;using Cdef = XmlManagedMsg.Cdef;using Fdef = XmlManagedMsg.Fdef;using XmlAttributeAttribute = System.Xml.Serialization.XmlAttributeAttribute;using XmlRootAttribute = System.Xml.Serialization.XmlRootAttribute;using DataMemberAttribute = System.Runtime.Serialization.DataMemberAttribute; using TextAttribute = XmlManagedMsg.TextAttribute;using LocaleMsgAttribute = XmlManagedMsg.LocaleMsgAttribute; using System.Linq.Expressions;
 /// <summary>
 /// Message describing the copy, storage pool, storage type and plan used for content indexing.
 /// Class id 2026143271 here must match getClassDef and the ProtoClass returned by

@@ -1,3 +1,5 @@
+using GetDCPlanCIPolicy = DraveMex.GetDCPlanCIPolicy;
+using PlanTargetApp = DraveMex.PlanTargetApp;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using ContentIndexingFrequencyPattern = DraveMex.ContentIndexingFrequencyPattern;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

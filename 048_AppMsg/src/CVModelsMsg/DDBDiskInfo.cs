@@ -1,3 +1,4 @@
+using DDBSubStoreInfo = DraveMex.DDBSubStoreInfo;
 namespace CVModelsMsg
 {
     using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using DatabaseEngine = DraveMex.DatabaseEngine;
 namespace CVModelsMsg
 {
     using System;

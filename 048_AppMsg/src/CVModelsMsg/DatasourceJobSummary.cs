@@ -1,3 +1,4 @@
+using DcubeJobState = DraveMex.DcubeJobState;
 namespace CVModelsMsg {
     using System;
     using System.Xml.Serialization;

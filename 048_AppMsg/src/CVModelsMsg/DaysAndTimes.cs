@@ -1,3 +1,4 @@
+using DayOfTheWeek = AppMsg.DayOfTheWeek;
 namespace CVModelsMsg {
     using System.Collections.Generic;
     using System.Xml.Serialization;

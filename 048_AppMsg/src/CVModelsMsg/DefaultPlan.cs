@@ -1,3 +1,4 @@
+using SubTypes = DraveMex.SubTypes;
 namespace CVModelsMsg {
     using System;
     using System.Xml.Serialization;

@@ -48,7 +48,7 @@ namespace CVModelsMsg {
             return new XmlManagedMsg.Cdef("DeleteLaptopOwnerMapping", "CVModelsMsg", 2026742464);
         }
         
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // The modulo test is a cheap prefilter: 12398997 % 10 = 7, so this id passes it and
             // the equality check decides. Every other id falls through to the base class.
             if ((((fieldId % 10) == 7) 
@@ -64,7 +64,7 @@ namespace CVModelsMsg {
                     return this.laptopOwnerMappingFieldSpecified;
                 }
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {

@@ -1,3 +1,4 @@
+using DeviceTypeEnum = DraveMex.DeviceTypeEnum;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

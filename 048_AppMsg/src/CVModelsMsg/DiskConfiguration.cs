@@ -1,3 +1,4 @@
+using SourceDiskType = DraveMex.SourceDiskType;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using System.Linq;

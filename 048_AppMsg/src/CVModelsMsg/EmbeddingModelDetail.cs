@@ -1,3 +1,4 @@
+using SemanticModelType = DraveMex.SemanticModelType;
 using System; // Attribute
 using System.Collections.Generic; // List
 using System.Xml.Serialization;
@@ -293,7 +294,7 @@ namespace CVModelsMsg {
             } // end case 462909
 
             case 2638339 : { // Type of Semantic Model used for Semantic Search 
-                CVModelsMsg.SemanticModelType tmpVal = this.modelType;
+                DraveMex.SemanticModelType tmpVal = this.modelType;
                 if (this.modelTypeFieldSpecified == false) {
                     fieldValue = tmpVal;
                     return false;
@@ -374,7 +375,7 @@ namespace CVModelsMsg {
             } // end case 462909
 
             case 2638339 : { // Type of Semantic Model used for Semantic Search 
-                CVModelsMsg.SemanticModelType tmpVal = (CVModelsMsg.SemanticModelType) fieldValue;
+                DraveMex.SemanticModelType tmpVal = (DraveMex.SemanticModelType) fieldValue;
                 this.modelType = tmpVal;
                 break;
             } // end case 2638339

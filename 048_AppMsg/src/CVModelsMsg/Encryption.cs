@@ -12,7 +12,7 @@ namespace CVModelsMsg
 	public class Encryption: CVModelsMsg.ProcessingInfoBase
 	{
 
-		private CVModelsMsg.EncryptionTypes cipherField;
+		private DraveMex.EncryptionTypes cipherField;
 		private bool cipherFieldSpecified;
 		/// <summary>
 		/// Allowed key lengths depend on the cipher, but nothing in this class checks keyLength
@@ -23,7 +23,7 @@ namespace CVModelsMsg
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=39978891L)]
 		[ProtoMember(15459851L)] 
-		public CVModelsMsg.EncryptionTypes cipher
+		public DraveMex.EncryptionTypes cipher
 		{
 			get
 			{
@@ -204,7 +204,7 @@ namespace CVModelsMsg
 				case 1:
 					if (fieldId == 15459851)
 					{
-						this.cipher = (CVModelsMsg.EncryptionTypes)fieldValue;
+						this.cipher = (DraveMex.EncryptionTypes)fieldValue;
 						return;
 					}
 					break;

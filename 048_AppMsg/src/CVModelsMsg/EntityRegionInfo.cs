@@ -13,12 +13,12 @@ namespace CVModelsMsg {
       /// The Specified flags start false and are set only by the property setters, so a freshly
       /// constructed message reports every field as unset.
       /// </summary>
-      private CVModelsMsg.EntityRegionTypes entityRegionTypeField;
+      private DraveMex.EntityRegionTypes entityRegionTypeField;
       private System.Boolean entityRegionTypeFieldSpecified;
 
       [XmlAttributeAttribute]
       [XmlManagedMsg.ProtoMember(14028945L)]
-      public CVModelsMsg.EntityRegionTypes entityRegionType {
+      public DraveMex.EntityRegionTypes entityRegionType {
          get {
             return this.entityRegionTypeField;
          }
@@ -101,7 +101,7 @@ namespace CVModelsMsg {
             }
             case 5: {
                if (fieldId == 14028945) {
-                  entityRegionType = (CVModelsMsg.EntityRegionTypes) fieldValue;
+                  entityRegionType = (DraveMex.EntityRegionTypes) fieldValue;
                   return;
                }
                break;

@@ -1,3 +1,4 @@
+using SolutionTypes = DraveMex.SolutionTypes;
 namespace CVModelsMsg
 {
     using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using ConditionDetails = DraveMex.ConditionDetails;
 namespace CVModelsMsg
 {
 	using System;

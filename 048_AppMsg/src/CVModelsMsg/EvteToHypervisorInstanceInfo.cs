@@ -313,21 +313,21 @@ namespace CVModelsMsg
             case 4:
                 if (12638374 == fieldId)
                 {
-                    return new Fdef("esxServers", PrimitiveType.PtMessage, 12638374u, isList: true, isMap: false);
+                    return new Fdef("esxServers", PrimitiveType.PtMessage, 12638374u,  true,  false);
                 }
                 if (4533694 == fieldId)
                 {
-                    return new Fdef("vCenterHostname", PrimitiveType.PtString, 4533694u, isList: false, isMap: false);
+                    return new Fdef("vCenterHostname", PrimitiveType.PtString, 4533694u,  false,  false);
                 }
                 if (1768694 == fieldId)
                 {
-                    return new Fdef("userName", PrimitiveType.PtString, 1768694u, isList: false, isMap: false);
+                    return new Fdef("userName", PrimitiveType.PtString, 1768694u,  false,  false);
                 }
                 break;
             case 8:
                 if (8776408 == fieldId)
                 {
-                    return new Fdef("esxServersToMount", PrimitiveType.PtString, 8776408u, isList: true, isMap: false);
+                    return new Fdef("esxServersToMount", PrimitiveType.PtString, 8776408u,  true,  false);
                 }
                 break;
             }
@@ -341,10 +341,10 @@ namespace CVModelsMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("vCenterHostname", PrimitiveType.PtString, 4533694u, isList: false, isMap: false));
-            allFields.Add(new Fdef("userName", PrimitiveType.PtString, 1768694u, isList: false, isMap: false));
-            allFields.Add(new Fdef("esxServers", PrimitiveType.PtMessage, 12638374u, isList: true, isMap: false));
-            allFields.Add(new Fdef("esxServersToMount", PrimitiveType.PtString, 8776408u, isList: true, isMap: false));
+            allFields.Add(new Fdef("vCenterHostname", PrimitiveType.PtString, 4533694u,  false,  false));
+            allFields.Add(new Fdef("userName", PrimitiveType.PtString, 1768694u,  false,  false));
+            allFields.Add(new Fdef("esxServers", PrimitiveType.PtMessage, 12638374u,  true,  false));
+            allFields.Add(new Fdef("esxServersToMount", PrimitiveType.PtString, 8776408u,  true,  false));
             return allFields;
         }
 

@@ -1,3 +1,4 @@
+using NameValue = DraveMex.NameValue;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -612,7 +613,7 @@ namespace CVModelsMsg
 					// GuidName field below.
 					if (vmCustomAttributes == null)
 					{
-						fieldValue = new System.Collections.Generic.List<CVModelsMsg.NameValue>();
+						fieldValue = new System.Collections.Generic.List<DraveMex.NameValue>();
 						return false;
 					}
 
@@ -649,7 +650,7 @@ namespace CVModelsMsg
 				{
 					if (vmTags == null)
 					{
-						fieldValue = new System.Collections.Generic.List<CVModelsMsg.NameValue>();
+						fieldValue = new System.Collections.Generic.List<DraveMex.NameValue>();
 						return false;
 					}
 
@@ -781,7 +782,7 @@ namespace CVModelsMsg
 				{
 					// After a null is assigned here, getFieldValue reports an empty list with
 					// false, even though the flag is now true.
-					vmCustomAttributes = (System.Collections.Generic.List<CVModelsMsg.NameValue>)fieldValue;
+					vmCustomAttributes = (System.Collections.Generic.List<DraveMex.NameValue>)fieldValue;
 					return;
 				}
 				break;
@@ -803,7 +804,7 @@ namespace CVModelsMsg
 			case 4:
 				if (fieldId == 8618864)
 				{
-					vmTags = (System.Collections.Generic.List<CVModelsMsg.NameValue>)fieldValue;
+					vmTags = (System.Collections.Generic.List<DraveMex.NameValue>)fieldValue;
 					return;
 				}
 				else if (fieldId == 15105854)

@@ -1,3 +1,4 @@
+using ExtendedRetentionType = DraveMex.ExtendedRetentionType;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,3 +1,5 @@
+using FailoverGroupOperationType = DraveMex.FailoverGroupOperationType;
+using FailoverGroupSource = DraveMex.FailoverGroupSource;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

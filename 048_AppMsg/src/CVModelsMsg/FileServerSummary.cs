@@ -1,3 +1,6 @@
+using FileServerStatus = DraveMex.FileServerStatus;
+using LastBackupJobInfoWithLastSuccessfulBackup = DraveMex.LastBackupJobInfoWithLastSuccessfulBackup;
+using SLADetailsWithReasonEntity = DraveMex.SLADetailsWithReasonEntity;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

@@ -1,3 +1,4 @@
+using EnabledProtocol = DraveMex.EnabledProtocol;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

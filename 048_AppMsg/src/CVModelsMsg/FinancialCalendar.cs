@@ -1,3 +1,5 @@
+using DayOfTheWeek = AppMsg.DayOfTheWeek;
+using MonthOfYear = DraveMex.MonthOfYear;
 namespace CVModelsMsg
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using FirewallTopologyTunnelProtocol = DraveMex.FirewallTopologyTunnelProtocol;
 namespace CVModelsMsg {
     using System;
     using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using FirewallFwGroupType = DraveMex.FirewallFwGroupType;
+using FirewallGroupMnemonic = DraveMex.FirewallGroupMnemonic;
 namespace CVModelsMsg {
     using System;
     using System.Collections.Generic;

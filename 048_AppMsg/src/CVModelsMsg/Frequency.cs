@@ -1,3 +1,4 @@
+using FrequencyType = DraveMex.FrequencyType;
 using XmlManagedMsg;
 using System;
 using System.Xml.Serialization;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Xml.Serialization;
-using static XmlManagedMsg.XmlManagedMsgHelper;
+
 using System.Xml;
 namespace CVModelsMsg {
     /// <summary>

@@ -1,3 +1,4 @@
+using GCPCloudConfigRecoveryType = DraveMex.GCPCloudConfigRecoveryType;
 namespace CVModelsMsg
 {
     using System;

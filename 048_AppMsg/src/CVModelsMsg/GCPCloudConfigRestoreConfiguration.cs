@@ -1,3 +1,6 @@
+using GCPCloudConfigRecoveryType = DraveMex.GCPCloudConfigRecoveryType;
+using GCPCloudConfigRecoveryVpcOptions = DraveMex.GCPCloudConfigRecoveryVpcOptions;
+using NameValue = DraveMex.NameValue;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

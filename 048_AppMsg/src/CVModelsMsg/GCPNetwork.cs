@@ -1,3 +1,4 @@
+using IPType = DraveMex.IPType;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,3 +1,6 @@
+using InfrastructureTypes = DraveMex.InfrastructureTypes;
+using OwnerAssignmentTypes = DraveMex.OwnerAssignmentTypes;
+using SupportedSolution = DraveMex.SupportedSolution;
 namespace CVModelsMsg {
     using System;
     using System.Xml.Serialization;

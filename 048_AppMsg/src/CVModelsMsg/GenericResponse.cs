@@ -28,7 +28,7 @@ namespace CVModelsMsg
         /// </summary>
         private bool errorMessageFieldSpecified;
 
-        private CVModelsMsg.ErrorCode errorCodeField;
+        private FBRMsg.ErrorCode errorCodeField;
 
         /// <summary>
         /// ErrorCode is a value type with no null state, so this flag is the only way to tell an
@@ -73,7 +73,7 @@ namespace CVModelsMsg
         [XmlAttribute]
         [LocaleMsg(messageId = 39983498)]
         [ProtoMember(10268693)]
-        public CVModelsMsg.ErrorCode errorCode
+        public FBRMsg.ErrorCode errorCode
         {
             get
             {
@@ -158,7 +158,7 @@ namespace CVModelsMsg
                 {
                     if (fieldId == 10268693) 
                     {
-                        this.errorCode = (CVModelsMsg.ErrorCode)fieldValue;
+                        this.errorCode = (FBRMsg.ErrorCode)fieldValue;
                         return;
                     }
                     else 

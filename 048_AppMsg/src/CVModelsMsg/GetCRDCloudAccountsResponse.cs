@@ -1,3 +1,4 @@
+using CRDCloudAccount = DraveMex.CRDCloudAccount;
 namespace CVModelsMsg
 {
     /// <remarks/>

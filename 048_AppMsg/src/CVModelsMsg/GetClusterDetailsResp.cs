@@ -1,3 +1,4 @@
+using KubernetesCloudStorage = DraveMex.KubernetesCloudStorage;
 namespace CVModelsMsg
 {
     using System;
@@ -509,7 +510,7 @@ namespace CVModelsMsg
 				case 6: 
 					if (fieldId == 2852486) { 
 						if (this.cloudStorage == null) {
-							fieldValue = new CVModelsMsg.KubernetesCloudStorage();
+							fieldValue = new DraveMex.KubernetesCloudStorage();
 							return false;
 						}
 						fieldValue = this.cloudStorage;

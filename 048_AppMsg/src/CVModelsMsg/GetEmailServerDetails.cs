@@ -1,3 +1,4 @@
+using SMTPServerEncryptionAlgorithm = DraveMex.SMTPServerEncryptionAlgorithm;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

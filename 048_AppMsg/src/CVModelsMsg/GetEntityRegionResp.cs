@@ -31,12 +31,12 @@ namespace CVModelsMsg {
          set { }
       }
 
-      private CVModelsMsg.EntityRegionTypes regionTypeField;
+      private DraveMex.EntityRegionTypes regionTypeField;
       private System.Boolean  regionTypeFieldSpecified ;
 
       [XmlAttributeAttribute]
       [XmlManagedMsg.ProtoMember(6000718L)]
-      public CVModelsMsg.EntityRegionTypes regionType  {
+      public DraveMex.EntityRegionTypes regionType  {
          get { return regionTypeField; }
          set { 
             regionTypeField = value;
@@ -48,12 +48,12 @@ namespace CVModelsMsg {
          set { }
       }
 
-      private CVModelsMsg.EntityTypes entityTypeField;
+      private DraveMex.EntityTypes entityTypeField;
       private System.Boolean  entityTypeFieldSpecified ;
 
       [XmlAttributeAttribute]
       [XmlManagedMsg.ProtoMember(10173885L)]
-      public CVModelsMsg.EntityTypes entityType  {
+      public DraveMex.EntityTypes entityType  {
          get { return entityTypeField; }
          set { 
             entityTypeField = value;
@@ -150,14 +150,14 @@ namespace CVModelsMsg {
             }
             case 5: {
                if (fieldId == 10173885) {
-                  entityType = (CVModelsMsg.EntityTypes) fieldValue;
+                  entityType = (DraveMex.EntityTypes) fieldValue;
                   return;
                }
                break;
             }
             case 8: {
                if (fieldId == 6000718) {
-                  regionType = (CVModelsMsg.EntityRegionTypes) fieldValue;
+                  regionType = (DraveMex.EntityRegionTypes) fieldValue;
                   return;
                }
                break;

@@ -1,3 +1,4 @@
+using JobDetailForStorage = DraveMex.JobDetailForStorage;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;

@@ -1,3 +1,5 @@
+using PlanFullBackupType = DraveMex.PlanFullBackupType;
+using StorageType = DraveMex.StorageType;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -26,7 +26,7 @@ namespace CVModelsMsg {
         
         private bool certificateFieldSpecified;
         
-        private System.Collections.Generic.List<CVModelsMsg.GetOffice365AzureAppFlags> flagsField;
+        private System.Collections.Generic.List<DraveMex.GetOffice365AzureAppFlags> flagsField;
         
         private bool flagsFieldSpecified;
         
@@ -129,7 +129,7 @@ namespace CVModelsMsg {
         [global::System.Xml.Serialization.XmlElementAttribute("flags", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.ListAttribute("CVModelsMsg.GetOffice365AzureAppFlags")]
         [global::XmlManagedMsg.ProtoMember((long)13627015)]
-        public System.Collections.Generic.List<CVModelsMsg.GetOffice365AzureAppFlags> flags {
+        public System.Collections.Generic.List<DraveMex.GetOffice365AzureAppFlags> flags {
             get {
                 return this.flagsField;
             }
@@ -319,7 +319,7 @@ namespace CVModelsMsg {
                         // A null list yields a fresh empty list and false, so callers never
                         // receive null for flags even when flags was explicitly set to null.
                         if ((this.flags == null)) {
-                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.GetOffice365AzureAppFlags>();
+                            fieldValue = new System.Collections.Generic.List<DraveMex.GetOffice365AzureAppFlags>();
                             return false;
                         }
                         fieldValue = this.flags;
@@ -386,7 +386,7 @@ namespace CVModelsMsg {
                 case 5:
                     if ((fieldId == 13627015)) {
                         // The cast keeps the caller's list instance rather than copying it.
-                        this.flags = ((System.Collections.Generic.List<CVModelsMsg.GetOffice365AzureAppFlags>)(fieldValue));
+                        this.flags = ((System.Collections.Generic.List<DraveMex.GetOffice365AzureAppFlags>)(fieldValue));
                         return;
                     }
                     break;
@@ -430,7 +430,7 @@ namespace CVModelsMsg {
             switch ((fieldId % 10)) {
                 case 5:
                     if ((fieldId == 13627015)) {
-                        return CVModelsMsg.GetOffice365AzureAppFlags.CREDENTIAL_APP;
+                        return DraveMex.GetOffice365AzureAppFlags.CREDENTIAL_APP;
                     }
                     break;
             }

@@ -1,3 +1,6 @@
+using RunbookAssociation = DraveMex.RunbookAssociation;
+using RunbookRecoveryMethod = DraveMex.RunbookRecoveryMethod;
+using RunbookType = DraveMex.RunbookType;
 using System;
 
 namespace CVModelsMsg {
@@ -198,19 +201,19 @@ namespace CVModelsMsg {
                 if ((fieldId == 5022030)) {
                     // Going through the property sets the flag; an object of the wrong type throws
                     // InvalidCastException here.
-                    this.runbookType = ((CVModelsMsg.RunbookType)(fieldValue));
+                    this.runbookType = ((DraveMex.RunbookType)(fieldValue));
                     return;
                 }
                 break;
             case 1:
                 if ((fieldId == 11668461)) {
-                    this.runbookAssociation = ((CVModelsMsg.RunbookAssociation)(fieldValue));
+                    this.runbookAssociation = ((DraveMex.RunbookAssociation)(fieldValue));
                     return;
                 }
                 break;
             case 4:
                 if ((fieldId == 7239894)) {
-                    this.recoveryMethod = ((CVModelsMsg.RunbookRecoveryMethod)(fieldValue));
+                    this.recoveryMethod = ((DraveMex.RunbookRecoveryMethod)(fieldValue));
                     return;
                 }
                 break;

@@ -1,3 +1,4 @@
+using HardwareDirectMediaAccess = DraveMex.HardwareDirectMediaAccess;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,3 +1,4 @@
+using GlobalSettingsItem = DraveMex.GlobalSettingsItem;
 namespace CVModelsMsg {
     
     

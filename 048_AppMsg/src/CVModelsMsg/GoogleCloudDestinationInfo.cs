@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using EnumAttributes = System.Collections.Generic.List<XmlManagedMsg.EnumAttribute>;
+
 using FieldDefs = System.Collections.Generic.List<XmlManagedMsg.Fdef>;
 
 namespace CVModelsMsg

@@ -1,3 +1,5 @@
+using RegionType = DraveMex.RegionType;
+using RetireClientPhase = AppMsg.RetireClientPhase;
 namespace CVModelsMsg {
     using System;
     using System.Xml;

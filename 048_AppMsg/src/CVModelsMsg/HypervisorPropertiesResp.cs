@@ -1,3 +1,4 @@
+using SLAStatus = DraveMex.SLAStatus;
 namespace CVModelsMsg
 {
     /// <summary>

@@ -1,3 +1,4 @@
+using SemanticModelType = DraveMex.SemanticModelType;
 using System; // Attribute
 using System.Collections.Generic; // List
 using System.Xml.Serialization;
@@ -130,7 +131,7 @@ namespace CVModelsMsg {
             } // end case 13120441
 
             case 2638339 : { // Type of Semantic Model used for Semantic Search 
-                CVModelsMsg.SemanticModelType tmpVal = this.modelType;
+                DraveMex.SemanticModelType tmpVal = this.modelType;
                 if (this.modelTypeFieldSpecified == false) {
                     fieldValue = tmpVal;
                     return false;
@@ -175,7 +176,7 @@ namespace CVModelsMsg {
             } // end case 13120441
 
             case 2638339 : { // Type of Semantic Model used for Semantic Search 
-                CVModelsMsg.SemanticModelType tmpVal = (CVModelsMsg.SemanticModelType) fieldValue;
+                DraveMex.SemanticModelType tmpVal = (DraveMex.SemanticModelType) fieldValue;
                 this.modelType = tmpVal;
                 break;
             } // end case 2638339

@@ -108,11 +108,11 @@ namespace CVModelsMsg {
 		/// This is an enum, so an unset field reads as the enum's default member. isOSTypeSet shows
 		/// whether a caller actually chose one.
 		/// </summary>
-		private CVModelsMsg.MediaAgentInstallOSType OSTypeField;
+		private DraveMex.MediaAgentInstallOSType OSTypeField;
 		private bool OSTypeFieldSpecified;
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[ProtoMember(8944446L)]
-		public CVModelsMsg.MediaAgentInstallOSType OSType {
+		public DraveMex.MediaAgentInstallOSType OSType {
 			get {
 				return this.OSTypeField;
 			}
@@ -361,7 +361,7 @@ namespace CVModelsMsg {
 				}
 				case 6: {
 					if ((fieldId == 8944446)) {
-						this.OSType = ((CVModelsMsg.MediaAgentInstallOSType)(fieldValue));
+						this.OSType = ((DraveMex.MediaAgentInstallOSType)(fieldValue));
 						return;
 					}
 					if ((fieldId == 2722006)) {

@@ -8,7 +8,7 @@ namespace CVModelsMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(2028591459L)]
 	[System.Xml.Serialization.XmlRoot("CVModels_InstanceListResp", Namespace = "", IsNullable = false)]
-	public class InstanceListResp : CVDotNetXMLBase.ProcessingInfoBase
+	public class InstanceListResp : ProcessingInfoBase
 	{
 		private System.Collections.Generic.List<CVModelsMsg.InstanceSummary> instancesField;
 

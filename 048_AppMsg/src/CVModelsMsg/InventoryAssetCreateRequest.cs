@@ -1,3 +1,5 @@
+using InventoryAssetType = DraveMex.InventoryAssetType;
+using ObjectStorageAssetType = DraveMex.ObjectStorageAssetType;
 #pragma warning disable
 
 namespace CVModelsMsg

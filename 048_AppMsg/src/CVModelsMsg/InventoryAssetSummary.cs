@@ -1,3 +1,5 @@
+using DcubeJobState = DraveMex.DcubeJobState;
+using InventoryAssetType = DraveMex.InventoryAssetType;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using DataSourceType = DraveMex.DataSourceType;
 namespace CVModelsMsg
 {
     using XmlManagedMsg;

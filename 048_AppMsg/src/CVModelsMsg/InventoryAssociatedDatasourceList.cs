@@ -259,7 +259,7 @@ namespace CVModelsMsg
                 var retAttr = new ProtoContract();
                 return retAttr;
               }
-            case AttributeEnum.Proto_class:
+            case AttributeEnum.ProtoClass:
               {
                 var retAttr = new ProtoClass(2029499013);
                 return retAttr;

@@ -1,3 +1,4 @@
+using JobOperationType = DraveMex.JobOperationType;
 namespace CVModelsMsg
 {
     using XmlManagedMsg;

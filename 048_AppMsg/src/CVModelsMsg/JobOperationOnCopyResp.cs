@@ -1,3 +1,4 @@
+using JobDetailForStorage = DraveMex.JobDetailForStorage;
 namespace CVModelsMsg
 {
 	using System.Xml.Serialization;

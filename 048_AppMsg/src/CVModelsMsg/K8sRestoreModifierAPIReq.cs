@@ -1,3 +1,4 @@
+using K8SResourceKind = DraveMex.K8SResourceKind;
 namespace CVModelsMsg
 
 {
@@ -57,7 +58,7 @@ public class K8sRestoreModifierAPIReq : ProcessingInfoBase {
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=39978857L)]
     [XmlManagedMsg.ProtoMember(1227970L)]
-    public CVModelsMsg.K8SResourceKind resourceKind {
+    public DraveMex.K8SResourceKind resourceKind {
         get {
             return this.resourceKindField;
         }
@@ -112,7 +113,7 @@ public class K8sRestoreModifierAPIReq : ProcessingInfoBase {
                 if (fieldId == 1227970L) {
                     // Unboxing needs a boxed K8SResourceKind or a boxed value of its exact
                     // underlying type. Null or another type throws.
-                    this.resourceKind = ((CVModelsMsg.K8SResourceKind)(fieldValue));
+                    this.resourceKind = ((DraveMex.K8SResourceKind)(fieldValue));
                     return;
                 }
                 break;

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml;
 using XmlManagedMsg;
-using static CVXmlUtils.CVXmlUtils;
+
 
 namespace CVModelsMsg
 {

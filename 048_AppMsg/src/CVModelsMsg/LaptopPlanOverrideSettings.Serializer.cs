@@ -1,3 +1,4 @@
+using PlanOverrideOptions = DraveMex.PlanOverrideOptions;
 namespace CVModelsMsg
 {
     /// <summary>

@@ -1,3 +1,5 @@
+using LicenseType = DraveMex.LicenseType;
+using LicenseUsageType = DraveMex.LicenseUsageType;
 namespace CVModelsMsg
 {
     using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 namespace CVModelsMsg {
     using System;
     using XmlManagedMsg;

@@ -1,3 +1,5 @@
+using MediaAgentStatus = DraveMex.MediaAgentStatus;
+using ScaleoutNodeType = DraveMex.ScaleoutNodeType;
 namespace CVModelsMsg {
     using System;
     using XmlManagedMsg;

@@ -21,7 +21,7 @@ namespace CVModelsMsg
 		private IdName containerField;
 		private bool containerFieldSpecified;
 
-		private CVModelsMsg.SpareGroupTypes spareGroupTypeField;
+		private DraveMex.SpareGroupTypes spareGroupTypeField;
 		private bool spareGroupTypeFieldSpecified;
 
 		private int libraryIdField;
@@ -116,7 +116,7 @@ namespace CVModelsMsg
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 39983933)]
 		[XmlManagedMsg.ProtoMember(2298178)]
-		public CVModelsMsg.SpareGroupTypes spareGroupType
+		public DraveMex.SpareGroupTypes spareGroupType
 		{
 			get { return this.spareGroupTypeField; }
 			set { this.spareGroupTypeField = value; spareGroupTypeFieldSpecified = true; }
@@ -634,7 +634,7 @@ namespace CVModelsMsg
 						// Like the other value-type cases, this unboxes, so fieldValue must not be
 						// null.
 						case 2298178:
-							this.spareGroupType = (CVModelsMsg.SpareGroupTypes)fieldValue;
+							this.spareGroupType = (DraveMex.SpareGroupTypes)fieldValue;
 							return;
 						case 3747158:
 							this.lastWriteTime = ((long)(fieldValue));

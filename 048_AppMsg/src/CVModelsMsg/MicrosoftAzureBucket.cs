@@ -310,27 +310,27 @@ public override object getMapValueInstance(int fieldId) { switch (fieldId%10) { 
 public override int getNameToFieldId(string fieldName){switch (fieldName) { case "container": return 8473729; case "password": return 9026203; case "mediaAgent": return 15937921; case "storageClass": return 15715261; case "serviceHost": return 642557; case "port": return 3446913; case "accountName": return 10328664; case "credentials": return 3744508; case "cloudType": return 10075919; case "proxyAddress": return 12218790; case "username": return 2722006; case "authentication": return 11002488; default: break;} return base.getNameToFieldId(fieldName);}
 /// <summary>
 /// Describes one field by id with the same last-digit dispatch as getFieldValue. Complex fields
-/// report Pdef.COMPLEX and port reports Pdef.INT.
+/// report XmlManagedMsg.PrimitiveType.COMPLEX and port reports XmlManagedMsg.PrimitiveType.INT.
 /// </summary>
-public override Fdef getFieldDef(int fieldId){ switch (fieldId%10) { case 0: if (fieldId == 12218790) { return new Fdef("proxyAddress", Pdef.STRING, 12218790, false, false); } else {break;} case 1: if (fieldId == 15937921) { return new Fdef("mediaAgent", Pdef.COMPLEX, 15937921, false, false); } else if (fieldId == 15715261) { return new Fdef("storageClass", Pdef.STRING, 15715261, false, false); } else {break;} case 3: if (fieldId == 9026203) { return new Fdef("password", Pdef.STRING, 9026203, false, false); } else if (fieldId == 3446913) { return new Fdef("port", Pdef.INT, 3446913, false, false); } else {break;} case 4: if (fieldId == 10328664) { return new Fdef("accountName", Pdef.STRING, 10328664, false, false); } else {break;} case 6: if (fieldId == 2722006) { return new Fdef("username", Pdef.STRING, 2722006, false, false); } else {break;} case 7: if (fieldId == 642557) { return new Fdef("serviceHost", Pdef.STRING, 642557, false, false); } else {break;} case 8: if (fieldId == 3744508) { return new Fdef("credentials", Pdef.COMPLEX, 3744508, false, false); } else if (fieldId == 11002488) { return new Fdef("authentication", Pdef.STRING, 11002488, false, false); } else {break;} case 9: if (fieldId == 8473729) { return new Fdef("container", Pdef.STRING, 8473729, false, false); } else if (fieldId == 10075919) { return new Fdef("cloudType", Pdef.STRING, 10075919, false, false); } else {break;} default: break;} return base.getFieldDef(fieldId);}
+public override Fdef getFieldDef(int fieldId){ switch (fieldId%10) { case 0: if (fieldId == 12218790) { return new Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.STRING, 12218790, false, false); } else {break;} case 1: if (fieldId == 15937921) { return new Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.COMPLEX, 15937921, false, false); } else if (fieldId == 15715261) { return new Fdef("storageClass", XmlManagedMsg.PrimitiveType.STRING, 15715261, false, false); } else {break;} case 3: if (fieldId == 9026203) { return new Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false); } else if (fieldId == 3446913) { return new Fdef("port", XmlManagedMsg.PrimitiveType.INT, 3446913, false, false); } else {break;} case 4: if (fieldId == 10328664) { return new Fdef("accountName", XmlManagedMsg.PrimitiveType.STRING, 10328664, false, false); } else {break;} case 6: if (fieldId == 2722006) { return new Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006, false, false); } else {break;} case 7: if (fieldId == 642557) { return new Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING, 642557, false, false); } else {break;} case 8: if (fieldId == 3744508) { return new Fdef("credentials", XmlManagedMsg.PrimitiveType.COMPLEX, 3744508, false, false); } else if (fieldId == 11002488) { return new Fdef("authentication", XmlManagedMsg.PrimitiveType.STRING, 11002488, false, false); } else {break;} case 9: if (fieldId == 8473729) { return new Fdef("container", XmlManagedMsg.PrimitiveType.STRING, 8473729, false, false); } else if (fieldId == 10075919) { return new Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING, 10075919, false, false); } else {break;} default: break;} return base.getFieldDef(fieldId);}
 /// <summary>
 /// Starts from the base class list, so inherited fields come first, and then appends this class's
 /// fields. The simple fields are listed before the two complex ones, which differs from declaration
 /// order.
 /// </summary>
 public override global::System.Collections.Generic.List<Fdef> getAllFields(){ global::System.Collections.Generic.List<Fdef> fs = base.getAllFields();
-fs.Add(new Fdef("container", Pdef.STRING, 8473729, false, false)); 
-fs.Add(new Fdef("password", Pdef.STRING, 9026203, false, false)); 
-fs.Add(new Fdef("storageClass", Pdef.STRING, 15715261, false, false)); 
-fs.Add(new Fdef("serviceHost", Pdef.STRING, 642557, false, false)); 
-fs.Add(new Fdef("port", Pdef.INT, 3446913, false, false)); 
-fs.Add(new Fdef("accountName", Pdef.STRING, 10328664, false, false)); 
-fs.Add(new Fdef("cloudType", Pdef.STRING, 10075919, false, false)); 
-fs.Add(new Fdef("proxyAddress", Pdef.STRING, 12218790, false, false)); 
-fs.Add(new Fdef("username", Pdef.STRING, 2722006, false, false)); 
-fs.Add(new Fdef("authentication", Pdef.STRING, 11002488, false, false)); 
-fs.Add(new Fdef("mediaAgent", Pdef.COMPLEX, 15937921, false, false)); 
-fs.Add(new Fdef("credentials", Pdef.COMPLEX, 3744508, false, false)); 
+fs.Add(new Fdef("container", XmlManagedMsg.PrimitiveType.STRING, 8473729, false, false)); 
+fs.Add(new Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false)); 
+fs.Add(new Fdef("storageClass", XmlManagedMsg.PrimitiveType.STRING, 15715261, false, false)); 
+fs.Add(new Fdef("serviceHost", XmlManagedMsg.PrimitiveType.STRING, 642557, false, false)); 
+fs.Add(new Fdef("port", XmlManagedMsg.PrimitiveType.INT, 3446913, false, false)); 
+fs.Add(new Fdef("accountName", XmlManagedMsg.PrimitiveType.STRING, 10328664, false, false)); 
+fs.Add(new Fdef("cloudType", XmlManagedMsg.PrimitiveType.STRING, 10075919, false, false)); 
+fs.Add(new Fdef("proxyAddress", XmlManagedMsg.PrimitiveType.STRING, 12218790, false, false)); 
+fs.Add(new Fdef("username", XmlManagedMsg.PrimitiveType.STRING, 2722006, false, false)); 
+fs.Add(new Fdef("authentication", XmlManagedMsg.PrimitiveType.STRING, 11002488, false, false)); 
+fs.Add(new Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.COMPLEX, 15937921, false, false)); 
+fs.Add(new Fdef("credentials", XmlManagedMsg.PrimitiveType.COMPLEX, 3744508, false, false)); 
 return fs;}
 /// <summary>
 /// Returns the attribute of the requested kind for one field, mirroring the attributes on the

@@ -515,44 +515,44 @@ namespace CVModelsMsg
                 case 12993550: // Element: destination
                     // Child messages are typed as PrimitiveType.Enum. None of this class's fields
                     // is repeated.
-                    return new XmlManagedMsg.Fdef(name:"destination",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)12993550,repeated: false,packed: false);
+                    return new XmlManagedMsg.Fdef("destination", XmlManagedMsg.PrimitiveType.Enum, (UInt32)12993550, false, false);
                 }
                 break;
             case 1:
                 switch (fieldId)
                 {
                 case 12690961: // Element: migrationSettings
-                    return new XmlManagedMsg.Fdef(name:"migrationSettings",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)12690961,repeated: false,packed: false);
+                    return new XmlManagedMsg.Fdef("migrationSettings", XmlManagedMsg.PrimitiveType.Enum, (UInt32)12690961, false, false);
                 case 13436331: // Element: migrationPairs
-                    return new XmlManagedMsg.Fdef(name:"migrationPairs",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)13436331,repeated: false,packed: false);
+                    return new XmlManagedMsg.Fdef("migrationPairs", XmlManagedMsg.PrimitiveType.Enum, (UInt32)13436331, false, false);
                 }
                 break;
             case 2:
                 switch (fieldId)
                 {
                 case 7173272: // Element: startAnalysisNow
-                    return new XmlManagedMsg.Fdef(name:"startAnalysisNow",type: XmlManagedMsg.PrimitiveType.BOOL,id: (UInt32)7173272,repeated: false,packed: false);
+                    return new XmlManagedMsg.Fdef("startAnalysisNow", XmlManagedMsg.PrimitiveType.BOOL, (UInt32)7173272, false, false);
                 }
                 break;
             case 3:
                 switch (fieldId)
                 {
                 case 11896633: // Element: kickOffMigrationImmediately
-                    return new XmlManagedMsg.Fdef(name:"kickOffMigrationImmediately",type: XmlManagedMsg.PrimitiveType.BOOL,id: (UInt32)11896633,repeated: false,packed: false);
+                    return new XmlManagedMsg.Fdef("kickOffMigrationImmediately", XmlManagedMsg.PrimitiveType.BOOL, (UInt32)11896633, false, false);
                 }
                 break;
             case 5:
                 switch (fieldId)
                 {
                 case 9463835: // Element: source
-                    return new XmlManagedMsg.Fdef(name:"source",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)9463835,repeated: false,packed: false);
+                    return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.Enum, (UInt32)9463835, false, false);
                 }
                 break;
             case 7:
                 switch (fieldId)
                 {
                 case 3443497: // Element: plan
-                    return new XmlManagedMsg.Fdef(name:"plan",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)3443497,repeated: false,packed: false);
+                    return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Enum, (UInt32)3443497, false, false);
                 }
                 break;
             }
@@ -564,13 +564,13 @@ namespace CVModelsMsg
             // The base class fields come first. The appended order groups the two bool fields
             // ahead of the message fields and does not follow declaration order.
             List<XmlManagedMsg.Fdef> fieldDefList = base.getAllFields();
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"startAnalysisNow",type: XmlManagedMsg.PrimitiveType.BOOL,id: (UInt32)7173272,repeated: false,packed: false)); // Element: startAnalysisNow
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"kickOffMigrationImmediately",type: XmlManagedMsg.PrimitiveType.BOOL,id: (UInt32)11896633,repeated: false,packed: false)); // Element: kickOffMigrationImmediately
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"migrationSettings",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)12690961,repeated: false,packed: false)); // Element: migrationSettings
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"migrationPairs",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)13436331,repeated: false,packed: false)); // Element: migrationPairs
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"destination",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)12993550,repeated: false,packed: false)); // Element: destination
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"source",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)9463835,repeated: false,packed: false)); // Element: source
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"plan",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)3443497,repeated: false,packed: false)); // Element: plan
+            fieldDefList.Add(new XmlManagedMsg.Fdef("startAnalysisNow", XmlManagedMsg.PrimitiveType.BOOL, (UInt32)7173272, false, false)); // Element: startAnalysisNow
+            fieldDefList.Add(new XmlManagedMsg.Fdef("kickOffMigrationImmediately", XmlManagedMsg.PrimitiveType.BOOL, (UInt32)11896633, false, false)); // Element: kickOffMigrationImmediately
+            fieldDefList.Add(new XmlManagedMsg.Fdef("migrationSettings", XmlManagedMsg.PrimitiveType.Enum, (UInt32)12690961, false, false)); // Element: migrationSettings
+            fieldDefList.Add(new XmlManagedMsg.Fdef("migrationPairs", XmlManagedMsg.PrimitiveType.Enum, (UInt32)13436331, false, false)); // Element: migrationPairs
+            fieldDefList.Add(new XmlManagedMsg.Fdef("destination", XmlManagedMsg.PrimitiveType.Enum, (UInt32)12993550, false, false)); // Element: destination
+            fieldDefList.Add(new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.Enum, (UInt32)9463835, false, false)); // Element: source
+            fieldDefList.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.Enum, (UInt32)3443497, false, false)); // Element: plan
             return fieldDefList;
         }
 

@@ -1,3 +1,5 @@
+using MigrationMonitor = DraveMex.MigrationMonitor;
+using ReplicationStatus = DraveMex.ReplicationStatus;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -341,23 +341,23 @@ namespace CVModelsMsg
                 case 15435142: // Element: accessNode
                     // Message-typed fields are described with PrimitiveType.Enum. repeated is true
                     // only for accessNode, because it is the one list field.
-                    return new XmlManagedMsg.Fdef(name:"accessNode",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)15435142,repeated: true,packed: false);
+                    return new XmlManagedMsg.Fdef("accessNode", XmlManagedMsg.PrimitiveType.Enum, (UInt32)15435142, true, false);
                 }
                 break;
             case 8:
                 switch (fieldId)
                 {
                 case 13283418: // Element: NASType
-                    return new XmlManagedMsg.Fdef(name:"NASType",type: XmlManagedMsg.PrimitiveType.STRING,id: (UInt32)13283418,repeated: false,packed: false);
+                    return new XmlManagedMsg.Fdef("NASType", XmlManagedMsg.PrimitiveType.STRING, (UInt32)13283418, false, false);
                 case 12439878: // Element: sourceName
-                    return new XmlManagedMsg.Fdef(name:"sourceName",type: XmlManagedMsg.PrimitiveType.STRING,id: (UInt32)12439878,repeated: false,packed: false);
+                    return new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.STRING, (UInt32)12439878, false, false);
                 }
                 break;
             case 9:
                 switch (fieldId)
                 {
                 case 16634849: // Element: sourceCredentials
-                    return new XmlManagedMsg.Fdef(name:"sourceCredentials",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)16634849,repeated: false,packed: false);
+                    return new XmlManagedMsg.Fdef("sourceCredentials", XmlManagedMsg.PrimitiveType.Enum, (UInt32)16634849, false, false);
                 }
                 break;
             }
@@ -368,10 +368,10 @@ namespace CVModelsMsg
         {
             // The base class fields come first, then this class's four fields are appended.
             List<XmlManagedMsg.Fdef> fieldDefList = base.getAllFields();
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"NASType",type: XmlManagedMsg.PrimitiveType.STRING,id: (UInt32)13283418,repeated: false,packed: false)); // Element: NASType
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"sourceName",type: XmlManagedMsg.PrimitiveType.STRING,id: (UInt32)12439878,repeated: false,packed: false)); // Element: sourceName
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"sourceCredentials",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)16634849,repeated: false,packed: false)); // Element: sourceCredentials
-            fieldDefList.Add(new XmlManagedMsg.Fdef(name:"accessNode",type: XmlManagedMsg.PrimitiveType.Enum,id: (UInt32)15435142,repeated: true,packed: false)); // Element: accessNode
+            fieldDefList.Add(new XmlManagedMsg.Fdef("NASType", XmlManagedMsg.PrimitiveType.STRING, (UInt32)13283418, false, false)); // Element: NASType
+            fieldDefList.Add(new XmlManagedMsg.Fdef("sourceName", XmlManagedMsg.PrimitiveType.STRING, (UInt32)12439878, false, false)); // Element: sourceName
+            fieldDefList.Add(new XmlManagedMsg.Fdef("sourceCredentials", XmlManagedMsg.PrimitiveType.Enum, (UInt32)16634849, false, false)); // Element: sourceCredentials
+            fieldDefList.Add(new XmlManagedMsg.Fdef("accessNode", XmlManagedMsg.PrimitiveType.Enum, (UInt32)15435142, true, false)); // Element: accessNode
             return fieldDefList;
         }
         /* Attribute ProtoBase.getFieldAttribute(int,AttributeEnum) */

@@ -1,3 +1,6 @@
+using DcubeJobState = DraveMex.DcubeJobState;
+using InventoryAssetType = DraveMex.InventoryAssetType;
+using NameValue = DraveMex.NameValue;
 namespace CVModelsMsg
 {
     using System;
@@ -416,7 +419,7 @@ namespace CVModelsMsg
 
         [XmlAttribute]
         [ProtoMember(3575610L)]     
-        public CVModelsMsg.InventoryAssetType type
+        public DraveMex.InventoryAssetType type
         {
             get
             {
@@ -446,7 +449,7 @@ namespace CVModelsMsg
         [XmlElement("properties", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ListAttribute("CVModelsMsg.NameValue")]
         [ProtoMember(13471027L)]     
-        public System.Collections.Generic.List<global::CVModelsMsg.NameValue> properties
+        public System.Collections.Generic.List<global::DraveMex.NameValue> properties
         {
             get
             {
@@ -475,7 +478,7 @@ namespace CVModelsMsg
 
         [XmlAttribute]
         [ProtoMember(13488114L)]     
-        public CVModelsMsg.DcubeJobState status
+        public DraveMex.DcubeJobState status
         {
             get
             {
@@ -574,7 +577,7 @@ namespace CVModelsMsg
                     if (this.properties == null)
                     {
                         // Create the list that will get the objects.
-                        fieldValue = new System.Collections.Generic.List<CVModelsMsg.NameValue>();
+                        fieldValue = new System.Collections.Generic.List<DraveMex.NameValue>();
                         return false;
                     }
                     fieldValue = this.properties;
@@ -599,7 +602,7 @@ namespace CVModelsMsg
                     // Unboxing needs the exact type: an enum field needs its enum type, and an int
                     // field needs a boxed int. A boxed long, for example, throws
                     // InvalidCastException.
-                    type = (CVModelsMsg.InventoryAssetType)fieldValue;
+                    type = (DraveMex.InventoryAssetType)fieldValue;
                     return;
             }
             break;
@@ -625,7 +628,7 @@ namespace CVModelsMsg
             switch (fieldId)
             {
                 case 13488114:
-                    status = (CVModelsMsg.DcubeJobState)fieldValue;
+                    status = (DraveMex.DcubeJobState)fieldValue;
                     return;
             }
             break;
@@ -646,7 +649,7 @@ namespace CVModelsMsg
                 case 13471027:
                     // Null is accepted and marks properties as set. Later, getFieldValue will
                     // return a new empty list, but with false.
-                    properties = (System.Collections.Generic.List<CVModelsMsg.NameValue>)fieldValue;
+                    properties = (System.Collections.Generic.List<DraveMex.NameValue>)fieldValue;
                     return;
             }
             break;
@@ -674,7 +677,7 @@ namespace CVModelsMsg
                 // NameValue is created for each element of properties. Any other id, including
                 // 3373707, gives null.
                 case 13471027:
-                    return new CVModelsMsg.NameValue();
+                    return new DraveMex.NameValue();
                 default:
                     return null;
             }

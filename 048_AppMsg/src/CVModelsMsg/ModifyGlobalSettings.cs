@@ -1,9 +1,9 @@
 namespace CVModelsMsg
 {
 	using System;
-	using ProtoContract = XmlManagedMsg.ProtoContract;
-	using ProtoClass = XmlManagedMsg.ProtoClass;
-	using ProtoMember = XmlManagedMsg.ProtoMember;
+	using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
+	using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
+	using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
 	using XmlRoot = System.Xml.Serialization.XmlRootAttribute;
 	using Cdef = XmlManagedMsg.Cdef;
 	using Fdef = XmlManagedMsg.Fdef;

@@ -1,3 +1,4 @@
+using ServerOrServerGroupTypes = DraveMex.ServerOrServerGroupTypes;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

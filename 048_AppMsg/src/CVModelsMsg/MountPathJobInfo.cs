@@ -1,3 +1,4 @@
+using JobStatus = DraveMex.JobStatus;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -58,14 +59,14 @@ public class MountPathJobInfo : ProcessingInfoBase
     [System.Xml.Serialization.XmlAttributeAttribute]
     [global::XmlManagedMsg.LocaleMsgAttribute(messageId=39983072)]
     [global::XmlManagedMsg.ProtoMember(5101071)]
-    public global::CVModelsMsg.JobStatus jobStatus
+    public global::DraveMex.JobStatus jobStatus
     {
       get{return this.jobStatusField;}
       // An enum field. setFieldValue unboxes into JobStatus, so the object must hold that enum
       // type.
       set{this.jobStatusField = value; this.jobStatusFieldSpecified = true;}
     }
-    private global::CVModelsMsg.JobStatus jobStatusField;
+    private global::DraveMex.JobStatus jobStatusField;
     private bool jobStatusFieldSpecified;
     /// <summary>
     /// Assignments to this property are ignored.

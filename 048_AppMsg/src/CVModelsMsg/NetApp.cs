@@ -692,7 +692,7 @@ namespace CVModelsMsg
                     if (fieldId == 14305770)
                         // 14305770
                     {
-                        return new Fdef("bucket", PrimitiveType.PTYPE_STRING, 14305770, isCollection: false, isMap: false);
+                        return new Fdef("bucket", PrimitiveType.PTYPE_STRING, 14305770,  false,  false);
                     }
                     break;
 
@@ -702,7 +702,7 @@ namespace CVModelsMsg
                     if (fieldId == 15937921)
                         // 15937921
                     {
-                        return new Fdef("mediaAgent", PrimitiveType.PTYPE_MESSAGE, 15937921, isCollection: false, isMap: false);
+                        return new Fdef("mediaAgent", PrimitiveType.PTYPE_MESSAGE, 15937921,  false,  false);
                     }
                     break;
 
@@ -714,7 +714,7 @@ namespace CVModelsMsg
                     {
                         // This is the only field marked as a collection. getElementInstance
                         // supplies its element type, DedupePath.
-                        return new Fdef("deduplicationDBLocation", PrimitiveType.PTYPE_MESSAGE, 56864, isCollection: true, isMap: false);
+                        return new Fdef("deduplicationDBLocation", PrimitiveType.PTYPE_MESSAGE, 56864,  true,  false);
                     }
                     break;
 
@@ -724,12 +724,12 @@ namespace CVModelsMsg
                     if (fieldId == 642557)
                         // 642557
                     {
-                        return new Fdef("serviceHost", PrimitiveType.PTYPE_STRING, 642557, isCollection: false, isMap: false);
+                        return new Fdef("serviceHost", PrimitiveType.PTYPE_STRING, 642557,  false,  false);
                     }
                     if (fieldId == 3373707)
                         // 3373707
                     {
-                        return new Fdef("name", PrimitiveType.PTYPE_STRING, 3373707, isCollection: false, isMap: false);
+                        return new Fdef("name", PrimitiveType.PTYPE_STRING, 3373707,  false,  false);
                     }
                     break;
 
@@ -739,12 +739,12 @@ namespace CVModelsMsg
                     if (fieldId == 3744508)
                         // 3744508
                     {
-                        return new Fdef("credentials", PrimitiveType.PTYPE_MESSAGE, 3744508, isCollection: false, isMap: false);
+                        return new Fdef("credentials", PrimitiveType.PTYPE_MESSAGE, 3744508,  false,  false);
                     }
                     if (fieldId == 6355398)
                         // 6355398
                     {
-                        return new Fdef("useDeduplication", PrimitiveType.PTYPE_BOOL, 6355398, isCollection: false, isMap: false);
+                        return new Fdef("useDeduplication", PrimitiveType.PTYPE_BOOL, 6355398,  false,  false);
                     }
                     break;
 
@@ -754,7 +754,7 @@ namespace CVModelsMsg
                     if (fieldId == 10075919)
                         // 10075919
                     {
-                        return new Fdef("cloudType", PrimitiveType.PTYPE_STRING, 10075919, isCollection: false, isMap: false);
+                        return new Fdef("cloudType", PrimitiveType.PTYPE_STRING, 10075919,  false,  false);
                     }
                     break;
 
@@ -770,14 +770,14 @@ namespace CVModelsMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             List<Fdef> recs = base.getAllFields();
-            recs.Add(new Fdef("bucket", PrimitiveType.PTYPE_STRING, 14305770, isCollection: false, isMap: false));
-            recs.Add(new Fdef("serviceHost", PrimitiveType.PTYPE_STRING, 642557, isCollection: false, isMap: false));
-            recs.Add(new Fdef("useDeduplication", PrimitiveType.PTYPE_BOOL, 6355398, isCollection: false, isMap: false));
-            recs.Add(new Fdef("cloudType", PrimitiveType.PTYPE_STRING, 10075919, isCollection: false, isMap: false));
-            recs.Add(new Fdef("name", PrimitiveType.PTYPE_STRING, 3373707, isCollection: false, isMap: false));
-            recs.Add(new Fdef("deduplicationDBLocation", PrimitiveType.PTYPE_MESSAGE, 56864, isCollection: true, isMap: false));
-            recs.Add(new Fdef("mediaAgent", PrimitiveType.PTYPE_MESSAGE, 15937921, isCollection: false, isMap: false));
-            recs.Add(new Fdef("credentials", PrimitiveType.PTYPE_MESSAGE, 3744508, isCollection: false, isMap: false));
+            recs.Add(new Fdef("bucket", PrimitiveType.PTYPE_STRING, 14305770,  false,  false));
+            recs.Add(new Fdef("serviceHost", PrimitiveType.PTYPE_STRING, 642557,  false,  false));
+            recs.Add(new Fdef("useDeduplication", PrimitiveType.PTYPE_BOOL, 6355398,  false,  false));
+            recs.Add(new Fdef("cloudType", PrimitiveType.PTYPE_STRING, 10075919,  false,  false));
+            recs.Add(new Fdef("name", PrimitiveType.PTYPE_STRING, 3373707,  false,  false));
+            recs.Add(new Fdef("deduplicationDBLocation", PrimitiveType.PTYPE_MESSAGE, 56864,  true,  false));
+            recs.Add(new Fdef("mediaAgent", PrimitiveType.PTYPE_MESSAGE, 15937921,  false,  false));
+            recs.Add(new Fdef("credentials", PrimitiveType.PTYPE_MESSAGE, 3744508,  false,  false));
             return recs;
         }
 
@@ -842,11 +842,6 @@ namespace CVModelsMsg
                                 return null;
                             }
 
-                            case AttributeEnum.List:
-                            {
-                                return null;
-                            }
-
                             case AttributeEnum.Text:
                             {
                                 return new TextAttribute() {text = "Name of bucket" };
@@ -887,11 +882,6 @@ namespace CVModelsMsg
                                 return null;
                             }
 
-                            case AttributeEnum.ClassType:
-                            {
-                                return null;
-                            }
-
                             case AttributeEnum.Required:
                             {
                                 return new RequiredAttribute();
@@ -908,11 +898,6 @@ namespace CVModelsMsg
                             }
 
                             case AttributeEnum.Map:
-                            {
-                                return null;
-                            }
-
-                            case AttributeEnum.List:
                             {
                                 return null;
                             }
@@ -950,18 +935,6 @@ namespace CVModelsMsg
                                 return null;
                             }
 
-                            case AttributeEnum.Collection:
-                            {
-                                return null;
-                            }
-
-                            case AttributeEnum.ClassType:
-                            {
-                                return null;
-                            }
-
-                            // The dedupe location list is not required, unlike bucket, mediaAgent,
-                            // serviceHost, credentials, cloudType and name.
                             case AttributeEnum.Required:
                             {
                                 return null;
@@ -1052,11 +1025,6 @@ namespace CVModelsMsg
                                 return null;
                             }
 
-                            case AttributeEnum.List:
-                            {
-                                return null;
-                            }
-
                             case AttributeEnum.Text:
                             {
                                 return new TextAttribute() {text = "IP address or fully qualified domain name or URL for the cloud library based on cloud vendor" };
@@ -1116,11 +1084,6 @@ namespace CVModelsMsg
                                 return null;
                             }
 
-                            case AttributeEnum.List:
-                            {
-                                return null;
-                            }
-
                             case AttributeEnum.Text:
                             {
                                 return new TextAttribute() {text = "Name of the cloud storage library" };
@@ -1160,11 +1123,6 @@ namespace CVModelsMsg
                                 return null;
                             }
 
-                            case AttributeEnum.ClassType:
-                            {
-                                return null;
-                            }
-
                             case AttributeEnum.Required:
                             {
                                 return new RequiredAttribute();
@@ -1181,11 +1139,6 @@ namespace CVModelsMsg
                             }
 
                             case AttributeEnum.Map:
-                            {
-                                return null;
-                            }
-
-                            case AttributeEnum.List:
                             {
                                 return null;
                             }
@@ -1250,11 +1203,6 @@ namespace CVModelsMsg
                                 return null;
                             }
 
-                            case AttributeEnum.List:
-                            {
-                                return null;
-                            }
-
                             case AttributeEnum.Text:
                             {
                                 return new TextAttribute() {text = "Enables or disables deduplication on the storage" };
@@ -1309,11 +1257,6 @@ namespace CVModelsMsg
                             }
 
                             case AttributeEnum.Map:
-                            {
-                                return null;
-                            }
-
-                            case AttributeEnum.List:
                             {
                                 return null;
                             }
@@ -1393,11 +1336,6 @@ namespace CVModelsMsg
                 }
 
                 case AttributeEnum.Map:
-                {
-                    return null;
-                }
-
-                case AttributeEnum.List:
                 {
                     return null;
                 }

@@ -14,7 +14,7 @@ namespace CVModelsMsg
 	[System.SerializableAttribute()]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(2014963810)]
-	public class NetworkSetting : DaldaLioMsg.ProcessingInfoBase
+	public class NetworkSetting : ProcessingInfoBase
 	{
         /// <summary>
         /// Each field has a matching Specified flag. The flag is set only by the property setters,

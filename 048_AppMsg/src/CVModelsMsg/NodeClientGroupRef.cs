@@ -279,25 +279,25 @@ namespace CVModelsMsg
 			case 1:
 				if (fieldId == 9057711L)
 				{
-					return new Fdef("clientGroupId", PrimitiveType.kInt32, 9057711u, repeatedField: false, isMap: false);
+					return new Fdef("clientGroupId", PrimitiveType.kInt32, 9057711u,  false,  false);
 				}
 				break;
 			case 2:
 				if (fieldId == 12041062L)
 				{
-					return new Fdef("_type_", PrimitiveType.kString, 12041062u, repeatedField: false, isMap: false);
+					return new Fdef("_type_", PrimitiveType.kString, 12041062u,  false,  false);
 				}
 				break;
 			case 4:
 				if (fieldId == 6852394L)
 				{
-					return new Fdef("isStoragePoolSCG", PrimitiveType.kInt32, 6852394u, repeatedField: false, isMap: false);
+					return new Fdef("isStoragePoolSCG", PrimitiveType.kInt32, 6852394u,  false,  false);
 				}
 				break;
 			case 5:
 				if (fieldId == 14011935L)
 				{
-					return new Fdef("clientGroupName", PrimitiveType.kString, 14011935u, repeatedField: false, isMap: false);
+					return new Fdef("clientGroupName", PrimitiveType.kString, 14011935u,  false,  false);
 				}
 				break;
 			}
@@ -307,10 +307,10 @@ namespace CVModelsMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("_type_", PrimitiveType.kString, 12041062u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("isStoragePoolSCG", PrimitiveType.kInt32, 6852394u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("clientGroupId", PrimitiveType.kInt32, 9057711u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("clientGroupName", PrimitiveType.kString, 14011935u, repeatedField: false, isMap: false));
+			allFields.Add(new Fdef("_type_", PrimitiveType.kString, 12041062u,  false,  false));
+			allFields.Add(new Fdef("isStoragePoolSCG", PrimitiveType.kInt32, 6852394u,  false,  false));
+			allFields.Add(new Fdef("clientGroupId", PrimitiveType.kInt32, 9057711u,  false,  false));
+			allFields.Add(new Fdef("clientGroupName", PrimitiveType.kString, 14011935u,  false,  false));
 			return allFields;
 		}
 

@@ -3,7 +3,6 @@ namespace CVModelsMsg {
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
-	using ProcessingInfoBase = XmlManagedMsg.Xml.ProcessingInfoBase;
 	/// <summary>
 	/// Message class carrying one integer field, enableMA, under id 14801495, which ends in 5.
 	/// </summary>

@@ -3,7 +3,6 @@ namespace CVModelsMsg {
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
-	using ProcessingInfoBase = XmlManagedMsg.Xml.ProcessingInfoBase;
 	/// <summary>
 	/// Message class carrying one string field, Version, addressed by id 2995384 through the
 	/// ProcessingInfoBase field accessors as well as by XML and protobuf attributes.

@@ -3,7 +3,6 @@ namespace CVModelsMsg {
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
-	using ProcessingInfoBase = XmlManagedMsg.Xml.ProcessingInfoBase;
 	/// <summary>
 	/// Message class carrying one lower-case string field, version, under id 16063704, which ends
 	/// in 4 and so is matched in the case-4 branch.

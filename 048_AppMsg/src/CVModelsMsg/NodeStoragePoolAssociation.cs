@@ -1,3 +1,4 @@
+using NodeStoragePoolRef = DraveMex.NodeStoragePoolRef;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -615,57 +616,57 @@ namespace CVModelsMsg
 			case 1:
 				if (fieldId == 11309141L)
 				{
-					return new Fdef("storageType", PrimitiveType.kString, 11309141u, repeatedField: false, isMap: false);
+					return new Fdef("storageType", PrimitiveType.kString, 11309141u,  false,  false);
 				}
 				break;
 			case 3:
 				if (fieldId == 15579383L)
 				{
-					return new Fdef("usableFreeSpaceMB", PrimitiveType.kInt64, 15579383u, repeatedField: false, isMap: false);
+					return new Fdef("usableFreeSpaceMB", PrimitiveType.kInt64, 15579383u,  false,  false);
 				}
 				if (fieldId == 11180343L)
 				{
-					return new Fdef("storagePool", PrimitiveType.kMessage, 11180343u, repeatedField: false, isMap: false);
+					return new Fdef("storagePool", PrimitiveType.kMessage, 11180343u,  false,  false);
 				}
 				break;
 			case 4:
 				if (fieldId == 12730014L)
 				{
-					return new Fdef("usedSpaceMB", PrimitiveType.kInt64, 12730014u, repeatedField: false, isMap: false);
+					return new Fdef("usedSpaceMB", PrimitiveType.kInt64, 12730014u,  false,  false);
 				}
 				if (fieldId == 4728564L)
 				{
-					return new Fdef("region", PrimitiveType.kMessage, 4728564u, repeatedField: false, isMap: false);
+					return new Fdef("region", PrimitiveType.kMessage, 4728564u,  false,  false);
 				}
 				if (fieldId == 13488114L)
 				{
-					return new Fdef("status", PrimitiveType.kString, 13488114u, repeatedField: false, isMap: false);
+					return new Fdef("status", PrimitiveType.kString, 13488114u,  false,  false);
 				}
 				break;
 			case 6:
 				if (fieldId == 9438896L)
 				{
-					return new Fdef("deviceType", PrimitiveType.kInt32, 9438896u, repeatedField: false, isMap: false);
+					return new Fdef("deviceType", PrimitiveType.kInt32, 9438896u,  false,  false);
 				}
 				break;
 			case 7:
 				if (fieldId == 15018257L)
 				{
-					return new Fdef("storagePoolType", PrimitiveType.kString, 15018257u, repeatedField: false, isMap: false);
+					return new Fdef("storagePoolType", PrimitiveType.kString, 15018257u,  false,  false);
 				}
 				if (fieldId == 15867227L)
 				{
-					return new Fdef("deviceTypeName", PrimitiveType.kString, 15867227u, repeatedField: false, isMap: false);
+					return new Fdef("deviceTypeName", PrimitiveType.kString, 15867227u,  false,  false);
 				}
 				if (fieldId == 15958287L)
 				{
-					return new Fdef("freeSpaceMB", PrimitiveType.kInt64, 15958287u, repeatedField: false, isMap: false);
+					return new Fdef("freeSpaceMB", PrimitiveType.kInt64, 15958287u,  false,  false);
 				}
 				break;
 			case 9:
 				if (fieldId == 186319L)
 				{
-					return new Fdef("capacityMB", PrimitiveType.kInt64, 186319u, repeatedField: false, isMap: false);
+					return new Fdef("capacityMB", PrimitiveType.kInt64, 186319u,  false,  false);
 				}
 				break;
 			}
@@ -679,17 +680,17 @@ namespace CVModelsMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("deviceType", PrimitiveType.kInt32, 9438896u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("storagePoolType", PrimitiveType.kString, 15018257u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("deviceTypeName", PrimitiveType.kString, 15867227u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("storageType", PrimitiveType.kString, 11309141u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("usableFreeSpaceMB", PrimitiveType.kInt64, 15579383u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("freeSpaceMB", PrimitiveType.kInt64, 15958287u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("usedSpaceMB", PrimitiveType.kInt64, 12730014u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("capacityMB", PrimitiveType.kInt64, 186319u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("status", PrimitiveType.kString, 13488114u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("region", PrimitiveType.kMessage, 4728564u, repeatedField: false, isMap: false));
-			allFields.Add(new Fdef("storagePool", PrimitiveType.kMessage, 11180343u, repeatedField: false, isMap: false));
+			allFields.Add(new Fdef("deviceType", PrimitiveType.kInt32, 9438896u,  false,  false));
+			allFields.Add(new Fdef("storagePoolType", PrimitiveType.kString, 15018257u,  false,  false));
+			allFields.Add(new Fdef("deviceTypeName", PrimitiveType.kString, 15867227u,  false,  false));
+			allFields.Add(new Fdef("storageType", PrimitiveType.kString, 11309141u,  false,  false));
+			allFields.Add(new Fdef("usableFreeSpaceMB", PrimitiveType.kInt64, 15579383u,  false,  false));
+			allFields.Add(new Fdef("freeSpaceMB", PrimitiveType.kInt64, 15958287u,  false,  false));
+			allFields.Add(new Fdef("usedSpaceMB", PrimitiveType.kInt64, 12730014u,  false,  false));
+			allFields.Add(new Fdef("capacityMB", PrimitiveType.kInt64, 186319u,  false,  false));
+			allFields.Add(new Fdef("status", PrimitiveType.kString, 13488114u,  false,  false));
+			allFields.Add(new Fdef("region", PrimitiveType.kMessage, 4728564u,  false,  false));
+			allFields.Add(new Fdef("storagePool", PrimitiveType.kMessage, 11180343u,  false,  false));
 			return allFields;
 		}
 

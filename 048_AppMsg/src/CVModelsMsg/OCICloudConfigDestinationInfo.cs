@@ -1,3 +1,4 @@
+using OCICloudConfigRestoreConfiguration = AppMsg.OCICloudConfigRestoreConfiguration;
 namespace CVModelsMsg
 {
     using System;

@@ -1,3 +1,4 @@
+using ObjectStorageAssetType = DraveMex.ObjectStorageAssetType;
 namespace CVModelsMsg {
     using System;
     using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using PlanSchedules = DraveMex.PlanSchedules;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,3 +1,4 @@
+using StorageType = DraveMex.StorageType;
 namespace CVModelsMsg {
     using System;
     using System.Xml.Serialization;

@@ -1,3 +1,5 @@
+using ListOpType = DraveMex.ListOpType;
+using SchedulePattern = DraveMex.SchedulePattern;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

@@ -268,19 +268,19 @@ namespace CVModelsMsg
                 case 0:
                     if(fieldId == 8664760)
                     {
-                        return new Fdef("conditions", PrimitiveType.Message, 8664760u, isArray : true, isMap : false);
+                        return new Fdef("conditions", PrimitiveType.Message, 8664760u,  true,  false);
                     }
                     break;
                 case 1:
                     if(fieldId == 3691071)
                     {
-                        return new Fdef("office365Plan", PrimitiveType.Message, 3691071u, isArray : false, isMap : false);
+                        return new Fdef("office365Plan", PrimitiveType.Message, 3691071u,  false,  false);
                     }
                     break;
                 case 7:
                     if(fieldId == 3373707)
                     {
-                        return new Fdef("name", PrimitiveType.PrimString, 3373707u, isArray : false, isMap : false);
+                        return new Fdef("name", PrimitiveType.PrimString, 3373707u,  false,  false);
                     }
                     break;
             }
@@ -294,9 +294,9 @@ namespace CVModelsMsg
         {
             List<Fdef> fields = base.getAllFields();
 
-            fields.Add(new Fdef("name", PrimitiveType.PrimString, 3373707u, isArray : false, isMap : false));
-            fields.Add(new Fdef("office365Plan", PrimitiveType.Message, 3691071u, isArray : false, isMap : false));
-            fields.Add(new Fdef("conditions", PrimitiveType.Message, 8664760u, isArray : true, isMap : false));
+            fields.Add(new Fdef("name", PrimitiveType.PrimString, 3373707u,  false,  false));
+            fields.Add(new Fdef("office365Plan", PrimitiveType.Message, 3691071u,  false,  false));
+            fields.Add(new Fdef("conditions", PrimitiveType.Message, 8664760u,  true,  false));
             return fields;
         }
 

@@ -1,3 +1,4 @@
+using Office365ExchMailboxRestoreEntity = DraveMex.Office365ExchMailboxRestoreEntity;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

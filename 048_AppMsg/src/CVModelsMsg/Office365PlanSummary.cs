@@ -1,3 +1,5 @@
+using Office365PlanTier = DraveMex.Office365PlanTier;
+using PlanSubType = DraveMex.PlanSubType;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
@@ -1210,7 +1212,7 @@ namespace CVModelsMsg
                 var retAttr = new ProtoContract();
                 return retAttr;
               }
-            case AttributeEnum.Proto_class:
+            case AttributeEnum.ProtoClass:
               {
                 var retAttr = new ProtoClass(2027285639);
                 return retAttr;

@@ -1,3 +1,4 @@
+using Office365SharepointCustomCategoryCondition = DraveMex.Office365SharepointCustomCategoryCondition;
 using System;
 using System.Collections.Generic;
 using System.Xml;

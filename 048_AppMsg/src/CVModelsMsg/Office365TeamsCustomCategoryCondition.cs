@@ -279,25 +279,25 @@ namespace CVModelsMsg
                 case 0:
                     if(fieldId == 2155840)
                     {
-                        return new Fdef("openExtensionName", PrimitiveType.PrimString, 2155840u, isArray : false, isMap : false);
+                        return new Fdef("openExtensionName", PrimitiveType.PrimString, 2155840u,  false,  false);
                     }
                     break;
                 case 5:
                     if(fieldId == 8300455)
                     {
-                        return new Fdef("ruleName", PrimitiveType.PrimString, 8300455u, isArray : false, isMap : false);
+                        return new Fdef("ruleName", PrimitiveType.PrimString, 8300455u,  false,  false);
                     }
                     break;
                 case 6:
                     if(fieldId == 10577856)
                     {
-                        return new Fdef("ruleOperator", PrimitiveType.PrimString, 10577856u, isArray : false, isMap : false);
+                        return new Fdef("ruleOperator", PrimitiveType.PrimString, 10577856u,  false,  false);
                     }
                     break;
                 case 9:
                     if(fieldId == 13043669)
                     {
-                        return new Fdef("ruleValue", PrimitiveType.PrimString, 13043669u, isArray : false, isMap : false);
+                        return new Fdef("ruleValue", PrimitiveType.PrimString, 13043669u,  false,  false);
                     }
                     break;
             }
@@ -311,10 +311,10 @@ namespace CVModelsMsg
         {
             List<Fdef> fields = base.getAllFields();
 
-            fields.Add(new Fdef("openExtensionName", PrimitiveType.PrimString, 2155840u, isArray : false, isMap : false));
-            fields.Add(new Fdef("ruleOperator", PrimitiveType.PrimString, 10577856u, isArray : false, isMap : false));
-            fields.Add(new Fdef("ruleValue", PrimitiveType.PrimString, 13043669u, isArray : false, isMap : false));
-            fields.Add(new Fdef("ruleName", PrimitiveType.PrimString, 8300455u, isArray : false, isMap : false));
+            fields.Add(new Fdef("openExtensionName", PrimitiveType.PrimString, 2155840u,  false,  false));
+            fields.Add(new Fdef("ruleOperator", PrimitiveType.PrimString, 10577856u,  false,  false));
+            fields.Add(new Fdef("ruleValue", PrimitiveType.PrimString, 13043669u,  false,  false));
+            fields.Add(new Fdef("ruleName", PrimitiveType.PrimString, 8300455u,  false,  false));
             return fields;
         }
 

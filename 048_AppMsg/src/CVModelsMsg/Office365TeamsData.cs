@@ -885,7 +885,7 @@ namespace CVModelsMsg {
             // identity between lookups.
             switch (fieldId) {
                 case 15043399:
-                    return new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 15043399, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 15043399,  false,  false);
                 case 2014942538:
                     return base.getFieldDef(fieldId);
                 case 40777000:
@@ -893,39 +893,39 @@ namespace CVModelsMsg {
                 case 917:
                     return base.getFieldDef(fieldId);
                 case 8606881:
-                    return new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.INT32, 8606881, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.INT32, 8606881,  false,  false);
                 case 12103709:
-                    return new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 12103709, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 12103709,  false,  false);
                 case 3691071:
-                    return new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.MESSAGE, 3691071, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.MESSAGE, 3691071,  false,  false);
                 case 16603061:
-                    return new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.UINT64, 16603061, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.UINT64, 16603061,  false,  false);
                 case 2199177:
-                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177,  false,  false);
                 case 3575610:
-                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610,  false,  false);
                 case 16259606:
-                    return new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 16259606, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 16259606,  false,  false);
                 case 8989688:
-                    return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.UINT64, 8989688, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.UINT64, 8989688,  false,  false);
                 case 2810040:
-                    return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.STRING, 2810040, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.STRING, 2810040,  false,  false);
                 case 16322058:
-                    return new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.STRING, 16322058, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.STRING, 16322058,  false,  false);
                 case 14637388:
-                    return new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.UINT64, 14637388, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.UINT64, 14637388,  false,  false);
                 case 10347657:
-                    return new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 10347657, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 10347657,  false,  false);
                 case 13630331:
-                    return new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 13630331, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 13630331,  false,  false);
                 case 3373707:
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707,  false,  false);
                 case 9162551:
-                    return new XmlManagedMsg.Fdef("teamType", XmlManagedMsg.PrimitiveType.STRING, 9162551, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("teamType", XmlManagedMsg.PrimitiveType.STRING, 9162551,  false,  false);
                 case 7407534:
-                    return new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 7407534, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 7407534,  false,  false);
                 case 13488114:
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING, 13488114, presenceOpt: false, repeated: false);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING, 13488114,  false,  false);
                 default:
                     return base.getFieldDef(fieldId);
             }
@@ -935,24 +935,24 @@ namespace CVModelsMsg {
             // The base class fields come first and this class appends its own. The plan is added
             // last, after all scalar fields, so this order differs from the declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = base.getAllFields();
-            retVal.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 15043399, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.INT32, 8606881, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 12103709, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.UINT64, 16603061, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 16259606, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.UINT64, 8989688, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.STRING, 2810040, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.STRING, 16322058, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.UINT64, 14637388, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 10347657, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 13630331, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("teamType", XmlManagedMsg.PrimitiveType.STRING, 9162551, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 7407534, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING, 13488114, presenceOpt: false, repeated: false));
-            retVal.Add(new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.MESSAGE, 3691071, presenceOpt: false, repeated: false));
+            retVal.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 15043399,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("lastAttemptJobId", XmlManagedMsg.PrimitiveType.INT32, 8606881,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("TotalItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 12103709,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("lastBackupAttempt", XmlManagedMsg.PrimitiveType.UINT64, 16603061,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("InactiveItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 16259606,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.UINT64, 8989688,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("emailAddress", XmlManagedMsg.PrimitiveType.STRING, 2810040,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("lastBackupStatus", XmlManagedMsg.PrimitiveType.STRING, 16322058,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("failedItemsCount", XmlManagedMsg.PrimitiveType.UINT64, 14637388,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("activeBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 10347657,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("activeItemsBackedUp", XmlManagedMsg.PrimitiveType.UINT64, 13630331,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("teamType", XmlManagedMsg.PrimitiveType.STRING, 9162551,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("inactiveBackupSize", XmlManagedMsg.PrimitiveType.UINT64, 7407534,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING, 13488114,  false,  false));
+            retVal.Add(new XmlManagedMsg.Fdef("office365Plan", XmlManagedMsg.PrimitiveType.MESSAGE, 3691071,  false,  false));
             return retVal;
         }
         // Get the user defined attributes associated with the given field.
@@ -1201,7 +1201,7 @@ namespace CVModelsMsg {
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_Office365TeamsData") {
                         Namespace="", IsNullable=false};
                 case XmlManagedMsg.AttributeEnum.CLASS_PROTOCLASS: 
-                    return new XmlManagedMsg.ProtoClass(CID: 2014942538);
+                    return new XmlManagedMsg.ProtoClass( 2014942538);
                 case XmlManagedMsg.AttributeEnum.CLASS_PROTOCONTRACT: 
                     return new XmlManagedMsg.ProtoContract();
                 default: 

@@ -4,11 +4,11 @@ using System.Xml.Serialization;
 using System;
 using System.Collections.Generic;
 
-using MandatoryFields = XmlManagedMsg.MandatoryFields;
-using ProtoContract = XmlManagedMsg.ProtoContract;
-using ProtoClass = XmlManagedMsg.ProtoClass;
+using MandatoryFields = XmlManagedMsg.MandatoryFieldsAttribute;
+using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
+using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
 using RequiredAttribute = XmlManagedMsg.RequiredAttribute;
-using ProtoMember = XmlManagedMsg.ProtoMember;
+using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
 using TextAttribute = XmlManagedMsg.TextAttribute;
 using LocaleMsgAttribute = XmlManagedMsg.LocaleMsgAttribute;
 using ListAttribute = XmlManagedMsg.ListAttribute;

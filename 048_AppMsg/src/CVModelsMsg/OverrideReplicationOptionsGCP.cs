@@ -1,3 +1,4 @@
+using NameValue = DraveMex.NameValue;
 namespace CVModelsMsg
 {
     using System.Xml.Serialization;
@@ -125,7 +126,7 @@ namespace CVModelsMsg
                         // When the field is null, the caller gets an empty placeholder object and
                         // false instead of null, so it can still inspect the type.
                         if (tags == null) {
-                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.NameValue>();
+                            fieldValue = new System.Collections.Generic.List<DraveMex.NameValue>();
                             return false;
                         }
                         fieldValue = tags;
@@ -147,7 +148,7 @@ namespace CVModelsMsg
                 case 9:
                     if (fieldId == (15737249)) {
                         if (vmNodeAffinity == null) {
-                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.NameValue>();
+                            fieldValue = new System.Collections.Generic.List<DraveMex.NameValue>();
                             return false;
                         }
                         fieldValue = vmNodeAffinity;
@@ -168,7 +169,7 @@ namespace CVModelsMsg
             switch (itemFieldId) {
                 case 1:
                     if (fieldId == (3552281)) {
-                        tags = ((System.Collections.Generic.List<CVModelsMsg.NameValue>)(fieldValue));
+                        tags = ((System.Collections.Generic.List<DraveMex.NameValue>)(fieldValue));
                         return;
                     }
                     break;
@@ -180,7 +181,7 @@ namespace CVModelsMsg
                     break;
                 case 9:
                     if (fieldId == (15737249)) {
-                        vmNodeAffinity = ((System.Collections.Generic.List<CVModelsMsg.NameValue>)(fieldValue));
+                        vmNodeAffinity = ((System.Collections.Generic.List<DraveMex.NameValue>)(fieldValue));
                         return;
                     }
                     break;
@@ -202,14 +203,14 @@ namespace CVModelsMsg
             switch (itemFieldId) {
                 case 1:
                     if (fieldId == (3552281)) {
-                        return new CVModelsMsg.NameValue();
+                        return new DraveMex.NameValue();
                     }
                     // An id that ends in 1 but is not tags returns null here and does not reach
                     // the base class.
                     return null;
                 case 9:
                     if (fieldId == (15737249)) {
-                        return new CVModelsMsg.NameValue();
+                        return new DraveMex.NameValue();
                     }
                     return null;
                 default:

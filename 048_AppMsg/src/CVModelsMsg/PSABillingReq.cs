@@ -1,3 +1,4 @@
+using PSAType = DraveMex.PSAType;
 using XmlManagedMsg;
 using System;
 using Fd = XmlManagedMsg.Fdef;

@@ -1,3 +1,5 @@
+using PSAServicesStatusEnum = DraveMex.PSAServicesStatusEnum;
+using PSAType = DraveMex.PSAType;
 using XmlManagedMsg;
 using System;
 using Fd = XmlManagedMsg.Fdef;

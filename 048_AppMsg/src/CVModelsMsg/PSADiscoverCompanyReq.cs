@@ -1,3 +1,4 @@
+using PSAType = DraveMex.PSAType;
 namespace CVModelsMsg {
     using System.Xml.Serialization;
     using System;

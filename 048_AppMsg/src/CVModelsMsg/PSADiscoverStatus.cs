@@ -1,3 +1,4 @@
+using PSACompanyStatusEnum = DraveMex.PSACompanyStatusEnum;
 using XmlManagedMsg;
 using System;
 using Fd = XmlManagedMsg.Fdef;

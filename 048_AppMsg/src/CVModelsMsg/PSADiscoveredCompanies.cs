@@ -22,7 +22,7 @@ namespace CVModelsMsg
 	    /// </summary>
 	    private System.Collections.Generic.List<CVModelsMsg.PSADiscoveredCompany> companiesField;
 	    private bool companiesFieldSpecified;
-	    private CVModelsMsg.PSAType typeField;
+	    private DraveMex.PSAType typeField;
 	    private bool typeFieldSpecified;
 	
 	    /// <summary>
@@ -58,7 +58,7 @@ namespace CVModelsMsg
 	
 	    [System.Xml.Serialization.XmlAttributeAttribute()]
 	    [XmlManagedMsg.ProtoMember(3575610u)]
-	    public CVModelsMsg.PSAType type {
+	    public DraveMex.PSAType type {
 	        get {
 	            return this.typeField;
 	        }
@@ -124,7 +124,7 @@ namespace CVModelsMsg
 	                if (fieldId == 3575610) {
 	                    // Unboxing throws if the value is not a boxed PSAType, for example a plain
 	                    // int.
-	                    this.type = ((CVModelsMsg.PSAType)(fieldValue));
+	                    this.type = ((DraveMex.PSAType)(fieldValue));
 	                    return;
 	                }
 	                break;

@@ -23,7 +23,7 @@ namespace CVModelsMsg
 	    // or the enum default.
 	    private System.Collections.Generic.List<CVModelsMsg.PSAImportCompany> companiesField;
 	    private bool companiesFieldSpecified;
-	    private CVModelsMsg.PSAType typeField;
+	    private DraveMex.PSAType typeField;
 	    private bool typeFieldSpecified;
 	
 	    // companies is marked Required, and getFieldAttribute returns the same marker for
@@ -58,7 +58,7 @@ namespace CVModelsMsg
 	
 	    [System.Xml.Serialization.XmlAttributeAttribute()]
 	    [XmlManagedMsg.ProtoMember(3575610u)]
-	    public CVModelsMsg.PSAType type {
+	    public DraveMex.PSAType type {
 	        get {
 	            return this.typeField;
 	        }
@@ -116,7 +116,7 @@ namespace CVModelsMsg
 	            case 0:
 	                if (fieldId == 3575610) {
 	                    // Unboxing fails for anything other than a boxed PSAType.
-	                    this.type = ((CVModelsMsg.PSAType)(fieldValue));
+	                    this.type = ((DraveMex.PSAType)(fieldValue));
 	                    return;
 	                }
 	                break;

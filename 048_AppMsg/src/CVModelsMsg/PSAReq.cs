@@ -85,14 +85,14 @@ namespace CVModelsMsg
     [XmlManagedMsg.Required]
     [XmlAttribute()]
     [XmlManagedMsg.ProtoMember(3575610)]
-    public CVModelsMsg.PSAType type
+    public DraveMex.PSAType type
     {
       get { return typeField; }
       // Assigning the enum's default value still marks the type as set.
       set { typeField = value; typeFieldSpecified = true; }
     }
 
-    private CVModelsMsg.PSAType typeField;
+    private DraveMex.PSAType typeField;
     private bool typeFieldSpecified;
     public bool istypeSet
     {
@@ -185,7 +185,7 @@ namespace CVModelsMsg
           {
             // Unboxing needs a PSAType or a boxed value of its underlying type; any other type
             // throws.
-            type = (CVModelsMsg.PSAType) fieldValue;
+            type = (DraveMex.PSAType) fieldValue;
             break;
           }
         case 116079: // PSA url

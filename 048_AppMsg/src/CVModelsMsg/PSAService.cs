@@ -35,14 +35,14 @@ private System.Boolean psaServiceIdFieldSpecified = false;
 
 [System.Xml.Serialization.XmlAttributeAttribute()]
 [XmlManagedMsg.ProtoMember(14436585u)] // Enum class(2026641975) field (14436585)  qualifier:enumTypeName=CVModelsMsg.PSAServiceStatus
-public CVModelsMsg.PSAServiceStatus psaServiceStatus
+public DraveMex.PSAServiceStatus psaServiceStatus
 {
   get { return psaServiceStatusField; }
   // Assigning any status, including the default, marks it set.
   set { psaServiceStatusField = value; psaServiceStatusFieldSpecified = true; }
 }
 
-private CVModelsMsg.PSAServiceStatus psaServiceStatusField;
+private DraveMex.PSAServiceStatus psaServiceStatusField;
 /// <summary>
 /// Reports whether psaServiceStatus was assigned; assignments to this property are ignored.
 /// </summary>
@@ -163,7 +163,7 @@ switch(fieldId%10)
             case 14436585:
                 // Unboxing a null value throws NullReferenceException, so callers have to pass a
                 // boxed PSAServiceStatus.
-                this.psaServiceStatus = (CVModelsMsg.PSAServiceStatus)fieldValue;
+                this.psaServiceStatus = (DraveMex.PSAServiceStatus)fieldValue;
                 return;
             default:
                 base.setFieldValue(fieldId, fieldValue);

@@ -1,3 +1,4 @@
+using PlanStatus = DraveMex.PlanStatus;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

@@ -1,3 +1,5 @@
+using PlanFullBackupType = DraveMex.PlanFullBackupType;
+using PlanFullBackupTypeToCopy = DraveMex.PlanFullBackupTypeToCopy;
 namespace CVModelsMsg
 {
   using System;

@@ -400,7 +400,7 @@ namespace CVModelsMsg
                 {
                     return new ProtoClass( 2019573691);
                 }
-                case AttributeEnum.XmlType:
+                case AttributeEnum.SerializableAttribute:
                 {
                     return new SerializableAttribute();
                 }

@@ -1,3 +1,6 @@
+using PlanCopyType = DraveMex.PlanCopyType;
+using PlanCopyTypeName = DraveMex.PlanCopyTypeName;
+using StorageType = DraveMex.StorageType;
 namespace CVModelsMsg
 {
     using System.Xml.Serialization;

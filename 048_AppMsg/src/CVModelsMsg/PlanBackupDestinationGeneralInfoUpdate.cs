@@ -5,12 +5,10 @@ namespace CVModelsMsg
     using System.Xml.Serialization;
     using Cdef = XmlManagedMsg.Cdef;
     using Fdef = XmlManagedMsg.Fdef;
-    using ProtoClass = XmlManagedMsg.ProtoClass;
-    using ProtoContract = XmlManagedMsg.ProtoContract;
+    using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
+    using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
     using PrimitiveType = XmlManagedMsg.PrimitiveType;
-    using ProtoMember = XmlManagedMsg.ProtoMember;
-    using WhereClause = XmlManagedMsg.WhereClause;
-    using XmlType = XmlManagedMsg.XmlType;
+    using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
     using TextAttribute = XmlManagedMsg.TextAttribute;
     using LocaleMsgAttribute = XmlManagedMsg.LocaleMsgAttribute;
     /// <summary>

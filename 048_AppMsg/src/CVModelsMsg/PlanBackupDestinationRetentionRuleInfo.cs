@@ -1,3 +1,5 @@
+using PlanFullBackupTypeToCopy = DraveMex.PlanFullBackupTypeToCopy;
+using RetentionRuleTypes = DraveMex.RetentionRuleTypes;
 namespace CVModelsMsg{
      
     

@@ -132,7 +132,7 @@ public class PlanEntityRuleTag : ProcessingInfoBase {
     /// field whose id ends in another digit needs its own bucket here and in setFieldValue,
     /// getFieldDef and getFieldAttribute, or lookups will fall through to the base class.
     /// </summary>
-    public override bool getFieldValue(int fieldId, out object fieldValue) {
+    public override bool getFieldValue(int fieldId, ref object fieldValue) {
         switch (fieldId%10) {
             case 5: {
                 switch (fieldId) {
@@ -149,7 +149,7 @@ public class PlanEntityRuleTag : ProcessingInfoBase {
                         // Ids that share a last digit with this class's fields but are not its own
                         // still belong to the base class, so every inner default must delegate
                         // rather than return false.
-                        return base.getFieldValue(fieldId, out fieldValue);
+                        return base.getFieldValue(fieldId, ref fieldValue);
                 }
             }
             case 7: {
@@ -161,11 +161,11 @@ public class PlanEntityRuleTag : ProcessingInfoBase {
                         fieldValue = this.name;
                         return this.nameFieldSpecified;
                     default:
-                        return base.getFieldValue(fieldId, out fieldValue);
+                        return base.getFieldValue(fieldId, ref fieldValue);
                 }
             }
             default:
-                return base.getFieldValue(fieldId, out fieldValue);
+                return base.getFieldValue(fieldId, ref fieldValue);
         }
 
 

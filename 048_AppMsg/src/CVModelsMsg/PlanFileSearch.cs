@@ -1,3 +1,4 @@
+using IndexingStatusType = DraveMex.IndexingStatusType;
 #pragma warning disable 1591
 namespace CVModelsMsg {
 	

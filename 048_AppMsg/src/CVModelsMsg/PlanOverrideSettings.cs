@@ -1,3 +1,4 @@
+using PlanOverrideOptions = DraveMex.PlanOverrideOptions;
 #region --- main namespace ---
 namespace CVModelsMsg {
 #region --- main class ---

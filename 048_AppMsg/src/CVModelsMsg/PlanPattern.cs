@@ -1,3 +1,6 @@
+using DayOfTheWeek = AppMsg.DayOfTheWeek;
+using DayOfWeek = DraveMex.DayOfWeek;
+using MonthOfYear = DraveMex.MonthOfYear;
 namespace CVModelsMsg
 {
     [global::System.Serializable()]

@@ -1,3 +1,4 @@
+using SchedulePattern = DraveMex.SchedulePattern;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

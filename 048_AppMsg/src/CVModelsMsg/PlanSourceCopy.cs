@@ -1,3 +1,5 @@
+using PlanCopyType = DraveMex.PlanCopyType;
+using PlanCopyTypeName = DraveMex.PlanCopyTypeName;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

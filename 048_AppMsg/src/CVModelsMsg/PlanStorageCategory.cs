@@ -1,3 +1,4 @@
+using PlanStorageCategoryType = DraveMex.PlanStorageCategoryType;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using MatchRuleContent = DraveMex.MatchRuleContent;
 namespace CVModelsMsg {
     using System.Xml.Serialization;
     using XmlManagedMsg;

@@ -1,3 +1,6 @@
+using ProtectionGroupRuleType = DraveMex.ProtectionGroupRuleType;
+using ResourceTypes = DraveMex.ResourceTypes;
+using RuleOperationType = DraveMex.RuleOperationType;
 namespace CVModelsMsg {
     using System.Xml.Serialization;
     using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using CloudDiscoveryAsset = DraveMex.CloudDiscoveryAsset;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

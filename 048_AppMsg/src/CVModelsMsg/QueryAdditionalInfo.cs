@@ -10,8 +10,6 @@ using XmlElementAttribute = System.Xml.Serialization.XmlElementAttribute;
 using SerializableAttribute = System.SerializableAttribute;
 using XmlRootAttribute = System.Xml.Serialization.XmlRootAttribute;
 using Serializable = System.SerializableAttribute;
-using ProtoContract = XmlManagedMsg.ProtoContract;
-using ProtoClass = XmlManagedMsg.ProtoClass;
 using XmlRoot = System.Xml.Serialization.XmlRootAttribute;
 using global::System;
 using global::System.Xml.Serialization;

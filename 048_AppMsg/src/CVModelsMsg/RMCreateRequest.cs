@@ -1,3 +1,4 @@
+using RMRequestType = DraveMex.RMRequestType;
 namespace CVModelsMsg {
     using System.Xml.Serialization;
 

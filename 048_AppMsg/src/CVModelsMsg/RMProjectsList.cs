@@ -1,3 +1,4 @@
+using RMProjectStatus = DraveMex.RMProjectStatus;
 using System;
 using System.Collections.Generic;
 using CVModelsMsg;
@@ -219,7 +220,7 @@ namespace CVModelsMsg {
                         // property.
                         return (new XmlManagedMsg.ListAttribute("CVModelsMsg.RMProjectInfo") as System.Attribute);
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)7936122) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)7936122));
                     case XmlManagedMsg.AttributeEnum.xmlelement:
                         System.Xml.Serialization.XmlElementAttribute tmpAttributeXmlELement = new System.Xml.Serialization.XmlElementAttribute("projects");
                         tmpAttributeXmlELement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -241,9 +242,9 @@ namespace CVModelsMsg {
         {
             switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.protoContract:
-                return (new XmlManagedMsg.ProtoContract() as System.Attribute);
+                return ((System.Attribute)new XmlManagedMsg.ProtoContract());
             case XmlManagedMsg.AttributeEnum.protoClass:
-                return (new XmlManagedMsg.ProtoClass((Int64)2017938963) as System.Attribute);
+                return ((System.Attribute)new XmlManagedMsg.ProtoClass((Int64)2017938963));
             case XmlManagedMsg.AttributeEnum.serializable:
                 System.SerializableAttribute tmpNewXmlRoot2 = new System.SerializableAttribute();
                 return tmpNewXmlRoot2;
@@ -545,7 +546,7 @@ namespace CVModelsMsg {
                         tmpAttributeLocaleMsgAttribute.messageId = (Int64)39982196;
                         return tmpAttributeLocaleMsgAttribute;
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)13488114) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)13488114));
                     default:
                         return null;
                     }
@@ -556,7 +557,7 @@ namespace CVModelsMsg {
                 case 3355:
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)3355) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)3355));
                     case XmlManagedMsg.AttributeEnum.xmlattribute:
                         System.Xml.Serialization.XmlAttributeAttribute tmpAttributeXmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                         return tmpAttributeXmlAttribute;
@@ -570,7 +571,7 @@ namespace CVModelsMsg {
                 case 3373707:
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)3373707) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)3373707));
                     case XmlManagedMsg.AttributeEnum.xmlattribute:
                         System.Xml.Serialization.XmlAttributeAttribute tmpAttributeXmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                         return tmpAttributeXmlAttribute;
@@ -587,9 +588,9 @@ namespace CVModelsMsg {
         {
             switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.protoContract:
-                return (new XmlManagedMsg.ProtoContract() as System.Attribute);
+                return ((System.Attribute)new XmlManagedMsg.ProtoContract());
             case XmlManagedMsg.AttributeEnum.protoClass:
-                return (new XmlManagedMsg.ProtoClass((Int64)2026269228) as System.Attribute);
+                return ((System.Attribute)new XmlManagedMsg.ProtoClass((Int64)2026269228));
             case XmlManagedMsg.AttributeEnum.serializable:
                 System.SerializableAttribute tmpAttributeSerializable = new System.SerializableAttribute();
                 return tmpAttributeSerializable;

@@ -1,3 +1,4 @@
+using RecoveryActivityType = DraveMex.RecoveryActivityType;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -378,13 +379,7 @@ namespace CVModelsMsg {
                             case XmlManagedMsg.AttributeEnum.required:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
-                                return new ProtoMember(1824703);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.locale:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.duplicateLocale:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.text:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.list:
@@ -415,21 +410,10 @@ namespace CVModelsMsg {
                             case XmlManagedMsg.AttributeEnum.flags1:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
                         }
@@ -440,15 +424,9 @@ namespace CVModelsMsg {
                             case XmlManagedMsg.AttributeEnum.required:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
-                                return new ProtoMember(1431273);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.locale:
-                                // The message ID must match the LocaleMsgAttribute on
-                                // activityType.
-                                return new LocaleMsgAttribute(){messageId=39983826};
                             case XmlManagedMsg.AttributeEnum.duplicateLocale:
                                 return null;
+                                return new LocaleMsgAttribute(){messageId=39983826};
                             case XmlManagedMsg.AttributeEnum.text:
                                 // The text must match the TextAttribute on activityType.
                                 return new TextAttribute(){text="Type of recovery activity"};
@@ -480,21 +458,10 @@ namespace CVModelsMsg {
                             case XmlManagedMsg.AttributeEnum.flags1:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
                         }
@@ -508,13 +475,7 @@ namespace CVModelsMsg {
                             case XmlManagedMsg.AttributeEnum.required:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
-                                return new ProtoMember(7912214);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.locale:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.duplicateLocale:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.text:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.list:
@@ -545,21 +506,10 @@ namespace CVModelsMsg {
                             case XmlManagedMsg.AttributeEnum.flags1:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
                         }
@@ -573,14 +523,9 @@ namespace CVModelsMsg {
                             case XmlManagedMsg.AttributeEnum.required:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
-                                return new ProtoMember(3355);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.locale:
-                                // The message ID must match the LocaleMsgAttribute on id.
-                                return new LocaleMsgAttribute(){messageId=39983824};
                             case XmlManagedMsg.AttributeEnum.duplicateLocale:
                                 return null;
+                                return new LocaleMsgAttribute(){messageId=39983824};
                             case XmlManagedMsg.AttributeEnum.text:
                                 return new TextAttribute(){text="Id of the recovery activity"};
                             case XmlManagedMsg.AttributeEnum.list:
@@ -609,21 +554,10 @@ namespace CVModelsMsg {
                             case XmlManagedMsg.AttributeEnum.flags1:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
                         }
@@ -637,14 +571,9 @@ namespace CVModelsMsg {
                             case XmlManagedMsg.AttributeEnum.required:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.protoMember:
-                                return new ProtoMember(3373707);
-                            case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.locale:
-                                // The message ID must match the LocaleMsgAttribute on name.
-                                return new LocaleMsgAttribute(){messageId=39983825};
                             case XmlManagedMsg.AttributeEnum.duplicateLocale:
                                 return null;
+                                return new LocaleMsgAttribute(){messageId=39983825};
                             case XmlManagedMsg.AttributeEnum.text:
                                 return new TextAttribute(){text="Name of the recovery activity"};
                             case XmlManagedMsg.AttributeEnum.list:
@@ -673,21 +602,10 @@ namespace CVModelsMsg {
                             case XmlManagedMsg.AttributeEnum.flags1:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.inputType:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.formElement:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.valType:
                                 return null;
                             case XmlManagedMsg.AttributeEnum.model:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.listLabels:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.rows:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.constant:
-                                return null;
-                            case XmlManagedMsg.AttributeEnum.textf:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.gui:
                                 return null;
                         }
@@ -708,13 +626,7 @@ namespace CVModelsMsg {
                 case XmlManagedMsg.AttributeEnum.required:
                     return null;
                 case XmlManagedMsg.AttributeEnum.protoMember:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.isProtoRequired:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.locale:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.duplicateLocale:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.text:
                     return null;
                 case XmlManagedMsg.AttributeEnum.list:
@@ -744,21 +656,10 @@ namespace CVModelsMsg {
                 case XmlManagedMsg.AttributeEnum.flags1:
                     return null;
                 case XmlManagedMsg.AttributeEnum.inputType:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.formElement:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.valType:
                     return null;
                 case XmlManagedMsg.AttributeEnum.model:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.listLabels:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.rows:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.constant:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.textf:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.gui:
                     return null;
             }

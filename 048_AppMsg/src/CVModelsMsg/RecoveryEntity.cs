@@ -1,3 +1,12 @@
+using EntityTypes = DraveMex.EntityTypes;
+using OSType = CommonMsg.OSType;
+using RecoveryEntityInfo = DraveMex.RecoveryEntityInfo;
+using RecoveryReadinessStatus = DraveMex.RecoveryReadinessStatus;
+using RecoveryStatus = DraveMex.RecoveryStatus;
+using RecoveryStatusNotReadyCategory = DraveMex.RecoveryStatusNotReadyCategory;
+using RecoveryStatusPartialReadyCategory = DraveMex.RecoveryStatusPartialReadyCategory;
+using RunbookType = DraveMex.RunbookType;
+using SolutionTypes = DraveMex.SolutionTypes;
 using System;
 using System.Collections.Generic;
 
@@ -1939,7 +1948,7 @@ namespace CVModelsMsg
                         }
                         if ((fieldId == 1672578)) {
                             if ((this.installedWorkloads == null)) {
-                                fieldValue = new System.Collections.Generic.List<CVModelsMsg.SolutionTypes>();
+                                fieldValue = new System.Collections.Generic.List<DraveMex.SolutionTypes>();
                                 return false;
                             }
                             fieldValue = this.installedWorkloads;
@@ -1991,7 +2000,7 @@ namespace CVModelsMsg
                         }
                         if ((fieldId == 928289)) {
                             if ((this.subEntities == null)) {
-                                fieldValue = new System.Collections.Generic.List<CVModelsMsg.RecoveryEntityInfo>();
+                                fieldValue = new System.Collections.Generic.List<DraveMex.RecoveryEntityInfo>();
                                 return false;
                             }
                             fieldValue = this.subEntities;
@@ -2136,7 +2145,7 @@ namespace CVModelsMsg
                             return;
                         }
                         if ((fieldId == 4074482)) {
-                            this.entityRecoveryType = ((CVModelsMsg.RunbookType)(fieldValue));
+                            this.entityRecoveryType = ((DraveMex.RunbookType)(fieldValue));
                             return;
                         }
                         if ((fieldId == 4506042)) {
@@ -2148,11 +2157,11 @@ namespace CVModelsMsg
                 case 3:
                     {
                         if ((fieldId == 13630023)) {
-                            this.recoveryStatusPartialReadyCategory = ((CVModelsMsg.RecoveryStatusPartialReadyCategory)(fieldValue));
+                            this.recoveryStatusPartialReadyCategory = ((DraveMex.RecoveryStatusPartialReadyCategory)(fieldValue));
                             return;
                         }
                         if ((fieldId == 7763943)) {
-                            this.recoveryStatus = ((CVModelsMsg.RecoveryStatus)(fieldValue));
+                            this.recoveryStatus = ((DraveMex.RecoveryStatus)(fieldValue));
                             return;
                         }
                         if ((fieldId == 10014113)) {
@@ -2188,7 +2197,7 @@ namespace CVModelsMsg
                             return;
                         }
                         if ((fieldId == 15105854)) {
-                            this.osType = ((CVModelsMsg.OSType)(fieldValue));
+                            this.osType = ((CommonMsg.OSType)(fieldValue));
                             return;
                         }
                         if ((fieldId == 7912214)) {
@@ -2224,7 +2233,7 @@ namespace CVModelsMsg
                             return;
                         }
                         if ((fieldId == 13542055)) {
-                            this.recoveryReadinessStatus = ((CVModelsMsg.RecoveryReadinessStatus)(fieldValue));
+                            this.recoveryReadinessStatus = ((DraveMex.RecoveryReadinessStatus)(fieldValue));
                             return;
                         }
                         if ((fieldId == 10628695)) {
@@ -2236,7 +2245,7 @@ namespace CVModelsMsg
                 case 6:
                     {
                         if ((fieldId == 9073296)) {
-                            this.cvEntityType = ((CVModelsMsg.EntityTypes)(fieldValue));
+                            this.cvEntityType = ((DraveMex.EntityTypes)(fieldValue));
                             return;
                         }
                         if ((fieldId == 10275516)) {
@@ -2288,7 +2297,7 @@ namespace CVModelsMsg
                             return;
                         }
                         if ((fieldId == 1672578)) {
-                            this.installedWorkloads = ((System.Collections.Generic.List<CVModelsMsg.SolutionTypes>)(fieldValue));
+                            this.installedWorkloads = ((System.Collections.Generic.List<DraveMex.SolutionTypes>)(fieldValue));
                             return;
                         }
                         if ((fieldId == 7937618)) {
@@ -2316,7 +2325,7 @@ namespace CVModelsMsg
                             return;
                         }
                         if ((fieldId == 10463669)) {
-                            this.recoveryStatusNotReadyCategory = ((CVModelsMsg.RecoveryStatusNotReadyCategory)(fieldValue));
+                            this.recoveryStatusNotReadyCategory = ((DraveMex.RecoveryStatusNotReadyCategory)(fieldValue));
                             return;
                         }
                         if ((fieldId == 7223619)) {
@@ -2324,7 +2333,7 @@ namespace CVModelsMsg
                             return;
                         }
                         if ((fieldId == 928289)) {
-                            this.subEntities = ((System.Collections.Generic.List<CVModelsMsg.RecoveryEntityInfo>)(fieldValue));
+                            this.subEntities = ((System.Collections.Generic.List<DraveMex.RecoveryEntityInfo>)(fieldValue));
                             return;
                         }
                         if ((fieldId == 6930749)) {
@@ -2344,7 +2353,7 @@ namespace CVModelsMsg
                             return;
                         }
                         if ((fieldId == 2005879)) {
-                            this.workload = ((CVModelsMsg.SolutionTypes)(fieldValue));
+                            this.workload = ((DraveMex.SolutionTypes)(fieldValue));
                             return;
                         }
                         if ((fieldId == 10718669)) {
@@ -2408,14 +2417,14 @@ namespace CVModelsMsg
                         if ((fieldId == 1672578)) {
                             // installedWorkloads holds enum values, not objects, so a boxed enum
                             // member stands in as the element prototype instead of a new instance.
-                            return CVModelsMsg.SolutionTypes.GENERIC;
+                            return DraveMex.SolutionTypes.GENERIC;
                         }
                         return null;
                     }
                 case 9:
                     {
                         if ((fieldId == 928289)) {
-                            return new CVModelsMsg.RecoveryEntityInfo();
+                            return new DraveMex.RecoveryEntityInfo();
                         }
                         if ((fieldId == 6930749)) {
                             return new CVModelsMsg.ValidationResult();

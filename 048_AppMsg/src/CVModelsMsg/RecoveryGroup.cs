@@ -1,3 +1,9 @@
+using CRRResourcesInfo = DraveMex.CRRResourcesInfo;
+using RecoveryAction = DraveMex.RecoveryAction;
+using RecoveryStatusPartialReadyCategory = DraveMex.RecoveryStatusPartialReadyCategory;
+using RunbookAssociation = DraveMex.RunbookAssociation;
+using RunbookRecoveryMethod = DraveMex.RunbookRecoveryMethod;
+using RunbookType = DraveMex.RunbookType;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

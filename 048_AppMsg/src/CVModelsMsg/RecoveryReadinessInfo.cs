@@ -1,3 +1,4 @@
+using RecoveryStatusNotReadyCategory = DraveMex.RecoveryStatusNotReadyCategory;
 namespace CVModelsMsg
 {
   using System;

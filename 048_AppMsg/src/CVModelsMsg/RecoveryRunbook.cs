@@ -1,3 +1,7 @@
+using CRRResourcesInfo = DraveMex.CRRResourcesInfo;
+using RecoveryAction = DraveMex.RecoveryAction;
+using RecoveryStatusPartialReadyCategory = DraveMex.RecoveryStatusPartialReadyCategory;
+using RunbookType = DraveMex.RunbookType;
 namespace CVModelsMsg
 {
     using System;

@@ -208,13 +208,13 @@ namespace CVModelsMsg
             case 2:
                 if (7974982 == fieldId)
                 {
-                    return new Fdef("rhevManager", PrimitiveType.PtString, 7974982u, isList: false, isMap: false);
+                    return new Fdef("rhevManager", PrimitiveType.PtString, 7974982u,  false,  false);
                 }
                 break;
             case 4:
                 if (1768694 == fieldId)
                 {
-                    return new Fdef("userName", PrimitiveType.PtString, 1768694u, isList: false, isMap: false);
+                    return new Fdef("userName", PrimitiveType.PtString, 1768694u,  false,  false);
                 }
                 break;
             }
@@ -228,8 +228,8 @@ namespace CVModelsMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("userName", PrimitiveType.PtString, 1768694u, isList: false, isMap: false));
-            allFields.Add(new Fdef("rhevManager", PrimitiveType.PtString, 7974982u, isList: false, isMap: false));
+            allFields.Add(new Fdef("userName", PrimitiveType.PtString, 1768694u,  false,  false));
+            allFields.Add(new Fdef("rhevManager", PrimitiveType.PtString, 7974982u,  false,  false));
             return allFields;
         }
 

@@ -19,7 +19,7 @@ namespace CVModelsMsg{
 		/// Each value field is paired with a flag that only the property setter sets to true. The
 		/// flag is how set and unset are told apart when the value alone is ambiguous.
 		/// </summary>
-		private CVModelsMsg.RegionType regionTypeField;
+		private DraveMex.RegionType regionTypeField;
 		private bool regionTypeFieldSpecified;
 		private System.String displayNameField;
 		private bool displayNameFieldSpecified;
@@ -44,7 +44,7 @@ namespace CVModelsMsg{
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsg(messageId=39981568)]
 		[XmlManagedMsg.ProtoMember(6000718)]
-		public CVModelsMsg.RegionType regionType
+		public DraveMex.RegionType regionType
 		{
 			get{
 				return this.regionTypeField;
@@ -295,7 +295,7 @@ namespace CVModelsMsg{
 				if (fieldId == 3373707)/* name */ { this.name = ((System.String)fieldValue); return; }
 				break;
 			case 8:
-				if (fieldId == 6000718)/* regionType */ { this.regionType = (CVModelsMsg.RegionType)fieldValue; return; }
+				if (fieldId == 6000718)/* regionType */ { this.regionType = (DraveMex.RegionType)fieldValue; return; }
 				if (fieldId == 8907178)/* associatedServers */ { this.associatedServers = (CVModelsMsg.RegionAssociatedServers)fieldValue; return; }
 				break;
 			}

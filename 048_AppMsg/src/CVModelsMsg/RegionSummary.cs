@@ -1,3 +1,4 @@
+using RegionType = DraveMex.RegionType;
 using System;
 using System.Collections.Generic;
 using System.Linq;

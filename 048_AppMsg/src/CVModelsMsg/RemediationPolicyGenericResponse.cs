@@ -1,3 +1,4 @@
+using RemediationPolicyErrorCode = DraveMex.RemediationPolicyErrorCode;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -103,7 +104,7 @@ namespace CVModelsMsg
                 this.errorMessage = ((string)(fieldValue));
                 break;
             case 10268693:
-                this.errorCode = ((CVModelsMsg.RemediationPolicyErrorCode)(fieldValue));
+                this.errorCode = ((DraveMex.RemediationPolicyErrorCode)(fieldValue));
                 break;
             default:
                 base.setFieldValue(fieldId, fieldValue);

@@ -1,3 +1,6 @@
+using RemediationActionEnum = DraveMex.RemediationActionEnum;
+using RemediationPolicyCategoryEnum = DraveMex.RemediationPolicyCategoryEnum;
+using RemediationPolicyCriricalityEnum = DraveMex.RemediationPolicyCriricalityEnum;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

@@ -1,3 +1,5 @@
+using NameValue = DraveMex.NameValue;
+using OverrideReplicationOptionsOCI = DraveMex.OverrideReplicationOptionsOCI;
 #pragma warning disable 1591
 
 // Ignore Spelling: XmlManagedMsg msg Oci desc Xml decllist

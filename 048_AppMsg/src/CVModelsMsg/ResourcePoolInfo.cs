@@ -1,3 +1,4 @@
+using SolutionTypes = DraveMex.SolutionTypes;
 using XmlManagedMsg;
 using System;
 using System.Xml.Serialization;

@@ -1,3 +1,5 @@
+using ResourcePoolType = DraveMex.ResourcePoolType;
+using SolutionTypes = DraveMex.SolutionTypes;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using RetentionScope = DraveMex.RetentionScope;
 using System;
 using System.Collections.Generic;
 using System.Xml;

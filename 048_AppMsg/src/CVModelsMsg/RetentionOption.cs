@@ -1,3 +1,4 @@
+using RetentionType = DraveMex.RetentionType;
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;

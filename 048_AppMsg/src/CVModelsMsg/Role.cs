@@ -297,7 +297,7 @@ namespace CVModelsMsg
         /// Holds the enum's default value until it is assigned. The Specified flag is what shows
         /// whether that value was set.
         /// </summary>
-        private CVModelsMsg.RoleStatus statusField;
+        private DraveMex.RoleStatus statusField;
         
         private bool statusFieldSpecified;
 
@@ -309,7 +309,7 @@ namespace CVModelsMsg
         ProtoMember(13488114)]
         [XmlAttribute()]
         [LocaleMsg(messageId = 39979853)]
-        public CVModelsMsg.RoleStatus @status
+        public DraveMex.RoleStatus @status
         {
             get
             {
@@ -488,7 +488,7 @@ namespace CVModelsMsg
                     {
                         // Unboxing to the enum requires a boxed RoleStatus or a boxed value of its
                         // underlying type. A null here throws.
-                        this.status = ((CVModelsMsg.RoleStatus)(fieldValue));
+                        this.status = ((DraveMex.RoleStatus)(fieldValue));
                         return;
                     }
                     break;

@@ -1,3 +1,4 @@
+using RoleStatus = DraveMex.RoleStatus;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using RuleOperationType = DraveMex.RuleOperationType;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;  
@@ -464,9 +465,6 @@ namespace CVModelsMsg
 							case AttributeEnum.MaxOccurs: 
 								return null; 
 							case AttributeEnum.MinOccurs: 
-								return null; 
-							case AttributeEnum.Description: 
-								return null; 
 							case AttributeEnum.InformationTags: 
 								return null; 
 							case AttributeEnum.XmlAttribute:
@@ -487,8 +485,6 @@ namespace CVModelsMsg
 								return new global::XmlManagedMsg.LocaleMsgAttribute(){ messageId=39980433}; 
 							case AttributeEnum.FixedBits:
 								return null; 
-							case AttributeEnum.Comment: 
-								return null; 
 							case AttributeEnum.ProtoMember:
 								return new global::XmlManagedMsg.ProtoMember(2872941);
 							case AttributeEnum.CdefType: 
@@ -502,17 +498,14 @@ namespace CVModelsMsg
 							case AttributeEnum.MaxOccurs: 
 								return null; 
 							case AttributeEnum.MinOccurs: 
-								return null; 
-							case AttributeEnum.Description: 
-								return null; 
 							case AttributeEnum.InformationTags: 
 								return null; 
 							case AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							// The text repeats the Text attribute on the property; edit both
-							// together.
 							case AttributeEnum.Text:
 								return new global::XmlManagedMsg.TextAttribute(){ text = "The display name of the entity to be added"};
+							// together.
 							default: 
 								return null;
 						}
@@ -530,8 +523,6 @@ namespace CVModelsMsg
 						return new global::XmlManagedMsg.LocaleMsgAttribute(){ messageId=39980431}; 
 					case AttributeEnum.FixedBits:
 						return null; 
-					case AttributeEnum.Comment: 
-						return null; 
 					case AttributeEnum.ProtoMember:
 						return new global::XmlManagedMsg.ProtoMember(11103515);
 					case AttributeEnum.CdefType: 
@@ -545,15 +536,12 @@ namespace CVModelsMsg
 					case AttributeEnum.MaxOccurs: 
 						return null; 
 					case AttributeEnum.MinOccurs: 
-						return null; 
-					case AttributeEnum.Description: 
-						return null; 
 					case AttributeEnum.InformationTags: 
 						return null; 
 					case AttributeEnum.XmlAttribute:
-						return new global::System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.Text:
 						return new global::XmlManagedMsg.TextAttribute(){ text = "Operation type for VM rules/filters"};
+						return new global::System.Xml.Serialization.XmlAttributeAttribute();
 					default: 
 						return null;
 				}
@@ -565,8 +553,6 @@ namespace CVModelsMsg
 					case AttributeEnum.MessageId:
 						return new global::XmlManagedMsg.LocaleMsgAttribute(){ messageId=39980430}; 
 					case AttributeEnum.FixedBits:
-						return null; 
-					case AttributeEnum.Comment: 
 						return null; 
 					case AttributeEnum.ProtoMember:
 						return new global::XmlManagedMsg.ProtoMember(11309425);
@@ -581,15 +567,12 @@ namespace CVModelsMsg
 					case AttributeEnum.MaxOccurs: 
 						return null; 
 					case AttributeEnum.MinOccurs: 
-						return null; 
-					case AttributeEnum.Description: 
-						return null; 
 					case AttributeEnum.InformationTags: 
 						return null; 
 					case AttributeEnum.XmlAttribute:
-						return new global::System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.Text:
 						return new global::XmlManagedMsg.TextAttribute(){ text = "value for the few type of VM Content like powerstate"};
+						return new global::System.Xml.Serialization.XmlAttributeAttribute();
 					default: 
 						return null;
 				}
@@ -604,8 +587,6 @@ namespace CVModelsMsg
 								return new global::XmlManagedMsg.LocaleMsgAttribute(){ messageId=39980434}; 
 							case AttributeEnum.FixedBits:
 								return null; 
-							case AttributeEnum.Comment: 
-								return null; 
 							case AttributeEnum.ProtoMember:
 								return new global::XmlManagedMsg.ProtoMember(3507196);
 							case AttributeEnum.CdefType: 
@@ -619,15 +600,12 @@ namespace CVModelsMsg
 							case AttributeEnum.MaxOccurs: 
 								return null; 
 							case AttributeEnum.MinOccurs: 
-								return null; 
-							case AttributeEnum.Description: 
-								return null; 
 							case AttributeEnum.InformationTags: 
 								return null; 
 							case AttributeEnum.XmlAttribute:
-								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case AttributeEnum.Text:
 								return new global::XmlManagedMsg.TextAttribute(){ text = "Description of the rule"};
+								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							default: 
 								return null;
 						}
@@ -643,8 +621,6 @@ namespace CVModelsMsg
 						return new global::XmlManagedMsg.LocaleMsgAttribute(){ messageId=39980429}; 
 					case AttributeEnum.FixedBits:
 						return null; 
-					case AttributeEnum.Comment: 
-						return null; 
 					case AttributeEnum.ProtoMember:
 						return new global::XmlManagedMsg.ProtoMember(3373707);
 					case AttributeEnum.CdefType: 
@@ -658,15 +634,12 @@ namespace CVModelsMsg
 					case AttributeEnum.MaxOccurs: 
 						return null; 
 					case AttributeEnum.MinOccurs: 
-						return null; 
-					case AttributeEnum.Description: 
-						return null; 
 					case AttributeEnum.InformationTags: 
 						return null; 
 					case AttributeEnum.XmlAttribute:
-						return new global::System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.Text:
 						return new global::XmlManagedMsg.TextAttribute(){ text = "name of the VM to be added as content"};
+						return new global::System.Xml.Serialization.XmlAttributeAttribute();
 					default: 
 						return null;
 				}
@@ -678,8 +651,6 @@ namespace CVModelsMsg
 					case AttributeEnum.MessageId:
 						return new global::XmlManagedMsg.LocaleMsgAttribute(){ messageId=39980432}; 
 					case AttributeEnum.FixedBits:
-						return null; 
-					case AttributeEnum.Comment: 
 						return null; 
 					case AttributeEnum.ProtoMember:
 						return new global::XmlManagedMsg.ProtoMember(2199177);
@@ -694,15 +665,12 @@ namespace CVModelsMsg
 					case AttributeEnum.MaxOccurs: 
 						return null; 
 					case AttributeEnum.MinOccurs: 
-						return null; 
-					case AttributeEnum.Description: 
-						return null; 
 					case AttributeEnum.InformationTags: 
 						return null; 
 					case AttributeEnum.XmlAttribute:
-						return new global::System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.Text:
 						return new global::XmlManagedMsg.TextAttribute(){ text = "GUID of the entity to be added as content"};
+						return new global::System.Xml.Serialization.XmlAttributeAttribute();
 					default: 
 						return null;
 				}

@@ -1,3 +1,6 @@
+using RunbookAssociation = DraveMex.RunbookAssociation;
+using RunbookRecoveryMethod = DraveMex.RunbookRecoveryMethod;
+using RunbookType = DraveMex.RunbookType;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -1,3 +1,10 @@
+using OSType = CommonMsg.OSType;
+using RecoveryReadinessStatus = DraveMex.RecoveryReadinessStatus;
+using RecoveryStatus = DraveMex.RecoveryStatus;
+using RecoveryStatusNotReadyCategory = DraveMex.RecoveryStatusNotReadyCategory;
+using RecoveryStatusPartialReadyCategory = DraveMex.RecoveryStatusPartialReadyCategory;
+using RunbookResourceInfo = DraveMex.RunbookResourceInfo;
+using SolutionTypes = DraveMex.SolutionTypes;
 namespace CVModelsMsg
 {
     using System.Xml.Serialization;
@@ -3493,7 +3500,7 @@ namespace CVModelsMsg
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.PROTODATACONTRACT:
                     return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.PROTOTYPE:
+                case XmlManagedMsg.AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(2014667778);
                 case XmlManagedMsg.AttributeEnum.XMLROOT:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_RunbookResource") { Namespace="", IsNullable=false };

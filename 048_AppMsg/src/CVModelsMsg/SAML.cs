@@ -1,3 +1,4 @@
+using SAMLTestStatus = DraveMex.SAMLTestStatus;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
@@ -443,7 +444,7 @@ namespace CVModelsMsg
                 case 1:
                 {
                     if (fieldId == 10445831) {
-                        this.samlTestSummary = (global::CVModelsMsg.SAMLTestStatus)fieldValue;
+                        this.samlTestSummary = (global::DraveMex.SAMLTestStatus)fieldValue;
                         return;
                     }
                     break;

@@ -106,7 +106,7 @@ namespace CVModelsMsg {
       }
 
       public override XmlManagedMsg.Cdef getClassDef() {
-         return new XmlManagedMsg.Cdef(name:"SAMLAssociations",package:"CVModelsMsg",structid:2025489695);
+         return new XmlManagedMsg.Cdef("SAMLAssociations","CVModelsMsg",2025489695);
       }
 
       /// <summary>
@@ -297,28 +297,28 @@ namespace CVModelsMsg {
          switch (fieldId%10) {
             case 5: {
                if (fieldId == 13230555) {
-                  return new XmlManagedMsg.Fdef(name:"companies",primaryType:XmlManagedMsg.PrimitiveType.OBJECT,fieldId:13230555,isList:true,isArrayList:false);
+                  return new XmlManagedMsg.Fdef("companies",XmlManagedMsg.PrimitiveType.OBJECT,13230555,true,false);
                }
                if (fieldId == 1230715) {
-                  return new XmlManagedMsg.Fdef(name:"emailSuffixes",primaryType:XmlManagedMsg.PrimitiveType.STRING,fieldId:1230715,isList:true,isArrayList:false);
+                  return new XmlManagedMsg.Fdef("emailSuffixes",XmlManagedMsg.PrimitiveType.STRING,1230715,true,false);
                }
                break;
             }
             case 6: {
                if (fieldId == 10915336) {
-                  return new XmlManagedMsg.Fdef(name:"users",primaryType:XmlManagedMsg.PrimitiveType.OBJECT,fieldId:10915336,isList:true,isArrayList:false);
+                  return new XmlManagedMsg.Fdef("users",XmlManagedMsg.PrimitiveType.OBJECT,10915336,true,false);
                }
                break;
             }
             case 7: {
                if (fieldId == 8832047) {
-                  return new XmlManagedMsg.Fdef(name:"domains",primaryType:XmlManagedMsg.PrimitiveType.OBJECT,fieldId:8832047,isList:true,isArrayList:false);
+                  return new XmlManagedMsg.Fdef("domains",XmlManagedMsg.PrimitiveType.OBJECT,8832047,true,false);
                }
                break;
             }
             case 9: {
                if (fieldId == 5139839) {
-                  return new XmlManagedMsg.Fdef(name:"userGroups",primaryType:XmlManagedMsg.PrimitiveType.OBJECT,fieldId:5139839,isList:true,isArrayList:false);
+                  return new XmlManagedMsg.Fdef("userGroups",XmlManagedMsg.PrimitiveType.OBJECT,5139839,true,false);
                }
                break;
             }
@@ -332,11 +332,11 @@ namespace CVModelsMsg {
       /// </summary>
       public override System.Collections.Generic.List<Fdef> getAllFields() {
          var fieldDefList = base.getAllFields();
-         fieldDefList.Add(new XmlManagedMsg.Fdef(name:"userGroups",primaryType:XmlManagedMsg.PrimitiveType.OBJECT,fieldId:5139839,isList:true,isArrayList:false));
-         fieldDefList.Add(new XmlManagedMsg.Fdef(name:"companies",primaryType:XmlManagedMsg.PrimitiveType.OBJECT,fieldId:13230555,isList:true,isArrayList:false));
-         fieldDefList.Add(new XmlManagedMsg.Fdef(name:"emailSuffixes",primaryType:XmlManagedMsg.PrimitiveType.STRING,fieldId:1230715,isList:true,isArrayList:false));
-         fieldDefList.Add(new XmlManagedMsg.Fdef(name:"domains",primaryType:XmlManagedMsg.PrimitiveType.OBJECT,fieldId:8832047,isList:true,isArrayList:false));
-         fieldDefList.Add(new XmlManagedMsg.Fdef(name:"users",primaryType:XmlManagedMsg.PrimitiveType.OBJECT,fieldId:10915336,isList:true,isArrayList:false));
+         fieldDefList.Add(new XmlManagedMsg.Fdef("userGroups",XmlManagedMsg.PrimitiveType.OBJECT,5139839,true,false));
+         fieldDefList.Add(new XmlManagedMsg.Fdef("companies",XmlManagedMsg.PrimitiveType.OBJECT,13230555,true,false));
+         fieldDefList.Add(new XmlManagedMsg.Fdef("emailSuffixes",XmlManagedMsg.PrimitiveType.STRING,1230715,true,false));
+         fieldDefList.Add(new XmlManagedMsg.Fdef("domains",XmlManagedMsg.PrimitiveType.OBJECT,8832047,true,false));
+         fieldDefList.Add(new XmlManagedMsg.Fdef("users",XmlManagedMsg.PrimitiveType.OBJECT,10915336,true,false));
          return fieldDefList;
       }
 

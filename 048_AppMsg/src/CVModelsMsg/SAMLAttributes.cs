@@ -1,3 +1,4 @@
+using SAMLCustomAttributes = DraveMex.SAMLCustomAttributes;
 namespace CVModelsMsg {
     using System;
     using System.Collections.Generic;

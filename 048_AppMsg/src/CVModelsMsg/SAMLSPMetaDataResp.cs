@@ -108,7 +108,7 @@ namespace CVModelsMsg {
       /// the attribute describe the same message.
       /// </summary>
       public override XmlManagedMsg.Cdef getClassDef() {
-         return new XmlManagedMsg.Cdef(name:"SAMLSPMetaDataResp",package:"CVModelsMsg",structid:2024157289);
+         return new XmlManagedMsg.Cdef("SAMLSPMetaDataResp","CVModelsMsg",2024157289);
       }
 
       /// <summary>
@@ -249,22 +249,22 @@ namespace CVModelsMsg {
          switch (fieldId%10) {
             case 1: {
                if (fieldId == 6930461) {
-                  return new XmlManagedMsg.Fdef(name:"singleLogoutUrl",primaryType:XmlManagedMsg.PrimitiveType.STRING,fieldId:6930461,isList:false,isArrayList:false);
+                  return new XmlManagedMsg.Fdef("singleLogoutUrl",XmlManagedMsg.PrimitiveType.STRING,6930461,false,false);
                }
                if (fieldId == 3320811) {
-                  return new XmlManagedMsg.Fdef(name:"singleSignOnUrl",primaryType:XmlManagedMsg.PrimitiveType.STRING,fieldId:3320811,isList:false,isArrayList:false);
+                  return new XmlManagedMsg.Fdef("singleSignOnUrl",XmlManagedMsg.PrimitiveType.STRING,3320811,false,false);
                }
                break;
             }
             case 2: {
                if (fieldId == 11829342) {
-                  return new XmlManagedMsg.Fdef(name:"entityId",primaryType:XmlManagedMsg.PrimitiveType.STRING,fieldId:11829342,isList:false,isArrayList:false);
+                  return new XmlManagedMsg.Fdef("entityId",XmlManagedMsg.PrimitiveType.STRING,11829342,false,false);
                }
                break;
             }
             case 3: {
                if (fieldId == 16213473) {
-                  return new XmlManagedMsg.Fdef(name:"spAliases",primaryType:XmlManagedMsg.PrimitiveType.STRING,fieldId:16213473,isList:true,isArrayList:false);
+                  return new XmlManagedMsg.Fdef("spAliases",XmlManagedMsg.PrimitiveType.STRING,16213473,true,false);
                }
                break;
             }
@@ -278,10 +278,10 @@ namespace CVModelsMsg {
       /// </summary>
       public override System.Collections.Generic.List<Fdef> getAllFields() {
          var fieldDefList = base.getAllFields();
-         fieldDefList.Add(new XmlManagedMsg.Fdef(name:"singleLogoutUrl",primaryType:XmlManagedMsg.PrimitiveType.STRING,fieldId:6930461,isList:false,isArrayList:false));
-         fieldDefList.Add(new XmlManagedMsg.Fdef(name:"singleSignOnUrl",primaryType:XmlManagedMsg.PrimitiveType.STRING,fieldId:3320811,isList:false,isArrayList:false));
-         fieldDefList.Add(new XmlManagedMsg.Fdef(name:"entityId",primaryType:XmlManagedMsg.PrimitiveType.STRING,fieldId:11829342,isList:false,isArrayList:false));
-         fieldDefList.Add(new XmlManagedMsg.Fdef(name:"spAliases",primaryType:XmlManagedMsg.PrimitiveType.STRING,fieldId:16213473,isList:true,isArrayList:false));
+         fieldDefList.Add(new XmlManagedMsg.Fdef("singleLogoutUrl",XmlManagedMsg.PrimitiveType.STRING,6930461,false,false));
+         fieldDefList.Add(new XmlManagedMsg.Fdef("singleSignOnUrl",XmlManagedMsg.PrimitiveType.STRING,3320811,false,false));
+         fieldDefList.Add(new XmlManagedMsg.Fdef("entityId",XmlManagedMsg.PrimitiveType.STRING,11829342,false,false));
+         fieldDefList.Add(new XmlManagedMsg.Fdef("spAliases",XmlManagedMsg.PrimitiveType.STRING,16213473,true,false));
          return fieldDefList;
       }
 

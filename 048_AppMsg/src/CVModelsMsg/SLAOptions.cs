@@ -149,7 +149,7 @@ namespace CVModelsMsg {
 
         public override Cdef getClassDef() {
             // The proto id must match the ProtoClass attribute value 2014061686.
-            Cdef cdef = new Cdef(name:"SLAOptions", package:"CVModelsMsg", protoId:2014061686);
+            Cdef cdef = new Cdef("SLAOptions", "CVModelsMsg", 2014061686);
             return cdef;
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -331,36 +331,36 @@ namespace CVModelsMsg {
             switch(fieldId % 10) {
                 case 0:
                     if (fieldId == 1628580) {
-                        return new Fdef(name:"inheritedFrom",  primitiveType:PrimitiveType.kString, fieldId:1628580, isList: false, isMap: false); 
+                        return new Fdef("inheritedFrom",  PrimitiveType.kString, 1628580,  false,  false); 
                     }
                     break;
                 case 5:
                     if (fieldId == 5249275) {
-                        return new Fdef(name:"logSLAMinutes",  primitiveType:PrimitiveType.kUint, fieldId:5249275, isList: false, isMap: false); 
+                        return new Fdef("logSLAMinutes",  PrimitiveType.kUint, 5249275,  false,  false); 
                     }
                     break;
                 case 6:
                     if (fieldId == 7358186) {
-                        return new Fdef(name:"enableAfterDelay",  primitiveType:PrimitiveType.kUint, fieldId:7358186, isList: false, isMap: false); 
+                        return new Fdef("enableAfterDelay",  PrimitiveType.kUint, 7358186,  false,  false); 
                     }
                     break;
                 case 8:
                     if (fieldId == 16001458) {
-                        return new Fdef(name:"exclusionReason",  primitiveType:PrimitiveType.kString, fieldId:16001458, isList: false, isMap: false); 
+                        return new Fdef("exclusionReason",  PrimitiveType.kString, 16001458,  false,  false); 
                     }
                     if (fieldId == 549348) {
-                        return new Fdef(name:"excludeFromSLA",  primitiveType:PrimitiveType.kBool, fieldId:549348, isList: false, isMap: false); 
+                        return new Fdef("excludeFromSLA",  PrimitiveType.kBool, 549348,  false,  false); 
                     }
                     break;
                 case 9:
                     if (fieldId == 5769039) {
-                        return new Fdef(name:"inheritedSLAPeriod",  primitiveType:PrimitiveType.kUint, fieldId:5769039, isList: false, isMap: false); 
+                        return new Fdef("inheritedSLAPeriod",  PrimitiveType.kUint, 5769039,  false,  false); 
                     }
                     if (fieldId == 2617949) {
-                        return new Fdef(name:"useSystemDefaultSLA",  primitiveType:PrimitiveType.kBool, fieldId:2617949, isList: false, isMap: false); 
+                        return new Fdef("useSystemDefaultSLA",  PrimitiveType.kBool, 2617949,  false,  false); 
                     }
                     if (fieldId == 13024489) {
-                        return new Fdef(name:"SLAPeriod",  primitiveType:PrimitiveType.kUint, fieldId:13024489, isList: false, isMap: false); 
+                        return new Fdef("SLAPeriod",  PrimitiveType.kUint, 13024489,  false,  false); 
                     }
                     break;
             }
@@ -372,14 +372,14 @@ namespace CVModelsMsg {
             // come first. The order of the appended entries follows the property declarations, not
             // the id order.
             List<Fdef> fieldList = base.getAllFields();
-            fieldList.Add(new Fdef(name:"exclusionReason",  primitiveType:PrimitiveType.kString, fieldId:16001458,  isList: false, isMap: false));
-            fieldList.Add(new Fdef(name:"inheritedSLAPeriod",  primitiveType:PrimitiveType.kUint, fieldId:5769039,  isList: false, isMap: false));
-            fieldList.Add(new Fdef(name:"useSystemDefaultSLA",  primitiveType:PrimitiveType.kBool, fieldId:2617949,  isList: false, isMap: false));
-            fieldList.Add(new Fdef(name:"enableAfterDelay",  primitiveType:PrimitiveType.kUint, fieldId:7358186,  isList: false, isMap: false));
-            fieldList.Add(new Fdef(name:"logSLAMinutes",  primitiveType:PrimitiveType.kUint, fieldId:5249275,  isList: false, isMap: false));
-            fieldList.Add(new Fdef(name:"inheritedFrom",  primitiveType:PrimitiveType.kString, fieldId:1628580,  isList: false, isMap: false));
-            fieldList.Add(new Fdef(name:"excludeFromSLA",  primitiveType:PrimitiveType.kBool, fieldId:549348,  isList: false, isMap: false));
-            fieldList.Add(new Fdef(name:"SLAPeriod",  primitiveType:PrimitiveType.kUint, fieldId:13024489,  isList: false, isMap: false));
+            fieldList.Add(new Fdef("exclusionReason",  PrimitiveType.kString, 16001458,   false,  false));
+            fieldList.Add(new Fdef("inheritedSLAPeriod",  PrimitiveType.kUint, 5769039,   false,  false));
+            fieldList.Add(new Fdef("useSystemDefaultSLA",  PrimitiveType.kBool, 2617949,   false,  false));
+            fieldList.Add(new Fdef("enableAfterDelay",  PrimitiveType.kUint, 7358186,   false,  false));
+            fieldList.Add(new Fdef("logSLAMinutes",  PrimitiveType.kUint, 5249275,   false,  false));
+            fieldList.Add(new Fdef("inheritedFrom",  PrimitiveType.kString, 1628580,   false,  false));
+            fieldList.Add(new Fdef("excludeFromSLA",  PrimitiveType.kBool, 549348,   false,  false));
+            fieldList.Add(new Fdef("SLAPeriod",  PrimitiveType.kUint, 13024489,   false,  false));
             return fieldList;
         }
         /// <summary>

@@ -1,3 +1,4 @@
+using DayOfWeek = DraveMex.DayOfWeek;
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using SecurityGroupRuleAccess = DraveMex.SecurityGroupRuleAccess;
+using SecurityGroupRuleDirection = DraveMex.SecurityGroupRuleDirection;
 namespace CVModelsMsg {
     /// <summary>
     /// A message object for one security-group rule. Each of its 13 fields has a value and a

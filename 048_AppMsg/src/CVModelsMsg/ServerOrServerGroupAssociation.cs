@@ -20,7 +20,7 @@ public class ServerOrServerGroupAssociation : CVModelsMsg.ProcessingInfoBase
 	/// </summary>
 	private int idField;
 	private bool idFieldSpecified;
-	private CVModelsMsg.ServerOrServerGroupTypes typeField;
+	private DraveMex.ServerOrServerGroupTypes typeField;
 	private bool typeFieldSpecified;
 
  	[XmlManagedMsg.ProtoMember(3373707L)]
@@ -81,7 +81,7 @@ public class ServerOrServerGroupAssociation : CVModelsMsg.ProcessingInfoBase
  	/// </summary>
  	[XmlManagedMsg.ProtoMember(3575610L)]
   	[System.Xml.Serialization.XmlAttributeAttribute()]
-	public CVModelsMsg.ServerOrServerGroupTypes type {
+	public DraveMex.ServerOrServerGroupTypes type {
 		get  
 		{
 			return this.typeField;
@@ -153,7 +153,7 @@ public class ServerOrServerGroupAssociation : CVModelsMsg.ProcessingInfoBase
 			case 0:
 			{
 				if (fieldId == 3575610) {
-					this.type = (CVModelsMsg.ServerOrServerGroupTypes)fieldValue;
+					this.type = (DraveMex.ServerOrServerGroupTypes)fieldValue;
 					return;
 				}
 			}

@@ -65,7 +65,7 @@ namespace CVModelsMsg{
 		
 		private bool backupDestinationIdsFieldSpecified;
 		
-		private CVModelsMsg.PlanTier planTierField;
+		private DraveMex.PlanTier planTierField;
 		
 		private bool planTierFieldSpecified;
 		
@@ -265,7 +265,7 @@ namespace CVModelsMsg{
 		/// </summary>
 		[global::System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.ProtoMember(6329515)]
-		public CVModelsMsg.PlanTier planTier {
+		public DraveMex.PlanTier planTier {
 			get {
 				return this.planTierField;
 			}
@@ -728,7 +728,7 @@ namespace CVModelsMsg{
 					this.globalConfigInfo = ((CVModelsMsg.GlobalConfigInfo)(fieldValue));
 					return;
 				case 6329515:
-					this.planTier = ((CVModelsMsg.PlanTier)(fieldValue));
+					this.planTier = ((DraveMex.PlanTier)(fieldValue));
 					return;
 				case 12770205:
 					this.regionsConfigured = ((bool)(fieldValue));

@@ -38,7 +38,7 @@ namespace CVModelsMsg
 
         private bool SLAFieldSpecified;
         
-        private CVModelsMsg.PlanSchedules backupFrequencyField;
+        private DraveMex.PlanSchedules backupFrequencyField;
 
         private bool backupFrequencyFieldSpecified;
         
@@ -149,7 +149,7 @@ namespace CVModelsMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(14715322)]
-        public CVModelsMsg.PlanSchedules backupFrequency
+        public DraveMex.PlanSchedules backupFrequency
         {
             get
             {
@@ -259,7 +259,7 @@ namespace CVModelsMsg
                             // return value alone tells them whether the field holds data.
                             if (this.backupFrequency == null) 
                             {
-                                fieldValue = new CVModelsMsg.PlanSchedules();
+                                fieldValue = new DraveMex.PlanSchedules();
                                 return false;
                             }
                             fieldValue = this.backupFrequency;
@@ -358,7 +358,7 @@ namespace CVModelsMsg
                     switch(fieldId)
                     {
                         case 14715322:
-                            this.backupFrequency = ((CVModelsMsg.PlanSchedules)(fieldValue));
+                            this.backupFrequency = ((DraveMex.PlanSchedules)(fieldValue));
                             return;
                         case 12477522:
                             // A null list is stored as given, yet the field is still marked

@@ -1,3 +1,4 @@
+using PlanSchedules = DraveMex.PlanSchedules;
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
 namespace CVModelsMsg {

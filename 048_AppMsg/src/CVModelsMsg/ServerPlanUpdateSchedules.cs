@@ -1,3 +1,4 @@
+using PlanSchedules = DraveMex.PlanSchedules;
 namespace CVModelsMsg {
     using XmlManagedMsg;
     using System;
@@ -61,7 +62,7 @@ namespace CVModelsMsg {
             if ((ordinal == 2)) {
                 if ((fieldId == 14715322)) {
                     if ((this.backupFrequency == null)) {
-                        fieldValue = new CVModelsMsg.PlanSchedules();
+                        fieldValue = new DraveMex.PlanSchedules();
                         return false;
                     }
                     else {
@@ -79,7 +80,7 @@ namespace CVModelsMsg {
                 if ((fieldId == 14715322)) {
                     // The cast accepts null, and assigning null still marks the field as
                     // specified.
-                    this.backupFrequency = ((CVModelsMsg.PlanSchedules)(fieldValue));
+                    this.backupFrequency = ((DraveMex.PlanSchedules)(fieldValue));
                     return;
                 }
             }

@@ -1,3 +1,4 @@
+using ServerRuleGroupOperation = DraveMex.ServerRuleGroupOperation;
 namespace CVModelsMsg
 {
     using System;

@@ -219,21 +219,21 @@ namespace CVModelsMsg
 					switch (fieldId) 
 					{
 						case (8498491):
-							return new Fdef("activeManagementStatus", PrimitiveType.String, 8498491, isList:false);
+							return new Fdef("activeManagementStatus", PrimitiveType.String, 8498491, false);
 					}
 					break;
 				case 2:
 					switch (fieldId) 
 					{
 						case (15808142):
-							return new Fdef("Commcell", PrimitiveType.Message, 15808142, isList:false);
+							return new Fdef("Commcell", PrimitiveType.Message, 15808142, false);
 					}
 					break;
 				case 4:
 					switch (fieldId) 
 					{
 						case (2995384):
-							return new Fdef("Version", PrimitiveType.String, 2995384, isList:false);
+							return new Fdef("Version", PrimitiveType.String, 2995384, false);
 					}
 					break;
 			}
@@ -243,9 +243,9 @@ namespace CVModelsMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = base.getAllFields();
-			fields.Add(new Fdef("Version", PrimitiveType.String, 2995384, isList:false));
-			fields.Add(new Fdef("activeManagementStatus", PrimitiveType.String, 8498491, isList:false));
-			fields.Add(new Fdef("Commcell", PrimitiveType.Message, 15808142, isList:false));
+			fields.Add(new Fdef("Version", PrimitiveType.String, 2995384, false));
+			fields.Add(new Fdef("activeManagementStatus", PrimitiveType.String, 8498491, false));
+			fields.Add(new Fdef("Commcell", PrimitiveType.Message, 15808142, false));
 			return fields;
 		}
 

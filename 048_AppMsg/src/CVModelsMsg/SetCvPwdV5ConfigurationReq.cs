@@ -1,3 +1,4 @@
+using PasswordFlagEnum = DraveMex.PasswordFlagEnum;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

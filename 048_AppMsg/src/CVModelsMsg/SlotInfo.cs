@@ -1,3 +1,4 @@
+using SlotTypes = DraveMex.SlotTypes;
 namespace CVModelsMsg {
     using System;
     using System.Collections.Generic;

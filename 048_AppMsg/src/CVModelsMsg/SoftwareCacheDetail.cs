@@ -25,7 +25,7 @@ public class SoftwareCacheDetail : CVModelsMsg.ProcessingInfoBase
 	private bool latestVersionFieldSpecified;
 	private System.Collections.Generic.List<CVModelsMsg.SoftwareCacheContent> cacheContentsField;
 	private bool cacheContentsFieldSpecified;
-	private CVModelsMsg.FileServerStatus networkReadinessField;
+	private DraveMex.FileServerStatus networkReadinessField;
 	private bool networkReadinessFieldSpecified;
 	private string cacheDirectoryField;
 	private bool cacheDirectoryFieldSpecified;
@@ -37,7 +37,7 @@ public class SoftwareCacheDetail : CVModelsMsg.ProcessingInfoBase
 	private bool enabledFieldSpecified;
 	private bool configurableField;
 	private bool configurableFieldSpecified;
-	private CVModelsMsg.SyncStatusTypes statusField;
+	private DraveMex.SyncStatusTypes statusField;
 	private bool statusFieldSpecified;
 
  	[XmlManagedMsg.ProtoMember(5420050L)]
@@ -147,7 +147,7 @@ public class SoftwareCacheDetail : CVModelsMsg.ProcessingInfoBase
   	[System.Xml.Serialization.XmlAttributeAttribute()]
   	[XmlManagedMsg.TextAttribute(text = "Gives the status of the file server.")]
 	[XmlManagedMsg.LocaleMsgAttribute(messageId = 39982966)]
-	public CVModelsMsg.FileServerStatus networkReadiness {
+	public DraveMex.FileServerStatus networkReadiness {
 		get  
 		{
 			return this.networkReadinessField;
@@ -245,7 +245,7 @@ public class SoftwareCacheDetail : CVModelsMsg.ProcessingInfoBase
  	/// </summary>
  	[XmlManagedMsg.ProtoMember(13488114L)]
   	[System.Xml.Serialization.XmlAttributeAttribute()]
-	public CVModelsMsg.SyncStatusTypes status {
+	public DraveMex.SyncStatusTypes status {
 		get  
 		{
 			return this.statusField;
@@ -420,11 +420,11 @@ public class SoftwareCacheDetail : CVModelsMsg.ProcessingInfoBase
 			case 4:
 			{
 				if (fieldId == 13941724) {
-					this.networkReadiness = (CVModelsMsg.FileServerStatus)fieldValue;
+					this.networkReadiness = (DraveMex.FileServerStatus)fieldValue;
 					return;
 				}
 				if (fieldId == 13488114) {
-					this.status = (CVModelsMsg.SyncStatusTypes)fieldValue;
+					this.status = (DraveMex.SyncStatusTypes)fieldValue;
 					return;
 				}
 			}

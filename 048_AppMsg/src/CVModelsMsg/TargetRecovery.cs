@@ -1903,7 +1903,7 @@ namespace CVModelsMsg
                             case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("securityGroups") { Form = XmlSchemaForm.Unqualified };
 
-                            case AttributeEnum.XmlArray:
+                            case AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("CVModelsMsg.GuidNameType");
 
                             case AttributeEnum.LocaleMsg:

@@ -1,3 +1,4 @@
+using OSType = CommonMsg.OSType;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using System.Linq;

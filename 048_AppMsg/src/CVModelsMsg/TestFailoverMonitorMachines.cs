@@ -1,4 +1,3 @@
-using XmlManagedMsg = CVXmlManagedMsgBase.XmlManagedMsg;
 using System.Collections.Generic;
 using ContractsBase;
 using ContractsHelper;

@@ -3,7 +3,6 @@ namespace CVModelsMsg {
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
-	using ProcessingInfoBase = XmlManagedMsg.Xml.ProcessingInfoBase;
 	/// <summary>
 	/// Message class with four integer ids describing a VM backup. Fields are grouped by the last
 	/// digit of their id: 2438726 and 16469846 both end in 6, 13699227 in 7, and 12831888 in 8.

@@ -3,7 +3,6 @@ namespace CVModelsMsg {
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
-	using ProcessingInfoBase = XmlManagedMsg.Xml.ProcessingInfoBase;
 	/// <summary>
 	/// Message class naming a VM by two strings: name under id 3373707, which ends in 7, and guid
 	/// under id 3184265, which ends in 5.

@@ -1,3 +1,4 @@
+using RunbookRecoveryType = DraveMex.RunbookRecoveryType;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

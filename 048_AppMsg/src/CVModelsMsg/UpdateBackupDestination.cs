@@ -1,3 +1,5 @@
+using PlanFullBackupType = DraveMex.PlanFullBackupType;
+using RetentionRuleTypes = DraveMex.RetentionRuleTypes;
 namespace CVModelsMsg {
     
     

@@ -1,3 +1,4 @@
+using SubclientAssociation = DraveMex.SubclientAssociation;
 using XmlManagedMsg;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using DiskStorageConfiguration = DraveMex.DiskStorageConfiguration;
 namespace CVModelsMsg {
     using System;
     using System.Xml.Serialization;

@@ -5,9 +5,9 @@ namespace CVModelsMsg {
 	using OK = System.Xml.Serialization.XmlAttributeAttribute;
 	using OE = System.Xml.Serialization.XmlElementAttribute;
 	using OV = XmlManagedMsg.LocaleMsgAttribute;
-	using OP = XmlManagedMsg.ProtoContract;
-	using OS = XmlManagedMsg.ProtoClass;
-	using PT = XmlManagedMsg.ProtoMember;
+	using OP = XmlManagedMsg.ProtoContractAttribute;
+	using OS = XmlManagedMsg.ProtoClassAttribute;
+	using PT = XmlManagedMsg.ProtoMemberAttribute;
 	using OR = System.Xml.Serialization.XmlRootAttribute;
 	using Fd = XmlManagedMsg.Fdef;
 	using Cd = XmlManagedMsg.Cdef;

@@ -294,21 +294,13 @@ namespace CVModelsMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.CVENT_ATTR_ELEMENT_INSTANCE:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_MAP_KEY_TYPE:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_MAP_VALUE_TYPE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_OBJECT_TYPE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_TEXT:
                                 return new XmlManagedMsg.TextAttribute(){text="Cloud Config Content"};
                             case AttributeEnum.CVENT_ATTR_XML_ATTR_ARRAY:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ATTRIBUTE:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ELEM_ARRAY:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute(){Form= System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -330,20 +322,12 @@ namespace CVModelsMsg
                                 return null;
                             case AttributeEnum.CVENT_ATTR_MAP_KEY_TYPE:
                                 return null;
-                            case AttributeEnum.CVENT_ATTR_MAP_VALUE_TYPE:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_OBJECT_TYPE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_TEXT:
                                 return new XmlManagedMsg.TextAttribute(){text="subclient name"};
-                            case AttributeEnum.CVENT_ATTR_XML_ATTR_ARRAY:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_XML_ATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case AttributeEnum.CVENT_ATTR_XML_ELEM_ARRAY:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ELEMENT:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_LOCALE:
                                 return new global::XmlManagedMsg.LocaleMsgAttribute(){messageId=(long)(39980521)};
                             case AttributeEnum.CVENT_ATTR_PROTOMEMBER:
@@ -358,21 +342,13 @@ namespace CVModelsMsg
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.CVENT_ATTR_ELEMENT_INSTANCE:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_MAP_KEY_TYPE:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_MAP_VALUE_TYPE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_OBJECT_TYPE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_TEXT:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_XML_ATTR_ARRAY:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ATTRIBUTE:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ELEM_ARRAY:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_XML_ELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute(){Form= System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -404,8 +380,6 @@ namespace CVModelsMsg
                                 return null;
                             case AttributeEnum.CVENT_ATTR_MAP_KEY_TYPE:
                                 return null;
-                            case AttributeEnum.CVENT_ATTR_MAP_VALUE_TYPE:
-                                return null;
                             case AttributeEnum.CVENT_ATTR_OBJECT_TYPE:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_PROTOCLASS:
@@ -415,12 +389,6 @@ namespace CVModelsMsg
                             case AttributeEnum.CVENT_ATTR_TEXT:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_XML_ATTR_ARRAY:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ATTRIBUTE:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ELEM_ARRAY:
-                                return null;
-                            case AttributeEnum.CVENT_ATTR_XML_ELEMENT:
                                 return null;
                             case AttributeEnum.CVENT_ATTR_SERIALIZABLE:
                                 return new System.SerializableAttribute();

@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
@@ -259,25 +260,25 @@ namespace CVModelsMsg
 					switch (fieldId) 
 					{
 						case (12423312):
-							return new Fdef("serviceCommcells", PrimitiveType.Message, 12423312, isList:true);
+							return new Fdef("serviceCommcells", PrimitiveType.Message, 12423312, true);
 					}
 					break;
 				case 6:
 					switch (fieldId) 
 					{
 						case (3507196):
-							return new Fdef("description", PrimitiveType.String, 3507196, isList:false);
+							return new Fdef("description", PrimitiveType.String, 3507196, false);
 					}
 					break;
 				case 7:
 					switch (fieldId) 
 					{
 						case (3373707):
-							return new Fdef("name", PrimitiveType.String, 3373707, isList:false);
+							return new Fdef("name", PrimitiveType.String, 3373707, false);
 						case (11064977):
                     		// Marked as an enum in the field definition, so consumers handle it by
                     		// ListOperationType and not as a plain string.
-                    		return new Fdef("serviceCommcellsOperationType", PrimitiveType.Enum, 11064977, isList:false, isEnum:true);
+                    		return new Fdef("serviceCommcellsOperationType", PrimitiveType.Enum, 11064977, false, true);
 					}
 					break;
 			}
@@ -291,10 +292,10 @@ namespace CVModelsMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> fields = base.getAllFields();
-			fields.Add(new Fdef("name", PrimitiveType.String, 3373707, isList:false));
-			fields.Add(new Fdef("description", PrimitiveType.String, 3507196, isList:false));
-			fields.Add(new Fdef("serviceCommcellsOperationType", PrimitiveType.Enum, 11064977, isList:false, isEnum:true));
-			fields.Add(new Fdef("serviceCommcells", PrimitiveType.Message, 12423312, isList:true));
+			fields.Add(new Fdef("name", PrimitiveType.String, 3373707, false));
+			fields.Add(new Fdef("description", PrimitiveType.String, 3507196, false));
+			fields.Add(new Fdef("serviceCommcellsOperationType", PrimitiveType.Enum, 11064977, false, true));
+			fields.Add(new Fdef("serviceCommcells", PrimitiveType.Message, 12423312, true));
 			return fields;
 		}
 

@@ -1,7 +1,6 @@
 using System;
 
 using System.Collections.Generic;
-using XmlManagedMsg = CV.CoreLib.XmlManagedMessages;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

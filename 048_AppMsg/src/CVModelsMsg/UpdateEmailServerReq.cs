@@ -1,3 +1,4 @@
+using SMTPServerEncryptionAlgorithm = DraveMex.SMTPServerEncryptionAlgorithm;
 using XmlManagedMsg;
 using CVModelsMsg;
  using System.Xml.Serialization;

@@ -1,3 +1,5 @@
+using KubernetesServiceTypes = DraveMex.KubernetesServiceTypes;
+using NameValue = DraveMex.NameValue;
 namespace CVModelsMsg
 {
     /// <summary>

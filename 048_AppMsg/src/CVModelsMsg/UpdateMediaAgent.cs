@@ -1,3 +1,4 @@
+using IndexCache = DraveMex.IndexCache;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CVModelsMsg;

@@ -1,3 +1,4 @@
+using PlanEntityRuleStatus = DraveMex.PlanEntityRuleStatus;
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;

@@ -1,3 +1,4 @@
+using ReplicationGroupAdvancedOptions = DraveMex.ReplicationGroupAdvancedOptions;
 using System.Xml.Serialization;
 using System;
 using XmlManagedMsg;

@@ -1,3 +1,4 @@
+using ServerGroupType = DraveMex.ServerGroupType;
 namespace CVModelsMsg {
     using System.Xml.Serialization;
     using System.Collections.Generic;
@@ -243,7 +244,7 @@ namespace CVModelsMsg {
         if (fieldId == 468187) { this.manualAssociation = (CVModelsMsg.ManualServerGroupAssociationDetails)fieldValue ; return; }
         break;}
     case 8: {
-        if (fieldId == 4787798) { this.serverGroupType = (CVModelsMsg.ServerGroupType)fieldValue ; return; }
+        if (fieldId == 4787798) { this.serverGroupType = (DraveMex.ServerGroupType)fieldValue ; return; }
         break;}
     }//switch  
     base.setFieldValue(fieldId, fieldValue);

@@ -1,3 +1,4 @@
+using PlanTier = DraveMex.PlanTier;
 namespace CVModelsMsg {
 using System;
 using System.Collections.Generic;

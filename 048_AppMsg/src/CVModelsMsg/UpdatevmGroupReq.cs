@@ -1,3 +1,4 @@
+using vmAppValidation = DraveMex.vmAppValidation;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

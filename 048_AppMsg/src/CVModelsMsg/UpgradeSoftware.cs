@@ -1,3 +1,4 @@
+using StorageUpdateType = DraveMex.StorageUpdateType;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,3 +1,4 @@
+using ServiceTypes = DraveMex.ServiceTypes;
 using System.Xml.Serialization;
 using CVModelsMsg;
 

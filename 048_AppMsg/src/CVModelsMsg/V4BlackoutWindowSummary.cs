@@ -1,3 +1,4 @@
+using DayOfTheWeek = AppMsg.DayOfTheWeek;
 using System;
 using System.Collections.Generic;
 using System.Xml;

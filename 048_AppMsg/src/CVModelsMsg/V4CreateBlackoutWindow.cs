@@ -132,7 +132,7 @@ namespace CVModelsMsg {
 		}
 
 
-		System.Collections.Generic.List<CVModelsMsg.DayOfTheWeek> daysField;
+		System.Collections.Generic.List<AppMsg.DayOfTheWeek> daysField;
 		bool daysFieldSpecified;
 
 		[LocaleMsg( messageId = 39981477L )]
@@ -140,7 +140,7 @@ namespace CVModelsMsg {
 		[TextAttribute( text="Days of the week when the blackout window will be in effect." )]
 		[ProtoMember( 3076183L )]
 		[System.Xml.Serialization.XmlElement("days", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public System.Collections.Generic.List<CVModelsMsg.DayOfTheWeek> days
+		public System.Collections.Generic.List<AppMsg.DayOfTheWeek> days
 		{
 			get { return daysField; }
 			set
@@ -285,7 +285,7 @@ namespace CVModelsMsg {
 				{
 				    if ( days == null )
 				    {
-				        fieldValue = new System.Collections.Generic.List<CVModelsMsg.DayOfTheWeek>();
+				        fieldValue = new System.Collections.Generic.List<AppMsg.DayOfTheWeek>();
 				        return false;
 				    }
 				    fieldValue = days;
@@ -383,7 +383,7 @@ namespace CVModelsMsg {
 				{
 				if ( fieldId == 3076183 ) 
 				{
-				    days = (System.Collections.Generic.List<CVModelsMsg.DayOfTheWeek>) fieldValue;
+				    days = (System.Collections.Generic.List<AppMsg.DayOfTheWeek>) fieldValue;
 				    return;
 				}
 				break;
@@ -467,7 +467,7 @@ namespace CVModelsMsg {
 				{
 				if ( fieldId == 3076183 ) 
 				{
-				    return CVModelsMsg.DayOfTheWeek.SUNDAY;
+				    return AppMsg.DayOfTheWeek.SUNDAY;
 				}
 				break;
 				}

@@ -10,8 +10,8 @@ using ListInt64 = List<System.Int64>;
 using ListBoolean = List<System.Boolean>;
 using ListFloat = List<System.Single>;
 using ListDouble = List<System.Double>;
-using ListDateTime = List<XmlManagedMsg.TimeValue>;
-using ListDateTimeMillis = List<XmlManagedMsg.TimeValueMillis>;
+
+
 
 using XmlManagedMsg;
 using System.Xml.Schema;

@@ -269,19 +269,19 @@ namespace CVModelsMsg
             case 7:
                 if (2944567 == fieldId)
                 {
-                    return new Fdef("vOrgGuid", PrimitiveType.PtString, 2944567u, isList: false, isMap: false);
+                    return new Fdef("vOrgGuid", PrimitiveType.PtString, 2944567u,  false,  false);
                 }
                 break;
             case 8:
                 if (15456398 == fieldId)
                 {
-                    return new Fdef("associatedVCenters", PrimitiveType.PtMessage, 15456398u, isList: true, isMap: false);
+                    return new Fdef("associatedVCenters", PrimitiveType.PtMessage, 15456398u,  true,  false);
                 }
                 break;
             case 9:
                 if (3134009 == fieldId)
                 {
-                    return new Fdef("vOrgName", PrimitiveType.PtString, 3134009u, isList: false, isMap: false);
+                    return new Fdef("vOrgName", PrimitiveType.PtString, 3134009u,  false,  false);
                 }
                 break;
             }
@@ -295,9 +295,9 @@ namespace CVModelsMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("vOrgName", PrimitiveType.PtString, 3134009u, isList: false, isMap: false));
-            allFields.Add(new Fdef("vOrgGuid", PrimitiveType.PtString, 2944567u, isList: false, isMap: false));
-            allFields.Add(new Fdef("associatedVCenters", PrimitiveType.PtMessage, 15456398u, isList: true, isMap: false));
+            allFields.Add(new Fdef("vOrgName", PrimitiveType.PtString, 3134009u,  false,  false));
+            allFields.Add(new Fdef("vOrgGuid", PrimitiveType.PtString, 2944567u,  false,  false));
+            allFields.Add(new Fdef("associatedVCenters", PrimitiveType.PtMessage, 15456398u,  true,  false));
             return allFields;
         }
 

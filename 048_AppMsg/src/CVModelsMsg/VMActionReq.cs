@@ -1,3 +1,4 @@
+using VMOperationObject = DraveMex.VMOperationObject;
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;

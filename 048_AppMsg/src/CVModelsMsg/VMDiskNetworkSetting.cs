@@ -1,3 +1,4 @@
+using DiskNetworkAccessPolicy = DraveMex.DiskNetworkAccessPolicy;
 using System;
 using System.Collections.Generic;
 

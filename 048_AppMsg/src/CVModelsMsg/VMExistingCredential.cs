@@ -224,8 +224,6 @@ namespace CVModelsMsg
 								return null; 
 							case AttributeEnum.MinOccurs: 
 								return null; 
-							case AttributeEnum.Description: 
-								return null; 
 							case AttributeEnum.InformationTags: 
 								return null; 
 							case AttributeEnum.XmlAttribute:
@@ -257,8 +255,6 @@ namespace CVModelsMsg
 							case AttributeEnum.MaxOccurs: 
 								return null; 
 							case AttributeEnum.MinOccurs: 
-								return null; 
-							case AttributeEnum.Description: 
 								return null; 
 							case AttributeEnum.InformationTags: 
 								return null; 

@@ -1,3 +1,4 @@
+using RestoreFlavour = DraveMex.RestoreFlavour;
 namespace CVModelsMsg {
     using System;
     using System.Collections.Generic;

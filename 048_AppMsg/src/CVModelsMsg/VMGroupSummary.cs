@@ -1,3 +1,4 @@
+using IndexingStatusType = DraveMex.IndexingStatusType;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

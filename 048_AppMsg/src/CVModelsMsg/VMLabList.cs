@@ -147,7 +147,7 @@ namespace CVModelsMsg {
             switch ((fieldId % 10)) {
             case 8:
                 if ((fieldId == 3313798)) {
-                    return new Fdef("labs", PrimitiveType.ultPtrOBJECT, 3313798u, hasListOrMap: true, valueCanBeNull: false);
+                    return new Fdef("labs", PrimitiveType.ultPtrOBJECT, 3313798u,  true,  false);
                 }
                 break;
             }
@@ -160,7 +160,7 @@ namespace CVModelsMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> accFields = base.getAllFields();
-            accFields.Add(new Fdef("labs", PrimitiveType.ultPtrOBJECT, 3313798u, hasListOrMap: true, valueCanBeNull: false));
+            accFields.Add(new Fdef("labs", PrimitiveType.ultPtrOBJECT, 3313798u,  true,  false));
             return accFields;
         }
 
@@ -585,33 +585,33 @@ namespace CVModelsMsg {
             switch ((fieldId % 10)) {
             case 4:
                 if ((fieldId == 2761244)) {
-                    return new Fdef("expirationTime", PrimitiveType.ultINT, 2761244u, hasListOrMap: false, valueCanBeNull: false);
+                    return new Fdef("expirationTime", PrimitiveType.ultINT, 2761244u,  false,  false);
                 }
                 break;
             case 5:
                 if ((fieldId == 3355)) {
-                    return new Fdef("id", PrimitiveType.ultINT, 3355u, hasListOrMap: false, valueCanBeNull: false);
+                    return new Fdef("id", PrimitiveType.ultINT, 3355u,  false,  false);
                 }
                 break;
             case 6:
                 if ((fieldId == 257176)) {
-                    return new Fdef("vmCount", PrimitiveType.ultINT, 257176u, hasListOrMap: false, valueCanBeNull: false);
+                    return new Fdef("vmCount", PrimitiveType.ultINT, 257176u,  false,  false);
                 }
                 break;
             case 7:
                 if ((fieldId == 3373707)) {
-                    return new Fdef("name", PrimitiveType.ultSTRING, 3373707u, hasListOrMap: false, valueCanBeNull: false);
+                    return new Fdef("name", PrimitiveType.ultSTRING, 3373707u,  false,  false);
                 }
                 break;
             case 9:
                 if ((fieldId == 9094289)) {
-                    return new Fdef("state", PrimitiveType.ultENUM, 9094289u, hasListOrMap: false, valueCanBeNull: true);
+                    return new Fdef("state", PrimitiveType.ultENUM, 9094289u,  false,  true);
                 }
                 if ((fieldId == 4607499)) {
-                    return new Fdef("jobInfo", PrimitiveType.ultPtrOBJECT, 4607499u, hasListOrMap: false, valueCanBeNull: false);
+                    return new Fdef("jobInfo", PrimitiveType.ultPtrOBJECT, 4607499u,  false,  false);
                 }
                 if ((fieldId == 8286609)) {
-                    return new Fdef("target", PrimitiveType.ultPtrOBJECT, 8286609u, hasListOrMap: false, valueCanBeNull: false);
+                    return new Fdef("target", PrimitiveType.ultPtrOBJECT, 8286609u,  false,  false);
                 }
                 break;
             }
@@ -624,13 +624,13 @@ namespace CVModelsMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> accFields = base.getAllFields();
-            accFields.Add(new Fdef("expirationTime", PrimitiveType.ultINT, 2761244u, hasListOrMap: false, valueCanBeNull: false));
-            accFields.Add(new Fdef("name", PrimitiveType.ultSTRING, 3373707u, hasListOrMap: false, valueCanBeNull: false));
-            accFields.Add(new Fdef("id", PrimitiveType.ultINT, 3355u, hasListOrMap: false, valueCanBeNull: false));
-            accFields.Add(new Fdef("state", PrimitiveType.ultENUM, 9094289u, hasListOrMap: false, valueCanBeNull: true));
-            accFields.Add(new Fdef("vmCount", PrimitiveType.ultINT, 257176u, hasListOrMap: false, valueCanBeNull: false));
-            accFields.Add(new Fdef("jobInfo", PrimitiveType.ultPtrOBJECT, 4607499u, hasListOrMap: false, valueCanBeNull: false));
-            accFields.Add(new Fdef("target", PrimitiveType.ultPtrOBJECT, 8286609u, hasListOrMap: false, valueCanBeNull: false));
+            accFields.Add(new Fdef("expirationTime", PrimitiveType.ultINT, 2761244u,  false,  false));
+            accFields.Add(new Fdef("name", PrimitiveType.ultSTRING, 3373707u,  false,  false));
+            accFields.Add(new Fdef("id", PrimitiveType.ultINT, 3355u,  false,  false));
+            accFields.Add(new Fdef("state", PrimitiveType.ultENUM, 9094289u,  false,  true));
+            accFields.Add(new Fdef("vmCount", PrimitiveType.ultINT, 257176u,  false,  false));
+            accFields.Add(new Fdef("jobInfo", PrimitiveType.ultPtrOBJECT, 4607499u,  false,  false));
+            accFields.Add(new Fdef("target", PrimitiveType.ultPtrOBJECT, 8286609u,  false,  false));
             return accFields;
         }
 
@@ -965,15 +965,15 @@ namespace CVModelsMsg {
             switch ((fieldId % 10)) {
             case 3:
                 if ((fieldId == 5554733)) {
-                    return new Fdef("progress", PrimitiveType.ultFLOAT, 5554733u, hasListOrMap: false, valueCanBeNull: false);
+                    return new Fdef("progress", PrimitiveType.ultFLOAT, 5554733u,  false,  false);
                 }
                 if ((fieldId == 8113473)) {
-                    return new Fdef("operationType", PrimitiveType.ultENUM, 8113473u, hasListOrMap: false, valueCanBeNull: true);
+                    return new Fdef("operationType", PrimitiveType.ultENUM, 8113473u,  false,  true);
                 }
                 break;
             case 5:
                 if ((fieldId == 3355)) {
-                    return new Fdef("id", PrimitiveType.ultLONGLONG, 3355u, hasListOrMap: false, valueCanBeNull: false);
+                    return new Fdef("id", PrimitiveType.ultLONGLONG, 3355u,  false,  false);
                 }
                 break;
             }
@@ -982,9 +982,9 @@ namespace CVModelsMsg {
 
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> accFields = base.getAllFields();
-            accFields.Add(new Fdef("progress", PrimitiveType.ultFLOAT, 5554733u, hasListOrMap: false, valueCanBeNull: false));
-            accFields.Add(new Fdef("operationType", PrimitiveType.ultENUM, 8113473u, hasListOrMap: false, valueCanBeNull: true));
-            accFields.Add(new Fdef("id", PrimitiveType.ultLONGLONG, 3355u, hasListOrMap: false, valueCanBeNull: false));
+            accFields.Add(new Fdef("progress", PrimitiveType.ultFLOAT, 5554733u,  false,  false));
+            accFields.Add(new Fdef("operationType", PrimitiveType.ultENUM, 8113473u,  false,  true));
+            accFields.Add(new Fdef("id", PrimitiveType.ultLONGLONG, 3355u,  false,  false));
             return accFields;
         }
 

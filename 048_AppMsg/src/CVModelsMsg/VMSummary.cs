@@ -1,3 +1,4 @@
+using OSType = CommonMsg.OSType;
 namespace CVModelsMsg {
     using System.Xml.Serialization;
 

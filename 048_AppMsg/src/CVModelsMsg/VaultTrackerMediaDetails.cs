@@ -14,7 +14,7 @@ namespace CVModelsMsg
     /// </summary>
 
     [ProtoContract()]
-    [ProtoClass(classId: 2018386340)]
+    [ProtoClass(2018386340)]
     [Serializable()]
 
     [XmlRootAttribute("CVModels_VaultTrackerMediaDetails", Namespace = "", IsNullable = false )]    public class VaultTrackerMediaDetails : ProcessingInfoBase

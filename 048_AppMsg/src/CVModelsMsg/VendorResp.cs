@@ -1,3 +1,4 @@
+using VendorCapabilities = DraveMex.VendorCapabilities;
 namespace CVModelsMsg {
     
     /// <summary>

@@ -1,3 +1,5 @@
+using RetireClientPhase = AppMsg.RetireClientPhase;
+using IndexingStatusType = DraveMex.IndexingStatusType;
 namespace CVModelsMsg {
 	using System;
 	using XmlManagedMsg;
@@ -38,7 +40,7 @@ public class VirtualMachineAdditionalProperties : CVModelsMsg.ProcessingInfoBase
   private bool osTypeFieldSpecified;
   private CVModelsMsg.IdName clientField;
   private bool clientFieldSpecified;
-  private CVModelsMsg.IndexingStatusType indexingStatusField;
+  private DraveMex.IndexingStatusType indexingStatusField;
   private bool indexingStatusFieldSpecified;
   private CVModelsMsg.IdName proxyClientField;
   private bool proxyClientFieldSpecified;
@@ -48,7 +50,7 @@ public class VirtualMachineAdditionalProperties : CVModelsMsg.ProcessingInfoBase
   private bool isRestoreActivityEnabledFieldSpecified;
   private System.Boolean pseudoClientDisabledField;
   private bool pseudoClientDisabledFieldSpecified;
-  private CVModelsMsg.RetireClientPhase retireAgentPhaseField;
+  private AppMsg.RetireClientPhase retireAgentPhaseField;
   private bool retireAgentPhaseFieldSpecified;
   private CVModelsMsg.vmEntitySummary associatedVMSubclientField;
   private bool associatedVMSubclientFieldSpecified;
@@ -60,7 +62,7 @@ public class VirtualMachineAdditionalProperties : CVModelsMsg.ProcessingInfoBase
   private bool vmAgentFieldSpecified;
   private System.Boolean isPhysicalClientField;
   private bool isPhysicalClientFieldSpecified;
-  private CVModelsMsg.RetireClientPhase retireClientPhaseField;
+  private AppMsg.RetireClientPhase retireClientPhaseField;
   private bool retireClientPhaseFieldSpecified;
   private System.Boolean isBackupActivityEnabledField;
   private bool isBackupActivityEnabledFieldSpecified;
@@ -318,7 +320,7 @@ public class VirtualMachineAdditionalProperties : CVModelsMsg.ProcessingInfoBase
 	[TextAttribute(text="Type of indexing status.")]
   [LocaleMsgAttribute(messageId=39980064)]
   [ProtoMember(16254434L)]
-  public CVModelsMsg.IndexingStatusType indexingStatus {
+  public DraveMex.IndexingStatusType indexingStatus {
     get {
       return this.indexingStatusField;
     }
@@ -427,7 +429,7 @@ public class VirtualMachineAdditionalProperties : CVModelsMsg.ProcessingInfoBase
   /// </summary>
   [System.Xml.Serialization.XmlAttributeAttribute()]
   [ProtoMember(9811953L)]
-  public CVModelsMsg.RetireClientPhase retireAgentPhase {
+  public AppMsg.RetireClientPhase retireAgentPhase {
     get {
       return this.retireAgentPhaseField;
     }
@@ -558,7 +560,7 @@ public class VirtualMachineAdditionalProperties : CVModelsMsg.ProcessingInfoBase
   }
   [System.Xml.Serialization.XmlAttributeAttribute()]
   [ProtoMember(3855701L)]
-  public CVModelsMsg.RetireClientPhase retireClientPhase {
+  public AppMsg.RetireClientPhase retireClientPhase {
     get {
       return this.retireClientPhaseField;
     }

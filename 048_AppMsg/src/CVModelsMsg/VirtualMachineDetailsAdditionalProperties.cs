@@ -1,3 +1,5 @@
+using IndexingStatusType = DraveMex.IndexingStatusType;
+using RetireClientPhase = AppMsg.RetireClientPhase;
 #pragma warning disable
 
 

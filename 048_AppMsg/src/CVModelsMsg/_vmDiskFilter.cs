@@ -1,3 +1,4 @@
+using RuleOperationType = DraveMex.RuleOperationType;
 namespace CVModelsMsg {
     
     

@@ -1,3 +1,4 @@
+using GetVMGroupResp = DraveMex.GetVMGroupResp;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
@@ -272,19 +273,19 @@ namespace CVModelsMsg
                     // getFieldAttribute and the ProtoMember attribute.
                     if (fieldId == 1594101)
                     {
-                        return new Fdef("resourcePoolName", PrimitiveType.PTstring, 1594101u, isList: false, isMap: false);
+                        return new Fdef("resourcePoolName", PrimitiveType.PTstring, 1594101u,  false,  false);
                     }
                     break;
                 case 2:
                     if (fieldId == 15435142)
                     {
-                        return new Fdef("accessNode", PrimitiveType.PTmsg, 15435142u, isList: true, isMap: false);
+                        return new Fdef("accessNode", PrimitiveType.PTmsg, 15435142u,  true,  false);
                     }
                     break;
                 case 5:
                     if (fieldId == 389025)
                     {
-                        return new Fdef("accessNodeMessage", PrimitiveType.PTstring, 389025u, isList: false, isMap: false);
+                        return new Fdef("accessNodeMessage", PrimitiveType.PTstring, 389025u,  false,  false);
                     }
                     break;
             }
@@ -297,9 +298,9 @@ namespace CVModelsMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("accessNodeMessage", PrimitiveType.PTstring, 389025u, isList: false, isMap: false));
-            allFields.Add(new Fdef("resourcePoolName", PrimitiveType.PTstring, 1594101u, isList: false, isMap: false));
-            allFields.Add(new Fdef("accessNode", PrimitiveType.PTmsg, 15435142u, isList: true, isMap: false));
+            allFields.Add(new Fdef("accessNodeMessage", PrimitiveType.PTstring, 389025u,  false,  false));
+            allFields.Add(new Fdef("resourcePoolName", PrimitiveType.PTstring, 1594101u,  false,  false));
+            allFields.Add(new Fdef("accessNode", PrimitiveType.PTmsg, 15435142u,  true,  false));
             return allFields;
         }
 
@@ -580,11 +581,11 @@ namespace CVModelsMsg
             {
                 if (fieldId == 3815103)
                 {
-                    return new Fdef("filterQueryCount", PrimitiveType.PTint32, 3815103u, isList: false, isMap: false);
+                    return new Fdef("filterQueryCount", PrimitiveType.PTint32, 3815103u,  false,  false);
                 }
                 if (fieldId == 7647083)
                 {
-                    return new Fdef("vmGroups", PrimitiveType.PTmsg, 7647083u, isList: true, isMap: false);
+                    return new Fdef("vmGroups", PrimitiveType.PTmsg, 7647083u,  true,  false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -593,8 +594,8 @@ namespace CVModelsMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("filterQueryCount", PrimitiveType.PTint32, 3815103u, isList: false, isMap: false));
-            allFields.Add(new Fdef("vmGroups", PrimitiveType.PTmsg, 7647083u, isList: true, isMap: false));
+            allFields.Add(new Fdef("filterQueryCount", PrimitiveType.PTint32, 3815103u,  false,  false));
+            allFields.Add(new Fdef("vmGroups", PrimitiveType.PTmsg, 7647083u,  true,  false));
             return allFields;
         }
 
@@ -987,27 +988,27 @@ namespace CVModelsMsg
                 case 3:
                     if (fieldId == 5022633)
                     {
-                        return new Fdef("warningCode", PrimitiveType.PTint32, 5022633u, isList: false, isMap: false);
+                        return new Fdef("warningCode", PrimitiveType.PTint32, 5022633u,  false,  false);
                     }
                     if (fieldId == 10268693)
                     {
-                        return new Fdef("errorCode", PrimitiveType.PTint32, 10268693u, isList: false, isMap: false);
+                        return new Fdef("errorCode", PrimitiveType.PTint32, 10268693u,  false,  false);
                     }
                     break;
                 case 7:
                     if (fieldId == 12053727)
                     {
-                        return new Fdef("errorMessage", PrimitiveType.PTstring, 12053727u, isList: false, isMap: false);
+                        return new Fdef("errorMessage", PrimitiveType.PTstring, 12053727u,  false,  false);
                     }
                     if (fieldId == 6447307)
                     {
-                        return new Fdef("warningMessage", PrimitiveType.PTstring, 6447307u, isList: false, isMap: false);
+                        return new Fdef("warningMessage", PrimitiveType.PTstring, 6447307u,  false,  false);
                     }
                     break;
                 case 8:
                     if (fieldId == 10794118)
                     {
-                        return new Fdef("subclientId", PrimitiveType.PTint32, 10794118u, isList: false, isMap: false);
+                        return new Fdef("subclientId", PrimitiveType.PTint32, 10794118u,  false,  false);
                     }
                     break;
             }
@@ -1021,11 +1022,11 @@ namespace CVModelsMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("subclientId", PrimitiveType.PTint32, 10794118u, isList: false, isMap: false));
-            allFields.Add(new Fdef("warningCode", PrimitiveType.PTint32, 5022633u, isList: false, isMap: false));
-            allFields.Add(new Fdef("errorMessage", PrimitiveType.PTstring, 12053727u, isList: false, isMap: false));
-            allFields.Add(new Fdef("errorCode", PrimitiveType.PTint32, 10268693u, isList: false, isMap: false));
-            allFields.Add(new Fdef("warningMessage", PrimitiveType.PTstring, 6447307u, isList: false, isMap: false));
+            allFields.Add(new Fdef("subclientId", PrimitiveType.PTint32, 10794118u,  false,  false));
+            allFields.Add(new Fdef("warningCode", PrimitiveType.PTint32, 5022633u,  false,  false));
+            allFields.Add(new Fdef("errorMessage", PrimitiveType.PTstring, 12053727u,  false,  false));
+            allFields.Add(new Fdef("errorCode", PrimitiveType.PTint32, 10268693u,  false,  false));
+            allFields.Add(new Fdef("warningMessage", PrimitiveType.PTstring, 6447307u,  false,  false));
             return allFields;
         }
 

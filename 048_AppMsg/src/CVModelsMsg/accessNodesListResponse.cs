@@ -202,7 +202,7 @@ namespace CVModelsMsg {
                         // Must name the same element type as the ListAttribute on accessNodes.
                         return (new XmlManagedMsg.ListAttribute("CVModelsMsg.accessNodeInfo") as System.Attribute);
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)8727469) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)8727469));
                     case XmlManagedMsg.AttributeEnum.xmlelement:
                         System.Xml.Serialization.XmlElementAttribute tmpAttributeXmlELement = new System.Xml.Serialization.XmlElementAttribute("accessNodes");
                         tmpAttributeXmlELement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -223,9 +223,9 @@ namespace CVModelsMsg {
         {
             switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.protoContract:
-                return (new XmlManagedMsg.ProtoContract() as System.Attribute);
+                return ((System.Attribute)new XmlManagedMsg.ProtoContract());
             case XmlManagedMsg.AttributeEnum.protoClass:
-                return (new XmlManagedMsg.ProtoClass((Int64)2026114892) as System.Attribute);
+                return ((System.Attribute)new XmlManagedMsg.ProtoClass((Int64)2026114892));
             case XmlManagedMsg.AttributeEnum.serializable:
                 System.SerializableAttribute tmpNewXmlRoot2 = new System.SerializableAttribute();
                 return tmpNewXmlRoot2;
@@ -678,7 +678,7 @@ namespace CVModelsMsg {
                         tmpAttributeLocaleMsgAttribute.messageId = (Int64)39982199;
                         return tmpAttributeLocaleMsgAttribute;
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)3575610) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)3575610));
                     default:
                         return null;
                     }
@@ -689,7 +689,7 @@ namespace CVModelsMsg {
                 case 2872941:
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)2872941) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)2872941));
                     case XmlManagedMsg.AttributeEnum.xmlattribute:
                         System.Xml.Serialization.XmlAttributeAttribute tmpAttributeXmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                         return tmpAttributeXmlAttribute;
@@ -703,7 +703,7 @@ namespace CVModelsMsg {
                 case 3355:
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)3355) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)3355));
                     case XmlManagedMsg.AttributeEnum.xmlattribute:
                         System.Xml.Serialization.XmlAttributeAttribute tmpAttributeXmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                         return tmpAttributeXmlAttribute;
@@ -718,7 +718,7 @@ namespace CVModelsMsg {
                 case 3373707:
                     switch (attributeName) {
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)3373707) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)3373707));
                     case XmlManagedMsg.AttributeEnum.xmlattribute:
                         System.Xml.Serialization.XmlAttributeAttribute tmpAttributeXmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                         return tmpAttributeXmlAttribute;
@@ -739,7 +739,7 @@ namespace CVModelsMsg {
                         tmpAttributeLocaleMsgAttribute.messageId = (Int64)39982198;
                         return tmpAttributeLocaleMsgAttribute;
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)2199177) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)2199177));
                     default:
                         return null;
                     }
@@ -761,7 +761,7 @@ namespace CVModelsMsg {
                         tmpAttributeLocaleMsgAttribute.messageId = (Int64)39982197;
                         return tmpAttributeLocaleMsgAttribute;
                     case XmlManagedMsg.AttributeEnum.indexInUnion:
-                        return (new XmlManagedMsg.ProtoMember((Int64)1232979) as System.Attribute);
+                        return ((System.Attribute)new XmlManagedMsg.ProtoMember((Int64)1232979));
                     default:
                         return null;
                     }
@@ -778,9 +778,9 @@ namespace CVModelsMsg {
         {
             switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.protoContract:
-                return (new XmlManagedMsg.ProtoContract() as System.Attribute);
+                return ((System.Attribute)new XmlManagedMsg.ProtoContract());
             case XmlManagedMsg.AttributeEnum.protoClass:
-                return (new XmlManagedMsg.ProtoClass((Int64)2015636308) as System.Attribute);
+                return ((System.Attribute)new XmlManagedMsg.ProtoClass((Int64)2015636308));
             case XmlManagedMsg.AttributeEnum.serializable:
                 System.SerializableAttribute tmpAttributeSerializable = new System.SerializableAttribute();
                 return tmpAttributeSerializable;

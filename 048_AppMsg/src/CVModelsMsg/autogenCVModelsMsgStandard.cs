@@ -1,3 +1,5 @@
+using DestinationVendor = DraveMex.DestinationVendor;
+using ReplicationType = DraveMex.ReplicationType;
 namespace CVModelsMsg {
     using System.Collections.Generic;
     using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using NameValue = DraveMex.NameValue;
 using XmlManagedMsg;
 using System;
 using System.Xml.Schema;

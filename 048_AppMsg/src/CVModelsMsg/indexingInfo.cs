@@ -1,3 +1,4 @@
+using IndexingStatusType = DraveMex.IndexingStatusType;
 namespace CVModelsMsg {
     using System.Xml.Serialization;
     using XmlManagedMsg;

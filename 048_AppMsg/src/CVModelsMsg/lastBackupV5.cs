@@ -1,3 +1,4 @@
+using JobStatus = DraveMex.JobStatus;
 namespace CVModelsMsg
 {
     using System;

@@ -1,3 +1,4 @@
+using ServerGroupAssociation = DraveMex.ServerGroupAssociation;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

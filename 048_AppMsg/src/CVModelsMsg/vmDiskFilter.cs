@@ -1,3 +1,4 @@
+using RuleOperationType = DraveMex.RuleOperationType;
 namespace CVModelsMsg {
     using System.Xml.Serialization;
     using XmlManagedMsg;
@@ -387,7 +388,7 @@ namespace CVModelsMsg {
                     break;
                 case 5:
                     if (fieldId == 11103515) {
-                        this.condition = ((CVModelsMsg.RuleOperationType)(fieldValue));
+                        this.condition = ((DraveMex.RuleOperationType)(fieldValue));
                         return;
                     }
                     if (fieldId == 11309425) {

@@ -1,3 +1,4 @@
+using RuleOperationType = DraveMex.RuleOperationType;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System;

@@ -608,7 +608,7 @@ namespace CommonMsg {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.ProtoBufClass:
+                case XmlManagedMsg.AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoBufClassKey:
                     return new XmlManagedMsg.ProtoClass(350239170L);

@@ -67,6 +67,12 @@ namespace CommonMsg
       // This must equal the id returned by WorkloadObjectMetadata.getClassDef and its ProtoClass
       // attribute.
       classHash.Add(336464645, new XmlManagedMsg.Cdef("WorkloadObjectMetadata", "CommonMsg", 336464645));
+      classHash.Add(304513038, new XmlManagedMsg.Cdef("Platform","CommonMsg",304513038));
+      classHash.Add(307776720, new XmlManagedMsg.Cdef("DataEngineConfigurationMsg","CommonMsg",307776720));
+      classHash.Add(306724545, new XmlManagedMsg.Cdef("IAuthCore","CommonMsg",306724545));
+      classHash.Add(315928448, new XmlManagedMsg.Cdef("VSVendor","CommonMsg",315928448));
+      classHash.Add(312437636, new XmlManagedMsg.Cdef("enum","CommonMsg",312437636));
+      classHash.Add(310008298, new XmlManagedMsg.Cdef("OperationType","CommonMsg",310008298));
     }
     /// <summary>
     /// The live dictionary is returned, not a copy, so changes made by callers affect later

@@ -1,3 +1,5 @@
+using LDAPAttribute = CVModelsMsg.LDAPAttribute;
+using IdName = AppMsg.IdName;
 namespace DraveMex
 {
     
@@ -28,19 +30,19 @@ namespace DraveMex
         private bool useSecureLDAPFieldSpecified;
         
         /// <remarks/>
-        private System.Collections.Generic.List<DraveMex.LDAPAttribute> attributeMapField;
+        private System.Collections.Generic.List<CVModelsMsg.LDAPAttribute> attributeMapField;
         
         /// <remarks/>
         private bool attributeMapFieldSpecified;
         
         /// <remarks/>
-        private DraveMex.GlobalConfigInfo globalConfigInfoField;
+        private CVModelsMsg.GlobalConfigInfo globalConfigInfoField;
         
         /// <remarks/>
         private bool globalConfigInfoFieldSpecified;
         
         /// <remarks/>
-        private DraveMex.ADLDAPDirectoryTypeForGet directoryTypeField;
+        private CVModelsMsg.ADLDAPDirectoryTypeForGet directoryTypeField;
         
         /// <remarks/>
         private bool directoryTypeFieldSpecified;
@@ -52,7 +54,7 @@ namespace DraveMex
         private bool usersFieldSpecified;
         
         /// <remarks/>
-        private System.Collections.Generic.List<DraveMex.LDAPAttribute> LDAPQueryParametersField;
+        private System.Collections.Generic.List<CVModelsMsg.LDAPAttribute> LDAPQueryParametersField;
         
         /// <remarks/>
         private bool LDAPQueryParametersFieldSpecified;
@@ -82,7 +84,7 @@ namespace DraveMex
         private bool baseDNForCardUsersFieldSpecified;
         
         /// <remarks/>
-        private DraveMex.IdName domainCredInfoField;
+        private AppMsg.IdName domainCredInfoField;
         
         /// <remarks/>
         private bool domainCredInfoFieldSpecified;
@@ -94,13 +96,13 @@ namespace DraveMex
         private bool nameFieldSpecified;
         
         /// <remarks/>
-        private DraveMex.IdName companyField;
+        private AppMsg.IdName companyField;
         
         /// <remarks/>
         private bool companyFieldSpecified;
         
         /// <remarks/>
-        private System.Collections.Generic.List<DraveMex.IdName> proxiesField;
+        private System.Collections.Generic.List<AppMsg.IdName> proxiesField;
         
         /// <remarks/>
         private bool proxiesFieldSpecified;
@@ -200,7 +202,7 @@ namespace DraveMex
         [XmlManagedMsg.ListAttribute("DraveMex.LDAPAttribute")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39981960)]
         [XmlManagedMsg.ProtoMember(6827296)]
-        public System.Collections.Generic.List<DraveMex.LDAPAttribute> attributeMap {
+        public System.Collections.Generic.List<CVModelsMsg.LDAPAttribute> attributeMap {
             // The list is returned by reference. Changes made through it alter this message
             // without touching the specified flag.
             get {
@@ -228,7 +230,7 @@ namespace DraveMex
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39981961)]
         [XmlManagedMsg.ProtoMember(12311315)]
-        public DraveMex.GlobalConfigInfo globalConfigInfo {
+        public CVModelsMsg.GlobalConfigInfo globalConfigInfo {
             get {
                 return this.globalConfigInfoField;
             }
@@ -253,7 +255,7 @@ namespace DraveMex
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39981950)]
         [XmlManagedMsg.ProtoMember(8987463)]
-        public DraveMex.ADLDAPDirectoryTypeForGet directoryType {
+        public CVModelsMsg.ADLDAPDirectoryTypeForGet directoryType {
             // An unset enum returns its default value, so check isdirectoryTypeSet before relying
             // on the value.
             get {
@@ -308,7 +310,7 @@ namespace DraveMex
         [XmlManagedMsg.ListAttribute("DraveMex.LDAPAttribute")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39981959)]
         [XmlManagedMsg.ProtoMember(14999083)]
-        public System.Collections.Generic.List<DraveMex.LDAPAttribute> LDAPQueryParameters {
+        public System.Collections.Generic.List<CVModelsMsg.LDAPAttribute> LDAPQueryParameters {
             get {
                 return this.LDAPQueryParametersField;
             }
@@ -435,7 +437,7 @@ namespace DraveMex
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(12021760)]
-        public DraveMex.IdName domainCredInfo {
+        public AppMsg.IdName domainCredInfo {
             get {
                 return this.domainCredInfoField;
             }
@@ -483,7 +485,7 @@ namespace DraveMex
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(10959997)]
-        public DraveMex.IdName company {
+        public AppMsg.IdName company {
             get {
                 return this.companyField;
             }
@@ -509,7 +511,7 @@ namespace DraveMex
         [XmlManagedMsg.ListAttribute("DraveMex.IdName")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39981958)]
         [XmlManagedMsg.ProtoMember(9877388)]
-        public System.Collections.Generic.List<DraveMex.IdName> proxies {
+        public System.Collections.Generic.List<AppMsg.IdName> proxies {
             get {
                 return this.proxiesField;
             }
@@ -577,7 +579,7 @@ namespace DraveMex
                         // false result tells it that the value was never supplied, even though the
                         // object is usable.
                         if ((this.domainCredInfo == null)) {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             return false;
                         }
                         fieldValue = this.domainCredInfo;
@@ -597,7 +599,7 @@ namespace DraveMex
                         // null. Adding items to that returned list does not attach it to this
                         // message, because nothing stores it back.
                         if ((this.LDAPQueryParameters == null)) {
-                            fieldValue = new System.Collections.Generic.List<DraveMex.LDAPAttribute>();
+                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.LDAPAttribute>();
                             return false;
                         }
                         fieldValue = this.LDAPQueryParameters;
@@ -607,7 +609,7 @@ namespace DraveMex
                 case (5):
                     if ((fieldId == 12311315)) {
                         if ((this.globalConfigInfo == null)) {
-                            fieldValue = new DraveMex.GlobalConfigInfo();
+                            fieldValue = new CVModelsMsg.GlobalConfigInfo();
                             return false;
                         }
                         fieldValue = this.globalConfigInfo;
@@ -625,7 +627,7 @@ namespace DraveMex
                 case (6):
                     if ((fieldId == 6827296)) {
                         if ((this.attributeMap == null)) {
-                            fieldValue = new System.Collections.Generic.List<DraveMex.LDAPAttribute>();
+                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.LDAPAttribute>();
                             return false;
                         }
                         fieldValue = this.attributeMap;
@@ -655,7 +657,7 @@ namespace DraveMex
                     }
                     if ((fieldId == 10959997)) {
                         if ((this.company == null)) {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             return false;
                         }
                         fieldValue = this.company;
@@ -669,7 +671,7 @@ namespace DraveMex
                     }
                     if ((fieldId == 9877388)) {
                         if ((this.proxies == null)) {
-                            fieldValue = new System.Collections.Generic.List<DraveMex.IdName>();
+                            fieldValue = new System.Collections.Generic.List<AppMsg.IdName>();
                             return false;
                         }
                         fieldValue = this.proxies;
@@ -701,7 +703,7 @@ namespace DraveMex
             {
                 case (0):
                     if ((fieldId == 12021760)) {
-                        this.domainCredInfo = ((DraveMex.IdName)(fieldValue));
+                        this.domainCredInfo = ((AppMsg.IdName)(fieldValue));
                         return;
                     }
                     break;
@@ -710,17 +712,17 @@ namespace DraveMex
                         // The object must already be a boxed ADLDAPDirectoryTypeForGet, or a boxed
                         // value of the same underlying type that the runtime allows to unbox to
                         // the enum.
-                        this.directoryType = ((DraveMex.ADLDAPDirectoryTypeForGet)(fieldValue));
+                        this.directoryType = ((CVModelsMsg.ADLDAPDirectoryTypeForGet)(fieldValue));
                         return;
                     }
                     if ((fieldId == 14999083)) {
-                        this.LDAPQueryParameters = ((System.Collections.Generic.List<DraveMex.LDAPAttribute>)(fieldValue));
+                        this.LDAPQueryParameters = ((System.Collections.Generic.List<CVModelsMsg.LDAPAttribute>)(fieldValue));
                         return;
                     }
                     break;
                 case (5):
                     if ((fieldId == 12311315)) {
-                        this.globalConfigInfo = ((DraveMex.GlobalConfigInfo)(fieldValue));
+                        this.globalConfigInfo = ((CVModelsMsg.GlobalConfigInfo)(fieldValue));
                         return;
                     }
                     if ((fieldId == 14205295)) {
@@ -736,7 +738,7 @@ namespace DraveMex
                     break;
                 case (6):
                     if ((fieldId == 6827296)) {
-                        this.attributeMap = ((System.Collections.Generic.List<DraveMex.LDAPAttribute>)(fieldValue));
+                        this.attributeMap = ((System.Collections.Generic.List<CVModelsMsg.LDAPAttribute>)(fieldValue));
                         return;
                     }
                     if ((fieldId == 10915336)) {
@@ -762,7 +764,7 @@ namespace DraveMex
                         return;
                     }
                     if ((fieldId == 10959997)) {
-                        this.company = ((DraveMex.IdName)(fieldValue));
+                        this.company = ((AppMsg.IdName)(fieldValue));
                         return;
                     }
                     break;
@@ -772,7 +774,7 @@ namespace DraveMex
                         return;
                     }
                     if ((fieldId == 9877388)) {
-                        this.proxies = ((System.Collections.Generic.List<DraveMex.IdName>)(fieldValue));
+                        this.proxies = ((System.Collections.Generic.List<AppMsg.IdName>)(fieldValue));
                         return;
                     }
                     break;

@@ -1,3 +1,4 @@
+using CommonCloudConfigZoneMappingInfo = CVModelsMsg.CommonCloudConfigZoneMappingInfo;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -237,7 +238,7 @@ namespace DraveMex
                 case 4:
                     if (fieldId == (uint)6789134)
                     {
-                        this.zoneMappingInfoList = (List<DraveMex.CommonCloudConfigZoneMappingInfo>)fieldValue;
+                        this.zoneMappingInfoList = (List<CVModelsMsg.CommonCloudConfigZoneMappingInfo>)fieldValue;
                         return;
                     }
                     break;

@@ -1,3 +1,4 @@
+using AWSCloudConnectionOwnerDiscoveryConfiguration = CVModelsMsg.AWSCloudConnectionOwnerDiscoveryConfiguration;
 using DraveMex;
 using System;
 using System.Collections.Generic;

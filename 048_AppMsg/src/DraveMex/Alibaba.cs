@@ -1,3 +1,5 @@
+using DedupePath = CVModelsMsg.DedupePath;
+using IdName = AppMsg.IdName;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

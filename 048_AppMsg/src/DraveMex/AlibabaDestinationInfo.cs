@@ -1,3 +1,4 @@
+using AlibabaVMInfo = CVModelsMsg.AlibabaVMInfo;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -1,3 +1,6 @@
+using IdName = AppMsg.IdName;
+using IdNameDisplayName = CVModelsMsg.IdNameDisplayName;
+using StoragePool = CVModelsMsg.StoragePool;
 namespace DraveMex 
 {
 

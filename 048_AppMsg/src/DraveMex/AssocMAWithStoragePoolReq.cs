@@ -1,3 +1,5 @@
+using IdName = AppMsg.IdName;
+using SharedBackupLocation = CVModelsMsg.SharedBackupLocation;
 namespace DraveMex {
     using XmlManagedMsg;
     using System;

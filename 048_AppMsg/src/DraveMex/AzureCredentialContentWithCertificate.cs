@@ -1,3 +1,4 @@
+using AzureEndpoints = CVModelsMsg.AzureEndpoints;
 namespace DraveMex {
     using System.Xml.Serialization;
     using XmlManagedMsg;

@@ -1,3 +1,6 @@
+using AzureEndpoints = CVModelsMsg.AzureEndpoints;
+using CloudVendorType = CVModelsMsg.CloudVendorType;
+using CredentialAccountType = CVModelsMsg.CredentialAccountType;
 #pragma warning disable 219, 162
 
 using System;

@@ -1,3 +1,4 @@
+using BigDataAppSummary = CVModelsMsg.BigDataAppSummary;
 namespace DraveMex {
     
     

@@ -1,3 +1,4 @@
+using CloudConfigObjectListReqType = CVModelsMsg.CloudConfigObjectListReqType;
 namespace DraveMex 
 {
   using System;

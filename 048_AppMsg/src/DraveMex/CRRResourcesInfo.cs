@@ -1,3 +1,4 @@
+using CRRResourceInfo = CVModelsMsg.CRRResourceInfo;
 using System;
 using System.Collections.Generic;
 #pragma warning disable 1591

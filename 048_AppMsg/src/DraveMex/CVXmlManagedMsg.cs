@@ -1,3 +1,4 @@
+using HypervisorCloudServiceInfo = CVModelsMsg.HypervisorCloudServiceInfo;
 #pragma warning disable 1591
 #pragma warning disable 1571
 

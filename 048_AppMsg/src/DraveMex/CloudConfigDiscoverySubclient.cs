@@ -1,3 +1,4 @@
+using PlanIdNameType = CVModelsMsg.PlanIdNameType;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System;

@@ -1,3 +1,5 @@
+using ExternalCredentialInfoListView = CVModelsMsg.ExternalCredentialInfoListView;
+using IdName = AppMsg.IdName;
 namespace DraveMex {
     using System;
     using XmlManagedMsg;

@@ -1,3 +1,5 @@
+using CloudServiceType = CVModelsMsg.CloudServiceType;
+using CyberResiliencyCloudConnector = CVModelsMsg.CyberResiliencyCloudConnector;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -436,7 +438,7 @@ namespace DraveMex {
                         // The numeric type codes recur for fields of the same C# type: 1 for the
                         // ints, 8 for the strings, 11 for the bool and 17 for the two enums. They
                         // must stay consistent with getAllFields.
-                        return new Fdef("assetSubType", (PrimitiveType)(1), 15409290, handleAsAttr:false, isRequiredField:false);
+                        return new Fdef("assetSubType", (PrimitiveType)(1), 15409290, false, false);
                     }
                     break;                                 
                 case 1: 
@@ -444,41 +446,41 @@ namespace DraveMex {
                     {
                         // workloadType and assetProvider are the only fields marked required here.
                         // This matches the last argument true given to them in getAllFields.
-                        return new Fdef("workloadType", (PrimitiveType)(17), 920401, handleAsAttr:false, isRequiredField:true);
+                        return new Fdef("workloadType", (PrimitiveType)(17), 920401, false, true);
                     }
                     break;                                 
                 case 2: 
                     if (fieldId == 4730482)
                     {
-                        return new Fdef("isPelvevelProtected", (PrimitiveType)(11), 4730482, handleAsAttr:false, isRequiredField:false);
+                        return new Fdef("isPelvevelProtected", (PrimitiveType)(11), 4730482, false, false);
                     }
                     break;                                 
                 case 3: 
                     if (fieldId == 2712833)
                     {
-                        return new Fdef("assetProvider", (PrimitiveType)(17), 2712833, handleAsAttr:false, isRequiredField:true);
+                        return new Fdef("assetProvider", (PrimitiveType)(17), 2712833, false, true);
                     }
                     if (fieldId == 6480283)
                     {
-                        return new Fdef("assetName", (PrimitiveType)(8), 6480283, handleAsAttr:false, isRequiredField:false);
+                        return new Fdef("assetName", (PrimitiveType)(8), 6480283, false, false);
                     }
                     break;                                 
                 case 5: 
                     if (fieldId == 11671855)
                     {
-                        return new Fdef("discoveryCriteria", (PrimitiveType)(8), 11671855, handleAsAttr:false, isRequiredField:false);
+                        return new Fdef("discoveryCriteria", (PrimitiveType)(8), 11671855, false, false);
                     }
                     break;                                 
                 case 6: 
                     if (fieldId == 6682186)
                     {
-                        return new Fdef("assetType", (PrimitiveType)(1), 6682186, handleAsAttr:false, isRequiredField:false);
+                        return new Fdef("assetType", (PrimitiveType)(1), 6682186, false, false);
                     }
                     break;                                 
                 case 9: 
                     if (fieldId == 16644139)
                     {
-                        return new Fdef("assetId", (PrimitiveType)(8), 16644139, handleAsAttr:false, isRequiredField:false);
+                        return new Fdef("assetId", (PrimitiveType)(8), 16644139, false, false);
                     }
                     break;                                                                                     
             }

@@ -1,3 +1,4 @@
+using AWSCloudConnectionDetails = CVModelsMsg.AWSCloudConnectionDetails;
 namespace DraveMex {
     
     

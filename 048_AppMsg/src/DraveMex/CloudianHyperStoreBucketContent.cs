@@ -17,9 +17,9 @@ namespace DraveMex
     private bool bucketFieldSpecified;
     private string passwordField;
     private bool passwordFieldSpecified;
-    private DraveMex.IdName mediaAgentField;
+    private AppMsg.IdName mediaAgentField;
     private bool mediaAgentFieldSpecified;
-    private DraveMex.AccessType accessField;
+    private CVModelsMsg.AccessType accessField;
     private bool accessFieldSpecified;
     private string serviceHostField;
     private bool serviceHostFieldSpecified;
@@ -27,7 +27,7 @@ namespace DraveMex
     private bool portFieldSpecified;
     private DraveMex.CloudBucketConfiguration configurationField;
     private bool configurationFieldSpecified;
-    private DraveMex.IdName credentialsField;
+    private AppMsg.IdName credentialsField;
     private bool credentialsFieldSpecified;
     private bool enableField;
     private bool enableFieldSpecified;
@@ -70,7 +70,7 @@ namespace DraveMex
         // For object-valued fields a null value is never handed out. The caller gets a fresh empty
         // IdName and false, even if the flag was raised by assigning null.
         if(this.mediaAgent == null) {
-          fieldValue = new DraveMex.IdName();
+          fieldValue = new AppMsg.IdName();
           return false;
         }
         else
@@ -125,7 +125,7 @@ namespace DraveMex
           if(fieldId == 3744508) {
         // Same null handling as mediaAgent: an empty IdName is returned with false.
         if(this.credentials == null) {
-          fieldValue = new DraveMex.IdName();
+          fieldValue = new AppMsg.IdName();
           return false;
         }
         else
@@ -158,7 +158,7 @@ namespace DraveMex
         // This is an unboxing cast, so the object must be a boxed AccessType (or its exact
         // underlying type). A null value throws NullReferenceException and any other type throws
         // InvalidCastException.
-        this.access = (DraveMex.AccessType)fieldValue; return;             }
+        this.access = (CVModelsMsg.AccessType)fieldValue; return;             }
           if(fieldId == 12218790) {
         this.proxyAddress = (string)fieldValue; return;             }
             break;
@@ -166,7 +166,7 @@ namespace DraveMex
              if(fieldId == 15937921) {
         // A null value is accepted here, but it still marks mediaAgent as specified through the
         // property setter.
-        this.mediaAgent = (DraveMex.IdName)fieldValue; return;             }
+        this.mediaAgent = (AppMsg.IdName)fieldValue; return;             }
             break;
           case 3:
              if(fieldId == 9026203) {
@@ -191,7 +191,7 @@ namespace DraveMex
              if(fieldId == 3372278) {
         this.configuration = (DraveMex.CloudBucketConfiguration)fieldValue; return;             }
           if(fieldId == 3744508) {
-        this.credentials = (DraveMex.IdName)fieldValue; return;             }
+        this.credentials = (AppMsg.IdName)fieldValue; return;             }
             break;
           case 9:
              if(fieldId == 10075919) {
@@ -589,7 +589,7 @@ namespace DraveMex
     [XmlManagedMsg.RequiredAttribute()]
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember(15937921)]
-    public DraveMex.IdName mediaAgent {
+    public AppMsg.IdName mediaAgent {
         get {
             return this.mediaAgentField;
         }
@@ -608,7 +608,7 @@ namespace DraveMex
     [XmlManagedMsg.TextAttribute(text="The access type for the access path can be either read (writing to path not allowed) or read and write (writing to path allowed).")]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.ProtoMember(2602340)]
-    public DraveMex.AccessType access {
+    public CVModelsMsg.AccessType access {
         get {
             return this.accessField;
         }
@@ -682,7 +682,7 @@ namespace DraveMex
 
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember(3744508)]
-    public DraveMex.IdName credentials {
+    public AppMsg.IdName credentials {
         get {
             return this.credentialsField;
         }

@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 using XmlManagedMsg;
 namespace DraveMex{[System.Serializable][ProtoContract()][ProtoClass(2028462453L)][System.Xml.Serialization.XmlRootAttribute("TorlaTia_CommonWorkloadProperties",Namespace="",IsNullable=false)]
 public class CommonWorkloadProperties:ProcessingInfoBase{[System.Xml.Serialization.XmlAttributeAttribute()][ProtoMember(1232979L)]

@@ -13,7 +13,7 @@ namespace DraveMex
 	[global::System.Xml.Serialization.XmlRootAttribute("TorlaTia_ContinuousPairFailoverResponse", Namespace="", IsNullable=false)]
 	public class ContinuousPairFailoverResponse : global::DraveMex.ProcessingInfoBase {
 		
-		private global::DraveMex.JobId jobIdField;
+		private global::CVModelsMsg.JobId jobIdField;
 		private bool jobIdFieldSpecified;
 		
 	    /// <summary>
@@ -21,7 +21,7 @@ namespace DraveMex
 	    /// </summary>
 		[global::XmlManagedMsg.ProtoMember(633272L)]
 		[global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public global::DraveMex.JobId jobId {
+		public global::CVModelsMsg.JobId jobId {
 			get {
 				return this.jobIdField;
 			}
@@ -65,7 +65,7 @@ namespace DraveMex
 						// A null jobId yields a fresh JobId and false, so callers never receive
 						// null from this path. The returned instance is not stored in jobIdField.
 						if(this.jobId == null) {
-							fieldValue = new global::DraveMex.JobId();
+							fieldValue = new global::CVModelsMsg.JobId();
 							return false;
 						}
 						fieldValue = (global::System.Object)this.jobId;
@@ -86,7 +86,7 @@ namespace DraveMex
 				
 				case 2: if (fieldId == 633272)
 					{
-					    this.jobId = (global::DraveMex.JobId)fieldValue;
+					    this.jobId = (global::CVModelsMsg.JobId)fieldValue;
 					    return;
 					}
 					break;

@@ -1,3 +1,6 @@
+using AzureCloudConfigAuthType = CVModelsMsg.AzureCloudConfigAuthType;
+using IdName = AppMsg.IdName;
+using resourceTag = CVModelsMsg.resourceTag;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -22,7 +22,7 @@ namespace DraveMex {
         // lets an unset false be told apart from an explicit false.
         private bool isDedupeField;
         private bool isDedupeFieldSpecified;
-        private DraveMex.IdName storagePoolField;
+        private AppMsg.IdName storagePoolField;
         private bool storagePoolFieldSpecified;
 
         // Serialized as an XML attribute, so the isDedupe value appears on the root element rather
@@ -59,7 +59,7 @@ namespace DraveMex {
         [XmlManagedMsg.Required]
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(11180343L)]
-        public DraveMex.IdName storagePool {
+        public AppMsg.IdName storagePool {
             get {
                 return this.storagePoolField;
             }
@@ -96,7 +96,7 @@ namespace DraveMex {
                         // A null pool reports false even if it was set to null explicitly. The
                         // caller then gets a fresh empty IdName instead of null.
                         if(this.storagePool == null) {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             return false;
                         } else {
                             fieldValue = this.storagePool;
@@ -119,7 +119,7 @@ namespace DraveMex {
                     break;
                 case 3:
                     if(fieldId == 11180343) {
-                        this.storagePool = ((DraveMex.IdName)(fieldValue));
+                        this.storagePool = ((AppMsg.IdName)(fieldValue));
                         return ;
                     }
                     break;
@@ -268,13 +268,13 @@ namespace DraveMex {
         /// Each field is paired with a flag that records whether it was assigned. The flags let an
         /// unset value, such as a frequency of 0, be told apart from an explicit one.
         /// </summary>
-        private DraveMex.IdName recoveryTargetField;
+        private AppMsg.IdName recoveryTargetField;
         private bool recoveryTargetFieldSpecified;
         private System.Collections.Generic.List<DraveMex.OverrideReplicationOptionsAmazonCreate> overrideReplicationOptionsField;
         private bool overrideReplicationOptionsFieldSpecified;
         private int frequencyInMinutesField;
         private bool frequencyInMinutesFieldSpecified;
-        private DraveMex.ReplicationGroupAdvOptionsAmazon advancedOptionsField;
+        private CVModelsMsg.ReplicationGroupAdvOptionsAmazon advancedOptionsField;
         private bool advancedOptionsFieldSpecified;
         private string destVendorField;
         private bool destVendorFieldSpecified;
@@ -282,9 +282,9 @@ namespace DraveMex {
         private bool nameFieldSpecified;
         private System.Collections.Generic.List<DraveMex.StorageCopyCreate> storageField;
         private bool storageFieldSpecified;
-        private DraveMex.IdName sourceHypervisorField;
+        private AppMsg.IdName sourceHypervisorField;
         private bool sourceHypervisorFieldSpecified;
-        private System.Collections.Generic.List<DraveMex.NameGUID> vmsField;
+        private System.Collections.Generic.List<CVModelsMsg.NameGUID> vmsField;
         private bool vmsFieldSpecified;
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace DraveMex {
         [XmlManagedMsg.Required]
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(2562438L)]
-        public DraveMex.IdName recoveryTarget {
+        public AppMsg.IdName recoveryTarget {
             get {
                 return this.recoveryTargetField;
             }
@@ -363,7 +363,7 @@ namespace DraveMex {
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId = 39980078L)]
         [XmlManagedMsg.ProtoMember(14330908L)]
-        public DraveMex.ReplicationGroupAdvOptionsAmazon advancedOptions {
+        public CVModelsMsg.ReplicationGroupAdvOptionsAmazon advancedOptions {
             get {
                 return this.advancedOptionsField;
             }
@@ -450,7 +450,7 @@ namespace DraveMex {
         [XmlManagedMsg.Required]
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(14635410L)]
-        public DraveMex.IdName sourceHypervisor {
+        public AppMsg.IdName sourceHypervisor {
             get {
                 return this.sourceHypervisorField;
             }
@@ -475,7 +475,7 @@ namespace DraveMex {
         [System.Xml.Serialization.XmlElement("vms", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("DraveMex.NameGUID")]
         [XmlManagedMsg.ProtoMember(116892L)]
-        public System.Collections.Generic.List<DraveMex.NameGUID> vms {
+        public System.Collections.Generic.List<CVModelsMsg.NameGUID> vms {
             get {
                 return this.vmsField;
             }
@@ -511,7 +511,7 @@ namespace DraveMex {
                         // and returns false. A field explicitly set to null therefore still reads
                         // as not set.
                         if(this.recoveryTarget == null) {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             return false;
                         } else {
                             fieldValue = this.recoveryTarget;
@@ -526,7 +526,7 @@ namespace DraveMex {
                     }
                     if(fieldId == 14330908) {
                         if(this.advancedOptions == null) {
-                            fieldValue = new DraveMex.ReplicationGroupAdvOptionsAmazon();
+                            fieldValue = new CVModelsMsg.ReplicationGroupAdvOptionsAmazon();
                             return false;
                         } else {
                             fieldValue = this.advancedOptions;
@@ -553,7 +553,7 @@ namespace DraveMex {
                     }
                     if(fieldId == 116892) {
                         if(this.vms == null) {
-                            fieldValue = new System.Collections.Generic.List<DraveMex.NameGUID>();
+                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.NameGUID>();
                             return false;
                         } else {
                             fieldValue = this.vms;
@@ -581,7 +581,7 @@ namespace DraveMex {
                 case 0:
                     if(fieldId == 14635410) {
                         if(this.sourceHypervisor == null) {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             return false;
                         } else {
                             fieldValue = this.sourceHypervisor;
@@ -598,7 +598,7 @@ namespace DraveMex {
                     if(fieldId == 2562438) {
                         // A reference cast, so null is accepted and stored. The field is then
                         // marked as set even though it holds null.
-                        this.recoveryTarget = ((DraveMex.IdName)(fieldValue));
+                        this.recoveryTarget = ((AppMsg.IdName)(fieldValue));
                         return ;
                     }
                     if(fieldId == 11363838) {
@@ -608,7 +608,7 @@ namespace DraveMex {
                         return ;
                     }
                     if(fieldId == 14330908) {
-                        this.advancedOptions = ((DraveMex.ReplicationGroupAdvOptionsAmazon)(fieldValue));
+                        this.advancedOptions = ((CVModelsMsg.ReplicationGroupAdvOptionsAmazon)(fieldValue));
                         return ;
                     }
                     if(fieldId == 11374218) {
@@ -624,7 +624,7 @@ namespace DraveMex {
                         return ;
                     }
                     if(fieldId == 116892) {
-                        this.vms = ((System.Collections.Generic.List<DraveMex.NameGUID>)(fieldValue));
+                        this.vms = ((System.Collections.Generic.List<CVModelsMsg.NameGUID>)(fieldValue));
                         return ;
                     }
                     break;
@@ -642,7 +642,7 @@ namespace DraveMex {
                     break;
                 case 0:
                     if(fieldId == 14635410) {
-                        this.sourceHypervisor = ((DraveMex.IdName)(fieldValue));
+                        this.sourceHypervisor = ((AppMsg.IdName)(fieldValue));
                         return ;
                     }
                     break;
@@ -667,7 +667,7 @@ namespace DraveMex {
                         return new DraveMex.OverrideReplicationOptionsAmazonCreate();
                     }
                     if(fieldId == 116892) {
-                        return new DraveMex.NameGUID();
+                        return new CVModelsMsg.NameGUID();
                     }
                     break;
                 case 5:

@@ -1,3 +1,5 @@
+using CreatePlanBackupDestination = CVModelsMsg.CreatePlanBackupDestination;
+using CreatePlanSnapshotOptions = CVModelsMsg.CreatePlanSnapshotOptions;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

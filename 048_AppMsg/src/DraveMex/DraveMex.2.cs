@@ -1,3 +1,8 @@
+using AWSOrganizationAccountDiscoveryDetails = CVModelsMsg.AWSOrganizationAccountDiscoveryDetails;
+using AWSOrganizationCredentialInfo = CVModelsMsg.AWSOrganizationCredentialInfo;
+using AWSOrganizationEntityDetails = CVModelsMsg.AWSOrganizationEntityDetails;
+using AWSOrganizationTagContents = CVModelsMsg.AWSOrganizationTagContents;
+using AccessNodeItem = CVModelsMsg.AccessNodeItem;
 #pragma warning disable
 using System;
 using System.Collections.Generic;

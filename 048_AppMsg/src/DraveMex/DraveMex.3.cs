@@ -1,3 +1,5 @@
+using CreateGlobalConfigInfo = CVModelsMsg.CreateGlobalConfigInfo;
+using RegionSummary = CVModelsMsg.RegionSummary;
 namespace DraveMex
 {
     /// <summary>

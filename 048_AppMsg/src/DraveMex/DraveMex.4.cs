@@ -1,3 +1,6 @@
+using CyberResilienceErrorCode = CVModelsMsg.CyberResilienceErrorCode;
+using vmContent = CVModelsMsg.vmContent;
+using vmDiskFilterProp = CVModelsMsg.vmDiskFilterProp;
 namespace DraveMex {
     using System.Xml.Serialization;
 
@@ -147,7 +150,7 @@ namespace DraveMex {
             switch (fieldId % 10) {
                 case 3: 
                     if (fieldId == 10268693) {
-                        this.errorCode = ((DraveMex.CyberResilienceErrorCode)(fieldValue));
+                        this.errorCode = ((CVModelsMsg.CyberResilienceErrorCode)(fieldValue));
                         return;
                     }
                     break;
@@ -969,13 +972,13 @@ namespace DraveMex {
             switch (fieldId % 10) {
                 case 5: 
                     if (fieldId == 1090555) {
-                        this.filters = ((DraveMex.vmContent)(fieldValue));
+                        this.filters = ((CVModelsMsg.vmContent)(fieldValue));
                         return;
                     }
                     break;
                 case 6: 
                     if (fieldId == 10097566) {
-                        this.diskFilters = ((DraveMex.vmDiskFilterProp)(fieldValue));
+                        this.diskFilters = ((CVModelsMsg.vmDiskFilterProp)(fieldValue));
                         return;
                     }
                     break;

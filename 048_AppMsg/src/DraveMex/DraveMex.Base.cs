@@ -1,3 +1,6 @@
+using DDBDiskInfo = CVModelsMsg.DDBDiskInfo;
+using GenericResp = AppMsg.GenericResp;
+using MediaAgentForDDBSummary = CVModelsMsg.MediaAgentForDDBSummary;
 using System;
 using XmlManagedMsg;
 namespace DraveMex { 
@@ -112,7 +115,7 @@ public class MADDBDiskMgmtResp : ProcessingInfoBase
                         // This null check runs before the Specified flag is consulted. A field
                         // explicitly assigned null still reports false.
                         if(this.mediaAgentInfo == null) {
-                            fieldValue =new DraveMex.MediaAgentForDDBSummary();
+                            fieldValue =new CVModelsMsg.MediaAgentForDDBSummary();
                             return false;
                         }
                         else {
@@ -127,7 +130,7 @@ public class MADDBDiskMgmtResp : ProcessingInfoBase
                         if(this.disks == null) {
                             // The placeholder is an empty list of the element type, so a caller
                             // can iterate over it or add to it without a null check.
-                            fieldValue =new System.Collections.Generic.List<DraveMex.DDBDiskInfo>();
+                            fieldValue =new System.Collections.Generic.List<CVModelsMsg.DDBDiskInfo>();
                             return false;
                         }
                         else {
@@ -140,7 +143,7 @@ public class MADDBDiskMgmtResp : ProcessingInfoBase
                 switch(fieldId) {
                     case 12898824:
                         if(this.error == null) {
-                            fieldValue =new DraveMex.GenericResp();
+                            fieldValue =new AppMsg.GenericResp();
                             return false;
                         }
                         else {
@@ -170,7 +173,7 @@ public class MADDBDiskMgmtResp : ProcessingInfoBase
             case 2:
                 switch(fieldId) {
                     case 11708022:
-                        this.disks = (System.Collections.Generic.List<DraveMex.DDBDiskInfo>)fieldValue;
+                        this.disks = (System.Collections.Generic.List<CVModelsMsg.DDBDiskInfo>)fieldValue;
                     return;
                 }
             break;

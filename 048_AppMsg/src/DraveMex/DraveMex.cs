@@ -1,3 +1,5 @@
+using AWSAccountHypervisorCreationAction = CVModelsMsg.AWSAccountHypervisorCreationAction;
+using AWSAccountStatus = CVModelsMsg.AWSAccountStatus;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

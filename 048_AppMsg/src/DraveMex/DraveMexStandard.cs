@@ -1,3 +1,7 @@
+using DayAndTime = CVModelsMsg.DayAndTime;
+using ExtendedRetentionRules = CVModelsMsg.ExtendedRetentionRules;
+using IdName = AppMsg.IdName;
+using ObjectStorePlanSchedules = CVModelsMsg.ObjectStorePlanSchedules;
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -7,13 +8,13 @@ namespace DraveMex {
     [Serializable, XmlManagedMsg.ProtoContract, ProtoClass(2026284450), XmlRoot("TorlaTia_GARROLORContent", Namespace = "", IsNullable = false)]
     public class GARROLORContent : ProcessingInfoBase {
 
-        private System.Collections.Generic.List<DraveMex.DedupePath> deduplicationDBLocationField;
+        private System.Collections.Generic.List<CVModelsMsg.DedupePath> deduplicationDBLocationField;
         private bool deduplicationDBLocationFieldSpecified;
-        private DraveMex.IdName mediaAgentField;
+        private AppMsg.IdName mediaAgentField;
         private bool mediaAgentFieldSpecified;
         private string serviceHostField;
         private bool serviceHostFieldSpecified;
-        private DraveMex.IdName credentialsField;
+        private AppMsg.IdName credentialsField;
         private bool credentialsFieldSpecified;
         private bool useDeduplicationField;
         private bool useDeduplicationFieldSpecified;
@@ -25,7 +26,7 @@ namespace DraveMex {
         private bool StorageNamespaceFieldSpecified;
 
         [XmlElement("deduplicationDBLocation", Form = System.Xml.Schema.XmlSchemaForm.Unqualified), XmlManagedMsg.TextAttribute(text = "A list of dedupe locations can be provided for the storage pool being created. This provides an efficient way to save/store data by eliminating duplicate blocks of data during backups"), ListAttribute("DraveMex.DedupePath"), ProtoMember(56864)]
-        public System.Collections.Generic.List<DraveMex.DedupePath> deduplicationDBLocation {
+        public System.Collections.Generic.List<CVModelsMsg.DedupePath> deduplicationDBLocation {
             get {
                 return this.deduplicationDBLocationField;
             }
@@ -42,7 +43,7 @@ namespace DraveMex {
             }
         }
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), RequiredAttribute, ProtoMember(15937921)]
-        public DraveMex.IdName mediaAgent {
+        public AppMsg.IdName mediaAgent {
             get {
                 return this.mediaAgentField;
             }
@@ -76,7 +77,7 @@ namespace DraveMex {
             }
         }
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), RequiredAttribute, ProtoMember(3744508)]
-        public DraveMex.IdName credentials {
+        public AppMsg.IdName credentials {
             get {
                 return this.credentialsField;
             }
@@ -196,7 +197,7 @@ namespace DraveMex {
                             // empty list with false. Appending to that list does not attach it to
                             // this message.
                             if (deduplicationDBLocation == null) {
-                                fieldValue = new System.Collections.Generic.List<DraveMex.DedupePath>();
+                                fieldValue = new System.Collections.Generic.List<CVModelsMsg.DedupePath>();
                                 return false;
                             }
                             fieldValue = deduplicationDBLocation;
@@ -267,7 +268,7 @@ namespace DraveMex {
                         case 15937921:
                             // Assigning through the property rather than the field also marks the
                             // field as specified, even when the value is null.
-                            this.mediaAgent = ((DraveMex.IdName)(fieldValue));
+                            this.mediaAgent = ((AppMsg.IdName)(fieldValue));
                             return;
                         default:
                             break;
@@ -279,7 +280,7 @@ namespace DraveMex {
                             // The cast throws InvalidCastException if the caller passes anything
                             // other than List<DedupePath>. The list instance is stored, not
                             // copied.
-                            this.deduplicationDBLocation = ((System.Collections.Generic.List<DraveMex.DedupePath>)(fieldValue));
+                            this.deduplicationDBLocation = ((System.Collections.Generic.List<CVModelsMsg.DedupePath>)(fieldValue));
                             return;
                         default:
                             break;
@@ -300,7 +301,7 @@ namespace DraveMex {
                 case 8:
                     switch (fieldId) {
                         case 3744508:
-                            this.credentials = ((DraveMex.IdName)(fieldValue));
+                            this.credentials = ((AppMsg.IdName)(fieldValue));
                             return;
                         case 6355398:
                             // Unboxing to bool throws NullReferenceException on null and
@@ -349,7 +350,7 @@ namespace DraveMex {
                 case 4:
                     switch (fieldId) {
                         case 56864:
-                            return new DraveMex.DedupePath();
+                            return new CVModelsMsg.DedupePath();
                         default:
                             break;
                     }

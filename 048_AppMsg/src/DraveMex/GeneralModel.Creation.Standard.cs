@@ -1,3 +1,6 @@
+using MediaAgentGeneralSummary = CVModelsMsg.MediaAgentGeneralSummary;
+using MediaAgentLogsCache = CVModelsMsg.MediaAgentLogsCache;
+using SecurityAssoc = CVModelsMsg.SecurityAssoc;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 

@@ -1,3 +1,7 @@
+using ContentIndexingOperationType = CVModelsMsg.ContentIndexingOperationType;
+using DCBackupCopyDetail = CVModelsMsg.DCBackupCopyDetail;
+using DCPlanOCRLanguage = CVModelsMsg.DCPlanOCRLanguage;
+using SemanticModelDetail = CVModelsMsg.SemanticModelDetail;
 namespace DraveMex
 {
 	[System.Serializable]

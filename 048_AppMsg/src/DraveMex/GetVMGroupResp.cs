@@ -1,3 +1,14 @@
+using ActivityControlOptions = CVModelsMsg.ActivityControlOptions;
+using LastBackupJobInfo = CVModelsMsg.LastBackupJobInfo;
+using SecurityAssoc = CVModelsMsg.SecurityAssoc;
+using VMGroupCommonProperties = CVModelsMsg.VMGroupCommonProperties;
+using accessNodeListModel = CVModelsMsg.accessNodeListModel;
+using meditechPropResp = CVModelsMsg.meditechPropResp;
+using vmBackupInfo = CVModelsMsg.vmBackupInfo;
+using vmContent = CVModelsMsg.vmContent;
+using vmDiskFilterProp = CVModelsMsg.vmDiskFilterProp;
+using vmGroupDetailsSummary = CVModelsMsg.vmGroupDetailsSummary;
+using vmGroupSettings = CVModelsMsg.vmGroupSettings;
 namespace DraveMex
 {
     /// <summary>

@@ -1,3 +1,5 @@
+using CloudVendorType = CVModelsMsg.CloudVendorType;
+using CredentialAccountType = CVModelsMsg.CredentialAccountType;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

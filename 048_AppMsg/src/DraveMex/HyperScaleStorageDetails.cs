@@ -1,3 +1,8 @@
+using Encryption = CVModelsMsg.Encryption;
+using HyperScaleStorageGeneralInfo = CVModelsMsg.HyperScaleStorageGeneralInfo;
+using IdName = AppMsg.IdName;
+using IdNameStatus = CVModelsMsg.IdNameStatus;
+using SecurityAssoc = CVModelsMsg.SecurityAssoc;
 namespace DraveMex
 {
   using System;

@@ -1,3 +1,4 @@
+using IndexServerSummary = CVModelsMsg.IndexServerSummary;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

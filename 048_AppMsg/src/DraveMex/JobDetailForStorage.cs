@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 namespace DraveMex {
     /// <summary>
     /// Record for one job as seen from storage. Every field has a "specified" flag, so a value that

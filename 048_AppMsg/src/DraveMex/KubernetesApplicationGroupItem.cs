@@ -1,3 +1,8 @@
+using IdName = AppMsg.IdName;
+using IdNameDisplayName = CVModelsMsg.IdNameDisplayName;
+using IdNameValue = CVModelsMsg.IdNameValue;
+using companyInfo = CVModelsMsg.companyInfo;
+using lastBackup = CVModelsMsg.lastBackup;
 namespace DraveMex {
     using System;
     using DraveMex;
@@ -355,7 +360,7 @@ namespace DraveMex {
                         }
                         case 10959997: {
                             if (this.company == null) {
-                                fieldValue = new DraveMex.companyInfo();
+                                fieldValue = new CVModelsMsg.companyInfo();
                               return false;
                             }
                             fieldValue = this.company;
@@ -363,7 +368,7 @@ namespace DraveMex {
                         }
                         case 3443497: {
                             if (this.plan == null) {
-                                fieldValue = new DraveMex.IdName();
+                                fieldValue = new AppMsg.IdName();
                               return false;
                             }
                             fieldValue = this.plan;
@@ -376,7 +381,7 @@ namespace DraveMex {
                     switch (fieldId) {
                         case 16454138: {
                             if (this.cluster == null) {
-                                fieldValue = new DraveMex.IdNameDisplayName();
+                                fieldValue = new CVModelsMsg.IdNameDisplayName();
                               return false;
                             }
                             fieldValue = this.cluster;
@@ -384,7 +389,7 @@ namespace DraveMex {
                         }
                         case 8989688: {
                             if (this.lastBackup == null) {
-                                fieldValue = new DraveMex.lastBackup();
+                                fieldValue = new CVModelsMsg.lastBackup();
                               return false;
                             }
                             fieldValue = this.lastBackup;
@@ -397,7 +402,7 @@ namespace DraveMex {
                     switch (fieldId) {
                         case 1479829: {
                             if (this.instance == null) {
-                                fieldValue = new DraveMex.IdName();
+                                fieldValue = new AppMsg.IdName();
                               return false;
                             }
                             fieldValue = this.instance;
@@ -459,11 +464,11 @@ namespace DraveMex {
                             return;
                         }
                         case 10959997: {
-                            this.company = ((DraveMex.companyInfo)(fieldValue));
+                            this.company = ((CVModelsMsg.companyInfo)(fieldValue));
                             return;
                         }
                         case 3443497: {
-                            this.plan = ((DraveMex.IdName)(fieldValue));
+                            this.plan = ((AppMsg.IdName)(fieldValue));
                             return;
                         }
                     }
@@ -472,11 +477,11 @@ namespace DraveMex {
                 case 8: {
                     switch (fieldId) {
                         case 16454138: {
-                            this.cluster = ((DraveMex.IdNameDisplayName)(fieldValue));
+                            this.cluster = ((CVModelsMsg.IdNameDisplayName)(fieldValue));
                             return;
                         }
                         case 8989688: {
-                            this.lastBackup = ((DraveMex.lastBackup)(fieldValue));
+                            this.lastBackup = ((CVModelsMsg.lastBackup)(fieldValue));
                             return;
                         }
                     }
@@ -485,7 +490,7 @@ namespace DraveMex {
                 case 9: {
                     switch (fieldId) {
                         case 1479829: {
-                            this.instance = ((DraveMex.IdName)(fieldValue));
+                            this.instance = ((AppMsg.IdName)(fieldValue));
                             return;
                         }
                     }
@@ -516,7 +521,7 @@ namespace DraveMex {
                 case 1: {
                     switch (fieldId) {
                         case 3552281: {
-                            return new DraveMex.IdNameValue();
+                            return new CVModelsMsg.IdNameValue();
                         }
                     }
                     break;

@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -1,3 +1,4 @@
+using CloudConfigSubclientDetails = CVModelsMsg.CloudConfigSubclientDetails;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System;

@@ -21,7 +21,7 @@ namespace DraveMex
         // Each value field is paired with a flag that records whether the field was ever assigned.
         // Generic serialization reads the flag to tell an unset field from one set to its default,
         // such as 0 or null.
-        private System.Collections.Generic.List<DraveMex.DDBDiskInfo> disksField;
+        private System.Collections.Generic.List<CVModelsMsg.DDBDiskInfo> disksField;
         
         private bool disksFieldSpecified;
         
@@ -44,7 +44,7 @@ namespace DraveMex
         [XmlElement("disks", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [List("DraveMex.DDBDiskInfo")]
         [ProtoMember(11708022L)]
-        public System.Collections.Generic.List<DraveMex.DDBDiskInfo> disks {
+        public System.Collections.Generic.List<CVModelsMsg.DDBDiskInfo> disks {
             get {
                 return this.disksField;
             }
@@ -204,7 +204,7 @@ namespace DraveMex
                         // never receive null and treat the field as absent. This holds even if
                         // null was assigned explicitly.
                         if ((this.disks == null)) {
-                            fieldValue = new System.Collections.Generic.List<DraveMex.DDBDiskInfo>();
+                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.DDBDiskInfo>();
                             return false;
                         }
                         fieldValue = this.disks;
@@ -246,7 +246,7 @@ namespace DraveMex
                     break;
                 case 2:
                     if ((fieldId == 11708022)) {
-                        this.disks = ((System.Collections.Generic.List<DraveMex.DDBDiskInfo>)(fieldValue));
+                        this.disks = ((System.Collections.Generic.List<CVModelsMsg.DDBDiskInfo>)(fieldValue));
                         return;
                     }
                     break;
@@ -286,7 +286,7 @@ namespace DraveMex
             switch ((fieldId % 10)) {
                 case 2:
                     if ((fieldId == 11708022)) {
-                        return new DraveMex.DDBDiskInfo();
+                        return new CVModelsMsg.DDBDiskInfo();
                     }
                     break;
             }

@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 using System;
 using XmlManagedMsg;
 namespace DraveMex
@@ -247,7 +248,7 @@ namespace DraveMex
                                     // null-check the value. The specified flag is ignored in this
                                     // branch, so an explicit assignment of null still reads back
                                     // as not set.
-                                    fieldValue = new XmlManagedMsg.SmartIdName();
+                                    fieldValue = new IdName();
                                     return false;
                                 }
                             fieldValue = this.serverPlan;
@@ -282,7 +283,7 @@ namespace DraveMex
                                     // The company field follows the same rule as serverPlan: null
                                     // yields an empty SmartIdName and false, whatever the
                                     // specified flag says.
-                                    fieldValue = new XmlManagedMsg.SmartIdName();
+                                    fieldValue = new IdName();
                                     return false;
                                 }
                             fieldValue = this.company;
@@ -803,9 +804,7 @@ namespace DraveMex
                                     fieldValue = new System.Collections.Generic.List<Office365ClientData>(); 
                                  return false; 
                                 }
-                            // A non-null list is handed out wrapped in a SmartIdNameList built
-                            // from it, not as the bare list.
-                            fieldValue = new XmlManagedMsg.SmartIdNameList<DraveMex.Office365ClientData>(this.clients);
+                            fieldValue = this.clients;
                             return this.clientsFieldSpecified;
                     }
                     if(fieldId == 10249822)

@@ -1,3 +1,4 @@
+using MorpheusVMInfo = CVModelsMsg.MorpheusVMInfo;
 namespace DraveMex 
 {
     using System;

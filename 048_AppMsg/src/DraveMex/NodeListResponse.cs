@@ -1,3 +1,4 @@
+using NodeListItem = CVModelsMsg.NodeListItem;
 namespace DraveMex {
     /// <summary>
     /// Returns list of Node Details

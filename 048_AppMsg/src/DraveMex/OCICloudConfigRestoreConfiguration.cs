@@ -1,3 +1,4 @@
+using NamespaceKeyValue = CVModelsMsg.NamespaceKeyValue;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -16,7 +16,7 @@ namespace DraveMex
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_Office365ExchangeBackupReq", Namespace="", IsNullable=false)]
     public class Office365ExchangeBackupReq : DraveMex.ProcessingInfoBase {
-        private System.Collections.Generic.List<DraveMex.NameGUID> mailboxesField;
+        private System.Collections.Generic.List<CVModelsMsg.NameGUID> mailboxesField;
         private bool mailboxesFieldSpecified;
         /// <summary>
         /// The time limit is a value type, so it reads as 0 when unset. Check istotalRunningTimeSet
@@ -31,7 +31,7 @@ namespace DraveMex
         [System.Xml.Serialization.XmlElementAttribute("mailboxes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("DraveMex.NameGUID")]
         [XmlManagedMsg.ProtoMember(13121634L)]
-        public System.Collections.Generic.List<DraveMex.NameGUID> mailboxes {
+        public System.Collections.Generic.List<CVModelsMsg.NameGUID> mailboxes {
             get {return this.mailboxesField;}
             set {this.mailboxesField = value; this.mailboxesFieldSpecified = true; }
         } 
@@ -91,7 +91,7 @@ namespace DraveMex
                     if ((fieldId == 13121634)) {       // mailboxes
                         // A null list is returned as an empty list and flagged as unset.
                         if (((this.mailboxes == null)))  {
-                            fieldValue = new System.Collections.Generic.List<DraveMex.NameGUID>();
+                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.NameGUID>();
                             specified = false;
                         }
                         else  {
@@ -143,7 +143,7 @@ namespace DraveMex
             switch (remainder) {
                 case 4: 
                     if ((fieldId == 13121634)) {       // mailboxes
-                        this.mailboxes = ((System.Collections.Generic.List<DraveMex.NameGUID>)(fieldValue));
+                        this.mailboxes = ((System.Collections.Generic.List<CVModelsMsg.NameGUID>)(fieldValue));
                         return;
                     }
                     break;
@@ -181,7 +181,7 @@ namespace DraveMex
             switch (remainder) {
                 case 4: 
                     if ((fieldId == 13121634)) {       // mailboxes
-                        return new DraveMex.NameGUID();
+                        return new CVModelsMsg.NameGUID();
                     }
                     break;
                 case 1: 

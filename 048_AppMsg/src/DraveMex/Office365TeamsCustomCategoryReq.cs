@@ -20,16 +20,16 @@ namespace DraveMex
     public class Office365TeamsCustomCategoryReq : DraveMex.ProcessingInfoBase {
         // Each field is paired with a Specified flag that only the property setter raises, so the
         // flag records whether a value was ever assigned, including an assigned null.
-        private DraveMex.IdName office365PlanField;
+        private AppMsg.IdName office365PlanField;
         private bool office365PlanFieldSpecified;
         private string nameField;
         private bool nameFieldSpecified;
-        private System.Collections.Generic.List<DraveMex.Office365TeamsCustomCategoryCondition> conditionsField;
+        private System.Collections.Generic.List<CVModelsMsg.Office365TeamsCustomCategoryCondition> conditionsField;
         private bool conditionsFieldSpecified;
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(3691071L)]
         [XmlManagedMsg.RequiredAttribute()]
-        public DraveMex.IdName office365Plan {
+        public AppMsg.IdName office365Plan {
             get {return this.office365PlanField;}
             set {this.office365PlanField = value; this.office365PlanFieldSpecified = true; }
         } 
@@ -56,7 +56,7 @@ namespace DraveMex
         [XmlManagedMsg.ListAttribute("DraveMex.Office365TeamsCustomCategoryCondition")]
         [XmlManagedMsg.ProtoMember(8664760L)]
         [XmlManagedMsg.RequiredAttribute()]
-        public System.Collections.Generic.List<DraveMex.Office365TeamsCustomCategoryCondition> conditions {
+        public System.Collections.Generic.List<CVModelsMsg.Office365TeamsCustomCategoryCondition> conditions {
             get {return this.conditionsField;}
             set {this.conditionsField = value; this.conditionsFieldSpecified = true; }
         } 
@@ -81,7 +81,7 @@ namespace DraveMex
                         // A null plan still yields a fresh empty IdName, so callers get a non-null
                         // object, but the return value is false.
                         if (((this.office365Plan == null)))  {
-                            fieldValue = new DraveMex.IdName();
+                            fieldValue = new AppMsg.IdName();
                             specified = false;
                         }
                         else  {
@@ -105,7 +105,7 @@ namespace DraveMex
                         // A null list is replaced by an empty list and reported as unset, even if
                         // null was assigned on purpose.
                         if (((this.conditions == null)))  {
-                            fieldValue = new System.Collections.Generic.List<DraveMex.Office365TeamsCustomCategoryCondition>();
+                            fieldValue = new System.Collections.Generic.List<CVModelsMsg.Office365TeamsCustomCategoryCondition>();
                             specified = false;
                         }
                         else  {
@@ -126,7 +126,7 @@ namespace DraveMex
             switch (remainder) {
                 case 1: 
                     if ((fieldId == 3691071)) {       // office365Plan
-                        this.office365Plan = ((DraveMex.IdName)(fieldValue));
+                        this.office365Plan = ((AppMsg.IdName)(fieldValue));
                         return;
                     }
                     break;
@@ -138,7 +138,7 @@ namespace DraveMex
                     break;
                 case 0: 
                     if ((fieldId == 8664760)) {       // conditions
-                        this.conditions = ((System.Collections.Generic.List<DraveMex.Office365TeamsCustomCategoryCondition>)(fieldValue));
+                        this.conditions = ((System.Collections.Generic.List<CVModelsMsg.Office365TeamsCustomCategoryCondition>)(fieldValue));
                         return;
                     }
                     break;
@@ -159,7 +159,7 @@ namespace DraveMex
             switch (remainder) {
                 case 0: 
                     if ((fieldId == 8664760)) {       // conditions
-                        return new DraveMex.Office365TeamsCustomCategoryCondition();
+                        return new CVModelsMsg.Office365TeamsCustomCategoryCondition();
                     }
                     break;
             }

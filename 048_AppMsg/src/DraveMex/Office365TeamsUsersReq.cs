@@ -1,3 +1,5 @@
+using IdName = AppMsg.IdName;
+using Office365TeamsUsersReqEntity = CVModelsMsg.Office365TeamsUsersReqEntity;
 namespace DraveMex {
 
 using System;

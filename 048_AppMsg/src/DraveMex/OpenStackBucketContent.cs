@@ -24,9 +24,9 @@ public class OpenStackBucketContent : DraveMex.ProcessingInfoBase
     private bool containerFieldSpecified = false;
     private string passwordField;
     private bool passwordFieldSpecified = false;
-    private DraveMex.IdName mediaAgentField;
+    private AppMsg.IdName mediaAgentField;
     private bool mediaAgentFieldSpecified = false;
-    private DraveMex.AccessType accessField;
+    private CVModelsMsg.AccessType accessField;
     private bool accessFieldSpecified = false;
     private string serviceHostField;
     private bool serviceHostFieldSpecified = false;
@@ -34,7 +34,7 @@ public class OpenStackBucketContent : DraveMex.ProcessingInfoBase
     private bool portFieldSpecified = false;
     private DraveMex.CloudBucketConfiguration configurationField;
     private bool configurationFieldSpecified = false;
-    private DraveMex.IdName credentialsField;
+    private AppMsg.IdName credentialsField;
     private bool credentialsFieldSpecified = false;
     private bool enableField;
     private bool enableFieldSpecified = false;
@@ -117,7 +117,7 @@ public class OpenStackBucketContent : DraveMex.ProcessingInfoBase
     [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, ElementName="mediaAgent")]
     [XmlManagedMsg.RequiredAttribute]
     [XmlManagedMsg.ProtoMember(15937921L)]
-    public DraveMex.IdName mediaAgent
+    public AppMsg.IdName mediaAgent
     {
         get
         {
@@ -147,7 +147,7 @@ public class OpenStackBucketContent : DraveMex.ProcessingInfoBase
     [XmlAttribute(AttributeName="access")]
     [XmlManagedMsg.TextAttribute(text="The access type for the access path can be either read (writing to path not allowed) or read and write (writing to path allowed).")]
     [XmlManagedMsg.ProtoMember(2602340L)]
-    public DraveMex.AccessType access
+    public CVModelsMsg.AccessType access
     {
         get
         {
@@ -257,7 +257,7 @@ public class OpenStackBucketContent : DraveMex.ProcessingInfoBase
 
     [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, ElementName="credentials")]
     [XmlManagedMsg.ProtoMember(3744508L)]
-    public DraveMex.IdName credentials
+    public AppMsg.IdName credentials
     {
         get
         {
@@ -444,7 +444,7 @@ public class OpenStackBucketContent : DraveMex.ProcessingInfoBase
                 // the field holds data.
                 if ((object)this.mediaAgent == null)
                 {
-                    fieldValue = new DraveMex.IdName();
+                    fieldValue = new AppMsg.IdName();
                     return false;
                 }
                 fieldValue = this.mediaAgent;
@@ -505,7 +505,7 @@ public class OpenStackBucketContent : DraveMex.ProcessingInfoBase
                 // IdName and false, whatever the specified flag says.
                 if ((object)this.credentials == null)
                 {
-                    fieldValue = new DraveMex.IdName();
+                    fieldValue = new AppMsg.IdName();
                     return false;
                 }
                 fieldValue = this.credentials;
@@ -541,7 +541,7 @@ public class OpenStackBucketContent : DraveMex.ProcessingInfoBase
             {
                 // The cast needs a boxed AccessType or a value of its underlying type. A null
                 // value throws.
-                this.access = (DraveMex.AccessType)fieldValue;
+                this.access = (CVModelsMsg.AccessType)fieldValue;
                 return;
             }
             if (fieldId == 12218790L)
@@ -559,7 +559,7 @@ public class OpenStackBucketContent : DraveMex.ProcessingInfoBase
             {
                 // A null cast succeeds for reference types. It still marks mediaAgent as set,
                 // although getFieldValue will then report it as not set.
-                this.mediaAgent = (DraveMex.IdName)fieldValue;
+                this.mediaAgent = (AppMsg.IdName)fieldValue;
                 return;
             }
         break;
@@ -610,7 +610,7 @@ public class OpenStackBucketContent : DraveMex.ProcessingInfoBase
             }
             if (fieldId == 3744508L)
             {
-                this.credentials = (DraveMex.IdName)fieldValue;
+                this.credentials = (AppMsg.IdName)fieldValue;
                 return;
             }
         break;

@@ -1,3 +1,4 @@
+using Network = CVModelsMsg.Network;
 namespace DraveMex {
 	using System.Xml.Serialization;
 	using System;

@@ -45,14 +45,14 @@ public class PSADetails :  DraveMex.ProcessingInfoBase {
 	/// </summary>
 	[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 	[ProtoMember( 4450391L)]	
-	public DraveMex.IdName credential{
+	public AppMsg.IdName credential{
 		get{ return this.credentialField;}
 		set{
 			this.credentialField = value;
 			this.credentialFieldSpecified = true;
 		 }
 	}
-	private DraveMex.IdName credentialField;
+	private AppMsg.IdName credentialField;
 	private bool credentialFieldSpecified;
 
 	public bool iscredentialSet{get{return this.credentialFieldSpecified;}set{}}
@@ -165,7 +165,7 @@ public class PSADetails :  DraveMex.ProcessingInfoBase {
 					// A null credential yields a new empty IdName with false. The placeholder is
 					// not kept.
 					if(this.credential == null){
-						fieldValue = new DraveMex.IdName();
+						fieldValue = new AppMsg.IdName();
 						return false;
 					}
 					fieldValue = this.credential;
@@ -233,7 +233,7 @@ public class PSADetails :  DraveMex.ProcessingInfoBase {
 			case 1:
 				if( fieldId == 4450391)
 				{
-					this.credential = (DraveMex.IdName)fieldValue;
+					this.credential = (AppMsg.IdName)fieldValue;
 					return;
 				}
 				break;

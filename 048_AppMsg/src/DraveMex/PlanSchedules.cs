@@ -1,3 +1,4 @@
+using PlanSchedule = CVModelsMsg.PlanSchedule;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

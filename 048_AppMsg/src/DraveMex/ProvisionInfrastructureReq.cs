@@ -1,3 +1,6 @@
+using ComputeImageType = CVModelsMsg.ComputeImageType;
+using ComputeSizeType = CVModelsMsg.ComputeSizeType;
+using IdName = AppMsg.IdName;
 #pragma warning disable 1591
 
 namespace DraveMex

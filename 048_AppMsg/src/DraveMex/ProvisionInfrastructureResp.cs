@@ -1,3 +1,5 @@
+using GenericResp = AppMsg.GenericResp;
+using IdName = AppMsg.IdName;
 #pragma warning disable 1591
 
 namespace DraveMex

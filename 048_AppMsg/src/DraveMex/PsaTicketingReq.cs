@@ -22,7 +22,7 @@ public class PSATicketingReq :  DraveMex.ProcessingInfoBase {
 	[XmlElement("alerttypeOptions", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 	[LocaleMsgAttribute( messageId = 39984145L)]
 	[ProtoMember( 794408L)]	
-	public System.Collections.Generic.List<DraveMex.AlertTypeOptions> alerttypeOptions{
+	public System.Collections.Generic.List<CVModelsMsg.AlertTypeOptions> alerttypeOptions{
 		// Reading never marks the field as set; only assignment does.
 		get{ return this.alerttypeOptionsField;}
 		set{
@@ -32,7 +32,7 @@ public class PSATicketingReq :  DraveMex.ProcessingInfoBase {
 			this.alerttypeOptionsFieldSpecified = true;
 		 }
 	}
-	private System.Collections.Generic.List<DraveMex.AlertTypeOptions> alerttypeOptionsField;
+	private System.Collections.Generic.List<CVModelsMsg.AlertTypeOptions> alerttypeOptionsField;
 	private bool alerttypeOptionsFieldSpecified;
 
 	// The setter is empty so serializers that need a writable property can see it, while the flag
@@ -92,14 +92,14 @@ public class PSATicketingReq :  DraveMex.ProcessingInfoBase {
 	[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 	[LocaleMsgAttribute( messageId = 39984146L)]
 	[ProtoMember( 11417219L)]	
-	public DraveMex.ServiceNowConfig serviceNowConfig{
+	public CVModelsMsg.ServiceNowConfig serviceNowConfig{
 		get{ return this.serviceNowConfigField;}
 		set{
 			this.serviceNowConfigField = value;
 			this.serviceNowConfigFieldSpecified = true;
 		 }
 	}
-	private DraveMex.ServiceNowConfig serviceNowConfigField;
+	private CVModelsMsg.ServiceNowConfig serviceNowConfigField;
 	private bool serviceNowConfigFieldSpecified;
 
 	public bool isserviceNowConfigSet{get{return this.serviceNowConfigFieldSpecified;}set{}}
@@ -146,7 +146,7 @@ public class PSATicketingReq :  DraveMex.ProcessingInfoBase {
 					// Callers always get a non-null object and must trust the return value, not
 					// the object.
 					if(this.alerttypeOptions == null){
-						fieldValue = new List<DraveMex.AlertTypeOptions>();
+						fieldValue = new List<CVModelsMsg.AlertTypeOptions>();
 						return false;
 					}
 					fieldValue = this.alerttypeOptions;
@@ -160,7 +160,7 @@ public class PSATicketingReq :  DraveMex.ProcessingInfoBase {
 					// As with the list, a null config yields a fresh empty ServiceNowConfig with
 					// false. That placeholder is not stored on this object.
 					if(this.serviceNowConfig == null){
-						fieldValue = new DraveMex.ServiceNowConfig();
+						fieldValue = new CVModelsMsg.ServiceNowConfig();
 						return false;
 					}
 					fieldValue = this.serviceNowConfig;
@@ -204,7 +204,7 @@ public class PSATicketingReq :  DraveMex.ProcessingInfoBase {
 			case 8:
 				if( fieldId == 794408)
 				{
-					this.alerttypeOptions = (System.Collections.Generic.List<DraveMex.AlertTypeOptions>)fieldValue;
+					this.alerttypeOptions = (System.Collections.Generic.List<CVModelsMsg.AlertTypeOptions>)fieldValue;
 					return;
 				}
 				break;
@@ -212,7 +212,7 @@ public class PSATicketingReq :  DraveMex.ProcessingInfoBase {
 			case 9:
 				if( fieldId == 11417219)
 				{
-					this.serviceNowConfig = (DraveMex.ServiceNowConfig)fieldValue;
+					this.serviceNowConfig = (CVModelsMsg.ServiceNowConfig)fieldValue;
 					return;
 				}
 				break;
@@ -235,7 +235,7 @@ public class PSATicketingReq :  DraveMex.ProcessingInfoBase {
 			case 8:
 				if( fieldId == 794408)
 				{
-					return new DraveMex.AlertTypeOptions();
+					return new CVModelsMsg.AlertTypeOptions();
 				}
 				break;
 			

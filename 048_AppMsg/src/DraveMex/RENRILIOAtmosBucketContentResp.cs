@@ -1,3 +1,6 @@
+using AccessType = CVModelsMsg.AccessType;
+using CloudAccessPathsResp = CVModelsMsg.CloudAccessPathsResp;
+using IdName = AppMsg.IdName;
 namespace DraveMex {
     using System;
     using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 using XmlManagedMsg;
 using System;
 

@@ -1,3 +1,19 @@
+using ADForestRunbookInfo = CVModelsMsg.ADForestRunbookInfo;
+using CRRThreatScanAtEntity = CVModelsMsg.CRRThreatScanAtEntity;
+using DROperationScript = CVModelsMsg.DROperationScript;
+using FileShare = CVModelsMsg.FileShare;
+using IdName = AppMsg.IdName;
+using NameGUID = CVModelsMsg.NameGUID;
+using RecoveryConfiguration = CVModelsMsg.RecoveryConfiguration;
+using RecoveryEntityExecutionInfo = CVModelsMsg.RecoveryEntityExecutionInfo;
+using RecoveryEntityRPDetails = CVModelsMsg.RecoveryEntityRPDetails;
+using ResourceJobEligibility = CVModelsMsg.ResourceJobEligibility;
+using VMConnectionDetails = CVModelsMsg.VMConnectionDetails;
+using VMConnectionInfo = CVModelsMsg.VMConnectionInfo;
+using VMState = CVModelsMsg.VMState;
+using VSVendor = CVModelsMsg.VSVendor;
+using ValidationResult = CVModelsMsg.ValidationResult;
+using ValidationStatus = CVModelsMsg.ValidationStatus;
 namespace DraveMex {
     using System;
     using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using OverrideReplicationOptionsAzure = CVModelsMsg.OverrideReplicationOptionsAzure;
+using VMExtensionRestorePolicy = CVModelsMsg.VMExtensionRestorePolicy;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

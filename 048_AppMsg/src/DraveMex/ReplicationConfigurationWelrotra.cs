@@ -1,3 +1,4 @@
+using OverrideReplicationOptionsWelrotra = CVModelsMsg.OverrideReplicationOptionsWelrotra;
 namespace DraveMex {
 	using System.Xml.Serialization;
 	using System;

@@ -1,3 +1,4 @@
+using ReplicationGroupScript = CVModelsMsg.ReplicationGroupScript;
 namespace DraveMex {
 	using System.Xml.Serialization;
 	using System;

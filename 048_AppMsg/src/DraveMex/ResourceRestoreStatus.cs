@@ -1,3 +1,4 @@
+using VMState = CVModelsMsg.VMState;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -313,7 +314,7 @@ _ => base.getNameToFieldId(fieldName)
 		case XmlManagedMsg.AttributeEnum.protoContract: return new ProtoContract();
 		case XmlManagedMsg.AttributeEnum.protoClass: return new ProtoClass(2023829138);
 		case XmlManagedMsg.AttributeEnum.serializable: return new System.SerializableAttribute();
-		case XmlManagedMsg.AttributeEnum.xmlType: return new System.Xml.Serialization.XmlRootAttribute("CVModels_ResourceRestoreStatus") { Namespace = "", IsNullable = false };
+		case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("CVModels_ResourceRestoreStatus") { Namespace = "", IsNullable = false };
 		default: return null;
 		}
 	}

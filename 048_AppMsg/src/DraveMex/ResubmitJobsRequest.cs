@@ -1,3 +1,4 @@
+using WorkloadProtectionGroupEntities = CVModelsMsg.WorkloadProtectionGroupEntities;
 namespace DraveMex
 {
     using System.Xml.Serialization;

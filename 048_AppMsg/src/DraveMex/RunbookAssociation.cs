@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 using System;
 using System.Collections.Generic;
 #pragma warning disable 1591

@@ -1,3 +1,5 @@
+using IdName = AppMsg.IdName;
+using WeekOfTheMonth = AppMsg.WeekOfTheMonth;
 namespace DraveMex {
   using System;
   using System.Collections.Generic;

@@ -1,3 +1,6 @@
+using DiscoveryInstance = CVModelsMsg.DiscoveryInstance;
+using IdName = AppMsg.IdName;
+using VolumeSnap = CVModelsMsg.VolumeSnap;
 using System;
 using System.Xml.Serialization;
 

@@ -1,3 +1,4 @@
+using DayAndTime = CVModelsMsg.DayAndTime;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

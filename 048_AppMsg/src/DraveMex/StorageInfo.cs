@@ -1,3 +1,4 @@
+using DeviceType = CVModelsMsg.DeviceType;
 namespace DraveMex
 {
     using System;
@@ -127,7 +128,7 @@ namespace DraveMex
                         // A null deviceType is returned as a new DeviceType with false, so callers
                         // get an object rather than null and treat the field as absent.
                         if ((this.deviceType == null)) {
-                            fieldValue = new DraveMex.DeviceType();
+                            fieldValue = new CVModelsMsg.DeviceType();
                             return false;
                         }
                         fieldValue = this.deviceType;
@@ -158,7 +159,7 @@ namespace DraveMex
                     break;
                 case 6:
                     if ((fieldId == 9438896)) {
-                        this.deviceType = ((DraveMex.DeviceType)(fieldValue));
+                        this.deviceType = ((CVModelsMsg.DeviceType)(fieldValue));
                         return;
                     }
                     break;

@@ -1,3 +1,5 @@
+using SubclientAssocParentEntity = CVModelsMsg.SubclientAssocParentEntity;
+using SubclientAssociationFlags = CVModelsMsg.SubclientAssociationFlags;
 namespace DraveMex {
     /// <summary>
     /// Message for one entity's association with a backup destination. Each field pairs with a

@@ -1,3 +1,5 @@
+using CyberResiliencyCloudConnector = CVModelsMsg.CyberResiliencyCloudConnector;
+using TCOAssessmentConfig = CVModelsMsg.TCOAssessmentConfig;
 namespace DraveMex {
     /// <summary>
     /// One assessment entry: its workloads, cost inputs, credential and connector settings. The

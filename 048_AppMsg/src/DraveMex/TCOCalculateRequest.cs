@@ -1,3 +1,4 @@
+using CyberResiliencyCloudConnector = CVModelsMsg.CyberResiliencyCloudConnector;
 namespace DraveMex {
     [global::System.Serializable()]
     [XmlManagedMsg.ProtoContract()]

@@ -1,3 +1,6 @@
+using CyberResilienceErrorCode = CVModelsMsg.CyberResilienceErrorCode;
+using IdName = AppMsg.IdName;
+using TCORefreshToken = CVModelsMsg.TCORefreshToken;
 using System.Xml.Serialization;
 using System;
 using XmlManagedMsg;

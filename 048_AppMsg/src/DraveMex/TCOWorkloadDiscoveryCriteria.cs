@@ -1,3 +1,6 @@
+using ConnectionConfigType = CVModelsMsg.ConnectionConfigType;
+using IdNameValue = CVModelsMsg.IdNameValue;
+using WorkloadDiscoveryCriteriaEnum = CVModelsMsg.WorkloadDiscoveryCriteriaEnum;
 using System.Xml.Serialization;
 using System;
 using XmlManagedMsg;

@@ -184,7 +184,7 @@ _ => base.getNameToFieldId(fieldName)
 		case XmlManagedMsg.AttributeEnum.protoContract: return new ProtoContract();
 		case XmlManagedMsg.AttributeEnum.protoClass: return new ProtoClass(2014127624);
 		case XmlManagedMsg.AttributeEnum.serializable: return new System.SerializableAttribute();
-		case XmlManagedMsg.AttributeEnum.xmlType: return new System.Xml.Serialization.XmlRootAttribute("CVModels_ThreatInfo") { Namespace = "", IsNullable = false };
+		case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("CVModels_ThreatInfo") { Namespace = "", IsNullable = false };
 		default: return null;
 		}
 	}

@@ -1,3 +1,4 @@
+using IdName = AppMsg.IdName;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
@@ -336,7 +337,7 @@ public class hypervisorCommonProps : ProcessingInfoBase {
                     case 10959997:
                         // A null value is accepted and still marks company as specified.
                         // getFieldValue nevertheless reports it as unset.
-                        company = (global::DraveMex.IdName)fieldValue;
+                        company = (global::AppMsg.IdName)fieldValue;
                         return;
                 }
                 break;

@@ -584,30 +584,14 @@ namespace DraveMex {
                         return null;
                     case XmlManagedMsg.AttributeEnum.attrMessageId:
                         return null;
-                    case XmlManagedMsg.AttributeEnum.attrRemedyText:
-                        return null;
                     case XmlManagedMsg.AttributeEnum.attrProto:
-                        return null;
-                    case XmlManagedMsg.AttributeEnum.attrLocaleMsg:
                         return null;
                     case XmlManagedMsg.AttributeEnum.attrProtoMap:
                         return null;
-                    case XmlManagedMsg.AttributeEnum.attrProtoType:
-                        return null;
                     case XmlManagedMsg.AttributeEnum.attrProtoClass:
                         return new XmlManagedMsg.ProtoClass(2027561420L);
-                    case XmlManagedMsg.AttributeEnum.attrProtoField:
-                        return null;
-                    case XmlManagedMsg.AttributeEnum.attrProtoEnum:
-                        return null;
-                    case XmlManagedMsg.AttributeEnum.attrProtoUnion:
-                        return null;
-                    case XmlManagedMsg.AttributeEnum.attrProtoInclude:
-                        return null;
                     case XmlManagedMsg.AttributeEnum.attrProtoContract:
                         return new XmlManagedMsg.ProtoContract();
-                    case XmlManagedMsg.AttributeEnum.attrNonSerialized:
-                        return null;
                     case XmlManagedMsg.AttributeEnum.attrSerializable:
                         return new System.SerializableAttribute();
                     case XmlManagedMsg.AttributeEnum.attrXmlRoot:
@@ -1067,30 +1051,14 @@ namespace DraveMex {
                         return null;
                     case XmlManagedMsg.AttributeEnum.attrMessageId:
                         return null;
-                    case XmlManagedMsg.AttributeEnum.attrRemedyText:
-                        return null;
                     case XmlManagedMsg.AttributeEnum.attrProto:
-                        return null;
-                    case XmlManagedMsg.AttributeEnum.attrLocaleMsg:
                         return null;
                     case XmlManagedMsg.AttributeEnum.attrProtoMap:
                         return null;
-                    case XmlManagedMsg.AttributeEnum.attrProtoType:
-                        return null;
                     case XmlManagedMsg.AttributeEnum.attrProtoClass:
                         return new XmlManagedMsg.ProtoClass(2014018606L);
-                    case XmlManagedMsg.AttributeEnum.attrProtoField:
-                        return null;
-                    case XmlManagedMsg.AttributeEnum.attrProtoEnum:
-                        return null;
-                    case XmlManagedMsg.AttributeEnum.attrProtoUnion:
-                        return null;
-                    case XmlManagedMsg.AttributeEnum.attrProtoInclude:
-                        return null;
                     case XmlManagedMsg.AttributeEnum.attrProtoContract:
                         return new XmlManagedMsg.ProtoContract();
-                    case XmlManagedMsg.AttributeEnum.attrNonSerialized:
-                        return null;
                     case XmlManagedMsg.AttributeEnum.attrSerializable:
                         return new System.SerializableAttribute();
                     case XmlManagedMsg.AttributeEnum.attrXmlRoot:

@@ -1,3 +1,5 @@
+using ConditionOperationType = CVModelsMsg.ConditionOperationType;
+using TokenFormat = CVModelsMsg.TokenFormat;
 using System;
 using System.Collections.Generic;
 using System.Xml;

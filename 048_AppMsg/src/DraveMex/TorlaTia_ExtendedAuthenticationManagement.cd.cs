@@ -21,9 +21,9 @@ namespace DraveMex
 		/// the value being null, and only the property setter turns it on.
 		/// </summary>
 		private System.Boolean authenticationMethodFieldSpecified;
-		private System.Collections.Generic.List<DraveMex.AuthenticationServer> authenticatorsField;
+		private System.Collections.Generic.List<CVModelsMsg.AuthenticationServer> authenticatorsField;
 		private System.Boolean authenticatorsFieldSpecified;
-		private DraveMex.GenericResp errorField;
+		private AppMsg.GenericResp errorField;
 		private System.Boolean errorFieldSpecified;		
 		
 		// Constructor
@@ -56,7 +56,7 @@ namespace DraveMex
 		[System.Xml.Serialization.XmlElementAttribute("authenticators", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.ProtoMember(11008352)]
 		[global::XmlManagedMsg.ListAttribute("DraveMex.AuthenticationServer")]
-		public System.Collections.Generic.List<DraveMex.AuthenticationServer> authenticators
+		public System.Collections.Generic.List<CVModelsMsg.AuthenticationServer> authenticators
 		{
 			get { return this.authenticatorsField ; }
 			set { this.authenticatorsField  = value; this.authenticatorsFieldSpecified  = true; }
@@ -69,7 +69,7 @@ namespace DraveMex
 		/// <remarks/>
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.ProtoMember(12898824)]
-		public DraveMex.GenericResp error
+		public AppMsg.GenericResp error
 		{
 			get { return this.errorField ; }
 			set { this.errorField  = value; this.errorFieldSpecified  = true; }
@@ -111,7 +111,7 @@ namespace DraveMex
 						// stored, so the field stays unset and null.
 						if(this.authenticators == null)
 						{
-							fieldValue = new System.Collections.Generic.List<DraveMex.AuthenticationServer>();
+							fieldValue = new System.Collections.Generic.List<CVModelsMsg.AuthenticationServer>();
 							return false;
 						}
 						fieldValue = this.authenticators;
@@ -126,7 +126,7 @@ namespace DraveMex
 						// value and not the object to tell whether error was set.
 						if(this.error == null)
 						{
-							fieldValue = new DraveMex.GenericResp();
+							fieldValue = new AppMsg.GenericResp();
 							return false;
 						}
 						fieldValue = this.error;
@@ -153,10 +153,10 @@ namespace DraveMex
 				case 2:
 					// The cast throws InvalidCastException if fieldValue is not a List of
 					// AuthenticationServer. Passing null is accepted and marks the field as set.
-					if(fieldId == 11008352) { this.authenticators = (System.Collections.Generic.List<DraveMex.AuthenticationServer>) fieldValue; return; }
+					if(fieldId == 11008352) { this.authenticators = (System.Collections.Generic.List<CVModelsMsg.AuthenticationServer>) fieldValue; return; }
 					break;
 				case 4:
-					if(fieldId == 12898824) { this.error = (DraveMex.GenericResp)fieldValue; return; }
+					if(fieldId == 12898824) { this.error = (AppMsg.GenericResp)fieldValue; return; }
 					break;
 			}
 			base.setFieldValue(fieldId, fieldValue);
@@ -189,7 +189,7 @@ namespace DraveMex
 					// Only the list field gets an element factory, and it builds one
 					// AuthenticationServer per list item. The single-valued error field is not
 					// listed here and returns null.
-					if(fieldId == 11008352) { return new DraveMex.AuthenticationServer(); }
+					if(fieldId == 11008352) { return new CVModelsMsg.AuthenticationServer(); }
 					break;
 			}
 			return null;
@@ -388,7 +388,7 @@ namespace DraveMex
 		/// enum's default value.
 		/// </summary>
 		private System.Boolean modeFieldSpecified;
-		private System.Collections.Generic.List<DraveMex.IdName> userGroupsField;
+		private System.Collections.Generic.List<AppMsg.IdName> userGroupsField;
 		private System.Boolean userGroupsFieldSpecified;		
 		
 		// Constructor
@@ -415,7 +415,7 @@ namespace DraveMex
 		[System.Xml.Serialization.XmlElementAttribute("userGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.ProtoMember(5139839)]
 		[global::XmlManagedMsg.ListAttribute("DraveMex.IdName")]
-		public System.Collections.Generic.List<DraveMex.IdName> userGroups
+		public System.Collections.Generic.List<AppMsg.IdName> userGroups
 		{
 			get { return this.userGroupsField ; }
 			set { this.userGroupsField  = value; this.userGroupsFieldSpecified  = true; }
@@ -454,7 +454,7 @@ namespace DraveMex
 						// method reports the field as not set.
 						if(this.userGroups == null)
 						{
-							fieldValue = new System.Collections.Generic.List<DraveMex.IdName>();
+							fieldValue = new System.Collections.Generic.List<AppMsg.IdName>();
 							return false;
 						}
 						fieldValue = this.userGroups;
@@ -478,7 +478,7 @@ namespace DraveMex
 					if(fieldId == 3357091) { this.mode = (DraveMex.TFAMode)fieldValue; return; }
 					break;
 				case 9:
-					if(fieldId == 5139839) { this.userGroups = (System.Collections.Generic.List<DraveMex.IdName>) fieldValue; return; }
+					if(fieldId == 5139839) { this.userGroups = (System.Collections.Generic.List<AppMsg.IdName>) fieldValue; return; }
 					break;
 			}
 			base.setFieldValue(fieldId, fieldValue);
@@ -507,7 +507,7 @@ namespace DraveMex
 				// check for fields of this class
 				case 9: // check for fields with the 9th char same
 					// Each item in userGroups is created as an IdName.
-					if(fieldId == 5139839) { return new DraveMex.IdName(); }
+					if(fieldId == 5139839) { return new AppMsg.IdName(); }
 					break;
 			}
 			return null;
@@ -661,7 +661,7 @@ namespace DraveMex
 		/// returned by getFieldValue never sets it.
 		/// </summary>
 		private System.Boolean localAuthenticationInfoFieldSpecified;
-		private DraveMex.GenericResp errorField;
+		private AppMsg.GenericResp errorField;
 		private System.Boolean errorFieldSpecified;		
 		
 		// Constructor
@@ -688,7 +688,7 @@ namespace DraveMex
 		/// <remarks/>
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[global::XmlManagedMsg.ProtoMember(12898824)]
-		public DraveMex.GenericResp error
+		public AppMsg.GenericResp error
 		{
 			get { return this.errorField ; }
 			set { this.errorField  = value; this.errorFieldSpecified  = true; }
@@ -738,7 +738,7 @@ namespace DraveMex
 					{
 						if(this.error == null)
 						{
-							fieldValue = new DraveMex.GenericResp();
+							fieldValue = new AppMsg.GenericResp();
 							return false;
 						}
 						fieldValue = this.error;
@@ -760,7 +760,7 @@ namespace DraveMex
 					if(fieldId == 11236881) { this.localAuthenticationInfo = (DraveMex.LocalAuthenticationDetails)fieldValue; return; }
 					break;
 				case 4:
-					if(fieldId == 12898824) { this.error = (DraveMex.GenericResp)fieldValue; return; }
+					if(fieldId == 12898824) { this.error = (AppMsg.GenericResp)fieldValue; return; }
 					break;
 			}
 			base.setFieldValue(fieldId, fieldValue);

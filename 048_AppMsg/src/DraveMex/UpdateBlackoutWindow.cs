@@ -1,3 +1,7 @@
+using DaysAndTimes = CVModelsMsg.DaysAndTimes;
+using IdName = AppMsg.IdName;
+using StartEnd = CVModelsMsg.StartEnd;
+using WeekOfMonth = CVModelsMsg.WeekOfMonth;
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
@@ -271,7 +275,7 @@ namespace DraveMex {
 							return this.doNotSubmitJobFieldSpecified;
 						case 12345087:
 							if ((this.weeks == null)) {
-								fieldValue = new  System.Collections.Generic.List<DraveMex.WeekOfMonth>();
+								fieldValue = new  System.Collections.Generic.List<CVModelsMsg.WeekOfMonth>();
 								return false;
 							}
 							fieldValue = this.weeks;
@@ -289,7 +293,7 @@ namespace DraveMex {
 					switch(fieldId) {
 						case 10102168:
 							if ((this.allDays == null)) {
-								fieldValue = new  System.Collections.Generic.List<DraveMex.DaysAndTimes>();
+								fieldValue = new  System.Collections.Generic.List<CVModelsMsg.DaysAndTimes>();
 								return false;
 							}
 							fieldValue = this.allDays;
@@ -334,7 +338,7 @@ namespace DraveMex {
 							this.doNotSubmitJob = ((bool)(fieldValue));
 							return;
 						case 12345087:
-							this.weeks = ((System.Collections.Generic.List<DraveMex.WeekOfMonth>)(fieldValue));
+							this.weeks = ((System.Collections.Generic.List<CVModelsMsg.WeekOfMonth>)(fieldValue));
 							return;
 						case 10959997:
 							this.company = ((IdName)(fieldValue));
@@ -343,7 +347,7 @@ namespace DraveMex {
 					break;
 				case 8:
 					if ((fieldId == 10102168)) {
-						this.allDays = ((System.Collections.Generic.List<DraveMex.DaysAndTimes>)(fieldValue));
+						this.allDays = ((System.Collections.Generic.List<CVModelsMsg.DaysAndTimes>)(fieldValue));
 						return;
 					}
 					break;
@@ -371,7 +375,7 @@ namespace DraveMex {
 			switch((fieldId % 10)) {
 				case 7:
 					if ((fieldId == 12345087)) {
-						return DraveMex.WeekOfMonth.FIRST;
+						return CVModelsMsg.WeekOfMonth.FIRST;
 					}
 					break;
 				case 8:

@@ -1,3 +1,5 @@
+using Encryption = CVModelsMsg.Encryption;
+using UpdateSecurityAssoc = CVModelsMsg.UpdateSecurityAssoc;
 namespace DraveMex {
     using XmlManagedMsg;
     using System;

@@ -1,3 +1,4 @@
+using ActivityControlOptions = CVModelsMsg.ActivityControlOptions;
 using System;
 using System.Xml.Serialization;
 
@@ -18,11 +19,11 @@ namespace DraveMex
         /// has ever been called, not whether the value is non-null, so assigning null still marks
         /// the field as set.
         /// </summary>
-        private DraveMex.ActivityControlOptions activityControlField;
+        private CVModelsMsg.ActivityControlOptions activityControlField;
         private bool activityControlFieldSpecified;
-        private DraveMex.hypervisorSettings settingsField;
+        private CVModelsMsg.hypervisorSettings settingsField;
         private bool settingsFieldSpecified;
-        private DraveMex.VMHypervisorSecurityProp securityField;
+        private CVModelsMsg.VMHypervisorSecurityProp securityField;
         private bool securityFieldSpecified;
         private string passwordField;
         private bool passwordFieldSpecified;
@@ -30,7 +31,7 @@ namespace DraveMex
         private bool newNameFieldSpecified;
         private bool skipCredentialValidationField;
         private bool skipCredentialValidationFieldSpecified;
-        private DraveMex.IdName credentialsField;
+        private AppMsg.IdName credentialsField;
         private bool credentialsFieldSpecified;
         private System.Collections.Generic.List<DraveMex.accessNodeModel> accessNodesField;
         private bool accessNodesFieldSpecified;
@@ -40,12 +41,12 @@ namespace DraveMex
         private bool hypervisorTypeFieldSpecified;
         private string userNameField;
         private bool userNameFieldSpecified;
-        private DraveMex.IdName fbrUnixMediaAgentField;
+        private AppMsg.IdName fbrUnixMediaAgentField;
         private bool fbrUnixMediaAgentFieldSpecified;
 
         [XmlManagedMsg.ProtoMember(936782L)]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DraveMex.ActivityControlOptions activityControl
+        public CVModelsMsg.ActivityControlOptions activityControl
         {
             get
             {
@@ -69,7 +70,7 @@ namespace DraveMex
 
         [XmlManagedMsg.ProtoMember(8567843L)]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DraveMex.hypervisorSettings settings
+        public CVModelsMsg.hypervisorSettings settings
         {
             get
             {
@@ -86,7 +87,7 @@ namespace DraveMex
 
         [XmlManagedMsg.ProtoMember(9598784L)]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DraveMex.VMHypervisorSecurityProp security
+        public CVModelsMsg.VMHypervisorSecurityProp security
         {
             get
             {
@@ -162,7 +163,7 @@ namespace DraveMex
 
         [XmlManagedMsg.ProtoMember(3744508L)]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DraveMex.IdName credentials
+        public AppMsg.IdName credentials
         {
             get
             {
@@ -260,7 +261,7 @@ namespace DraveMex
 
         [XmlManagedMsg.ProtoMember(73215L)]
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DraveMex.IdName fbrUnixMediaAgent
+        public AppMsg.IdName fbrUnixMediaAgent
         {
             get
             {
@@ -306,13 +307,13 @@ namespace DraveMex
                     break;
 
                 case 3: 
-                    if (fieldId == 8567843) { if (this.settings == null) { fieldValue = new DraveMex.hypervisorSettings(); return false; } fieldValue = (DraveMex.hypervisorSettings)this.settings; return this.settingsFieldSpecified; }
+                    if (fieldId == 8567843) { if (this.settings == null) { fieldValue = new CVModelsMsg.hypervisorSettings(); return false; } fieldValue = (CVModelsMsg.hypervisorSettings)this.settings; return this.settingsFieldSpecified; }
                     if (fieldId == 9026203) { { fieldValue = this.password; }return this.passwordFieldSpecified; }
                     if (fieldId == 16304203) { { fieldValue = this.newName; }return this.newNameFieldSpecified; }
                     break;
 
                 case 4: 
-                    if (fieldId == 9598784) { if (this.security == null) { fieldValue = new DraveMex.VMHypervisorSecurityProp(); return false; } fieldValue = (DraveMex.VMHypervisorSecurityProp)this.security; return this.securityFieldSpecified; }
+                    if (fieldId == 9598784) { if (this.security == null) { fieldValue = new CVModelsMsg.VMHypervisorSecurityProp(); return false; } fieldValue = (CVModelsMsg.VMHypervisorSecurityProp)this.security; return this.securityFieldSpecified; }
                     if (fieldId == 1768694) { { fieldValue = this.userName; }return this.userNameFieldSpecified; }
                     break;
 
@@ -320,11 +321,11 @@ namespace DraveMex
                     // The bool is boxed, and it reads false when never set. Use the returned flag
                     // to tell false apart from absent.
                     if (fieldId == 7090255) { { fieldValue = this.skipCredentialValidation; }return this.skipCredentialValidationFieldSpecified; }
-                    if (fieldId == 73215) { if (this.fbrUnixMediaAgent == null) { fieldValue = new DraveMex.IdName(); return false; } fieldValue = (DraveMex.IdName)this.fbrUnixMediaAgent; return this.fbrUnixMediaAgentFieldSpecified; }
+                    if (fieldId == 73215) { if (this.fbrUnixMediaAgent == null) { fieldValue = new AppMsg.IdName(); return false; } fieldValue = (AppMsg.IdName)this.fbrUnixMediaAgent; return this.fbrUnixMediaAgentFieldSpecified; }
                     break;
 
                 case 8: 
-                    if (fieldId == 3744508) { if (this.credentials == null) { fieldValue = new DraveMex.IdName(); return false; } fieldValue = (DraveMex.IdName)this.credentials; return this.credentialsFieldSpecified; }
+                    if (fieldId == 3744508) { if (this.credentials == null) { fieldValue = new AppMsg.IdName(); return false; } fieldValue = (AppMsg.IdName)this.credentials; return this.credentialsFieldSpecified; }
                     break;
 
                 case 9: 
@@ -354,27 +355,27 @@ namespace DraveMex
                     break;
 
                 case 2: 
-                    if (fieldId == 936782) { this.activityControl = (DraveMex.ActivityControlOptions)fieldValue; return; }
+                    if (fieldId == 936782) { this.activityControl = (CVModelsMsg.ActivityControlOptions)fieldValue; return; }
                     break;
 
                 case 3: 
-                    if (fieldId == 8567843) { this.settings = (DraveMex.hypervisorSettings)fieldValue; return; }
+                    if (fieldId == 8567843) { this.settings = (CVModelsMsg.hypervisorSettings)fieldValue; return; }
                     if (fieldId == 9026203) { this.password = (string)fieldValue; return; }
                     if (fieldId == 16304203) { this.newName = (string)fieldValue; return; }
                     break;
 
                 case 4: 
-                    if (fieldId == 9598784) { this.security = (DraveMex.VMHypervisorSecurityProp)fieldValue; return; }
+                    if (fieldId == 9598784) { this.security = (CVModelsMsg.VMHypervisorSecurityProp)fieldValue; return; }
                     if (fieldId == 1768694) { this.userName = (string)fieldValue; return; }
                     break;
 
                 case 5: 
                     if (fieldId == 7090255) { this.skipCredentialValidation = (bool)fieldValue; return; }
-                    if (fieldId == 73215) { this.fbrUnixMediaAgent = (DraveMex.IdName)fieldValue; return; }
+                    if (fieldId == 73215) { this.fbrUnixMediaAgent = (AppMsg.IdName)fieldValue; return; }
                     break;
 
                 case 8: 
-                    if (fieldId == 3744508) { this.credentials = (DraveMex.IdName)fieldValue; return; }
+                    if (fieldId == 3744508) { this.credentials = (AppMsg.IdName)fieldValue; return; }
                     break;
 
                 case 9: 

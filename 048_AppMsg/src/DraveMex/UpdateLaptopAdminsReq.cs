@@ -1,3 +1,5 @@
+using IdNameType = CVModelsMsg.IdNameType;
+using UpdateOperationType = CVModelsMsg.UpdateOperationType;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using GenericResp = AppMsg.GenericResp;
 using System;
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,3 +1,6 @@
+using AccessType = CVModelsMsg.AccessType;
+using IdName = AppMsg.IdName;
+using UserNamePassword = CVModelsMsg.UserNamePassword;
 namespace DraveMex
 {
   using System;

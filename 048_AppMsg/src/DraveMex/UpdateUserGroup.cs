@@ -1,3 +1,5 @@
+using IdName = AppMsg.IdName;
+using RestrictConsoleTypes = CVModelsMsg.RestrictConsoleTypes;
 namespace DraveMex {
     [System.Serializable]
     [XmlManagedMsg.ProtoContract]

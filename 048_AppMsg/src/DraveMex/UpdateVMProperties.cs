@@ -1,3 +1,6 @@
+using IdName = AppMsg.IdName;
+using UpdatePassKey = CVModelsMsg.UpdatePassKey;
+using VMSecurity = CVModelsMsg.VMSecurity;
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;

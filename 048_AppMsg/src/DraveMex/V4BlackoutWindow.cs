@@ -1,3 +1,7 @@
+using BackupOperations = CVModelsMsg.BackupOperations;
+using IdName = AppMsg.IdName;
+using StartEnd = CVModelsMsg.StartEnd;
+using WeekOfMonth = CVModelsMsg.WeekOfMonth;
 namespace DraveMex {
 	using System.Xml.Schema;
 	using XmlManagedMsg;

@@ -1,3 +1,5 @@
+using VMContentType = CVModelsMsg.VMContentType;
+using VMInventoryInfoItem = CVModelsMsg.VMInventoryInfoItem;
 namespace DraveMex
 {
     using System.Xml.Serialization;

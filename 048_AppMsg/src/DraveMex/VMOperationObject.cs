@@ -1,3 +1,5 @@
+using CreateVMReq = CVModelsMsg.CreateVMReq;
+using SnapshotOption = CVModelsMsg.SnapshotOption;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,5 @@
+using IdName = AppMsg.IdName;
+using IdNameCompany = CVModelsMsg.IdNameCompany;
 namespace DraveMex {
     using System.Xml.Serialization;
     using XmlManagedMsg;

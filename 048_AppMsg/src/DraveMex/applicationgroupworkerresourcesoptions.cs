@@ -109,7 +109,7 @@ namespace DraveMex
 
         public override Cdef getClassDef()
         {
-            return new Cdef(messageName: "ApplicationGroupWorkerResourcesOptions", messageNamespace: "DraveMex", messageId: 2028838502);
+            return new Cdef( "ApplicationGroupWorkerResourcesOptions",  "DraveMex",  2028838502);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -286,7 +286,7 @@ namespace DraveMex
                     {
                         case 4398476:
                             // All four fields are TSTRING, scalar, non-map.
-                            Fdef fResult = new Fdef(name: "cpuRequests", type: PrimitiveType.TSTRING, id: 4398476, isList: false, isMap: false);
+                            Fdef fResult = new Fdef( "cpuRequests",  PrimitiveType.TSTRING,  4398476,  false,  false);
                             return fResult;
                     }
                     break;
@@ -295,10 +295,10 @@ namespace DraveMex
                     switch (fieldId)
                     {
                         case 6549477:
-                            Fdef fResult1 = new Fdef(name: "memoryRequests", type: PrimitiveType.TSTRING, id: 6549477, isList: false, isMap: false);
+                            Fdef fResult1 = new Fdef( "memoryRequests",  PrimitiveType.TSTRING,  6549477,  false,  false);
                             return fResult1;
                         case 9588857:
-                            Fdef fResult2 = new Fdef(name: "memoryLimits", type: PrimitiveType.TSTRING, id: 9588857, isList: false, isMap: false);
+                            Fdef fResult2 = new Fdef( "memoryLimits",  PrimitiveType.TSTRING,  9588857,  false,  false);
                             return fResult2;
                     }
                     break;
@@ -307,7 +307,7 @@ namespace DraveMex
                     switch (fieldId)
                     {
                         case 14597088:
-                            Fdef fResult3 = new Fdef(name: "cpuLimits", type: PrimitiveType.TSTRING, id: 14597088, isList: false, isMap: false);
+                            Fdef fResult3 = new Fdef( "cpuLimits",  PrimitiveType.TSTRING,  14597088,  false,  false);
                             return fResult3;
                     }
                     break;

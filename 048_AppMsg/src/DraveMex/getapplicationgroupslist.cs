@@ -71,7 +71,7 @@ namespace DraveMex
 
         public override Cdef getClassDef()
         {
-            return new Cdef(messageName: "GetApplicationGroupsList", messageNamespace: "DraveMex", messageId: 2019453036);
+            return new Cdef( "GetApplicationGroupsList",  "DraveMex",  2019453036);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -231,7 +231,7 @@ namespace DraveMex
                         case 5250880:
                             // The count is TINT and not a list. The applicationGroups field below
                             // is TLIST.
-                            Fdef fResult = new Fdef(name: "applicationGroupCount", type: PrimitiveType.TINT, id: 5250880, isList: false, isMap: false);
+                            Fdef fResult = new Fdef( "applicationGroupCount",  PrimitiveType.TINT,  5250880,  false,  false);
                             return fResult;
                     }
                     break;
@@ -240,7 +240,7 @@ namespace DraveMex
                     switch (fieldId)
                     {
                         case 6393668:
-                            Fdef fResult1 = new Fdef(name: "applicationGroups", type: PrimitiveType.TLIST, id: 6393668, isList: true, isMap: false);
+                            Fdef fResult1 = new Fdef( "applicationGroups",  PrimitiveType.TLIST,  6393668,  true,  false);
                             return fResult1;
                     }
                     break;

@@ -1,3 +1,4 @@
+using KubernetesClusterBrowseItem = CVModelsMsg.KubernetesClusterBrowseItem;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -47,7 +48,7 @@ namespace DraveMex
 
         public override Cdef getClassDef()
         {
-            return new Cdef(messageName: "KubernetesBrowseClusterResp", messageNamespace: "DraveMex", messageId: 2020953402);
+            return new Cdef( "KubernetesBrowseClusterResp",  "DraveMex",  2020953402);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -198,7 +199,7 @@ namespace DraveMex
                         case 16639936:
                             // Declared as a list and not a map. This must stay in step with
                             // getAllFields.
-                            Fdef fResult = new Fdef(name: "items", type: PrimitiveType.TLIST, id: 16639936, isList: true, isMap: false);
+                            Fdef fResult = new Fdef( "items",  PrimitiveType.TLIST,  16639936,  true,  false);
                             return fResult;
                     }
                     break;

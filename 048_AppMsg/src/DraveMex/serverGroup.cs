@@ -1,3 +1,9 @@
+using IdName = AppMsg.IdName;
+using SecurityAssoc = CVModelsMsg.SecurityAssoc;
+using activityControl = CVModelsMsg.activityControl;
+using blackoutWindowDetails = CVModelsMsg.blackoutWindowDetails;
+using fileExceptionsDetail = CVModelsMsg.fileExceptionsDetail;
+using serverDetails = CVModelsMsg.serverDetails;
 namespace DraveMex
 {
     using System;
@@ -255,13 +261,13 @@ namespace DraveMex
 
 						// A null field reports false even if it was assigned null explicitly, so
 						// the returned flag is not always the same as isactivityControlSet.
-						case 936782: if(this.activityControl == null) { fieldValue = new global::DraveMex.activityControl(); return false; } fieldValue = this.activityControl; return this.activityControlFieldSpecified;
+						case 936782: if(this.activityControl == null) { fieldValue = new global::CVModelsMsg.activityControl(); return false; } fieldValue = this.activityControl; return this.activityControlFieldSpecified;
 
 						case 3737832: if(this.general == null) { fieldValue = new global::DraveMex.generalInfoServerGroup(); return false; } fieldValue = this.general; return this.generalFieldSpecified;
 
-						case 12869792: if(this.fileExceptions == null) { fieldValue = new global::DraveMex.fileExceptionsDetail(); return false; } fieldValue = this.fileExceptions; return this.fileExceptionsFieldSpecified;
+						case 12869792: if(this.fileExceptions == null) { fieldValue = new global::CVModelsMsg.fileExceptionsDetail(); return false; } fieldValue = this.fileExceptions; return this.fileExceptionsFieldSpecified;
 
-						case 8854312: if(this.powerManagement == null) { fieldValue = new global::DraveMex.IdName(); return false; } fieldValue = this.powerManagement; return this.powerManagementFieldSpecified;
+						case 8854312: if(this.powerManagement == null) { fieldValue = new global::AppMsg.IdName(); return false; } fieldValue = this.powerManagement; return this.powerManagementFieldSpecified;
 
 					}
 					break;
@@ -270,7 +276,7 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 16401343: if(this.blackoutWindow == null) { fieldValue = new System.Collections.Generic.List<global::DraveMex.blackoutWindowDetails>(); return false; } fieldValue = this.blackoutWindow; return this.blackoutWindowFieldSpecified;
+						case 16401343: if(this.blackoutWindow == null) { fieldValue = new System.Collections.Generic.List<global::CVModelsMsg.blackoutWindowDetails>(); return false; } fieldValue = this.blackoutWindow; return this.blackoutWindowFieldSpecified;
 
 					}
 					break;
@@ -279,7 +285,7 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 9598784: if(this.security == null) { fieldValue = new System.Collections.Generic.List<global::DraveMex.SecurityAssoc>(); return false; } fieldValue = this.security; return this.securityFieldSpecified;
+						case 9598784: if(this.security == null) { fieldValue = new System.Collections.Generic.List<global::CVModelsMsg.SecurityAssoc>(); return false; } fieldValue = this.security; return this.securityFieldSpecified;
 
 					}
 					break;
@@ -288,7 +294,7 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 7727356: if(this.serverGroup == null) { fieldValue = new global::DraveMex.IdName(); return false; } fieldValue = this.serverGroup; return this.serverGroupFieldSpecified;
+						case 7727356: if(this.serverGroup == null) { fieldValue = new global::AppMsg.IdName(); return false; } fieldValue = this.serverGroup; return this.serverGroupFieldSpecified;
 
 						// description is a string and gets no empty-instance substitute, so a null
 						// description is returned as null.
@@ -301,7 +307,7 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 8907178: if(this.associatedServers == null) { fieldValue = new System.Collections.Generic.List<global::DraveMex.serverDetails>(); return false; } fieldValue = this.associatedServers; return this.associatedServersFieldSpecified;
+						case 8907178: if(this.associatedServers == null) { fieldValue = new System.Collections.Generic.List<global::CVModelsMsg.serverDetails>(); return false; } fieldValue = this.associatedServers; return this.associatedServersFieldSpecified;
 
 					}
 					break;
@@ -323,13 +329,13 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 936782: this.activityControl = ((global::DraveMex.activityControl)(fieldValue)); return;
+						case 936782: this.activityControl = ((global::CVModelsMsg.activityControl)(fieldValue)); return;
 
 						case 3737832: this.general = ((global::DraveMex.generalInfoServerGroup)(fieldValue)); return;
 
-						case 12869792: this.fileExceptions = ((global::DraveMex.fileExceptionsDetail)(fieldValue)); return;
+						case 12869792: this.fileExceptions = ((global::CVModelsMsg.fileExceptionsDetail)(fieldValue)); return;
 
-						case 8854312: this.powerManagement = ((global::DraveMex.IdName)(fieldValue)); return;
+						case 8854312: this.powerManagement = ((global::AppMsg.IdName)(fieldValue)); return;
 
 					}
 					break;
@@ -338,7 +344,7 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 16401343: this.blackoutWindow = ((System.Collections.Generic.List<global::DraveMex.blackoutWindowDetails>)(fieldValue)); return;
+						case 16401343: this.blackoutWindow = ((System.Collections.Generic.List<global::CVModelsMsg.blackoutWindowDetails>)(fieldValue)); return;
 
 					}
 					break;
@@ -347,7 +353,7 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 9598784: this.security = ((System.Collections.Generic.List<global::DraveMex.SecurityAssoc>)(fieldValue)); return;
+						case 9598784: this.security = ((System.Collections.Generic.List<global::CVModelsMsg.SecurityAssoc>)(fieldValue)); return;
 
 					}
 					break;
@@ -356,7 +362,7 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 7727356: this.serverGroup = ((global::DraveMex.IdName)(fieldValue)); return;
+						case 7727356: this.serverGroup = ((global::AppMsg.IdName)(fieldValue)); return;
 
 						case 3507196: this.description = ((string)(fieldValue)); return;
 
@@ -367,7 +373,7 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 8907178: this.associatedServers = ((System.Collections.Generic.List<global::DraveMex.serverDetails>)(fieldValue)); return;
+						case 8907178: this.associatedServers = ((System.Collections.Generic.List<global::CVModelsMsg.serverDetails>)(fieldValue)); return;
 
 					}
 					break;
@@ -859,7 +865,7 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 4728564: if(this.region == null) { fieldValue = new global::DraveMex.IdName(); return false; } fieldValue = this.region; return this.regionFieldSpecified;
+						case 4728564: if(this.region == null) { fieldValue = new global::AppMsg.IdName(); return false; } fieldValue = this.region; return this.regionFieldSpecified;
 
 					}
 					break;
@@ -898,7 +904,7 @@ namespace DraveMex
 
 					switch (fieldId) {
 
-						case 4728564: this.region = ((global::DraveMex.IdName)(fieldValue)); return;
+						case 4728564: this.region = ((global::AppMsg.IdName)(fieldValue)); return;
 
 					}
 					break;

@@ -1,3 +1,7 @@
+using ActivityControlOptions = CVModelsMsg.ActivityControlOptions;
+using IdName = AppMsg.IdName;
+using VMHypervisorSecurityProp = CVModelsMsg.VMHypervisorSecurityProp;
+using hypervisorSettings = CVModelsMsg.hypervisorSettings;
 using System;
 using System.Collections.Generic;
 using System.Xml;

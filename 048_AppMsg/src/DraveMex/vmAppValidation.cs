@@ -1,3 +1,8 @@
+using AppValidationSourceCopy = CVModelsMsg.AppValidationSourceCopy;
+using IdName = AppMsg.IdName;
+using ValidationScheduleObject = CVModelsMsg.ValidationScheduleObject;
+using appValidationScript = CVModelsMsg.appValidationScript;
+using guestCredentialInfo = CVModelsMsg.guestCredentialInfo;
 using System;
 using System.Xml.Serialization;
 

@@ -11,7 +11,7 @@ namespace VirtualServerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(0x1a6be195L)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_CloudAuthenticationDetails", Namespace="", IsNullable=false)]
-    public class CloudAuthenticationDetails : CVDotNetXMLBase.ProcessingInfoBase
+    public class CloudAuthenticationDetails : ProcessingInfoBase
     {
         
         /// <summary>

@@ -1,3 +1,4 @@
+using CloudConfigRuleGroup = CVModelsMsg.CloudConfigRuleGroup;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

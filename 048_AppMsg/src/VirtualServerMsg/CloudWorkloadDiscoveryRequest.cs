@@ -10,7 +10,7 @@ namespace VirtualServerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(0x1aa0b38bL)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_CloudWorkloadDiscoveryRequest", Namespace="", IsNullable=false)]
-    public class CloudWorkloadDiscoveryRequest : CVDotNetXMLBase.ProcessingInfoBase
+    public class CloudWorkloadDiscoveryRequest : ProcessingInfoBase
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace VirtualServerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(0x1a9d72c5L)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_CloudWorkloadDiscoveryResponse", Namespace="", IsNullable=false)]
-    public class CloudWorkloadDiscoveryResponse : CVDotNetXMLBase.ProcessingInfoBase
+    public class CloudWorkloadDiscoveryResponse : ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<AmazonRDSInstanceEntity> rdsInstancesField;

@@ -2,31 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 namespace VirtualServerMsg{
-using Request = XmlManagedMsg.Request;
-using Response = XmlManagedMsg.Response;
-using Info = XmlManagedMsg.Info;
-using ProtoClass = XmlManagedMsg.ProtoClass;
-using Named = XmlManagedMsg.Named;
-using NamedElements = XmlManagedMsg.NamedElements;
-using NamedPair = XmlManagedMsg.NamedPair;
-using NamedElementList = XmlManagedMsg.NamedElementList;
-using XmlManagedMsgException = XmlManagedMsg.XmlManagedMsgException;
-using NotImplementedException = XmlManagedMsg.NotImplementedException;
-using InternalException = XmlManagedMsg.InternalException;
-using InvalidDataException = XmlManagedMsg.InvalidDataException;
+using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
 using ListAttribute = XmlManagedMsg.ListAttribute;
-using Any = XmlManagedMsg.Any;
 using Cdef = XmlManagedMsg.Cdef;
 using Fdef = XmlManagedMsg.Fdef;
-using CompressMethod = XmlManagedMsg.CompressMethod;
-using Factory = XmlManagedMsg.Factory;
-using MsgType = XmlManagedMsg.MsgType;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using ProtoContract = XmlManagedMsg.ProtoContract;
-using ProtoMember = XmlManagedMsg.ProtoMember;
-using MsgContext = XmlManagedMsg.MsgContext;
-using IMarshaller = XmlManagedMsg.IMarshaller;
+using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
+using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
 /// <summary>
 /// Mount response carrying the primary mount flag and the resulting mount status.
 /// </summary>

@@ -1,3 +1,4 @@
+using GenericResp = AppMsg.GenericResp;
 using System;
 
 namespace VirtualServerMsg {

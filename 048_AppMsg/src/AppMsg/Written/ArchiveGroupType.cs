@@ -1,0 +1,9 @@
+namespace AppMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum ArchiveGroupType
+	{
+		CVA_REGULAR_SP = 0,
+	}
+}

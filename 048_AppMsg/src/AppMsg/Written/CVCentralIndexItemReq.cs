@@ -1,0 +1,158 @@
+using AppMsg;
+namespace AppMsg
+{
+	[System.Xml.Serialization.XmlRoot("App_CVCentralIndexItemReq", Namespace = "",  IsNullable = false )]
+	[XmlManagedMsg.ProtoContract]
+	[XmlManagedMsg.ProtoClass( 307412256L  )]
+	[System.SerializableAttribute]
+	public class CVCentralIndexItemReq : ProcessingInfoBase
+	{
+		private bool indexItemsFieldSpecified = false;
+		private string indexItemsField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 5407246L  )]
+		public string indexItems
+		{
+			get
+			{
+				return this.indexItemsField;
+			}
+			set
+			{
+				this.indexItemsField = value;
+				indexItemsFieldSpecified = true;
+			}
+		}
+		public bool isindexItemsSet
+		{
+			get
+			{
+				return indexItemsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		public override XmlManagedMsg.Cdef getClassDef()
+		{
+			return new XmlManagedMsg.Cdef("CVCentralIndexItemReq", "AppMsg", 307412256);
+		}
+		public override bool getFieldValue (int fieldId, ref object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 6:
+				if (fieldId == 5407246)
+				{
+					fieldValue = indexItems;
+					return indexItemsFieldSpecified;
+				}
+				break;
+			}
+			return base.getFieldValue( fieldId, ref fieldValue );
+		}
+		public override void setFieldValue (int fieldId, object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 6:
+				if (fieldId == 5407246)
+				{
+					indexItems = (string) fieldValue;
+					return ;
+				}
+				break;
+			}
+			base.setFieldValue( fieldId, fieldValue );
+		}
+		public override void addMapEntryInField (int fieldId, object fieldKeyContent, object fieldValueContent) 
+		{
+			int c = (fieldId % 10);
+			base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
+		}
+		public override object getElementInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapKeyInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapValueInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override int getNameToFieldId ( string fieldName  ) 
+		{
+			switch(fieldName)
+			{
+			case "indexItems":
+				return 5407246;
+			default:
+				return base.getNameToFieldId( fieldName );
+			}
+		}
+		public override XmlManagedMsg.Fdef getFieldDef (int fieldId) 
+		{
+			switch (fieldId % 10)
+			{
+			case 6:
+				if (fieldId == 5407246)
+				{
+					return new XmlManagedMsg.Fdef( "indexItems", XmlManagedMsg.PrimitiveType.string_, 5407246u, false, false);
+				}
+				break;
+			}
+			return base.getFieldDef( fieldId );
+		}
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
+		{
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "indexItems", XmlManagedMsg.PrimitiveType.string_, 5407246u, false, false) );
+			return allFields;
+		}
+		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
+		{
+			switch (fieldId % 10)
+			{
+			case 6:
+				if (fieldId == 5407246)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(5407246);
+					default:
+						return null;
+					}
+				}
+				break;
+			}
+			return base.getFieldAttribute( fieldId, attributeName );
+		}
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+		{
+			switch (attributeName)
+			{
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
+				return new XmlManagedMsg.ProtoContract();
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
+				return new XmlManagedMsg.ProtoClass(307412256);
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+				return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+				return new System.Xml.Serialization.XmlRootAttribute("App_CVCentralIndexItemReq"){Namespace = "", IsNullable = false};
+			default:
+				return null;
+			}
+		}
+		public CVCentralIndexItemReq()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace AppMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum ClientType
+	{
+		CLIENT_TYPE_EDGEDRIVE_ENTITY = 0,
+	}
+}

@@ -1,0 +1,9 @@
+namespace AppMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum CloudApplicationType
+	{
+		NONE = 0,
+	}
+}

@@ -1,0 +1,276 @@
+using AppMsg;
+namespace AppMsg
+{
+	[System.Xml.Serialization.XmlRoot("App_CloudNodeInfo", Namespace = "",  IsNullable = false )]
+	[XmlManagedMsg.ProtoContract]
+	[XmlManagedMsg.ProtoClass( 305238366L  )]
+	[System.SerializableAttribute]
+	public class CloudNodeInfo : ProcessingInfoBase
+	{
+		private bool nodeClientEntityFieldSpecified = false;
+		private string nodeClientEntityField;
+		private bool opTypeFieldSpecified = false;
+		private string opTypeField;
+		private bool statusFieldSpecified = false;
+		private OperationStatus statusField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 10138021L  )]
+		public string nodeClientEntity
+		{
+			get
+			{
+				return this.nodeClientEntityField;
+			}
+			set
+			{
+				this.nodeClientEntityField = value;
+				nodeClientEntityFieldSpecified = true;
+			}
+		}
+		public bool isnodeClientEntitySet
+		{
+			get
+			{
+				return nodeClientEntityFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 12335291L  )]
+		public string opType
+		{
+			get
+			{
+				return this.opTypeField;
+			}
+			set
+			{
+				this.opTypeField = value;
+				opTypeFieldSpecified = true;
+			}
+		}
+		public bool isopTypeSet
+		{
+			get
+			{
+				return opTypeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 13488114L  )]
+		public OperationStatus status
+		{
+			get
+			{
+				return this.statusField;
+			}
+			set
+			{
+				this.statusField = value;
+				statusFieldSpecified = true;
+			}
+		}
+		public bool isstatusSet
+		{
+			get
+			{
+				return statusFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		public override XmlManagedMsg.Cdef getClassDef()
+		{
+			return new XmlManagedMsg.Cdef("CloudNodeInfo", "AppMsg", 305238366);
+		}
+		public override bool getFieldValue (int fieldId, ref object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 10138021)
+				{
+					fieldValue = nodeClientEntity;
+					return nodeClientEntityFieldSpecified;
+				}
+				if (fieldId == 12335291)
+				{
+					fieldValue = opType;
+					return opTypeFieldSpecified;
+				}
+				break;
+			case 4:
+				if (fieldId == 13488114)
+				{
+					fieldValue = status;
+					return statusFieldSpecified;
+				}
+				break;
+			}
+			return base.getFieldValue( fieldId, ref fieldValue );
+		}
+		public override void setFieldValue (int fieldId, object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 10138021)
+				{
+					nodeClientEntity = (string) fieldValue;
+					return ;
+				}
+				if (fieldId == 12335291)
+				{
+					opType = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 4:
+				if (fieldId == 13488114)
+				{
+					status = (OperationStatus) fieldValue;
+					return ;
+				}
+				break;
+			}
+			base.setFieldValue( fieldId, fieldValue );
+		}
+		public override void addMapEntryInField (int fieldId, object fieldKeyContent, object fieldValueContent) 
+		{
+			int c = (fieldId % 10);
+			base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
+		}
+		public override object getElementInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapKeyInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapValueInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override int getNameToFieldId ( string fieldName  ) 
+		{
+			switch(fieldName)
+			{
+			case "nodeClientEntity":
+				return 10138021;
+			case "opType":
+				return 12335291;
+			case "status":
+				return 13488114;
+			default:
+				return base.getNameToFieldId( fieldName );
+			}
+		}
+		public override XmlManagedMsg.Fdef getFieldDef (int fieldId) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 10138021)
+				{
+					return new XmlManagedMsg.Fdef( "nodeClientEntity", XmlManagedMsg.PrimitiveType.string_, 10138021u, false, false);
+				}
+				if (fieldId == 12335291)
+				{
+					return new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.string_, 12335291u, false, false);
+				}
+				break;
+			case 4:
+				if (fieldId == 13488114)
+				{
+					return new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true);
+				}
+				break;
+			}
+			return base.getFieldDef( fieldId );
+		}
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
+		{
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "nodeClientEntity", XmlManagedMsg.PrimitiveType.string_, 10138021u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.string_, 12335291u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true) );
+			return allFields;
+		}
+		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 10138021)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10138021);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 12335291)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(12335291);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 4:
+				if (fieldId == 13488114)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(13488114);
+					default:
+						return null;
+					}
+				}
+				break;
+			}
+			return base.getFieldAttribute( fieldId, attributeName );
+		}
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+		{
+			switch (attributeName)
+			{
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
+				return new XmlManagedMsg.ProtoContract();
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
+				return new XmlManagedMsg.ProtoClass(305238366);
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+				return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+				return new System.Xml.Serialization.XmlRootAttribute("App_CloudNodeInfo"){Namespace = "", IsNullable = false};
+			default:
+				return null;
+			}
+		}
+		public CloudNodeInfo()
+		{
+		}
+	}
+}

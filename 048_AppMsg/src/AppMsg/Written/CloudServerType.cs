@@ -1,0 +1,13 @@
+namespace AppMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum CloudServerType
+	{
+		None = 0,
+		IDX = 1,
+		Azure = 2,
+		SERVER_POOL = 3,
+		ZOOKEEPER = 4,
+	}
+}

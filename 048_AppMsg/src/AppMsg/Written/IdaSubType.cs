@@ -1,0 +1,8 @@
+namespace AppMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum IdaSubType
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace AppMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum ListPropertyLevels
+	{
+		ExtendedProperties1 = 0,
+		ListOnly = 1,
+		AllProperties = 2,
+		EssententialProperties = 3,
+		REGULAR = 4,
+		files = 5,
+		min = 6,
+		FULL = 7,
+		KEY_CHOICES = 8,
+		ADVANCED = 9,
+		BASIC = 10,
+		only_basic = 11,
+		SPLIT_ALL_FULL = 12,
+		SPLIT_ALL_QUERY = 13,
+		ListPropLevel_High = 14,
+	}
+}

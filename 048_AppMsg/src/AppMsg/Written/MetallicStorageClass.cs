@@ -1,0 +1,9 @@
+namespace AppMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum MetallicStorageClass
+	{
+		CONTAINER_DEFAULT = 0,
+	}
+}

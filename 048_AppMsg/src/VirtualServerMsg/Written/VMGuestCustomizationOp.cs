@@ -1,0 +1,8 @@
+namespace VirtualServerMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum VMGuestCustomizationOp
+	{
+	}
+}

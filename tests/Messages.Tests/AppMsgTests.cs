@@ -1,0 +1,42 @@
+using XmlManagedMsg;
+using Xunit;
+
+public class AppMsgTests
+{
+    [Fact]
+    public void MergedPiecesOfCVModelsMessageRoundTrip()
+    {
+        // GenericRespWithWarning: fields in one file, the generated accessors in its .2 piece
+        var o = new CVModelsMsg.GenericRespWithWarning { errorCode = 5, errorMessage = "a & <b>", warningCode = 0 };
+        string xml = XMLEncoder.encode(o);
+        Assert.StartsWith("<CVModels_GenericRespWithWarning", xml);
+        var d = (CVModelsMsg.GenericRespWithWarning)XMLDecoder.ReadXml(xml, null);
+        Assert.Equal(5, d.errorCode); Assert.Equal("a & <b>", d.errorMessage);
+        Assert.True(d.iswarningCodeSet); Assert.False(d.iswarningMessageSet);
+    }
+
+    [Fact]
+    public void WrittenAppMessageRoundTrip()
+    {
+        var o = new AppMsg.VMStatusInfoReq { userId = 12, pageNo = 2, order = "desc", locale = new CvEntitiesMsg.LocaleEntity { localeId = 4 } };
+        string xml = XMLEncoder.encode(o);
+        Assert.StartsWith("<App_VMStatusInfoReq", xml);
+        foreach (var d in new[] { (AppMsg.VMStatusInfoReq)XMLDecoder.ReadXml(xml, null),
+            (AppMsg.VMStatusInfoReq)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o)) })
+        {
+            Assert.Equal(12, d.userId); Assert.Equal(2, d.pageNo); Assert.Equal("desc", d.order); Assert.Equal(4, d.locale.localeId);
+            Assert.False(d.ispageSizeSet); Assert.False(d.isproviderSet);
+        }
+    }
+
+    [Fact]
+    public void VirtualServerMessageWithCommonCredentialsRoundTrip()
+    {
+        var o = new VirtualServerMsg.VMCollect { vmClientName = "vm1", llDeleteTimeStamp = 1700000000123L,
+            guestCredentials = new CommonMsg.UserPassword { userName = "admin", password = System.Text.Encoding.UTF8.GetBytes("s3cret") } };
+        var d = (VirtualServerMsg.VMCollect)XMLDecoder.ReadXml(XMLEncoder.encode(o), new VirtualServerMsg.VMCollect());
+        Assert.Equal("vm1", d.vmClientName); Assert.Equal(1700000000123L, d.llDeleteTimeStamp);
+        Assert.Equal("admin", d.guestCredentials.userName); Assert.Equal("s3cret", System.Text.Encoding.UTF8.GetString(d.guestCredentials.password));
+        Assert.False(d.isvmAppIdSet);
+    }
+}
