@@ -7,10 +7,6 @@ using DefaultValueAttribute = XmlManagedMsg.DefaultValueAttribute;
 using SuppressAttribute = XmlManagedMsg.SuppressAttribute;
 ///<summary>   InstallerFlags Message Definition</summary>
 /// <param name="protoClassId">: 135661567L</param>
-[System.Xml.Serialization.XmlRootAttribute("NorviRo_InstallerFlags", Namespace="", IsNullable=false)]
-[System.Serializable]
-[ProtoContract]
-[ProtoClass(135661567L)]
 public partial class InstallerFlags : ProcessingInfoBase {
 
    /// <summary>

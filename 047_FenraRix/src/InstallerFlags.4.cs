@@ -131,10 +131,10 @@ namespace FenraRix
 						// tests, so their order does not affect the result.
 						case 0 :
 							if ( fieldId == 4679660 ) return new Fdef("disableOSFirewall", PrimitiveType.BOOL, 4679660, false, false); 
-							// launchConsole is one of only two CUSTOM fields, the other being
+							// launchConsole is one of only two ENUM fields, the other being
 							// registrationAuthType. Those two are also the only entries whose last
 							// Fdef argument is true.
-							if ( fieldId == 9132580 ) return new Fdef("launchConsole", PrimitiveType.CUSTOM, 9132580, false, true); 
+							if ( fieldId == 9132580 ) return new Fdef("launchConsole", PrimitiveType.ENUM, 9132580, false, true); 
 							if ( fieldId == 5553310 ) return new Fdef("stopOracleServices", PrimitiveType.BOOL, 5553310, false, false); 
 							if ( fieldId == 4602910 ) return new Fdef("autoRebootPassiveNodes", PrimitiveType.BOOL, 4602910, false, false); 
 							if ( fieldId == 5199790 ) return new Fdef("launchRegisterMe", PrimitiveType.BOOL, 5199790, false, false); 
@@ -207,10 +207,10 @@ namespace FenraRix
 							// in 5.
 							if ( fieldId == 4334035 ) return new Fdef("numberOfStreams", PrimitiveType.INT, 4334035, false, false); 
 							if ( fieldId == 4645335 ) return new Fdef("skipConfigureLaptopBackupMonitor", PrimitiveType.BOOL, 4645335, false, false); 
-							// CUSTOM type with the last argument true. This is the same pattern as
+							// ENUM type with the last argument true. This is the same pattern as
 							// launchConsole in the case 0 bucket, and the two must stay in step if
 							// that argument's handling changes.
-							if ( fieldId == 13193435 ) return new Fdef("registrationAuthType", PrimitiveType.CUSTOM, 13193435, false, true); 
+							if ( fieldId == 13193435 ) return new Fdef("registrationAuthType", PrimitiveType.ENUM, 13193435, false, true); 
 							if ( fieldId == 7127245 ) return new Fdef("installStorageUpdatesOnHSXNodes", PrimitiveType.BOOL, 7127245, false, false); 
 							// DomainAdminUserAccount is typed MESSAGE, so its value is a nested
 							// message rather than a primitive. firewallInstall and sqlInstall, in
@@ -284,6 +284,106 @@ namespace FenraRix
 				// matches no case. Either way, ids this class does not declare are resolved by the
 				// base class.
 				return base.getFieldDef(fieldId);
+			}
+			public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+				System.Collections.Generic.List<XmlManagedMsg.Fdef> flist = base.getAllFields();
+				flist.Add(new XmlManagedMsg.Fdef("vmFullyQualifiedHostName", XmlManagedMsg.PrimitiveType.String, 8252924, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("installLatestServicePack", XmlManagedMsg.PrimitiveType.Boolean, 8768524, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("showFirewallConfigDialogs", XmlManagedMsg.PrimitiveType.Boolean, 6351468, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("currentOwnerOfTheCluster", XmlManagedMsg.PrimitiveType.String, 5658458, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("skipConfigureMigrationAssistant", XmlManagedMsg.PrimitiveType.Boolean, 12305207, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("autoRegister", XmlManagedMsg.PrimitiveType.Boolean, 8343922, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("launchRolesManager", XmlManagedMsg.PrimitiveType.Boolean, 982403, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("unixGroup", XmlManagedMsg.PrimitiveType.String, 5890519, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("unixGroupAccess", XmlManagedMsg.PrimitiveType.Integer, 9799195, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("seedJob", XmlManagedMsg.PrimitiveType.Boolean, 8647564, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("allowMultipleInstances", XmlManagedMsg.PrimitiveType.Boolean, 1425925, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("autoInstallPassiveNodes", XmlManagedMsg.PrimitiveType.Boolean, 4608726, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("osReboot", XmlManagedMsg.PrimitiveType.Boolean, 12187305, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("numberOfStreams", XmlManagedMsg.PrimitiveType.Integer, 4334035, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("skipConfigureLaptopBackupMonitor", XmlManagedMsg.PrimitiveType.Boolean, 4645335, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("registrationAuthType", XmlManagedMsg.PrimitiveType.EnumType, 13193435, false, true));
+				flist.Add(new XmlManagedMsg.Fdef("autoPowerOnVM", XmlManagedMsg.PrimitiveType.Boolean, 2049676, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("activateUser", XmlManagedMsg.PrimitiveType.Boolean, 13271902, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("useNewOS", XmlManagedMsg.PrimitiveType.Boolean, 2781757, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("restoreOnlyAgents", XmlManagedMsg.PrimitiveType.Boolean, 1052168, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("PQCEnabledOnCS", XmlManagedMsg.PrimitiveType.Boolean, 12030382, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("useExsitingCSdump", XmlManagedMsg.PrimitiveType.Boolean, 5799746, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("registerExplorerPlugIn", XmlManagedMsg.PrimitiveType.Boolean, 6907381, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("installSQLUpdates", XmlManagedMsg.PrimitiveType.Boolean, 767767, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("overrideUnixGroupAndPermissions", XmlManagedMsg.PrimitiveType.Boolean, 15058552, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("killBrowserProcesses", XmlManagedMsg.PrimitiveType.Boolean, 807059, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("install32Base", XmlManagedMsg.PrimitiveType.Boolean, 753451, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("installStorageUpdatesOnHSXNodes", XmlManagedMsg.PrimitiveType.Boolean, 7127245, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("servicePackPath", XmlManagedMsg.PrimitiveType.String, 1321907, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("installWinOSUpdates", XmlManagedMsg.PrimitiveType.Boolean, 916261, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("includeDiags", XmlManagedMsg.PrimitiveType.Boolean, 8963744, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("disableOSFirewall", XmlManagedMsg.PrimitiveType.Boolean, 4679660, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("decoupledInstall", XmlManagedMsg.PrimitiveType.Boolean, 3601176, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("RepairMode", XmlManagedMsg.PrimitiveType.Boolean, 14555888, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("launchConsole", XmlManagedMsg.PrimitiveType.EnumType, 9132580, false, true));
+				flist.Add(new XmlManagedMsg.Fdef("sWebConsoleURL", XmlManagedMsg.PrimitiveType.String, 6889817, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("versionStr", XmlManagedMsg.PrimitiveType.String, 580153, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("dbDumpFolder", XmlManagedMsg.PrimitiveType.String, 1433248, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("deletePackagesAfterInstall", XmlManagedMsg.PrimitiveType.Boolean, 4295671, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("installOSUpdatesOnHyperScaleNodes", XmlManagedMsg.PrimitiveType.Boolean, 6177641, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("patchStandbyCS", XmlManagedMsg.PrimitiveType.Boolean, 5051509, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("enableFileTypePermissions", XmlManagedMsg.PrimitiveType.Integer, 15922507, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("loadWAToKernel", XmlManagedMsg.PrimitiveType.Boolean, 13803752, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("unixTempDirectory", XmlManagedMsg.PrimitiveType.String, 15539281, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("registerActiveCS", XmlManagedMsg.PrimitiveType.Boolean, 8854969, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("allowNewerCommserve", XmlManagedMsg.PrimitiveType.Boolean, 14720863, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("clientAuthMode", XmlManagedMsg.PrimitiveType.Integer, 15324246, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("ImageInstall", XmlManagedMsg.PrimitiveType.Boolean, 2243552, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("useExistingDump", XmlManagedMsg.PrimitiveType.Boolean, 8727878, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("rootUser", XmlManagedMsg.PrimitiveType.Boolean, 958413, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("unixOtherAccess", XmlManagedMsg.PrimitiveType.Integer, 2661868, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("advancedOptions", XmlManagedMsg.PrimitiveType.String, 14330908, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("eventLogDir", XmlManagedMsg.PrimitiveType.String, 2422243, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("stopOracleServices", XmlManagedMsg.PrimitiveType.Boolean, 5553310, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("install64Base", XmlManagedMsg.PrimitiveType.Boolean, 4601866, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("installResultLogLocation", XmlManagedMsg.PrimitiveType.String, 2974305, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("cleanupExistingInstance", XmlManagedMsg.PrimitiveType.Boolean, 13256196, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("removeIntersectingDiag", XmlManagedMsg.PrimitiveType.Boolean, 4355346, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("matadorInstall", XmlManagedMsg.PrimitiveType.Boolean, 12846101, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("runServiceAsRoot", XmlManagedMsg.PrimitiveType.Boolean, 3006078, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("upgradeMode", XmlManagedMsg.PrimitiveType.Boolean, 711135, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("autoRebootPassiveNodes", XmlManagedMsg.PrimitiveType.Boolean, 4602910, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("preferredIPFamily", XmlManagedMsg.PrimitiveType.Integer, 11834092, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("restartExplorerPlugin", XmlManagedMsg.PrimitiveType.Boolean, 1731649, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("singleInterfaceBinding", XmlManagedMsg.PrimitiveType.Boolean, 11104116, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("skipFileCopy", XmlManagedMsg.PrimitiveType.Boolean, 7296432, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("launchRegisterMe", XmlManagedMsg.PrimitiveType.Boolean, 5199790, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("skipClientsOfCS", XmlManagedMsg.PrimitiveType.Boolean, 13787056, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("addToFirewallExclusion", XmlManagedMsg.PrimitiveType.Boolean, 15841554, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("skipConfigureProcessManager", XmlManagedMsg.PrimitiveType.Boolean, 10917445, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("ignoreJobsRunning", XmlManagedMsg.PrimitiveType.Boolean, 3315543, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("createVMClientFlags", XmlManagedMsg.PrimitiveType.Integer, 3088073, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("dataDirectory", XmlManagedMsg.PrimitiveType.String, 347619, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("LooseUpdatesOnly", XmlManagedMsg.PrimitiveType.Boolean, 13774392, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("installOSUpdatesOnHSSingleNode", XmlManagedMsg.PrimitiveType.Boolean, 7612703, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("noStartSvc", XmlManagedMsg.PrimitiveType.Boolean, 9547647, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("hideApps", XmlManagedMsg.PrimitiveType.Boolean, 3910356, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("startCVDOnly", XmlManagedMsg.PrimitiveType.Boolean, 11141851, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("runDBMaintenance", XmlManagedMsg.PrimitiveType.Boolean, 8124170, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("sapHomeDirectory", XmlManagedMsg.PrimitiveType.String, 16689036, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("doNotPatchDB", XmlManagedMsg.PrimitiveType.Boolean, 11327326, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("forceReboot", XmlManagedMsg.PrimitiveType.Boolean, 348784, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("overrideClientInfo", XmlManagedMsg.PrimitiveType.Boolean, 7510021, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("containerClient", XmlManagedMsg.PrimitiveType.Boolean, 13895596, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("checkUserCredentials", XmlManagedMsg.PrimitiveType.Boolean, 15746057, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("selectedRoles", XmlManagedMsg.PrimitiveType.String, 1578210, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("HPKNumberToBeInstalled", XmlManagedMsg.PrimitiveType.Integer, 668400, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("forceIPV4", XmlManagedMsg.PrimitiveType.Boolean, 951152, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("activateAllUserProfiles", XmlManagedMsg.PrimitiveType.Boolean, 6120355, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("installOSUpdatesOnFRELClient", XmlManagedMsg.PrimitiveType.Boolean, 1501672, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("installStorageUpdatesOnHSXNodesInDisruptiveMode", XmlManagedMsg.PrimitiveType.Boolean, 2573144, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("VMImageDeployment", XmlManagedMsg.PrimitiveType.Boolean, 11965129, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("preferredOwnersInACluster", XmlManagedMsg.PrimitiveType.String, 7400831, true, false ));
+				flist.Add(new XmlManagedMsg.Fdef("DomainAdminUserAccount", XmlManagedMsg.PrimitiveType.MessageType, 10614295, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("firewallInstall", XmlManagedMsg.PrimitiveType.MessageType, 12230779, false, false));
+				flist.Add(new XmlManagedMsg.Fdef("sqlInstall", XmlManagedMsg.PrimitiveType.MessageType, 1604589, false, false));
+				return flist;
 			}
 		}
 }

@@ -327,6 +327,8 @@ namespace XmlManagedMsg
             {
                 index = classDef.Namespace.LastIndexOf("Msg");
             }
+            if (index == -1)
+                index = classDef.Namespace.Length;
             string CVnumber = classDef.Namespace.Substring(classDef.Namespace.LastIndexOf('.') + 1, index);
             // The root name is joined with "_", which the decoder turns back into a type name by
             // replacing it with the message postfix.

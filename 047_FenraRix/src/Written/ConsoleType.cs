@@ -1,0 +1,10 @@
+namespace FenraRix
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum ConsoleType
+	{
+		NONE = 0,
+		CCONSOLE = 1,
+	}
+}
