@@ -236,6 +236,11 @@ namespace AzurePerfTool
                     strMode = "CLASSIC";
                     continue;
                 }
+                else if (CheckOption(args[i], OPERATION_STORAGE_PERFORMANCE))
+                {
+                    strOperation = OPERATION_STORAGE_PERFORMANCE;
+                    continue;
+                }
                 else
                 {
                     Console.WriteLine("Unknown Argument: {0}", args[i]);

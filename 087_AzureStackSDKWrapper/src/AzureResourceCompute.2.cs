@@ -436,7 +436,7 @@ namespace AzureStackSDKWrapper
         }
 
         public SVMInfoLib GetTemplateInfo(string location, string templateImageId,
-            UInt64 nBasicPropFlags, int nExPropFlags)
+            UInt64 nBasicPropFlags = 0, int nExPropFlags = 0)
         {
             // An empty ID returns null without setting m_lastErrorString.
             if (String.IsNullOrEmpty(templateImageId))

@@ -613,7 +613,7 @@ namespace AzureStackSDKWrapper
             return true;
         }
 
-        public bool CreateManagedDiskFromBlob(SDiskInfoLib oneDisk, string strLocation, string strRG, bool isPremiumSize, bool useSourceDiskName)
+        public bool CreateManagedDiskFromBlob(SDiskInfoLib oneDisk, string strLocation, string strRG, bool isPremiumSize, bool useSourceDiskName = false)
         {
             try
             {

@@ -594,7 +594,7 @@ internal partial class AzureResourceCompute : AzureResourceBase, AzureSDKWrapper
                                                   strResourceName,
                                                   resourceTypeString);
                 string strOutput = "";
-                string urlPath = String.Format(AzureResourceCompute.REST_API_URL_TEMPLATE_AZURESTACK, m_connection.GetSubscriptionId(), strURLPath, "2017-03-30");
+                string urlPath = String.Format(REST_API_URL_TEMPLATE_AZURESTACK, m_connection.GetSubscriptionId(), strURLPath, "2017-03-30");
                 AzureLogger.debug("Fetching SAS Token URI for url [{0}]", urlPath);
                 HttpWebResponse response = null;
                 bool bRetVal = false;

@@ -246,7 +246,7 @@ namespace AzureStackSDKWrapper
         /// Returns an empty SVMInfoLib, not null, when the ID cannot be resolved. Callers must test
         /// strName to tell found from not found.
         /// </summary>
-        public SVMInfoLib GetVMInfoForVMByID(string vmID, ulong nBasicPropFlags, int nExPropFlags)
+        public SVMInfoLib GetVMInfoForVMByID(string vmID, ulong nBasicPropFlags, int nExPropFlags = 0)
         {
             string vmName;
             string resourceGroup;
@@ -347,7 +347,7 @@ namespace AzureStackSDKWrapper
             return false;
         }
 
-        public SVMInfoLib GetVMInfoForVMByName(string vmName, string resourceGroupName, ulong nBasicPropFlags, int nExPropFlags)
+        public SVMInfoLib GetVMInfoForVMByName(string vmName, string resourceGroupName, ulong nBasicPropFlags, int nExPropFlags = 0)
         {
             try
             {
@@ -390,7 +390,7 @@ namespace AzureStackSDKWrapper
             return new SVMInfoLib();
         }
 
-        public SVMInfoLib GetVMInfoForVM(string strVMName, string strResourceGroup, ulong nBasicPropFlags, int nExPropFlags)
+        public SVMInfoLib GetVMInfoForVM(string strVMName, string strResourceGroup, ulong nBasicPropFlags = 0, int nExPropFlags = 0)
         {
             SVMInfoLib vminfo = new SVMInfoLib();
 

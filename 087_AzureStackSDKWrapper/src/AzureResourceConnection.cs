@@ -18,7 +18,7 @@ namespace AzureStackSDKWrapper
 	/// the proxy settings. m_accessTokenLock guards the token, its expiry and m_credentials during
 	/// refresh.
 	/// </summary>
-	class AzureResourceConnection : AzureCommon.IAzureConnection, ITokenProvider
+	class AzureResourceConnection : AzureSDKWrapper.AzureCommon.IAzureConnection, ITokenProvider
 	{
 		public bool InitializeURLsFromReg()
 		{
@@ -326,14 +326,14 @@ namespace AzureStackSDKWrapper
 			{
 				AzureLogger.debug("Attempting to connect via TLS channel");
 				// This adds TLS to the protocol set for the whole process, so it stays in effect
-				// for every later connection. The retry uses the synchronous AcquireToken, and any
+				// for every later connection. The retry uses AcquireTokenAsync and waits for its result, and any
 				// exception it throws goes to the caller, since no catch surrounds it.
 				ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls;
 
 				if (m_isADFSEnabled == false)
-					result = authenticationContext.AcquireToken(m_sResourceURL, credentials);
+					result = authenticationContext.AcquireTokenAsync(m_sResourceURL, credentials).Result;
 				else
-					result = authenticationContext.AcquireToken(m_sResourceURL, new ClientAssertionCertificate(appId, clientCertificate));
+					result = authenticationContext.AcquireTokenAsync(m_sResourceURL, new ClientAssertionCertificate(appId, clientCertificate)).Result;
 
 				if (result == null)
 				{
@@ -693,7 +693,7 @@ namespace AzureStackSDKWrapper
 
 		private AuthenticationResult AcquireToken(AuthenticationContext authenticationContext, string strManagementEndpoint, ClientCredential appCreds)
 		{
-			return authenticationContext.AcquireToken(strManagementEndpoint, appCreds);
+			return authenticationContext.AcquireTokenAsync(strManagementEndpoint, appCreds).Result;
 		}
 
 		public string GetSubscriptionId()

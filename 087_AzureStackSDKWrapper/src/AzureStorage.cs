@@ -123,7 +123,7 @@ namespace AzureStackSDKWrapper
 
         }
 
-        public SStorageAccountInfoLib GetStorageAccountInfo(string storageAccountName, ulong nBasicPropFlags, int nExPropFlags)
+        public SStorageAccountInfoLib GetStorageAccountInfo(string storageAccountName, ulong nBasicPropFlags = 0, int nExPropFlags = 0)
         {
             return m_resourceStorageManage.GetStorageAccountInfo(storageAccountName, nBasicPropFlags, nExPropFlags);
         }

@@ -1929,7 +1929,7 @@ namespace AzureStackSDKWrapper
         public override bool GetSASTokenURIById(string resourceId, out string strSASTokenURI)
         {
             string resourceGroup, name;
-            AzureUtils.GetResourceNameAndGroupFromID(resourceId, out resourceGroup, out name);
+            AzureUtils.GetResourceNameAndGroupFromID(resourceId, out name, out resourceGroup);
             return GetSASTokenURI(resourceGroup, name, out strSASTokenURI);
         }
 
@@ -1948,7 +1948,7 @@ namespace AzureStackSDKWrapper
         public override bool RevokeSASTokenById(string resourceId)
         {
             string resourceGroup, name;
-            AzureUtils.GetResourceNameAndGroupFromID(resourceId, out resourceGroup, out name);
+            AzureUtils.GetResourceNameAndGroupFromID(resourceId, out name, out resourceGroup);
             return RevokeSASToken(resourceGroup, name);
         }
 
