@@ -155,7 +155,7 @@ namespace XmlManagedMsg
             { "DM2ContentIndexingMsg", "EVGuiMsg" }, { "VelraTro", "EVGuiMsg" }, { "databrowseMsg", "EVGuiMsg" }, { "MediaManagerMsg", "EVGuiMsg" },
             { "CNSessionMsg", "EVGuiMsg" }, { "DataCMsg", "EVGuiMsg" }, { "ExchangeVirtualAgentMsg", "EVGuiMsg" }, { "FDCMsg", "EVGuiMsg" },
             { "GarroRio", "EVGuiMsg" }, { "MDMMsg", "EVGuiMsg" }, { "NASMsg", "EVGuiMsg" }, { "ResponseFileMsg", "EVGuiMsg" }, { "SRMReportsMsg", "EVGuiMsg" },
-            { "WebReportMsg", "WebReportMsg" }, { "SQLiDAMsg", "SQLiDAMsg" },
+            { "WebReportMsg", "WebReportMsg" }, { "WebReportMsg.Requests", "WebReportMsg" }, { "SQLiDAMsg", "SQLiDAMsg" },
             { "GalaxyUtilitiesMsg", "GalaxyUtilitiesMsg" }, { "QSDKLoginMsg", "GalaxyUtilitiesMsg" }, { "FenraRix", "FenraRix" },
         };
 

@@ -43,6 +43,7 @@ namespace XmlManagedMsg
 
         public Cdef(string className, string ns, int id) { ClassName = className; Namespace = ns; ClassId = id; }
         public Cdef(string className, string ns, long id) : this(className, ns, unchecked((int)id)) { }
+        public Cdef(string className, string ns, ulong id) : this(className, ns, unchecked((int)id)) { }
 
         public string FullName { get { return Namespace + "." + ClassName; } }
     }

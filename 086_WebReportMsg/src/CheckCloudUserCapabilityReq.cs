@@ -131,7 +131,7 @@ namespace WebReportMsg
                     switch(fieldId)
                     {
                         case 3599307:
-                            return new Fdef( "user", PrimitiveType.TypeClass, 3599307, repeatedFill:false,defaultFill:false);
+                            return new Fdef( "user", PrimitiveType.TypeClass, 3599307, false,false);
                     }
                     break;
             }
@@ -140,7 +140,7 @@ namespace WebReportMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> container = base.getAllFields();
-            container.Add(new Fdef("user", PrimitiveType.TypeClass, 3599307, repeatedFill:false,defaultFill:false));
+            container.Add(new Fdef("user", PrimitiveType.TypeClass, 3599307, false,false));
             return container;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

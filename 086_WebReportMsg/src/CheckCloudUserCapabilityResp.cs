@@ -191,13 +191,13 @@ namespace WebReportMsg
 				case 7:
 					if (fieldId == 108417)
 					{
-						return new Fdef("msg", PrimitiveType.MESSAGE, 108417, false, IsMap:false);
+						return new Fdef("msg", PrimitiveType.MESSAGE, 108417, false, false);
 					}
 					break;
 				case 8:
 					if (fieldId == 15977188)
 					{
-						return new Fdef("isCloudAdmin", PrimitiveType.BOOL, 15977188, false, IsMap:false);
+						return new Fdef("isCloudAdmin", PrimitiveType.BOOL, 15977188, false, false);
 					}
 					break;
 			}
@@ -211,8 +211,8 @@ namespace WebReportMsg
 		override public System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("isCloudAdmin", PrimitiveType.BOOL, 15977188, false, IsMap:false));
-			allFields.Add(new Fdef("msg", PrimitiveType.MESSAGE, 108417, false, IsMap:false));
+			allFields.Add(new Fdef("isCloudAdmin", PrimitiveType.BOOL, 15977188, false, false));
+			allFields.Add(new Fdef("msg", PrimitiveType.MESSAGE, 108417, false, false));
 			return allFields;
 		}
 		

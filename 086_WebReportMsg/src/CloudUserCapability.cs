@@ -199,13 +199,13 @@ namespace WebReportMsg
                     switch(fieldId)
                     {
                         case 10959997:
-                            return new Fdef( "company", PrimitiveType.TypeClass, 10959997, repeatedFill:true,defaultFill:false);
+                            return new Fdef( "company", PrimitiveType.TypeClass, 10959997, true,false);
                         case 3599307:
-                            return new Fdef( "user", PrimitiveType.TypeClass, 3599307, repeatedFill:false,defaultFill:false);
+                            return new Fdef( "user", PrimitiveType.TypeClass, 3599307, false,false);
                         case 1758567:
                             // defaultFill is true only for the enum, since it is the one field
                             // here that always holds a value.
-                            return new Fdef( "operation", PrimitiveType.TypeEnum, 1758567, repeatedFill:false,defaultFill:true);
+                            return new Fdef( "operation", PrimitiveType.TypeEnum, 1758567, false,true);
                     }
                     break;
             }
@@ -216,9 +216,9 @@ namespace WebReportMsg
             List<Fdef> container = base.getAllFields();
             // Here operation is listed before company and user, which differs from the order in
             // getFieldDef.
-            container.Add(new Fdef("operation", PrimitiveType.TypeEnum, 1758567, repeatedFill:false,defaultFill:true));
-            container.Add(new Fdef("company", PrimitiveType.TypeClass, 10959997, repeatedFill:true,defaultFill:false));
-            container.Add(new Fdef("user", PrimitiveType.TypeClass, 3599307, repeatedFill:false,defaultFill:false));
+            container.Add(new Fdef("operation", PrimitiveType.TypeEnum, 1758567, false,true));
+            container.Add(new Fdef("company", PrimitiveType.TypeClass, 10959997, true,false));
+            container.Add(new Fdef("user", PrimitiveType.TypeClass, 3599307, false,false));
             return container;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

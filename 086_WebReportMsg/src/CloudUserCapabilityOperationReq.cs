@@ -179,14 +179,14 @@ namespace WebReportMsg
                     switch(fieldId)
                     {
                         case 5381810:
-                            return new Fdef( "submittedBy", PrimitiveType.TypeClass, 5381810, repeatedFill:false,defaultFill:false);
+                            return new Fdef( "submittedBy", PrimitiveType.TypeClass, 5381810, false,false);
                     }
                     break;
                 case 6:
                     switch(fieldId)
                     {
                         case 10915336:
-                            return new Fdef( "users", PrimitiveType.TypeClass, 10915336, repeatedFill:true,defaultFill:false);
+                            return new Fdef( "users", PrimitiveType.TypeClass, 10915336, true,false);
                     }
                     break;
             }
@@ -196,8 +196,8 @@ namespace WebReportMsg
         {
             List<Fdef> container = base.getAllFields();
             // The base fields come first, followed by submittedBy and then users.
-            container.Add(new Fdef("submittedBy", PrimitiveType.TypeClass, 5381810, repeatedFill:false,defaultFill:false));
-            container.Add(new Fdef("users", PrimitiveType.TypeClass, 10915336, repeatedFill:true,defaultFill:false));
+            container.Add(new Fdef("submittedBy", PrimitiveType.TypeClass, 5381810, false,false));
+            container.Add(new Fdef("users", PrimitiveType.TypeClass, 10915336, true,false));
             return container;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

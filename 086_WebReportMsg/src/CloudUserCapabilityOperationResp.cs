@@ -133,7 +133,7 @@ namespace WebReportMsg
                     switch(fieldId)
                     {
                         case 108417:
-                            return new Fdef( "msg", PrimitiveType.TypeClass, 108417, repeatedFill:false,defaultFill:false);
+                            return new Fdef( "msg", PrimitiveType.TypeClass, 108417, false,false);
                     }
                     break;
             }
@@ -142,7 +142,7 @@ namespace WebReportMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> container = base.getAllFields();
-            container.Add(new Fdef("msg", PrimitiveType.TypeClass, 108417, repeatedFill:false,defaultFill:false));
+            container.Add(new Fdef("msg", PrimitiveType.TypeClass, 108417, false,false));
             return container;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

@@ -189,7 +189,7 @@ namespace WebReportMsg
 				 {
 				switch (attributeName)
 				{
-					case AttributeEnum.XmlListAttribute:
+					case AttributeEnum.ListAttribute:
 						return new ListAttribute("WebReportMsg.FileSummaryEntity");
 					case AttributeEnum.XmlElementAttribute :
 						return new XmlElementAttribute("entities") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -205,14 +205,14 @@ namespace WebReportMsg
                         case 3532534:
                             // repeatedFill marks skus as a list; defaultFill is false because
                             // class-typed fields have no default to fill in.
-                            return new Fdef( "skus", PrimitiveType.TypeClass, 3532534, repeatedFill:true,defaultFill:false);
+                            return new Fdef( "skus", PrimitiveType.TypeClass, 3532534, true,false);
                     }
                     break;
                 case 7:
                     switch(fieldId)
                     {
                         case 108417:
-                            return new Fdef( "msg", PrimitiveType.TypeClass, 108417, repeatedFill:false,defaultFill:false);
+                            return new Fdef( "msg", PrimitiveType.TypeClass, 108417, false,false);
                     }
                     break;
             }
@@ -223,8 +223,8 @@ namespace WebReportMsg
             // The base fields come first, and this class's fields are added after them in
             // declaration order.
             List<Fdef> container = base.getAllFields();
-            container.Add(new Fdef("msg", PrimitiveType.TypeClass, 108417, repeatedFill:false,defaultFill:false));
-            container.Add(new Fdef("skus", PrimitiveType.TypeClass, 3532534, repeatedFill:true,defaultFill:false));
+            container.Add(new Fdef("msg", PrimitiveType.TypeClass, 108417, false,false));
+            container.Add(new Fdef("skus", PrimitiveType.TypeClass, 3532534, true,false));
             return container;
         }
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

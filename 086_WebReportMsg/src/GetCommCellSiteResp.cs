@@ -251,7 +251,7 @@ namespace WebReportMsg {
                     return new XmlManagedMsg.ProtoClass(1945903035);
                 case (XmlManagedMsg.AttributeEnum.XML_OUTER_TYPE):
                     return new System.SerializableAttribute();
-                case (XmlManagedMsg.AttributeEnum.XML_TYPE):
+                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
                     return new System.Xml.Serialization.XmlRootAttribute("WebReport_GetCommCellSiteResp") { Namespace = "", IsNullable = false };
                 default:
                     return null;

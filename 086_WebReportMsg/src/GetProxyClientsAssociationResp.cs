@@ -156,7 +156,7 @@ namespace WebReportMsg
 					{
 						// The true argument marks the field as repeated, which matches the list
 						// type and the listAttr case below.
-						return new Fdef("proxyClientsAssociations", PrimitiveType.MESSAGE, 957676, true, IsMap:false);
+						return new Fdef("proxyClientsAssociations", PrimitiveType.MESSAGE, 957676, true, false);
 					}
 					break;
 			}
@@ -166,7 +166,7 @@ namespace WebReportMsg
 		override public System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("proxyClientsAssociations", PrimitiveType.MESSAGE, 957676, true, IsMap:false));
+			allFields.Add(new Fdef("proxyClientsAssociations", PrimitiveType.MESSAGE, 957676, true, false));
 			return allFields;
 		}
 		

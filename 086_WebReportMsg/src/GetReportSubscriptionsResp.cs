@@ -25,7 +25,7 @@ namespace WebReportMsg {
 		/// Field id 4084159 must match in every switch below. The ListAttribute type name tells the
 		/// framework to build ReportSubscription elements.
 		/// </summary>
-		[XmlManagedMsg.ProtoMember(4084159), XmlManagedMsg.ListAttributeAttribute("WebReportMsg.ReportSubscription"), System.Xml.Serialization.XmlElementAttribute("reports", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		[XmlManagedMsg.ProtoMember(4084159), XmlManagedMsg.ListAttribute("WebReportMsg.ReportSubscription"), System.Xml.Serialization.XmlElementAttribute("reports", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public System.Collections.Generic.List<ReportSubscription> reports {
 			get { return this.reportsField; }
 			set { 
@@ -185,7 +185,7 @@ namespace WebReportMsg {
 			switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
 					return new XmlManagedMsg.ProtoContract();
-				case XmlManagedMsg.AttributeEnum.ProtoMessage:
+				case XmlManagedMsg.AttributeEnum.ProtoClass:
 					return new XmlManagedMsg.ProtoClass(1932897532);
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new System.SerializableAttribute();

@@ -402,7 +402,7 @@ namespace WebReportMsg
                             return new System.Xml.Serialization.XmlElementAttribute ("entities") { 
                                 Form = XmlSchemaForm.Unqualified 
                             };
-                        case AttributeEnum.xmlArrayItem:
+                        case AttributeEnum.ListAttribute:
                             // A request for xmlArrayItem returns a ListAttribute naming the
                             // element type, not an XmlArrayItemAttribute.
                             return new ListAttribute ("WebReportMsg.LibraryNameType");

@@ -192,13 +192,13 @@ namespace WebReportMsg
 				case 1:
 					if (fieldId == 7529511)
 					{
-						return new Fdef("proxyClientInfo", PrimitiveType.MESSAGE, 7529511, false, IsMap:false);
+						return new Fdef("proxyClientInfo", PrimitiveType.MESSAGE, 7529511, false, false);
 					}
 					break;
 				case 5:
 					if (fieldId == 11595545)
 					{
-						return new Fdef("clientInfo", PrimitiveType.MESSAGE, 11595545, false, IsMap:false);
+						return new Fdef("clientInfo", PrimitiveType.MESSAGE, 11595545, false, false);
 					}
 					break;
 			}
@@ -211,8 +211,8 @@ namespace WebReportMsg
 		override public System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("proxyClientInfo", PrimitiveType.MESSAGE, 7529511, false, IsMap:false));
-			allFields.Add(new Fdef("clientInfo", PrimitiveType.MESSAGE, 11595545, false, IsMap:false));
+			allFields.Add(new Fdef("proxyClientInfo", PrimitiveType.MESSAGE, 7529511, false, false));
+			allFields.Add(new Fdef("clientInfo", PrimitiveType.MESSAGE, 11595545, false, false));
 			return allFields;
 		}
 		

@@ -845,7 +845,7 @@ namespace WebReportMsg {
 			switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
 					return new XmlManagedMsg.ProtoContract();
-				case XmlManagedMsg.AttributeEnum.ProtoMessage:
+				case XmlManagedMsg.AttributeEnum.ProtoClass:
 					return new XmlManagedMsg.ProtoClass(1945604241);
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new System.SerializableAttribute();

@@ -246,7 +246,7 @@ namespace WebReportMsg
                             };
                         // For xmlArrayItem this returns a ListAttribute naming the element class,
                         // matching the one on the property.
-                        case AttributeEnum.xmlArrayItem:
+                        case AttributeEnum.ListAttribute:
                             return new ListAttribute ("WebReportMsg.StoragePolicyCopy");
                         case AttributeEnum.protoMember:
                             return new ProtoMember(11814849L);

@@ -1312,114 +1312,114 @@ namespace WebReportMsg {
       switch (id1) {
         case 0:
             if ((fieldId == 16756280)) {
-                return new XmlManagedMsg.Fdef("reservedDouble1", XmlManagedMsg.PrimitiveType.DOUBLE, 16756280, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("reservedDouble1", XmlManagedMsg.PrimitiveType.DOUBLE, 16756280,  false,  false);
             }
             if ((fieldId == 3575610)) {
-                return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610,  false,  false);
             }
             if ((fieldId == 11964780)) {
-                return new XmlManagedMsg.Fdef("reservedInt3", XmlManagedMsg.PrimitiveType.INT32, 11964780, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("reservedInt3", XmlManagedMsg.PrimitiveType.INT32, 11964780,  false,  false);
             }
             if ((fieldId == 2722890)) {
-                return new XmlManagedMsg.Fdef("overallRating", XmlManagedMsg.PrimitiveType.INT32, 2722890, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("overallRating", XmlManagedMsg.PrimitiveType.INT32, 2722890,  false,  false);
             }
             if ((fieldId == 12607590)) {
-                return new XmlManagedMsg.Fdef("localRevision", XmlManagedMsg.PrimitiveType.STRING, 12607590, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("localRevision", XmlManagedMsg.PrimitiveType.STRING, 12607590,  false,  false);
             }
             if ((fieldId == 336110)) {
-                return new XmlManagedMsg.Fdef("platformId", XmlManagedMsg.PrimitiveType.INT32, 336110, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("platformId", XmlManagedMsg.PrimitiveType.INT32, 336110,  false,  false);
             }
             break;
         case 1:
             if ((fieldId == 16756281)) {
-                return new XmlManagedMsg.Fdef("reservedDouble2", XmlManagedMsg.PrimitiveType.DOUBLE, 16756281, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("reservedDouble2", XmlManagedMsg.PrimitiveType.DOUBLE, 16756281,  false,  false);
             }
             if ((fieldId == 9840261)) {
-                return new XmlManagedMsg.Fdef("developerId", XmlManagedMsg.PrimitiveType.STRING, 9840261, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("developerId", XmlManagedMsg.PrimitiveType.STRING, 9840261,  false,  false);
             }
             if ((fieldId == 12436711)) {
-                return new XmlManagedMsg.Fdef("certified", XmlManagedMsg.PrimitiveType.BOOL, 12436711, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("certified", XmlManagedMsg.PrimitiveType.BOOL, 12436711,  false,  false);
             }
             break;
         case 2:
             if ((fieldId == 16756282)) {
-                return new XmlManagedMsg.Fdef("reservedDouble3", XmlManagedMsg.PrimitiveType.DOUBLE, 16756282, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("reservedDouble3", XmlManagedMsg.PrimitiveType.DOUBLE, 16756282,  false,  false);
             }
             if ((fieldId == 10165692)) {
-                return new XmlManagedMsg.Fdef("pushToStoreClients", XmlManagedMsg.PrimitiveType.BOOL, 10165692, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("pushToStoreClients", XmlManagedMsg.PrimitiveType.BOOL, 10165692,  false,  false);
             }
             break;
         case 3:
             if ((fieldId == 7649243)) {
-                return new XmlManagedMsg.Fdef("revision", XmlManagedMsg.PrimitiveType.STRING, 7649243, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("revision", XmlManagedMsg.PrimitiveType.STRING, 7649243,  false,  false);
             }
             break;
         case 4:
             if ((fieldId == 5961144)) {
-                return new XmlManagedMsg.Fdef("minCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 5961144, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("minCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 5961144,  false,  false);
             }
             if ((fieldId == 13488114)) {
-                return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, 13488114, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, 13488114,  false,  false);
             }
             break;
         case 5:
             if ((fieldId == 13627015)) {
-                return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT32, 13627015, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT32, 13627015,  false,  false);
             }
             if ((fieldId == 9463835)) {
-                return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.ENUM, 9463835, isRepeating: false, isEnum: true);
+                return new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.ENUM, 9463835,  false,  true);
             }
             if ((fieldId == 3355)) {
-                return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355,  false,  false);
             }
             if ((fieldId == 11067765)) {
-                return new XmlManagedMsg.Fdef("developerName", XmlManagedMsg.PrimitiveType.STRING, 11067765, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("developerName", XmlManagedMsg.PrimitiveType.STRING, 11067765,  false,  false);
             }
             if ((fieldId == 5382385)) {
-                return new XmlManagedMsg.Fdef("whatsNew", XmlManagedMsg.PrimitiveType.STRING, 5382385, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("whatsNew", XmlManagedMsg.PrimitiveType.STRING, 5382385,  false,  false);
             }
             if ((fieldId == 2223245)) {
-                return new XmlManagedMsg.Fdef("metaJson", XmlManagedMsg.PrimitiveType.STRING, 2223245, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("metaJson", XmlManagedMsg.PrimitiveType.STRING, 2223245,  false,  false);
             }
             if ((fieldId == 14778325)) {
-                return new XmlManagedMsg.Fdef("localCompId", XmlManagedMsg.PrimitiveType.INT32, 14778325, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("localCompId", XmlManagedMsg.PrimitiveType.INT32, 14778325,  false,  false);
             }
             break;
         case 6:
             if ((fieldId == 14569976)) {
-                return new XmlManagedMsg.Fdef("reservedString1", XmlManagedMsg.PrimitiveType.STRING, 14569976, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("reservedString1", XmlManagedMsg.PrimitiveType.STRING, 14569976,  false,  false);
             }
             if ((fieldId == 15061966)) {
-                return new XmlManagedMsg.Fdef("installedAsReadOnly", XmlManagedMsg.PrimitiveType.BOOL, 15061966, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("installedAsReadOnly", XmlManagedMsg.PrimitiveType.BOOL, 15061966,  false,  false);
             }
             break;
         case 7:
             if ((fieldId == 14569977)) {
-                return new XmlManagedMsg.Fdef("reservedString2", XmlManagedMsg.PrimitiveType.STRING, 14569977, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("reservedString2", XmlManagedMsg.PrimitiveType.STRING, 14569977,  false,  false);
             }
             if ((fieldId == 3373707)) {
-                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707,  false,  false);
             }
             break;
         case 8:
             if ((fieldId == 12496998)) {
-                return new XmlManagedMsg.Fdef("maxCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 12496998, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("maxCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 12496998,  false,  false);
             }
             if ((fieldId == 14569978)) {
-                return new XmlManagedMsg.Fdef("reservedString3", XmlManagedMsg.PrimitiveType.STRING, 14569978, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("reservedString3", XmlManagedMsg.PrimitiveType.STRING, 14569978,  false,  false);
             }
             break;
         case 9:
             if ((fieldId == 9434139)) {
                 // The only repeating field. It is typed MESSAGE with isRepeating true, in line
                 // with the List property and the ListAttribute.
-                return new XmlManagedMsg.Fdef("reviews", XmlManagedMsg.PrimitiveType.MESSAGE, 9434139, isRepeating: true, isEnum: false);
+                return new XmlManagedMsg.Fdef("reviews", XmlManagedMsg.PrimitiveType.MESSAGE, 9434139,  true,  false);
             }
             if ((fieldId == 11964779)) {
-                return new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.INT32, 11964779, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.INT32, 11964779,  false,  false);
             }
             if ((fieldId == 6898689)) {
-                return new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.INT32, 6898689, isRepeating: false, isEnum: false);
+                return new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.INT32, 6898689,  false,  false);
             }
             break;
         default:
@@ -1433,36 +1433,36 @@ namespace WebReportMsg {
     /// </summary>
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = base.getAllFields();
-      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedDouble3", XmlManagedMsg.PrimitiveType.DOUBLE, 16756282, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedDouble2", XmlManagedMsg.PrimitiveType.DOUBLE, 16756281, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedDouble1", XmlManagedMsg.PrimitiveType.DOUBLE, 16756280, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT32, 13627015, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.ENUM, 9463835, isRepeating: false, isEnum: true));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("developerId", XmlManagedMsg.PrimitiveType.STRING, 9840261, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedInt3", XmlManagedMsg.PrimitiveType.INT32, 11964780, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("certified", XmlManagedMsg.PrimitiveType.BOOL, 12436711, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("developerName", XmlManagedMsg.PrimitiveType.STRING, 11067765, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.INT32, 11964779, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("whatsNew", XmlManagedMsg.PrimitiveType.STRING, 5382385, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("overallRating", XmlManagedMsg.PrimitiveType.INT32, 2722890, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedString3", XmlManagedMsg.PrimitiveType.STRING, 14569978, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("localRevision", XmlManagedMsg.PrimitiveType.STRING, 12607590, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedString1", XmlManagedMsg.PrimitiveType.STRING, 14569976, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedString2", XmlManagedMsg.PrimitiveType.STRING, 14569977, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("pushToStoreClients", XmlManagedMsg.PrimitiveType.BOOL, 10165692, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.INT32, 6898689, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("platformId", XmlManagedMsg.PrimitiveType.INT32, 336110, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("installedAsReadOnly", XmlManagedMsg.PrimitiveType.BOOL, 15061966, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("metaJson", XmlManagedMsg.PrimitiveType.STRING, 2223245, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("revision", XmlManagedMsg.PrimitiveType.STRING, 7649243, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("localCompId", XmlManagedMsg.PrimitiveType.INT32, 14778325, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, 13488114, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("reviews", XmlManagedMsg.PrimitiveType.MESSAGE, 9434139, isRepeating: true, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("maxCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 12496998, isRepeating: false, isEnum: false));
-      fieldDefs.Add(new XmlManagedMsg.Fdef("minCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 5961144, isRepeating: false, isEnum: false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedDouble3", XmlManagedMsg.PrimitiveType.DOUBLE, 16756282,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedDouble2", XmlManagedMsg.PrimitiveType.DOUBLE, 16756281,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedDouble1", XmlManagedMsg.PrimitiveType.DOUBLE, 16756280,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT32, 13627015,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("source", XmlManagedMsg.PrimitiveType.ENUM, 9463835,  false,  true));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("developerId", XmlManagedMsg.PrimitiveType.STRING, 9840261,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedInt3", XmlManagedMsg.PrimitiveType.INT32, 11964780,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("certified", XmlManagedMsg.PrimitiveType.BOOL, 12436711,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.STRING, 3355,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("developerName", XmlManagedMsg.PrimitiveType.STRING, 11067765,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedInt2", XmlManagedMsg.PrimitiveType.INT32, 11964779,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("whatsNew", XmlManagedMsg.PrimitiveType.STRING, 5382385,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("overallRating", XmlManagedMsg.PrimitiveType.INT32, 2722890,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedString3", XmlManagedMsg.PrimitiveType.STRING, 14569978,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("localRevision", XmlManagedMsg.PrimitiveType.STRING, 12607590,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedString1", XmlManagedMsg.PrimitiveType.STRING, 14569976,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("reservedString2", XmlManagedMsg.PrimitiveType.STRING, 14569977,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("pushToStoreClients", XmlManagedMsg.PrimitiveType.BOOL, 10165692,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("packageId", XmlManagedMsg.PrimitiveType.INT32, 6898689,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("platformId", XmlManagedMsg.PrimitiveType.INT32, 336110,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("installedAsReadOnly", XmlManagedMsg.PrimitiveType.BOOL, 15061966,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("metaJson", XmlManagedMsg.PrimitiveType.STRING, 2223245,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("revision", XmlManagedMsg.PrimitiveType.STRING, 7649243,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("localCompId", XmlManagedMsg.PrimitiveType.INT32, 14778325,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INT32, 13488114,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("reviews", XmlManagedMsg.PrimitiveType.MESSAGE, 9434139,  true,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("maxCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 12496998,  false,  false));
+      fieldDefs.Add(new XmlManagedMsg.Fdef("minCommCellVersion", XmlManagedMsg.PrimitiveType.MESSAGE, 5961144,  false,  false));
       return fieldDefs;
     }
     

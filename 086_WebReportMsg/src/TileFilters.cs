@@ -213,7 +213,7 @@ namespace WebReportMsg
                         {
                             // The value serves only as a type sample. Its choice of member carries
                             // no meaning.
-                            return WebReportMsg.TileSeverity.OK;
+                            return WebReportMsg.TileSeverity.Good;
                         }
                         break;      // This break is for the if statement. If no match for the id, leave the switch statement 
                     }

@@ -359,7 +359,7 @@ namespace DM2ContentIndexingMsg {
                                 case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case (XmlManagedMsg.AttributeEnum.DefaultValueAttribute):
-                                    return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = CommonMsg.OperationType.Undefined };
+                                    return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = CommonMsg.OperationType.NONE };
                                 case (XmlManagedMsg.AttributeEnum.ProtoMember):
                                     return new XmlManagedMsg.ProtoMember(8113473L);
                                 default:
@@ -429,12 +429,12 @@ namespace DM2ContentIndexingMsg {
 
         /// <summary>
         /// All flags start false, so a new request reports every field as unset even though the
-        /// enum fields already hold None or Undefined.
+        /// enum fields already hold None or NONE.
         /// </summary>
         public bool containerFieldSpecified = false;
         private DM2EntityType entityTypeField = DM2EntityType.None;
         public bool entityTypeFieldSpecified = false;
-        private CommonMsg.OperationType operationTypeField = CommonMsg.OperationType.Undefined;
+        private CommonMsg.OperationType operationTypeField = CommonMsg.OperationType.NONE;
         public bool operationTypeFieldSpecified = false;
         public bool userGuidFieldSpecified = false;
         private SiteMode fromSiteField = SiteMode.None;

@@ -555,9 +555,9 @@ namespace DM2ContentIndexingMsg {
                             case (XmlManagedMsg.AttributeEnum.XmlAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case (XmlManagedMsg.AttributeEnum.DefaultValueAttribute):
-                                // The field initializer also sets operationType to Undefined, the
+                                // The field initializer also sets operationType to NONE, the
                                 // same value reported here as its default.
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = CommonMsg.OperationType.Undefined };
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = CommonMsg.OperationType.NONE };
                             case (XmlManagedMsg.AttributeEnum.ProtoMember):
                                 return new XmlManagedMsg.ProtoMember(8113473L);
                             default:
@@ -637,7 +637,7 @@ namespace DM2ContentIndexingMsg {
         public bool galaxyGroupsFieldSpecified = false;
         public bool externalGroupsFieldSpecified = false;
         public bool entityIdFieldSpecified = false;
-        private CommonMsg.OperationType operationTypeField = CommonMsg.OperationType.Undefined;
+        private CommonMsg.OperationType operationTypeField = CommonMsg.OperationType.NONE;
         public bool operationTypeFieldSpecified = false;
         public bool userGuidFieldSpecified = false;
         public bool usersFieldSpecified = false;

@@ -75,7 +75,7 @@ namespace EVGuiMsg
 			return new Cdef("ADClientInfo", "EVGuiMsg", 224215964);
 		}
 
-		override public bool getFieldValue(int fieldId, out object fieldValue)
+		override public bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			int shortId = fieldId % 10;
 			switch (shortId)
@@ -102,7 +102,7 @@ namespace EVGuiMsg
 				}
 				break;
 			}
-			return base.getFieldValue(fieldId, out fieldValue);
+			return base.getFieldValue(fieldId, ref fieldValue);
 		}
 
 		override public void setFieldValue(int fieldId, object fieldValue)

@@ -662,7 +662,7 @@ namespace EVGuiMsg {
         /// </summary>
         private bool useMediaAgentField;
 
-        private AppMsg.CloudVMPowerManagementInfo powerManagementInfoField;
+        private CVModelsMsg.CloudVMPowerManagementInfo powerManagementInfoField;
 
         private System.Collections.Generic.List<CvEntitiesMsg.ClientEntity> CloudControllerListField;
 
@@ -703,7 +703,7 @@ namespace EVGuiMsg {
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=1996493121L)]
         [global::XmlManagedMsg.ProtoMember(14163958L)]
-        public AppMsg.CloudVMPowerManagementInfo powerManagementInfo {
+        public CVModelsMsg.CloudVMPowerManagementInfo powerManagementInfo {
             get {
                 return this.powerManagementInfoField;
             }
@@ -792,7 +792,7 @@ namespace EVGuiMsg {
                         // message.
                         if ((this.powerManagementInfo == null))
                         {
-                            fieldValue = new AppMsg.CloudVMPowerManagementInfo();
+                            fieldValue = new CVModelsMsg.CloudVMPowerManagementInfo();
                             return false;
                         }
                         else
@@ -830,7 +830,7 @@ namespace EVGuiMsg {
                 case 8:
                     if ((fieldId == 14163958L))
                     {
-                        this.powerManagementInfo = ((AppMsg.CloudVMPowerManagementInfo)(fieldValue));
+                        this.powerManagementInfo = ((CVModelsMsg.CloudVMPowerManagementInfo)(fieldValue));
                         return ;
                     }
                     break;
@@ -1002,7 +1002,7 @@ namespace EVGuiMsg {
         /// Shares the field ids 14163958 and 4213711 with GetCloudVMManagementInfoResp but has no
         /// useMediaAgent field. Lookups for 11458152 therefore fall through to the base.
         /// </summary>
-        private AppMsg.CloudVMPowerManagementInfo powerManagementInfoField;
+        private CVModelsMsg.CloudVMPowerManagementInfo powerManagementInfoField;
 
         /// <summary>
         /// May be null; a null list writes no CloudControllerList elements and is reported as unset
@@ -1020,7 +1020,7 @@ namespace EVGuiMsg {
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.LocaleMsgAttribute(messageId=1996493124L)]
         [global::XmlManagedMsg.ProtoMember(14163958L)]
-        public AppMsg.CloudVMPowerManagementInfo powerManagementInfo {
+        public CVModelsMsg.CloudVMPowerManagementInfo powerManagementInfo {
             get {
                 return this.powerManagementInfoField;
             }
@@ -1097,7 +1097,7 @@ namespace EVGuiMsg {
                         // always receive a non-null object.
                         if ((this.powerManagementInfo == null))
                         {
-                            fieldValue = new AppMsg.CloudVMPowerManagementInfo();
+                            fieldValue = new CVModelsMsg.CloudVMPowerManagementInfo();
                             return false;
                         }
                         else
@@ -1127,7 +1127,7 @@ namespace EVGuiMsg {
                 case 8:
                     if ((fieldId == 14163958L))
                     {
-                        this.powerManagementInfo = ((AppMsg.CloudVMPowerManagementInfo)(fieldValue));
+                        this.powerManagementInfo = ((CVModelsMsg.CloudVMPowerManagementInfo)(fieldValue));
                         return ;
                     }
                     break;

@@ -97,7 +97,7 @@ namespace EVGuiMsg
 			return new Cdef("GetProxyHostReq", "EVGuiMsg", 220506590);
 		}
 
-		override public bool getFieldValue(int fieldId, out object fieldValue)
+		override public bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			// Last digits here are 3145580 → 0, 11371771 → 1 and 2438726 → 6. Each case still
 			// compares the full id, because other ids can share a digit.
@@ -123,7 +123,7 @@ namespace EVGuiMsg
 				}
 				break;
 			}
-			return base.getFieldValue(fieldId, out fieldValue);
+			return base.getFieldValue(fieldId, ref fieldValue);
 		}
 
 		override public void setFieldValue(int fieldId, object fieldValue)

@@ -51,7 +51,7 @@ namespace EVGuiMsg
 			return new Cdef("GetSnapInfoListResp", "EVGuiMsg", 228675740);
 		}
 
-		override public bool getFieldValue(int fieldId, out object fieldValue)
+		override public bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			// Ids are grouped by their last digit and then matched exactly. 8915433 % 10 = 3, so a
 			// new field must go under the case for its own last digit.
@@ -72,7 +72,7 @@ namespace EVGuiMsg
 				}
 				break;
 			}
-			return base.getFieldValue(fieldId, out fieldValue);
+			return base.getFieldValue(fieldId, ref fieldValue);
 		}
 
 		override public void setFieldValue(int fieldId, object fieldValue)

@@ -30,7 +30,7 @@ namespace EVGuiMsg
 
 		private string nameField;
 
-		private EVGuiMsg.DataType typeField;
+		private IdaMsg.DataType typeField;
 
 		private string valueField;
 
@@ -62,7 +62,7 @@ namespace EVGuiMsg
 		[XmlManagedMsg.LocaleMsgAttribute(messageId= 1996491783L)]
 		[XmlManagedMsg.ProtoMember(3575610L)]
 
-		public EVGuiMsg.DataType type {
+		public IdaMsg.DataType type {
 			get {
 				return this.typeField;
 			}
@@ -123,7 +123,7 @@ namespace EVGuiMsg
 			{
 				case 0:
 					// Unboxing null into the enum throws NullReferenceException.
-					if (fieldId == 3575610) { type = (EVGuiMsg.DataType)fieldValue; return; }
+					if (fieldId == 3575610) { type = (IdaMsg.DataType)fieldValue; return; }
 					break;
 				case 5:
 					// Here value is the property, so this goes through its setter and marks the

@@ -52,7 +52,7 @@ namespace EVGuiMsg
 			return new Cdef("RemoveSnapInfoReq", "EVGuiMsg", 224058018);
 		}
 
-		override public bool getFieldValue(int fieldId, out object fieldValue)
+		override public bool getFieldValue(int fieldId, ref object fieldValue)
 		{
 			int shortId = fieldId % 10;
 			switch (shortId)
@@ -65,7 +65,7 @@ namespace EVGuiMsg
 				}
 				break;
 			}
-			return base.getFieldValue(fieldId, out fieldValue);
+			return base.getFieldValue(fieldId, ref fieldValue);
 		}
 
 		override public void setFieldValue(int fieldId, object fieldValue)

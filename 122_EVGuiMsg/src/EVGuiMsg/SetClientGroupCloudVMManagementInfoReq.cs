@@ -16,7 +16,7 @@ namespace EVGuiMsg {
         
         private int cgIdField;
         
-        private AppMsg.CloudVMPowerManagementInfo powerManagementInfoField;
+        private CVModelsMsg.CloudVMPowerManagementInfo powerManagementInfoField;
         
         [XmlAttribute]
         [LocaleMsg(messageId=1996493129)]
@@ -46,7 +46,7 @@ namespace EVGuiMsg {
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId=1996493130)]
         [ProtoMember(14163958)]
-        public AppMsg.CloudVMPowerManagementInfo powerManagementInfo {
+        public CVModelsMsg.CloudVMPowerManagementInfo powerManagementInfo {
             get {
                 return this.powerManagementInfoField;
             }
@@ -94,7 +94,7 @@ namespace EVGuiMsg {
                          // whatever the flag says.
                          if( null == powerManagementInfo)
                          {
-                         	fieldValue = new AppMsg.CloudVMPowerManagementInfo();
+                         	fieldValue = new CVModelsMsg.CloudVMPowerManagementInfo();
                          	return false;
                      	 }
                          fieldValue = powerManagementInfo;
@@ -123,7 +123,7 @@ namespace EVGuiMsg {
                 case 8: 
                     if (fieldId == 14163958)
                     {	
-                        powerManagementInfo = (AppMsg.CloudVMPowerManagementInfo)fieldValue;
+                        powerManagementInfo = (CVModelsMsg.CloudVMPowerManagementInfo)fieldValue;
                         return;    
                     }
                     break;

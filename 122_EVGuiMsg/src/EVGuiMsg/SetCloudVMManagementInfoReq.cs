@@ -22,7 +22,7 @@ namespace EVGuiMsg {
 
         private int hostIdField;
 
-        private AppMsg.CloudVMPowerManagementInfo powerManagementInfoField;
+        private CVModelsMsg.CloudVMPowerManagementInfo powerManagementInfoField;
 
         [XmlAttribute()]
         [LocaleMsg(messageId=1996493127)]
@@ -77,7 +77,7 @@ namespace EVGuiMsg {
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId=1996493128)]
         [ProtoMember(14163958)]
-        public AppMsg.CloudVMPowerManagementInfo powerManagementInfo {
+        public CVModelsMsg.CloudVMPowerManagementInfo powerManagementInfo {
             get {
                 return this.powerManagementInfoField;
             }
@@ -135,7 +135,7 @@ namespace EVGuiMsg {
                          // never get null here, even when the flag is true.
                          if( null == powerManagementInfo)
                          {
-                         	fieldValue = new AppMsg.CloudVMPowerManagementInfo();
+                         	fieldValue = new CVModelsMsg.CloudVMPowerManagementInfo();
                          	return false;
                      	 }
                          fieldValue = powerManagementInfo;
@@ -172,7 +172,7 @@ namespace EVGuiMsg {
                 case 8: 
                     if (fieldId == 14163958)
                     {	
-                        powerManagementInfo = (AppMsg.CloudVMPowerManagementInfo)fieldValue;
+                        powerManagementInfo = (CVModelsMsg.CloudVMPowerManagementInfo)fieldValue;
                         return;    
                     }
                     break;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using LocaleMsgAttribute = XmlManagedMsg.LocaleMsgAttribute;
+using SwAgentOpType = GarroRio.SwAgentOpType;
 
 namespace EVGuiMsg
 {

@@ -313,13 +313,13 @@ namespace IdaMsg {
         }
         
         /// <summary>
-        /// Reads VSPHERE before any assignment while isvendorSet is still false. The backing
+        /// Reads VELLATRO before any assignment while isvendorSet is still false. The backing
         /// field's initializer, this DefaultValue and the one built in getFieldAttribute must stay
         /// the same value.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [ProtoMember(2008392)]
-        [DefaultValue(defaultValue=CommonMsg.VSVendor.VSPHERE)]
+        [DefaultValue(defaultValue=CommonMsg.VSVendor.VELLATRO)]
         public CommonMsg.VSVendor vendor {
             get {
                 return this.vendorField;
@@ -435,7 +435,7 @@ namespace IdaMsg {
 
         public bool isTemplateFieldSpecified = false;
 
-        private CommonMsg.VSVendor vendorField = CommonMsg.VSVendor.VSPHERE;
+        private CommonMsg.VSVendor vendorField = CommonMsg.VSVendor.VELLATRO;
 
         public bool vendorFieldSpecified = false;
 
@@ -498,7 +498,7 @@ namespace IdaMsg {
                             fieldValue = this.vappEntity;
                             return this.vappEntityFieldSpecified;
                         // Value-typed members are returned boxed even when unset. Only the
-                        // returned flag tells an explicit VSPHERE or false apart from the initial
+                        // returned flag tells an explicit VELLATRO or false apart from the initial
                         // value.
                         case 2008392:
                             fieldValue = this.vendor;
@@ -918,7 +918,7 @@ namespace IdaMsg {
                                 case AttributeEnum.XmlAttributeAttributeAttr:
                                     return new XmlAttributeAttribute();
                                 case AttributeEnum.DefaultValueAttr:
-                                    return new DefaultValueAttribute { defaultValue = CommonMsg.VSVendor.VSPHERE };
+                                    return new DefaultValueAttribute { defaultValue = CommonMsg.VSVendor.VELLATRO };
                                 case AttributeEnum.ProtoMemberAttr:
                                     return new ProtoMember(2008392);
                                 default:

@@ -68,10 +68,8 @@ namespace IdaMsg
                     }
                     if((fieldId == 3029480))
                     {
-                        // Entries typed PrimitiveType.List keep the fourth argument false. The
-                        // List type and that flag are set independently, so neither one implies
-                        // the other.
-                        return new XmlManagedMsg.Fdef("namingPattern", XmlManagedMsg.PrimitiveType.List, 3029480, (false), (false));
+                        // The six wide-text fields are UNICODE_STRING, as getAllFields declares them.
+                        return new XmlManagedMsg.Fdef("namingPattern", XmlManagedMsg.PrimitiveType.UNICODE_STRING, 3029480, (false), (false));
                     }
                     if((fieldId == 6234260))
                     {
@@ -93,10 +91,10 @@ namespace IdaMsg
                     if((fieldId == 9685491))
                     {
                         // The memory and disk-space limits (minMemory, maxMemory, minDiskSpace,
-                        // maxDiskSpace) use Uint64. The other counts and quotas use Int, so
+                        // maxDiskSpace) use INT64. The other counts and quotas use Int, so
                         // switching one of these types changes the value range accepted on the
                         // wire.
-                        return new XmlManagedMsg.Fdef("minMemory", XmlManagedMsg.PrimitiveType.Uint64, 9685491, (false), (false));
+                        return new XmlManagedMsg.Fdef("minMemory", XmlManagedMsg.PrimitiveType.INT64, 9685491, (false), (false));
                     }
                     if((fieldId == 16433311))
                     {
@@ -185,7 +183,7 @@ namespace IdaMsg
                 case 3:
                     if((fieldId == 8958853))
                     {
-                        return new XmlManagedMsg.Fdef("maxMemory", XmlManagedMsg.PrimitiveType.Uint64, 8958853, (false), (false));
+                        return new XmlManagedMsg.Fdef("maxMemory", XmlManagedMsg.PrimitiveType.INT64, 8958853, (false), (false));
                     }
                     if((fieldId == 4379243))
                     {
@@ -197,7 +195,7 @@ namespace IdaMsg
                     }
                     if((fieldId == 1653903))
                     {
-                        return new XmlManagedMsg.Fdef("resourcePoolPath", XmlManagedMsg.PrimitiveType.List, 1653903, (false), (false));
+                        return new XmlManagedMsg.Fdef("resourcePoolPath", XmlManagedMsg.PrimitiveType.UNICODE_STRING, 1653903, (false), (false));
                     }
                     if((fieldId == 9310993))
                     {
@@ -262,7 +260,7 @@ namespace IdaMsg
                     }
                     if((fieldId == 4728564))
                     {
-                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.List, 4728564, (false), (false));
+                        return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.UNICODE_STRING, 4728564, (false), (false));
                     }
                     if((fieldId == 5289964))
                     {
@@ -321,7 +319,7 @@ namespace IdaMsg
                     }
                     if((fieldId == 5333815))
                     {
-                        return new XmlManagedMsg.Fdef("minDiskSpace", XmlManagedMsg.PrimitiveType.Uint64, 5333815, (false), (false));
+                        return new XmlManagedMsg.Fdef("minDiskSpace", XmlManagedMsg.PrimitiveType.INT64, 5333815, (false), (false));
                     }
                     if((fieldId == 14133665))
                     {
@@ -333,11 +331,11 @@ namespace IdaMsg
                     }
                     if((fieldId == 4562905))
                     {
-                        return new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.List, 4562905, (false), (false));
+                        return new XmlManagedMsg.Fdef("proxyClient", XmlManagedMsg.PrimitiveType.UNICODE_STRING, 4562905, (false), (false));
                     }
                     if((fieldId == 1172385))
                     {
-                        return new XmlManagedMsg.Fdef("inventoryPath", XmlManagedMsg.PrimitiveType.List, 1172385, (false), (false));
+                        return new XmlManagedMsg.Fdef("inventoryPath", XmlManagedMsg.PrimitiveType.UNICODE_STRING, 1172385, (false), (false));
                     }
                     if((fieldId == 10442825))
                     {
@@ -368,7 +366,7 @@ namespace IdaMsg
                     }
                     if((fieldId == 3507196))
                     {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.List, 3507196, (false), (false));
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.UNICODE_STRING, 3507196, (false), (false));
                     }
                     if((fieldId == 8586326))
                     {
@@ -401,7 +399,7 @@ namespace IdaMsg
                     }
                     if((fieldId == 669797))
                     {
-                        return new XmlManagedMsg.Fdef("maxDiskSpace", XmlManagedMsg.PrimitiveType.Uint64, 669797, (false), (false));
+                        return new XmlManagedMsg.Fdef("maxDiskSpace", XmlManagedMsg.PrimitiveType.INT64, 669797, (false), (false));
                     }
                     if((fieldId == 16142457))
                     {

@@ -24,11 +24,11 @@ namespace IdaMsg
             // vmPolicyAppType is one of four ENUM entries, with vmNameEditType, quotaType and
             // vharddisktype. All four set the final flag, and no entry of another type does.
             retList.Add(new Fdef("vmPolicyAppType", PrimitiveType.ENUM, 15769074u, false, true));
-            retList.Add(new Fdef("createdVMCount", PrimitiveType.UINT32, 12180656u, false, false));
+            retList.Add(new Fdef("createdVMCount", PrimitiveType.INT32, 12180656u, false, false));
             retList.Add(new Fdef("allDataStoresSelected", PrimitiveType.BOOLEAN, 3351096u, false, false));
             // The declared primitive type is what the serializer is told about the field. The
             // memory and disk-space bounds are INT64, while the core, NIC and disc bounds, the
-            // quotas and the day, hour and minute counts are UINT32.
+            // quotas and the day, hour and minute counts are INT32.
             retList.Add(new Fdef("maxMemory", PrimitiveType.INT64, 8958853u, false, false));
             retList.Add(new Fdef("vmNameEditType", PrimitiveType.ENUM, 6916198u, false, true));
             retList.Add(new Fdef("folderPath", PrimitiveType.STRING, 10685875u, false, false));
@@ -37,30 +37,30 @@ namespace IdaMsg
             retList.Add(new Fdef("allTemplatesSelected", PrimitiveType.BOOLEAN, 4975955u, false, false));
             retList.Add(new Fdef("doLinkedCloneFromLocalTemplateCopy", PrimitiveType.BOOLEAN, 13281239u, false, false));
             retList.Add(new Fdef("senderEmailId", PrimitiveType.STRING, 12805602u, false, false));
-            retList.Add(new Fdef("deletionGracePeriodDays", PrimitiveType.UINT32, 13002210u, false, false));
+            retList.Add(new Fdef("deletionGracePeriodDays", PrimitiveType.INT32, 13002210u, false, false));
             retList.Add(new Fdef("restoreNetworkName", PrimitiveType.STRING, 4379243u, false, false));
             retList.Add(new Fdef("isResourceGroupPolicy", PrimitiveType.BOOLEAN, 3187225u, false, false));
             retList.Add(new Fdef("failureNotifyEmail", PrimitiveType.STRING, 13100521u, false, false));
             retList.Add(new Fdef("enableCustomVMParams", PrimitiveType.BOOLEAN, 12838385u, false, false));
-            retList.Add(new Fdef("maxVMQuota", PrimitiveType.UINT32, 2727965u, false, false));
-            retList.Add(new Fdef("usedMemoryInGB", PrimitiveType.UINT32, 12855550u, false, false));
+            retList.Add(new Fdef("maxVMQuota", PrimitiveType.INT32, 2727965u, false, false));
+            retList.Add(new Fdef("usedMemoryInGB", PrimitiveType.INT32, 12855550u, false, false));
             retList.Add(new Fdef("blrRecoveryOptions", PrimitiveType.STRING, 16554689u, false, false));
             retList.Add(new Fdef("enabled", PrimitiveType.BOOLEAN, 1018689u, false, false));
             retList.Add(new Fdef("allowRenewals", PrimitiveType.BOOLEAN, 2881124u, false, false));
             retList.Add(new Fdef("isDefaultAssociationPolicy", PrimitiveType.BOOLEAN, 5222428u, false, false));
-            retList.Add(new Fdef("hostMemoryFreeSpacePct", PrimitiveType.UINT32, 11263984u, false, false));
+            retList.Add(new Fdef("hostMemoryFreeSpacePct", PrimitiveType.INT32, 11263984u, false, false));
             retList.Add(new Fdef("performAutoMigration", PrimitiveType.BOOLEAN, 10844414u, false, false));
             retList.Add(new Fdef("minMemory", PrimitiveType.INT64, 9685491u, false, false));
-            retList.Add(new Fdef("minCores", PrimitiveType.UINT32, 15192450u, false, false));
+            retList.Add(new Fdef("minCores", PrimitiveType.INT32, 15192450u, false, false));
             retList.Add(new Fdef("minDiskSpace", PrimitiveType.INT64, 5333815u, false, false));
             retList.Add(new Fdef("maxDiskSpace", PrimitiveType.INT64, 669797u, false, false));
-            retList.Add(new Fdef("maxCores", PrimitiveType.UINT32, 13004208u, false, false));
+            retList.Add(new Fdef("maxCores", PrimitiveType.INT32, 13004208u, false, false));
             retList.Add(new Fdef("enableVMLevelCustomParams", PrimitiveType.BOOLEAN, 14133665u, false, false));
-            retList.Add(new Fdef("totalVMQuota", PrimitiveType.UINT32, 4591165u, false, false));
+            retList.Add(new Fdef("totalVMQuota", PrimitiveType.INT32, 4591165u, false, false));
             retList.Add(new Fdef("enableBackup", PrimitiveType.BOOLEAN, 5970213u, false, false));
-            retList.Add(new Fdef("maxLinkedCloneVMs", PrimitiveType.UINT32, 6269404u, false, false));
+            retList.Add(new Fdef("maxLinkedCloneVMs", PrimitiveType.INT32, 6269404u, false, false));
             retList.Add(new Fdef("useLinkedClone", PrimitiveType.BOOLEAN, 3548861u, false, false));
-            retList.Add(new Fdef("daysRetainUntil", PrimitiveType.UINT32, 943234u, false, false));
+            retList.Add(new Fdef("daysRetainUntil", PrimitiveType.INT32, 943234u, false, false));
             retList.Add(new Fdef("deletionEmailNotification", PrimitiveType.BOOLEAN, 16142457u, false, false));
             retList.Add(new Fdef("primaryGatewayNetwork", PrimitiveType.STRING, 8324588u, false, false));
             // resourcePoolPath, proxyClient, inventoryPath, region, namingPattern and description
@@ -69,30 +69,30 @@ namespace IdaMsg
             retList.Add(new Fdef("resourcePoolPath", PrimitiveType.UNICODE_STRING, 1653903u, false, false));
             retList.Add(new Fdef("proxyClient", PrimitiveType.UNICODE_STRING, 4562905u, false, false));
             retList.Add(new Fdef("migrateVMs", PrimitiveType.BOOLEAN, 9310993u, false, false));
-            retList.Add(new Fdef("maxSnapshots", PrimitiveType.UINT32, 9055787u, false, false));
-            retList.Add(new Fdef("waitBeforeMigrationInHours", PrimitiveType.UINT32, 1148592u, false, false));
-            retList.Add(new Fdef("maxNICs", PrimitiveType.UINT32, 5038831u, false, false));
-            retList.Add(new Fdef("maxMemoryQuotaGB", PrimitiveType.UINT32, 10903054u, false, false));
-            retList.Add(new Fdef("minutesRetainUntil", PrimitiveType.UINT32, 5280506u, false, false));
-            retList.Add(new Fdef("maxDiscs", PrimitiveType.UINT32, 13749882u, false, false));
+            retList.Add(new Fdef("maxSnapshots", PrimitiveType.INT32, 9055787u, false, false));
+            retList.Add(new Fdef("waitBeforeMigrationInHours", PrimitiveType.INT32, 1148592u, false, false));
+            retList.Add(new Fdef("maxNICs", PrimitiveType.INT32, 5038831u, false, false));
+            retList.Add(new Fdef("maxMemoryQuotaGB", PrimitiveType.INT32, 10903054u, false, false));
+            retList.Add(new Fdef("minutesRetainUntil", PrimitiveType.INT32, 5280506u, false, false));
+            retList.Add(new Fdef("maxDiscs", PrimitiveType.INT32, 13749882u, false, false));
             retList.Add(new Fdef("notifyToEmailIds", PrimitiveType.STRING, 15421760u, false, false));
             retList.Add(new Fdef("inventoryPath", PrimitiveType.UNICODE_STRING, 1172385u, false, false));
             retList.Add(new Fdef("isPublicIPSettingsAllowed", PrimitiveType.BOOLEAN, 12305419u, false, false));
             retList.Add(new Fdef("quotaType", PrimitiveType.ENUM, 6505938u, false, true));
-            retList.Add(new Fdef("usedCPUCores", PrimitiveType.UINT32, 7561929u, false, false));
-            retList.Add(new Fdef("minNICs", PrimitiveType.UINT32, 6733021u, false, false));
+            retList.Add(new Fdef("usedCPUCores", PrimitiveType.INT32, 7561929u, false, false));
+            retList.Add(new Fdef("minNICs", PrimitiveType.INT32, 6733021u, false, false));
             retList.Add(new Fdef("region", PrimitiveType.UNICODE_STRING, 4728564u, false, false));
-            retList.Add(new Fdef("autoShutdownHours", PrimitiveType.UINT32, 5545194u, false, false));
-            retList.Add(new Fdef("minDiscs", PrimitiveType.UINT32, 15938124u, false, false));
+            retList.Add(new Fdef("autoShutdownHours", PrimitiveType.INT32, 5545194u, false, false));
+            retList.Add(new Fdef("minDiscs", PrimitiveType.INT32, 15938124u, false, false));
             retList.Add(new Fdef("namingPattern", PrimitiveType.UNICODE_STRING, 3029480u, false, false));
             retList.Add(new Fdef("sendPolicyConfiguredEmailsOnly", PrimitiveType.BOOLEAN, 12334971u, false, false));
             retList.Add(new Fdef("description", PrimitiveType.UNICODE_STRING, 3507196u, false, false));
-            retList.Add(new Fdef("policyVMQuota", PrimitiveType.UINT32, 4381839u, false, false));
+            retList.Add(new Fdef("policyVMQuota", PrimitiveType.INT32, 4381839u, false, false));
             retList.Add(new Fdef("disableSuccessEmail", PrimitiveType.BOOLEAN, 11862113u, false, false));
-            retList.Add(new Fdef("maxCPUQuota", PrimitiveType.UINT32, 14778164u, false, false));
+            retList.Add(new Fdef("maxCPUQuota", PrimitiveType.INT32, 14778164u, false, false));
             retList.Add(new Fdef("restoreAsManagedVM", PrimitiveType.BOOLEAN, 13413142u, false, false));
             retList.Add(new Fdef("vharddisktype", PrimitiveType.ENUM, 6499256u, false, true));
-            retList.Add(new Fdef("volumeFreeSpacePct", PrimitiveType.UINT32, 2036929u, false, false));
+            retList.Add(new Fdef("volumeFreeSpacePct", PrimitiveType.INT32, 2036929u, false, false));
             retList.Add(new Fdef("enableDynamicMemory", PrimitiveType.BOOLEAN, 12186973u, false, false));
             retList.Add(new Fdef("allESXServersSelected", PrimitiveType.BOOLEAN, 1187042u, false, false));
             // From here the entries are mostly USER_CLASS, with the STRING entries networkNames,

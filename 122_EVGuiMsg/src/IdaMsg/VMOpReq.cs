@@ -65,10 +65,10 @@ namespace IdaMsg
         public bool createPublicIpFieldSpecified = false;
         public bool vMeRestoreTypeFieldSpecified = false;
         /// <summary>
-        /// An unset vendor reads as VM_VENDOR_EVTETO. Keep this initializer equal to the
+        /// An unset vendor reads as VELLATRO. Keep this initializer equal to the
         /// DefaultValueAttribute on vendor and to the value built in getFieldAttribute.
         /// </summary>
-        private CommonMsg.VSVendor vendorField = CommonMsg.VSVendor.VM_VENDOR_EVTETO;
+        private CommonMsg.VSVendor vendorField = CommonMsg.VSVendor.VELLATRO;
         public bool vendorFieldSpecified = false;
         /// <summary>
         /// An unset vmTargetType reads as OUTOFPLACE. Keep this initializer in step with both
@@ -390,7 +390,7 @@ namespace IdaMsg
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=CommonMsg.VSVendor.VM_VENDOR_EVTETO)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=CommonMsg.VSVendor.VELLATRO)]
         [ProtoMember(2008392L)]
         public CommonMsg.VSVendor vendor
         {
@@ -1454,7 +1454,7 @@ namespace IdaMsg
                             case AttributeEnum.DefaultValueAttribute:
                                 // Default values returned here must equal the field initializers:
                                 // false for the three boolean flags, 0 for flags,
-                                // VM_VENDOR_EVTETO, OUTOFPLACE and true for powerOnVM.
+                                // VELLATRO, OUTOFPLACE and true for powerOnVM.
                                 return new XmlManagedMsg.DefaultValueAttribute{defaultValue=false};
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(3548861L);
@@ -1487,7 +1487,7 @@ namespace IdaMsg
                             case AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DefaultValueAttribute:
-                                return new XmlManagedMsg.DefaultValueAttribute{defaultValue=CommonMsg.VSVendor.VM_VENDOR_EVTETO};
+                                return new XmlManagedMsg.DefaultValueAttribute{defaultValue=CommonMsg.VSVendor.VELLATRO};
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(2008392L);
                             default:

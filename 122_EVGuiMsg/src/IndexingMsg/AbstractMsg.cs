@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using ProtoClass = XmlManagedMsg.ProtoClass;
-using ProtoContract = XmlManagedMsg.ProtoContract;
-using ProtoMember = XmlManagedMsg.ProtoMember;
 using databrowseMsg;
 using XmlManagedMsg;
 

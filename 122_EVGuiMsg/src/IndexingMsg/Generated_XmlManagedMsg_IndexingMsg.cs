@@ -440,7 +440,7 @@ public class IdxServerToDbOwner : IndexingMsg.ProcessingInfoBase
 		case XmlManagedMsg.AttributeEnum.ProtoClassAttribute: return new ProtoClass(808240506);
 		case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
 		case XmlManagedMsg.AttributeEnum.XmlRootAttribute : return new XmlRootAttribute("Indexing_IdxServerToDbOwner"
-			, Namespace="", IsNullable = false);
+			) { Namespace="", IsNullable = false };
 		}
 		return null;
 	}
@@ -746,7 +746,7 @@ public class IdxBkpTaskPayLoad : IndexingMsg.ProcessingInfoBase
 		case XmlManagedMsg.AttributeEnum.ProtoClassAttribute: return new ProtoClass(820962463);
 		case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
 		case XmlManagedMsg.AttributeEnum.XmlRootAttribute : return new XmlRootAttribute("Indexing_IdxBkpTaskPayLoad"
-			, Namespace="", IsNullable = false);
+			) { Namespace="", IsNullable = false };
 		}
 		return null;
 	}
@@ -1038,7 +1038,7 @@ public class IdxLogFile : IndexingMsg.ProcessingInfoBase
 		case XmlManagedMsg.AttributeEnum.ProtoClassAttribute: return new ProtoClass(818547075);
 		case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
 		case XmlManagedMsg.AttributeEnum.XmlRootAttribute : return new XmlRootAttribute("Indexing_IdxLogFile"
-			, Namespace="", IsNullable = false);
+			) { Namespace="", IsNullable = false };
 		}
 		return null;
 	}

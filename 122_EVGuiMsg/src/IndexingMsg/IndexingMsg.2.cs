@@ -140,7 +140,7 @@ namespace IndexingMsg
         /// Returns whether the field was set; fieldValue receives the current value either way. Ids
         /// not handled here go to the base class.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue)
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // Dispatch first on the last decimal digit of the id, then on the exact id. For
             // example, 3922680 % 10 is 0, 5060031 % 10 is 1, 3664355 % 10 is 5 and 12097669 % 10
@@ -176,7 +176,7 @@ namespace IndexingMsg
                     }
                     break;
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>
@@ -528,7 +528,7 @@ namespace IndexingMsg
         /// </summary>
         public override Cdef getClassDef() { return new Cdef("DbView", "IndexingMsg", 815216739); }
 
-        public override bool getFieldValue(int fieldId, out object fieldValue)
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // Same two-level dispatch as DbComponent: 1533492 ends in 2, 5451424 ends in 4 and
             // 4678527 ends in 7.
@@ -561,7 +561,7 @@ namespace IndexingMsg
                     }
                     break;
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         public override void setFieldValue(int fieldId, object fieldValue)

@@ -512,7 +512,7 @@ namespace MDMMsg {
     [System.Xml.Serialization.XmlRootAttribute("MDM_SetActionsRequest", Namespace="", IsNullable=false)]
     public class SetActionsRequest : ProcessingInfoBase {
         
-        private AppMsg.ListOperationType operationTypeField;
+        private DraveMex.ListOperationType operationTypeField;
         
         private System.Collections.Generic.List<ActionEntity> actionsField;
         
@@ -525,7 +525,7 @@ namespace MDMMsg {
         /// </summary>
         [ProtoMember(8113473)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public AppMsg.ListOperationType operationType {
+        public DraveMex.ListOperationType operationType {
             get {
                 return this.operationTypeField;
             }
@@ -584,7 +584,7 @@ namespace MDMMsg {
                     {
                         // Returned even when never assigned, in which case it is the enum's zero
                         // value. The return value is what tells unset from set.
-                        fieldValue = ((AppMsg.ListOperationType)(operationType));
+                        fieldValue = ((DraveMex.ListOperationType)(operationType));
                         return operationTypeFieldSpecified;
                     }
                     break;
@@ -618,7 +618,7 @@ namespace MDMMsg {
                 case 3:
                     if ((fieldId == 8113473))
                     {
-                        this.operationType = ((AppMsg.ListOperationType)(fieldValue));
+                        this.operationType = ((DraveMex.ListOperationType)(fieldValue));
                         return;
                     }
                     break;

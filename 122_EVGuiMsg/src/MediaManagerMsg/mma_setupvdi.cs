@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 
 using XmlRpcMsg;
 using XmlManagedMsg;
-using File;
-using MA;
 using MediaAgentMsg;
 using MediaManagerMsg;
 using MSDL.Policy;

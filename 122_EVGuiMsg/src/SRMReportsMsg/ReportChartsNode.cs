@@ -1,4 +1,3 @@
-using XmlManagedMsg = global::XmlManagedMsg;
 
 
 namespace SRMReportsMsg {

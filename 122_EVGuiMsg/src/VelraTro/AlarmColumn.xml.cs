@@ -354,12 +354,8 @@ namespace VelraTro {
                         // change to one must be made in the other.
                         case AttributeEnum.DO_NOT_AUDIT:
                             return new DoNotAuditAttribute();
-                        case AttributeEnum.PROTOBUF_ANONYMOUS_CLASS:
-                            return null;
                         case AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
-                        case AttributeEnum.DESCRIPTION:
-                            return null;
                         case AttributeEnum.PROTOBUF_MEMBER:
                             return new ProtoMember(10406330L);
                         default:
@@ -370,12 +366,8 @@ namespace VelraTro {
                     switch (attributeName) {
                         case AttributeEnum.DO_NOT_AUDIT:
                             return new DoNotAuditAttribute();
-                        case AttributeEnum.PROTOBUF_ANONYMOUS_CLASS:
-                            return null;
                         case AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
-                        case AttributeEnum.DESCRIPTION:
-                            return null;
                         case AttributeEnum.PROTOBUF_MEMBER:
                             return new ProtoMember(9708120L);
                         default:
@@ -388,12 +380,8 @@ namespace VelraTro {
                     switch (attributeName) {
                         case AttributeEnum.DO_NOT_AUDIT:
                             return new DoNotAuditAttribute();
-                        case AttributeEnum.PROTOBUF_ANONYMOUS_CLASS:
-                            return null;
                         case AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
-                        case AttributeEnum.DESCRIPTION:
-                            return null;
                         case AttributeEnum.PROTOBUF_MEMBER:
                             return new ProtoMember(8470723L);
                         default:
@@ -406,12 +394,8 @@ namespace VelraTro {
                     switch (attributeName) {
                         case AttributeEnum.DO_NOT_AUDIT:
                             return new DoNotAuditAttribute();
-                        case AttributeEnum.PROTOBUF_ANONYMOUS_CLASS:
-                            return null;
                         case AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
-                        case AttributeEnum.DESCRIPTION:
-                            return null;
                         case AttributeEnum.PROTOBUF_MEMBER:
                             return new ProtoMember(10685956L);
                         default:
@@ -422,12 +406,8 @@ namespace VelraTro {
                     switch (attributeName) {
                         case AttributeEnum.DO_NOT_AUDIT:
                             return new DoNotAuditAttribute();
-                        case AttributeEnum.PROTOBUF_ANONYMOUS_CLASS:
-                            return null;
                         case AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
-                        case AttributeEnum.DESCRIPTION:
-                            return null;
                         case AttributeEnum.PROTOBUF_MEMBER:
                             return new ProtoMember(16459986L);
                         default:
@@ -442,14 +422,10 @@ namespace VelraTro {
                             // Only visible answers TEXT_ATTRIBUTE and LOCALE_MSG_ATTRIBUTE. The
                             // message id 1962935223 is the same one declared on the property.
                             return new TextAttribute(){text="Visible"};
-                        case AttributeEnum.PROTOBUF_ANONYMOUS_CLASS:
-                            return null;
                         case AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
                         case AttributeEnum.LOCALE_MSG_ATTRIBUTE:
                             return new LocaleMsgAttribute(){messageId=1962935223};
-                        case AttributeEnum.DESCRIPTION:
-                            return null;
                         case AttributeEnum.PROTOBUF_MEMBER:
                             return new ProtoMember(13758578L);
                         default:

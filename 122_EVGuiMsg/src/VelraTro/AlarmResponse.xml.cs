@@ -203,14 +203,10 @@ namespace VelraTro {
             case 5:
                 if (fieldId == 2632095) {
                     switch (attributeName) {
-                        case AttributeEnum.PROTOBUF_ANONYMOUS_CLASS:
-                            return null;
                         case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                             // These answers mirror the attributes declared on the property, so a
                             // change to one must be made in the other.
                             return new XmlElementAttribute("alarmProps"){Form=XmlSchemaForm.Unqualified};
-                        case AttributeEnum.DESCRIPTION:
-                            return null;
                         case AttributeEnum.LIST_ATTRIBUTE:
                             return new ListAttribute("VelraTro.AlarmProps");
                         case AttributeEnum.PROTOBUF_MEMBER:
@@ -223,14 +219,10 @@ namespace VelraTro {
             case 9:
                 if (fieldId == 8897129) {
                     switch (attributeName) {
-                        case AttributeEnum.PROTOBUF_ANONYMOUS_CLASS:
-                            return null;
                         case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                             // No element name is given, so the XML element takes the member name
                             // errorResponse.
                             return new XmlElementAttribute(){Form=XmlSchemaForm.Unqualified};
-                        case AttributeEnum.DESCRIPTION:
-                            return null;
                         case AttributeEnum.PROTOBUF_MEMBER:
                             return new ProtoMember(8897129L);
                         default:
@@ -255,8 +247,6 @@ namespace VelraTro {
                     // Empty namespace and IsNullable=false, the same as the XmlRoot on the class.
                     return new XmlRootAttribute("CVGui_AlarmResponse"){Namespace="",IsNullable=false};
                 case AttributeEnum.PRIMARY_KEY:
-                    return null;
-                case AttributeEnum.DESCRIPTION:
                     return null;
             }
             return null;

@@ -199,12 +199,8 @@ namespace VelraTro {
             case 9:
                 if (fieldId == 2869739) {
                     switch (attributeName) {
-                        case AttributeEnum.PROTOBUF_ANONYMOUS_CLASS:
-                            return null;
                         case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                             return new XmlElementAttribute("alarmTemplate"){Form=XmlSchemaForm.Unqualified};
-                        case AttributeEnum.DESCRIPTION:
-                            return null;
                         case AttributeEnum.LIST_ATTRIBUTE:
                             return new ListAttribute("VelraTro.AlarmTemplate");
                         case AttributeEnum.PROTOBUF_MEMBER:
@@ -215,14 +211,10 @@ namespace VelraTro {
                 }
                 if (fieldId == 8897129) {
                     switch (attributeName) {
-                        case AttributeEnum.PROTOBUF_ANONYMOUS_CLASS:
-                            return null;
                         case AttributeEnum.XML_ELEMENT_ATTRIBUTE:
                             // No element name is given, so the XML element takes the member name
                             // errorResponse.
                             return new XmlElementAttribute(){Form=XmlSchemaForm.Unqualified};
-                        case AttributeEnum.DESCRIPTION:
-                            return null;
                         case AttributeEnum.PROTOBUF_MEMBER:
                             return new ProtoMember(8897129L);
                         default:
@@ -247,8 +239,6 @@ namespace VelraTro {
                     // Empty namespace and IsNullable=false, the same as the XmlRoot on the class.
                     return new XmlRootAttribute("CVGui_AlarmTemplateResp"){Namespace="",IsNullable=false};
                 case AttributeEnum.PRIMARY_KEY:
-                    return null;
-                case AttributeEnum.DESCRIPTION:
                     return null;
             }
             return null;

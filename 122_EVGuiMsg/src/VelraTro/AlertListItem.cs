@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
+using IdName = EVGuiMsg.IdName;
 
 namespace VelraTro
 {

@@ -5,6 +5,7 @@ namespace VelraTro
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
+    using IdName = EVGuiMsg.IdName;
     /// <summary>
     /// Response carrying the reference lists used when setting up alerts. Every field can be read
     /// and written by numeric id as well as by property, and the id-based overrides below must

@@ -51,7 +51,7 @@ namespace VelraTro {
 
 
 
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
 
             int serNumber = fieldId % 10;
             switch(serNumber) {
@@ -72,7 +72,7 @@ namespace VelraTro {
                    }
                     break;
             }
-           return base.getFieldValue(fieldId, out fieldValue);
+           return base.getFieldValue(fieldId, ref fieldValue);
         }
 
 

@@ -112,7 +112,7 @@ namespace VelraTro {
         /// An unset field returns false, with fieldValue holding the type default (0 or null).
         /// Callers must check the result, not the value. Ids not handled here go to the base class.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
 
             // Dispatch on the last decimal digit first, then compare the full id. For example,
             // 104054 % 10 is 4 and 3373707 % 10 is 7. A new field whose id ends in a digit already
@@ -138,7 +138,7 @@ namespace VelraTro {
                    }
                     break;
             }
-           return base.getFieldValue(fieldId, out fieldValue);
+           return base.getFieldValue(fieldId, ref fieldValue);
         }
 
 

@@ -112,7 +112,7 @@ namespace VelraTro {
         /// cases follow that digit, not declaration order. Unset fields return false with 0, null
         /// or the enum zero value.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
 
             int serNumber = fieldId % 10;
             switch(serNumber) {
@@ -135,7 +135,7 @@ namespace VelraTro {
                    }
                     break;
             }
-           return base.getFieldValue(fieldId, out fieldValue);
+           return base.getFieldValue(fieldId, ref fieldValue);
         }
 
 

@@ -112,7 +112,7 @@ namespace VelraTro {
         /// The dispatch digits are 7962750 % 10 = 0, 16361616 % 10 = 6 and 8596847 % 10 = 7. Unset
         /// fields return false, with 0 or the enum zero value in fieldValue.
         /// </summary>
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
 
             int serNumber = fieldId % 10;
             switch(serNumber) {
@@ -135,7 +135,7 @@ namespace VelraTro {
                    }
                     break;
             }
-           return base.getFieldValue(fieldId, out fieldValue);
+           return base.getFieldValue(fieldId, ref fieldValue);
         }
 
 

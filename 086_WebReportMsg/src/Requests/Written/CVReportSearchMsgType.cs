@@ -1,0 +1,8 @@
+namespace WebReportMsg.Requests
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum CVReportSearchMsgType
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace CNSessionMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum cvsRemoteCommandCategory
+	{
+	}
+}

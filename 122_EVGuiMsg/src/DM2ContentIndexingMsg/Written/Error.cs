@@ -1,0 +1,221 @@
+using DM2ContentIndexingMsg;
+namespace DM2ContentIndexingMsg
+{
+	[System.Xml.Serialization.XmlRoot("DM2ContentIndexing_Error", Namespace = "",  IsNullable = false )]
+	[XmlManagedMsg.ProtoContract]
+	[XmlManagedMsg.ProtoClass( 314759266L  )]
+	[System.SerializableAttribute]
+	public class Error : ProcessingInfoBase
+	{
+		private bool errLogMessageFieldSpecified = false;
+		private string errLogMessageField;
+		private bool errorCodeFieldSpecified = false;
+		private int errorCodeField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 9376077L  )]
+		public string errLogMessage
+		{
+			get
+			{
+				return this.errLogMessageField;
+			}
+			set
+			{
+				this.errLogMessageField = value;
+				errLogMessageFieldSpecified = true;
+			}
+		}
+		public bool iserrLogMessageSet
+		{
+			get
+			{
+				return errLogMessageFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 10268693L  )]
+		public int errorCode
+		{
+			get
+			{
+				return this.errorCodeField;
+			}
+			set
+			{
+				this.errorCodeField = value;
+				errorCodeFieldSpecified = true;
+			}
+		}
+		public bool iserrorCodeSet
+		{
+			get
+			{
+				return errorCodeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		public override XmlManagedMsg.Cdef getClassDef()
+		{
+			return new XmlManagedMsg.Cdef("Error", "DM2ContentIndexingMsg", 314759266);
+		}
+		public override bool getFieldValue (int fieldId, ref object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					fieldValue = errorCode;
+					return errorCodeFieldSpecified;
+				}
+				break;
+			case 7:
+				if (fieldId == 9376077)
+				{
+					fieldValue = errLogMessage;
+					return errLogMessageFieldSpecified;
+				}
+				break;
+			}
+			return base.getFieldValue( fieldId, ref fieldValue );
+		}
+		public override void setFieldValue (int fieldId, object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					errorCode = (int) fieldValue;
+					return ;
+				}
+				break;
+			case 7:
+				if (fieldId == 9376077)
+				{
+					errLogMessage = (string) fieldValue;
+					return ;
+				}
+				break;
+			}
+			base.setFieldValue( fieldId, fieldValue );
+		}
+		public override void addMapEntryInField (int fieldId, object fieldKeyContent, object fieldValueContent) 
+		{
+			int c = (fieldId % 10);
+			base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
+		}
+		public override object getElementInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapKeyInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapValueInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override int getNameToFieldId ( string fieldName  ) 
+		{
+			switch(fieldName)
+			{
+			case "errLogMessage":
+				return 9376077;
+			case "errorCode":
+				return 10268693;
+			default:
+				return base.getNameToFieldId( fieldName );
+			}
+		}
+		public override XmlManagedMsg.Fdef getFieldDef (int fieldId) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					return new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693u, false, false);
+				}
+				break;
+			case 7:
+				if (fieldId == 9376077)
+				{
+					return new XmlManagedMsg.Fdef( "errLogMessage", XmlManagedMsg.PrimitiveType.string_, 9376077u, false, false);
+				}
+				break;
+			}
+			return base.getFieldDef( fieldId );
+		}
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
+		{
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "errLogMessage", XmlManagedMsg.PrimitiveType.string_, 9376077u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693u, false, false) );
+			return allFields;
+		}
+		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10268693);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 7:
+				if (fieldId == 9376077)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(9376077);
+					default:
+						return null;
+					}
+				}
+				break;
+			}
+			return base.getFieldAttribute( fieldId, attributeName );
+		}
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+		{
+			switch (attributeName)
+			{
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
+				return new XmlManagedMsg.ProtoContract();
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
+				return new XmlManagedMsg.ProtoClass(314759266);
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+				return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+				return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_Error"){Namespace = "", IsNullable = false};
+			default:
+				return null;
+			}
+		}
+		public Error()
+		{
+		}
+	}
+}

@@ -1,0 +1,301 @@
+using DM2ContentIndexingMsg;
+namespace DM2ContentIndexingMsg
+{
+	[System.Xml.Serialization.XmlRoot("DM2ContentIndexing_LegalHoldDeleteRequest", Namespace = "",  IsNullable = false )]
+	[XmlManagedMsg.ProtoContract]
+	[XmlManagedMsg.ProtoClass( 315336868L  )]
+	[System.SerializableAttribute]
+	public class LegalHoldDeleteRequest : ProcessingInfoBase
+	{
+		private bool userGuidFieldSpecified = false;
+		private string userGuidField;
+		private bool userNameFieldSpecified = false;
+		private string userNameField;
+		private bool legalHoldsFieldSpecified = false;
+		private System.Collections.Generic.List<LegalHold> legalHoldsField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 1579252L  )]
+		public string userGuid
+		{
+			get
+			{
+				return this.userGuidField;
+			}
+			set
+			{
+				this.userGuidField = value;
+				userGuidFieldSpecified = true;
+			}
+		}
+		public bool isuserGuidSet
+		{
+			get
+			{
+				return userGuidFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 1768694L  )]
+		public string userName
+		{
+			get
+			{
+				return this.userNameField;
+			}
+			set
+			{
+				this.userNameField = value;
+				userNameFieldSpecified = true;
+			}
+		}
+		public bool isuserNameSet
+		{
+			get
+			{
+				return userNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( "legalHolds", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "DM2ContentIndexingMsg.LegalHold" )]
+		[XmlManagedMsg.ProtoMember( 7995840L  )]
+		public System.Collections.Generic.List<LegalHold> legalHolds
+		{
+			get
+			{
+				return this.legalHoldsField;
+			}
+			set
+			{
+				this.legalHoldsField = value;
+				legalHoldsFieldSpecified = true;
+			}
+		}
+		public bool islegalHoldsSet
+		{
+			get
+			{
+				return legalHoldsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		public override XmlManagedMsg.Cdef getClassDef()
+		{
+			return new XmlManagedMsg.Cdef("LegalHoldDeleteRequest", "DM2ContentIndexingMsg", 315336868);
+		}
+		public override bool getFieldValue (int fieldId, ref object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 0:
+				if (fieldId == 7995840)
+				{
+					if (legalHolds == null)
+					{
+						fieldValue = new System.Collections.Generic.List<LegalHold>();
+						return false;
+					}
+					fieldValue = legalHolds;
+					return legalHoldsFieldSpecified;
+				}
+				break;
+			case 2:
+				if (fieldId == 1579252)
+				{
+					fieldValue = userGuid;
+					return userGuidFieldSpecified;
+				}
+				break;
+			case 4:
+				if (fieldId == 1768694)
+				{
+					fieldValue = userName;
+					return userNameFieldSpecified;
+				}
+				break;
+			}
+			return base.getFieldValue( fieldId, ref fieldValue );
+		}
+		public override void setFieldValue (int fieldId, object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 0:
+				if (fieldId == 7995840)
+				{
+					legalHolds = (System.Collections.Generic.List<LegalHold>) fieldValue;
+					return ;
+				}
+				break;
+			case 2:
+				if (fieldId == 1579252)
+				{
+					userGuid = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 4:
+				if (fieldId == 1768694)
+				{
+					userName = (string) fieldValue;
+					return ;
+				}
+				break;
+			}
+			base.setFieldValue( fieldId, fieldValue );
+		}
+		public override void addMapEntryInField (int fieldId, object fieldKeyContent, object fieldValueContent) 
+		{
+			int c = (fieldId % 10);
+			base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
+		}
+		public override object getElementInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 0:
+				if (fieldId == 7995840)
+				{
+					return new LegalHold();
+				}
+				break;
+			}
+			return null;
+		}
+		public override object getMapKeyInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapValueInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override int getNameToFieldId ( string fieldName  ) 
+		{
+			switch(fieldName)
+			{
+			case "userGuid":
+				return 1579252;
+			case "userName":
+				return 1768694;
+			case "legalHolds":
+				return 7995840;
+			default:
+				return base.getNameToFieldId( fieldName );
+			}
+		}
+		public override XmlManagedMsg.Fdef getFieldDef (int fieldId) 
+		{
+			switch (fieldId % 10)
+			{
+			case 0:
+				if (fieldId == 7995840)
+				{
+					return new XmlManagedMsg.Fdef( "legalHolds", XmlManagedMsg.PrimitiveType.class_, 7995840u, true, false);
+				}
+				break;
+			case 2:
+				if (fieldId == 1579252)
+				{
+					return new XmlManagedMsg.Fdef( "userGuid", XmlManagedMsg.PrimitiveType.string_, 1579252u, false, false);
+				}
+				break;
+			case 4:
+				if (fieldId == 1768694)
+				{
+					return new XmlManagedMsg.Fdef( "userName", XmlManagedMsg.PrimitiveType.string_, 1768694u, false, false);
+				}
+				break;
+			}
+			return base.getFieldDef( fieldId );
+		}
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
+		{
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "userGuid", XmlManagedMsg.PrimitiveType.string_, 1579252u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "userName", XmlManagedMsg.PrimitiveType.string_, 1768694u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "legalHolds", XmlManagedMsg.PrimitiveType.class_, 7995840u, true, false) );
+			return allFields;
+		}
+		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
+		{
+			switch (fieldId % 10)
+			{
+			case 0:
+				if (fieldId == 7995840)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("legalHolds"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.LegalHold");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7995840);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 2:
+				if (fieldId == 1579252)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1579252);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 4:
+				if (fieldId == 1768694)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1768694);
+					default:
+						return null;
+					}
+				}
+				break;
+			}
+			return base.getFieldAttribute( fieldId, attributeName );
+		}
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+		{
+			switch (attributeName)
+			{
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
+				return new XmlManagedMsg.ProtoContract();
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
+				return new XmlManagedMsg.ProtoClass(315336868);
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+				return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+				return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_LegalHoldDeleteRequest"){Namespace = "", IsNullable = false};
+			default:
+				return null;
+			}
+		}
+		public LegalHoldDeleteRequest()
+		{
+		}
+	}
+}

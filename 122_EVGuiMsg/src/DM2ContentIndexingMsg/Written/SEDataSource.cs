@@ -1,0 +1,158 @@
+using DM2ContentIndexingMsg;
+namespace DM2ContentIndexingMsg
+{
+	[System.Xml.Serialization.XmlRoot("DM2ContentIndexing_SEDataSource", Namespace = "",  IsNullable = false )]
+	[XmlManagedMsg.ProtoContract]
+	[XmlManagedMsg.ProtoClass( 308706941L  )]
+	[System.SerializableAttribute]
+	public class SEDataSource : ProcessingInfoBase
+	{
+		private bool datasourceTypeFieldSpecified = false;
+		private string datasourceTypeField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3131679L  )]
+		public string datasourceType
+		{
+			get
+			{
+				return this.datasourceTypeField;
+			}
+			set
+			{
+				this.datasourceTypeField = value;
+				datasourceTypeFieldSpecified = true;
+			}
+		}
+		public bool isdatasourceTypeSet
+		{
+			get
+			{
+				return datasourceTypeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		public override XmlManagedMsg.Cdef getClassDef()
+		{
+			return new XmlManagedMsg.Cdef("SEDataSource", "DM2ContentIndexingMsg", 308706941);
+		}
+		public override bool getFieldValue (int fieldId, ref object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 9:
+				if (fieldId == 3131679)
+				{
+					fieldValue = datasourceType;
+					return datasourceTypeFieldSpecified;
+				}
+				break;
+			}
+			return base.getFieldValue( fieldId, ref fieldValue );
+		}
+		public override void setFieldValue (int fieldId, object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 9:
+				if (fieldId == 3131679)
+				{
+					datasourceType = (string) fieldValue;
+					return ;
+				}
+				break;
+			}
+			base.setFieldValue( fieldId, fieldValue );
+		}
+		public override void addMapEntryInField (int fieldId, object fieldKeyContent, object fieldValueContent) 
+		{
+			int c = (fieldId % 10);
+			base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
+		}
+		public override object getElementInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapKeyInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapValueInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override int getNameToFieldId ( string fieldName  ) 
+		{
+			switch(fieldName)
+			{
+			case "datasourceType":
+				return 3131679;
+			default:
+				return base.getNameToFieldId( fieldName );
+			}
+		}
+		public override XmlManagedMsg.Fdef getFieldDef (int fieldId) 
+		{
+			switch (fieldId % 10)
+			{
+			case 9:
+				if (fieldId == 3131679)
+				{
+					return new XmlManagedMsg.Fdef( "datasourceType", XmlManagedMsg.PrimitiveType.string_, 3131679u, false, false);
+				}
+				break;
+			}
+			return base.getFieldDef( fieldId );
+		}
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
+		{
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "datasourceType", XmlManagedMsg.PrimitiveType.string_, 3131679u, false, false) );
+			return allFields;
+		}
+		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
+		{
+			switch (fieldId % 10)
+			{
+			case 9:
+				if (fieldId == 3131679)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3131679);
+					default:
+						return null;
+					}
+				}
+				break;
+			}
+			return base.getFieldAttribute( fieldId, attributeName );
+		}
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+		{
+			switch (attributeName)
+			{
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
+				return new XmlManagedMsg.ProtoContract();
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
+				return new XmlManagedMsg.ProtoClass(308706941);
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+				return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+				return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SEDataSource"){Namespace = "", IsNullable = false};
+			default:
+				return null;
+			}
+		}
+		public SEDataSource()
+		{
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace DataCMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum DcClientStatus
+	{
+	}
+}

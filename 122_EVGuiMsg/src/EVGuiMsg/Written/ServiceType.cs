@@ -1,0 +1,8 @@
+namespace EVGuiMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum ServiceType
+	{
+	}
+}

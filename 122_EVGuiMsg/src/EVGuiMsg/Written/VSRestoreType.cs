@@ -1,0 +1,9 @@
+namespace EVGuiMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum VSRestoreType
+	{
+		NONE = 0,
+	}
+}

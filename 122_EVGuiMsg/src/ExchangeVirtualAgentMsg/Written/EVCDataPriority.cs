@@ -1,0 +1,8 @@
+namespace ExchangeVirtualAgentMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum EVCDataPriority
+	{
+	}
+}

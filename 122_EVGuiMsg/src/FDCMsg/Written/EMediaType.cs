@@ -1,0 +1,8 @@
+namespace FDCMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum EMediaType
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace IdaMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum ItemsSelectionOption
+	{
+	}
+}

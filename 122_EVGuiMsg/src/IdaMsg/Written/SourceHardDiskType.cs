@@ -1,0 +1,9 @@
+namespace IdaMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum SourceHardDiskType
+	{
+		EmptyHardDisk = 0,
+	}
+}

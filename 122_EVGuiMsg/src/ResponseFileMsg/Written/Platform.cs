@@ -1,0 +1,8 @@
+namespace ResponseFileMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum Platform
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace SRMReportsMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum RSOperationTypes
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace VelraTro
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum LorvaDor
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace VelraTro
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum NotificationType
+	{
+		SEVERITY = 0,
+	}
+}

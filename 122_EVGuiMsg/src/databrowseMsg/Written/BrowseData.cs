@@ -1,0 +1,347 @@
+using databrowseMsg;
+namespace databrowseMsg
+{
+	[System.Xml.Serialization.XmlRoot("databrowse_BrowseData", Namespace = "",  IsNullable = false )]
+	[XmlManagedMsg.ProtoContract]
+	[XmlManagedMsg.ProtoClass( 307971136L  )]
+	[System.SerializableAttribute]
+	public class BrowseData : ProcessingInfoBase
+	{
+		private bool advancedDataFieldSpecified = false;
+		private string advancedDataField;
+		private bool nameFieldSpecified = false;
+		private string nameField;
+		private bool displayNameFieldSpecified = false;
+		private string displayNameField;
+		private bool pathFieldSpecified = false;
+		private string pathField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 4727075L  )]
+		public string advancedData
+		{
+			get
+			{
+				return this.advancedDataField;
+			}
+			set
+			{
+				this.advancedDataField = value;
+				advancedDataFieldSpecified = true;
+			}
+		}
+		public bool isadvancedDataSet
+		{
+			get
+			{
+				return advancedDataFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3373707L  )]
+		public string name
+		{
+			get
+			{
+				return this.nameField;
+			}
+			set
+			{
+				this.nameField = value;
+				nameFieldSpecified = true;
+			}
+		}
+		public bool isnameSet
+		{
+			get
+			{
+				return nameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2872941L  )]
+		public string displayName
+		{
+			get
+			{
+				return this.displayNameField;
+			}
+			set
+			{
+				this.displayNameField = value;
+				displayNameFieldSpecified = true;
+			}
+		}
+		public bool isdisplayNameSet
+		{
+			get
+			{
+				return displayNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3433509L  )]
+		public string path
+		{
+			get
+			{
+				return this.pathField;
+			}
+			set
+			{
+				this.pathField = value;
+				pathFieldSpecified = true;
+			}
+		}
+		public bool ispathSet
+		{
+			get
+			{
+				return pathFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		public override XmlManagedMsg.Cdef getClassDef()
+		{
+			return new XmlManagedMsg.Cdef("BrowseData", "databrowseMsg", 307971136);
+		}
+		public override bool getFieldValue (int fieldId, ref object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 2872941)
+				{
+					fieldValue = displayName;
+					return displayNameFieldSpecified;
+				}
+				break;
+			case 5:
+				if (fieldId == 4727075)
+				{
+					fieldValue = advancedData;
+					return advancedDataFieldSpecified;
+				}
+				break;
+			case 7:
+				if (fieldId == 3373707)
+				{
+					fieldValue = name;
+					return nameFieldSpecified;
+				}
+				break;
+			case 9:
+				if (fieldId == 3433509)
+				{
+					fieldValue = path;
+					return pathFieldSpecified;
+				}
+				break;
+			}
+			return base.getFieldValue( fieldId, ref fieldValue );
+		}
+		public override void setFieldValue (int fieldId, object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 2872941)
+				{
+					displayName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 5:
+				if (fieldId == 4727075)
+				{
+					advancedData = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 7:
+				if (fieldId == 3373707)
+				{
+					name = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 9:
+				if (fieldId == 3433509)
+				{
+					path = (string) fieldValue;
+					return ;
+				}
+				break;
+			}
+			base.setFieldValue( fieldId, fieldValue );
+		}
+		public override void addMapEntryInField (int fieldId, object fieldKeyContent, object fieldValueContent) 
+		{
+			int c = (fieldId % 10);
+			base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
+		}
+		public override object getElementInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapKeyInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapValueInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override int getNameToFieldId ( string fieldName  ) 
+		{
+			switch(fieldName)
+			{
+			case "advancedData":
+				return 4727075;
+			case "name":
+				return 3373707;
+			case "displayName":
+				return 2872941;
+			case "path":
+				return 3433509;
+			default:
+				return base.getNameToFieldId( fieldName );
+			}
+		}
+		public override XmlManagedMsg.Fdef getFieldDef (int fieldId) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 2872941)
+				{
+					return new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false);
+				}
+				break;
+			case 5:
+				if (fieldId == 4727075)
+				{
+					return new XmlManagedMsg.Fdef( "advancedData", XmlManagedMsg.PrimitiveType.string_, 4727075u, false, false);
+				}
+				break;
+			case 7:
+				if (fieldId == 3373707)
+				{
+					return new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false);
+				}
+				break;
+			case 9:
+				if (fieldId == 3433509)
+				{
+					return new XmlManagedMsg.Fdef( "path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false);
+				}
+				break;
+			}
+			return base.getFieldDef( fieldId );
+		}
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
+		{
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "advancedData", XmlManagedMsg.PrimitiveType.string_, 4727075u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false) );
+			return allFields;
+		}
+		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 2872941)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2872941);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 5:
+				if (fieldId == 4727075)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(4727075);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 7:
+				if (fieldId == 3373707)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3373707);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 9:
+				if (fieldId == 3433509)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3433509);
+					default:
+						return null;
+					}
+				}
+				break;
+			}
+			return base.getFieldAttribute( fieldId, attributeName );
+		}
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+		{
+			switch (attributeName)
+			{
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
+				return new XmlManagedMsg.ProtoContract();
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
+				return new XmlManagedMsg.ProtoClass(307971136);
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+				return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+				return new System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseData"){Namespace = "", IsNullable = false};
+			default:
+				return null;
+			}
+		}
+		public BrowseData()
+		{
+		}
+	}
+}

@@ -1,0 +1,8 @@
+namespace databrowseMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum itemType
+	{
+	}
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using IdaMsg;
+using XmlManagedMsg;
+using Xunit;
+
+public class EVGuiMsgTests
+{
+    [Fact]
+    public void PolicyMergedFromPartialsWithNestedAndListFieldsRoundTrip()
+    {
+        var o = new VMAllocationPolicy { description = "gold <tier>", maxNICs = 3, zone = new Zone { primaryZoneName = "z1" },
+            isoPath = new List<string> { "a.iso", "b.iso" },
+            vmIPRangeSettings = new List<VMIPRangeSettings> { new VMIPRangeSettings { networkName = "n1", subnetMask = "255.255.255.0" }, new VMIPRangeSettings { networkName = "n2" } } };
+        string xml = XMLEncoder.encode(o);
+        Assert.StartsWith("<Ida_VMAllocationPolicy", xml);
+        foreach (var d in new[] { (VMAllocationPolicy)XMLDecoder.ReadXml(xml, null),
+            (VMAllocationPolicy)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o), new VMAllocationPolicy()) })
+        {
+            Assert.Equal("gold <tier>", d.description); Assert.Equal(3, d.maxNICs); Assert.Equal("z1", d.zone.primaryZoneName);
+            Assert.Equal(new[] { "a.iso", "b.iso" }, d.isoPath);
+            Assert.Equal(2, d.vmIPRangeSettings.Count); Assert.Equal("255.255.255.0", d.vmIPRangeSettings[0].subnetMask);
+            Assert.Equal("n2", d.vmIPRangeSettings[1].networkName); Assert.False(d.vmIPRangeSettings[1].issubnetMaskSet);
+            Assert.False(d.ismaxDiscsSet);
+        }
+    }
+
+    [Fact]
+    public void WrittenSharePointItemReadsBackAsItsCallerDecodesIt()
+    {
+        var o = new EVGuiMsg.SharePointItem { fullPath = "/sites/a/doc.txt", siteId = "{1}", objectType = 4 };
+        var d = (EVGuiMsg.SharePointItem)XMLDecoder.ReadXml(XMLEncoder.encode(o), new EVGuiMsg.SharePointItem());
+        Assert.Equal("/sites/a/doc.txt", d.fullPath); Assert.Equal("{1}", d.siteId); Assert.Equal(4, d.objectType);
+        Assert.False(d.iswebPathSet);
+    }
+}
