@@ -1,5 +1,4 @@
 using System;
-using DM2WebLib.DMCentralIndex;
 using System.Collections.Generic;
 using System.Linq;
 

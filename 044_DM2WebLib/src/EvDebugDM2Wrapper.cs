@@ -40,6 +40,7 @@ namespace DM2WebLib
     public class EvDebugDM2Wrapper : IDisposable
     {
         private const string DEFAULTSTRING = "###";
+        public const int LOG_1 = (int)LOG_LEVELS.LOG_1, LOG_2 = (int)LOG_LEVELS.LOG_2, LOG_3 = (int)LOG_LEVELS.LOG_3, LOG_4 = (int)LOG_LEVELS.LOG_4;
         private readonly ManagedLogger _logger;
         private static EvDebugDM2Wrapper _staticLoggerObject;
         private string _moduleName;

@@ -33,7 +33,7 @@ namespace DM2WebLib
         /// <summary>
         /// Read from configuration once, on first use of the type. It defaults to 30000 ms.
         /// </summary>
-        public static int GetDefaultPingTimeOut { get; } = dmConf.GetGenericIntVal(prmTag: "PING_TIMEOUT_Inms", defValue: 30000);
+        public static int GetDefaultPingTimeOut { get; } = dmConf.GetGenericIntVal("PING_TIMEOUT_Inms", 30000);
 
         public static bool PingCheck(string url)
         {
@@ -446,7 +446,7 @@ namespace DM2WebLib
                 // anything ProcessHttpResponse lets through. A timeout maps to 408, refused or
                 // host down maps to 503, and everything else stays 500.
                 if (IsSupressExceptionLogEnabled(httpReq)) LogUtil.getLogger().DebugLvl(function, 2, exp.Message);
-                else LogUtil.getLogger().logException(className: function, ex: exp);
+                else LogUtil.getLogger().logException(function, exp);
                 resp.exception = exp;
                 resp.statusCode = HttpStatusCode.InternalServerError;
                 var webExp = exp as WebException;
@@ -598,7 +598,7 @@ namespace DM2WebLib
             catch (Exception exp)
             {
                 resp.statusCode = HttpStatusCode.InternalServerError;
-                LogUtil.getLogger().logException(className: function, ex: exp);
+                LogUtil.getLogger().logException(function, exp);
                 resp.exception = exp;
             }
 
@@ -642,7 +642,7 @@ namespace DM2WebLib
             {
                 resp.exception = exp;
                 resp.statusCode = HttpStatusCode.InternalServerError;
-                LogUtil.getLogger().logException(className: function, ex: exp);
+                LogUtil.getLogger().logException(function, exp);
             }
         }
 
@@ -701,7 +701,7 @@ namespace DM2WebLib
                     catch (Exception exp)
                     {
                         statusMessage = exp.Message;
-                        LogUtil.getLogger().logException(className: function + "_Inner", ex: exp);
+                        LogUtil.getLogger().logException(function + "_Inner", exp);
                     }
                 }
                 else

@@ -354,7 +354,7 @@ namespace DM2WebLib
                     {
                         cancelMerge.Token.ThrowIfCancellationRequested();
                         //Both streams have contents
-                        if (!sr.IsEndOfStream && !sr1.IsEndOfStream)
+                        if ((!sr.IsEndOfStream || !readNew) && (!sr1.IsEndOfStream || !readNew2))
                         {
 
                             if (readNew)

@@ -70,6 +70,12 @@ namespace ManagedLogging
             return Initialize(applicationName, useAsync);
         }
 
+        /// <summary>The audit loggers' form: level and log folder (when given), then the application name.</summary>
+        public bool Initialize(string applicationName, int maxLogFiles, int logLevel, int logFileSize, bool enableLogging, bool newLogFile, string logFilePath, bool useAsync)
+        {
+            return Initialize(logFilePath, applicationName, null, null, logLevel, maxLogFiles, logFileSize, false, useAsync);
+        }
+
         public void Deinitialize() { appName = null; }
 
         public void Dispose() { Deinitialize(); }

@@ -1,16 +1,9 @@
-using RelevResults;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AppMsg = AppServerServicesMsg.AppServerServicesMsg;
-using DM2Msg = DM2ContentIndexingMsg.DM2ContentIndexingMsg;
-using ShareFile.Admin.Common.Utils;
+using DM2Msg = DM2ContentIndexingMsg;
 using DM2WebLib.Utils;
-using DocMsg = DocumentMainMsg.DocumentMainMsg;
 using Newtonsoft.Json;
-using DM2WebLib.DataTypes;
-using DM2WebLib.Enums;
-using DM2WebLib.Utils.System;
 using System.Collections.Concurrent;
 
 namespace DM2WebLib.CustomGen

@@ -1,10 +1,8 @@
 using ManagedLogging;
 using ManagedLogging.task;
 using ManagedLogging.utils;
-using ManagedNetUtils;
 using Newtonsoft.Json.Linq;
 using QSDKApiCsWrapper;
-using RRSubmit.Http.Util;
 using System;
 using DM2WebLib.Utils;
 using SevenZip;
@@ -535,6 +533,7 @@ namespace DM2WebLib.JsonAudit
                             WriteToFile(message, isNewfile ? "[" : null);
                         }
 
+                        _fInfo.Refresh();
                         if (_fInfo.Exists & forceRename)
                         {
                             Logger.Error(_function, "Force renaming file");

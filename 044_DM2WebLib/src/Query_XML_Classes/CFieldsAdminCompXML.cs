@@ -1,4 +1,3 @@
-using VSLib;
 
 namespace DM2WebLib.Query_XML_Classes
 {

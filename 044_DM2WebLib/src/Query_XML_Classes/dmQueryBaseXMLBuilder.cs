@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Xml;
 using System.Text;
+using DM2WebLib.Result_XML_Classes;
 namespace DM2WebLib.Query_XML_Classes
 {
 	/// <summary>

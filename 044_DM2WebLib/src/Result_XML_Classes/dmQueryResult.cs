@@ -600,6 +600,7 @@ namespace DM2WebLib.Result_XML_Classes
         #endregion
     }
     #endregion
+#if false // EMailXMLParser is built from its fuller copy, EMailXMLParser.cs
 	#region EMailXMLParser
     internal class EMailXMLParser : dmResultBaseXMLParser
     {
@@ -653,4 +654,5 @@ namespace DM2WebLib.Result_XML_Classes
         }
     }
 #endregion
+#endif
 }

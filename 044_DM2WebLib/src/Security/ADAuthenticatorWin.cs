@@ -1631,7 +1631,7 @@ namespace DM2WebLib.Security
             {
 
                 search.ReferralChasing = ReferralChasingOption.None;
-                search.Filter = string.Format("({0}={1})", OBJECTCLASS, AdAuthenticatorConsts.GROUPCLASS);
+                search.Filter = string.Format("({0}={1})", OBJECTCLASS, ADAuthenticatorWin.GROUPCLASS);
                 search.PropertiesToLoad.Add(DISTINGUISHEDNAME);
                 search.PropertiesToLoad.Add(PRIMARYGROUPTOKEN);
                 debug.DebugLvl(functionName, 2, "Firing the LDAP query [{0}]", search.Filter);
@@ -2124,14 +2124,14 @@ namespace DM2WebLib.Security
                             propertiestoLoad.Add(ORACLE_NSUNIQUEID);
                             propertiestoLoad.Add(_namingAttribute);
                             propertiestoLoad.Add(JC_UIDNUMBER);
-                            propertiestoLoad.Add(AdAuthenticatorConsts.GECOS);
-                            propertiestoLoad.Add(AdAuthenticatorConsts.GID_NUMBER);
+                            propertiestoLoad.Add(ADAuthenticatorWin.GECOS);
+                            propertiestoLoad.Add(ADAuthenticatorWin.GID_NUMBER);
                         }
                         else if (_serviceType == OPEN_LDAP)
                         {
                             propertiestoLoad.Add(_guidAttribute);
                             propertiestoLoad.Add(_namingAttribute);
-                            propertiestoLoad.Add(AdAuthenticatorConsts.GID_NUMBER);
+                            propertiestoLoad.Add(ADAuthenticatorWin.GID_NUMBER);
                         }
                         else
                         {
@@ -2161,9 +2161,9 @@ namespace DM2WebLib.Security
                                               CustomizeAttribute(PRIMARYGROUPID),
                                               CustomizeAttribute(OBJECTSID),
                                               CustomizeAttribute(SIDHISTORY),
-                                              CustomizeAttribute(AdAuthenticatorConsts.UniqueUserIdentifier),
+                                              CustomizeAttribute(ADAuthenticatorWin.UniqueUserIdentifier),
                                               CustomizeAttribute(OBJECTGUID),
-                                              CustomizeAttribute(AdAuthenticatorConsts.GID_NUMBER),
+                                              CustomizeAttribute(ADAuthenticatorWin.GID_NUMBER),
                                               CustomizeAttribute(CN),
                                               CustomizeAttribute(DISPLAYNAME),
                                               CustomizeAttribute(SMTPMAILADDRESS),
@@ -2171,7 +2171,7 @@ namespace DM2WebLib.Security
                                               CustomizeAttribute(USERPRINCIPALNAME)
                     };
                         string strFilter = string.Format("{0}={1}",
-                       CustomizeAttribute(AdAuthenticatorConsts.UniqueUserIdentifier),
+                       CustomizeAttribute(ADAuthenticatorWin.UniqueUserIdentifier),
                        ReplaceSpecialCharacters(userSamAccountName));
 
                         SearchResponse response = SearchDynamicLDAP(strFilter, attributeList, null, OPEN_LDAP);
@@ -2205,7 +2205,7 @@ namespace DM2WebLib.Security
                                 {
                                     displayName = ((DirectoryAttribute)attribute)[0] as string;
                                 }
-                                if (CustomizeAttribute(AdAuthenticatorConsts.UniqueUserIdentifier) == ((DirectoryAttribute)attribute).Name)
+                                if (CustomizeAttribute(ADAuthenticatorWin.UniqueUserIdentifier) == ((DirectoryAttribute)attribute).Name)
                                 {
                                     samAccountName = ((DirectoryAttribute)attribute)[0] as string;
                                 }
@@ -2611,7 +2611,7 @@ namespace DM2WebLib.Security
             search.PropertiesToLoad.Add(SMTPMAILADDRESS.ToLower());
             search.PropertiesToLoad.Add(OBJECTGUID.ToLower());
             search.PropertiesToLoad.Add(APPLE_UIDNUMBER.ToLower());
-            search.PropertiesToLoad.Add(AdAuthenticatorConsts.DESCRIPTION.ToLower());
+            search.PropertiesToLoad.Add(ADAuthenticatorWin.DESCRIPTION.ToLower());
 
             if (propsToFetch != null)
             {
@@ -3747,7 +3747,7 @@ namespace DM2WebLib.Security
                             {
                                 if(valueCollection==null || valueCollection.Count<=0)
                                 {
-                                    valueCollection = result.Properties[AdAuthenticatorConsts.GECOS];
+                                    valueCollection = result.Properties[ADAuthenticatorWin.GECOS];
                                     if (valueCollection!=null && valueCollection.Count>0 && (!(valueCollection[0] as string).Contains("@")))
                                         valueCollection = null;
                                 }
@@ -3819,11 +3819,11 @@ namespace DM2WebLib.Security
                             }
                             if (_serviceType==OPEN_LDAP || _serviceType == ORACLE)
                             {
-                                if (result.Properties[AdAuthenticatorConsts.GID_NUMBER] != null &&
-                                    result.Properties[AdAuthenticatorConsts.GID_NUMBER].Count > 0)
+                                if (result.Properties[ADAuthenticatorWin.GID_NUMBER] != null &&
+                                    result.Properties[ADAuthenticatorWin.GID_NUMBER].Count > 0)
                                 {
                                     int strPrimaryGroupID = 0;
-                                    valueCollection = result.Properties[AdAuthenticatorConsts.GID_NUMBER];
+                                    valueCollection = result.Properties[ADAuthenticatorWin.GID_NUMBER];
                                     if (valueCollection != null && valueCollection.Count > 0)
                                     {
                                         strPrimaryGroupID = (int)valueCollection[0];
@@ -4049,7 +4049,7 @@ namespace DM2WebLib.Security
                     _groupMemberDNs.Add(dataRow[DISTINGUISHEDNAME] as string);
                     if (onlyUsers)
                     {
-                        if ((dataRow[OBJECTCLASS] as string) == AdAuthenticatorConsts.USERCLASS || (dataRow[OBJECTCLASS] as string) == AdAuthenticatorConsts.PERSONCLASS)
+                        if ((dataRow[OBJECTCLASS] as string) == ADAuthenticatorWin.USERCLASS || (dataRow[OBJECTCLASS] as string) == ADAuthenticatorWin.PERSONCLASS)
                             _groupMemberGUIDs.Add(dataRow[OBJECTGUID] as string);
                     }
                     else
@@ -4677,7 +4677,7 @@ namespace DM2WebLib.Security
             using (DirectorySearcher userAccountAdmin = new DirectorySearcher(_dNCEntry))
             {
                 userAccountAdmin.PropertiesToLoad.Add(SAMACCOUNTNAME);
-                string employeeId = dmConf.GetResourceDomainMappingProperty(AdAuthenticatorConsts.msExchMasterAccountSid);
+                string employeeId = dmConf.GetResourceDomainMappingProperty(ADAuthenticatorWin.msExchMasterAccountSid);
                 userAccountAdmin.Filter = string.Format("({0}={1})",
                           employeeId,
                           objectSidOfAdminDomain);
@@ -4691,7 +4691,7 @@ namespace DM2WebLib.Security
                     if (result == null)
                     {
                         debug.DebugLvl(functionName, 1, "The display name could not be found for: [{0}={1}]",
-                            AdAuthenticatorConsts.msExchMasterAccountSid,
+                            ADAuthenticatorWin.msExchMasterAccountSid,
                             objectSidOfAdminDomain);
                     }
                     else
@@ -4797,7 +4797,7 @@ namespace DM2WebLib.Security
             {
                 smtpSearch.ReferralChasing = ReferralChasingOption.None;
                 smtpSearch.Filter = string.Format("(&(|({0}={1})({0}={2}))({3}={4}))", 
-                    OBJECTCLASS, AdAuthenticatorConsts.USERCLASS, AdAuthenticatorConsts.PERSONCLASS, LEGACYEXCHANGENAME, ReplaceSpecialCharacters(legacyDN));
+                    OBJECTCLASS, ADAuthenticatorWin.USERCLASS, ADAuthenticatorWin.PERSONCLASS, LEGACYEXCHANGENAME, ReplaceSpecialCharacters(legacyDN));
                 smtpSearch.PropertiesToLoad.Add(SMTPMAILADDRESS);
                 smtpSearch.PropertiesToLoad.Add(DISPLAYNAME);
                 debug.DebugLvl(functionName, 4, "Firing the LDAP query [{0}]", smtpSearch.Filter);

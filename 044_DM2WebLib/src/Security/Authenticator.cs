@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.DirectoryServices;
 using System.DirectoryServices.Protocols;
 
-using DM2ContentIndexingIMWSLib;
 using DM2ContentIndexingMsg;
 using System.Security.Principal;
 
@@ -632,7 +631,7 @@ namespace DM2WebLib.Security
             {
                 // Matches if any of the object's classes equals the user class, ignoring case
                 // under the current culture. An empty class list gives false.
-                if (oClass.Equals(AdAuthenticatorConsts.USERCLASS, StringComparison.CurrentCultureIgnoreCase))
+                if (oClass.Equals(ADAuthenticatorWin.USERCLASS, StringComparison.CurrentCultureIgnoreCase))
                 {
                     return true;
                 }
@@ -653,7 +652,7 @@ namespace DM2WebLib.Security
             foreach (String oClass in objClass)
             {
                 // Same rule as IsUserObject, checked against the group class.
-                if (oClass.Equals(AdAuthenticatorConsts.GROUPCLASS, StringComparison.CurrentCultureIgnoreCase))
+                if (oClass.Equals(ADAuthenticatorWin.GROUPCLASS, StringComparison.CurrentCultureIgnoreCase))
                 {
                     return true;
                 }

@@ -6,7 +6,6 @@ using System.Web;
 using System.DirectoryServices;
 using DM2WebLib.Security;
 using DM2WebLib.Utils;
-using DM2WebLib.Web;
 
 namespace DM2WebLib.Security
 {

@@ -45,12 +45,12 @@ namespace DM2WebLib.Utils
                     }
                     else
                     {
-                        LogUtil.getLogger().DebugLvl("Utilities::EnsureEdgeOperationMonitorLogPath", (int)EdgeRenderingServer.DebugLevel.Medium, "Index dir path is empty. Edge Operation Monitor logs moving will not be started");
+                        LogUtil.getLogger().DebugLvl("Utilities::EnsureEdgeOperationMonitorLogPath", (int)DebugLevel.Medium, "Index dir path is empty. Edge Operation Monitor logs moving will not be started");
                     }
                 }
                 else
                 {
-                    Task.Run(() => { Move(logfilesdir); if (!string.IsNullOrEmpty(indexdir)) { Move(indexdir); } else { LogUtil.getLogger().DebugLvl("Utilities::EnsureEdgeOperationMonitorLogPath", (int)EdgeRenderingServer.DebugLevel.Medium, "Index dir path is empty. Moving logs from index directory will not be started"); } });
+                    Task.Run(() => { Move(logfilesdir); if (!string.IsNullOrEmpty(indexdir)) { Move(indexdir); } else { LogUtil.getLogger().DebugLvl("Utilities::EnsureEdgeOperationMonitorLogPath", (int)DebugLevel.Medium, "Index dir path is empty. Moving logs from index directory will not be started"); } });
                 }
             }
             catch (Exception ex)
@@ -142,12 +142,12 @@ namespace DM2WebLib.Utils
                 }
                 else
                 {
-                    logger.DebugLvl("Utilities::CopyFile", (int)EdgeRenderingServer.DebugLevel.Medium, $"Failed to copy file {sourceFilePath} to {newfile}");
+                    logger.DebugLvl("Utilities::CopyFile", (int)DebugLevel.Medium, $"Failed to copy file {sourceFilePath} to {newfile}");
                 }
             } 
             else
             {
-                logger.DebugLvl("Utilities::CopyFile", (int)EdgeRenderingServer.DebugLevel.Medium, $"No need to copy file {sourceFilePath} because there is already available file {newfile}. Deleting {sourceFilePath}...");
+                logger.DebugLvl("Utilities::CopyFile", (int)DebugLevel.Medium, $"No need to copy file {sourceFilePath} because there is already available file {newfile}. Deleting {sourceFilePath}...");
                 CVFile.Delete(sourceFilePath);
             }
         }

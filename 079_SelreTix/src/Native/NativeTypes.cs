@@ -141,7 +141,7 @@ internal static unsafe class Module1
     [DllImport("SelreTix")] internal static extern void ibo(ArgumentInfo* a0, uint a1);
 }
 
-internal static unsafe class Module_CVLibWin32
+internal static unsafe partial class Module_CVLibWin32
 {
     [DllImport("CVLibWin32")] internal static extern CVGui.SyncSRMClientAdvisories* @new(ulong a0);
     [DllImport("CVLibWin32")] internal static extern void ConstructSyncAdvisories(CNMessageBase* a0, int a1, int a2);

@@ -9,7 +9,7 @@ using CVGui;
 
 namespace SelreTix
 {
-    unsafe public class ManagedCvFwClient : IDisposable
+    unsafe public partial class ManagedCvFwClient : IDisposable
     {
         /// <summary>
         /// The size passed to delete when freeing the native CvFwClient.

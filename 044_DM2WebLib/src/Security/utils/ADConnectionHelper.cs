@@ -1,7 +1,4 @@
-using Connectors;
-using CVAppMgr;
 using DM2WebLib.DM2Cache;
-using DM2WebLib.DMWebMgr;
 using DM2WebLib.Utils;
 using System;
 using System.Collections.Generic;
@@ -65,7 +62,7 @@ namespace DM2WebLib.Security.utils
             string tppmStatus = string.Empty;
             bool isSetupSucceded = false;
             tppmRunningPort = 0;
-            CVCICliWrapper.ManagedCvFwClient mgr = new CVCICliWrapper.ManagedCvFwClient();
+            SelreTix.ManagedCvFwClient mgr = new SelreTix.ManagedCvFwClient();
             isSetupSucceded = mgr.ManagedSetupTPPM(proxy, (uint)CVAppLib.PortTypes.LDAP,
                                                     domainHost, out tppmStatus, out tppmRunningPort) == 0 && tppmRunningPort != 0;
             if (!isSetupSucceded)
@@ -99,6 +96,20 @@ namespace DM2WebLib.Security.utils
         /// unchanged. With a proxy it returns "localhost:&lt;port&gt;" for the local tunnel,
         /// reusing the configured running port and setting up a tunnel only when that port is 0.
         /// </summary>
+        /// <summary>
+        /// As checkAndSetupTppm(domainHost, proxyHost), telling also whether a tunnel was set up by this call:
+        /// null when none was needed (no proxy, or one already running).
+        /// </summary>
+        public static string checkAndSetupTppm(string domainHost, string proxyHost, out bool? isTppmTunnelSetup, int serviceType, bool useSSL)
+        {
+            isTppmTunnelSetup = null;
+            bool needed = !string.IsNullOrWhiteSpace(proxyHost) && dmConf.GetTPPMRunningPort(domainHost) == 0;
+            string host = checkAndSetupTppm(domainHost, proxyHost);
+            if (needed)
+                isTppmTunnelSetup = host != "localhost:0";
+            return host;
+        }
+
         public static string checkAndSetupTppm(string domainHost, string proxyHost)
         {
             string resultHost = domainHost;
