@@ -13,7 +13,6 @@ using Newtonsoft.Json.Linq;
 using System.IO;
 using System.Threading;
 using System.Data.SqlClient;
-using SQLManagedUtilityMsgs;
 using System.Reflection;
 using System.Text;
 using SQLiDAMsg;
@@ -24,7 +23,7 @@ using Microsoft.WindowsAzure.Storage.Blob;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
 using Microsoft.SqlServer.Dac;
-using CvSQLManagedUtility;
+using SolreRen;
 
 namespace CvAzureSQL
 {
@@ -203,7 +202,7 @@ namespace CvAzureSQL
 
 				AuthenticationContext context = new AuthenticationContext(@"https://login.windows.net/" + sTenantId);
 
-				AuthenticationResult result = context.AcquireToken(@"https://management.core.windows.net/", clientCredential);
+				AuthenticationResult result = context.AcquireTokenAsync(@"https://management.core.windows.net/", clientCredential).Result;
 
 				if (result == null)
 				{

@@ -17,7 +17,7 @@ namespace SQLiDAMsg {
   [ProtoContract]
   [ProtoClass(578595164L)]
   [XmlRoot("SQLiDA_SQLDBBackupInfo", Namespace = "", IsNullable = false)]
-  public class SQLDBBackupInfo : ProcessingInfoBase
+  public partial class SQLDBBackupInfo : ProcessingInfoBase
   {
     private string databaseNameField = null;
 

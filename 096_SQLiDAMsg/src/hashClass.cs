@@ -166,6 +166,11 @@ namespace SQLiDAMsg
         // Append new message types here, together with a Tag_ member in TagType that carries the
         // same value. The registry and the enum are kept in step by hand.
         classHash.Add( 585595552, new XmlManagedMsg.Cdef("DatabaseUIDetail", "SQLiDAMsg",585595552));
+        classHash.Add(302876070, new XmlManagedMsg.Cdef("SQLLogMarkUpdateReq","SQLiDAMsg",302876070));
+        classHash.Add(309083087, new XmlManagedMsg.Cdef("SQLLogMark","SQLiDAMsg",309083087));
+        classHash.Add(303831167, new XmlManagedMsg.Cdef("SqlDatabaseContents","SQLiDAMsg",303831167));
+        classHash.Add(306012859, new XmlManagedMsg.Cdef("SqlDBFileGroup","SQLiDAMsg",306012859));
+        classHash.Add(312924247, new XmlManagedMsg.Cdef("SqlDatabaseFile","SQLiDAMsg",312924247));
 }
 
    /// <summary>

@@ -15,15 +15,6 @@ namespace SolreRen
         #region The Following functions are the FSInterface Implementation
 
         /// <summary>
-        /// Doubling single quotes keeps a value inside a T-SQL N'...' literal. A null input stays
-        /// null, and string concatenation then inserts nothing.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// This builds the XML request listing every log mark in msdb for the database that is
         /// newer than both markTime and sLSN. It returns false only when the connection or the
         /// query fails. An empty list still returns true, with unLogMark_len 0.
@@ -47,7 +38,7 @@ namespace SolreRen
                     // markTime is Unix seconds and is turned into server-local time because
                     // logmarkhistory.mark_time is stored in local time. A negative markTime wraps
                     // around when cast to ulong.
-                    DateTime markTimeNew = CvSQLManagedUtility.SQLUtility.ConvertUnixTimeToLocalTime((ulong)markTime);
+                    DateTime markTimeNew = SQLUtility.ConvertUnixTimeToLocalTime((ulong)markTime);
                     // The culture is copied because the separator must not be changed on the
                     // shared current-culture object. The time separator is forced to ':' since
                     // some cultures use another character, and the query needs "yyyy-MM-dd
@@ -80,7 +71,7 @@ namespace SolreRen
                         // mark_time is cast straight to DateTime. A NULL there throws, and the
                         // whole call then returns false.
                         DateTime oTime = (DateTime)dSet.Tables[0].Rows[(int)indx][4];
-                        oSQLLogMark.lTime = CvSQLManagedUtility.SQLUtility.ConvertLocalTimeToUnixTime(oTime);
+                        oSQLLogMark.lTime = SQLUtility.ConvertLocalTimeToUnixTime(oTime);
                         xmlMsgSQLLogMarkUpdateReq.oSQLLogMark.Add(oSQLLogMark);
                     }
                     // Encode the message into XML Request
@@ -186,7 +177,7 @@ namespace SolreRen
                 string strToExecuteLastLSN = "";
                 if (string.IsNullOrEmpty(slast_lsn))
                 {
-                    CvSQLManagedUtility.Logger.Debug("Check if backup found outside SQL agent for database [" + sDatabaseName + "].");
+                    Logger.Debug("Check if backup found outside SQL agent for database [" + sDatabaseName + "].");
                     strToExecuteLastLSN +=
                         $"SELECT TOP 1 user_name, name, description, backup_finish_date, [last_lsn] " +
                         $"FROM msdb.dbo.backupset " +
@@ -202,7 +193,7 @@ namespace SolreRen
                 }
                 else
                 {
-                    CvSQLManagedUtility.Logger.Debug("Check if backup found outside SQL agent with last LSN [" + slast_lsn + "] and database [" + sDatabaseName + "].");
+                    Logger.Debug("Check if backup found outside SQL agent with last LSN [" + slast_lsn + "] and database [" + sDatabaseName + "].");
                     strToExecuteLastLSN +=
                         $"DECLARE @BackupTime BIGINT = {lastBackupTime}; \r\n" +
                         $"IF @BackupTime  = 0\r\n" +
@@ -235,7 +226,7 @@ namespace SolreRen
 
                 ServerConnection oServerConnection = m_Server.ConnectionContext;
                 DataSet oDataSet = oServerConnection.ExecuteWithResults(strToExecuteLastLSN);
-                CvSQLManagedUtility.Logger.Debug("Successfully executed the query.");
+                Logger.Debug("Successfully executed the query.");
 
                 //No backup after the given backup
                 if (oDataSet.Tables[0].Rows.Count <= 0)
@@ -249,7 +240,7 @@ namespace SolreRen
                 string sDescription = dataColumn[2];
                 string backupFinishDate = dataColumn[3];
                 string slast_lsn_New = dataColumn[4];
-                CvSQLManagedUtility.Logger.Debug("Found the last LSN [" + slast_lsn_New + "] with name as [" + sBackupsetName + "].");
+                Logger.Debug("Found the last LSN [" + slast_lsn_New + "] with name as [" + sBackupsetName + "].");
 
                 // With no LSN there is nothing to match against, so only the backupset name can
                 // reveal who made the backup.
@@ -259,7 +250,7 @@ namespace SolreRen
                     {
                         // This is to check if the log backup is still performed through other backup method.
                         m_sErrorString = "Latest last LSN [" + slast_lsn_New + "] found with name [" + sBackupsetName + "], user_name [" + user_name + "], description [" + sDescription + "] and backup_finish_date [" + backupFinishDate + "] for database [" + sDatabaseName + "]. This is not a backup done by Pelvevel MSSQL agent";
-                        CvSQLManagedUtility.Logger.UpdateLog(m_sErrorString);
+                        Logger.UpdateLog(m_sErrorString);
                         return true;
                     }
                 }
@@ -271,7 +262,7 @@ namespace SolreRen
                     if (slast_lsn_New != slast_lsn)
                     {
                         m_sErrorString = "Latest last LSN [" + slast_lsn_New + "] found with name [" + sBackupsetName + "], user_name [" + user_name + "], description [" + sDescription + "] and backup_finish_date [" + backupFinishDate + "] for database [" + sDatabaseName + "]. It does not match the given last LSN [" + slast_lsn + "]";
-                        CvSQLManagedUtility.Logger.UpdateLog(m_sErrorString);
+                        Logger.UpdateLog(m_sErrorString);
                         return true;
                     }
                 }
@@ -339,7 +330,7 @@ namespace SolreRen
 
                 ServerConnection oServerConnection = m_Server.ConnectionContext;
                 DataSet oDataSet = oServerConnection.ExecuteWithResults(strToExecuteLastLSN);
-                CvSQLManagedUtility.Logger.Debug("Successfully executed the query [" + strToExecuteLastLSN + "].");
+                Logger.Debug("Successfully executed the query [" + strToExecuteLastLSN + "].");
 
                 //No backup after the given backup
                 if (oDataSet.Tables[0].Rows.Count <= 0)
@@ -349,14 +340,14 @@ namespace SolreRen
                 string sLast_lsn_from_DB = oDataSet.Tables[0].Rows[0]["last_log_lsn"].ToString();
 
                 last_lsn_from_db = sLast_lsn_from_DB;
-                CvSQLManagedUtility.Logger.Debug("Found the last LSN [" + last_lsn_from_db + "] for the database [" + sDatabaseName + "] from view.");
+                Logger.Debug("Found the last LSN [" + last_lsn_from_db + "] for the database [" + sDatabaseName + "] from view.");
 
                 // The query always returns exactly one row with result 0 or 1, so the empty check
                 // above guards only against an unexpected empty result.
                 if (queryResult == "1")
                 {
                     m_sErrorString = "Latest last LSN [" + last_lsn_from_db + "] found from view which is higher than the given last LSN [" + last_lsn_from_cs + "] for database [" + sDatabaseName + "]. Hence, suggesting towards log chain break.";
-                    CvSQLManagedUtility.Logger.UpdateLog(m_sErrorString);
+                    Logger.UpdateLog(m_sErrorString);
                     return true;
                 }
 
@@ -598,7 +589,7 @@ namespace SolreRen
             try
             {
                 RecoveryModel oRecoveryModel = m_Server.Databases[sDatabaseName].DatabaseOptions.RecoveryModel;
-                CvSQLManagedUtility.Logger.Trace("Recovery model of Database [" + sDatabaseName + "] is [" + oRecoveryModel.ToString() + "]");
+                Logger.Trace("Recovery model of Database [" + sDatabaseName + "] is [" + oRecoveryModel.ToString() + "]");
                 if (oRecoveryModel == RecoveryModel.Simple)
                     return true;
                 else
@@ -608,19 +599,19 @@ namespace SolreRen
             {
                 if (Exe.InnerException != null) m_sErrorString += Exe.InnerException.ToString();
                 m_sErrorString += Exe.Message;
-                CvSQLManagedUtility.Logger.Trace("Caught ConnectionFailureException while trying to determine recovery model of Database [" + sDatabaseName + "] : [" + m_sErrorString + "]");
+                Logger.Trace("Caught ConnectionFailureException while trying to determine recovery model of Database [" + sDatabaseName + "] : [" + m_sErrorString + "]");
             }
             catch (ExecutionFailureException Exe)
             {
                 if (Exe.InnerException != null) m_sErrorString += Exe.InnerException.ToString();
                 m_sErrorString += Exe.Message;
-                CvSQLManagedUtility.Logger.Trace("Caught ExecutionFailureException while trying to determine recovery model of Database [" + sDatabaseName + "] : [" + m_sErrorString + "]");
+                Logger.Trace("Caught ExecutionFailureException while trying to determine recovery model of Database [" + sDatabaseName + "] : [" + m_sErrorString + "]");
             }
             catch (Exception e)
             {
                 if (e.InnerException != null) m_sErrorString += e.InnerException.ToString();
                 m_sErrorString += e.Message;
-                CvSQLManagedUtility.Logger.Trace("Caught Exception while trying to determine recovery model of Database [" + sDatabaseName + "] : [" + m_sErrorString + "]");
+                Logger.Trace("Caught Exception while trying to determine recovery model of Database [" + sDatabaseName + "] : [" + m_sErrorString + "]");
             }
             return false;
         }
@@ -641,7 +632,7 @@ namespace SolreRen
                     m_sErrorString = "Could not get list of databases.";
                     return false;
                 }
-                if ((CvSQLManagedUtility.SQLUtility.ConvertLocalTimeToUnixTime(m_Server.Databases[sDatabaseName].CreateDate)) > ulLastDatabaseBackupTime)
+                if ((SQLUtility.ConvertLocalTimeToUnixTime(m_Server.Databases[sDatabaseName].CreateDate)) > ulLastDatabaseBackupTime)
                 {
                     return true;
                 }
@@ -718,11 +709,11 @@ namespace SolreRen
                     int iNZTimeZone = Convert.ToInt32(oApplicationDataSet.Tables[0].Rows[0][0].ToString());
                     DateTime tbackupfinishdate = (DateTime)oApplicationDataSet.Tables[0].Rows[0][1];
                     string strtimezonename = "";
-                    if (nNZDSTHandling > 0 && iNZTimeZone == 48 && CvSQLManagedUtility.SQLUtility.IsInBetweenNewZealandDST(tbackupfinishdate, ref strtimezonename))
+                    if (nNZDSTHandling > 0 && iNZTimeZone == 48 && SQLUtility.IsInBetweenNewZealandDST(tbackupfinishdate, out strtimezonename))
                     {
                         iNZTimeZone = 52;
                     }
-                    restoreTime = CvSQLManagedUtility.SQLUtility.ConvertSQLTimeToUnixTime(tbackupfinishdate, iNZTimeZone);
+                    restoreTime = SQLUtility.ConvertSQLTimeToUnixTime(tbackupfinishdate, iNZTimeZone);
                     return true;
                 }
                 return true;

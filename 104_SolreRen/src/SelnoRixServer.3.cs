@@ -15,11 +15,10 @@ using Microsoft.SqlServer.Management.Smo;
 using Microsoft.SqlServer.Management.Sdk.Sfc;
 
 using XmlManagedMsg;
-using CvSQLManagedUtility;
 using CvSQLInterfaces;
-using ConfigManagedMsg;
-using FDCMsg;
 using SQLiDAMsg;
+using FDCMsg;
+using SQLDBBackupInfo = SQLiDAMsg.SQLDBBackupInfo;
 
 namespace SolreRen
 {
@@ -100,7 +99,7 @@ namespace SolreRen
                     string sStdNZTimeZoneSuffix = "";
                     // Only a recorded +12h zone, with a finish time inside the New Zealand DST
                     // window, is moved to +13h (52 intervals).
-                    if (lastRestoreInfo.timeZone == 48 && SQLUtility.IsInBetweenNewZealandDST(backupFinishDate, ref sStdNZTimeZoneSuffix))
+                    if (lastRestoreInfo.timeZone == 48 && SQLUtility.IsInBetweenNewZealandDST(backupFinishDate, out sStdNZTimeZoneSuffix))
                     {
                         // Time zone is counted in 15 minute intervals: +12hrs is 48, daylight saving adds one hour (4 intervals).
                         lastRestoreInfo.timeZone = 48 + 4;
@@ -372,11 +371,11 @@ namespace SolreRen
                 recoveryModelString = ds.Tables[0].Rows[(int)i].IsNull("recovery_model") ? "SIMPLE" : ds.Tables[0].Rows[(int)i]["recovery_model"].ToString();
 
                 if (recoveryModelString.Equals("FULL", StringComparison.CurrentCultureIgnoreCase))
-                    dbBackupInfo.recoveryModel = DatabaseRecoveryModel.FullRecovery;
+                    dbBackupInfo.recoveryModel = DatabaseRecoveryModel.Full;
                 else if (recoveryModelString.Equals("BULK_LOGGED", StringComparison.CurrentCultureIgnoreCase))
-                    dbBackupInfo.recoveryModel = DatabaseRecoveryModel.BulkLoggedRecovery;
+                    dbBackupInfo.recoveryModel = DatabaseRecoveryModel.BulkLogged;
                 else
-                    dbBackupInfo.recoveryModel = DatabaseRecoveryModel.SimpleRecovery;
+                    dbBackupInfo.recoveryModel = DatabaseRecoveryModel.Simple;
 
                 // These columns are added to the query only for versions above 8, so they must be
                 // read under the same condition.

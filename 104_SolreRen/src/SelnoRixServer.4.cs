@@ -2,8 +2,8 @@ using System;
 using Microsoft.SqlServer.Management.Smo;
 using XmlManagedMsg;
 using AppMsg;
+using Database = Microsoft.SqlServer.Management.Smo.Database;
 using System.Collections.Generic;
-using CvSQLManagedUtility;
 
 namespace SolreRen
 {
@@ -17,6 +17,24 @@ namespace SolreRen
             // Single quotes are doubled for a T-SQL literal, e.g. a'b becomes a''b. A null value
             // stays null.
             return sValue == null ? null : sValue.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Reads the replica and group database ids of a database from sys.databases; false when
+        /// the database is in no availability group.
+        /// </summary>
+        private bool isDatabaseInAvailableGroup(string sDatabaseName, out string sReplicaId, out string sGroupDatabaseId)
+        {
+            sReplicaId = sGroupDatabaseId = "";
+            var cmd = new Microsoft.Data.SqlClient.SqlCommand("SELECT replica_id, group_database_id FROM sys.databases WHERE name = @name AND replica_id IS NOT NULL", m_Server.ConnectionContext.SqlConnectionObject);
+            cmd.Parameters.AddWithValue("@name", sDatabaseName);
+            System.Data.DataSet ds = new System.Data.DataSet();
+            new Microsoft.Data.SqlClient.SqlDataAdapter(cmd).Fill(ds);
+            if (ds.Tables[0].Rows.Count == 0)
+                return false;
+            sReplicaId = ds.Tables[0].Rows[0][0].ToString();
+            sGroupDatabaseId = ds.Tables[0].Rows[0][1].ToString();
+            return true;
         }
 
         /// <summary>
@@ -189,7 +207,7 @@ WHERE      LOWER(AG.name) = LOWER('{0}')";
                     // it repeats once per retry.
                     m_nErrorCode = 2;
                     m_sErrorString += "Failed to get AG information for the AG [" + sAG + "].";
-                    CvSQLManagedUtility.Logger.Debug("Failed to get AG information for the AG [" + sAG + "]. Retrying after 30 seconds.Retry count: " + (i + 1), new object[0]);
+                    Logger.Debug("Failed to get AG information for the AG [" + sAG + "]. Retrying after 30 seconds.Retry count: " + (i + 1), new object[0]);
                     System.Threading.Thread.Sleep(GETAG_RETRY_MILLISECONDS);
                 }
 

@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.Security.Principal;
 using XmlManagedMsg;
 
-using CvSQLManagedUtility;
 
 using SQLiDAMsg;
 
@@ -552,7 +551,7 @@ SELECT @SPVersionTableExists";
 
                 if (int.Parse(pDataSet.Tables[0].Rows[0][0].ToString()) == 1)
                 {
-                    CvSQLManagedUtility.Logger.Debug("Database [" + sDB + "] contains " 
+                    Logger.Debug("Database [" + sDB + "] contains " 
                         + "'Versions' table with columns 'Version', 'VersionId' and 'Id'.");
                     return true;
                 }

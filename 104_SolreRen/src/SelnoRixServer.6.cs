@@ -6,7 +6,6 @@ using SQLiDAMsg;
 using System.Runtime.InteropServices;
 
 using CvSQLInterfaces;
-using CvSQLManagedUtility;
 
 namespace SolreRen
 {
@@ -175,15 +174,15 @@ namespace SolreRen
                 {
                     // RESTORE WITH RECOVERY brings a database left in the restoring state online
                     // without applying more backups.
-                    case SqlDbOperation.SqlDbOperation_RestoredbWithRecovery:
+                    case SqlDbOperation.SET_RECOVERY_ON:
                         sAlterDBQuery = string.Format("RESTORE DATABASE [{0}] WITH RECOVERY", sQuotedDbName);
                         break;
 
-                    case SqlDbOperation.SqlDbOperation_MakeDbOnline:
+                    case SqlDbOperation.BRING_ONLINE:
                         sAlterDBQuery = string.Format("ALTER DATABASE [{0}] SET ONLINE WITH ROLLBACK IMMEDIATE", sQuotedDbName);
                         break;
 
-                    case SqlDbOperation.SqlDbOperation_MakeDbOffline:
+                    case SqlDbOperation.TAKE_OFFLINE:
                         // ROLLBACK IMMEDIATE rolls back other sessions' open transactions so the
                         // state change does not wait for them.
                         sAlterDBQuery = string.Format("ALTER DATABASE [{0}] SET OFFLINE WITH ROLLBACK IMMEDIATE", sQuotedDbName);
@@ -292,7 +291,7 @@ namespace SolreRen
                         bool isExpressEdition = sEdition.IndexOf("Express", StringComparison.OrdinalIgnoreCase) >= 0;
                         if (isExpressEdition)
                         {
-                            CvSQLManagedUtility.Logger.UpdateLog("SQL Instance [" + sInstanceName + "] has Edition [" + sEdition + "], taking Full Backup without Compression.");
+                            Logger.UpdateLog("SQL Instance [" + sInstanceName + "] has Edition [" + sEdition + "], taking Full Backup without Compression.");
                             // NOINIT appends a new backup set to the file instead of overwriting
                             // the sets already in it.
                             sqlScript += "BACKUP DATABASE @i_DB_NAME TO DISK = @i_BACKUP_FILE WITH NOINIT, name='" + sSQLIDA_BACKUPSET_NAME + "', DESCRIPTION = '" +

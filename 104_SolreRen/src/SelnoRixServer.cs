@@ -212,7 +212,7 @@ USE [{1}]; ",
                 msg.SQLDBInfoList = new List <SQLiDAMsg.SQLDBInfo>();
 
                 //sleep to be able to attach a debugger
-                CvSQLManagedUtility.SQLUtility.SleepOnDebugFile("C:\\SmoDebugGetDatabases.nap");
+                SQLUtility.SleepOnDebugFile("C:\\SmoDebugGetDatabases.nap");
 
                 foreach (Database SmoDb in m_Server.Databases)
                 {
@@ -228,7 +228,7 @@ USE [{1}]; ",
                         {
                             SQLiDAMsg.SQLDBInfo dbEntry = new SQLiDAMsg.SQLDBInfo();
                             // CreateDate is treated as local time when converted to Unix time.
-                            dbEntry.CreationDate = (long)CvSQLManagedUtility.SQLUtility.ConvertLocalTimeToUnixTime(SmoDb.CreateDate);
+                            dbEntry.CreationDate = (long)SQLUtility.ConvertLocalTimeToUnixTime(SmoDb.CreateDate);
                             dbEntry.DBName = SmoDb.Name;
                             dbEntry.DBID = (long)SmoDb.ID;
                             dbEntry.RecoveryModelType = getDBRecoveryModel(SmoDb);
@@ -245,7 +245,7 @@ USE [{1}]; ",
                                 if ((lDbStates[dbIndex] & SmoDb.Status) != 0)
                                 { // found
                                     SQLiDAMsg.SQLDBInfo dbEntry = new SQLiDAMsg.SQLDBInfo();
-                                    dbEntry.CreationDate = (long)CvSQLManagedUtility.SQLUtility.ConvertLocalTimeToUnixTime(SmoDb.CreateDate);
+                                    dbEntry.CreationDate = (long)SQLUtility.ConvertLocalTimeToUnixTime(SmoDb.CreateDate);
                                     dbEntry.DBName = SmoDb.Name;
                                     dbEntry.DBID = (long)SmoDb.ID;
                                     dbEntry.RecoveryModelType = getDBRecoveryModel(SmoDb);
@@ -553,7 +553,7 @@ EXTERNAL NAME PridaRa.[PridaRaInterface.PridaRaInterface].[BackupDbs]");
                         if (isDatabaseOnline(m_Server.Databases[i].Status)) //online
                         {
                             SQLiDAMsg.SQLDBInfo dbEntry = new SQLiDAMsg.SQLDBInfo();
-                            dbEntry.CreationDate = (long)CvSQLManagedUtility.SQLUtility.ConvertLocalTimeToUnixTime(m_Server.Databases[i].CreateDate);
+                            dbEntry.CreationDate = (long)SQLUtility.ConvertLocalTimeToUnixTime(m_Server.Databases[i].CreateDate);
                             dbEntry.DBName = m_Server.Databases[i].Name;
                             dbEntry.DBID = Convert.ToUInt32(m_Server.Databases[i].ID);
                             dbEntry.RecoveryModelType = getDBRecoveryModel(m_Server.Databases[i]);
@@ -578,7 +578,7 @@ EXTERNAL NAME PridaRa.[PridaRaInterface.PridaRaInterface].[BackupDbs]");
                                 if ((lDbStates[dbIndex] & m_Server.Databases[i].Status) != 0)
                                 { // found
                                     SQLiDAMsg.SQLDBInfo dbEntry = new SQLiDAMsg.SQLDBInfo();
-                                    dbEntry.CreationDate = (long)CvSQLManagedUtility.SQLUtility.ConvertLocalTimeToUnixTime(m_Server.Databases[i].CreateDate);
+                                    dbEntry.CreationDate = (long)SQLUtility.ConvertLocalTimeToUnixTime(m_Server.Databases[i].CreateDate);
                                     dbEntry.DBName = m_Server.Databases[i].Name;
                                     dbEntry.DBID = Convert.ToUInt32(m_Server.Databases[i].ID);
                                     // Entries found through the state filter get no
@@ -896,7 +896,7 @@ EXTERNAL NAME PridaRa.[PridaRaInterface.PridaRaInterface].[BackupDbs]");
                     SqlStepRestoreInfoList.stepRestoreList = new List <SQLiDAMsg.SQLStepRestoreInfo>();
                     SQLiDAMsg.SQLStepRestoreInfo msg = new SQLiDAMsg.SQLStepRestoreInfo();
                     msg.backup_set_id = Convert.ToUInt64(backup_set_id);
-                    msg.backup_finish_time = CvSQLManagedUtility.SQLUtility.ConvertLocalTimeToUnixTime(TimeFinishDate);
+                    msg.backup_finish_time = SQLUtility.ConvertLocalTimeToUnixTime(TimeFinishDate);
                     msg.type = resultSet.Tables[0].Rows[0][0].ToString();
                     msg.firstLSN = resultSet.Tables[0].Rows[0][1].ToString();
                     msg.lastLSN = resultSet.Tables[0].Rows[0][2].ToString();

@@ -126,7 +126,7 @@ namespace SolreRen {
             m_nErrorCode = NO_ERROR;
         }
 
-        void ConnectionContext_InfoMessage(object sender, System.Data.SqlClient.SqlInfoMessageEventArgs e)
+        void ConnectionContext_InfoMessage(object sender, Microsoft.Data.SqlClient.SqlInfoMessageEventArgs e)
         {
             this.m_infoMessages.Add(e.Message);
         }
@@ -465,14 +465,14 @@ namespace SolreRen {
                         Logger.Debug("Connection Timeout used = " + oConnection.ConnectTimeout.ToString());
                         // Info messages are collected only after the handler is attached, so
                         // messages produced during the connect itself are not captured.
-                        oConnection.InfoMessage += new System.Data.SqlClient.SqlInfoMessageEventHandler(ConnectionContext_InfoMessage);
+                        oConnection.InfoMessage += new Microsoft.Data.SqlClient.SqlInfoMessageEventHandler(ConnectionContext_InfoMessage);
                 }
                 else
                 {
                     oConnection = new Microsoft.SqlServer.Management.Common.ServerConnection(sInstanceName);
                     oConnection.LoginSecure = true;
                     Logger.Debug("**** Using connection pool.  *****");
-                    oConnection.InfoMessage += new System.Data.SqlClient.SqlInfoMessageEventHandler(ConnectionContext_InfoMessage);
+                    oConnection.InfoMessage += new Microsoft.Data.SqlClient.SqlInfoMessageEventHandler(ConnectionContext_InfoMessage);
                 }
                 // Must be set before retrieveCurrentSpId, which refuses to run while
                 // m_bIsConnected is false. The SPID lookup result does not change the value
@@ -1113,7 +1113,7 @@ namespace SolreRen {
                 m_infoMessages.Clear();
                 // A new handler is attached on every call, and each attached handler adds each
                 // message again, so repeated calls record duplicate info messages.
-                oSQLConn.InfoMessage += new System.Data.SqlClient.SqlInfoMessageEventHandler(ConnectionContext_InfoMessage);
+                oSQLConn.InfoMessage += new Microsoft.Data.SqlClient.SqlInfoMessageEventHandler(ConnectionContext_InfoMessage);
 
                 oSQLConn.ExecuteWithResults(sQuery);
                 return true;
@@ -1159,10 +1159,10 @@ namespace SolreRen {
         {
             if (e.InnerException != null)
             {
-                if (e.InnerException is System.Data.SqlClient.SqlException)
+                if (e.InnerException is Microsoft.Data.SqlClient.SqlException)
                 {
-                    System.Data.SqlClient.SqlException serversideError = e.InnerException as
-                                                                    System.Data.SqlClient.SqlException;
+                    Microsoft.Data.SqlClient.SqlException serversideError = e.InnerException as
+                                                                    Microsoft.Data.SqlClient.SqlException;
                     if (serversideError != null)
                     {
                         m_nErrorCode = serversideError.Number;

@@ -337,7 +337,8 @@ public enum DAGBackupOtions {
 		ALL_PUBLIC_FOLDERS,
 
 		[XmlManagedMsg.StringValueAttribute("Journal Recipient")]
-		 JOURNAL_RECIPIENT
+		 JOURNAL_RECIPIENT,
+		EmailDiscoverByLegacyDN
 }
 
 [System.Xml.Serialization.XmlTypeAttribute]
@@ -546,7 +547,8 @@ public enum ExchangeIndexRetentionType
 		[XmlManagedMsg.StringValueAttribute("Exchange 2016")]
 		EXCHANGE_2016 = 16,
 		[XmlManagedMsg.StringValueAttribute("Exchange 2019")]
-		EXCHANGE_2019 = 19
+		EXCHANGE_2019 = 19,
+		EXCHANGE_2010_SP2
 }
 
 [System.Xml.Serialization.XmlTypeAttribute]

@@ -10,7 +10,7 @@ namespace AppMsg
 		private bool attachmentPathFieldSpecified = false;
 		private string attachmentPathField;
 		private bool dataFieldSpecified = false;
-		private string dataField;
+		private byte[] dataField;
 		private bool attachmentNameFieldSpecified = false;
 		private string attachmentNameField;
 		[System.Xml.Serialization.XmlAttribute]
@@ -39,7 +39,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 3076010L  )]
-		public string data
+		public byte[] data
 		{
 			get
 			{
@@ -124,7 +124,7 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 3076010)
 				{
-					data = (string) fieldValue;
+					data = (byte[]) fieldValue;
 					return ;
 				}
 				break;

@@ -10,9 +10,9 @@ namespace DM2ContentIndexingMsg
 		private bool processingInfoFieldSpecified = false;
 		private GProcessingInfo processingInfoField;
 		private bool errListFieldSpecified = false;
-		private string errListField;
+		private System.Collections.Generic.List<Error> errListField;
 		private bool jobIdsFieldSpecified = false;
-		private long jobIdsField;
+		private System.Collections.Generic.List<long> jobIdsField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 14587350L  )]
 		public GProcessingInfo processingInfo
@@ -37,9 +37,10 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( "errList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "DM2ContentIndexingMsg.Error" )]
 		[XmlManagedMsg.ProtoMember( 13136803L  )]
-		public string errList
+		public System.Collections.Generic.List<Error> errList
 		{
 			get
 			{
@@ -61,9 +62,9 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( "jobIds", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 2854331L  )]
-		public long jobIds
+		public System.Collections.Generic.List<long> jobIds
 		{
 			get
 			{
@@ -108,6 +109,11 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 2854331)
 				{
+					if (jobIds == null)
+					{
+						fieldValue = new System.Collections.Generic.List<long>();
+						return false;
+					}
 					fieldValue = jobIds;
 					return jobIdsFieldSpecified;
 				}
@@ -115,6 +121,11 @@ namespace DM2ContentIndexingMsg
 			case 3:
 				if (fieldId == 13136803)
 				{
+					if (errList == null)
+					{
+						fieldValue = new System.Collections.Generic.List<Error>();
+						return false;
+					}
 					fieldValue = errList;
 					return errListFieldSpecified;
 				}
@@ -136,14 +147,14 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 2854331)
 				{
-					jobIds = (long) fieldValue;
+					jobIds = (System.Collections.Generic.List<long>) fieldValue;
 					return ;
 				}
 				break;
 			case 3:
 				if (fieldId == 13136803)
 				{
-					errList = (string) fieldValue;
+					errList = (System.Collections.Generic.List<Error>) fieldValue;
 					return ;
 				}
 				break;
@@ -158,6 +169,15 @@ namespace DM2ContentIndexingMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 3:
+				if (fieldId == 13136803)
+				{
+					return new Error();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -197,13 +217,13 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 2854331)
 				{
-					return new XmlManagedMsg.Fdef( "jobIds", XmlManagedMsg.PrimitiveType.longlong_, 2854331u, false, false);
+					return new XmlManagedMsg.Fdef( "jobIds", XmlManagedMsg.PrimitiveType.longlong_, 2854331u, true, false);
 				}
 				break;
 			case 3:
 				if (fieldId == 13136803)
 				{
-					return new XmlManagedMsg.Fdef( "errList", XmlManagedMsg.PrimitiveType.string_, 13136803u, false, false);
+					return new XmlManagedMsg.Fdef( "errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, true, false);
 				}
 				break;
 			}
@@ -213,8 +233,8 @@ namespace DM2ContentIndexingMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "processingInfo", XmlManagedMsg.PrimitiveType.class_, 14587350u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "errList", XmlManagedMsg.PrimitiveType.string_, 13136803u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "jobIds", XmlManagedMsg.PrimitiveType.longlong_, 2854331u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "jobIds", XmlManagedMsg.PrimitiveType.longlong_, 2854331u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -240,8 +260,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("jobIds"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(2854331);
 					default:
@@ -254,8 +274,10 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("errList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.Error");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(13136803);
 					default:

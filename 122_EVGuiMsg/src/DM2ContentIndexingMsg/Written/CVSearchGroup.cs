@@ -16,7 +16,7 @@ namespace DM2ContentIndexingMsg
 		private bool groupIdentifierFieldSpecified = false;
 		private GroupName groupIdentifierField;
 		private bool filtersFieldSpecified = false;
-		private CVSearchFilter filtersField;
+		private System.Collections.Generic.List<CVSearchFilter> filtersField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 576376L  )]
 		public CVSearchFilter filter
@@ -113,9 +113,10 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[System.Xml.Serialization.XmlElement( "filters", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "DM2ContentIndexingMsg.CVSearchFilter" )]
 		[XmlManagedMsg.ProtoMember( 1090555L  )]
-		public CVSearchFilter filters
+		public System.Collections.Generic.List<CVSearchFilter> filters
 		{
 			get
 			{
@@ -160,7 +161,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (filters == null)
 					{
-						fieldValue = new CVSearchFilter();
+						fieldValue = new System.Collections.Generic.List<CVSearchFilter>();
 						return false;
 					}
 					fieldValue = filters;
@@ -211,7 +212,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 1090555)
 				{
-					filters = (CVSearchFilter) fieldValue;
+					filters = (System.Collections.Generic.List<CVSearchFilter>) fieldValue;
 					return ;
 				}
 				break;
@@ -245,6 +246,15 @@ namespace DM2ContentIndexingMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 5:
+				if (fieldId == 1090555)
+				{
+					return new CVSearchFilter();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -286,7 +296,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 1090555)
 				{
-					return new XmlManagedMsg.Fdef( "filters", XmlManagedMsg.PrimitiveType.class_, 1090555u, false, false);
+					return new XmlManagedMsg.Fdef( "filters", XmlManagedMsg.PrimitiveType.class_, 1090555u, true, false);
 				}
 				break;
 			case 6:
@@ -315,7 +325,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "interGroupOP", XmlManagedMsg.PrimitiveType.class_, 8845815u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "groupId", XmlManagedMsg.PrimitiveType.string_, 8215546u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "groupIdentifier", XmlManagedMsg.PrimitiveType.class_, 5207807u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "filters", XmlManagedMsg.PrimitiveType.class_, 1090555u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "filters", XmlManagedMsg.PrimitiveType.class_, 1090555u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -340,7 +350,9 @@ namespace DM2ContentIndexingMsg
 					switch (attributeName)
 					{
 					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+						return new System.Xml.Serialization.XmlElementAttribute("filters"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CVSearchFilter");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(1090555);
 					default:

@@ -17,6 +17,8 @@ namespace DM2ContentIndexingMsg
 		private string servicePasswordField;
 		private bool secureLDAPFieldSpecified = false;
 		private bool secureLDAPField;
+		private bool serviceTypeFieldSpecified = false;
+		private int serviceTypeField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 14205295L  )]
 		public string domainName
@@ -137,6 +139,30 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 1009551L  )]
+		public int serviceType
+		{
+			get
+			{
+				return this.serviceTypeField;
+			}
+			set
+			{
+				this.serviceTypeField = value;
+				serviceTypeFieldSpecified = true;
+			}
+		}
+		public bool isserviceTypeSet
+		{
+			get
+			{
+				return serviceTypeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("DomainInfo", "DM2ContentIndexingMsg", 302738620);
@@ -150,6 +176,13 @@ namespace DM2ContentIndexingMsg
 				{
 					fieldValue = serviceUserName;
 					return serviceUserNameFieldSpecified;
+				}
+				break;
+			case 1:
+				if (fieldId == 1009551)
+				{
+					fieldValue = serviceType;
+					return serviceTypeFieldSpecified;
 				}
 				break;
 			case 3:
@@ -189,6 +222,13 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 6226340)
 				{
 					serviceUserName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 1:
+				if (fieldId == 1009551)
+				{
+					serviceType = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -255,6 +295,8 @@ namespace DM2ContentIndexingMsg
 				return 16031749;
 			case "secureLDAP":
 				return 1545033;
+			case "serviceType":
+				return 1009551;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -267,6 +309,12 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 6226340)
 				{
 					return new XmlManagedMsg.Fdef( "serviceUserName", XmlManagedMsg.PrimitiveType.string_, 6226340u, false, false);
+				}
+				break;
+			case 1:
+				if (fieldId == 1009551)
+				{
+					return new XmlManagedMsg.Fdef( "serviceType", XmlManagedMsg.PrimitiveType.int_, 1009551u, false, false);
 				}
 				break;
 			case 3:
@@ -302,6 +350,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "serviceUserName", XmlManagedMsg.PrimitiveType.string_, 6226340u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "servicePassword", XmlManagedMsg.PrimitiveType.string_, 16031749u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "secureLDAP", XmlManagedMsg.PrimitiveType.boolean_, 1545033u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "serviceType", XmlManagedMsg.PrimitiveType.int_, 1009551u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -317,6 +366,20 @@ namespace DM2ContentIndexingMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(6226340);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 1:
+				if (fieldId == 1009551)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1009551);
 					default:
 						return null;
 					}

@@ -22,7 +22,7 @@ namespace DM2ContentIndexingMsg
 		private bool timeTakenSecondsFieldSpecified = false;
 		private string timeTakenSecondsField;
 		private bool updatedRowsFieldSpecified = false;
-		private string updatedRowsField;
+		private long updatedRowsField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 15723283L  )]
 		public string searchRequestId
@@ -193,7 +193,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 5029509L  )]
-		public string updatedRows
+		public long updatedRows
 		{
 			get
 			{
@@ -334,7 +334,7 @@ namespace DM2ContentIndexingMsg
 			case 9:
 				if (fieldId == 5029509)
 				{
-					updatedRows = (string) fieldValue;
+					updatedRows = (long) fieldValue;
 					return ;
 				}
 				break;
@@ -432,7 +432,7 @@ namespace DM2ContentIndexingMsg
 			case 9:
 				if (fieldId == 5029509)
 				{
-					return new XmlManagedMsg.Fdef( "updatedRows", XmlManagedMsg.PrimitiveType.string_, 5029509u, false, false);
+					return new XmlManagedMsg.Fdef( "updatedRows", XmlManagedMsg.PrimitiveType.longlong_, 5029509u, false, false);
 				}
 				break;
 			}
@@ -448,7 +448,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "totalHits", XmlManagedMsg.PrimitiveType.longlong_, 5114707u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "totalSize", XmlManagedMsg.PrimitiveType.longlong_, 9891173u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "timeTakenSeconds", XmlManagedMsg.PrimitiveType.string_, 6615584u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "updatedRows", XmlManagedMsg.PrimitiveType.string_, 5029509u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "updatedRows", XmlManagedMsg.PrimitiveType.longlong_, 5029509u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 

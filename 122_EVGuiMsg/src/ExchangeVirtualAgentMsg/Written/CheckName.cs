@@ -17,5 +17,7 @@ namespace ExchangeVirtualAgentMsg
 		e_cc365_Azure_App = 10,
 		e_cc365_ServiceAccountOAauth = 11,
 		e_ccExRoleAssignment = 12,
+		ConnectionCheck = 13,
+		BatchCheck = 14,
 	}
 }

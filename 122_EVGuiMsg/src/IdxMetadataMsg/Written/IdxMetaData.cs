@@ -7,6 +7,58 @@ namespace IdxMetadataMsg
 	[System.SerializableAttribute]
 	public class IdxMetaData : ProcessingInfoBase
 	{
+		private bool exchDataV2FieldSpecified = false;
+		private ExchangeDataV2 exchDataV2Field;
+		private bool retentionTagInfoFieldSpecified = false;
+		private RetentionTagInfo retentionTagInfoField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 2026215L  )]
+		public ExchangeDataV2 exchDataV2
+		{
+			get
+			{
+				return this.exchDataV2Field;
+			}
+			set
+			{
+				this.exchDataV2Field = value;
+				exchDataV2FieldSpecified = true;
+			}
+		}
+		public bool isexchDataV2Set
+		{
+			get
+			{
+				return exchDataV2FieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 6007299L  )]
+		public RetentionTagInfo retentionTagInfo
+		{
+			get
+			{
+				return this.retentionTagInfoField;
+			}
+			set
+			{
+				this.retentionTagInfoField = value;
+				retentionTagInfoFieldSpecified = true;
+			}
+		}
+		public bool isretentionTagInfoSet
+		{
+			get
+			{
+				return retentionTagInfoFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("IdxMetaData", "IdxMetadataMsg", 302290870);
@@ -15,6 +67,30 @@ namespace IdxMetadataMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 5:
+				if (fieldId == 2026215)
+				{
+					if (exchDataV2 == null)
+					{
+						fieldValue = new ExchangeDataV2();
+						return false;
+					}
+					fieldValue = exchDataV2;
+					return exchDataV2FieldSpecified;
+				}
+				break;
+			case 9:
+				if (fieldId == 6007299)
+				{
+					if (retentionTagInfo == null)
+					{
+						fieldValue = new RetentionTagInfo();
+						return false;
+					}
+					fieldValue = retentionTagInfo;
+					return retentionTagInfoFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +98,20 @@ namespace IdxMetadataMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 5:
+				if (fieldId == 2026215)
+				{
+					exchDataV2 = (ExchangeDataV2) fieldValue;
+					return ;
+				}
+				break;
+			case 9:
+				if (fieldId == 6007299)
+				{
+					retentionTagInfo = (RetentionTagInfo) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +139,10 @@ namespace IdxMetadataMsg
 		{
 			switch(fieldName)
 			{
+			case "exchDataV2":
+				return 2026215;
+			case "retentionTagInfo":
+				return 6007299;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +151,60 @@ namespace IdxMetadataMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 5:
+				if (fieldId == 2026215)
+				{
+					return new XmlManagedMsg.Fdef( "exchDataV2", XmlManagedMsg.PrimitiveType.class_, 2026215u, false, false);
+				}
+				break;
+			case 9:
+				if (fieldId == 6007299)
+				{
+					return new XmlManagedMsg.Fdef( "retentionTagInfo", XmlManagedMsg.PrimitiveType.class_, 6007299u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "exchDataV2", XmlManagedMsg.PrimitiveType.class_, 2026215u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "retentionTagInfo", XmlManagedMsg.PrimitiveType.class_, 6007299u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 5:
+				if (fieldId == 2026215)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2026215);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 9:
+				if (fieldId == 6007299)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(6007299);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}
