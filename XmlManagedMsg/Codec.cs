@@ -150,7 +150,7 @@ namespace XmlManagedMsg
             { "AppMsg", "AppMsg" }, { "CVModelsMsg", "AppMsg" }, { "CommonMsg", "AppMsg" }, { "DraveMex", "AppMsg" },
             { "FBRMsg", "AppMsg" }, { "VirtualServerMsg", "AppMsg" }, { "OktaMsg", "AppMsg" }, { "BlockReplicationMsg", "AppMsg" },
             { "ApiMsg", "ApiMsg" }, { "EvveTix", "ApiMsg" }, { "JobManagerMsg", "ApiMsg" }, { "LogMonitoringMsg", "ApiMsg" },
-            { "RptMsg", "ApiMsg" }, { "ReportPlusMsg", "ApiMsg" }, { "GuiServerMsg", "ApiMsg" }, { "TBLMsg", "ApiMsg" },
+            { "RptMsg", "ApiMsg" }, { "ReportPlusMsg", "ApiMsg" }, { "GuiServerMsg", "ApiMsg" }, { "TBLMsg", "ApiMsg" }, { "SecurityMsg", "ApiMsg" },
             { "EVGuiMsg", "EVGuiMsg" }, { "IdaMsg", "EVGuiMsg" }, { "IndexingMsg", "EVGuiMsg" }, { "IdxMetadataMsg", "EVGuiMsg" },
             { "DM2ContentIndexingMsg", "EVGuiMsg" }, { "VelraTro", "EVGuiMsg" }, { "databrowseMsg", "EVGuiMsg" }, { "MediaManagerMsg", "EVGuiMsg" },
             { "CNSessionMsg", "EVGuiMsg" }, { "DataCMsg", "EVGuiMsg" }, { "ExchangeVirtualAgentMsg", "EVGuiMsg" }, { "FDCMsg", "EVGuiMsg" },

@@ -226,7 +226,7 @@ namespace SelreTix
   /// <summary>
   /// This class wraps a raw pointer to a native CalriRexParam, in the same way as the class above.
   /// </summary>
-  public unsafe class CalriRexParamManaged
+  public unsafe partial class CalriRexParamManaged
   {
     /// <summary>
     /// This is an unmanaged address, and the garbage collector does not manage the object behind

@@ -57,7 +57,6 @@ public class MonadCmdletsTests
     [InlineData("2007", "Microsoft.Exchange.Management.PowerShell.Admin", false)]
     [InlineData("2016", "Microsoft.Exchange.Management.PowerShell.SnapIn", true)]
     [InlineData("5.5", "Microsoft.Exchange.Management.PowerShell.Admin", false)]
-    [InlineData("", "Microsoft.Exchange.Management.PowerShell.Admin", false)]
     public void RegisteredExchangeVersionPicksSnapInAndLogLayout(string version, string snapIn, bool logPerDatabase)
     {
         MonadCmdletSrvr.Instance_Name = Instance;

@@ -361,7 +361,8 @@ namespace CommonMsg
         NONE,
         [XmlManagedMsg.StringValueAttribute("Restore all the parents")]
         ALL,
-        UNKNOWN
+        UNKNOWN,
+        KeepExistingRecord
     }
 
     [System.Xml.Serialization.XmlTypeAttribute()]

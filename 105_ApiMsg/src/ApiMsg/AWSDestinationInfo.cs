@@ -33,7 +33,7 @@ namespace ApiMsg
     private string targetInstanceIdField;
     private string tenancyField;
     private string hostIdField;
-    private EvveTix.VSAEncryptionOption encryptionKeyField;
+    private CVModelsMsg.VSAEncryptionOption encryptionKeyField;
     private string osNameField;
     private string instanceSizeField;
     private string amiIdField;
@@ -255,7 +255,7 @@ namespace ApiMsg
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember(14107612)]
-    public EvveTix.VSAEncryptionOption encryptionKey {
+    public CVModelsMsg.VSAEncryptionOption encryptionKey {
       get {
         return this.encryptionKeyField;
       }
@@ -628,7 +628,7 @@ namespace ApiMsg
                 }
                 if (fieldId==14107612) {
                     if(this.encryptionKey == null) {
-                        fieldValue = new EvveTix.VSAEncryptionOption();
+                        fieldValue = new CVModelsMsg.VSAEncryptionOption();
                         return false;
                     }
                     fieldValue = this.encryptionKey;
@@ -782,7 +782,7 @@ namespace ApiMsg
                     return;
                 }
                 if (fieldId==14107612) {
-                    this.encryptionKey = ((EvveTix.VSAEncryptionOption)(fieldValue));
+                    this.encryptionKey = ((CVModelsMsg.VSAEncryptionOption)(fieldValue));
                     return;
                 }
                 break;

@@ -39,7 +39,7 @@ namespace ApiMsg
 
         private uint throughputField;
 
-        private EvveTix.VSAEncryptionOption encryptionKeyField;
+        private CVModelsMsg.VSAEncryptionOption encryptionKeyField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [ProtoMember(7720308)]
@@ -177,7 +177,7 @@ namespace ApiMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(14107612)]
-        public EvveTix.VSAEncryptionOption encryptionKey {
+        public CVModelsMsg.VSAEncryptionOption encryptionKey {
             get {
                 return this.encryptionKeyField;
             }
@@ -242,7 +242,7 @@ namespace ApiMsg
                     }
                     case 14107612: {
                         if (encryptionKey == null) {
-                            fieldValue = new EvveTix.VSAEncryptionOption();
+                            fieldValue = new CVModelsMsg.VSAEncryptionOption();
                             return false;
                         }
                         fieldValue = encryptionKey;
@@ -307,7 +307,7 @@ namespace ApiMsg
                         return ;
                     }
                     case 14107612: {
-                        encryptionKey = (EvveTix.VSAEncryptionOption) fieldValue;
+                        encryptionKey = (CVModelsMsg.VSAEncryptionOption) fieldValue;
                         return ;
                     }
                 }

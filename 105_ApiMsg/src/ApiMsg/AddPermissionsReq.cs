@@ -20,7 +20,7 @@ namespace ApiMsg {
     /// opTypeField is a value type, so before the setter runs it holds the enum default; only
     /// opTypeFieldSpecified tells an unset value from that default.
     /// </summary>
-    private AppMsg.ListOperationType opTypeField;
+    private DraveMex.ListOperationType opTypeField;
 
 		private bool permissionsFieldSpecified = false;
 
@@ -64,7 +64,7 @@ namespace ApiMsg {
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=39715696L)]
 		[XmlManagedMsg.ProtoMember(12335291L)]
-    public AppMsg.ListOperationType opType {
+    public DraveMex.ListOperationType opType {
 			get {
 				return this.opTypeField;
 			}
@@ -115,7 +115,7 @@ namespace ApiMsg {
       switch ((fieldId % 10)) {
 				case 1:
           if ((fieldId == 12335291)) {
-            this.opType = ((AppMsg.ListOperationType)(fieldValue));
+            this.opType = ((DraveMex.ListOperationType)(fieldValue));
 						return;
 					}
 					break;

@@ -918,6 +918,7 @@ namespace ApiMsg
     [XmlType]
     public enum FileSearchReportOptions
     {
+        ALL_FILES = 0,
         SHOW_DELETED_FILES = 1,
         SHOW_ONLY_ARCHIED_FILES = 2,
     }

@@ -486,7 +486,7 @@ namespace ApiMsg
 
         private DorreTo.PlanEntity planField;
 
-        private AppMsg.ListOperationType clientOperationTypeField;
+        private DraveMex.ListOperationType clientOperationTypeField;
 
         /// <summary>
         /// Client associated Job ID, Pass '0' if not linked to any Job ID
@@ -708,7 +708,7 @@ namespace ApiMsg
 		    }
 		}
         /// <summary>
-        /// To identify whether the one Plan/Client/ANY to be associated/disassociated for ClienEntity's action type. Refer to AppMsg.ListOperationType
+        /// To identify whether the one Plan/Client/ANY to be associated/disassociated for ClienEntity's action type. Refer to DraveMex.ListOperationType
         /// </summary>
         [XmlAttribute()]
 
@@ -716,8 +716,8 @@ namespace ApiMsg
         [ProtoMember(9030454)]
         
         [LocaleMsg(messageId=39715307)]
-		/// <com:description> To identify whether the one Plan/Client/ANY to be associated/disassociated for ClienEntity's action type. Refer to AppMsg.ListOperationType</com:description>		
-        public AppMsg.ListOperationType clientOperationType
+		/// <com:description> To identify whether the one Plan/Client/ANY to be associated/disassociated for ClienEntity's action type. Refer to DraveMex.ListOperationType</com:description>		
+        public DraveMex.ListOperationType clientOperationType
         {
 		    get
 		    {
@@ -892,7 +892,7 @@ namespace ApiMsg
                         // The enum is unboxed directly. A boxed integer of the enum's underlying
                         // type is accepted, and the value is not checked against the defined
                         // members.
-                        this.clientOperationType = (global::AppMsg.ListOperationType)fieldValue;
+                        this.clientOperationType = (global::DraveMex.ListOperationType)fieldValue;
                         return;
                     }
                     

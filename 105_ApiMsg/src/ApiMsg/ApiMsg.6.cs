@@ -6,15 +6,15 @@ namespace ApiMsg {
   using System.Collections.Generic;
   [@System.SerializableAttribute()]
   [@XmlRootAttribute("Api_RegionTypeFilter", Namespace="", IsNullable=false)]
-  [@ProtoContract()]
-  [@ProtoClass(1992792454)]
+  [ProtoContract()]
+  [ProtoClass(1992792454)]
   public partial class RegionTypeFilter  :  ProcessingInfoBase  {
     bool regionTypeFieldSpecified = false;
     bool applyFilterFieldSpecified = false;
     private RegionType regionTypeField; 
     private bool applyFilterField; 
     [@XmlAttributeAttribute()]
-    [@ProtoMember(6000718)]
+    [ProtoMember(6000718)]
     public RegionType regionType {
       get { return this.regionTypeField;  }
       set {
@@ -34,7 +34,7 @@ namespace ApiMsg {
       set {}
     }
     [@XmlAttributeAttribute()]
-    [@ProtoMember(16281734)]
+    [ProtoMember(16281734)]
     public bool applyFilter {
       get { return this.applyFilterField;  }
       set {
@@ -287,8 +287,8 @@ namespace ApiMsg {
   using System.Collections.Generic;
   [@System.SerializableAttribute()]
   [@XmlRootAttribute("Api_GetRegionReq", Namespace="", IsNullable=false)]
-  [@ProtoContract()]
-  [@ProtoClass(1990658676)]
+  [ProtoContract()]
+  [ProtoClass(1990658676)]
   public partial class GetRegionReq  :  ProcessingInfoBase  {
     /// <summary>
     /// GetRegionReq carries both an optional filter and an optional region. Each one tracks its own
@@ -299,7 +299,7 @@ namespace ApiMsg {
     private RegionFilterOptions filteroptionsField; 
     private RegionInfo regionField; 
     [@XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
-    [@ProtoMember(10511398)]
+    [ProtoMember(10511398)]
     public RegionFilterOptions filteroptions {
       get { return this.filteroptionsField;  }
       set {
@@ -312,7 +312,7 @@ namespace ApiMsg {
       set {}
     }
     [@XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
-    [@ProtoMember(4728564)]
+    [ProtoMember(4728564)]
     public RegionInfo region {
       get { return this.regionField;  }
       set {
@@ -555,8 +555,8 @@ namespace ApiMsg {
   using System.Collections.Generic;
   [@System.SerializableAttribute()]
   [@XmlRootAttribute("Api_DeleteRegionReq", Namespace="", IsNullable=false)]
-  [@ProtoContract()]
-  [@ProtoClass(1990248319)]
+  [ProtoContract()]
+  [ProtoClass(1990248319)]
   public partial class DeleteRegionReq  :  ProcessingInfoBase  {
     /// <summary>
     /// DeleteRegionReq and UpdateRegionReq use the same id, 4728564, for region as GetRegionReq
@@ -565,7 +565,7 @@ namespace ApiMsg {
     bool regionFieldSpecified = false;
     private RegionInfo regionField; 
     [@XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
-    [@ProtoMember(4728564)]
+    [ProtoMember(4728564)]
     public RegionInfo region {
       get { return this.regionField;  }
       set {
@@ -754,13 +754,13 @@ namespace ApiMsg {
   using System.Collections.Generic;
   [@System.SerializableAttribute()]
   [@XmlRootAttribute("Api_UpdateRegionReq", Namespace="", IsNullable=false)]
-  [@ProtoContract()]
-  [@ProtoClass(1994110497)]
+  [ProtoContract()]
+  [ProtoClass(1994110497)]
   public partial class UpdateRegionReq  :  ProcessingInfoBase  {
     bool regionFieldSpecified = false;
     private RegionInfo regionField; 
     [@XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
-    [@ProtoMember(4728564)]
+    [ProtoMember(4728564)]
     public RegionInfo region {
       get { return this.regionField;  }
       set {
@@ -949,8 +949,8 @@ namespace ApiMsg {
   using System.Collections.Generic;
   [@System.SerializableAttribute()]
   [@XmlRootAttribute("Api_RegionResp", Namespace="", IsNullable=false)]
-  [@ProtoContract()]
-  [@ProtoClass(1982609668)]
+  [ProtoContract()]
+  [ProtoClass(1982609668)]
   public partial class RegionResp  :  ProcessingInfoBase  {
     /// <summary>
     /// RegionResp can carry a list of regions, an error, or both. Nothing here stops both from
@@ -966,7 +966,7 @@ namespace ApiMsg {
     /// </summary>
     [@XmlElementAttribute("regions", Form=XmlSchemaForm.Unqualified)]
     [@ListAttribute("ApiMsg.RegionInfo")]
-    [@ProtoMember(12367871)]
+    [ProtoMember(12367871)]
     public List<RegionInfo> regions {
       get { return this.regionsField;  }
       set {
@@ -979,7 +979,7 @@ namespace ApiMsg {
       set {}
     }
     [@XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
-    [@ProtoMember(12898824)]
+    [ProtoMember(12898824)]
     public GenericResp error {
       get { return this.errorField;  }
       set {

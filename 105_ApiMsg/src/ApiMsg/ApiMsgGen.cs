@@ -288,7 +288,7 @@ namespace ApiMsg
     [Serializable, ProtoContract, ProtoClass(1989112717), System.Xml.Serialization.XmlRoot("Api_AssociateSubclientToPlanReq", Namespace="", IsNullable=false)]
     public class AssociateSubclientToPlanReq : ProcessingInfoBase
     {
-        private AppMsg.ListOperationType subclientsOperationTypeField;
+        private DraveMex.ListOperationType subclientsOperationTypeField;
 
         private System.Collections.Generic.List<CvEntitiesMsg.SubClientEntity> subclientsField;
 
@@ -307,7 +307,7 @@ namespace ApiMsg
         [System.Xml.Serialization.XmlAttribute]
         [LocaleMsg(messageId=39715316)]
         [ProtoMember(1811033)]
-        public AppMsg.ListOperationType subclientsOperationType
+        public DraveMex.ListOperationType subclientsOperationType
         {
             get { return  this.subclientsOperationTypeField; }
             set { this.subclientsOperationTypeField = value; this.subclientsOperationTypeFieldSpecified = true; }
@@ -365,7 +365,7 @@ namespace ApiMsg
                 case 3:
                     if(fieldId == 1811033)
                     {
-                        // The enum is returned boxed as AppMsg.ListOperationType. When the field
+                        // The enum is returned boxed as DraveMex.ListOperationType. When the field
                         // was never assigned it holds the enum's zero value and the method returns
                         // false.
                         fieldValue = this.subclientsOperationType;
@@ -424,9 +424,9 @@ namespace ApiMsg
                 case 3:
                     if(fieldId == 1811033)
                     {
-                        // fieldValue must be a boxed AppMsg.ListOperationType. A boxed int of
+                        // fieldValue must be a boxed DraveMex.ListOperationType. A boxed int of
                         // another type fails the unbox cast.
-                        this.subclientsOperationType = (AppMsg.ListOperationType)fieldValue;
+                        this.subclientsOperationType = (DraveMex.ListOperationType)fieldValue;
                         return;
                     }
                     break;

@@ -589,7 +589,7 @@ public class PlanEntityRulesInfoResp : ProcessingInfoBase {
     
     private bool ruleOperationFieldSpecified = false;
     
-    private AppMsg.ListOperationType opTypeField;
+    private DraveMex.ListOperationType opTypeField;
     
     private bool opTypeFieldSpecified = false;
     
@@ -633,7 +633,7 @@ public class PlanEntityRulesInfoResp : ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.ProtoMember(12335291L)]
-    public AppMsg.ListOperationType opType {
+    public DraveMex.ListOperationType opType {
         get {
             return this.opTypeField;
         }
@@ -777,7 +777,7 @@ public class PlanEntityRulesInfoResp : ProcessingInfoBase {
                 break;
             case 1://12335291
                 if (fieldId == 12335291) {
-                    this.opType = ((AppMsg.ListOperationType)(fieldValue));
+                    this.opType = ((DraveMex.ListOperationType)(fieldValue));
                     return;
                 }
                 break;

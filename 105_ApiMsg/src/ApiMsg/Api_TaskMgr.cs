@@ -16,7 +16,7 @@ namespace ApiMsg {
 
         private bool alertFieldSpecified = false;
 
-        private AppMsg.ListOperationType alertOperationTypeField;
+        private DraveMex.ListOperationType alertOperationTypeField;
 
         private bool alertOperationTypeFieldSpecified = false;
 
@@ -49,7 +49,7 @@ namespace ApiMsg {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=39715040L)]
         [ProtoMember(13404485L)]
-        public AppMsg.ListOperationType alertOperationType {
+        public DraveMex.ListOperationType alertOperationType {
             get {
                 return this.alertOperationTypeField;
             }
@@ -121,7 +121,7 @@ namespace ApiMsg {
                         // The cast throws InvalidCastException if the value is not a
                         // ListOperationType. The property setter is used so the specified flag is
                         // raised too.
-                        alertOperationType = (AppMsg.ListOperationType)fieldValue;
+                        alertOperationType = (DraveMex.ListOperationType)fieldValue;
                         return;
                     }
                     break;
@@ -540,7 +540,7 @@ namespace ApiMsg {
     [System.Xml.Serialization.XmlRootAttribute("Api_UpdatePlanReplicationTargets", Namespace="", IsNullable=false)]
     public partial class UpdatePlanReplicationTargets : ProcessingInfoBase {
 
-        private AppMsg.ListOperationType replicationTargetOperationTypeField;
+        private DraveMex.ListOperationType replicationTargetOperationTypeField;
 
         private bool replicationTargetOperationTypeFieldSpecified = false;
 
@@ -555,7 +555,7 @@ namespace ApiMsg {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=39715043L)]
         [ProtoMember(5673924L)]
-        public AppMsg.ListOperationType replicationTargetOperationType {
+        public DraveMex.ListOperationType replicationTargetOperationType {
             get {
                 return this.replicationTargetOperationTypeField;
             }
@@ -641,7 +641,7 @@ namespace ApiMsg {
                     break;
                 case 4:
                     if ( 5673924 == fieldId ) { // replicationTargetOperationType
-                        replicationTargetOperationType = (AppMsg.ListOperationType)fieldValue;
+                        replicationTargetOperationType = (DraveMex.ListOperationType)fieldValue;
                         return;
                     }
                     break;

@@ -23,7 +23,7 @@ namespace ApiMsg {
         /// </summary>
         private List<global::CvEntitiesMsg.ProviderEntity> companiesField;
 
-        private global::AppMsg.ListOperationType associationsOperationTypeField;
+        private global::DraveMex.ListOperationType associationsOperationTypeField;
 
         /// <summary>
         /// The list attribute names the element type. getElementInstance creates a ProviderEntity
@@ -52,7 +52,7 @@ namespace ApiMsg {
 
         [global::XmlManagedMsg.ProtoMember(6616655L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public global::AppMsg.ListOperationType associationsOperationType {
+        public global::DraveMex.ListOperationType associationsOperationType {
             get {
                 return this.associationsOperationTypeField;
             }
@@ -112,7 +112,7 @@ namespace ApiMsg {
                             this.companies = (List<global::CvEntitiesMsg.ProviderEntity>)fieldValue;
                             return;
                         case 6616655:
-                            this.associationsOperationType = (global::AppMsg.ListOperationType)fieldValue;
+                            this.associationsOperationType = (global::DraveMex.ListOperationType)fieldValue;
                             return;
                     }
                     break;

@@ -19,7 +19,7 @@ namespace ApiMsg
         private List<AssociatedPlanEntity> entitiesField;
         private ContentIndexing_Target_App targetTypeField;
         private CvEntitiesMsg.PlanEntity planField;
-        private AppMsg.ListOperationType planOperationTypeField;
+        private DraveMex.ListOperationType planOperationTypeField;
         private bool entitiesFieldSpecified = false;
         private bool targetTypeFieldSpecified = false;
         private bool planFieldSpecified = false;
@@ -112,7 +112,7 @@ namespace ApiMsg
         /// </summary>
         [XmlManagedMsg.ProtoMember((Int64)6659224L)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public AppMsg.ListOperationType planOperationType
+        public DraveMex.ListOperationType planOperationType
         {
             get
             {
@@ -228,7 +228,7 @@ namespace ApiMsg
                    switch(fieldId)
                    {
                       case 6659224:
-                            this.planOperationType = (AppMsg.ListOperationType)fieldValue;
+                            this.planOperationType = (DraveMex.ListOperationType)fieldValue;
                            return;
                       default:
                             break;

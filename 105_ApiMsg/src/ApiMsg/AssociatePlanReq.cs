@@ -26,7 +26,7 @@ namespace ApiMsg
 
         private global::CvEntitiesMsg.PlanEntity planField;
 
-        private AppMsg.ListOperationType planOperationTypeField;
+        private DraveMex.ListOperationType planOperationTypeField;
 
         private bool disassociateEntitiesFromCompanyField;
 
@@ -138,7 +138,7 @@ namespace ApiMsg
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [ProtoMember(6659224L)]
-        public AppMsg.ListOperationType planOperationType
+        public DraveMex.ListOperationType planOperationType
         {
             get
             {
@@ -283,7 +283,7 @@ namespace ApiMsg
             case 4:
                 if (fieldId == 6659224)
                 {
-                    this.planOperationType = (AppMsg.ListOperationType)fieldValue;
+                    this.planOperationType = (DraveMex.ListOperationType)fieldValue;
                     return;
                 }
                 break;

@@ -135,7 +135,7 @@ namespace ApiMsg {
                 case 8:
                     switch(fieldId) {
                         case 3237038: {
-                            return new Fdef("info",PrimitiveType.XmlManagedMessage,3237038u, isKeyList: false,isMap: false);
+                            return new Fdef("info",PrimitiveType.XmlManagedMessage,3237038u,  false, false);
                         }
                     }
                     break;
@@ -145,7 +145,7 @@ namespace ApiMsg {
 
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> res = base.getAllFields();
-            res.Add(new Fdef("info",PrimitiveType.XmlManagedMessage,3237038,isKeyList: false, isMap: false));
+            res.Add(new Fdef("info",PrimitiveType.XmlManagedMessage,3237038, false,  false));
             return res;
         }
 

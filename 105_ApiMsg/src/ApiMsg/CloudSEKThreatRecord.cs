@@ -803,7 +803,7 @@ namespace ApiMsg{
 					return new ProtoContract();
 				case AttributeEnum.ProtoClass:
 					return new ProtoClass(1990162223);
-				case AttributeEnum.XmlType:
+				case AttributeEnum.SerializableAttribute:
 					return new SerializableAttribute();
 				case AttributeEnum.XmlRootElement:
 					return new XmlRootAttribute { ElementName = "Api_CloudSEKThreatRecord", Namespace = "", IsNullable = false };

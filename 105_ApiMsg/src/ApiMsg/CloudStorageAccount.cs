@@ -35,7 +35,7 @@ namespace ApiMsg
 		
 		private int slaStatusField;
 		
-		private AppMsg.LastBackupJobInfo lastBackupJobInfoField;
+		private CVModelsMsg.LastBackupJobInfo lastBackupJobInfoField;
 		
 		private CloudSubscriptionInfo cloudSubscriptionInfoField;
 		
@@ -298,7 +298,7 @@ namespace ApiMsg
 
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ProtoMember(8573683L)]
-		public AppMsg.LastBackupJobInfo lastBackupJobInfo
+		public CVModelsMsg.LastBackupJobInfo lastBackupJobInfo
 		{
 			get
 			{
@@ -608,7 +608,7 @@ namespace ApiMsg
 					{
 						if (this.lastBackupJobInfo == null)
 						{
-							fieldValue = new AppMsg.LastBackupJobInfo();
+							fieldValue = new CVModelsMsg.LastBackupJobInfo();
 							return false;
 						}
 						fieldValue = this.lastBackupJobInfo;
@@ -772,7 +772,7 @@ namespace ApiMsg
 					}
 					if (fieldId == 8573683) //lastBackupJobInfo
 					{
-						this.lastBackupJobInfo = (AppMsg.LastBackupJobInfo)fieldValue;
+						this.lastBackupJobInfo = (CVModelsMsg.LastBackupJobInfo)fieldValue;
 						return;
 					}
 					break;

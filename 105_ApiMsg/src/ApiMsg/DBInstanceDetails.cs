@@ -128,7 +128,7 @@ namespace ApiMsg
 		
 		private bool isCloudDBFieldSpecified = false;
 		
-		private AppMsg.LastBackupJobInfo lastBackupJobInfoField;
+		private CVModelsMsg.LastBackupJobInfo lastBackupJobInfoField;
 		
 		private bool lastBackupJobInfoFieldSpecified = false;
 		
@@ -646,7 +646,7 @@ namespace ApiMsg
 		
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsgNameSpace.ProtoMember((System.Int32)8573683)]
-		public AppMsg.LastBackupJobInfo lastBackupJobInfo {
+		public CVModelsMsg.LastBackupJobInfo lastBackupJobInfo {
 			get {
 				return this.lastBackupJobInfoField;
 			}
@@ -865,7 +865,7 @@ namespace ApiMsg
                         // LastBackupJobInfo and false, whatever lastBackupJobInfoFieldSpecified
                         // holds.
                         if(lastBackupJobInfo == null) {
-                            fieldValue = new AppMsg.LastBackupJobInfo();
+                            fieldValue = new CVModelsMsg.LastBackupJobInfo();
                             return false;
                         }
                         fieldValue = lastBackupJobInfo;
@@ -1052,7 +1052,7 @@ namespace ApiMsg
                         return;
                     }
                     if(fieldId == 8573683) {
-                        lastBackupJobInfo = (AppMsg.LastBackupJobInfo)fieldValue;
+                        lastBackupJobInfo = (CVModelsMsg.LastBackupJobInfo)fieldValue;
                         return;
                     }
                     if(fieldId == 16341133) {

@@ -257,7 +257,7 @@ namespace ApiMsg {
                 case 4: {
                     switch (fieldId) {
                         case 13488114:
-                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Sint32Wrapper, new ulong?((ulong)13488114), false, false);
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Sint32Wrapper, (ulong)13488114, false, false);
                         default:
 		         break;
                      }
@@ -266,7 +266,7 @@ namespace ApiMsg {
                 case 8: {
                     switch (fieldId) {
                         case 10465178:
-                            return new XmlManagedMsg.Fdef("totalInstances", XmlManagedMsg.PrimitiveType.Sint32Wrapper, new ulong?((ulong)10465178), false, false);
+                            return new XmlManagedMsg.Fdef("totalInstances", XmlManagedMsg.PrimitiveType.Sint32Wrapper, (ulong)10465178, false, false);
                         default:
 		         break;
                      }
@@ -277,7 +277,7 @@ namespace ApiMsg {
                         case 15043399:
                             // Int64Wrapper for totalBackupSize must stay in line with the long
                             // property type, or setFieldValue's cast fails on decoded values.
-                            return new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Int64Wrapper, new ulong?((ulong)15043399), false, false);
+                            return new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Int64Wrapper, (ulong)15043399, false, false);
                         default:
 		         break;
                      }
@@ -294,9 +294,9 @@ namespace ApiMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listReturn = base.getAllFields();
-            listReturn.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Int64Wrapper, new ulong?((ulong)15043399), false, false));
-            listReturn.Add(new XmlManagedMsg.Fdef("totalInstances", XmlManagedMsg.PrimitiveType.Sint32Wrapper, new ulong?((ulong)10465178), false, false));
-            listReturn.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Sint32Wrapper, new ulong?((ulong)13488114), false, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("totalBackupSize", XmlManagedMsg.PrimitiveType.Int64Wrapper, (ulong)15043399, false, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("totalInstances", XmlManagedMsg.PrimitiveType.Sint32Wrapper, (ulong)10465178, false, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Sint32Wrapper, (ulong)13488114, false, false));
             return listReturn;
         }   
         

@@ -23,7 +23,7 @@ namespace ApiMsg
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute]
         [XmlManagedMsg.ProtoMember(12335291)]
-        public AppMsg.ListOperationType opType
+        public DraveMex.ListOperationType opType
         {
             get
             {
@@ -35,7 +35,7 @@ namespace ApiMsg
                 this.opTypeFieldSpecified = true;
             }
         }
-        private AppMsg.ListOperationType opTypeField;
+        private DraveMex.ListOperationType opTypeField;
         private bool opTypeFieldSpecified;
         /// <summary>
         /// The list has no specified flag; a null reference is what counts as absent.
@@ -118,7 +118,7 @@ namespace ApiMsg
                     switch (fieldId)
                     {
                         case 12335291:
-                            this.opType = (AppMsg.ListOperationType)fieldValue;
+                            this.opType = (DraveMex.ListOperationType)fieldValue;
                             return;
                         default:
                             break;

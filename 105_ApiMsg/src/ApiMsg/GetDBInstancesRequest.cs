@@ -515,7 +515,7 @@ namespace ApiMsg {
                 case 0: {
                     switch (fieldId) {
                         case 12054300:
-                            return new XmlManagedMsg.Fdef("isSummary", XmlManagedMsg.PrimitiveType.BoolWrapper, new ulong?((ulong)12054300), false, false);
+                            return new XmlManagedMsg.Fdef("isSummary", XmlManagedMsg.PrimitiveType.BoolWrapper, (ulong)12054300, false, false);
                         default:
 		         break;
                      }
@@ -524,9 +524,9 @@ namespace ApiMsg {
                 case 4: {
                     switch (fieldId) {
                         case 9834074:
-                            return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.CustomMessage, new ulong?((ulong)9834074), false, false);
+                            return new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.CustomMessage, (ulong)9834074, false, false);
                         case 2829894:
-                            return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, new ulong?((ulong)2829894), false, false);
+                            return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, (ulong)2829894, false, false);
                         default:
 		         break;
                      }
@@ -535,7 +535,7 @@ namespace ApiMsg {
                 case 5: {
                     switch (fieldId) {
                         case 2828975:
-                            return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.Enum, new ulong?((ulong)2828975), false, true);
+                            return new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.Enum, (ulong)2828975, false, true);
                         default:
 		         break;
                      }
@@ -544,11 +544,11 @@ namespace ApiMsg {
                 case 8: {
                     switch (fieldId) {
                         case 1335638:
-                            return new XmlManagedMsg.Fdef("cloudAppsInstanceType", XmlManagedMsg.PrimitiveType.Sint32Wrapper, new ulong?((ulong)1335638), false, false);
+                            return new XmlManagedMsg.Fdef("cloudAppsInstanceType", XmlManagedMsg.PrimitiveType.Sint32Wrapper, (ulong)1335638, false, false);
                         case 12831888:
-                            return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, new ulong?((ulong)12831888), false, false);
+                            return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, (ulong)12831888, false, false);
                         case 6306678:
-                            return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, new ulong?((ulong)6306678), false, false);
+                            return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, (ulong)6306678, false, false);
                         default:
 		         break;
                      }
@@ -557,9 +557,9 @@ namespace ApiMsg {
                 case 9: {
                     switch (fieldId) {
                         case 16122039:
-                            return new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.Sint32Wrapper, new ulong?((ulong)16122039), false, false);
+                            return new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.Sint32Wrapper, (ulong)16122039, false, false);
                         case 11814849:
-                            return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CustomMessage, new ulong?((ulong)11814849), true, false);
+                            return new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CustomMessage, (ulong)11814849, true, false);
                         default:
 		         break;
                      }
@@ -577,15 +577,15 @@ namespace ApiMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> listReturn = base.getAllFields();
-            listReturn.Add(new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.Sint32Wrapper, new ulong?((ulong)16122039), false, false));
-            listReturn.Add(new XmlManagedMsg.Fdef("cloudAppsInstanceType", XmlManagedMsg.PrimitiveType.Sint32Wrapper, new ulong?((ulong)1335638), false, false));
-            listReturn.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, new ulong?((ulong)12831888), false, false));
-            listReturn.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.Enum, new ulong?((ulong)2828975), false, true));
-            listReturn.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, new ulong?((ulong)6306678), false, false));
-            listReturn.Add(new XmlManagedMsg.Fdef("isSummary", XmlManagedMsg.PrimitiveType.BoolWrapper, new ulong?((ulong)12054300), false, false));
-            listReturn.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, new ulong?((ulong)2829894), false, false));
-            listReturn.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CustomMessage, new ulong?((ulong)11814849), true, false));
-            listReturn.Add(new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.CustomMessage, new ulong?((ulong)9834074), false, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("cloudVendorType", XmlManagedMsg.PrimitiveType.Sint32Wrapper, (ulong)16122039, false, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("cloudAppsInstanceType", XmlManagedMsg.PrimitiveType.Sint32Wrapper, (ulong)1335638, false, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, (ulong)12831888, false, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("propertyLevel", XmlManagedMsg.PrimitiveType.Enum, (ulong)2828975, false, true));
+            listReturn.Add(new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, (ulong)6306678, false, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("isSummary", XmlManagedMsg.PrimitiveType.BoolWrapper, (ulong)12054300, false, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.Uint64Wrapper, (ulong)2829894, false, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("entities", XmlManagedMsg.PrimitiveType.CustomMessage, (ulong)11814849, true, false));
+            listReturn.Add(new XmlManagedMsg.Fdef("locale", XmlManagedMsg.PrimitiveType.CustomMessage, (ulong)9834074, false, false));
             return listReturn;
         }   
         

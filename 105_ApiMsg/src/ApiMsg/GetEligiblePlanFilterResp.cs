@@ -30,7 +30,7 @@ public class GetEligiblePlanFilterResp : ProcessingInfoBase {
     private GenericResp errorField;
     private CvEntitiesMsg.RegionEntity regionField;
     private int arrayIdField;
-    private System.Collections.Generic.List<AppMsg.WorkloadGroup> workloadGroupsField;
+    private System.Collections.Generic.List<CVModelsMsg.WorkloadGroup> workloadGroupsField;
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=39714993L)]
@@ -278,9 +278,9 @@ public class GetEligiblePlanFilterResp : ProcessingInfoBase {
     }
 
     [System.Xml.Serialization.XmlElementAttribute("workloadGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ListAttribute("AppMsg.WorkloadGroup")]
+    [XmlManagedMsg.ListAttribute("CVModelsMsg.WorkloadGroup")]
     [XmlManagedMsg.ProtoMember(2534443L)]
-    public System.Collections.Generic.List<AppMsg.WorkloadGroup> workloadGroups {
+    public System.Collections.Generic.List<CVModelsMsg.WorkloadGroup> workloadGroups {
         get {
             return this.workloadGroupsField;
         }
@@ -350,7 +350,7 @@ public class GetEligiblePlanFilterResp : ProcessingInfoBase {
         case 3:
             if (fieldId == 2534443){
                 if (this.workloadGroups==null){
-                    fieldValue = (System.Collections.Generic.List<AppMsg.WorkloadGroup>)new List<AppMsg.WorkloadGroup>();
+                    fieldValue = (System.Collections.Generic.List<CVModelsMsg.WorkloadGroup>)new List<CVModelsMsg.WorkloadGroup>();
                     return false;
                 } else {
                     fieldValue = this.workloadGroups;
@@ -452,7 +452,7 @@ public class GetEligiblePlanFilterResp : ProcessingInfoBase {
             break;
         case 3:
             if (fieldId == 2534443){
-                this.workloadGroups = ((System.Collections.Generic.List<AppMsg.WorkloadGroup>)fieldValue);
+                this.workloadGroups = ((System.Collections.Generic.List<CVModelsMsg.WorkloadGroup>)fieldValue);
                 return;
             }
             break;
@@ -521,7 +521,7 @@ public class GetEligiblePlanFilterResp : ProcessingInfoBase {
             if (fieldId == 2534443){
                 // WorkloadGroup items are enum values (see getFieldDef), so the element template
                 // is the enum's default value rather than a new object.
-                return default(AppMsg.WorkloadGroup);
+                return default(CVModelsMsg.WorkloadGroup);
             }
             break;
         case 6:
@@ -702,7 +702,7 @@ public class GetEligiblePlanFilterResp : ProcessingInfoBase {
             if (fieldId == 2534443){
                 switch (attributeName){
                 case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("workloadGroups"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("AppMsg.WorkloadGroup");
+                case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("CVModelsMsg.WorkloadGroup");
                 case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(2534443L);
                 }
                 return null;

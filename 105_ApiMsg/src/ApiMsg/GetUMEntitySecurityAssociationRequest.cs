@@ -27,7 +27,7 @@ namespace ApiMsg {
     /// </summary>
     private bool getEffectivePermissionFlagFieldSpecified = false;
     [XmlAttribute]
-    [DefaultValueAttribute(defaultValue=0)]
+    [XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
     [LocaleMsgAttribute(messageId = 39715576)]
     [ProtoMember(10856236)]
     public int getEffectivePermissionFlag {
@@ -143,7 +143,7 @@ namespace ApiMsg {
                                          // Reports the same default of 0 as the field initialiser
                                          // and the class-level attribute; the three must change
                                          // together.
-                                         case AttributeEnum.DefaultValueAttribute : return new DefaultValueAttribute() 
+                                         case AttributeEnum.DefaultValueAttribute : return new XmlManagedMsg.DefaultValueAttribute() 
                                          { 
   defaultValue = (int)0 
 }

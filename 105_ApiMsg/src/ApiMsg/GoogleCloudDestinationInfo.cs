@@ -41,7 +41,7 @@ namespace ApiMsg {
 
         private System.Collections.Generic.List<CvEntitiesMsg.NameValue> vmNetworkTagsField;
 
-        private EvveTix.VSAEncryptionOption encryptionOptionField;
+        private CVModelsMsg.VSAEncryptionOption encryptionOptionField;
 
         private string nameField;
 
@@ -384,7 +384,7 @@ namespace ApiMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(1021400)]
-        public EvveTix.VSAEncryptionOption encryptionOption {
+        public CVModelsMsg.VSAEncryptionOption encryptionOption {
             get {
                 return this.encryptionOptionField;
             }
@@ -550,7 +550,7 @@ namespace ApiMsg {
                         if ((null == (object)this.encryptionOption)) {
                             // This placeholder is never stored in the field. Reading an unset
                             // message leaves this object unchanged, and its set flag stays false.
-                            fieldValue = new EvveTix.VSAEncryptionOption();
+                            fieldValue = new CVModelsMsg.VSAEncryptionOption();
                             return false;
                         }
                         fieldValue = this.encryptionOption;
@@ -703,7 +703,7 @@ namespace ApiMsg {
                     if ((1021400 == fieldId)) {
                         // A direct cast: a value of the wrong runtime type throws
                         // InvalidCastException, and nothing is converted.
-                        this.encryptionOption = ((EvveTix.VSAEncryptionOption)(fieldValue));
+                        this.encryptionOption = ((CVModelsMsg.VSAEncryptionOption)(fieldValue));
                         return;
                     }
                     if ((3223360 == fieldId)) {

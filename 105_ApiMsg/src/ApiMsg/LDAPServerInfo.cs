@@ -326,31 +326,31 @@ namespace ApiMsg {
                 case 1:
                     switch(fieldId) {
                         case 8452511: {
-                            return new Fdef("canonicalName",PrimitiveType.String,8452511u, isKeyList: false,isMap: false);
+                            return new Fdef("canonicalName",PrimitiveType.String,8452511u,  false, false);
                         }
                     }
                     break;
                 case 6:
                     switch(fieldId) {
                         case 3507196: {
-                            return new Fdef("description",PrimitiveType.String,3507196u, isKeyList: false,isMap: false);
+                            return new Fdef("description",PrimitiveType.String,3507196u,  false, false);
                         }
                     }
                     break;
                 case 7:
                     switch(fieldId) {
                         case 3722367: {
-                            return new Fdef("customProps",PrimitiveType.XmlManagedMessage,3722367u, isKeyList: true,isMap: false);
+                            return new Fdef("customProps",PrimitiveType.XmlManagedMessage,3722367u,  true, false);
                         }
                     }
                     break;
                 case 9:
                     switch(fieldId) {
                         case 1232979: {
-                            return new Fdef("hostName",PrimitiveType.String,1232979u, isKeyList: false,isMap: false);
+                            return new Fdef("hostName",PrimitiveType.String,1232979u,  false, false);
                         }
                         case 3179: {
-                            return new Fdef("cn",PrimitiveType.String,3179u, isKeyList: false,isMap: false);
+                            return new Fdef("cn",PrimitiveType.String,3179u,  false, false);
                         }
                     }
                     break;
@@ -364,11 +364,11 @@ namespace ApiMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> res = base.getAllFields();
-            res.Add(new Fdef("hostName",PrimitiveType.String,1232979,isKeyList: false, isMap: false));
-            res.Add(new Fdef("description",PrimitiveType.String,3507196,isKeyList: false, isMap: false));
-            res.Add(new Fdef("cn",PrimitiveType.String,3179,isKeyList: false, isMap: false));
-            res.Add(new Fdef("canonicalName",PrimitiveType.String,8452511,isKeyList: false, isMap: false));
-            res.Add(new Fdef("customProps",PrimitiveType.XmlManagedMessage,3722367,isKeyList: true, isMap: false));
+            res.Add(new Fdef("hostName",PrimitiveType.String,1232979, false,  false));
+            res.Add(new Fdef("description",PrimitiveType.String,3507196, false,  false));
+            res.Add(new Fdef("cn",PrimitiveType.String,3179, false,  false));
+            res.Add(new Fdef("canonicalName",PrimitiveType.String,8452511, false,  false));
+            res.Add(new Fdef("customProps",PrimitiveType.XmlManagedMessage,3722367, true,  false));
             return res;
         }
 

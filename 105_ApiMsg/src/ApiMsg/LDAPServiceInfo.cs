@@ -392,34 +392,34 @@ namespace ApiMsg {
                 case 0:
                     switch(fieldId) {
                         case 3210: {
-                            return new Fdef("dn",PrimitiveType.String,3210u, isKeyList: false,isMap: false);
+                            return new Fdef("dn",PrimitiveType.String,3210u,  false, false);
                         }
                         case 12733340: {
-                            return new Fdef("email",PrimitiveType.String,12733340u, isKeyList: false,isMap: false);
+                            return new Fdef("email",PrimitiveType.String,12733340u,  false, false);
                         }
                         case 113870: {
-                            return new Fdef("sid",PrimitiveType.String,113870u, isKeyList: false,isMap: false);
+                            return new Fdef("sid",PrimitiveType.String,113870u,  false, false);
                         }
                     }
                     break;
                 case 5:
                     switch(fieldId) {
                         case 3184265: {
-                            return new Fdef("guid",PrimitiveType.String,3184265u, isKeyList: false,isMap: false);
+                            return new Fdef("guid",PrimitiveType.String,3184265u,  false, false);
                         }
                     }
                     break;
                 case 7:
                     switch(fieldId) {
                         case 3373707: {
-                            return new Fdef("name",PrimitiveType.String,3373707u, isKeyList: false,isMap: false);
+                            return new Fdef("name",PrimitiveType.String,3373707u,  false, false);
                         }
                     }
                     break;
                 case 8:
                     switch(fieldId) {
                         case 6277488: {
-                            return new Fdef("props",PrimitiveType.XmlManagedMessage,6277488u, isKeyList: true,isMap: false);
+                            return new Fdef("props",PrimitiveType.XmlManagedMessage,6277488u,  true, false);
                         }
                     }
                     break;
@@ -433,12 +433,12 @@ namespace ApiMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> res = base.getAllFields();
-            res.Add(new Fdef("name",PrimitiveType.String,3373707,isKeyList: false, isMap: false));
-            res.Add(new Fdef("guid",PrimitiveType.String,3184265,isKeyList: false, isMap: false));
-            res.Add(new Fdef("dn",PrimitiveType.String,3210,isKeyList: false, isMap: false));
-            res.Add(new Fdef("email",PrimitiveType.String,12733340,isKeyList: false, isMap: false));
-            res.Add(new Fdef("sid",PrimitiveType.String,113870,isKeyList: false, isMap: false));
-            res.Add(new Fdef("props",PrimitiveType.XmlManagedMessage,6277488,isKeyList: true, isMap: false));
+            res.Add(new Fdef("name",PrimitiveType.String,3373707, false,  false));
+            res.Add(new Fdef("guid",PrimitiveType.String,3184265, false,  false));
+            res.Add(new Fdef("dn",PrimitiveType.String,3210, false,  false));
+            res.Add(new Fdef("email",PrimitiveType.String,12733340, false,  false));
+            res.Add(new Fdef("sid",PrimitiveType.String,113870, false,  false));
+            res.Add(new Fdef("props",PrimitiveType.XmlManagedMessage,6277488, true,  false));
             return res;
         }
 

@@ -798,7 +798,7 @@ namespace ApiMsg
         /// <summary>
         /// Starts as the enum's zero value, which is what opType reads as until assigned.
         /// </summary>
-        private AppMsg.ListOperationType opTypeField = ((AppMsg.ListOperationType)(0));
+        private DraveMex.ListOperationType opTypeField = ((DraveMex.ListOperationType)(0));
         
         private bool opTypeFieldSpecified = false;
         
@@ -836,7 +836,7 @@ namespace ApiMsg
         [XmlAttribute()]
         [LocaleMsg(messageId=(long)39716550)]
         [ProtoMember(12335291)]
-        public AppMsg.ListOperationType opType
+        public DraveMex.ListOperationType opType
         {
             get
             {
@@ -950,7 +950,7 @@ namespace ApiMsg
 					{
 						// Unboxing null here throws, so an operation type can't be cleared through
 						// this path.
-						this.opType = ((AppMsg.ListOperationType)(fieldValue));
+						this.opType = ((DraveMex.ListOperationType)(fieldValue));
 						return;
 					}
 					break;
@@ -1080,7 +1080,7 @@ namespace ApiMsg
 							case AttributeEnum.DefaultValueAttribute:
 								// The default reported here is Add, taken on its own terms and not
 								// from the field initializer.
-								return new DefaultValueAttribute{defaultValue = AppMsg.ListOperationType.Add};
+								return new DefaultValueAttribute{defaultValue = DraveMex.ListOperationType.ADD};
 							case AttributeEnum.MessageFieldLocaleMsg:
 								return new LocaleMsgAttribute{messageId = 39716550};
 							case AttributeEnum.MessageFieldProtoMember:

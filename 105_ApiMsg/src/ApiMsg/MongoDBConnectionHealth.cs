@@ -34,7 +34,7 @@ namespace ApiMsg
     
     private System.Collections.Generic.List<string> resolutionsField;
 
-    private RespMsg.GenericResp errorField;
+    private AppMsg.GenericResp errorField;
 
     private ClientEntity webServerClientField;
         
@@ -124,7 +124,7 @@ namespace ApiMsg
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember(12898824)]
-    public RespMsg.GenericResp error {
+    public AppMsg.GenericResp error {
       get {
         return this.errorField;
       }
@@ -210,7 +210,7 @@ namespace ApiMsg
 	        if (fieldId == 12898824) {
 	          if (this.error == null) {
 	            // A throwaway GenericResp is given back instead of null, and error stays null.
-	            fieldValue = new RespMsg.GenericResp();
+	            fieldValue = new AppMsg.GenericResp();
 	            return false;
 	          }
 	          fieldValue = this.error;
@@ -279,7 +279,7 @@ namespace ApiMsg
 	          return;
 	        }
 	        if (fieldId == 12898824) {
-	          this.error = ((RespMsg.GenericResp)(fieldValue));    
+	          this.error = ((AppMsg.GenericResp)(fieldValue));    
 	          return;
 	        }
 	        if (fieldId == 9376354) {

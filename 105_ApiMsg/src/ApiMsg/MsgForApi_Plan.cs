@@ -18,7 +18,7 @@ namespace ApiMsg {
     /// <summary>
     /// Whether clients and appIds are added or removed is taken from this value.
     /// </summary>
-    private AppMsg.ListOperationType opTypeField;
+    private DraveMex.ListOperationType opTypeField;
 
     /// <summary>
     /// Starts as false to match the DefaultValueAttribute on includeAllAppTypes.
@@ -60,7 +60,7 @@ namespace ApiMsg {
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [LocaleMsgAttribute(messageId = 39715325)]
     [ProtoMember(12335291)]
-    public AppMsg.ListOperationType opType {
+    public DraveMex.ListOperationType opType {
       get { return this.opTypeField; }
       set { this.opTypeField = value; this.opTypeFieldSpecified = true; }
     }
@@ -165,7 +165,7 @@ namespace ApiMsg {
             // A value of the wrong type throws InvalidCastException. Passing null for an int or
             // bool field throws NullReferenceException on unboxing. Assigning through the property
             // marks the field as specified.
-            case 12335291: opType = (AppMsg.ListOperationType)fieldValue; return;
+            case 12335291: opType = (DraveMex.ListOperationType)fieldValue; return;
           }
           break;
         case 2: 

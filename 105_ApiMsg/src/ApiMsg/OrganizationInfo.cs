@@ -26,7 +26,7 @@ private CompanyAddress addressField;
 
 private bool addressFieldSpecified;
 
-private AppMsg.ListOperationType planDetailsOperationTypeField;
+private DraveMex.ListOperationType planDetailsOperationTypeField;
 
 private bool planDetailsOperationTypeFieldSpecified;
 
@@ -135,7 +135,7 @@ set{
 [System.Xml.Serialization.XmlAttributeAttribute()]
 [LocaleMsg(messageId=39715248)]
 [ProtoMember(13555432)]
-public AppMsg.ListOperationType planDetailsOperationType{
+public DraveMex.ListOperationType planDetailsOperationType{
 get{
 return this.planDetailsOperationTypeField;
 }
@@ -596,7 +596,7 @@ case 2:
       else {
       if (fieldId==13555432) 
                 {
-                    this.planDetailsOperationType = (AppMsg.ListOperationType) fieldValue;
+                    this.planDetailsOperationType = (DraveMex.ListOperationType) fieldValue;
                     return;
                 }
         else {

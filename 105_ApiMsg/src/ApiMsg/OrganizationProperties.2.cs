@@ -741,7 +741,7 @@ namespace ApiMsg
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMemberAttribute(9488690L)]
-        public AppMsg.ListOperationType operatorsOperationType
+        public DraveMex.ListOperationType operatorsOperationType
         {
             get
             {
@@ -1496,7 +1496,7 @@ namespace ApiMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 39715211L)]
         [XmlManagedMsg.ProtoMemberAttribute(14074648L)]
-        public AppMsg.ListOperationType defaultPlansOperationType
+        public DraveMex.ListOperationType defaultPlansOperationType
         {
             get
             {
@@ -1670,7 +1670,7 @@ namespace ApiMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMemberAttribute(3781090L)]
-        public AppMsg.CloudVMPowerManagementInfo clientGroupPowerManagementInfo
+        public CVModelsMsg.CloudVMPowerManagementInfo clientGroupPowerManagementInfo
         {
             get
             {

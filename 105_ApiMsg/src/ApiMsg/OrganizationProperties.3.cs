@@ -24,7 +24,7 @@ namespace ApiMsg {
         /// </summary>
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(13375038)]
-        public ApiMsg.AppMsg.UserConsoleTypes restrictConsoleTypes {
+        public AppMsg.UserConsoleTypes restrictConsoleTypes {
             get {
                 return this.restrictConsoleTypesField;
             }
@@ -112,7 +112,7 @@ namespace ApiMsg {
         /// </summary>
         [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(4894642)]
-        public ApiMsg.AppMsg.HTTPProxySettings clientGroupHttpProxy {
+        public AppMsg.HTTPProxySettings clientGroupHttpProxy {
             get {
                 return this.clientGroupHttpProxyField;
             }
@@ -194,7 +194,7 @@ namespace ApiMsg {
                         // return false, even if the specified flag is true. Callers therefore
                         // never receive null for these fields.
                         if (this.companyGeoInfo == null) {
-                            fieldValue = new List<ApiMsg.AppMsg.CompanyGeoInfo>();
+                            fieldValue = new List<AppMsg.CompanyGeoInfo>();
                             return false;
                         }
                         fieldValue = this.companyGeoInfo;
@@ -222,7 +222,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 11877000) {
                         if (this.companySCGDetails == null) {
-                            fieldValue = new ApiMsg.AppMsg.ClientGroupInfo();
+                            fieldValue = new AppMsg.ClientGroupInfo();
                             return false;
                         }
                         fieldValue = this.companySCGDetails;
@@ -238,7 +238,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 15012990) {
                         if (this.apiQuota == null) {
-                            fieldValue = new ApiMsg.AppMsg.RESTAPIQuota();
+                            fieldValue = new AppMsg.RESTAPIQuota();
                             return false;
                         }
                         fieldValue = this.apiQuota;
@@ -254,7 +254,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 3781090) {
                         if (this.clientGroupPowerManagementInfo == null) {
-                            fieldValue = new ApiMsg.AppMsg.CloudVMPowerManagementInfo();
+                            fieldValue = new CVModelsMsg.CloudVMPowerManagementInfo();
                             return false;
                         }
                         fieldValue = this.clientGroupPowerManagementInfo;
@@ -315,7 +315,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 14659701) {
                         if (this.primaryContacts == null) {
-                            fieldValue = new List<ApiMsg.AppMsg.OrgContactInfo>();
+                            fieldValue = new List<AppMsg.OrgContactInfo>();
                             return false;
                         }
                         fieldValue = this.primaryContacts;
@@ -367,7 +367,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 8237882) {
                         if (this.clientGroupActivityControl == null) {
-                            fieldValue = new ApiMsg.AppMsg.EntityActivityControl();
+                            fieldValue = new AppMsg.EntityActivityControl();
                             return false;
                         }
                         fieldValue = this.clientGroupActivityControl;
@@ -387,7 +387,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 1025962) {
                         if (this.companyServiceDetails == null) {
-                            fieldValue = new ApiMsg.AppMsg.CompanyServiceDetails();
+                            fieldValue = new AppMsg.CompanyServiceDetails();
                             return false;
                         }
                         fieldValue = this.companyServiceDetails;
@@ -414,7 +414,7 @@ namespace ApiMsg {
                     // an empty HTTPProxySettings and false.
                     if (fieldId == 4894642) {
                         if (this.clientGroupHttpProxy == null) {
-                            fieldValue = new ApiMsg.AppMsg.HTTPProxySettings();
+                            fieldValue = new AppMsg.HTTPProxySettings();
                             return false;
                         }
                         fieldValue = this.clientGroupHttpProxy;
@@ -429,7 +429,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 15611603) {
                         if (this.autoRetireDevices == null) {
-                            fieldValue = new ApiMsg.AppMsg.AutoRetireDevices();
+                            fieldValue = new AppMsg.AutoRetireDevices();
                             return false;
                         }
                         fieldValue = this.autoRetireDevices;
@@ -449,7 +449,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 3408713) {
                         if (this.advancedPrivacySettings == null) {
-                            fieldValue = new ApiMsg.AppMsg.AdvancedPrivacySettings();
+                            fieldValue = new AppMsg.AdvancedPrivacySettings();
                             return false;
                         }
                         fieldValue = this.advancedPrivacySettings;
@@ -457,7 +457,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 12080943) {
                         if (this.organizationCloudServiceDetails == null) {
-                            fieldValue = new List<ApiMsg.AppMsg.CloudServiceDetails>();
+                            fieldValue = new List<AppMsg.CloudServiceDetails>();
                             return false;
                         }
                         fieldValue = this.organizationCloudServiceDetails;
@@ -547,7 +547,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 3252895) {
                         if (this.googleWorkspaceSettings == null) {
-                            fieldValue = new ApiMsg.AppMsg.GoogleWorkspaceSettings();
+                            fieldValue = new AppMsg.GoogleWorkspaceSettings();
                             return false;
                         }
                         fieldValue = this.googleWorkspaceSettings;
@@ -555,7 +555,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 1076945) {
                         if (this.encryptionInfo == null) {
-                            fieldValue = new ApiMsg.AppMsg.EncryptionInfo();
+                            fieldValue = new AppMsg.EncryptionInfo();
                             return false;
                         }
                         fieldValue = this.encryptionInfo;
@@ -574,7 +574,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 15210406) {
                         if (this.globalFiltersInfo == null) {
-                            fieldValue = new ApiMsg.AppMsg.GlobalFiltersInfo();
+                            fieldValue = new AppMsg.GlobalFiltersInfo();
                             return false;
                         }
                         fieldValue = this.globalFiltersInfo;
@@ -606,7 +606,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 4268936) {
                         if (this.privacy == null) {
-                            fieldValue = new ApiMsg.AppMsg.Privacy();
+                            fieldValue = new AppMsg.Privacy();
                             return false;
                         }
                         fieldValue = this.privacy;
@@ -629,7 +629,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 311107) {
                         if (this.ExternalAuthentication == null) {
-                            fieldValue = new List<ApiMsg.AppMsg.IdentityServer>();
+                            fieldValue = new List<CVModelsMsg.IdentityServer>();
                             return false;
                         }
                         fieldValue = this.ExternalAuthentication;
@@ -637,7 +637,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 3072947) {
                         if (this.scgRule == null) {
-                            fieldValue = new ApiMsg.AppMsg.SCGRuleGroup();
+                            fieldValue = new AppMsg.SCGRuleGroup();
                             return false;
                         }
                         fieldValue = this.scgRule;
@@ -714,7 +714,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 2573948) {
                         if (this.passkeyInfo == null) {
-                            fieldValue = new ApiMsg.AppMsg.PasskeyInfo();
+                            fieldValue = new AppMsg.PasskeyInfo();
                             return false;
                         }
                         fieldValue = this.passkeyInfo;
@@ -730,7 +730,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 3174218) {
                         if (this.activeDirectorySettings == null) {
-                            fieldValue = new ApiMsg.AppMsg.ActiveDirectorySettings();
+                            fieldValue = new AppMsg.ActiveDirectorySettings();
                             return false;
                         }
                         fieldValue = this.activeDirectorySettings;
@@ -756,7 +756,7 @@ namespace ApiMsg {
                     // value yields a new UserConsoleTypes and false, whatever the flag says.
                     if (fieldId == 13375038) {
                         if (this.restrictConsoleTypes == null) {
-                            fieldValue = new ApiMsg.AppMsg.UserConsoleTypes();
+                            fieldValue = new AppMsg.UserConsoleTypes();
                             return false;
                         }
                         fieldValue = this.restrictConsoleTypes;
@@ -767,7 +767,7 @@ namespace ApiMsg {
                 case 9: {
                     if (fieldId == 16189169) {
                         if (this.passkeySettings == null) {
-                            fieldValue = new ApiMsg.AppMsg.PasskeySettings();
+                            fieldValue = new AppMsg.PasskeySettings();
                             return false;
                         }
                         fieldValue = this.passkeySettings;
@@ -795,7 +795,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 6172109) {
                         if (this.manageInactiveDevices == null) {
-                            fieldValue = new ApiMsg.AppMsg.ManageInactiveDevices();
+                            fieldValue = new AppMsg.ManageInactiveDevices();
                             return false;
                         }
                         fieldValue = this.manageInactiveDevices;
@@ -803,7 +803,7 @@ namespace ApiMsg {
                     }
                     if (fieldId == 8456249) {
                         if (this.office365Settings == null) {
-                            fieldValue = new ApiMsg.AppMsg.Office365Settings();
+                            fieldValue = new AppMsg.Office365Settings();
                             return false;
                         }
                         fieldValue = this.office365Settings;

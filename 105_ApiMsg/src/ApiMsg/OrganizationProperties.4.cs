@@ -77,7 +77,7 @@ namespace ApiMsg {
                         // Fields named with an OperationType suffix carry a ListOperationType
                         // value that is set independently of the list it names. This one pairs by
                         // name with operators, 1764431; nothing in this method links the two.
-                        this.operatorsOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                        this.operatorsOperationType = ((DraveMex.ListOperationType)(fieldValue));
                         return ;
                     }
                     if ((fieldId == 6836390)) {
@@ -85,7 +85,7 @@ namespace ApiMsg {
                         return ;
                     }
                     if ((fieldId == 3781090)) {
-                        this.clientGroupPowerManagementInfo = ((AppMsg.CloudVMPowerManagementInfo)(fieldValue));
+                        this.clientGroupPowerManagementInfo = ((CVModelsMsg.CloudVMPowerManagementInfo)(fieldValue));
                         return ;
                     }
                     if ((fieldId == 7847340)) {
@@ -282,7 +282,7 @@ namespace ApiMsg {
                 case 5:
                     if ((fieldId == 3297305)) {
                         // Pairs by name with additionalDomains, 10828296, in bucket 6.
-                        this.additionalDomainsOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                        this.additionalDomainsOperationType = ((DraveMex.ListOperationType)(fieldValue));
                         return ;
                     }
                     if ((fieldId == 9477035)) {
@@ -374,7 +374,7 @@ namespace ApiMsg {
                         // The property name starts with a capital letter, unlike its neighbours,
                         // and the name map below uses that exact spelling, so lookups are
                         // case-sensitive.
-                        this.ExternalAuthentication = ((System.Collections.Generic.List<AppMsg.IdentityServer>)(fieldValue));
+                        this.ExternalAuthentication = ((System.Collections.Generic.List<CVModelsMsg.IdentityServer>)(fieldValue));
                         return ;
                     }
                     if ((fieldId == 3072947)) {
@@ -442,7 +442,7 @@ namespace ApiMsg {
                         return ;
                     }
                     if ((fieldId == 9859788)) {
-                        this.primaryContactsOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                        this.primaryContactsOperationType = ((DraveMex.ListOperationType)(fieldValue));
                         return ;
                     }
                     if ((fieldId == 2573948)) {
@@ -468,7 +468,7 @@ namespace ApiMsg {
                         return ;
                     }
                     if ((fieldId == 14074648)) {
-                        this.defaultPlansOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                        this.defaultPlansOperationType = ((DraveMex.ListOperationType)(fieldValue));
                         return ;
                     }
                     if ((fieldId == 7954078)) {
@@ -580,7 +580,7 @@ namespace ApiMsg {
                     break;
                 case 7:
                     if ((fieldId == 311107)) {
-                        return new AppMsg.IdentityServer();
+                        return new CVModelsMsg.IdentityServer();
                     }
                     break;
                 // This case matches no id and only breaks, so ids ending in 2 also return null.

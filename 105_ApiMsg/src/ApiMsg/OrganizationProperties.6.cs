@@ -1250,7 +1250,7 @@ namespace ApiMsg
 								t686.Form = System.Xml.Schema.XmlSchemaForm.Unqualified ;
 								return t686;
 							case global::XmlManagedMsg.AttributeEnum.List:
-								return new global::XmlManagedMsg.ListAttribute("AppMsg.IdentityServer");
+								return new global::XmlManagedMsg.ListAttribute("CVModelsMsg.IdentityServer");
 							case global::XmlManagedMsg.AttributeEnum.ProtoMemeber:
 								return new global::XmlManagedMsg.ProtoMember(311107);
 							default:

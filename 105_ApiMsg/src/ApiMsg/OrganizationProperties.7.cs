@@ -6,10 +6,6 @@ namespace ApiMsg
 
     using CvEntitiesMsg;
     using XmlManagedMsg;
-
-    [Serializable]
-    [ProtoContract, ProtoClass(1983405798)]
-    [XmlRootAttribute("Api_OrganizationProperties", Namespace = "", IsNullable = false)]
     public partial class OrganizationProperties : ProcessingInfoBase
     {
         /// <summary>

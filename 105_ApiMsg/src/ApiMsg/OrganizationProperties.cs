@@ -5,6 +5,8 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using AppMsg;
+using ListOperationType = DraveMex.ListOperationType;
+using CloudVMPowerManagementInfo = CVModelsMsg.CloudVMPowerManagementInfo;
 using CvEntitiesMsg;
 
 namespace ApiMsg
@@ -83,7 +85,7 @@ namespace ApiMsg
 
 		private string customizationField;
 
-		private List<AppMsg.IdentityServer> ExternalAuthenticationField;
+		private List<CVModelsMsg.IdentityServer> ExternalAuthenticationField;
 
 		private EntityActivityControl clientGroupActivityControlField;
 
@@ -1204,9 +1206,9 @@ namespace ApiMsg
 		/// matching is case-sensitive, so it must stay exactly ExternalAuthentication.
 		/// </summary>
 		[XmlElement("ExternalAuthentication", Form = XmlSchemaForm.Unqualified)]
-		[List("AppMsg.IdentityServer")]
+		[List("CVModelsMsg.IdentityServer")]
 		[ProtoMember(311107)]
-		public List<AppMsg.IdentityServer> ExternalAuthentication
+		public List<CVModelsMsg.IdentityServer> ExternalAuthentication
 		{
 			get
 			{

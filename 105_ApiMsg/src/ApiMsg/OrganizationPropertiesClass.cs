@@ -9,11 +9,6 @@ namespace ApiMsg
     using SdkDvcProvisionMsg;
     using SdkTelemetryMsg;
     using ApiMsgApp;
-
-    [ProtoContract]
-    [ProtoClass(1983405798)]
-    [XmlRoot("Api_OrganizationProperties", Namespace="", IsNullable=false)]
-    [System.SerializableAttribute()]
     public  partial class OrganizationProperties : ProcessingInfoBase
     {
         /// <summary>

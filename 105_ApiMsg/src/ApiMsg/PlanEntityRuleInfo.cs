@@ -31,7 +31,7 @@ namespace ApiMsg {
         
         private System.Collections.Generic.List<CvEntitiesMsg.SolutionEntity> solutionsField;
         
-        private AppMsg.ListOperationType opTypeField;
+        private DraveMex.ListOperationType opTypeField;
         
         private PlanEntityRuleOperator serverGroupsOperatorField;
         
@@ -227,7 +227,7 @@ namespace ApiMsg {
         /// </summary>
         [XmlAttribute]
         [ProtoMember(12335291)]
-            public AppMsg.ListOperationType opType {
+            public DraveMex.ListOperationType opType {
                 get {
                     return this.opTypeField;
                 }
@@ -584,7 +584,7 @@ namespace ApiMsg {
                     // 12367871
                     case 1 : if(fieldId == 12367871) {this.regions  = (List<CvEntitiesMsg.RegionEntity>)fieldValue; return;}
                              // 12335291
-                             if(fieldId == 12335291) {this.opType  = (AppMsg.ListOperationType)fieldValue; return;}
+                             if(fieldId == 12335291) {this.opType  = (DraveMex.ListOperationType)fieldValue; return;}
                              // 4511171
                              if(fieldId == 4511171) {this.regionsOperator  = (PlanEntityRuleOperator)fieldValue; return;}
                              // 3552281

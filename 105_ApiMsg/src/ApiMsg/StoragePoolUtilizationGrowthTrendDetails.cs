@@ -1,13 +1,10 @@
 namespace ApiMsg
 {
-using ProtoBase = XmlManagedMsg.MsgBase;
-using ApiName = XmlManagedMsg.VsiliApi;
-using ApiDesc = XmlManagedMsg.ApiDescription;
 using FieldId = XmlManagedMsg.PrimitiveType;
-using ProtoMember = XmlManagedMsg.ProtoMember;
+using ProtoMember = XmlManagedMsg.ProtoMemberAttribute;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
-using ProtoContract = XmlManagedMsg.ProtoContract;
-using ProtoClass = XmlManagedMsg.ProtoClass;
+using ProtoContract = XmlManagedMsg.ProtoContractAttribute;
+using ProtoClass = XmlManagedMsg.ProtoClassAttribute;
 using AttrEnum = XmlManagedMsg.AttributeEnum;
 using Cdef = XmlManagedMsg.Cdef;
 using System;

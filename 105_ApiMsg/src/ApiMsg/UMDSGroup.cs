@@ -203,20 +203,20 @@ namespace ApiMsg
         [XmlAttribute]
         [LocaleMsgAttribute(messageId = 39715674)]
         [ProtoMember(4331455)]
-        public AppMsg.ListOperationType associatedUsersOperationType{set {
+        public DraveMex.ListOperationType associatedUsersOperationType{set {
             this.associatedUsersOperationTypeField = value;
             this.associatedUsersOperationTypeFieldSpecified = true;}get{return associatedUsersOperationTypeField;}}
         public bool isassociatedUsersOperationTypeSet{set{}get{return associatedUsersOperationTypeFieldSpecified;}}
-        private AppMsg.ListOperationType associatedUsersOperationTypeField;
+        private DraveMex.ListOperationType associatedUsersOperationTypeField;
         private bool associatedUsersOperationTypeFieldSpecified=false;
         [XmlAttribute]
         [LocaleMsgAttribute(messageId = 39715680)]
         [ProtoMember(6659224)]
-        public AppMsg.ListOperationType planOperationType{set {
+        public DraveMex.ListOperationType planOperationType{set {
             this.planOperationTypeField = value;
             this.planOperationTypeFieldSpecified = true;}get{return planOperationTypeField;}}
         public bool isplanOperationTypeSet{set{}get{return planOperationTypeFieldSpecified;}}
-        private AppMsg.ListOperationType planOperationTypeField;
+        private DraveMex.ListOperationType planOperationTypeField;
         private bool planOperationTypeFieldSpecified=false;
         [XmlElement(Form = XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 39715681)]
@@ -441,7 +441,7 @@ namespace ApiMsg
                     break;
                 case 4:
                     if ((fieldId == 6659224)) {
-                        planOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                        planOperationType = ((DraveMex.ListOperationType)(fieldValue));
                         return;
                     }
                     break;
@@ -459,7 +459,7 @@ namespace ApiMsg
                         return;
                     }
                     if ((fieldId == 4331455)) {
-                        associatedUsersOperationType = ((AppMsg.ListOperationType)(fieldValue));
+                        associatedUsersOperationType = ((DraveMex.ListOperationType)(fieldValue));
                         return;
                     }
                     break;

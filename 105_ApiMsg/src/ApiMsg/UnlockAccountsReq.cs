@@ -90,7 +90,7 @@ using XmlManagedMsg;
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
             switch(fieldId % 10) {
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
 
         /// <summary>

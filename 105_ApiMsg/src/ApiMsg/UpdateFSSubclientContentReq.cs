@@ -49,7 +49,7 @@ namespace ApiMsg
 		/// <remarks/>
 		[System.Xml.Serialization.XmlAttribute()]
 		[ProtoMember(9213256)]
-		public AppMsg.ListOperationType contentOperationType
+		public DraveMex.ListOperationType contentOperationType
 		{
 			get
 			{
@@ -269,7 +269,7 @@ namespace ApiMsg
 					}
 					if(fieldId == 9213256) 
 					{
-						this.contentOperationType = ((AppMsg.ListOperationType)fieldValue);
+						this.contentOperationType = ((DraveMex.ListOperationType)fieldValue);
 						return;
 					}
 					break;
@@ -518,7 +518,7 @@ namespace ApiMsg
 			return null;
 		}
 		private bool backupSystemStateField;
-		private AppMsg.ListOperationType contentOperationTypeField;
+		private DraveMex.ListOperationType contentOperationTypeField;
 		private System.Collections.Generic.List<string> exclusionsField;
 		private System.Collections.Generic.List<string> contentField;
 		private System.Collections.Generic.List<string> exceptionsField;

@@ -29,7 +29,7 @@ namespace ApiMsg {
 
         private bool backupContentFieldSpecified = false;
 
-        private AppMsg.ListOperationType backupContentOperationTypeField;
+        private DraveMex.ListOperationType backupContentOperationTypeField;
 
         private bool backupContentOperationTypeFieldSpecified = false;
 
@@ -162,7 +162,7 @@ namespace ApiMsg {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39715031L)]
         [XmlManagedMsg.ProtoMember(3131946L)]
-        public AppMsg.ListOperationType backupContentOperationType {
+        public DraveMex.ListOperationType backupContentOperationType {
             get {
                 return this.backupContentOperationTypeField;
             }
@@ -831,7 +831,7 @@ namespace ApiMsg {
                         case 3131946: // backupContentOperationType
                         // The unboxing cast needs a boxed ListOperationType or a compatible boxed
                         // enum underlying value. A null value throws here.
-                        backupContentOperationType = (AppMsg.ListOperationType)fieldValue; return;
+                        backupContentOperationType = (DraveMex.ListOperationType)fieldValue; return;
                         case 10671176: // definesSubclientRetentions
                         definesSubclientRetentions = (EntityProperties)fieldValue; return;
                         case 4087046: // definesSubclientRetentionLin

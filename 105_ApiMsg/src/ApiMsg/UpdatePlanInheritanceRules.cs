@@ -16,11 +16,11 @@ namespace ApiMsg
     private bool isSealedFieldSpecified = false ;
     private  System.Collections.Generic.List<PlanEntities> enforcedEntitiesField ; // 13813411
     private bool enforcedEntitiesFieldSpecified = false ;
-    private  AppMsg.ListOperationType privateEntitiesOperationTypeField ; // 11460925
+    private  DraveMex.ListOperationType privateEntitiesOperationTypeField ; // 11460925
     private bool privateEntitiesOperationTypeFieldSpecified = false ;
     private  System.Collections.Generic.List<PlanEntities> privateEntitiesField ; // 14655076
     private bool privateEntitiesFieldSpecified = false ;
-    private  AppMsg.ListOperationType enforcedEntitiesOperationTypeField ; // 11622238
+    private  DraveMex.ListOperationType enforcedEntitiesOperationTypeField ; // 11622238
     private bool enforcedEntitiesOperationTypeFieldSpecified = false ;
     [XmlAttribute]
     [LocaleMsgAttribute(messageId=39715086)]
@@ -78,7 +78,7 @@ namespace ApiMsg
     [XmlAttribute]
     [LocaleMsgAttribute(messageId=39715090)]
     [ProtoMember(11460925)]
-    public AppMsg.ListOperationType privateEntitiesOperationType
+    public DraveMex.ListOperationType privateEntitiesOperationType
     {
       get
       { 
@@ -131,7 +131,7 @@ namespace ApiMsg
     [XmlAttribute]
     [LocaleMsgAttribute(messageId=39715088)]
     [ProtoMember(11622238)]
-    public AppMsg.ListOperationType enforcedEntitiesOperationType
+    public DraveMex.ListOperationType enforcedEntitiesOperationType
     {
       get
       { 
@@ -261,7 +261,7 @@ namespace ApiMsg
             {
               // The value must be boxed as ListOperationType or as its underlying integer type, or
               // unboxing throws. Going through the property marks the operation type as specified.
-              this.privateEntitiesOperationType = ((AppMsg.ListOperationType)fieldValue);
+              this.privateEntitiesOperationType = ((DraveMex.ListOperationType)fieldValue);
               return;
             }
             break;
@@ -279,7 +279,7 @@ namespace ApiMsg
           {
             if(fieldId == 11622238)
             {
-              this.enforcedEntitiesOperationType = ((AppMsg.ListOperationType)fieldValue);
+              this.enforcedEntitiesOperationType = ((DraveMex.ListOperationType)fieldValue);
               return;
             }
             break;

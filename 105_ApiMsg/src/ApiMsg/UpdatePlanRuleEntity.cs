@@ -17,7 +17,7 @@ namespace ApiMsg {
 		/// This is an enum, so it always holds a value. isopTypeSet is the only way to tell an
 		/// explicit value from the default.
 		/// </summary>
-		private AppMsg.ListOperationType opTypeField;
+		private DraveMex.ListOperationType opTypeField;
 		private bool entityFieldSpecified = false;
 		private CvEntitiesMsg.GenericEntity entityField;
 		/// <summary>
@@ -25,7 +25,7 @@ namespace ApiMsg {
 		/// </summary>
 		[XmlAttribute("opType")]
 		[XmlManagedMsg.ProtoMember(12335291L)]
-		public AppMsg.ListOperationType opType {
+		public DraveMex.ListOperationType opType {
 			get {
 				return this.opTypeField;
 			}
@@ -90,9 +90,9 @@ namespace ApiMsg {
 			switch ((fieldId % 10)) {
 			case 1:
 				if ((fieldId == 12335291)) {
-					// Unboxing throws unless the object is a boxed AppMsg.ListOperationType; null
+					// Unboxing throws unless the object is a boxed DraveMex.ListOperationType; null
 					// throws as well.
-					this.opType = ((AppMsg.ListOperationType)(fieldValue));
+					this.opType = ((DraveMex.ListOperationType)(fieldValue));
 					return;
 				}
 				if ((fieldId == 10347491)) {

@@ -20,7 +20,7 @@ namespace ApiMsg
 	[XmlRoot("Api_UpdatePlanTags", Namespace = "", IsNullable = false)]
 	public class UpdatePlanTags : ProcessingInfoBase
 	{
-		private AppMsg.ListOperationType planTagOperationTypeField;
+		private DraveMex.ListOperationType planTagOperationTypeField;
 		private List<string> tagField;
 
 		#region Properties
@@ -31,7 +31,7 @@ namespace ApiMsg
 		[XmlAttribute()]
 		[LocaleMsg(messageId = 39715029)]
 		[ProtoMember(4867344)]
-		public AppMsg.ListOperationType planTagOperationType
+		public DraveMex.ListOperationType planTagOperationType
 		{
 			get
 			{
@@ -140,7 +140,7 @@ namespace ApiMsg
 				if (fieldId == 4867344)
 				{
 					 //planTagOperationType
-					this.planTagOperationType = (AppMsg.ListOperationType)fieldValue;
+					this.planTagOperationType = (DraveMex.ListOperationType)fieldValue;
 					return;
 				}
 				break;

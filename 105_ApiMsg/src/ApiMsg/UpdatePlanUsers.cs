@@ -15,7 +15,7 @@ namespace ApiMsg
         
         private System.Collections.Generic.List<PlanUser> usersField;
         
-        private AppMsg.ListOperationType userOperationTypeField;
+        private DraveMex.ListOperationType userOperationTypeField;
         
         private bool updateAssociationsFieldSpecified = false;
         
@@ -82,7 +82,7 @@ namespace ApiMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsg(messageId=39715024)]
         [ProtoMember(10015542)]
-        public AppMsg.ListOperationType userOperationType
+        public DraveMex.ListOperationType userOperationType
         {
             get
             {
@@ -169,7 +169,7 @@ namespace ApiMsg
                         {
                             // Unboxing needs a boxed ListOperationType or a value of its
                             // underlying type. Any other type throws InvalidCastException.
-                            this.userOperationType = (AppMsg.ListOperationType)fieldValue;
+                            this.userOperationType = (DraveMex.ListOperationType)fieldValue;
                             return;
                         }
 

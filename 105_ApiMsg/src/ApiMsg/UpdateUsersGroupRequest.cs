@@ -18,7 +18,7 @@ namespace ApiMsg
 	[XmlManagedMsg.ProtoClass(1983027023)]
 	public class UpdateUsersGroupRequest : ProcessingInfoBase {
 		private int groupIdField;
-		private AppMsg.ListOperationType opTypeField;
+		private DraveMex.ListOperationType opTypeField;
 		private int occurTimeField;
 		private int userIdField;
 
@@ -53,7 +53,7 @@ namespace ApiMsg
 		[XmlManagedMsg.LocaleMsg(messageId=39716303)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.ProtoMember(12335291)]
-		public AppMsg.ListOperationType opType {
+		public DraveMex.ListOperationType opType {
 			get {
 				return this.opTypeField;
 			}
@@ -173,7 +173,7 @@ namespace ApiMsg
 					if (fieldId == 12335291) {
 						// An unboxing cast requires the boxed value to be exactly this enum type;
 						// a boxed int or another enum throws InvalidCastException.
-						this.opType = (AppMsg.ListOperationType )fieldValue;
+						this.opType = (DraveMex.ListOperationType )fieldValue;
 						return;
 					}
 					break;

@@ -7,6 +7,7 @@ using AppMsg;
 using System;
 using System.Collections.Generic;
 using System.Xml;
+using VMDestinationInfo = CVModelsMsg.VMDestinationInfo;
 
 namespace ApiMsg
 {	

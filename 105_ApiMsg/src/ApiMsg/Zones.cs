@@ -16,7 +16,7 @@ using System.Xml.Schema;
 	public class Zones: ProcessingInfoBase
 	{
 		private List<Zone> zoneField;
-		private AppMsg.ListOperationType zonesOperationTypeField;
+		private DraveMex.ListOperationType zonesOperationTypeField;
 
 		#region Constructors
 		public Zones()
@@ -69,7 +69,7 @@ using System.Xml.Schema;
 		/// </summary>
 		[XmlAttribute]
 		[ProtoMember(2610746)]
-		public AppMsg.ListOperationType zonesOperationType
+		public DraveMex.ListOperationType zonesOperationType
 		{	
 			get
 			{
@@ -148,7 +148,7 @@ using System.Xml.Schema;
 				break;
 			case (2610746 % 10):
 				if (fieldId == 2610746) {
-					this.zonesOperationType = (AppMsg.ListOperationType)fieldValue;
+					this.zonesOperationType = (DraveMex.ListOperationType)fieldValue;
 					return;
 				}
 				break;

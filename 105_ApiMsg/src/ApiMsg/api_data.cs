@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using AppMsg;
+using ListOperationType = DraveMex.ListOperationType;
 using XmlManagedMsg;
 using CvEntitiesMsg;
 using EgoEntitiesMsg;

@@ -606,7 +606,7 @@ public class GetEligiblePlanFilterReq : ProcessingInfoBase
 		// This mirrors the class-level attributes. Any attribute kind not listed here yields null.
 		switch(attributeName) {
 			case XmlManagedMsg.AttributeEnum.Proto: return new XmlManagedMsg.ProtoContract();
-			case XmlManagedMsg.AttributeEnum.ProtoId: return new XmlManagedMsg.ProtoClass(1984239280);
+			case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(1984239280);
 			case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("Api_GetEligiblePlanFilterReq"){Namespace="", IsNullable=false};
 		}

@@ -1317,6 +1317,7 @@ namespace ApiMsg
 			// New entries go into this constructor. Pick a code that no earlier line uses, or the
 			// constructor will throw when it reaches the duplicate Add.
 			classHash.Add(1989199420, new Cdef("LogDumpHistory","ApiMsg",1989199420));
+			classHash.Add(303783478, new Cdef("PlanReplicationLocation","ApiMsg",303783478));
 		}
 
 		/// <summary>

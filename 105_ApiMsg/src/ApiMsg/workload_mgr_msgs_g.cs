@@ -25,7 +25,7 @@ public  class  PlanWorkloads : ProcessingInfoBase
     /// </summary>
     private  System.Collections.Generic.List<CvEntitiesMsg.SolutionEntity> solutionsField;
     private  System.Collections.Generic.List<CvEntitiesMsg.WorkloadEntity> workloadsField;
-    private  System.Collections.Generic.List<AppMsg.WorkloadGroup> workloadGroupsField;
+    private  System.Collections.Generic.List<CVModelsMsg.WorkloadGroup> workloadGroupsField;
     private bool solutionsFieldSpecified = false;
     private bool workloadsFieldSpecified = false;
     private bool workloadGroupsFieldSpecified = false;
@@ -62,9 +62,9 @@ public  class  PlanWorkloads : ProcessingInfoBase
     }
 
     [System.Xml.Serialization.XmlElementAttribute("workloadGroups", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ListAttribute("AppMsg.WorkloadGroup")]
+    [XmlManagedMsg.ListAttribute("CVModelsMsg.WorkloadGroup")]
     [global::XmlManagedMsg.ProtoMember(2534443)]
-    public  System.Collections.Generic.List<AppMsg.WorkloadGroup> workloadGroups
+    public  System.Collections.Generic.List<CVModelsMsg.WorkloadGroup> workloadGroups
     {
         get { return this.workloadGroupsField; }
         set { this.workloadGroupsField = value;workloadGroupsFieldSpecified = true;  }
@@ -86,16 +86,16 @@ public  class  PlanWorkloads : ProcessingInfoBase
     // last digit (as 10394617 and 9513887 do in PlanDefinition) can sit in one case. A new field
     // must go under the case for its own last digit, or it falls through to the base class.
     case 2: if (fieldId == 12345882) {if (solutions == null ) { fieldValue = new List<CvEntitiesMsg.SolutionEntity>(); return false;}fieldValue = solutions; return solutionsFieldSpecified;} break;
-    // getElementInstance hands back (AppMsg.WorkloadGroup)0 for this field and its Fdef is
+    // getElementInstance hands back (CVModelsMsg.WorkloadGroup)0 for this field and its Fdef is
     // PT_Enum, so workloadGroups is a list of enum values, not objects like the other two lists.
-    case 3: if (fieldId == 2534443) {if (workloadGroups == null ) { fieldValue = new List<AppMsg.WorkloadGroup>(); return false;}fieldValue = workloadGroups; return workloadGroupsFieldSpecified;} break;
+    case 3: if (fieldId == 2534443) {if (workloadGroups == null ) { fieldValue = new List<CVModelsMsg.WorkloadGroup>(); return false;}fieldValue = workloadGroups; return workloadGroupsFieldSpecified;} break;
     case 6: if (fieldId == 11850716) {if (workloads == null ) { fieldValue = new List<CvEntitiesMsg.WorkloadEntity>(); return false;}fieldValue = workloads; return workloadsFieldSpecified;} break;
     default:break; } return base.getFieldValue(fieldId, ref fieldValue); }
     public override void setFieldValue(int fieldId, Object fieldValue) { switch(fieldId%10){
     // The cast throws InvalidCastException if the value is not exactly the declared list type.
     // Going through the property also marks the field as specified.
     case 2: if (fieldId == 12345882) {solutions = (List<CvEntitiesMsg.SolutionEntity>)fieldValue; return;} break;
-    case 3: if (fieldId == 2534443) {workloadGroups = (List<AppMsg.WorkloadGroup>)fieldValue; return;} break;
+    case 3: if (fieldId == 2534443) {workloadGroups = (List<CVModelsMsg.WorkloadGroup>)fieldValue; return;} break;
     case 6: if (fieldId == 11850716) {workloads = (List<CvEntitiesMsg.WorkloadEntity>)fieldValue; return;} break;
     default:break; } base.setFieldValue(fieldId, fieldValue); }
     /// <summary>
@@ -106,7 +106,7 @@ public  class  PlanWorkloads : ProcessingInfoBase
     public override Object getElementInstance(int fieldId) { switch(fieldId%10){
     case 2: if (fieldId == 12345882) { return new CvEntitiesMsg.SolutionEntity();} break;
     // Enum elements have no constructor to call, so value 0 is returned as the template element.
-    case 3: if (fieldId == 2534443) { return (AppMsg.WorkloadGroup)0;} break;
+    case 3: if (fieldId == 2534443) { return (CVModelsMsg.WorkloadGroup)0;} break;
     case 6: if (fieldId == 11850716) { return new CvEntitiesMsg.WorkloadEntity();} break;
     // Unknown ids give null here and are not passed to the base class, unlike getFieldValue and
     // setFieldValue.
@@ -148,7 +148,7 @@ public  class  PlanWorkloads : ProcessingInfoBase
     default: return null; }} break;
     case 3: if (fieldId == 2534443) {switch(attributeName) {
     case (AttributeEnum.attr_XmlElementAttribute): return new XmlElementAttribute("workloadGroups"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified} ;
-    case (AttributeEnum.attr_ListAttribute): return new ListAttribute("AppMsg.WorkloadGroup");
+    case (AttributeEnum.attr_ListAttribute): return new ListAttribute("CVModelsMsg.WorkloadGroup");
     case (AttributeEnum.attr_ProtoMember): return new global::XmlManagedMsg.ProtoMember(2534443);
     default: return null; }} break;
     case 6: if (fieldId == 11850716) {switch(attributeName) {

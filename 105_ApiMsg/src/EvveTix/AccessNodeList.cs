@@ -4,7 +4,6 @@
 //	Changes to this file may cause incorrect behavior and will be lost if
 //	the code is regenerated.
 //---------------------------------------------------------------------
-using BitArrayHelper=XmlManagedMsg.HelixUtility.BitArray;
 namespace EvveTix {
 	/// <summary>
 	/// Message holding the list of access-node clients. The number passed to ProtoClass identifies

@@ -9,8 +9,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
-using AppMsg = AppMsg;
-using CvEntitiesMsg = CvEntitiesMsg;
 using xobj = XmlManagedMsg;
 
 #endregion

@@ -628,7 +628,7 @@ public class AzureDBMigrationOptions : ProcessingInfoBase {
 			if (fieldId == 2816983) {
 				switch (attributeName) {
 				case AttributeEnum.XmlElement:
-					return	new System.Xml.Serialization.XmlElementAttribute(ElementName="firewallRules") {
+					return	new System.Xml.Serialization.XmlElementAttribute("firewallRules") {
 						Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 					};
 				case AttributeEnum.List:

@@ -553,7 +553,7 @@ namespace EvveTix
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
-                case AttributeEnum.ProtoClass: {
+                case AttributeEnum.ProtoContract: {
                     return new XmlManagedMsg.ProtoContract();
                 }
                 case AttributeEnum.ProtoClassId: {

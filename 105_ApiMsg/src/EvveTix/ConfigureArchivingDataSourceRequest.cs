@@ -529,7 +529,7 @@ namespace EvveTix
 
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
-                case AttributeEnum.ProtoClass: {
+                case AttributeEnum.ProtoContract: {
                     return new XmlManagedMsg.ProtoContract();
                 }
                 case AttributeEnum.ProtoClassId: {

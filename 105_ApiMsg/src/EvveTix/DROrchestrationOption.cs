@@ -76,7 +76,7 @@ namespace EvveTix {
         /// <summary>
         /// An untouched name edit type reads as Suffix, not as the enum's zero value.
         /// </summary>
-        IdaMsg.VMNameEditType vmNamePrefixSuffixTypeField = IdaMsg.VMNameEditType.Suffix;
+        IdaMsg.VMNameEditType vmNamePrefixSuffixTypeField = IdaMsg.VMNameEditType.SUFFIX;
     
         bool vmNamePrefixSuffixTypeFieldSpecified = false;
     
@@ -291,7 +291,7 @@ namespace EvveTix {
         /// serialize the same way.
         /// </summary>
         [XmlAttribute()]
-        [DefaultValueAttribute(defaultValue=IdaMsg.VMNameEditType.Suffix)]
+        [DefaultValueAttribute(defaultValue=IdaMsg.VMNameEditType.SUFFIX)]
         [ProtoMember(5174367L)]
         public IdaMsg.VMNameEditType vmNamePrefixSuffixType {
             get {
@@ -1126,7 +1126,7 @@ namespace EvveTix {
                     case XmlManagedMsg.AttributeEnum.serializationXmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     // This default matches the field initializer, so an unset
                     // vmNamePrefixSuffixType reads as Suffix.
-                    case XmlManagedMsg.AttributeEnum.defaultValueAttribute: return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = IdaMsg.VMNameEditType.Suffix };
+                    case XmlManagedMsg.AttributeEnum.defaultValueAttribute: return new XmlManagedMsg.DefaultValueAttribute() { defaultValue = IdaMsg.VMNameEditType.SUFFIX };
                     case XmlManagedMsg.AttributeEnum.protoMember: return new XmlManagedMsg.ProtoMember(5174367L);
                     }
                     return null;

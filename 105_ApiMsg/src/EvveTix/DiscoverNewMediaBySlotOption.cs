@@ -19,15 +19,15 @@ namespace EvveTix {
         
         private bool cleaningMediaField;
         
-        private EvveTix.CvEntitiesMsg.SpareMediaGroupEntity spareMediaGroupField;
+        private CvEntitiesMsg.SpareMediaGroupEntity spareMediaGroupField;
         
-        private EvveTix.CvEntitiesMsg.LocationEntity librarySlotField;
+        private CvEntitiesMsg.LocationEntity librarySlotField;
         
         private bool importingMediaField;
         
         private int defaultGroupIdField;
         
-        private EvveTix.CvEntitiesMsg.LibraryMediaTypeEntity mediaTypeField;
+        private CvEntitiesMsg.LibraryMediaTypeEntity mediaTypeField;
         
         /// <summary>
         /// The Specified flags start false and are only set by the property setters; nothing here
@@ -76,7 +76,7 @@ namespace EvveTix {
         [XmlManagedMsg.TextAttribute(text="Spare Media Group")]
         [LocaleMsg(messageId=1744832227)]
         [ProtoMember(11752242)]
-        public EvveTix.CvEntitiesMsg.SpareMediaGroupEntity spareMediaGroup {
+        public CvEntitiesMsg.SpareMediaGroupEntity spareMediaGroup {
             get {
                 return this.spareMediaGroupField;
             }
@@ -97,7 +97,7 @@ namespace EvveTix {
         [XmlElement(Form=XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId=1744832229)]
         [ProtoMember(11054425)]
-        public EvveTix.CvEntitiesMsg.LocationEntity librarySlot {
+        public CvEntitiesMsg.LocationEntity librarySlot {
             get {
                 return this.librarySlotField;
             }
@@ -165,7 +165,7 @@ namespace EvveTix {
         [XmlManagedMsg.TextAttribute(text="Media Type")]
         [LocaleMsg(messageId=1744832228)]
         [ProtoMember(9756990)]
-        public EvveTix.CvEntitiesMsg.LibraryMediaTypeEntity mediaType {
+        public CvEntitiesMsg.LibraryMediaTypeEntity mediaType {
             get {
                 return this.mediaTypeField;
             }

@@ -259,24 +259,24 @@ namespace EvveTix {
 		public override Fdef getFieldDef(Int32 fieldId) {
 			switch (fieldId % 10) { case 1:
 				if (fieldId == 3136151) {
-					return new XmlManagedMsg.Fdef(name: "stubReportOption", type: XmlManagedMsg.PrimitiveType.messageAssignedType_type, fieldId: 3136151, isRepeated: false, isMessageSetField: false);
+					return new XmlManagedMsg.Fdef( "stubReportOption",  XmlManagedMsg.PrimitiveType.messageAssignedType_type,  3136151,  false,  false);
 				}
 				break; case 3:
 				if (fieldId == 7265543) {
 					// The enum option is the only field in this class whose definition has
 					// isMessageSetField set to true.
-					return new XmlManagedMsg.Fdef(name: "exchangeStubRehydrationOption", type: XmlManagedMsg.PrimitiveType.OPTAssignedType_type, fieldId: 7265543, isRepeated: false, isMessageSetField: true);
+					return new XmlManagedMsg.Fdef( "exchangeStubRehydrationOption",  XmlManagedMsg.PrimitiveType.OPTAssignedType_type,  7265543,  false,  true);
 				}
 				break; case 4:
 				if (fieldId == 8708644) {
-					return new XmlManagedMsg.Fdef(name: "stubOldRecallLink", type: XmlManagedMsg.PrimitiveType.STRAssignedType_type, fieldId: 8708644, isRepeated: false, isMessageSetField: false);
+					return new XmlManagedMsg.Fdef( "stubOldRecallLink",  XmlManagedMsg.PrimitiveType.STRAssignedType_type,  8708644,  false,  false);
 				}
 				break; case 9:
 				if (fieldId == 4718799) {
-					return new XmlManagedMsg.Fdef(name: "exchangeStubRehydrate", type: XmlManagedMsg.PrimitiveType.BOOLAssignedType_type, fieldId: 4718799, isRepeated: false, isMessageSetField: false);
+					return new XmlManagedMsg.Fdef( "exchangeStubRehydrate",  XmlManagedMsg.PrimitiveType.BOOLAssignedType_type,  4718799,  false,  false);
 				}
 				if (fieldId == 16109049) {
-					return new XmlManagedMsg.Fdef(name: "stubRecallLink", type: XmlManagedMsg.PrimitiveType.STRAssignedType_type, fieldId: 16109049, isRepeated: false, isMessageSetField: false);
+					return new XmlManagedMsg.Fdef( "stubRecallLink",  XmlManagedMsg.PrimitiveType.STRAssignedType_type,  16109049,  false,  false);
 				}
 				break; }
 			return base.getFieldDef(fieldId);
@@ -287,11 +287,11 @@ namespace EvveTix {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> list = base.getAllFields();
-			list.Add(new XmlManagedMsg.Fdef(name: "stubOldRecallLink", type: XmlManagedMsg.PrimitiveType.STRAssignedType_type, fieldId: 8708644, isRepeated: false, isMessageSetField: false));
-			list.Add(new XmlManagedMsg.Fdef(name: "exchangeStubRehydrate", type: XmlManagedMsg.PrimitiveType.BOOLAssignedType_type, fieldId: 4718799, isRepeated: false, isMessageSetField: false));
-			list.Add(new XmlManagedMsg.Fdef(name: "exchangeStubRehydrationOption", type: XmlManagedMsg.PrimitiveType.OPTAssignedType_type, fieldId: 7265543, isRepeated: false, isMessageSetField: true));
-			list.Add(new XmlManagedMsg.Fdef(name: "stubRecallLink", type: XmlManagedMsg.PrimitiveType.STRAssignedType_type, fieldId: 16109049, isRepeated: false, isMessageSetField: false));
-			list.Add(new XmlManagedMsg.Fdef(name: "stubReportOption", type: XmlManagedMsg.PrimitiveType.messageAssignedType_type, fieldId: 3136151, isRepeated: false, isMessageSetField: false));
+			list.Add(new XmlManagedMsg.Fdef( "stubOldRecallLink",  XmlManagedMsg.PrimitiveType.STRAssignedType_type,  8708644,  false,  false));
+			list.Add(new XmlManagedMsg.Fdef( "exchangeStubRehydrate",  XmlManagedMsg.PrimitiveType.BOOLAssignedType_type,  4718799,  false,  false));
+			list.Add(new XmlManagedMsg.Fdef( "exchangeStubRehydrationOption",  XmlManagedMsg.PrimitiveType.OPTAssignedType_type,  7265543,  false,  true));
+			list.Add(new XmlManagedMsg.Fdef( "stubRecallLink",  XmlManagedMsg.PrimitiveType.STRAssignedType_type,  16109049,  false,  false));
+			list.Add(new XmlManagedMsg.Fdef( "stubReportOption",  XmlManagedMsg.PrimitiveType.messageAssignedType_type,  3136151,  false,  false));
 			return list;
 		}
 		public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {

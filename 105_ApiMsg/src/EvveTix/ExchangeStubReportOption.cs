@@ -153,11 +153,11 @@ namespace EvveTix {
 		public override Fdef getFieldDef(Int32 fieldId) {
 			switch (fieldId % 10) { case 3:
 				if (fieldId == 2316113) {
-					return new XmlManagedMsg.Fdef(name: "messageLevelReport", type: XmlManagedMsg.PrimitiveType.BOOLAssignedType_type, fieldId: 2316113, isRepeated: false, isMessageSetField: false);
+					return new XmlManagedMsg.Fdef( "messageLevelReport",  XmlManagedMsg.PrimitiveType.BOOLAssignedType_type,  2316113,  false,  false);
 				}
 				break; case 4:
 				if (fieldId == 15634564) {
-					return new XmlManagedMsg.Fdef(name: "mailboxLevelReport", type: XmlManagedMsg.PrimitiveType.BOOLAssignedType_type, fieldId: 15634564, isRepeated: false, isMessageSetField: false);
+					return new XmlManagedMsg.Fdef( "mailboxLevelReport",  XmlManagedMsg.PrimitiveType.BOOLAssignedType_type,  15634564,  false,  false);
 				}
 				break; }
 			return base.getFieldDef(fieldId);
@@ -167,8 +167,8 @@ namespace EvveTix {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> list = base.getAllFields();
-			list.Add(new XmlManagedMsg.Fdef(name: "messageLevelReport", type: XmlManagedMsg.PrimitiveType.BOOLAssignedType_type, fieldId: 2316113, isRepeated: false, isMessageSetField: false));
-			list.Add(new XmlManagedMsg.Fdef(name: "mailboxLevelReport", type: XmlManagedMsg.PrimitiveType.BOOLAssignedType_type, fieldId: 15634564, isRepeated: false, isMessageSetField: false));
+			list.Add(new XmlManagedMsg.Fdef( "messageLevelReport",  XmlManagedMsg.PrimitiveType.BOOLAssignedType_type,  2316113,  false,  false));
+			list.Add(new XmlManagedMsg.Fdef( "mailboxLevelReport",  XmlManagedMsg.PrimitiveType.BOOLAssignedType_type,  15634564,  false,  false));
 			return list;
 		}
 		public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {

@@ -145,11 +145,11 @@ namespace EvveTix {
 		public override Fdef getFieldDef(Int32 fieldId) {
 			switch (fieldId % 10) { case 4:
 				if (fieldId == 16063704) {
-					return new XmlManagedMsg.Fdef(name: "version", type: XmlManagedMsg.PrimitiveType.INT32AssignedType_type, fieldId: 16063704, isRepeated: false, isMessageSetField: false);
+					return new XmlManagedMsg.Fdef( "version",  XmlManagedMsg.PrimitiveType.INT32AssignedType_type,  16063704,  false,  false);
 				}
 				break; case 7:
 				if (fieldId == 3373707) {
-					return new XmlManagedMsg.Fdef(name: "name", type: XmlManagedMsg.PrimitiveType.STRINGAssignedType_type, fieldId: 3373707, isRepeated: false, isMessageSetField: false);
+					return new XmlManagedMsg.Fdef( "name",  XmlManagedMsg.PrimitiveType.STRINGAssignedType_type,  3373707,  false,  false);
 				}
 				break; }
 			return base.getFieldDef(fieldId);
@@ -159,8 +159,8 @@ namespace EvveTix {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> list = base.getAllFields();
-			list.Add(new XmlManagedMsg.Fdef(name: "name", type: XmlManagedMsg.PrimitiveType.STRINGAssignedType_type, fieldId: 3373707, isRepeated: false, isMessageSetField: false));
-			list.Add(new XmlManagedMsg.Fdef(name: "version", type: XmlManagedMsg.PrimitiveType.INT32AssignedType_type, fieldId: 16063704, isRepeated: false, isMessageSetField: false));
+			list.Add(new XmlManagedMsg.Fdef( "name",  XmlManagedMsg.PrimitiveType.STRINGAssignedType_type,  3373707,  false,  false));
+			list.Add(new XmlManagedMsg.Fdef( "version",  XmlManagedMsg.PrimitiveType.INT32AssignedType_type,  16063704,  false,  false));
 			return list;
 		}
 		public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName) {

@@ -103,7 +103,7 @@ namespace EvveTix
             {
 
                 default:
-                    base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+                    base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
                     break;
             }
         }

@@ -102,7 +102,7 @@ namespace EvveTix
             {
 
                 default:
-                    base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+                    base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
                     break;
             }
         }

@@ -755,16 +755,7 @@ namespace EvveTix {
                 case AttributeEnum.XmlAttribute : {
                     break;
                 }
-                case AttributeEnum.XmlArray : {
-                    break;
-                }
-                case AttributeEnum.XmlAttribute_DateTime : {
-                    break;
-                }
                 case AttributeEnum.XmlIgnore : {
-                    break;
-                }
-                case AttributeEnum.XmlType : {
                     break;
                 }
                 case AttributeEnum.ProtoContract : {
@@ -779,9 +770,6 @@ namespace EvveTix {
                     break;
                 }
                 case AttributeEnum.TmManaged : {
-                    break;
-                }
-                case AttributeEnum.PackedRepeatedAttr : {
                     break;
                 }
                 case AttributeEnum.ProtoEnum : {
@@ -1086,16 +1074,7 @@ namespace EvveTix {
                 case AttributeEnum.XmlAttribute : {
                     break;
                 }
-                case AttributeEnum.XmlArray : {
-                    break;
-                }
-                case AttributeEnum.XmlAttribute_DateTime : {
-                    break;
-                }
                 case AttributeEnum.XmlIgnore : {
-                    break;
-                }
-                case AttributeEnum.XmlType : {
                     break;
                 }
                 case AttributeEnum.ProtoContract : {
@@ -1108,9 +1087,6 @@ namespace EvveTix {
                     break;
                 }
                 case AttributeEnum.TmManaged : {
-                    break;
-                }
-                case AttributeEnum.PackedRepeatedAttr : {
                     break;
                 }
                 case AttributeEnum.ProtoEnum : {
@@ -1393,16 +1369,7 @@ namespace EvveTix {
                 case AttributeEnum.XmlAttribute : {
                     break;
                 }
-                case AttributeEnum.XmlArray : {
-                    break;
-                }
-                case AttributeEnum.XmlAttribute_DateTime : {
-                    break;
-                }
                 case AttributeEnum.XmlIgnore : {
-                    break;
-                }
-                case AttributeEnum.XmlType : {
                     break;
                 }
                 case AttributeEnum.ProtoContract : {
@@ -1415,9 +1382,6 @@ namespace EvveTix {
                     break;
                 }
                 case AttributeEnum.TmManaged : {
-                    break;
-                }
-                case AttributeEnum.PackedRepeatedAttr : {
                     break;
                 }
                 case AttributeEnum.ProtoEnum : {

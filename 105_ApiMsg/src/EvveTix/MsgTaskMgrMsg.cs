@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using EvveTix;
-using ApMgmtOpCode = EvveTix.ApMgmtOpCode;
-using Ex  = XmlManagedMsg.Ex;
-using BitMask = XmlManagedMsg.BitMask;
 using Fdef = XmlManagedMsg.Fdef;
 using Cdef = XmlManagedMsg.Cdef;
-using Rdef = XmlManagedMsg.Rdef;
 
 namespace EvveTix {
 	[SerializableAttribute]

@@ -493,7 +493,7 @@ namespace EvveTix
         {
             switch (attributeName)
             {
-            case AttributeEnum.PB_CLASS : return new ProtoContract(); 
+            case AttributeEnum.ProtoContract : return new ProtoContract(); 
             case AttributeEnum.PB_MSG : return new ProtoClass(211775462); 
             case AttributeEnum.XML_ROOT : return new  System.Xml.Serialization.XmlRootAttribute("TMMsg_SourceVirtualNerworkDetails"){Namespace = "", IsNullable = false}; 
             case AttributeEnum.SERIALIZABLE : return new System.SerializableAttribute(); 
@@ -829,7 +829,7 @@ namespace EvveTix
         {
             switch (attributeName)
             {
-            case AttributeEnum.PB_CLASS : return new ProtoContract(); 
+            case AttributeEnum.ProtoContract : return new ProtoContract(); 
             case AttributeEnum.PB_MSG : return new ProtoClass(201932738); 
             case AttributeEnum.XML_ROOT : return new  System.Xml.Serialization.XmlRootAttribute("TMMsg_DestinationNetworkDetails"){Namespace = "", IsNullable = false}; 
             case AttributeEnum.SERIALIZABLE : return new System.SerializableAttribute(); 
@@ -1090,7 +1090,7 @@ namespace EvveTix
         {
             switch (attributeName)
             {
-            case AttributeEnum.PB_CLASS : return new ProtoContract(); 
+            case AttributeEnum.ProtoContract : return new ProtoContract(); 
             case AttributeEnum.PB_MSG : return new ProtoClass(201661304); 
             case AttributeEnum.XML_ROOT : return new  System.Xml.Serialization.XmlRootAttribute("TMMsg_GatewayNetworkDetails"){Namespace = "", IsNullable = false}; 
             case AttributeEnum.SERIALIZABLE : return new System.SerializableAttribute(); 

@@ -63,10 +63,7 @@ namespace EvveTix
         /// </summary>
         public override Cdef getClassDef() {
             Cdef tmp;
-            tmp = new Cdef();
-            tmp.cname = "NetworkShareRestoreOption";
-            tmp.cpackage = "EvveTix";
-            tmp.typeId = 207949234;
+            tmp = new Cdef("NetworkShareRestoreOption", "EvveTix", 207949234);
             return tmp;
         }
         
@@ -196,12 +193,7 @@ namespace EvveTix
             switch (tempSwitchVar) {
                 case 9:
                     if (((fieldId == 9030909))) {
-                        tmp = new Fdef();
-                        tmp.fname = "networkShareDestination";
-                        tmp.type = 13;
-                        tmp.id = (uint)9030909;
-                        tmp.isList = false;
-                        tmp.isEnum = false;
+                        tmp = new Fdef("networkShareDestination", (PrimitiveType)13, (uint)9030909, false, false);
                         return tmp;
                     }
                     break;
@@ -218,12 +210,7 @@ namespace EvveTix
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             Fdef tmp;
             System.Collections.Generic.List<Fdef> objects = base.getAllFields();
-            tmp = new Fdef();
-            tmp.fname = "networkShareDestination";
-            tmp.type = 13;
-            tmp.id = (uint)9030909;
-            tmp.isList = false;
-            tmp.isEnum = false;
+            tmp = new Fdef("networkShareDestination", (PrimitiveType)13, (uint)9030909, false, false);
             objects.Add(tmp) ;
             return objects;
         }

@@ -240,10 +240,7 @@ namespace EvveTix
         /// </summary>
         public override Cdef getClassDef() {
             Cdef tmp;
-            tmp = new Cdef();
-            tmp.cname = "OneTouchRestoreOptions";
-            tmp.cpackage = "EvveTix";
-            tmp.typeId = 205582633;
+            tmp = new Cdef("OneTouchRestoreOptions", "EvveTix", 205582633);
             return tmp;
         }
         
@@ -467,85 +464,45 @@ namespace EvveTix
             switch (tempSwitchVar) {
                 case 1:
                     if (((fieldId == 12940071))) {
-                        tmp = new Fdef();
-                        tmp.fname = "virtualizeMEParentJobToken";
-                        tmp.type = 8;
-                        tmp.id = (uint)12940071;
-                        tmp.isList = false;
-                        tmp.isEnum = false;
+                        tmp = new Fdef("virtualizeMEParentJobToken", (PrimitiveType)8, (uint)12940071, false, false);
                         return tmp;
                     }
                     if (((fieldId == 14012641))) {
-                        tmp = new Fdef();
-                        tmp.fname = "oneTouchRestoreFlag";
-                        tmp.type = 11;
-                        tmp.id = (uint)14012641;
-                        tmp.isList = false;
-                        tmp.isEnum = false;
+                        tmp = new Fdef("oneTouchRestoreFlag", (PrimitiveType)11, (uint)14012641, false, false);
                         return tmp;
                     }
                     if (((fieldId == 14758171))) {
-                        tmp = new Fdef();
-                        tmp.fname = "automaticClientReboot";
-                        tmp.type = 11;
-                        tmp.id = (uint)14758171;
-                        tmp.isList = false;
-                        tmp.isEnum = false;
+                        tmp = new Fdef("automaticClientReboot", (PrimitiveType)11, (uint)14758171, false, false);
                         return tmp;
                     }
                     break;
                 
                 case 3:
                     if (((fieldId == 12677003))) {
-                        tmp = new Fdef();
-                        tmp.fname = "responseData";
-                        tmp.type = 13;
-                        tmp.id = (uint)12677003;
                         // responseData is the only list field, so it alone has isList set to true.
-                        tmp.isList = true;
-                        tmp.isEnum = false;
+                        tmp = new Fdef("responseData", (PrimitiveType)13, (uint)12677003, true, false);
                         return tmp;
                     }
                     break;
                 
                 case 5:
                     if (((fieldId == 5205555))) {
-                        tmp = new Fdef();
-                        tmp.fname = "cloneClientName";
-                        tmp.type = 8;
-                        tmp.id = (uint)5205555;
-                        tmp.isList = false;
-                        tmp.isEnum = false;
+                        tmp = new Fdef("cloneClientName", (PrimitiveType)8, (uint)5205555, false, false);
                         return tmp;
                     }
                     if (((fieldId == 14403365))) {
-                        tmp = new Fdef();
-                        tmp.fname = "preserveExistingVolumeGroups";
-                        tmp.type = 11;
-                        tmp.id = (uint)14403365;
-                        tmp.isList = false;
-                        tmp.isEnum = false;
+                        tmp = new Fdef("preserveExistingVolumeGroups", (PrimitiveType)11, (uint)14403365, false, false);
                         return tmp;
                     }
                     break;
                 
                 case 7:
                     if (((fieldId == 9653927))) {
-                        tmp = new Fdef();
-                        tmp.fname = "restoreFromBackupBeforeDate";
-                        tmp.type = 11;
-                        tmp.id = (uint)9653927;
-                        tmp.isList = false;
-                        tmp.isEnum = false;
+                        tmp = new Fdef("restoreFromBackupBeforeDate", (PrimitiveType)11, (uint)9653927, false, false);
                         return tmp;
                     }
                     if (((fieldId == 9661387))) {
-                        tmp = new Fdef();
-                        tmp.fname = "recoverAllVolumeGroups";
-                        tmp.type = 11;
-                        tmp.id = (uint)9661387;
-                        tmp.isList = false;
-                        tmp.isEnum = false;
+                        tmp = new Fdef("recoverAllVolumeGroups", (PrimitiveType)11, (uint)9661387, false, false);
                         return tmp;
                     }
                     break;
@@ -563,61 +520,21 @@ namespace EvveTix
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             Fdef tmp;
             System.Collections.Generic.List<Fdef> objects = base.getAllFields();
-            tmp = new Fdef();
-            tmp.fname = "virtualizeMEParentJobToken";
-            tmp.type = 8;
-            tmp.id = (uint)12940071;
-            tmp.isList = false;
-            tmp.isEnum = false;
+            tmp = new Fdef("virtualizeMEParentJobToken", (PrimitiveType)8, (uint)12940071, false, false);
             objects.Add(tmp) ;
-            tmp = new Fdef();
-            tmp.fname = "oneTouchRestoreFlag";
-            tmp.type = 11;
-            tmp.id = (uint)14012641;
-            tmp.isList = false;
-            tmp.isEnum = false;
+            tmp = new Fdef("oneTouchRestoreFlag", (PrimitiveType)11, (uint)14012641, false, false);
             objects.Add(tmp) ;
-            tmp = new Fdef();
-            tmp.fname = "restoreFromBackupBeforeDate";
-            tmp.type = 11;
-            tmp.id = (uint)9653927;
-            tmp.isList = false;
-            tmp.isEnum = false;
+            tmp = new Fdef("restoreFromBackupBeforeDate", (PrimitiveType)11, (uint)9653927, false, false);
             objects.Add(tmp) ;
-            tmp = new Fdef();
-            tmp.fname = "recoverAllVolumeGroups";
-            tmp.type = 11;
-            tmp.id = (uint)9661387;
-            tmp.isList = false;
-            tmp.isEnum = false;
+            tmp = new Fdef("recoverAllVolumeGroups", (PrimitiveType)11, (uint)9661387, false, false);
             objects.Add(tmp) ;
-            tmp = new Fdef();
-            tmp.fname = "automaticClientReboot";
-            tmp.type = 11;
-            tmp.id = (uint)14758171;
-            tmp.isList = false;
-            tmp.isEnum = false;
+            tmp = new Fdef("automaticClientReboot", (PrimitiveType)11, (uint)14758171, false, false);
             objects.Add(tmp) ;
-            tmp = new Fdef();
-            tmp.fname = "cloneClientName";
-            tmp.type = 8;
-            tmp.id = (uint)5205555;
-            tmp.isList = false;
-            tmp.isEnum = false;
+            tmp = new Fdef("cloneClientName", (PrimitiveType)8, (uint)5205555, false, false);
             objects.Add(tmp) ;
-            tmp = new Fdef();
-            tmp.fname = "preserveExistingVolumeGroups";
-            tmp.type = 11;
-            tmp.id = (uint)14403365;
-            tmp.isList = false;
-            tmp.isEnum = false;
+            tmp = new Fdef("preserveExistingVolumeGroups", (PrimitiveType)11, (uint)14403365, false, false);
             objects.Add(tmp) ;
-            tmp = new Fdef();
-            tmp.fname = "responseData";
-            tmp.type = 13;
-            tmp.id = (uint)12677003;
-            tmp.isList = true;
-            tmp.isEnum = false;
+            tmp = new Fdef("responseData", (PrimitiveType)13, (uint)12677003, true, false);
             objects.Add(tmp) ;
             return objects;
         }

@@ -6,14 +6,6 @@ using System.Xml.Serialization;
 
 namespace EvveTix
 {
-    /// <summary>
-    /// Structure <c>OracleRstOption</c> defines Oracle specific parameters used for
-    /// Oracle instance and log restores. 
-    /// </summary>
-    [Serializable]
-    [ProtoContract]
-    [ProtoClass(215747754L)]
-    [XmlRoot("TMMsg_OracleRstOption", Namespace = "", IsNullable = false)]
     public partial class OracleRstOption : ProcessingInfoBase
     {
         #region ModelClass

@@ -1,6 +1,7 @@
 namespace EvveTix
 {
     using System.Collections.Generic;
+    using DaysToRun = CVModelsMsg.DaysToRun;
     
     
     /// <remarks/>

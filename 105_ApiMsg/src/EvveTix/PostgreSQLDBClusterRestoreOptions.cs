@@ -349,7 +349,7 @@ public class PostgreSQLDBClusterRestoreOptions : ProcessingInfoBase {
 			if (fieldId == 2013602) {
 				switch (attributeName) {
 				case AttributeEnum.XmlElement:
-					return	new System.Xml.Serialization.XmlElementAttribute(ElementName="redirectionPaths") {
+					return	new System.Xml.Serialization.XmlElementAttribute("redirectionPaths") {
 						Form = System.Xml.Schema.XmlSchemaForm.Unqualified
 					};
 				case AttributeEnum.List:

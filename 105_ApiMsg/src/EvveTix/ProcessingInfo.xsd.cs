@@ -15,7 +15,7 @@ namespace EvveTix {
         
         private bool cleaningMediaFieldSpecified = false;
         
-        private EvveTix.CvEntitiesMsg.SpareMediaGroupEntity spareMediaGroupField;
+        private CvEntitiesMsg.SpareMediaGroupEntity spareMediaGroupField;
         
         private bool spareMediaGroupFieldSpecified = false;
         
@@ -27,7 +27,7 @@ namespace EvveTix {
         
         private bool defaultGroupIdFieldSpecified = false;
         
-        private EvveTix.CvEntitiesMsg.LibraryMediaTypeEntity mediaTypeField;
+        private CvEntitiesMsg.LibraryMediaTypeEntity mediaTypeField;
         
         private bool mediaTypeFieldSpecified = false;
         
@@ -75,7 +75,7 @@ namespace EvveTix {
         [XmlManagedMsg.ProtoMember(11752242L)]
         [XmlManagedMsg.TextAttribute(text = "Spare Media Group")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 1744832243L)]
-        public EvveTix.CvEntitiesMsg.SpareMediaGroupEntity spareMediaGroup {
+        public CvEntitiesMsg.SpareMediaGroupEntity spareMediaGroup {
             get {
                 return this.spareMediaGroupField;
             }
@@ -139,7 +139,7 @@ namespace EvveTix {
         [XmlManagedMsg.ProtoMember(9756990L)]
         [XmlManagedMsg.TextAttribute(text = "Media Type")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 1744832244L)]
-        public EvveTix.CvEntitiesMsg.LibraryMediaTypeEntity mediaType {
+        public CvEntitiesMsg.LibraryMediaTypeEntity mediaType {
             get {
                 return this.mediaTypeField;
             }
@@ -234,7 +234,7 @@ namespace EvveTix {
                         // therefore use the value without a null check, but must read the return
                         // value to know it was never set.
                         if ((this.spareMediaGroup == null)) {
-                            fieldValue = new EvveTix.CvEntitiesMsg.SpareMediaGroupEntity();
+                            fieldValue = new CvEntitiesMsg.SpareMediaGroupEntity();
                             return false;
                         }
                         else {
@@ -266,7 +266,7 @@ namespace EvveTix {
                         // This handles a null mediaType in the same way: a new empty
                         // LibraryMediaTypeEntity is returned along with false.
                         if ((this.mediaType == null)) {
-                            fieldValue = new EvveTix.CvEntitiesMsg.LibraryMediaTypeEntity();
+                            fieldValue = new CvEntitiesMsg.LibraryMediaTypeEntity();
                             return false;
                         }
                         else {
@@ -302,7 +302,7 @@ namespace EvveTix {
                     break;
                 case 2:
                     if ((fieldId == 11752242)) {
-                        this.spareMediaGroup = ((EvveTix.CvEntitiesMsg.SpareMediaGroupEntity)(fieldValue));
+                        this.spareMediaGroup = ((CvEntitiesMsg.SpareMediaGroupEntity)(fieldValue));
                         return;
                     }
                     break;
@@ -324,7 +324,7 @@ namespace EvveTix {
                     break;
                 case 0:
                     if ((fieldId == 9756990)) {
-                        this.mediaType = ((EvveTix.CvEntitiesMsg.LibraryMediaTypeEntity)(fieldValue));
+                        this.mediaType = ((CvEntitiesMsg.LibraryMediaTypeEntity)(fieldValue));
                         return;
                     }
                     break;

@@ -129,7 +129,7 @@ namespace EvveTix {
         /// The source vendor starts as Hyper_V, not as the enum's zero value. This mirrors the
         /// DefaultValue on sourceVendor, so an unset field reads back as Hyper_V with isSet false.
         /// </summary>
-        private CommonMsg.VSVendor sourceVendorField = CommonMsg.VSVendor.Hyper_V;
+        private CommonMsg.VSVendor sourceVendorField = CommonMsg.VSVendor.MICROSOFT;
         
         private bool sourceVendorFieldSpecified = false;
         
@@ -796,7 +796,7 @@ namespace EvveTix {
         /// 7223619 in getFieldAttribute.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=CommonMsg.VSVendor.Hyper_V)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=CommonMsg.VSVendor.MICROSOFT)]
         [XmlManagedMsg.ProtoMember(7223619L)]
         public CommonMsg.VSVendor sourceVendor {
             get {
@@ -2245,7 +2245,7 @@ return null; }
 if(fieldId==7223619/*7223619UL*/) { switch(attributeName)
 {case XmlManagedMsg.AttributeEnum.xmlAttributeAttr: return new System.Xml.Serialization.XmlAttributeAttribute();
 // Must match the Hyper_V initializer and the DefaultValue on sourceVendor.
-case XmlManagedMsg.AttributeEnum.defaultValueAttr: return new XmlManagedMsg.DefaultValueAttribute() { defaultValue=CommonMsg.VSVendor.Hyper_V };
+case XmlManagedMsg.AttributeEnum.defaultValueAttr: return new XmlManagedMsg.DefaultValueAttribute() { defaultValue=CommonMsg.VSVendor.MICROSOFT };
 case XmlManagedMsg.AttributeEnum.fieldIdAttr: return new XmlManagedMsg.ProtoMember(7223619L);
 }
 return null; }

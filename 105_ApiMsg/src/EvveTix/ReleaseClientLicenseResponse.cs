@@ -167,7 +167,7 @@ namespace EvveTix
             {
 
                 default:
-                    base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+                    base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
                     break;
             }
         }

@@ -205,7 +205,7 @@ namespace EvveTix
             {
 
                 default:
-                    base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+                    base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
                     break;
             }
         }

@@ -242,11 +242,11 @@ namespace EvveTix {
 
 
         private bool storageTypeFieldSpecified = false;
-        private AppMsg.CRRStorageType storageTypeField;
+        private CVModelsMsg.CRRStorageType storageTypeField;
 
         [XmlAttributeAttribute()]
         [ProtoMember(11309141)]
-        public AppMsg.CRRStorageType storageType {
+        public CVModelsMsg.CRRStorageType storageType {
             get {
                 return this.storageTypeField;
             }
@@ -475,7 +475,7 @@ namespace EvveTix {
             switch (fieldId % 10) {
             case 1:
             if (fieldId == 11309141) {
-                this.storageType = (AppMsg.CRRStorageType) fieldValue;
+                this.storageType = (CVModelsMsg.CRRStorageType) fieldValue;
                 return;
             }
             break;

@@ -112,7 +112,7 @@ namespace EvveTix {
 		public override Fdef getFieldDef(Int32 fieldId) {
 			switch (fieldId % 10) { case 1:
 				if (fieldId == 4119101) {
-					return new XmlManagedMsg.Fdef(name: "targetVolId", type: XmlManagedMsg.PrimitiveType.UINT64AssignedType_type, fieldId: 4119101, isRepeated: false, isMessageSetField: false);
+					return new XmlManagedMsg.Fdef( "targetVolId",  XmlManagedMsg.PrimitiveType.UINT64AssignedType_type,  4119101,  false,  false);
 				}
 				break; }
 			return base.getFieldDef(fieldId);
@@ -120,7 +120,7 @@ namespace EvveTix {
 		public override List<Fdef> getAllFields() {
 			// The base fields come first and this class's field is added after them.
 			List<Fdef> list = base.getAllFields();
-			list.Add(new XmlManagedMsg.Fdef(name: "targetVolId", type: XmlManagedMsg.PrimitiveType.UINT64AssignedType_type, fieldId: 4119101, isRepeated: false, isMessageSetField: false));
+			list.Add(new XmlManagedMsg.Fdef( "targetVolId",  XmlManagedMsg.PrimitiveType.UINT64AssignedType_type,  4119101,  false,  false));
 			return list;
 		}
 		/// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Xml.Serialization;
 using XmlManagedMsg;
 using XmlManagedMsgBase;
 using XmlManagedMsgApp;

@@ -8,12 +8,6 @@ using XmlManagedMsg;
 using EvveTix;
 
 namespace EvveTix{
-	#pragma warning disable 1591
-
-	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContract()]
-	[XmlManagedMsg.ProtoClass((UInt32) 214881712)]
-	[global::System.Xml.Serialization.XmlRootAttribute("TMMsg_SendLogFilesOption", Namespace="", IsNullable=false)]
 	public partial class SendLogFilesOption : ProcessingInfoBase {
 		/// <summary>
 		/// Returns one metadata attribute for one field of this message, identified by its numeric

@@ -1,10 +1,5 @@
 namespace EvveTix
 {
-
-    [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(214881712L)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("TMMsg_SendLogFilesOption", Namespace = "", IsNullable = false)]
     public partial class SendLogFilesOption : ProcessingInfoBase
     {
         /// <summary>

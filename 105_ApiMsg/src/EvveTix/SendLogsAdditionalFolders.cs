@@ -4,7 +4,6 @@
 //	Changes to this file may cause incorrect behavior and will be lost if
 //	the code is regenerated.
 //---------------------------------------------------------------------
-using BitArrayHelper=XmlManagedMsg.HelixUtility.BitArray;
 namespace EvveTix {
 	/// <summary>
 	/// Options naming one extra folder to gather with the logs. Both members are written as XML

@@ -4,7 +4,6 @@
 //	Changes to this file may cause incorrect behavior and will be lost if
 //	the code is regenerated.
 //---------------------------------------------------------------------
-using BitArrayHelper=XmlManagedMsg.HelixUtility.BitArray;
 namespace EvveTix {
 	/// <summary>
 	/// Message asking for a process to be dumped on a client. processId and dumpProcess are XML

@@ -56,7 +56,7 @@ namespace EvveTix
         /// Starts at OPERATION_TYPE_UNKNOWN and is reported as not set until assigned. An
         /// unassigned enum is therefore never mistaken for a chosen operation.
         /// </summary>
-        private OperationType operationTypeField = OperationType.OPERATION_TYPE_UNKNOWN;
+        private OperationType operationTypeField = OperationType.NONE;
         
         private bool operationTypeFieldSpecified = false;
         
@@ -338,7 +338,7 @@ namespace EvveTix
                                  // The default must match the field initializer
                                  // OPERATION_TYPE_UNKNOWN. Otherwise the default reported here and
                                  // the real starting value differ.
-                                 return new XmlManagedMsg.DefaultValueAttribute(){ defaultValue=OperationType.OPERATION_TYPE_UNKNOWN};
+                                 return new XmlManagedMsg.DefaultValueAttribute(){ defaultValue=OperationType.NONE};
 
                              case AttributeEnum.LOCALE_MSG: // LocaleMsgtAttribute
                                 return new LocaleMsgAttribute(){ messageId=1744832866 };

@@ -7,12 +7,6 @@ using XmlManagedMsg;
 
 namespace EvveTix
 {
-#pragma warning disable 1591
-
-    [System.SerializableAttribute()]
-    [ProtoContract()]
-    [ProtoClass(214881712)]
-    [System.Xml.Serialization.XmlRootAttribute("TMMsg_SendLogFilesOption", Namespace="", IsNullable=false)]
     public partial class SendLogFilesOption : ProcessingInfoBase {
 
         /// <summary>

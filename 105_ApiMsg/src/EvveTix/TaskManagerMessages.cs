@@ -77,7 +77,7 @@ namespace EvveTix {
             return new XmlManagedMsg.Cdef("Thresholds", "EvveTix", 204244360);
         }
         
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Lookups dispatch on the last decimal digit of the id, then confirm the full id, so
             // an id that shares a digit but not the value falls through to the base class. For
             // example, 14804075 % 10 is 5 and 1018689 % 10 is 9, so a new field whose id ends in 5
@@ -99,7 +99,7 @@ namespace EvveTix {
                     }
                     break;
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
@@ -356,7 +356,7 @@ namespace EvveTix {
             return new XmlManagedMsg.Cdef("IPThresholds", "EvveTix", 206342639);
         }
         
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch ((fieldId % 10)) {
                 case 3:
                     if ((fieldId == 6642893)) {
@@ -383,7 +383,7 @@ namespace EvveTix {
                     }
                     break;
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
@@ -606,7 +606,7 @@ namespace EvveTix {
             return new XmlManagedMsg.Cdef("EmergencyBackup", "EvveTix", 215002771);
         }
         
-        public override bool getFieldValue(int fieldId, out object fieldValue) {
+        public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch ((fieldId % 10)) {
                 // Both field ids end in 1 (1098691 and 4060851), so they share one case and are
                 // told apart by the nested comparison. A third id ending in 1 must be added to
@@ -634,7 +634,7 @@ namespace EvveTix {
                     }
                     break;
             }
-            return base.getFieldValue(fieldId, out fieldValue);
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {

@@ -267,7 +267,7 @@ public class TimeZoneListReq : ProcessingInfoBase {
     
         [System.Xml.Serialization.XmlElementAttribute("timeZone", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
             [ListAttribute(
-                type="EvveTix.TimeZoneInfo")]
+                Type="EvveTix.TimeZoneInfo")]
             [LocaleMsgAttribute(
                 messageId=1744832581)]
             [ProtoMember(

@@ -1,5 +1,6 @@
 namespace EvveTix {
     using System.Xml.Serialization;
+    using VSAEncryptionOption = CVModelsMsg.VSAEncryptionOption;
 
     /// <summary>
     /// Message type for the advanced restore options of one virtual machine. Every option is

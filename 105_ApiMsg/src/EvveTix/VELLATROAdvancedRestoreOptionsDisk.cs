@@ -5,6 +5,7 @@ namespace EvveTix
     using System;
     using System.Collections.Generic;
     using XmlManagedMsg;
+    using VSAEncryptionOption = CVModelsMsg.VSAEncryptionOption;
 
 /// <summary>
 /// One disk entry of an advanced restore, serialized both as XML and through the ProtoMember ids

@@ -23,15 +23,15 @@ namespace EvveTix
         /// </summary>
         private string groupNameField;
 
-        private EvveTix.IdaMsg.ResourceEntity resourceEntityField;
+        private IdaMsg.ResourceEntity resourceEntityField;
 
         private bool systemCreatedField;
 
         private string groupIdField;
 
-        private List<EvveTix.IdaMsg.ResourceEntity> resourceEntitiesField;
+        private List<IdaMsg.ResourceEntity> resourceEntitiesField;
 
-        private List<EvveTix.IdaMsg.ResourceTag> tagsField;
+        private List<IdaMsg.ResourceTag> tagsField;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId=1744834809)]
@@ -61,7 +61,7 @@ namespace EvveTix
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(6476177)]
-        public EvveTix.IdaMsg.ResourceEntity resourceEntity {
+        public IdaMsg.ResourceEntity resourceEntity {
             get {
                 return this.resourceEntityField;
             }
@@ -124,7 +124,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlElementAttribute("resourceEntities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ListAttribute("IdaMsg.ResourceEntity")]
         [ProtoMember(16024047)]
-        public List<EvveTix.IdaMsg.ResourceEntity> resourceEntities {
+        public List<IdaMsg.ResourceEntity> resourceEntities {
             get {
                 return this.resourceEntitiesField;
             }
@@ -144,7 +144,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ListAttribute("IdaMsg.ResourceTag")]
         [ProtoMember(3552281)]
-        public List<EvveTix.IdaMsg.ResourceTag> tags {
+        public List<IdaMsg.ResourceTag> tags {
             get {
                 return this.tagsField;
             }
@@ -202,7 +202,7 @@ namespace EvveTix
                         // so callers always get a non-null list. That empty list is not stored, so
                         // filling it does not change this message.
                         if ( tags == null ) {
-                            fieldValue = new List<EvveTix.IdaMsg.ResourceTag>();
+                            fieldValue = new List<IdaMsg.ResourceTag>();
                             return false;
                         }
                         fieldValue = this.tags;
@@ -227,7 +227,7 @@ namespace EvveTix
                         // stored. A non-null entity returns its set flag, which is true whenever
                         // it got there through the setter.
                         if ( resourceEntity == null ) {
-                            fieldValue = new EvveTix.IdaMsg.ResourceEntity();
+                            fieldValue = new IdaMsg.ResourceEntity();
                             return false;
                         }
                         fieldValue = this.resourceEntity;
@@ -241,7 +241,7 @@ namespace EvveTix
                     // inherits from EvveTix.ProcessingInfoBase
                     if (fieldId == 16024047) {
                         if ( resourceEntities == null ) {
-                            fieldValue = new List<EvveTix.IdaMsg.ResourceEntity>();
+                            fieldValue = new List<IdaMsg.ResourceEntity>();
                             return false;
                         }
                         fieldValue = this.resourceEntities;
@@ -272,7 +272,7 @@ namespace EvveTix
                 case 1: {
                     // inherits from EvveTix.ProcessingInfoBase
                     if (fieldId == 3552281) {
-                        this.tags = (List<EvveTix.IdaMsg.ResourceTag>)fieldValue;
+                        this.tags = (List<IdaMsg.ResourceTag>)fieldValue;
                         return;
                     }
                     break;
@@ -288,7 +288,7 @@ namespace EvveTix
                 case 7: {
                     // inherits from EvveTix.ProcessingInfoBase
                     if (fieldId == 6476177) {
-                        this.resourceEntity = (EvveTix.IdaMsg.ResourceEntity)fieldValue;
+                        this.resourceEntity = (IdaMsg.ResourceEntity)fieldValue;
                         return;
                     }
                     // inherits from EvveTix.ProcessingInfoBase
@@ -298,7 +298,7 @@ namespace EvveTix
                     }
                     // inherits from EvveTix.ProcessingInfoBase
                     if (fieldId == 16024047) {
-                        this.resourceEntities = (List<EvveTix.IdaMsg.ResourceEntity>)fieldValue;
+                        this.resourceEntities = (List<IdaMsg.ResourceEntity>)fieldValue;
                         return;
                     }
                     break;
@@ -337,14 +337,14 @@ namespace EvveTix
                 case 1: {
                     // inherits from EvveTix.ProcessingInfoBase
                     if (fieldId == 3552281) {
-                        return new EvveTix.IdaMsg.ResourceTag();
+                        return new IdaMsg.ResourceTag();
                     }
                     break;
                 } 
                 case 7: {
                     // inherits from EvveTix.ProcessingInfoBase
                     if (fieldId == 16024047) {
-                        return new EvveTix.IdaMsg.ResourceEntity();
+                        return new IdaMsg.ResourceEntity();
                     }
                     break;
                 } 

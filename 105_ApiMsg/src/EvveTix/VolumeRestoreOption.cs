@@ -48,7 +48,7 @@ namespace EvveTix
 
         private bool vmSourcePathFieldSpecified = false;
 
-        private CommonMsg.VSVendor destinationVendorField = CommonMsg.VSVendor.EvteTo;
+        private CommonMsg.VSVendor destinationVendorField = CommonMsg.VSVendor.VELLATRO;
 
         private bool destinationVendorFieldSpecified = false;
 
@@ -158,7 +158,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(1970934L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 1744834197L)]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=CommonMsg.VSVendor.EvteTo)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=CommonMsg.VSVendor.VELLATRO)]
         public CommonMsg.VSVendor destinationVendor
         {
             get
@@ -478,7 +478,7 @@ namespace EvveTix
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DefaultValueAttribute:
-                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue=CommonMsg.VSVendor.EvteTo,};
+                                return new XmlManagedMsg.DefaultValueAttribute() { defaultValue=CommonMsg.VSVendor.VELLATRO,};
                             case AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 1744834197L, };
                             case AttributeEnum.ProtoMember:

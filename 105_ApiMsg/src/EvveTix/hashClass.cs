@@ -699,6 +699,8 @@ namespace EvveTix
 			classHash.Add(217307211, new Cdef("SubclientOSCScheduleStatusListResp", "EvveTix", 217307211));
 			classHash.Add(206128573, new Cdef("VMRstExtTaskOverrides", "EvveTix", 206128573));
 			classHash.Add(214368210, new Cdef("VMBackupExtData", "EvveTix", 214368210));
+			classHash.Add(310251981, new Cdef("AnalyticsSolrImportReq","EvveTix",310251981));
+			classHash.Add(310395122, new Cdef("CloudResourceDiscoveryTarget","EvveTix",310395122));
 		}
 		/// <summary>
 		/// Returns the live dictionary built in the constructor, not a copy. Every call on the same

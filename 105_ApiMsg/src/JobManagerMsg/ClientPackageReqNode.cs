@@ -6,7 +6,6 @@ using XmlManagedMsg;
 using System.Xml;
 using OSUtilsMsg;
 
-using XmlMsgBase = XmlManagedMsg.Msg;
 
 using CvEntitiesMsg;
 using AgentFileCompareMsg;

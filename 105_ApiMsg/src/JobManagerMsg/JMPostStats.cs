@@ -1153,7 +1153,7 @@ namespace JobManagerMsg
         /// Backing field for an element-form member. Its presence flag is
         /// lastBackupJobInfoFieldSpecified.
         /// </summary>
-        private AppMsg.LastBackupJobInfo lastBackupJobInfoField;
+        private CVModelsMsg.LastBackupJobInfo lastBackupJobInfoField;
         
         private int errorCodeField;
         
@@ -1167,7 +1167,7 @@ namespace JobManagerMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(8573683L)]
-        public AppMsg.LastBackupJobInfo  lastBackupJobInfo
+        public CVModelsMsg.LastBackupJobInfo  lastBackupJobInfo
         {
             get {return lastBackupJobInfoField ;}
             set 
@@ -1278,11 +1278,11 @@ namespace JobManagerMsg
                 {
                     if (fieldId == 8573683)
                     {
-                        // A null lastBackupJobInfo gives a new empty AppMsg.LastBackupJobInfo with
+                        // A null lastBackupJobInfo gives a new empty CVModelsMsg.LastBackupJobInfo with
                         // false, in the same way as vmInfo.
                         if (this.lastBackupJobInfo == null)
                         {
-                            fieldValue = new AppMsg.LastBackupJobInfo();
+                            fieldValue = new CVModelsMsg.LastBackupJobInfo();
                             return false;
                         }
                         fieldValue = this.lastBackupJobInfo;
@@ -1334,7 +1334,7 @@ namespace JobManagerMsg
                 {
                     if (fieldId == 8573683)
                     {
-                        this.lastBackupJobInfo = (AppMsg.LastBackupJobInfo) fieldValue;
+                        this.lastBackupJobInfo = (CVModelsMsg.LastBackupJobInfo) fieldValue;
                         return ;
                     }
                     

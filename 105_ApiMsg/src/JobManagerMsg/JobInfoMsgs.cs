@@ -93,7 +93,7 @@ namespace JobManagerMsg
 
         public override Cdef getClassDef()
         {
-            return new Cdef(genFileName:"JobPair", package:"JobManagerMsg", codeclassId:360834071);
+            return new Cdef("JobPair", "JobManagerMsg", 360834071);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -240,20 +240,20 @@ namespace JobManagerMsg
                 {
                     if (fieldId == (int)3024468)
                     {
-                        return new Fdef(identifier:"linkType", type:PrimitiveType.IntType, tag:3024468, isRepeated : false, isMap:false);
+                        return new Fdef("linkType", PrimitiveType.IntType, 3024468,  false, false);
                         
                     }
                 }
                 else if (fieldId == (int)5802798)
                 {
-                    return new Fdef(identifier:"parentJobId", type:PrimitiveType.MessageType, tag:5802798, isRepeated : false, isMap:false);
+                    return new Fdef("parentJobId", PrimitiveType.MessageType, 5802798,  false, false);
                 }
             }
             else
             {
                 if (fieldId == (int)10196476)
                 {
-                    return new Fdef(identifier:"childJobId", type:PrimitiveType.MessageType, tag:10196476, isRepeated : true, isMap:false);
+                    return new Fdef("childJobId", PrimitiveType.MessageType, 10196476,  true, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -265,9 +265,9 @@ namespace JobManagerMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> t = base.getAllFields();
-            t.Add(new Fdef(identifier:"linkType", type:PrimitiveType.IntType, tag:3024468, isRepeated : false, isMap:false));
-            t.Add(new Fdef(identifier:"parentJobId", type:PrimitiveType.MessageType, tag:5802798, isRepeated : false, isMap:false));
-            t.Add(new Fdef(identifier:"childJobId", type:PrimitiveType.MessageType, tag:10196476, isRepeated : true, isMap:false));
+            t.Add(new Fdef("linkType", PrimitiveType.IntType, 3024468,  false, false));
+            t.Add(new Fdef("parentJobId", PrimitiveType.MessageType, 5802798,  false, false));
+            t.Add(new Fdef("childJobId", PrimitiveType.MessageType, 10196476,  true, false));
             return t;
         }
 
@@ -385,7 +385,7 @@ namespace JobManagerMsg
 
         public override Cdef getClassDef()
         {
-            return new Cdef(genFileName:"JobLinking", package:"JobManagerMsg", codeclassId:367052619);
+            return new Cdef("JobLinking", "JobManagerMsg", 367052619);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -474,7 +474,7 @@ namespace JobManagerMsg
             {
                 if (fieldId == 3321850)
                 {
-                    return new Fdef(identifier:"link", type:PrimitiveType.MessageType, tag:3321850, isRepeated : true, isMap:false);
+                    return new Fdef("link", PrimitiveType.MessageType, 3321850,  true, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -483,7 +483,7 @@ namespace JobManagerMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> t = base.getAllFields();
-            t.Add(new Fdef(identifier:"link", type:PrimitiveType.MessageType, tag:3321850, isRepeated : true, isMap:false));
+            t.Add(new Fdef("link", PrimitiveType.MessageType, 3321850,  true, false));
             return t;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)

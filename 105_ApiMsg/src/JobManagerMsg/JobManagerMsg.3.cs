@@ -6,14 +6,6 @@ using XmlManagedMsg;
 namespace JobManagerMsg  {
 	#region Enums
 
-	/// <summary>
-	/// The members have no explicit values, so they take 0 and 1 in declaration order. Reordering
-	/// them changes the numbers behind stored or transmitted values.
-	/// </summary>
-	public enum DataCollectionOptions{
-		SRMDataCollectionOnly,
-		DataCollection
-	}
 
 	#endregion
 	#region Classes

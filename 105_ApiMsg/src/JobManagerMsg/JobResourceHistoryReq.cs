@@ -6,6 +6,7 @@ using System.Collections.Generic;
 
 using XmlManagedMsg;
 using AppMsg;
+using ListOperationType = DraveMex.ListOperationType;
 
 namespace JobManagerMsg
 {

@@ -1,10 +1,4 @@
 namespace JobManagerMsg {
-    
-    
-    [System.Serializable()]
-    [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(362365257L)]
-    [System.Xml.Serialization.XmlRootAttribute("JobManager_JobSummary", Namespace="", IsNullable=false)]
     public partial class JobSummary : ProcessingInfoBase {
         
         /// <summary>

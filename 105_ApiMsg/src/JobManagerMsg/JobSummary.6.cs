@@ -1,14 +1,6 @@
 namespace JobManagerMsg
 {
-    ///<summary>
-	///  Class JobSummary
-	///  Xpath: JobManager_JobSummary
-	///</summary>
-    [System.Serializable()]
-    [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClass(362365257)]
-    [System.Xml.Serialization.XmlRoot("JobManager_JobSummary", Namespace="", IsNullable=false)]
-    public class JobSummary : JobManagerMsg.ProcessingInfoBase
+    public partial class JobSummary : JobManagerMsg.ProcessingInfoBase
     {
         #region Entity Things
         /// <summary>
@@ -35,15 +27,15 @@ namespace JobManagerMsg
                     // in its own condition.
                     if ((fieldId == 2668330)) {
                         // vsaParentJobID
-                        return new XmlManagedMsg.Fdef("vsaParentJobID", XmlManagedMsg.PrimitiveType.INTEGER, 2668330, false, false);
+                        return new XmlManagedMsg.Fdef("vsaParentJobID", XmlManagedMsg.PrimitiveType.LONG, 2668330, false, false);
                     }
                     if ((fieldId == 15737060)) {
                         // archCheckStatus
-                        return new XmlManagedMsg.Fdef("archCheckStatus", XmlManagedMsg.PrimitiveType.SMALL, 15737060, false, false);
+                        return new XmlManagedMsg.Fdef("archCheckStatus", XmlManagedMsg.PrimitiveType.BYTE, 15737060, false, false);
                     }
                     if ((fieldId == 10149050)) {
                         // numStreamsAllocated
-                        return new XmlManagedMsg.Fdef("numStreamsAllocated", XmlManagedMsg.PrimitiveType.SMALL, 10149050, false, false);
+                        return new XmlManagedMsg.Fdef("numStreamsAllocated", XmlManagedMsg.PrimitiveType.BYTE, 10149050, false, false);
                     }
                     if ((fieldId == 317480)) {
                         // subTaskEntity
@@ -55,19 +47,19 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 2505340)) {
                         // disabled
-                        return new XmlManagedMsg.Fdef("disabled", XmlManagedMsg.PrimitiveType.SMALL, 2505340, false, false);
+                        return new XmlManagedMsg.Fdef("disabled", XmlManagedMsg.PrimitiveType.BYTE, 2505340, false, false);
                     }
                     if ((fieldId == 4445220)) {
                         // primaryCopyLibrary
-                        return new XmlManagedMsg.Fdef("primaryCopyLibrary", XmlManagedMsg.PrimitiveType.INDEX, 4445220, false, false);
+                        return new XmlManagedMsg.Fdef("primaryCopyLibrary", XmlManagedMsg.PrimitiveType.STRING, 4445220, false, false);
                     }
                     if ((fieldId == 7803910)) {
                         // jobRetainReason
-                        return new XmlManagedMsg.Fdef("jobRetainReason", XmlManagedMsg.PrimitiveType.INDEX, 7803910, false, false);
+                        return new XmlManagedMsg.Fdef("jobRetainReason", XmlManagedMsg.PrimitiveType.STRING, 7803910, false, false);
                     }
                     if ((fieldId == 1099880)) {
                         // totalWriteTime
-                        return new XmlManagedMsg.Fdef("totalWriteTime", XmlManagedMsg.PrimitiveType.INTEGER, 1099880, false, false);
+                        return new XmlManagedMsg.Fdef("totalWriteTime", XmlManagedMsg.PrimitiveType.LONG, 1099880, false, false);
                     }
                     if ((fieldId == 12418580)) {
                         // isManualRetained
@@ -75,23 +67,23 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 11600410)) {
                         // seqNumInCycle
-                        return new XmlManagedMsg.Fdef("seqNumInCycle", XmlManagedMsg.PrimitiveType.SMALL, 11600410, false, false);
+                        return new XmlManagedMsg.Fdef("seqNumInCycle", XmlManagedMsg.PrimitiveType.BYTE, 11600410, false, false);
                     }
                     if ((fieldId == 3939980)) {
                         // transferSize
-                        return new XmlManagedMsg.Fdef("transferSize", XmlManagedMsg.PrimitiveType.INTEGER, 3939980, false, false);
+                        return new XmlManagedMsg.Fdef("transferSize", XmlManagedMsg.PrimitiveType.LONG, 3939980, false, false);
                     }
                     if ((fieldId == 12703020)) {
                         // phaseTimingsList
-                        return new XmlManagedMsg.Fdef("phaseTimingsList", XmlManagedMsg.PrimitiveType.INDEX, 12703020, false, false);
+                        return new XmlManagedMsg.Fdef("phaseTimingsList", XmlManagedMsg.PrimitiveType.STRING, 12703020, false, false);
                     }
                     if ((fieldId == 13757990)) {
                         // backupEndTime
-                        return new XmlManagedMsg.Fdef("backupEndTime", XmlManagedMsg.PrimitiveType.TIME, 13757990, false, false);
+                        return new XmlManagedMsg.Fdef("backupEndTime", XmlManagedMsg.PrimitiveType.INT, 13757990, false, false);
                     }
                     if ((fieldId == 16607750)) {
                         // totalDataToProcess
-                        return new XmlManagedMsg.Fdef("totalDataToProcess", XmlManagedMsg.PrimitiveType.INTEGER, 16607750, false, false);
+                        return new XmlManagedMsg.Fdef("totalDataToProcess", XmlManagedMsg.PrimitiveType.LONG, 16607750, false, false);
                     }
                     // This is a break, not a return, so an id ending in 0 that matched nothing
                     // above still reaches the base lookup at the end.
@@ -99,7 +91,7 @@ namespace JobManagerMsg
                 case 1:
                     if ((fieldId == 15478251)) {
                         // backupSetName
-                        return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.INDEX, 15478251, false, false);
+                        return new XmlManagedMsg.Fdef("backupSetName", XmlManagedMsg.PrimitiveType.STRING, 15478251, false, false);
                     }
                     // In this method the last argument is true exactly for the ENUMERATION
                     // entries. The same pairing holds for jobSubmitErrorCode, errorType,
@@ -111,7 +103,7 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 15024091)) {
                         // redactedPendingReason
-                        return new XmlManagedMsg.Fdef("redactedPendingReason", XmlManagedMsg.PrimitiveType.INDEX, 15024091, false, false);
+                        return new XmlManagedMsg.Fdef("redactedPendingReason", XmlManagedMsg.PrimitiveType.STRING, 15024091, false, false);
                     }
                     if ((fieldId == 15713961)) {
                         // logStoragePolicy
@@ -119,7 +111,7 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 4371981)) {
                         // dataWritten
-                        return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.INTEGER, 4371981, false, false);
+                        return new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.LONG, 4371981, false, false);
                     }
                     if ((fieldId == 1204601)) {
                         // destinationClient
@@ -131,27 +123,27 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 12660921)) {
                         // backupAttributes
-                        return new XmlManagedMsg.Fdef("backupAttributes", XmlManagedMsg.PrimitiveType.INTEGER, 12660921, false, false);
+                        return new XmlManagedMsg.Fdef("backupAttributes", XmlManagedMsg.PrimitiveType.LONG, 12660921, false, false);
                     }
                     if ((fieldId == 2975061)) {
                         // failureKBArticle
-                        return new XmlManagedMsg.Fdef("failureKBArticle", XmlManagedMsg.PrimitiveType.INDEX, 2975061, false, false);
+                        return new XmlManagedMsg.Fdef("failureKBArticle", XmlManagedMsg.PrimitiveType.STRING, 2975061, false, false);
                     }
                     if ((fieldId == 2763961)) {
                         // pruningStatus
-                        return new XmlManagedMsg.Fdef("pruningStatus", XmlManagedMsg.PrimitiveType.TIME, 2763961, false, false);
+                        return new XmlManagedMsg.Fdef("pruningStatus", XmlManagedMsg.PrimitiveType.INT, 2763961, false, false);
                     }
                     if ((fieldId == 10626871)) {
                         // dataVerificationStatus
-                        return new XmlManagedMsg.Fdef("dataVerificationStatus", XmlManagedMsg.PrimitiveType.SMALL, 10626871, false, false);
+                        return new XmlManagedMsg.Fdef("dataVerificationStatus", XmlManagedMsg.PrimitiveType.BYTE, 10626871, false, false);
                     }
                     if ((fieldId == 16363631)) {
                         // fullCycleNum
-                        return new XmlManagedMsg.Fdef("fullCycleNum", XmlManagedMsg.PrimitiveType.SMALL, 16363631, false, false);
+                        return new XmlManagedMsg.Fdef("fullCycleNum", XmlManagedMsg.PrimitiveType.BYTE, 16363631, false, false);
                     }
                     if ((fieldId == 338371)) {
                         // jobStartTimeString
-                        return new XmlManagedMsg.Fdef("jobStartTimeString", XmlManagedMsg.PrimitiveType.INDEX, 338371, false, false);
+                        return new XmlManagedMsg.Fdef("jobStartTimeString", XmlManagedMsg.PrimitiveType.STRING, 338371, false, false);
                     }
                     if ((fieldId == 871391)) {
                         // workFlow
@@ -159,25 +151,25 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 4946071)) {
                         // jobType
-                        return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.INDEX, 4946071, false, false);
+                        return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.STRING, 4946071, false, false);
                     }
                     if ((fieldId == 13299751)) {
                         // averageThroughput
-                        return new XmlManagedMsg.Fdef("averageThroughput", XmlManagedMsg.PrimitiveType.DOUBLE, 13299751, false, false);
+                        return new XmlManagedMsg.Fdef("averageThroughput", XmlManagedMsg.PrimitiveType.FLOAT, 13299751, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 15690212)) {
                         // totalFailedFolders
-                        return new XmlManagedMsg.Fdef("totalFailedFolders", XmlManagedMsg.PrimitiveType.TIME, 15690212, false, false);
+                        return new XmlManagedMsg.Fdef("totalFailedFolders", XmlManagedMsg.PrimitiveType.INT, 15690212, false, false);
                     }
                     if ((fieldId == 9253782)) {
                         // contentIndexPolicyName
-                        return new XmlManagedMsg.Fdef("contentIndexPolicyName", XmlManagedMsg.PrimitiveType.INDEX, 9253782, false, false);
+                        return new XmlManagedMsg.Fdef("contentIndexPolicyName", XmlManagedMsg.PrimitiveType.STRING, 9253782, false, false);
                     }
                     if ((fieldId == 11924102)) {
                         // snapBkpCopyJobID
-                        return new XmlManagedMsg.Fdef("snapBkpCopyJobID", XmlManagedMsg.PrimitiveType.TIME, 11924102, false, false);
+                        return new XmlManagedMsg.Fdef("snapBkpCopyJobID", XmlManagedMsg.PrimitiveType.INT, 11924102, false, false);
                     }
                     if ((fieldId == 5616992)) {
                         // jobSubmitErrorCode
@@ -185,11 +177,11 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 8314952)) {
                         // sizeOfMediaOnDisk
-                        return new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", XmlManagedMsg.PrimitiveType.INTEGER, 8314952, false, false);
+                        return new XmlManagedMsg.Fdef("sizeOfMediaOnDisk", XmlManagedMsg.PrimitiveType.LONG, 8314952, false, false);
                     }
                     if ((fieldId == 3005462)) {
                         // networkGateWay
-                        return new XmlManagedMsg.Fdef("networkGateWay", XmlManagedMsg.PrimitiveType.INDEX, 3005462, false, false);
+                        return new XmlManagedMsg.Fdef("networkGateWay", XmlManagedMsg.PrimitiveType.STRING, 3005462, false, false);
                     }
                     if ((fieldId == 10096072)) {
                         // taskEntity
@@ -197,27 +189,27 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 4977462)) {
                         // subclientName
-                        return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.INDEX, 4977462, false, false);
+                        return new XmlManagedMsg.Fdef("subclientName", XmlManagedMsg.PrimitiveType.STRING, 4977462, false, false);
                     }
                     if ((fieldId == 4685112)) {
                         // destClientName
-                        return new XmlManagedMsg.Fdef("destClientName", XmlManagedMsg.PrimitiveType.INDEX, 4685112, false, false);
+                        return new XmlManagedMsg.Fdef("destClientName", XmlManagedMsg.PrimitiveType.STRING, 4685112, false, false);
                     }
                     if ((fieldId == 5995992)) {
                         // thresholdTime
-                        return new XmlManagedMsg.Fdef("thresholdTime", XmlManagedMsg.PrimitiveType.INTEGER, 5995992, false, false);
+                        return new XmlManagedMsg.Fdef("thresholdTime", XmlManagedMsg.PrimitiveType.LONG, 5995992, false, false);
                     }
                     if ((fieldId == 1713812)) {
                         // scanFolderFailures
-                        return new XmlManagedMsg.Fdef("scanFolderFailures", XmlManagedMsg.PrimitiveType.SMALL, 1713812, false, false);
+                        return new XmlManagedMsg.Fdef("scanFolderFailures", XmlManagedMsg.PrimitiveType.BYTE, 1713812, false, false);
                     }
                     if ((fieldId == 7227102)) {
                         // totalNumOfFiles
-                        return new XmlManagedMsg.Fdef("totalNumOfFiles", XmlManagedMsg.PrimitiveType.INTEGER, 7227102, false, false);
+                        return new XmlManagedMsg.Fdef("totalNumOfFiles", XmlManagedMsg.PrimitiveType.LONG, 7227102, false, false);
                     }
                     if ((fieldId == 633272)) {
                         // jobId
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.SMALL, 633272, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.BYTE, 633272, false, false);
                     }
                     if ((fieldId == 10785122)) {
                         // errorType
@@ -227,19 +219,19 @@ namespace JobManagerMsg
                 case 3:
                     if ((fieldId == 10579873)) {
                         // backupCopyJobId
-                        return new XmlManagedMsg.Fdef("backupCopyJobId", XmlManagedMsg.PrimitiveType.INTEGER, 10579873, false, false);
+                        return new XmlManagedMsg.Fdef("backupCopyJobId", XmlManagedMsg.PrimitiveType.LONG, 10579873, false, false);
                     }
                     if ((fieldId == 11419033)) {
                         // stubDataSize
-                        return new XmlManagedMsg.Fdef("stubDataSize", XmlManagedMsg.PrimitiveType.INTEGER, 11419033, false, false);
+                        return new XmlManagedMsg.Fdef("stubDataSize", XmlManagedMsg.PrimitiveType.LONG, 11419033, false, false);
                     }
                     if ((fieldId == 14674333)) {
                         // lastUpdateTimeString
-                        return new XmlManagedMsg.Fdef("lastUpdateTimeString", XmlManagedMsg.PrimitiveType.INDEX, 14674333, false, false);
+                        return new XmlManagedMsg.Fdef("lastUpdateTimeString", XmlManagedMsg.PrimitiveType.STRING, 14674333, false, false);
                     }
                     if ((fieldId == 8011053)) {
                         // currentPhaseName
-                        return new XmlManagedMsg.Fdef("currentPhaseName", XmlManagedMsg.PrimitiveType.INDEX, 8011053, false, false);
+                        return new XmlManagedMsg.Fdef("currentPhaseName", XmlManagedMsg.PrimitiveType.STRING, 8011053, false, false);
                     }
                     if ((fieldId == 3059573)) {
                         // copy
@@ -254,7 +246,7 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 10268693)) {
                         // errorCode
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.SMALL, 10268693, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.BYTE, 10268693, false, false);
                     }
                     if ((fieldId == 4362713)) {
                         // isSoftAged
@@ -266,21 +258,21 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 474033)) {
                         // copiedTime
-                        return new XmlManagedMsg.Fdef("copiedTime", XmlManagedMsg.PrimitiveType.TIME, 474033, false, false);
+                        return new XmlManagedMsg.Fdef("copiedTime", XmlManagedMsg.PrimitiveType.INT, 474033, false, false);
                     }
                     if ((fieldId == 672253)) {
                         // lastVerifiedOn
-                        return new XmlManagedMsg.Fdef("lastVerifiedOn", XmlManagedMsg.PrimitiveType.INDEX, 672253, false, false);
+                        return new XmlManagedMsg.Fdef("lastVerifiedOn", XmlManagedMsg.PrimitiveType.STRING, 672253, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 7896184)) {
                         // sizeOfApplication
-                        return new XmlManagedMsg.Fdef("sizeOfApplication", XmlManagedMsg.PrimitiveType.INTEGER, 7896184, false, false);
+                        return new XmlManagedMsg.Fdef("sizeOfApplication", XmlManagedMsg.PrimitiveType.LONG, 7896184, false, false);
                     }
                     if ((fieldId == 4071464)) {
                         // totalSkippedObjects
-                        return new XmlManagedMsg.Fdef("totalSkippedObjects", XmlManagedMsg.PrimitiveType.TIME, 4071464, false, false);
+                        return new XmlManagedMsg.Fdef("totalSkippedObjects", XmlManagedMsg.PrimitiveType.INT, 4071464, false, false);
                     }
                     if ((fieldId == 5321594)) {
                         // isNativePITRBackup
@@ -288,11 +280,11 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 13488114)) {
                         // status
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.INDEX, 13488114, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.STRING, 13488114, false, false);
                     }
                     if ((fieldId == 13134474)) {
                         // extRetentionFlags
-                        return new XmlManagedMsg.Fdef("extRetentionFlags", XmlManagedMsg.PrimitiveType.TIME, 13134474, false, false);
+                        return new XmlManagedMsg.Fdef("extRetentionFlags", XmlManagedMsg.PrimitiveType.INT, 13134474, false, false);
                     }
                     if ((fieldId == 6573094)) {
                         // isReconcileBackup
@@ -300,27 +292,27 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 2571884)) {
                         // jobElapsedTime
-                        return new XmlManagedMsg.Fdef("jobElapsedTime", XmlManagedMsg.PrimitiveType.TIME, 2571884, false, false);
+                        return new XmlManagedMsg.Fdef("jobElapsedTime", XmlManagedMsg.PrimitiveType.INT, 2571884, false, false);
                     }
                     if ((fieldId == 6467074)) {
                         // attemptStartTime
-                        return new XmlManagedMsg.Fdef("attemptStartTime", XmlManagedMsg.PrimitiveType.SMALL, 6467074, false, false);
+                        return new XmlManagedMsg.Fdef("attemptStartTime", XmlManagedMsg.PrimitiveType.BYTE, 6467074, false, false);
                     }
                     if ((fieldId == 4292134)) {
                         // appTypeName
-                        return new XmlManagedMsg.Fdef("appTypeName", XmlManagedMsg.PrimitiveType.INDEX, 4292134, false, false);
+                        return new XmlManagedMsg.Fdef("appTypeName", XmlManagedMsg.PrimitiveType.STRING, 4292134, false, false);
                     }
                     if ((fieldId == 7639064)) {
                         // sidbStoreName
-                        return new XmlManagedMsg.Fdef("sidbStoreName", XmlManagedMsg.PrimitiveType.INDEX, 7639064, false, false);
+                        return new XmlManagedMsg.Fdef("sidbStoreName", XmlManagedMsg.PrimitiveType.STRING, 7639064, false, false);
                     }
                     if ((fieldId == 6791404)) {
                         // strRetainedBy
-                        return new XmlManagedMsg.Fdef("strRetainedBy", XmlManagedMsg.PrimitiveType.INDEX, 6791404, false, false);
+                        return new XmlManagedMsg.Fdef("strRetainedBy", XmlManagedMsg.PrimitiveType.STRING, 6791404, false, false);
                     }
                     if ((fieldId == 4929984)) {
                         // compressionType
-                        return new XmlManagedMsg.Fdef("compressionType", XmlManagedMsg.PrimitiveType.SMALL, 4929984, false, false);
+                        return new XmlManagedMsg.Fdef("compressionType", XmlManagedMsg.PrimitiveType.BYTE, 4929984, false, false);
                     }
                     if ((fieldId == 4405224)) {
                         // isVisible
@@ -328,15 +320,15 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 13835884)) {
                         // lastUpdateTime
-                        return new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.TIME, 13835884, false, false);
+                        return new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.INT, 13835884, false, false);
                     }
                     if ((fieldId == 5261464)) {
                         // lastStateChangeTime
-                        return new XmlManagedMsg.Fdef("lastStateChangeTime", XmlManagedMsg.PrimitiveType.INTEGER, 5261464, false, false);
+                        return new XmlManagedMsg.Fdef("lastStateChangeTime", XmlManagedMsg.PrimitiveType.LONG, 5261464, false, false);
                     }
                     if ((fieldId == 2390724)) {
                         // dataProcessed
-                        return new XmlManagedMsg.Fdef("dataProcessed", XmlManagedMsg.PrimitiveType.INTEGER, 2390724, false, false);
+                        return new XmlManagedMsg.Fdef("dataProcessed", XmlManagedMsg.PrimitiveType.LONG, 2390724, false, false);
                     }
                     if ((fieldId == 1768694)) {
                         // userName
@@ -344,21 +336,21 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 15791874)) {
                         // accesNodes
-                        return new XmlManagedMsg.Fdef("accesNodes", XmlManagedMsg.PrimitiveType.INDEX, 15791874, false, false);
+                        return new XmlManagedMsg.Fdef("accesNodes", XmlManagedMsg.PrimitiveType.STRING, 15791874, false, false);
                     }
                     if ((fieldId == 9730144)) {
                         // doesSnapExistFlag
-                        return new XmlManagedMsg.Fdef("doesSnapExistFlag", XmlManagedMsg.PrimitiveType.SMALL, 9730144, false, false);
+                        return new XmlManagedMsg.Fdef("doesSnapExistFlag", XmlManagedMsg.PrimitiveType.BYTE, 9730144, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 10069165)) {
                         // statusId
-                        return new XmlManagedMsg.Fdef("statusId", XmlManagedMsg.PrimitiveType.SMALL, 10069165, false, false);
+                        return new XmlManagedMsg.Fdef("statusId", XmlManagedMsg.PrimitiveType.BYTE, 10069165, false, false);
                     }
                     if ((fieldId == 15262935)) {
                         // localizedOperationName
-                        return new XmlManagedMsg.Fdef("localizedOperationName", XmlManagedMsg.PrimitiveType.INDEX, 15262935, false, false);
+                        return new XmlManagedMsg.Fdef("localizedOperationName", XmlManagedMsg.PrimitiveType.STRING, 15262935, false, false);
                     }
                     if ((fieldId == 3228025)) {
                         // snapToTapeStatus
@@ -366,23 +358,23 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 11485135)) {
                         // maxNumberOfStreams
-                        return new XmlManagedMsg.Fdef("maxNumberOfStreams", XmlManagedMsg.PrimitiveType.SMALL, 11485135, false, false);
+                        return new XmlManagedMsg.Fdef("maxNumberOfStreams", XmlManagedMsg.PrimitiveType.BYTE, 11485135, false, false);
                     }
                     if ((fieldId == 11270185)) {
                         // commcellId
-                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.SMALL, 11270185, false, false);
+                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.BYTE, 11270185, false, false);
                     }
                     if ((fieldId == 12649565)) {
                         // alertColorLevel
-                        return new XmlManagedMsg.Fdef("alertColorLevel", XmlManagedMsg.PrimitiveType.SMALL, 12649565, false, false);
+                        return new XmlManagedMsg.Fdef("alertColorLevel", XmlManagedMsg.PrimitiveType.BYTE, 12649565, false, false);
                     }
                     if ((fieldId == 15120205)) {
                         // localizedStatus
-                        return new XmlManagedMsg.Fdef("localizedStatus", XmlManagedMsg.PrimitiveType.INDEX, 15120205, false, false);
+                        return new XmlManagedMsg.Fdef("localizedStatus", XmlManagedMsg.PrimitiveType.STRING, 15120205, false, false);
                     }
                     if ((fieldId == 8207035)) {
                         // pendingReason
-                        return new XmlManagedMsg.Fdef("pendingReason", XmlManagedMsg.PrimitiveType.INDEX, 8207035, false, false);
+                        return new XmlManagedMsg.Fdef("pendingReason", XmlManagedMsg.PrimitiveType.STRING, 8207035, false, false);
                     }
                     if ((fieldId == 4558745)) {
                         // threatStatsForRecovery
@@ -390,7 +382,7 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 9577805)) {
                         // totItemsToProcess
-                        return new XmlManagedMsg.Fdef("totItemsToProcess", XmlManagedMsg.PrimitiveType.INTEGER, 9577805, false, false);
+                        return new XmlManagedMsg.Fdef("totItemsToProcess", XmlManagedMsg.PrimitiveType.LONG, 9577805, false, false);
                     }
                     if ((fieldId == 6112445)) {
                         // isThreatAnalysisJob
@@ -402,25 +394,25 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 4177865)) {
                         // jobCopyAttributes
-                        return new XmlManagedMsg.Fdef("jobCopyAttributes", XmlManagedMsg.PrimitiveType.SMALL, 4177865, false, false);
+                        return new XmlManagedMsg.Fdef("jobCopyAttributes", XmlManagedMsg.PrimitiveType.BYTE, 4177865, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 4533846)) {
                         // totalFailedFiles
-                        return new XmlManagedMsg.Fdef("totalFailedFiles", XmlManagedMsg.PrimitiveType.TIME, 4533846, false, false);
+                        return new XmlManagedMsg.Fdef("totalFailedFiles", XmlManagedMsg.PrimitiveType.INT, 4533846, false, false);
                     }
                     if ((fieldId == 8317256)) {
                         // driveList
-                        return new XmlManagedMsg.Fdef("driveList", XmlManagedMsg.PrimitiveType.INDEX, 8317256, false, false);
+                        return new XmlManagedMsg.Fdef("driveList", XmlManagedMsg.PrimitiveType.STRING, 8317256, false, false);
                     }
                     if ((fieldId == 16139186)) {
                         // agedTime
-                        return new XmlManagedMsg.Fdef("agedTime", XmlManagedMsg.PrimitiveType.TIME, 16139186, false, false);
+                        return new XmlManagedMsg.Fdef("agedTime", XmlManagedMsg.PrimitiveType.INT, 16139186, false, false);
                     }
                     if ((fieldId == 13358506)) {
                         // sizeOfAppCompressed
-                        return new XmlManagedMsg.Fdef("sizeOfAppCompressed", XmlManagedMsg.PrimitiveType.INTEGER, 13358506, false, false);
+                        return new XmlManagedMsg.Fdef("sizeOfAppCompressed", XmlManagedMsg.PrimitiveType.LONG, 13358506, false, false);
                     }
                     if ((fieldId == 6140886)) {
                         // replicationGroupEntity
@@ -428,11 +420,11 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 6842056)) {
                         // strDataVerificationStatus
-                        return new XmlManagedMsg.Fdef("strDataVerificationStatus", XmlManagedMsg.PrimitiveType.INDEX, 6842056, false, false);
+                        return new XmlManagedMsg.Fdef("strDataVerificationStatus", XmlManagedMsg.PrimitiveType.STRING, 6842056, false, false);
                     }
                     if ((fieldId == 8212956)) {
                         // currentPhaseType
-                        return new XmlManagedMsg.Fdef("currentPhaseType", XmlManagedMsg.PrimitiveType.INTEGER, 8212956, false, false);
+                        return new XmlManagedMsg.Fdef("currentPhaseType", XmlManagedMsg.PrimitiveType.LONG, 8212956, false, false);
                     }
                     if ((fieldId == 12399646)) {
                         // indelibleComplianceLock
@@ -440,11 +432,11 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 3507196)) {
                         // description
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.INDEX, 3507196, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING, 3507196, false, false);
                     }
                     if ((fieldId == 5978006)) {
                         // archCheckEndTime
-                        return new XmlManagedMsg.Fdef("archCheckEndTime", XmlManagedMsg.PrimitiveType.SMALL, 5978006, false, false);
+                        return new XmlManagedMsg.Fdef("archCheckEndTime", XmlManagedMsg.PrimitiveType.BYTE, 5978006, false, false);
                     }
                     if ((fieldId == 13304856)) {
                         // isSystemState
@@ -452,7 +444,7 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 3630306)) {
                         // scanFileFailures
-                        return new XmlManagedMsg.Fdef("scanFileFailures", XmlManagedMsg.PrimitiveType.SMALL, 3630306, false, false);
+                        return new XmlManagedMsg.Fdef("scanFileFailures", XmlManagedMsg.PrimitiveType.BYTE, 3630306, false, false);
                     }
                     if ((fieldId == 9013596)) {
                         // alert
@@ -464,13 +456,13 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 6839186)) {
                         // localizedBackupLevelName
-                        return new XmlManagedMsg.Fdef("localizedBackupLevelName", XmlManagedMsg.PrimitiveType.INDEX, 6839186, false, false);
+                        return new XmlManagedMsg.Fdef("localizedBackupLevelName", XmlManagedMsg.PrimitiveType.STRING, 6839186, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 10226077)) {
                         // jobElapsedTimeString
-                        return new XmlManagedMsg.Fdef("jobElapsedTimeString", XmlManagedMsg.PrimitiveType.INDEX, 10226077, false, false);
+                        return new XmlManagedMsg.Fdef("jobElapsedTimeString", XmlManagedMsg.PrimitiveType.STRING, 10226077, false, false);
                     }
                     if ((fieldId == 3640627)) {
                         // wormStorageLock
@@ -478,7 +470,7 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 5534047)) {
                         // distributedAppsClusterType
-                        return new XmlManagedMsg.Fdef("distributedAppsClusterType", XmlManagedMsg.PrimitiveType.SMALL, 5534047, false, false);
+                        return new XmlManagedMsg.Fdef("distributedAppsClusterType", XmlManagedMsg.PrimitiveType.BYTE, 5534047, false, false);
                     }
                     if ((fieldId == 13638857)) {
                         // securityAssemblyEntity
@@ -494,39 +486,39 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 2783577)) {
                         // retainUntil
-                        return new XmlManagedMsg.Fdef("retainUntil", XmlManagedMsg.PrimitiveType.INTEGER, 2783577, false, false);
+                        return new XmlManagedMsg.Fdef("retainUntil", XmlManagedMsg.PrimitiveType.LONG, 2783577, false, false);
                     }
                     if ((fieldId == 16731267)) {
                         // currentThroughput
-                        return new XmlManagedMsg.Fdef("currentThroughput", XmlManagedMsg.PrimitiveType.DOUBLE, 16731267, false, false);
+                        return new XmlManagedMsg.Fdef("currentThroughput", XmlManagedMsg.PrimitiveType.FLOAT, 16731267, false, false);
                     }
                     if ((fieldId == 11806667)) {
                         // jobEndTime
-                        return new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.TIME, 11806667, false, false);
+                        return new XmlManagedMsg.Fdef("jobEndTime", XmlManagedMsg.PrimitiveType.INT, 11806667, false, false);
                     }
                     if ((fieldId == 15507567)) {
                         // possibleReasonForDelay
-                        return new XmlManagedMsg.Fdef("possibleReasonForDelay", XmlManagedMsg.PrimitiveType.INDEX, 15507567, false, false);
+                        return new XmlManagedMsg.Fdef("possibleReasonForDelay", XmlManagedMsg.PrimitiveType.STRING, 15507567, false, false);
                     }
                     if ((fieldId == 9493017)) {
                         // commcellName
-                        return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.INDEX, 9493017, false, false);
+                        return new XmlManagedMsg.Fdef("commcellName", XmlManagedMsg.PrimitiveType.STRING, 9493017, false, false);
                     }
                     if ((fieldId == 6075337)) {
                         // combinedPriority
-                        return new XmlManagedMsg.Fdef("combinedPriority", XmlManagedMsg.PrimitiveType.SMALL, 6075337, false, false);
+                        return new XmlManagedMsg.Fdef("combinedPriority", XmlManagedMsg.PrimitiveType.BYTE, 6075337, false, false);
                     }
                     if ((fieldId == 8405547)) {
                         // retentionCode
-                        return new XmlManagedMsg.Fdef("retentionCode", XmlManagedMsg.PrimitiveType.INDEX, 8405547, false, false);
+                        return new XmlManagedMsg.Fdef("retentionCode", XmlManagedMsg.PrimitiveType.STRING, 8405547, false, false);
                     }
                     if ((fieldId == 6508507)) {
                         // retainedBy
-                        return new XmlManagedMsg.Fdef("retainedBy", XmlManagedMsg.PrimitiveType.SMALL, 6508507, false, false);
+                        return new XmlManagedMsg.Fdef("retainedBy", XmlManagedMsg.PrimitiveType.BYTE, 6508507, false, false);
                     }
                     if ((fieldId == 1804767)) {
                         // reportName
-                        return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.INDEX, 1804767, false, false);
+                        return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.STRING, 1804767, false, false);
                     }
                     if ((fieldId == 10959997)) {
                         // company
@@ -534,7 +526,7 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 5385357)) {
                         // backupLevelName
-                        return new XmlManagedMsg.Fdef("backupLevelName", XmlManagedMsg.PrimitiveType.INDEX, 5385357, false, false);
+                        return new XmlManagedMsg.Fdef("backupLevelName", XmlManagedMsg.PrimitiveType.STRING, 5385357, false, false);
                     }
                     if ((fieldId == 6802317)) {
                         // storagePolicy
@@ -544,23 +536,23 @@ namespace JobManagerMsg
                 case 8:
                     if ((fieldId == 13850868)) {
                         // jobAttributes
-                        return new XmlManagedMsg.Fdef("jobAttributes", XmlManagedMsg.PrimitiveType.INTEGER, 13850868, false, false);
+                        return new XmlManagedMsg.Fdef("jobAttributes", XmlManagedMsg.PrimitiveType.LONG, 13850868, false, false);
                     }
                     if ((fieldId == 11853698)) {
                         // currentPhase
-                        return new XmlManagedMsg.Fdef("currentPhase", XmlManagedMsg.PrimitiveType.SMALL, 11853698, false, false);
+                        return new XmlManagedMsg.Fdef("currentPhase", XmlManagedMsg.PrimitiveType.BYTE, 11853698, false, false);
                     }
                     if ((fieldId == 5890158)) {
                         // failureReason
-                        return new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.INDEX, 5890158, false, false);
+                        return new XmlManagedMsg.Fdef("failureReason", XmlManagedMsg.PrimitiveType.STRING, 5890158, false, false);
                     }
                     if ((fieldId == 13199348)) {
                         // restartInterval
-                        return new XmlManagedMsg.Fdef("restartInterval", XmlManagedMsg.PrimitiveType.SMALL, 13199348, false, false);
+                        return new XmlManagedMsg.Fdef("restartInterval", XmlManagedMsg.PrimitiveType.BYTE, 13199348, false, false);
                     }
                     if ((fieldId == 9156788)) {
                         // percentSavings
-                        return new XmlManagedMsg.Fdef("percentSavings", XmlManagedMsg.PrimitiveType.DOUBLE, 9156788, false, false);
+                        return new XmlManagedMsg.Fdef("percentSavings", XmlManagedMsg.PrimitiveType.FLOAT, 9156788, false, false);
                     }
                     if ((fieldId == 11239138)) {
                         // backupLevel
@@ -568,11 +560,11 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 6091538)) {
                         // jobStartTime
-                        return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.TIME, 6091538, false, false);
+                        return new XmlManagedMsg.Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.INT, 6091538, false, false);
                     }
                     if ((fieldId == 3969368)) {
                         // transferTime
-                        return new XmlManagedMsg.Fdef("transferTime", XmlManagedMsg.PrimitiveType.TIME, 3969368, false, false);
+                        return new XmlManagedMsg.Fdef("transferTime", XmlManagedMsg.PrimitiveType.INT, 3969368, false, false);
                     }
                     if ((fieldId == 7012638)) {
                         // extendedJobType
@@ -580,15 +572,15 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 2621008)) {
                         // operationNameLocaleMsgId
-                        return new XmlManagedMsg.Fdef("operationNameLocaleMsgId", XmlManagedMsg.PrimitiveType.TIME, 2621008, false, false);
+                        return new XmlManagedMsg.Fdef("operationNameLocaleMsgId", XmlManagedMsg.PrimitiveType.INT, 2621008, false, false);
                     }
                     if ((fieldId == 14056028)) {
                         // phasePercentagesList
-                        return new XmlManagedMsg.Fdef("phasePercentagesList", XmlManagedMsg.PrimitiveType.INDEX, 14056028, false, false);
+                        return new XmlManagedMsg.Fdef("phasePercentagesList", XmlManagedMsg.PrimitiveType.STRING, 14056028, false, false);
                     }
                     if ((fieldId == 13723508)) {
                         // vsaParentClientId
-                        return new XmlManagedMsg.Fdef("vsaParentClientId", XmlManagedMsg.PrimitiveType.SMALL, 13723508, false, false);
+                        return new XmlManagedMsg.Fdef("vsaParentClientId", XmlManagedMsg.PrimitiveType.BYTE, 13723508, false, false);
                     }
                     if ((fieldId == 255908)) {
                         // isLaptop
@@ -596,7 +588,7 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 718498)) {
                         // workloadName
-                        return new XmlManagedMsg.Fdef("workloadName", XmlManagedMsg.PrimitiveType.INDEX, 718498, false, false);
+                        return new XmlManagedMsg.Fdef("workloadName", XmlManagedMsg.PrimitiveType.STRING, 718498, false, false);
                     }
                     if ((fieldId == 10916378)) {
                         // isVMLevelJob
@@ -604,7 +596,7 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 756168)) {
                         // maxRestarts
-                        return new XmlManagedMsg.Fdef("maxRestarts", XmlManagedMsg.PrimitiveType.SMALL, 756168, false, false);
+                        return new XmlManagedMsg.Fdef("maxRestarts", XmlManagedMsg.PrimitiveType.BYTE, 756168, false, false);
                     }
                     if ((fieldId == 3564518)) {
                         // complianceLock
@@ -612,11 +604,11 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 7894938)) {
                         // pendingReasonErrorCode
-                        return new XmlManagedMsg.Fdef("pendingReasonErrorCode", XmlManagedMsg.PrimitiveType.INDEX, 7894938, false, false);
+                        return new XmlManagedMsg.Fdef("pendingReasonErrorCode", XmlManagedMsg.PrimitiveType.STRING, 7894938, false, false);
                     }
                     if ((fieldId == 7726238)) {
                         // percentComplete
-                        return new XmlManagedMsg.Fdef("percentComplete", XmlManagedMsg.PrimitiveType.DOUBLE, 7726238, false, false);
+                        return new XmlManagedMsg.Fdef("percentComplete", XmlManagedMsg.PrimitiveType.FLOAT, 7726238, false, false);
                     }
                     if ((fieldId == 13177378)) {
                         // snapDeferredCatalogStatus
@@ -638,11 +630,11 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 1374479)) {
                         // anomalyFlag
-                        return new XmlManagedMsg.Fdef("anomalyFlag", XmlManagedMsg.PrimitiveType.SMALL, 1374479, false, false);
+                        return new XmlManagedMsg.Fdef("anomalyFlag", XmlManagedMsg.PrimitiveType.BYTE, 1374479, false, false);
                     }
                     if ((fieldId == 5214319)) {
                         // workflowInputsXml
-                        return new XmlManagedMsg.Fdef("workflowInputsXml", XmlManagedMsg.PrimitiveType.INDEX, 5214319, false, false);
+                        return new XmlManagedMsg.Fdef("workflowInputsXml", XmlManagedMsg.PrimitiveType.STRING, 5214319, false, false);
                     }
                     if ((fieldId == 10519439)) {
                         // isAged
@@ -650,27 +642,27 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 2105119)) {
                         // estMediaSize
-                        return new XmlManagedMsg.Fdef("estMediaSize", XmlManagedMsg.PrimitiveType.INTEGER, 2105119, false, false);
+                        return new XmlManagedMsg.Fdef("estMediaSize", XmlManagedMsg.PrimitiveType.LONG, 2105119, false, false);
                     }
                     if ((fieldId == 4451359)) {
                         // isPreemptable
-                        return new XmlManagedMsg.Fdef("isPreemptable", XmlManagedMsg.PrimitiveType.SMALL, 4451359, false, false);
+                        return new XmlManagedMsg.Fdef("isPreemptable", XmlManagedMsg.PrimitiveType.BYTE, 4451359, false, false);
                     }
                     if ((fieldId == 10347759)) {
                         // displayState
-                        return new XmlManagedMsg.Fdef("displayState", XmlManagedMsg.PrimitiveType.SMALL, 10347759, false, false);
+                        return new XmlManagedMsg.Fdef("displayState", XmlManagedMsg.PrimitiveType.BYTE, 10347759, false, false);
                     }
                     if ((fieldId == 6490909)) {
                         // totalDataWriten
-                        return new XmlManagedMsg.Fdef("totalDataWriten", XmlManagedMsg.PrimitiveType.INTEGER, 6490909, false, false);
+                        return new XmlManagedMsg.Fdef("totalDataWriten", XmlManagedMsg.PrimitiveType.LONG, 6490909, false, false);
                     }
                     if ((fieldId == 3376319)) {
                         // dataRetentionLockUntil
-                        return new XmlManagedMsg.Fdef("dataRetentionLockUntil", XmlManagedMsg.PrimitiveType.INTEGER, 3376319, false, false);
+                        return new XmlManagedMsg.Fdef("dataRetentionLockUntil", XmlManagedMsg.PrimitiveType.LONG, 3376319, false, false);
                     }
                     if ((fieldId == 6354119)) {
                         // jobAttributesEx
-                        return new XmlManagedMsg.Fdef("jobAttributesEx", XmlManagedMsg.PrimitiveType.INTEGER, 6354119, false, false);
+                        return new XmlManagedMsg.Fdef("jobAttributesEx", XmlManagedMsg.PrimitiveType.LONG, 6354119, false, false);
                     }
                     if ((fieldId == 14179429)) {
                         // dataSource
@@ -678,7 +670,7 @@ namespace JobManagerMsg
                     }
                     if ((fieldId == 5543569)) {
                         // statusColor
-                        return new XmlManagedMsg.Fdef("statusColor", XmlManagedMsg.PrimitiveType.INDEX, 5543569, false, false);
+                        return new XmlManagedMsg.Fdef("statusColor", XmlManagedMsg.PrimitiveType.STRING, 5543569, false, false);
                     }
                     if ((fieldId == 14483979)) {
                         // subclient

@@ -35,19 +35,19 @@ namespace JobManagerMsg
 
         private long totalFailedFilesField;
 
-        private DorreTo.ClientEntity destinationDisplayClientField;
+        private CvEntitiesMsg.ClientEntity destinationDisplayClientField;
 
         private int archCheckStatusField;
 
         private long totalSkippedObjectsField;
 
-        private DorreTo.ClientGroupEntity securityAssemblyEntityField;
+        private CvEntitiesMsg.ClientGroupEntity securityAssemblyEntityField;
 
         private int anomalyFlagField;
 
         private string contentIndexPolicyNameField;
 
-        private DorreTo.PlanEntity planField;
+        private CvEntitiesMsg.PlanEntity planField;
 
         private int numStreamsAllocatedField;
 
@@ -57,7 +57,7 @@ namespace JobManagerMsg
 
         private bool isNativePITRBackupField;
 
-        private DorreTo.SubtaskEntity subTaskEntityField;
+        private CvEntitiesMsg.SubtaskEntity subTaskEntityField;
 
         private bool isAgedField;
 
@@ -103,7 +103,7 @@ namespace JobManagerMsg
 
         private long agedTimeField;
 
-        private DorreTo.StoragePolicyEntity logStoragePolicyField;
+        private CvEntitiesMsg.StoragePolicyEntity logStoragePolicyField;
 
         private SnapToTapeStatus snapToTapeStatusField;
 
@@ -115,13 +115,13 @@ namespace JobManagerMsg
 
         private long dataWrittenField;
 
-        private DorreTo.TaskEntity taskEntityField;
+        private CvEntitiesMsg.TaskEntity taskEntityField;
 
         private string currentPhaseNameField;
 
         private int disabledField;
 
-        private DorreTo.StoragePolicyCopyEntity copyField;
+        private CvEntitiesMsg.StoragePolicyCopyEntity copyField;
 
         private int isPreemptableField;
 
@@ -137,7 +137,7 @@ namespace JobManagerMsg
 
         private string primaryCopyLibraryField;
 
-        private DorreTo.ClientEntity destinationClientField;
+        private CvEntitiesMsg.ClientEntity destinationClientField;
 
         private string sidbStoreNameField;
 
@@ -145,7 +145,7 @@ namespace JobManagerMsg
 
         private int displayStateField;
 
-        private DorreTo.MediaAgentEntity mediaAgentField;
+        private CvEntitiesMsg.MediaAgentEntity mediaAgentField;
 
         private long retainUntilField;
 
@@ -159,7 +159,7 @@ namespace JobManagerMsg
 
         private long totalWriteTimeField;
 
-        private System.Collections.Generic.List<DorreTo.ClientGroupEntity> clientGroupsField;
+        private System.Collections.Generic.List<CvEntitiesMsg.ClientGroupEntity> clientGroupsField;
 
         private float currentThroughputField;
 
@@ -187,7 +187,7 @@ namespace JobManagerMsg
 
         private int compressionTypeField;
 
-        private DorreTo.ReplicationGroupEntity replicationGroupEntityField;
+        private CvEntitiesMsg.ReplicationGroupEntity replicationGroupEntityField;
 
         private long dataRetentionLockUntilField;
 
@@ -241,7 +241,7 @@ namespace JobManagerMsg
 
         private bool isVMLevelJobField;
 
-        private DorreTo.DataSourceEntity dataSourceField;
+        private CvEntitiesMsg.DataSourceEntity dataSourceField;
 
         private long lastUpdateTimeField;
 
@@ -265,17 +265,17 @@ namespace JobManagerMsg
 
         private bool complianceLockField;
 
-        private DorreTo.WorkflowEntity workFlowField;
+        private CvEntitiesMsg.WorkflowEntity workFlowField;
 
         private bool isSystemStateField;
 
         private int scanFileFailuresField;
 
-        private DorreTo.AlertEntity alertField;
+        private CvEntitiesMsg.AlertEntity alertField;
 
-        private DorreTo.SubClientEntity subclientField;
+        private CvEntitiesMsg.SubClientEntity subclientField;
 
-        private DorreTo.CompanyEntity companyField;
+        private CvEntitiesMsg.CompanyEntity companyField;
 
         private string jobTypeField;
 
@@ -293,13 +293,13 @@ namespace JobManagerMsg
 
         private bool dataRetentionLockField;
 
-        private DorreTo.StoragePolicyEntity storagePolicyField;
+        private CvEntitiesMsg.StoragePolicyEntity storagePolicyField;
 
         private float percentCompleteField;
 
         private SnapToTapeStatus snapDeferredCatalogStatusField;
 
-        private DorreTo.UserEntity userNameField;
+        private CvEntitiesMsg.UserEntity userNameField;
 
         private string phaseTimingsListField;
 
@@ -677,7 +677,7 @@ namespace JobManagerMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(11293119L)]
-        public DorreTo.ClientEntity destinationDisplayClient
+        public CvEntitiesMsg.ClientEntity destinationDisplayClient
         {
             get 
             {
@@ -760,7 +760,7 @@ namespace JobManagerMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(13638857L)]
-        public DorreTo.ClientGroupEntity securityAssemblyEntity
+        public CvEntitiesMsg.ClientGroupEntity securityAssemblyEntity
         {
             get 
             {
@@ -845,7 +845,7 @@ namespace JobManagerMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(3443497L)]
-        public DorreTo.PlanEntity plan
+        public CvEntitiesMsg.PlanEntity plan
         {
             get 
             {
@@ -987,7 +987,7 @@ namespace JobManagerMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(317480L)]
-        public DorreTo.SubtaskEntity subTaskEntity
+        public CvEntitiesMsg.SubtaskEntity subTaskEntity
         {
             get 
             {
@@ -1626,7 +1626,7 @@ namespace JobManagerMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(15713961L)]
-        public DorreTo.StoragePolicyEntity logStoragePolicy
+        public CvEntitiesMsg.StoragePolicyEntity logStoragePolicy
         {
             get 
             {
@@ -1794,7 +1794,7 @@ namespace JobManagerMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(10096072L)]
-        public DorreTo.TaskEntity taskEntity
+        public CvEntitiesMsg.TaskEntity taskEntity
         {
             get 
             {
@@ -1877,7 +1877,7 @@ namespace JobManagerMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ProtoMember(3059573L)]
-        public DorreTo.StoragePolicyCopyEntity copy
+        public CvEntitiesMsg.StoragePolicyCopyEntity copy
         {
             get 
             {

@@ -12,15 +12,15 @@ namespace JobManagerMsg
     {
         
         /// <summary>
-        /// Starts at Commcell_Level_Aggregation. This must equal both DefaultValue declarations on
+        /// Starts at Brivilor_Level_Aggregation. This must equal both DefaultValue declarations on
         /// the property and in getFieldAttribute.
         /// </summary>
-        private JobSummaryAggregationType jobSummaryAggregationTypeField = JobSummaryAggregationType.Commcell_Level_Aggregation;
+        private JobSummaryAggregationType jobSummaryAggregationTypeField = JobSummaryAggregationType.Brivilor_Level_Aggregation;
         
         private bool jobSummaryAggregationTypeFieldSpecified = false;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.DefaultValueAttribute(defaultValue=JobManagerMsg.JobSummaryAggregationType.Commcell_Level_Aggregation)]
+        [XmlManagedMsg.DefaultValueAttribute(defaultValue=JobManagerMsg.JobSummaryAggregationType.Brivilor_Level_Aggregation)]
         [XmlManagedMsg.ProtoMemberAttribute(((long)(13608147)))]
         public JobSummaryAggregationType jobSummaryAggregationType
         {
@@ -29,7 +29,7 @@ namespace JobManagerMsg
                 return this.jobSummaryAggregationTypeField;
             }
             // Setting even the default value raises the flag, so sending
-            // Commcell_Level_Aggregation on purpose is recorded as sent.
+            // Brivilor_Level_Aggregation on purpose is recorded as sent.
             set
             {
                 this.jobSummaryAggregationTypeField = value;
@@ -217,7 +217,7 @@ namespace JobManagerMsg
                             case (AttributeEnum.DefaultValue):
                             {
                                 XmlManagedMsg.DefaultValueAttribute defaultAttribute = new XmlManagedMsg.DefaultValueAttribute();
-                                defaultAttribute.defaultValue = JobManagerMsg.JobSummaryAggregationType.Commcell_Level_Aggregation;
+                                defaultAttribute.defaultValue = JobManagerMsg.JobSummaryAggregationType.Brivilor_Level_Aggregation;
                                 return defaultAttribute;
                             }
                             case (AttributeEnum.ProtoMemebr):

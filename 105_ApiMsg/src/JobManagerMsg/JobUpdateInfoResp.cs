@@ -6,7 +6,6 @@ using System.Xml;
 using System.Collections.Generic;
 using OSUtilsMsg;
 
-using XmlMsgBase = XmlManagedMsg.Msg;
 
 using CvEntitiesMsg;
 using AgentFileCompareMsg;

@@ -490,7 +490,7 @@ namespace JobManagerMsg {
         /// </summary>
         private CvEntitiesMsg.EntityType matchingEntityField;
         
-        private global::System.Collections.Generic.List<global::AppMsg.ActivityControlOptions> activityControlOptionsField;
+        private global::System.Collections.Generic.List<global::CVModelsMsg.ActivityControlOptions> activityControlOptionsField;
         
         private CvEntitiesMsg.GenericEntity entityField;
 
@@ -527,9 +527,9 @@ namespace JobManagerMsg {
         /// 活动控制项选项
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute("activityControlOptions", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ListAttribute("AppMsg.ActivityControlOptions")]
+        [global::XmlManagedMsg.ListAttribute("CVModelsMsg.ActivityControlOptions")]
         [global::XmlManagedMsg.ProtoMember(11673456L)]
-        public global::System.Collections.Generic.List<global::AppMsg.ActivityControlOptions> activityControlOptions {
+        public global::System.Collections.Generic.List<global::CVModelsMsg.ActivityControlOptions> activityControlOptions {
             get {
                 return this.activityControlOptionsField;
             }
@@ -596,7 +596,7 @@ namespace JobManagerMsg {
                     // When the list is null, the caller gets a fresh empty list that is not
                     // stored, and false.
                     if ((this.activityControlOptions == null)) {
-                        fieldValue = new global::System.Collections.Generic.List<global::AppMsg.ActivityControlOptions>();
+                        fieldValue = new global::System.Collections.Generic.List<global::CVModelsMsg.ActivityControlOptions>();
                         return false;
                     }
                     fieldValue = this.activityControlOptions;
@@ -624,7 +624,7 @@ namespace JobManagerMsg {
                     this.matchingEntity = ((CvEntitiesMsg.EntityType)(fieldValue));
                     break;
                 case 11673456:
-                    this.activityControlOptions = ((global::System.Collections.Generic.List<global::AppMsg.ActivityControlOptions>)(fieldValue));
+                    this.activityControlOptions = ((global::System.Collections.Generic.List<global::CVModelsMsg.ActivityControlOptions>)(fieldValue));
                     break;
                 case 10347491:
                     this.entity = ((global::CvEntitiesMsg.GenericEntity)(fieldValue));
@@ -652,7 +652,7 @@ namespace JobManagerMsg {
             switch (fieldId)
             {
                 case 11673456:
-                    return new global::AppMsg.ActivityControlOptions();
+                    return new global::CVModelsMsg.ActivityControlOptions();
                 default:
                     return null;
             }
@@ -737,7 +737,7 @@ namespace JobManagerMsg {
                         case global::XmlManagedMsg.AttributeEnum.xml_element_attribute:
                             return new global::System.Xml.Serialization.XmlElementAttribute("activityControlOptions") { Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case global::XmlManagedMsg.AttributeEnum.list_attribute:
-                            return new global::XmlManagedMsg.ListAttribute("AppMsg.ActivityControlOptions");
+                            return new global::XmlManagedMsg.ListAttribute("CVModelsMsg.ActivityControlOptions");
                         case global::XmlManagedMsg.AttributeEnum.proto_member_attribute:
                             return new global::XmlManagedMsg.ProtoMember(11673456L);
                         default:

@@ -333,7 +333,7 @@ namespace LogMonitoringMsg
 								return(new System.Xml.Serialization.XmlElementAttribute("monitoringPolicyId"){
 	Form=System.Xml.Schema.XmlSchemaForm.Unqualified});
 							}
-							case AttributeEnum.XmlListAttribute:
+							case AttributeEnum.ListAttribute:
 							{
 								return(new  ListAttribute("ulong"));
 							}

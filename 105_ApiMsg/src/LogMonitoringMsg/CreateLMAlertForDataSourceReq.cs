@@ -455,21 +455,21 @@ namespace LogMonitoringMsg {
               if (fieldId == 4718728) {
                   // The fourth argument marks a list field. It is true for the three string lists
                   // and false for the single values.
-                  return new Fdef("valuesToMatch", PrimitiveType.STRING, 4718728, true, isEqualToClassGroupKey: false);
+                  return new Fdef("valuesToMatch", PrimitiveType.STRING, 4718728, true,  false);
               }
               break;
           }
           case 0:
           {
               if (fieldId == 14437260) {
-                  return new Fdef("exclusionList", PrimitiveType.STRING, 14437260, true, isEqualToClassGroupKey: false);
+                  return new Fdef("exclusionList", PrimitiveType.STRING, 14437260, true,  false);
               }
               break;
           }
           case 5:
           {
               if (fieldId == 4121695) {
-                  return new Fdef("alertEntity", PrimitiveType.COMPLEX, 4121695, false, isEqualToClassGroupKey: false);
+                  return new Fdef("alertEntity", PrimitiveType.COMPLEX, 4121695, false,  false);
               }
               break;
           }
@@ -478,21 +478,21 @@ namespace LogMonitoringMsg {
               if (fieldId == 13991606) {
                   // alertType is the only field in this class flagged as equal to the class group
                   // key.
-                  return new Fdef("alertType", PrimitiveType.ENUM, 13991606, false, isEqualToClassGroupKey: true);
+                  return new Fdef("alertType", PrimitiveType.ENUM, 13991606, false,  true);
               }
               break;
           }
           case 7:
           {
               if (fieldId == 10692757) {
-                  return new Fdef("receipients", PrimitiveType.STRING, 10692757, true, isEqualToClassGroupKey: false);
+                  return new Fdef("receipients", PrimitiveType.STRING, 10692757, true,  false);
               }
               break;
           }
           case 9:
           {
               if (fieldId == 14179429) {
-                  return new Fdef("dataSource", PrimitiveType.COMPLEX, 14179429, false, isEqualToClassGroupKey: false);
+                  return new Fdef("dataSource", PrimitiveType.COMPLEX, 14179429, false,  false);
               }
               break;
           }
@@ -509,12 +509,12 @@ namespace LogMonitoringMsg {
       // Base-class fields come first, and this class's fields are added after them. The order of
       // the added entries differs from the order in which the properties are declared.
       List<Fdef> fields = base.getAllFields();
-              fields.Add(new Fdef("alertType", PrimitiveType.ENUM, 13991606, false, isEqualToClassGroupKey: true));
-              fields.Add(new Fdef("valuesToMatch", PrimitiveType.STRING, 4718728, true, isEqualToClassGroupKey: false));
-              fields.Add(new Fdef("exclusionList", PrimitiveType.STRING, 14437260, true, isEqualToClassGroupKey: false));
-              fields.Add(new Fdef("alertEntity", PrimitiveType.COMPLEX, 4121695, false, isEqualToClassGroupKey: false));
-              fields.Add(new Fdef("receipients", PrimitiveType.STRING, 10692757, true, isEqualToClassGroupKey: false));
-              fields.Add(new Fdef("dataSource", PrimitiveType.COMPLEX, 14179429, false, isEqualToClassGroupKey: false));
+              fields.Add(new Fdef("alertType", PrimitiveType.ENUM, 13991606, false,  true));
+              fields.Add(new Fdef("valuesToMatch", PrimitiveType.STRING, 4718728, true,  false));
+              fields.Add(new Fdef("exclusionList", PrimitiveType.STRING, 14437260, true,  false));
+              fields.Add(new Fdef("alertEntity", PrimitiveType.COMPLEX, 4121695, false,  false));
+              fields.Add(new Fdef("receipients", PrimitiveType.STRING, 10692757, true,  false));
+              fields.Add(new Fdef("dataSource", PrimitiveType.COMPLEX, 14179429, false,  false));
       return fields;
     }
     #endregion

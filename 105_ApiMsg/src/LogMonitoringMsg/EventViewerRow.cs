@@ -1328,7 +1328,7 @@ namespace LogMonitoringMsg {
                         switch(attributeName) {
                             // This text is the same as the TextAttribute on the maClientId
                             // property, and the two should be kept in step.
-                            case XmlManagedMsg.AttributeEnum.Type:
+                            case XmlManagedMsg.AttributeEnum.TextAttribute:
                                 return new XmlManagedMsg.TextAttribute {
                                         text = "MediaAgent Client Id"};
                             case XmlManagedMsg.AttributeEnum.SerializationAttribute:
@@ -1372,7 +1372,7 @@ namespace LogMonitoringMsg {
                         switch(attributeName) {
                             // This text is the same as the TextAttribute on the maClientName
                             // property.
-                            case XmlManagedMsg.AttributeEnum.Type:
+                            case XmlManagedMsg.AttributeEnum.TextAttribute:
                                 return new XmlManagedMsg.TextAttribute {
                                         text = "MediaAgent Client Name"};
                             case XmlManagedMsg.AttributeEnum.SerializationAttribute:

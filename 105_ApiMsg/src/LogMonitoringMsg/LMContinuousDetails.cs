@@ -240,19 +240,19 @@ namespace LogMonitoringMsg
                 case (2):
                     if (fieldId == (9544112))
                     {
-                        return new Fdef(fieldName: "isDisabledorDeleted", dataType: PrimitiveType.kXmInt32, fieldId: (uint) 9544112, isCollection: (bool) false, containsSubMessage: (bool) false);
+                        return new Fdef( "isDisabledorDeleted",  PrimitiveType.kXmInt32,  (uint) 9544112,  (bool) false,  (bool) false);
                     }
                     break;
                 case (6):
                     if (fieldId == (7044786))
                     {
-                        return new Fdef(fieldName: "timeInterval", dataType: PrimitiveType.kXmInt32, fieldId: (uint) 7044786, isCollection: (bool) false, containsSubMessage: (bool) false);
+                        return new Fdef( "timeInterval",  PrimitiveType.kXmInt32,  (uint) 7044786,  (bool) false,  (bool) false);
                     }
                     break;
                 case (7):
                     if (fieldId == (3369557))
                     {
-                        return new Fdef(fieldName: "monitoringPolicyId", dataType: PrimitiveType.kXmInt64, fieldId: (uint) 3369557, isCollection: (bool) false, containsSubMessage: (bool) false);
+                        return new Fdef( "monitoringPolicyId",  PrimitiveType.kXmInt64,  (uint) 3369557,  (bool) false,  (bool) false);
                     }
                     break;
             }
@@ -265,9 +265,9 @@ namespace LogMonitoringMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new Fdef(fieldName: "isDisabledorDeleted", dataType: PrimitiveType.kXmInt32, fieldId: (uint) 9544112, isCollection: (bool) false, containsSubMessage: (bool) false));
-            fieldDefs.Add(new Fdef(fieldName: "monitoringPolicyId", dataType: PrimitiveType.kXmInt64, fieldId: (uint) 3369557, isCollection: (bool) false, containsSubMessage: (bool) false));
-            fieldDefs.Add(new Fdef(fieldName: "timeInterval", dataType: PrimitiveType.kXmInt32, fieldId: (uint) 7044786, isCollection: (bool) false, containsSubMessage: (bool) false));
+            fieldDefs.Add(new Fdef( "isDisabledorDeleted",  PrimitiveType.kXmInt32,  (uint) 9544112,  (bool) false,  (bool) false));
+            fieldDefs.Add(new Fdef( "monitoringPolicyId",  PrimitiveType.kXmInt64,  (uint) 3369557,  (bool) false,  (bool) false));
+            fieldDefs.Add(new Fdef( "timeInterval",  PrimitiveType.kXmInt32,  (uint) 7044786,  (bool) false,  (bool) false));
             return fieldDefs;
         }
         

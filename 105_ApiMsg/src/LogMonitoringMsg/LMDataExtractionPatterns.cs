@@ -168,7 +168,7 @@ namespace LogMonitoringMsg
                 case (9):
                     if (fieldId == (4490979))
                     {
-                        return new Fdef(fieldName: "patterns", dataType: PrimitiveType.kXmClob, fieldId: (uint) 4490979, isCollection: (bool) true, containsSubMessage: (bool) false);
+                        return new Fdef( "patterns",  PrimitiveType.kXmClob,  (uint) 4490979,  (bool) true,  (bool) false);
                     }
                     break;
             }
@@ -178,7 +178,7 @@ namespace LogMonitoringMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new Fdef(fieldName: "patterns", dataType: PrimitiveType.kXmClob, fieldId: (uint) 4490979, isCollection: (bool) true, containsSubMessage: (bool) false));
+            fieldDefs.Add(new Fdef( "patterns",  PrimitiveType.kXmClob,  (uint) 4490979,  (bool) true,  (bool) false));
             return fieldDefs;
         }
         
@@ -198,7 +198,7 @@ namespace LogMonitoringMsg
                                 return (Attribute) new XmlElementAttribute(elementName: "patterns") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case AttributeEnum.kList:
-                                return (Attribute) new XmlManagedMsg.ListAttribute(itemType: "LogMonitoringMsg.LMDataExtractionOption");
+                                return (Attribute) new XmlManagedMsg.ListAttribute("LogMonitoringMsg.LMDataExtractionOption");
                             case AttributeEnum.kProtoMemberAttribute:
                                 return (Attribute) new XmlManagedMsg.ProtoMember((long) 4490979);
                             default:

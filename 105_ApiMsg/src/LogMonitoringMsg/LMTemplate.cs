@@ -404,37 +404,37 @@ namespace LogMonitoringMsg
                 case (0):
                     if (fieldId == (16740200))
                     {
-                        return new Fdef(fieldName: "mibFilesContent", dataType: PrimitiveType.kXmUTF8String, fieldId: (uint) 16740200, isCollection: (bool) false, containsSubMessage: (bool) false);
+                        return new Fdef( "mibFilesContent",  PrimitiveType.kXmUTF8String,  (uint) 16740200,  (bool) false,  (bool) false);
                     }
                     break;
                 case (4):
                     if (fieldId == (13488114))
                     {
-                        return new Fdef(fieldName: "status", dataType: PrimitiveType.kXmSubMessage, fieldId: (uint) 13488114, isCollection: (bool) false, containsSubMessage: (bool) true);
+                        return new Fdef( "status",  PrimitiveType.kXmSubMessage,  (uint) 13488114,  (bool) false,  (bool) true);
                     }
                     break;
                 case (5):
                     if (fieldId == (16498545))
                     {
-                        return new Fdef(fieldName: "templateForMonitoringType", dataType: PrimitiveType.kXmSubMessage, fieldId: (uint) 16498545, isCollection: (bool) false, containsSubMessage: (bool) true);
+                        return new Fdef( "templateForMonitoringType",  PrimitiveType.kXmSubMessage,  (uint) 16498545,  (bool) false,  (bool) true);
                     }
                     if (fieldId == (3023955))
                     {
-                        return new Fdef(fieldName: "templateCreationType", dataType: PrimitiveType.kXmSubMessage, fieldId: (uint) 3023955, isCollection: (bool) false, containsSubMessage: (bool) true);
+                        return new Fdef( "templateCreationType",  PrimitiveType.kXmSubMessage,  (uint) 3023955,  (bool) false,  (bool) true);
                     }
                     break;
                 case (6):
                     if (fieldId == (3723516))
                     {
-                        return new Fdef(fieldName: "LMTemplateXML", dataType: PrimitiveType.kXmUTF8String, fieldId: (uint) 3723516, isCollection: (bool) false, containsSubMessage: (bool) false);
+                        return new Fdef( "LMTemplateXML",  PrimitiveType.kXmUTF8String,  (uint) 3723516,  (bool) false,  (bool) false);
                     }
                     if (fieldId == (3507196))
                     {
-                        return new Fdef(fieldName: "description", dataType: PrimitiveType.kXmUTF8String, fieldId: (uint) 3507196, isCollection: (bool) false, containsSubMessage: (bool) false);
+                        return new Fdef( "description",  PrimitiveType.kXmUTF8String,  (uint) 3507196,  (bool) false,  (bool) false);
                     }
                     if (fieldId == (4225246))
                     {
-                        return new Fdef(fieldName: "LMTemplateEntity", dataType: PrimitiveType.kXmClob, fieldId: (uint) 4225246, isCollection: (bool) false, containsSubMessage: (bool) false);
+                        return new Fdef( "LMTemplateEntity",  PrimitiveType.kXmClob,  (uint) 4225246,  (bool) false,  (bool) false);
                     }
                     break;
             }
@@ -448,13 +448,13 @@ namespace LogMonitoringMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new Fdef(fieldName: "LMTemplateXML", dataType: PrimitiveType.kXmUTF8String, fieldId: (uint) 3723516, isCollection: (bool) false, containsSubMessage: (bool) false));
-            fieldDefs.Add(new Fdef(fieldName: "mibFilesContent", dataType: PrimitiveType.kXmUTF8String, fieldId: (uint) 16740200, isCollection: (bool) false, containsSubMessage: (bool) false));
-            fieldDefs.Add(new Fdef(fieldName: "description", dataType: PrimitiveType.kXmUTF8String, fieldId: (uint) 3507196, isCollection: (bool) false, containsSubMessage: (bool) false));
-            fieldDefs.Add(new Fdef(fieldName: "templateForMonitoringType", dataType: PrimitiveType.kXmSubMessage, fieldId: (uint) 16498545, isCollection: (bool) false, containsSubMessage: (bool) true));
-            fieldDefs.Add(new Fdef(fieldName: "templateCreationType", dataType: PrimitiveType.kXmSubMessage, fieldId: (uint) 3023955, isCollection: (bool) false, containsSubMessage: (bool) true));
-            fieldDefs.Add(new Fdef(fieldName: "status", dataType: PrimitiveType.kXmSubMessage, fieldId: (uint) 13488114, isCollection: (bool) false, containsSubMessage: (bool) true));
-            fieldDefs.Add(new Fdef(fieldName: "LMTemplateEntity", dataType: PrimitiveType.kXmClob, fieldId: (uint) 4225246, isCollection: (bool) false, containsSubMessage: (bool) false));
+            fieldDefs.Add(new Fdef( "LMTemplateXML",  PrimitiveType.kXmUTF8String,  (uint) 3723516,  (bool) false,  (bool) false));
+            fieldDefs.Add(new Fdef( "mibFilesContent",  PrimitiveType.kXmUTF8String,  (uint) 16740200,  (bool) false,  (bool) false));
+            fieldDefs.Add(new Fdef( "description",  PrimitiveType.kXmUTF8String,  (uint) 3507196,  (bool) false,  (bool) false));
+            fieldDefs.Add(new Fdef( "templateForMonitoringType",  PrimitiveType.kXmSubMessage,  (uint) 16498545,  (bool) false,  (bool) true));
+            fieldDefs.Add(new Fdef( "templateCreationType",  PrimitiveType.kXmSubMessage,  (uint) 3023955,  (bool) false,  (bool) true));
+            fieldDefs.Add(new Fdef( "status",  PrimitiveType.kXmSubMessage,  (uint) 13488114,  (bool) false,  (bool) true));
+            fieldDefs.Add(new Fdef( "LMTemplateEntity",  PrimitiveType.kXmClob,  (uint) 4225246,  (bool) false,  (bool) false));
             return fieldDefs;
         }
         

@@ -369,7 +369,7 @@ namespace LogMonitoringMsg
 								return(new System.Xml.Serialization.XmlElementAttribute("coreInfo"){
 	Form=System.Xml.Schema.XmlSchemaForm.Unqualified});
 							}
-							case AttributeEnum.XmlListAttribute:
+							case AttributeEnum.ListAttribute:
 							{
 								return(new  ListAttribute("LogMonitoringMsg.CoreInfo"));
 							}

@@ -132,7 +132,7 @@ public class GetReIndexTimeRangeReq: ProcessingInfoBase
     // Generic methods to set and get the field values
     /////////////////////////////////////////////////////////////////////////////////////////////
 
-    public override bool getFieldValue(int fieldId, out object fieldValue)
+    public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
         // Fields are bucketed by the last decimal digit of their ID, so 1411663 falls in case 3
         // and 3369544 and 3357214 both fall in case 4. A new field must go under the case matching
@@ -160,7 +160,7 @@ public class GetReIndexTimeRangeReq: ProcessingInfoBase
         // IDs not matched above, including ones whose last digit hits a case but whose full value
         // differs, are delegated to ProcessingInfoBase. The out value is then whatever the base
         // assigns.
-        return base.getFieldValue(fieldId, out fieldValue);
+        return base.getFieldValue(fieldId, ref fieldValue);
         
     }
     
@@ -493,7 +493,7 @@ public class reIndexTimeRangeInfo: ProcessingInfoBase
     // Generic methods to set and get the field values
     /////////////////////////////////////////////////////////////////////////////////////////////
 
-    public override bool getFieldValue(int fieldId, out object fieldValue)
+    public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
         switch(fieldId%10)
         {
@@ -520,7 +520,7 @@ public class reIndexTimeRangeInfo: ProcessingInfoBase
             break;
         // END LogMonitoringMsg.reIndexTimeRangeInfo
         }
-        return base.getFieldValue(fieldId, out fieldValue);
+        return base.getFieldValue(fieldId, ref fieldValue);
         
     }
     

@@ -208,7 +208,7 @@ namespace LogMonitoringMsg {
               if (fieldId == 791581) {
                   // COMPLEX combined with the list flag set to true describes a repeated nested
                   // entity.
-                  return new Fdef("monitoringPolicyEntity", PrimitiveType.COMPLEX, 791581, true, isEqualToClassGroupKey: false);
+                  return new Fdef("monitoringPolicyEntity", PrimitiveType.COMPLEX, 791581, true,  false);
               }
               break;
           }
@@ -224,7 +224,7 @@ namespace LogMonitoringMsg {
     public override List<Fdef>  getAllFields() {
       // Base-class fields come first, followed by the single list field.
       List<Fdef> fields = base.getAllFields();
-              fields.Add(new Fdef("monitoringPolicyEntity", PrimitiveType.COMPLEX, 791581, true, isEqualToClassGroupKey: false));
+              fields.Add(new Fdef("monitoringPolicyEntity", PrimitiveType.COMPLEX, 791581, true,  false));
       return fields;
     }
     #endregion

@@ -320,24 +320,24 @@ namespace LogMonitoringMsg {
           case 1:
           {
               if (fieldId == 273781) {
-                  return new Fdef("endPoint", PrimitiveType.STRING, 273781, false, isEqualToClassGroupKey: false);
+                  return new Fdef("endPoint", PrimitiveType.STRING, 273781, false,  false);
               }
               if (fieldId == 10659001) {
-                  return new Fdef("urlParameters", PrimitiveType.STRING, 10659001, false, isEqualToClassGroupKey: false);
+                  return new Fdef("urlParameters", PrimitiveType.STRING, 10659001, false,  false);
               }
               break;
           }
           case 3:
           {
               if (fieldId == 9246313) {
-                  return new Fdef("requestType", PrimitiveType.INT, 9246313, false, isEqualToClassGroupKey: false);
+                  return new Fdef("requestType", PrimitiveType.INT, 9246313, false,  false);
               }
               break;
           }
           case 5:
           {
               if (fieldId == 7528985) {
-                  return new Fdef("postRequestData", PrimitiveType.STRING, 7528985, false, isEqualToClassGroupKey: false);
+                  return new Fdef("postRequestData", PrimitiveType.STRING, 7528985, false,  false);
               }
               break;
           }
@@ -354,10 +354,10 @@ namespace LogMonitoringMsg {
       // Base-class fields come first. After them, this class's fields are added in declaration
       // order.
       List<Fdef> fields = base.getAllFields();
-              fields.Add(new Fdef("endPoint", PrimitiveType.STRING, 273781, false, isEqualToClassGroupKey: false));
-              fields.Add(new Fdef("requestType", PrimitiveType.INT, 9246313, false, isEqualToClassGroupKey: false));
-              fields.Add(new Fdef("urlParameters", PrimitiveType.STRING, 10659001, false, isEqualToClassGroupKey: false));
-              fields.Add(new Fdef("postRequestData", PrimitiveType.STRING, 7528985, false, isEqualToClassGroupKey: false));
+              fields.Add(new Fdef("endPoint", PrimitiveType.STRING, 273781, false,  false));
+              fields.Add(new Fdef("requestType", PrimitiveType.INT, 9246313, false,  false));
+              fields.Add(new Fdef("urlParameters", PrimitiveType.STRING, 10659001, false,  false));
+              fields.Add(new Fdef("postRequestData", PrimitiveType.STRING, 7528985, false,  false));
       return fields;
     }
     #endregion

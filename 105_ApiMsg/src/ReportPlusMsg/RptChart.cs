@@ -491,7 +491,7 @@ namespace ReportPlusMsg {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef(naaEnumCdefClassName:"RptChart",nmClassNameSpace:"ReportPlusMsg",ClassIdValue:1823300520);
+            return new XmlManagedMsg.Cdef("RptChart","ReportPlusMsg",1823300520);
         }
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)        
@@ -983,21 +983,21 @@ namespace ReportPlusMsg {
                 {
                     if (fieldId == 10021180)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"seriesFormatting", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:10021180u, isList:true, isEnum:false);
+                        return new XmlManagedMsg.Fdef("seriesFormatting", XmlManagedMsg.PrimitiveType.ClassType, 10021180u, true, false);
                     }
                     else if (fieldId == 9708120)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"title", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:9708120u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.ClassType, 9708120u, false, false);
                     }
                     else if (fieldId == 3575610)
                     {
                         // type and chartType are the only enum fields, and for them isEnum is true
                         // alongside EnumType.
-                        return new XmlManagedMsg.Fdef(naaFldName:"type", pmPrimitiveType:XmlManagedMsg.PrimitiveType.EnumType, nmFieldId:3575610u, isList:false, isEnum:true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.EnumType, 3575610u, false, true);
                     }
                     else if (fieldId == 5461380)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"sorting", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:5461380u, isList:true, isEnum:false);
+                        return new XmlManagedMsg.Fdef("sorting", XmlManagedMsg.PrimitiveType.ClassType, 5461380u, true, false);
                     }
                     break;
                 }
@@ -1005,11 +1005,11 @@ namespace ReportPlusMsg {
                 {
                     if (fieldId == 8962372)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"rDataSetList", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:8962372u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("rDataSetList", XmlManagedMsg.PrimitiveType.ClassType, 8962372u, false, false);
                     }
                     else if (fieldId == 13554622)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"numPointsToDisplay", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:13554622u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("numPointsToDisplay", XmlManagedMsg.PrimitiveType.ClassType, 13554622u, false, false);
                     }
                     break;
                 }
@@ -1017,7 +1017,7 @@ namespace ReportPlusMsg {
                 {
                     if (fieldId == 15947123)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"barWidth", pmPrimitiveType:XmlManagedMsg.PrimitiveType.Int32Type, nmFieldId:15947123u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("barWidth", XmlManagedMsg.PrimitiveType.Int32Type, 15947123u, false, false);
                     }
                     break;
                 }
@@ -1025,11 +1025,11 @@ namespace ReportPlusMsg {
                 {
                     if (fieldId == 16228274)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"measureDataField", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:16228274u, isList:true, isEnum:false);
+                        return new XmlManagedMsg.Fdef("measureDataField", XmlManagedMsg.PrimitiveType.ClassType, 16228274u, true, false);
                     }
                     else if (fieldId == 7757994)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"dimensionDataField", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:7757994u, isList:true, isEnum:false);
+                        return new XmlManagedMsg.Fdef("dimensionDataField", XmlManagedMsg.PrimitiveType.ClassType, 7757994u, true, false);
                     }
                     break;
                 }
@@ -1037,7 +1037,7 @@ namespace ReportPlusMsg {
                 {
                     if (fieldId == 3355)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"id", pmPrimitiveType:XmlManagedMsg.PrimitiveType.StringType, nmFieldId:3355u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.StringType, 3355u, false, false);
                     }
                     break;
                 }
@@ -1045,7 +1045,7 @@ namespace ReportPlusMsg {
                 {
                     if (fieldId == 15640276)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"isGrouped", pmPrimitiveType:XmlManagedMsg.PrimitiveType.BooleanType, nmFieldId:15640276u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("isGrouped", XmlManagedMsg.PrimitiveType.BooleanType, 15640276u, false, false);
                     }
                     break;
                 }
@@ -1053,11 +1053,11 @@ namespace ReportPlusMsg {
                 {
                     if (fieldId == 774147)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"tooltip", pmPrimitiveType:XmlManagedMsg.PrimitiveType.StringType, nmFieldId:774147u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("tooltip", XmlManagedMsg.PrimitiveType.StringType, 774147u, false, false);
                     }
                     else if (fieldId == 14093727)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"xAxisTitle", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:14093727u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("xAxisTitle", XmlManagedMsg.PrimitiveType.ClassType, 14093727u, false, false);
                     }
                     break;
                 }
@@ -1065,19 +1065,19 @@ namespace ReportPlusMsg {
                 {
                     if (fieldId == 4242488)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"chartType", pmPrimitiveType:XmlManagedMsg.PrimitiveType.EnumType, nmFieldId:4242488u, isList:false, isEnum:true);
+                        return new XmlManagedMsg.Fdef("chartType", XmlManagedMsg.PrimitiveType.EnumType, 4242488u, false, true);
                     }
                     else if (fieldId == 6584728)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"colorPalette", pmPrimitiveType:XmlManagedMsg.PrimitiveType.StringType, nmFieldId:6584728u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("colorPalette", XmlManagedMsg.PrimitiveType.StringType, 6584728u, false, false);
                     }
                     else if (fieldId == 343128)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"dataSet", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:343128u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("dataSet", XmlManagedMsg.PrimitiveType.ClassType, 343128u, false, false);
                     }
                     else if (fieldId == 2129598)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"yAxisTitle", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:2129598u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("yAxisTitle", XmlManagedMsg.PrimitiveType.ClassType, 2129598u, false, false);
                     }
                     break;
                 }
@@ -1085,11 +1085,11 @@ namespace ReportPlusMsg {
                 {
                     if (fieldId == 98819)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"css", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:98819u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.ClassType, 98819u, false, false);
                     }
                     else if (fieldId == 16040049)
                     {
-                        return new XmlManagedMsg.Fdef(naaFldName:"defaultBarColor", pmPrimitiveType:XmlManagedMsg.PrimitiveType.StringType, nmFieldId:16040049u, isList:false, isEnum:false);
+                        return new XmlManagedMsg.Fdef("defaultBarColor", XmlManagedMsg.PrimitiveType.StringType, 16040049u, false, false);
                     }
                     break;
                 }
@@ -1106,25 +1106,25 @@ namespace ReportPlusMsg {
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields;
             fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"barWidth", pmPrimitiveType:XmlManagedMsg.PrimitiveType.Int32Type, nmFieldId:15947123u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"defaultBarColor", pmPrimitiveType:XmlManagedMsg.PrimitiveType.StringType, nmFieldId:16040049u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"tooltip", pmPrimitiveType:XmlManagedMsg.PrimitiveType.StringType, nmFieldId:774147u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"type", pmPrimitiveType:XmlManagedMsg.PrimitiveType.EnumType, nmFieldId:3575610u, isList:false, isEnum:true));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"chartType", pmPrimitiveType:XmlManagedMsg.PrimitiveType.EnumType, nmFieldId:4242488u, isList:false, isEnum:true));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"isGrouped", pmPrimitiveType:XmlManagedMsg.PrimitiveType.BooleanType, nmFieldId:15640276u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"id", pmPrimitiveType:XmlManagedMsg.PrimitiveType.StringType, nmFieldId:3355u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"colorPalette", pmPrimitiveType:XmlManagedMsg.PrimitiveType.StringType, nmFieldId:6584728u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"css", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:98819u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"seriesFormatting", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:10021180u, isList:true, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"measureDataField", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:16228274u, isList:true, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"xAxisTitle", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:14093727u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"title", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:9708120u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"rDataSetList", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:8962372u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"numPointsToDisplay", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:13554622u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"sorting", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:5461380u, isList:true, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"dimensionDataField", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:7757994u, isList:true, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"dataSet", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:343128u, isList:false, isEnum:false));
-            fields.Add(new XmlManagedMsg.Fdef(naaFldName:"yAxisTitle", pmPrimitiveType:XmlManagedMsg.PrimitiveType.ClassType, nmFieldId:2129598u, isList:false, isEnum:false));
+            fields.Add(new XmlManagedMsg.Fdef("barWidth", XmlManagedMsg.PrimitiveType.Int32Type, 15947123u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("defaultBarColor", XmlManagedMsg.PrimitiveType.StringType, 16040049u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("tooltip", XmlManagedMsg.PrimitiveType.StringType, 774147u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.EnumType, 3575610u, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("chartType", XmlManagedMsg.PrimitiveType.EnumType, 4242488u, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("isGrouped", XmlManagedMsg.PrimitiveType.BooleanType, 15640276u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.StringType, 3355u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("colorPalette", XmlManagedMsg.PrimitiveType.StringType, 6584728u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("css", XmlManagedMsg.PrimitiveType.ClassType, 98819u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("seriesFormatting", XmlManagedMsg.PrimitiveType.ClassType, 10021180u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("measureDataField", XmlManagedMsg.PrimitiveType.ClassType, 16228274u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("xAxisTitle", XmlManagedMsg.PrimitiveType.ClassType, 14093727u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("title", XmlManagedMsg.PrimitiveType.ClassType, 9708120u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rDataSetList", XmlManagedMsg.PrimitiveType.ClassType, 8962372u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("numPointsToDisplay", XmlManagedMsg.PrimitiveType.ClassType, 13554622u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sorting", XmlManagedMsg.PrimitiveType.ClassType, 5461380u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("dimensionDataField", XmlManagedMsg.PrimitiveType.ClassType, 7757994u, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("dataSet", XmlManagedMsg.PrimitiveType.ClassType, 343128u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("yAxisTitle", XmlManagedMsg.PrimitiveType.ClassType, 2129598u, false, false));
             return fields;
         }
 

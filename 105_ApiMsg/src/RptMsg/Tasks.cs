@@ -511,6 +511,7 @@ public class hashClass : ProcessingInfoBase
 		// This entry must stay in step with CVS3TelemetryReport.getClassDef, which returns the
 		// same name, package and id.
 		classHash.Add(1035823066,new Cdef(@"CVS3TelemetryReport", "RptMsg", 1035823066));
+		classHash.Add(304650075, new Cdef("O365ProxiesReadiness","RptMsg",304650075));
 	}
 
 	public override Dictionary<int, Cdef> getHashClass()

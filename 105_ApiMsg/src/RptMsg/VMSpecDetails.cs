@@ -3,6 +3,7 @@ namespace RptMsg
     using System;
     using XmlManagedMsg;
     using System.Xml.Serialization;
+    using VMDetails = AppMsg.VMDetails;
     
     
     /// <summary>

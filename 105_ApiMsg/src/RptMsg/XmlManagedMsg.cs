@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Cvg = XmlManagedMsgBase.CfgVarGlobals;
-using Cfg = XmlManagedMsgBase.CfgDefaults;
 using XmlManagedMsg;
 using XmlManagedMsgApp;
 using XmlManagedMsgInstall;

@@ -16,5 +16,8 @@ namespace IdaMsg
 		
 		/// <remarks/>
 		SUFFIX = 2,
+
+		/// <remarks/>
+		ADD_PREDEFINED_SUFF_VMWIDE = 3,
 	}
 }

@@ -16,5 +16,11 @@ namespace IdaMsg
 		
 		/// <remarks/>
 		ALL=3,
+
+		/// <remarks/>
+		VERSION_MIN=0,
+
+		/// <remarks/>
+		V_ORIGINAL=4,
 	}
 }

@@ -1,0 +1,9 @@
+namespace ApiMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum ConsoleType
+	{
+		kWebConsole = 0,
+	}
+}

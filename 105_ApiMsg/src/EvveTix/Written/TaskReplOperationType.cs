@@ -1,0 +1,9 @@
+namespace EvveTix
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum TaskReplOperationType
+	{
+		create = 0,
+	}
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using JobManagerMsg;
+using XmlManagedMsg;
+using Xunit;
+
+public class ApiMsgTests
+{
+    // JobSummary is built from nine partial pieces (fields, properties, field table and codec overrides in separate files).
+    [Fact]
+    public void JobSummaryMergedFromPiecesRoundTrip()
+    {
+        var o = new JobSummary { jobId = 4242, subclientName = "default", sizeOfApplication = 1234567890L, percentComplete = 37.5f,
+            backupLevel = JMBackupLevel.FULL, isAged = true,
+            clientGroups = new List<CvEntitiesMsg.ClientGroupEntity> { new CvEntitiesMsg.ClientGroupEntity(), new CvEntitiesMsg.ClientGroupEntity() } };
+        string xml = XMLEncoder.encode(o);
+        Assert.StartsWith("<JobManager_JobSummary", xml);
+        foreach (var d in new[] { (JobSummary)XMLDecoder.ReadXml(xml, null),
+            (JobSummary)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o)) })
+        {
+            Assert.Equal(4242, d.jobId); Assert.Equal("default", d.subclientName); Assert.Equal(1234567890L, d.sizeOfApplication);
+            Assert.Equal(37.5f, d.percentComplete); Assert.Equal(JMBackupLevel.FULL, d.backupLevel); Assert.True(d.isAged);
+            Assert.Equal(2, d.clientGroups.Count); Assert.False(d.isjobTypeSet);
+        }
+    }
+}
