@@ -114,7 +114,7 @@ namespace InstallCommon
 
             // GetNextAvailablePort(80) yields 80 only when 80 is free. Any other result is treated
             // below as port 80 being held by something.
-            tomcatPort = CVlibs.GetNextAvailablePort(tomcatPort);
+            tomcatPort = CVlibs.GetNextAvailablePort((int)tomcatPort);
 
             // if iis is installed, next available port in the range found by process alogorithm
             // could very well conflict an already configured and running website
@@ -125,7 +125,7 @@ namespace InstallCommon
                 if (tomcatPort != 80 && CVlibs.IsPortUsedBySite(80, "Default Web Site"))
                 {
                     // The search starts at 81 so the site cannot be moved back onto 80.
-                    long availablePort = CVlibs.GetNextAvailablePort(81);
+                    int availablePort = CVlibs.GetNextAvailablePort(81);
                     // allocate new port for iis website
                     if (CVlibs.SetNewPortForWebsite("Default Web Site", availablePort, 80))
                     {
@@ -137,7 +137,7 @@ namespace InstallCommon
                 // shift default https website
                 if (CVlibs.IsPortUsedBySite(443, "Default Web Site"))
                 {
-                    long availablePort = CVlibs.GetNextAvailablePort(444);
+                    int availablePort = CVlibs.GetNextAvailablePort(444);
                     // allocate new port for iis website
                     if (CVlibs.SetNewPortForWebsite("Default Web Site", availablePort, 443))
                     {

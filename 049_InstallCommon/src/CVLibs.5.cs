@@ -737,7 +737,7 @@ namespace InstallCommon
 
             if (provideUserSpecifiedNextInstallDir)
             {
-                defaultPath = InstallKey.InstallDirectory.Value;
+                defaultPath = InstallKey.InstallDirectory;
 
                 if (!string.IsNullOrWhiteSpace(userProvidedDestinationDir))
                     defaultPath = userProvidedDestinationDir;

@@ -14,7 +14,6 @@ using System.Security.Principal;
 using InstallCommon.Resources;
 using Microsoft.SqlServer.Management.Smo;
 using Microsoft.Win32;
-using InstallCommon.Configuration;
 using System.Xml.Linq;
 using Microsoft.Web.Administration;
 

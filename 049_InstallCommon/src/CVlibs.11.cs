@@ -395,7 +395,7 @@ namespace InstallCommon
             }
             serverCalls = new ServerCalls();
             return serverCalls.MergePreImageFiles(preImageModefile, newPrimaryCSPreImageModefile, GalaxyKeyValue.sPhysicalNodeName,
-                                                        primaryCSPhysicalNodeName, primaryCSInstance);
+                                                        primaryCSPhysicalNodeName, primaryCSInstance, true);
         }
 
         public static void SetRegistryProperties(string csFailoverInstance, string associatedCSInstance, bool isCSInstanceActive)

@@ -257,7 +257,7 @@ namespace InstallCommon
                 }
                 else
                 {
-                    foreach (string machineName in GalaxyKey.Machines.GetSubkeyList(instance: iInstance))
+                    foreach (string machineName in GalaxyKey.Machines.GetSubkeyList(instancename: iInstance))
                     {
                         if (pathType == InstanceUsageCheckPath.IndexCachePath)
                         {

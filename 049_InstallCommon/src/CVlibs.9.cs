@@ -39,7 +39,7 @@ namespace InstallCommon
                 // A folder is treated as the live install home only when it is not under the temp
                 // path and this is not an upgrade; only then are already-updated binaries from the
                 // registry skipped.
-                bool bGalaxyTargetFolder = !targetfolder.Contains(Temp.dTemp) && !InstallKey.IsGalaxyUpgrade.Value;
+                bool bGalaxyTargetFolder = !targetfolder.Contains(Temp.dTemp) && !InstallKey.IsGalaxyUpgrade;
                 List<string> updateBinTranFiles = new List<string>();
                 if (bGalaxyTargetFolder)
                 {
@@ -571,7 +571,7 @@ namespace InstallCommon
                     }
                 }
                 if (!bHasSameHomeDir)
-                    allSuccessful &= ProcessUtils.KillProcess(procInfo.ProcInfo);
+                    allSuccessful &= ProcessUtils.KillProcess(procInfo.ProcInfo.Id);
             }
 
             return allSuccessful;
@@ -770,7 +770,7 @@ namespace InstallCommon
 
         public static bool CreateRolesManagerShortcut(ITaskUI taskUI)
         {
-            if (InstallKey.ConfigureLaptopBackup.Value)
+            if (InstallKey.ConfigureLaptopBackup)
             {
                 CommonUtils.Log("Skip creating Roles Manager shortcut as the instance is configured for laptop backup");
                 // Laptop backup setups get no shortcut and report false, unlike the plain skip
@@ -913,7 +913,7 @@ namespace InstallCommon
         /// </summary>
         public static bool IgnorePreUpgradeCheck(bool upgradeRestoredDB = false)
         {
-            if (InstallKey.doNotPatchDB.Value)
+            if (InstallKey.doNotPatchDB)
             {
                 CommonUtils.Log("Skipping pre upgrade check for doNotPatchDB mode install.");
                 return true;
@@ -925,19 +925,19 @@ namespace InstallCommon
                 return true;
             }
 
-            if (!InstallKey.IsGalaxyUpgrade.Value && !upgradeRestoredDB)
+            if (!InstallKey.IsGalaxyUpgrade && !upgradeRestoredDB)
             {
                 CommonUtils.Log("Skipping pre upgrade check for fresh install.");
                 return true;
             }
 
-            if (InstallKey.IgnorePreUpgradeCheck.Value)
+            if (InstallKey.IgnorePreUpgradeCheck)
             {
                 CommonUtils.Log("Skipping pre upgrade check as IgnorePreUpgradeCheck flag is set.");
                 return true;
             }
 
-            if (InstallKey.IsUpdatesInstall.Value)
+            if (InstallKey.IsUpdatesInstall)
             {
                 CommonUtils.Log("Skipping pre upgrade check for updates install mode.");
                 return true;
@@ -957,7 +957,7 @@ namespace InstallCommon
             // The link is created as target\linkdirname pointing at the long-path form of source;
             // type defaults to 1.
             bool status = WinAPI.CreateSymbolicLink(Path.Combine(target, linkdirname),
-                                               LongPathHelper.FormatFolder(source), type);
+                                               LongPathHelper.FormatFolder(source), (SymbolicLinkType)type);
 
             if (!status)
             {
@@ -1006,7 +1006,7 @@ namespace InstallCommon
 
         public static bool UpdateODBCForUpgrades(ITaskUI taskUI)
         {
-            if (!InstallKey.IsGalaxyUpgrade.Value)
+            if (!InstallKey.IsGalaxyUpgrade)
             {
                 CommonUtils.debug("Skip updating ODBC connections for fresh install.");
                 return true;

@@ -100,7 +100,11 @@ namespace InstallCommon
     public enum InstallTypeEnum
     {
         InstallLocalMachine,
-        CreateCustomPackage
+        CreateCustomPackage,
+        FirstTimeInstallOrInstallNewPackages,
+        InstallPackage,
+        RegularInstall,
+        Setup
     }
 
     public enum RebootType
@@ -275,7 +279,26 @@ namespace InstallCommon
         /// Out of order: 0x3BD is listed after 0x3BE.
         /// </summary>
         DataAnalysisToolkit = 0x3BD,
-         k8shelper =  0x3BF 
+         k8shelper =  0x3BF,
+        // Names the callers use for packages listed above under other names.
+        Server = ServerDB,
+        Cloud = CVCloudDB,
+        Audit = AuditDB,
+        Template = TemplateDB,
+        CommServeHistoryDB = HistoryDB,
+        CommServeAuditDB = AuditDB,
+        CommServeCacheDB = CacheDB,
+        CommServeTemplateDB = TemplateDB,
+        CommServeResourceMgrDB = ResourceMgrDB,
+        CommServeAppStudioDB = AppStudioDB,
+        DM2WebServicesDB = DM2WebServiceDB,
+        CommandCenter = AdminConsole,
+        CommandCenterHistoryDB = UsageHistoryDB,
+        // Ids not given in the tree: distinct values.
+        ExtOracle = 0x3C0,
+        IndependentExtractor = 0x3C1,
+        PelveVelDeduplication = 0x3C2,
+        WebApplicationRoles = 0x3C3
     }
 
     public enum InstallStepKey
@@ -492,7 +515,8 @@ namespace InstallCommon
         UNINSTALL,
         INSTALLONLY,
         START,
-        STOP
+        STOP,
+        SERVICEONLY
     }
 
     public enum JettyInstallType

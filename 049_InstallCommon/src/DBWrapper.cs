@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using Microsoft.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using Microsoft.SqlServer.Management.Smo;
@@ -9,7 +9,6 @@ using Microsoft.SqlServer.Management.Common;
 using InstallCommon.Resources;
 using System.Threading;
 using System.Text;
-using InstallCommon.Components;
 
 namespace InstallCommon
 {

@@ -2069,18 +2069,4 @@ namespace InstallCommon
         }
     }
 
-    #region Exceptions
-
-    public class DownloadFailedException : Exception
-    {
-        public DownloadFailedException() : base()
-        {
-        }
-
-        public DownloadFailedException(string message) : base(message)
-        {
-        }
-    }
-
-    #endregion
 }

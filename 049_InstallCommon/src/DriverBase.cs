@@ -52,7 +52,7 @@ namespace InstallCommon
             return (GetNewDriverFileBaseName(index) + ".inf");
         }
 
-        protected string GetNewDriverName(int index)
+        protected string GetNewDriverName(int index = 0)
         {
             return m_NewDriverNames[GetNewDriverIndex(index)];
         }
@@ -61,7 +61,7 @@ namespace InstallCommon
             return m_NewDriverFileBaseNames[GetNewDriverIndex(index)];
         }
         
-        protected string GetNewDriverFileName(int index)
+        protected string GetNewDriverFileName(int index = 0)
         {
             return (GetNewDriverFileBaseName(index) + ".sys");
         }

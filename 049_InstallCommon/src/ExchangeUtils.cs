@@ -194,7 +194,7 @@ namespace InstallCommon
             sMajorVersion = exchServerRegKey.GetStringData("MsiProductMajor");
             sMinorVersion = exchServerRegKey.GetStringData("MsiProductMinor");
 
-            if (sMajorVersion.IsNullOrEmpty() == false && sMinorVersion.IsNullOrEmpty() == false)
+            if (string.IsNullOrEmpty(sMajorVersion) == false && string.IsNullOrEmpty(sMinorVersion) == false)
             {
                 // Major and minor are joined as text before parsing, so "8" and "0" give 80 (E12)
                 // and "14" and "0" give 140 (E14). A non-numeric value makes long.Parse throw.
@@ -222,7 +222,7 @@ namespace InstallCommon
             sMajorVersion = Regkey.Root.GetStringData("MsiProductMajor", ExchangeUtils.REG_EXCHANGE_14_SETUP);
             sMinorVersion = Regkey.Root.GetStringData("MsiProductMinor", ExchangeUtils.REG_EXCHANGE_14_SETUP);
 
-            if (sMajorVersion.IsNullOrEmpty() == false && sMinorVersion.IsNullOrEmpty() == false)
+            if (string.IsNullOrEmpty(sMajorVersion) == false && string.IsNullOrEmpty(sMinorVersion) == false)
             {
                 sCurVersion = sMajorVersion + sMinorVersion;
                 lVersion = long.Parse(sCurVersion);
@@ -241,7 +241,7 @@ namespace InstallCommon
             sMajorVersion = Regkey.Root.GetStringData("MsiProductMajor", ExchangeUtils.REG_EXCHANGE_15_SETUP);
             sMinorVersion = Regkey.Root.GetStringData("MsiProductMinor", ExchangeUtils.REG_EXCHANGE_15_SETUP);
 
-            if (sMajorVersion.IsNullOrEmpty() == false)
+            if (string.IsNullOrEmpty(sMajorVersion) == false)
             {
                 
                 // Only the major part is required here; with an empty minor part, "15" parses to
@@ -274,7 +274,7 @@ namespace InstallCommon
             // result.
             sCurVersion = Regkey.Root.GetStringData("NewestBuild", ExchangeUtils.REG_EXCHANGE_SETUP);
 
-            if (sCurVersion.IsNullOrEmpty() == false)
+            if (string.IsNullOrEmpty(sCurVersion) == false)
             {
                 // A build string that is not numeric makes long.Parse throw instead of returning
                 // false.

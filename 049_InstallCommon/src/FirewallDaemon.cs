@@ -200,13 +200,13 @@ namespace InstallCommon
                     }
                     else
                     {
-                        CommonUtils.Log(Resources.HTTP_NO_PROXY_DETECTED);
+                        CommonUtils.Log(Properties.Resources.HTTP_NO_PROXY_DETECTED);
                         return true;
                     }
                 }
                 else
                 {
-                    CommonUtils.Log(Resources.HTTP_NO_PROXY_DETECTED);
+                    CommonUtils.Log(Properties.Resources.HTTP_NO_PROXY_DETECTED);
                     return true;
                 }
 
@@ -220,7 +220,7 @@ namespace InstallCommon
                     // Use first available string only
                     if (null == proxies)
                     {
-                        CommonUtils.Log(Resources.BAD_DETECTED_HTTP_PROXY);
+                        CommonUtils.Log(Properties.Resources.BAD_DETECTED_HTTP_PROXY);
                         return true;
                     }
 

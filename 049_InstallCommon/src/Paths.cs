@@ -9,6 +9,11 @@ namespace InstallCommon
     public static class Source
     {
         /// <summary>
+        /// Check point key of the CommServe's local configuration.
+        /// </summary>
+        public const string KeyLocalConfig_CS = "LocalConfig\\CommServe";
+
+        /// <summary>
         /// Path to the CumulativeMedia.xml file on DVD.
         /// </summary>
         public static string fCUConfig

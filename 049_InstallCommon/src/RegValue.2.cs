@@ -214,6 +214,11 @@ namespace InstallCommon
         {
             return reg.Value;
         }
+
+        public static VALUETYPE Read(RegValue<T, VALUETYPE> reg)
+        {
+            return reg.Value;
+        }
     }
 
     public class StringRegValue : RegValue<StringRegValue, string>

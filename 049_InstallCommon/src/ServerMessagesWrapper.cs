@@ -83,7 +83,7 @@ namespace InstallCommon
                     (int) InstallKey.nHTTPProxyPortNumberViaAutoDetection.Value;
                 csClientInfo.httpProxySettings.useForNetworkRoutes = true;
                 csClientInfo.httpProxySettings.proxyType =
-                    (HTTPProxyType) (int) InstallKey.nHTTPProxyTypeViaAutoDetection.Value;
+                    (AppMsg.HTTPProxyType) (int) InstallKey.nHTTPProxyTypeViaAutoDetection.Value;
                 csClientInfo.httpProxySettings.proxyBypassList = InstallKey.szHTTPProxyBypassListViaAutoDetection.Value;
             }
 
@@ -1940,11 +1940,11 @@ namespace InstallCommon
             }
 
             if (InstallKey.bAuthCodeRegistrationForCustomPackage && InstallKey.bUPRegistrationForCustomPackage)
-                m_RequestMessage.installFlags.registrationAuthType = RegistrationAuthType.REGISTER_BY_BOTH;
+                m_RequestMessage.installFlags.registrationAuthType = FenraRix.RegistrationAuthType.REGISTER_BY_BOTH;
             else if (InstallKey.bAuthCodeRegistrationForCustomPackage)
-                m_RequestMessage.installFlags.registrationAuthType = RegistrationAuthType.REGISTER_BY_AUTHCODE;
+                m_RequestMessage.installFlags.registrationAuthType = FenraRix.RegistrationAuthType.REGISTER_BY_AUTHCODE;
             else if (InstallKey.bUPRegistrationForCustomPackage)
-                m_RequestMessage.installFlags.registrationAuthType = RegistrationAuthType.REGISTER_BY_USERNAME;
+                m_RequestMessage.installFlags.registrationAuthType = FenraRix.RegistrationAuthType.REGISTER_BY_USERNAME;
 
             if (InstalledFeatures.IsThisPackageSelected(726))
                 m_RequestMessage.installFlags.launchConsole = ConsoleType.CCONSOLE;

@@ -8,7 +8,6 @@ using System.ServiceProcess;
 using System.Windows;
 using System.Xml.Schema;
 using XmlManagedMsgInstall;
-using _XmlProduct = XmlManagedMsgInstall.XmlProduct;
 using InstallCommon.XmlSchemaClasses;
 using Pelvevel.Services.InstallServiceYaml.InstallServiceInputClasses.PostRestoreInput;
 using Pelvevel.Services.InstallServiceYaml.InstallServiceInputClasses.InstallInput;

@@ -41,7 +41,11 @@ namespace InstallCommon
         /// <summary>
         /// 32
         /// </summary>
-        Next = 0x20
+        Next = 0x20,
+
+        Failed = 0x40,
+        Ignore = 0x80,
+        QuitNoLog = 0x100
     }
     #endregion
 }

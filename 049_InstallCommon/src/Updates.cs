@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using Microsoft.Win32;
 using System.Data.SqlClient;
 using InstallCommon.Features;
-using InstallCommon.Components;
 using Microsoft.SqlServer.Management.Smo;
 
 namespace InstallCommon

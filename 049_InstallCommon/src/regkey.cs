@@ -13,7 +13,7 @@ namespace InstallCommon
     /// machine names, and the hive, view and optional remote machine choose where it is opened. The
     /// With* methods return copies, so the shared static keys below keep their settings.
     /// </summary>
-    public class Regkey
+    public class Regkey : IRegKey
     {
         /// <summary>
         /// Evaluated once, when the class is first used, from the current executable's name.

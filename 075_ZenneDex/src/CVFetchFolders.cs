@@ -471,7 +471,7 @@ namespace ZenneDex
                 }
                 else // Groups have multiple ROOT folders, so we need to extract the exchange user from the smtp
                 {
-                    folderId = new FolderId(WellKnownFolderName.Root, new Mailbox(mailboxTag.SmtpAddress));
+                    folderId = new FolderId(WellKnownFolderName.Root, new Microsoft.Exchange.WebServices.Data.Mailbox(mailboxTag.SmtpAddress));
                     Item cvMetaDataItem = CVFetchMessages.FindCVMetaDataMessage(previousVersionService, folderId);
 
                     if (cvMetaDataItem != null)

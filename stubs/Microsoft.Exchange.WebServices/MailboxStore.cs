@@ -72,6 +72,12 @@ namespace Microsoft.Exchange.WebServices
             return id;
         }
 
+        /// <summary>Changes whenever the element is modified (its "modified" stamp).</summary>
+        internal static string ChangeKeyOf(XElement e)
+        {
+            return Convert.ToBase64String(BitConverter.GetBytes((((DateTime?)e.Attribute("modified")) ?? DateTime.MinValue).Ticks));
+        }
+
         internal static XElement ById(string id)
         {
             XElement e;

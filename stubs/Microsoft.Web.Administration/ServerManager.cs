@@ -211,6 +211,18 @@ namespace Microsoft.Web.Administration
             site.Applications.Add("/", physicalPath);
             return site;
         }
+
+        public Site Add(string name, string bindingProtocol, string bindingInformation, string physicalPath)
+        {
+            var site = CreateElement();
+            site.SetAttributeValue("name", name);
+            site.SetAttributeValue("id", this.Select(s => s.Id).DefaultIfEmpty(0).Max() + 1);
+            site.SetAttributeValue("state", "Started");
+            Add(site);
+            site.Bindings.Add(bindingInformation, bindingProtocol);
+            site.Applications.Add("/", physicalPath);
+            return site;
+        }
     }
 
     public sealed class Site : ConfigurationElement
@@ -284,6 +296,7 @@ namespace Microsoft.Web.Administration
         public string Path { get { return Get("path"); } set { SetAttributeValue("path", value); } }
         public string ApplicationPoolName { get { return Get("applicationPool"); } set { SetAttributeValue("applicationPool", value); } }
         public VirtualDirectoryCollection VirtualDirectories { get { return new VirtualDirectoryCollection(e, owner); } }
+        public Configuration GetWebConfiguration() { return new Configuration(e.Document.Root, owner, (string)e.Parent.Attribute("name") + (Path == "/" ? "" : Path)); }
     }
 
     public sealed class VirtualDirectoryCollection : ConfigurationElementCollectionBase<VirtualDirectory>

@@ -64,6 +64,8 @@ public class DBUpgradeUITests
             Assert.Equal("-PhaseName PreUpgrade -instance Instance007 -ProductName CommServ -XMLOutput 2 -DBName CommServ -DBBackupDir " + bak
                 + " -ClientName " + F<ComboBox>("cmbBoxHostName").Text + " -test -SQLInstance SQLHOST -UserName sa -Password p$w -log " + logs + "\n",
                 File.ReadAllText(Path.Combine(dir, "args.txt")));
+            // The report tool is started without waiting: give it up to 10 s to write its file.
+            for (int i = 0; i < 100 && !File.Exists(Path.Combine(dir, "report.txt")); i++) System.Threading.Thread.Sleep(100);
             Assert.Contains("PreUpgrade_ErrorXMLLog.xml", File.ReadAllText(Path.Combine(dir, "report.txt")));
             Assert.Equal(0, Registry.LocalMachine.OpenSubKey("SOFTWARE\\PelveVel Systems\\GalaxyInstaller\\Data").GetValue("nProgressPercent"));
         }

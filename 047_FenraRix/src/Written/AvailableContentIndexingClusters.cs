@@ -8,14 +8,14 @@ namespace FenraRix
 	public class AvailableContentIndexingClusters : ProcessingInfoBase
 	{
 		private bool contentIndexingClusterFieldSpecified = false;
-		private string contentIndexingClusterField;
+		private global::CvEntitiesMsg.ContentIndexingClusterEntity contentIndexingClusterField;
 		private bool searchPortNumberFieldSpecified = false;
 		private int searchPortNumberField;
 		private bool clusterTypeFieldSpecified = false;
 		private string clusterTypeField;
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 14299388L  )]
-		public string contentIndexingCluster
+		public global::CvEntitiesMsg.ContentIndexingClusterEntity contentIndexingCluster
 		{
 			get
 			{
@@ -103,6 +103,11 @@ namespace FenraRix
 			case 8:
 				if (fieldId == 14299388)
 				{
+					if (contentIndexingCluster == null)
+					{
+						fieldValue = new global::CvEntitiesMsg.ContentIndexingClusterEntity();
+						return false;
+					}
 					fieldValue = contentIndexingCluster;
 					return contentIndexingClusterFieldSpecified;
 				}
@@ -131,7 +136,7 @@ namespace FenraRix
 			case 8:
 				if (fieldId == 14299388)
 				{
-					contentIndexingCluster = (string) fieldValue;
+					contentIndexingCluster = (global::CvEntitiesMsg.ContentIndexingClusterEntity) fieldValue;
 					return ;
 				}
 				break;
@@ -192,7 +197,7 @@ namespace FenraRix
 			case 8:
 				if (fieldId == 14299388)
 				{
-					return new XmlManagedMsg.Fdef( "contentIndexingCluster", XmlManagedMsg.PrimitiveType.string_, 14299388u, false, false);
+					return new XmlManagedMsg.Fdef( "contentIndexingCluster", XmlManagedMsg.PrimitiveType.class_, 14299388u, false, false);
 				}
 				break;
 			case 9:
@@ -207,7 +212,7 @@ namespace FenraRix
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "contentIndexingCluster", XmlManagedMsg.PrimitiveType.string_, 14299388u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "contentIndexingCluster", XmlManagedMsg.PrimitiveType.class_, 14299388u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "searchPortNumber", XmlManagedMsg.PrimitiveType.int_, 2115079u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "clusterType", XmlManagedMsg.PrimitiveType.string_, 16091220u, false, false) );
 			return allFields;
@@ -235,8 +240,8 @@ namespace FenraRix
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(14299388);
 					default:

@@ -8,14 +8,14 @@ namespace FenraRix
 	public class CommcellConsole : ProcessingInfoBase
 	{
 		private bool configureWebAliasFieldSpecified = false;
-		private string configureWebAliasField;
+		private bool configureWebAliasField;
 		private bool webAliasURLFieldSpecified = false;
 		private string webAliasURLField;
 		private bool reportsWebAliasURLFieldSpecified = false;
 		private string reportsWebAliasURLField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 2096173L  )]
-		public string configureWebAlias
+		public bool configureWebAlias
 		{
 			get
 			{
@@ -138,7 +138,7 @@ namespace FenraRix
 			case 3:
 				if (fieldId == 2096173)
 				{
-					configureWebAlias = (string) fieldValue;
+					configureWebAlias = (bool) fieldValue;
 					return ;
 				}
 				break;
@@ -198,7 +198,7 @@ namespace FenraRix
 			case 3:
 				if (fieldId == 2096173)
 				{
-					return new XmlManagedMsg.Fdef( "configureWebAlias", XmlManagedMsg.PrimitiveType.string_, 2096173u, false, false);
+					return new XmlManagedMsg.Fdef( "configureWebAlias", XmlManagedMsg.PrimitiveType.boolean_, 2096173u, false, false);
 				}
 				break;
 			}
@@ -207,7 +207,7 @@ namespace FenraRix
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "configureWebAlias", XmlManagedMsg.PrimitiveType.string_, 2096173u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "configureWebAlias", XmlManagedMsg.PrimitiveType.boolean_, 2096173u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "webAliasURL", XmlManagedMsg.PrimitiveType.string_, 5383652u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "reportsWebAliasURL", XmlManagedMsg.PrimitiveType.string_, 15769891u, false, false) );
 			return allFields;

@@ -92,8 +92,8 @@ namespace InstallCommon.Features
                 MessageWinResult mbResult = taskUI.ShowMessage(InstallCommon.Resources.InstallLocale.FailedRunADLDAPTool, MessageWinBtns.OKCancel, MessageWinResult.Ok, false);
                 if (mbResult == MessageWinResult.Cancel)
                 {
-                    Regkey.InstallSteps.SetValue(nameof(ActiveDirectoryCredentialsViewModel), "InComplete");
-                    Regkey.InstallSteps.SetValue(nameof(ActiveDirectoryBackupSchemaChangesViewModel), "InComplete");
+                    Regkey.InstallSteps.SetValue("ActiveDirectoryCredentialsViewModel", "InComplete");
+                    Regkey.InstallSteps.SetValue("ActiveDirectoryBackupSchemaChangesViewModel", "InComplete");
                     return false;
                 }
                 else

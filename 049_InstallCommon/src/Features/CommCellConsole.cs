@@ -36,13 +36,13 @@ namespace InstallCommon.Features
         private bool IsSkipConsoleWebAlias()
         {
             // Check for existing CommServe, WebServer,WebServerCore, WebServerLite and Indexing server installed or to be installed
-            if ((CVlibs.IsPackageInstalledOnMachine((uint)PackageId.CommServe)) || (CVlibs.IsPackageInstalledOnMachine((uint)PackageId.WebServer)) ||
-                   (CVlibs.IsPackageInstalledOnMachine((uint)PackageId.WebServerCore)) || (CVlibs.IsPackageInstalledOnMachine((uint)PackageId.WebServerLite)) || (CVlibs.IsPackageInstalledOnMachine((uint)PackageId.IndexingServer))
-                || (ExtensionsPackageId.ToFeature((uint)PackageId.CommServe).IsSelected ||
-                ExtensionsPackageId.ToFeature((uint)PackageId.WebServer).IsSelected ||
-                ExtensionsPackageId.ToFeature((uint)PackageId.WebServerCore).IsSelected ||
-                ExtensionsPackageId.ToFeature((uint)PackageId.WebServerLite).IsSelected ||
-                ExtensionsPackageId.ToFeature((uint)PackageId.IndexingServer).IsSelected)
+            if ((CVlibs.IsPackageInstalledOnMachine(PackageId.CommServe)) || (CVlibs.IsPackageInstalledOnMachine(PackageId.WebServer)) ||
+                   (CVlibs.IsPackageInstalledOnMachine(PackageId.WebServerCore)) || (CVlibs.IsPackageInstalledOnMachine(PackageId.WebServerLite)) || (CVlibs.IsPackageInstalledOnMachine(PackageId.IndexingServer))
+                || (ExtensionsPackageId.ToFeature(PackageId.CommServe).IsSelected ||
+                ExtensionsPackageId.ToFeature(PackageId.WebServer).IsSelected ||
+                ExtensionsPackageId.ToFeature(PackageId.WebServerCore).IsSelected ||
+                ExtensionsPackageId.ToFeature(PackageId.WebServerLite).IsSelected ||
+                ExtensionsPackageId.ToFeature(PackageId.IndexingServer).IsSelected)
                 )
             {
                 return true;
@@ -112,7 +112,7 @@ namespace InstallCommon.Features
             }
             
             //for standalone Console you need to updateconsoles files location and ShortCut locations
-            if (InstalledFeatures.IsStandaloneCommCellConsoleInstance())
+            if (InstallCommon.InstalledFeatures.IsStandaloneCommCellConsoleInstance())
             {
                 // UpdateConsoleFiles runs after the alias steps so that %consoleAlias% can be
                 // filled in.
@@ -149,7 +149,7 @@ namespace InstallCommon.Features
         /// </summary>
         public override bool DoSPPreConfig(ITaskUI taskUI)
         {
-            if (InstalledFeatures.IsStandaloneCommCellConsoleInstance())
+            if (InstallCommon.InstalledFeatures.IsStandaloneCommCellConsoleInstance())
             {
                 if (!checkPoint["UpdateConsoleFiles"])
                 {

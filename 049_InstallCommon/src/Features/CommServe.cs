@@ -2695,7 +2695,7 @@ namespace InstallCommon.Features
             // Get name from server
             DBWrapper dbw = new DBWrapper((string)GalaxyKeyValue.sINSTANCE, "pACCESS", "sINSTANCE", "pEXECACCESS");
             System.Data.DataTable dataTable = new System.Data.DataTable();
-            if (false == dbw.ExecuteSQLScriptOnCSDB(DatabaseObject.CSDBName, Constants.QueryCSClientName, ref dataTable) || dataTable == null)
+            if (false == dbw.ExecuteSQLScriptOnCSDB(DatabaseObject.CSDBName, SQLDefines.GET_CLIENT_NAME_FROM_CS_DB, ref dataTable) || dataTable == null)
             {
                 CommonUtils.LogWarning("Could not get Commserve client name from restored database");
                 return false;
@@ -2805,7 +2805,7 @@ namespace InstallCommon.Features
             // Get name from server
             DBWrapper dbw = new DBWrapper((string)GalaxyKeyValue.sINSTANCE, "pACCESS", "sINSTANCE", "pEXECACCESS");
             System.Data.DataTable dataTable = new System.Data.DataTable();
-            if (false == dbw.ExecuteSQLScriptOnCSDB(DatabaseObject.CSDBName, Constants.QueryDRLocation, ref dataTable) || dataTable == null)
+            if (false == dbw.ExecuteSQLScriptOnCSDB(DatabaseObject.CSDBName, SQLDefines.GET_DR_PATH_FROM_CS_DB, ref dataTable) || dataTable == null)
             {
                 CommonUtils.LogWarning("Could not get DR dump location from restored database. Proceeding with user input [{0}]", InstallKey.ERPath);
                 return false;
@@ -2840,7 +2840,7 @@ namespace InstallCommon.Features
             // Get username and password from db
             DBWrapper dbw = new DBWrapper((string)GalaxyKeyValue.sINSTANCE, "pACCESS", "sINSTANCE", "pEXECACCESS");
             System.Data.DataTable dataTable = new System.Data.DataTable();
-            if (false == dbw.ExecuteSQLScriptOnCSDB(DatabaseObject.CSDBName, Constants.QueryERCredentials, ref dataTable) || dataTable == null)
+            if (false == dbw.ExecuteSQLScriptOnCSDB(DatabaseObject.CSDBName, SQLDefines.GET_UNC_PATH_CREDENTIALS_FROM_CS_DB, ref dataTable) || dataTable == null)
             {
                 CommonUtils.LogWarning("Could not get UNC path credentials from restored database. Proceeding with user input [{0}]", InstallKey.ERPath);
                 return false;

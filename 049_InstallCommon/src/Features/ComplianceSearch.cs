@@ -53,7 +53,7 @@ namespace InstallCommon.Features
 
             if (!opCp["InstallTomcat"])
             {
-                if (!ApacheWrapper.CheckAndInstallTomcat(PackageId.ComplianceSearch))
+                if (!ApacheWrapper.CheckAndInstallTomcat(PackageId.ComplianceSearch, taskUI))
                 {
                     return false;
                 }

@@ -576,7 +576,7 @@ namespace InstallCommon.Features
         }
         private bool CopyUsageHistoryDatabaseFiles()
         {
-            return CopyDatabaseFiles(DatabaseName: "UsageHistoryDB", DbFilesZipFileName: "UsageHistoryDB.zip");
+            return CopyDatabaseFiles(DatabaseName: "UsageHistoryDB", databasezipfile: "UsageHistoryDB.zip");
         }
 
         private bool CreateUsageHistoryDatabase()

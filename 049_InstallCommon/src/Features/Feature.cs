@@ -938,7 +938,7 @@ namespace InstallCommon.Features
             Regkey rk = Regkey.CurrentInstance.GetSubReg("InstalledPackages");
             rk.SetValue("sInstallState", sData, packageid.ToString());
 
-            List<string> vmReqSubkeys = GalaxyKey.Machines.GetSubkeyList();
+            List<string> vmReqSubkeys = GalaxyKey.Machines.GetSubkeyList().ToList();
             foreach (string machine in vmReqSubkeys)
             {
                 if (string.Equals(Convert.ToString(machine), (string)GalaxyKeyValue.sPhysicalNodeName, StringComparison.OrdinalIgnoreCase))

@@ -20,7 +20,7 @@ namespace InstallCommon.Features
             : base(packageID, "JobManagerDB", "pAccess", "sINSTANCE", "pEXECACCESS")
         {
             m_ConnectionRegkey = "sCONNECTION";
-            m_DBPackageID = PackageId.JobmanagerCore;
+            m_DBPackageID = (int)PackageId.JobmanagerCore;
             m_DBPackageName = "Job Manager DB";
         }
 

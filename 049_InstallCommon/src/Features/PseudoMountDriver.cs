@@ -25,7 +25,7 @@ namespace InstallCommon.Features
                 // The driver path is quoted so paths with spaces reach the tool as one argument.
                 string args = @"-op install -path """ + Target.fCVVD + @"""";
                 bool ret = LaunchPseudoMountDriverTool(out exitCode, args);
-                if (ExitCode.Success != exitCode)
+                if (ExitCode.Succeed != exitCode)
                 {
                     CommonUtils.LogError("PseudoMountDriverTool failed with error code {0}", (int)exitCode);
                     return false;
@@ -50,7 +50,7 @@ namespace InstallCommon.Features
                 CommonUtils.Log("Reboot is required");
                 return true;
             }
-            if (ExitCode.Success != exitCode)
+            if (ExitCode.Succeed != exitCode)
             {
                 CommonUtils.LogError("PseudoMountDriverTool failed with error code {0}", (int)exitCode);
                 return false;

@@ -85,7 +85,7 @@ namespace InstallCommon.Features
             FenraRix.SQLAgent sqlAgent = new FenraRix.SQLAgent();
             sqlAgent.instanceAutoDiscovery = InstallKey.AutoDiscoverMSSqlInstance;
             sqlAgent.userAccount = new CommonMsg.UserPassword();
-            sqlAgent.MSSQLCredentialinfo = new CvEntitiesMsg.CredentialEntity();
+            sqlAgent.MSSQLCredentialinfo = new DorreTo.CredentialEntity();
             if (!String.IsNullOrWhiteSpace(InstallKey.SqlAgentUserName))
             {
                 sqlAgent.userAccount.userName = InstallKey.SqlAgentUserName;

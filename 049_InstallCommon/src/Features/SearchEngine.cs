@@ -127,7 +127,7 @@ namespace InstallCommon.Features
                 CommonUtils.LogWarning("Cannot get version of current instance");
                 return false;
             }
-            string[] disInstances = GalaxyInstanceList.GetAvailableInstancesList();
+            string[] disInstances = GalaxyInstanceList.GetAvailableInstancesList().ToArray();
             foreach (string instance in disInstances)
             {
                 if (instance.Equals(InstallKey.InstallInstance, StringComparison.OrdinalIgnoreCase))
@@ -162,7 +162,7 @@ namespace InstallCommon.Features
         /// </summary>
         private bool IsDriverOwnedByOtherInstance()
         {
-            string[] disInstances = GalaxyInstanceList.GetAvailableInstancesList();
+            string[] disInstances = GalaxyInstanceList.GetAvailableInstancesList().ToArray();
             foreach (string instance in disInstances)
             {
                 if (instance.Equals(InstallKey.InstallInstance, StringComparison.OrdinalIgnoreCase))
@@ -187,7 +187,7 @@ namespace InstallCommon.Features
         /// </summary>
         private void ResetDriverOwnerOnOtherInstance()
         {
-            string[] disInstances = GalaxyInstanceList.GetAvailableInstancesList();
+            string[] disInstances = GalaxyInstanceList.GetAvailableInstancesList().ToArray();
             foreach (string instance in disInstances)
             {
                 if (instance.Equals(InstallKey.InstallInstance, StringComparison.OrdinalIgnoreCase))

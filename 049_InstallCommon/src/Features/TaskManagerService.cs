@@ -26,7 +26,7 @@ namespace InstallCommon.Features
             : base(packageID, "TaskManagerDB", "pTASKMANAGERAccess", "sTASKMANAGERINSTANCE", "pTASKMANAGEREXECACCESS")
         {
             m_ConnectionRegkey = "sTASKMANAGERCONNECTION";
-            m_DBPackageID = PackageId.TaskManagerService;
+            m_DBPackageID = (int)PackageId.TaskManagerService;
             m_DBPackageName = "TaskManager DB";
         }
 

@@ -65,7 +65,7 @@ namespace InstallCommon.Features
 
                 // When CommServe is selected or installed, the DM2 keys are left to it, so they
                 // are set here only on standalone web servers.
-                if (!checkPoint["SetDM2DBRegistryKeys"] && !Feature.ExtensionsPackageId.ToFeature(PackageId.CommServe).IsSelectedOrInstalled)
+                if (!checkPoint["SetDM2DBRegistryKeys"] && !ExtensionsPackageId.ToFeature(PackageId.CommServe).IsSelectedOrInstalled)
                 {
                     taskUI.StatusMessage = InstallCommon.Resources.InstallLocale.ConfigureDM2_SetDatabaseKeys;
                     if (!CVlibs.SetDM2DBRegistryKeys())

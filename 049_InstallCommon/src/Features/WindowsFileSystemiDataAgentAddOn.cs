@@ -53,7 +53,7 @@ namespace InstallCommon.Features
             }
             
             // No need to check if the driver needs to be uninstalled here. DriverTool will check for already existing instances and doesnt remove until no-one is using it
-            if (!CVlibs.IsPackageInstalled((uint)PackageId.DriverforFileArchiver, InstallKey.InstallInstance) && !CVlibs.IsPackageInstalled((uint)PackageId.FileShareArchiverClient, InstallKey.InstallInstance))
+            if (!CVlibs.IsPackageInstalled(PackageId.DriverforFileArchiver, InstallKey.InstallInstance) && !CVlibs.IsPackageInstalled(PackageId.FileShareArchiverClient, InstallKey.InstallInstance))
             {
                 // The driver is uninstalled only when neither of the two packages checked just
                 // above is installed in this instance.

@@ -309,7 +309,7 @@ namespace InstallCommon.Features
             else
             {
                 CommonUtils.Log("Setting Registration Authentication type to userpassword\\authcode.");
-                GalaxyKeyValue.nRegistrationAuthType.Value = (int)RegistrationAuthType.AuthcodeOrCredentials;
+                GalaxyKeyValue.nRegistrationAuthType.Value = (int)RegistrationAuthType.ANY;
             }
         }
 

@@ -53,5 +53,13 @@ namespace InstallCommon.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        internal static string HTTP_NO_PROXY_DETECTED {
+            get { return ResourceManager.GetString("HTTP_NO_PROXY_DETECTED", resourceCulture); }
+        }
+
+        internal static string BAD_DETECTED_HTTP_PROXY {
+            get { return ResourceManager.GetString("BAD_DETECTED_HTTP_PROXY", resourceCulture); }
+        }
     }
 }

@@ -198,6 +198,12 @@ namespace InstallCommon.Resources {
             }
         }
         
+        public static string RequireWebServerSelected {
+            get {
+                return ResourceManager.GetString("RequireWebServerSelected", resourceCulture);
+            }
+        }
+        
         public static string ResetDBSteps {
             get {
                 return ResourceManager.GetString("ResetDBSteps", resourceCulture);

@@ -659,7 +659,7 @@ namespace ZenneDex.DataUploader
                             //Every attachment node is fetched and parsed accordingly
                             MessageXMLhandler.AttachmentData attachData = MessageXMLhandler.GetAttchment(attachXMLObj);
 
-                            if (MessageXMLhandler.AttachmentType.NONE != attachData.Type)
+                            if (MessageXMLhandler.AttachmentType.NO_ATTACHMENT != attachData.Type)
                             {
                                 #region Embedded Message Attachment Type
 
@@ -767,19 +767,19 @@ namespace ZenneDex.DataUploader
                         // The display name is passed only when it is non-empty.
                         switch (recipData.Type)
                         {
-                            case MessageXMLhandler.RecipientType.TO:
+                            case MessageXMLhandler.RecipientType.MAPI_TO:
                                 if (String.IsNullOrEmpty(recipData.RecipientName))
                                     item.ToRecipients.Add(recipData.RecipientSMTP);
                                 else
                                     item.ToRecipients.Add(recipData.RecipientName, recipData.RecipientSMTP);
                                 break;
-                            case MessageXMLhandler.RecipientType.CC:
+                            case MessageXMLhandler.RecipientType.MAPI_CC:
                                 if (String.IsNullOrEmpty(recipData.RecipientName))
                                     item.CcRecipients.Add(recipData.RecipientSMTP);
                                 else
                                     item.CcRecipients.Add(recipData.RecipientName, recipData.RecipientSMTP);
                                 break;
-                            case MessageXMLhandler.RecipientType.BCC:
+                            case MessageXMLhandler.RecipientType.MAPI_BCC:
                                 if (String.IsNullOrEmpty(recipData.RecipientName))
                                     item.BccRecipients.Add(recipData.RecipientSMTP);
                                 else

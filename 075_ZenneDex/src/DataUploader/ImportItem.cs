@@ -219,9 +219,9 @@ namespace ZenneDex.DataUploader
         private static readonly string SERVERVERSION = "##requestserverversion##";
         private static readonly string USERSMTPADDRESS = "##smtpaddress##";
         
-        private static string UploadItemsRequestPrefixXML = Properties.Resources.soaprequestuploaditemsprefiximpersonate;
-        private static string UploadItemsRequestPrefixNonImpersonateXML = Properties.Resources.soaprequestuploaditemsprefixnoimpersonate;
-        private static string UploadItemsRequestSuffixXML = Properties.Resources.soaprequestuploaditemssuffix;
+        private static string UploadItemsRequestPrefixXML = ZenneDex.Properties.Resources.soaprequestuploaditemsprefiximpersonate;
+        private static string UploadItemsRequestPrefixNonImpersonateXML = ZenneDex.Properties.Resources.soaprequestuploaditemsprefixnoimpersonate;
+        private static string UploadItemsRequestSuffixXML = ZenneDex.Properties.Resources.soaprequestuploaditemssuffix;
 
         /// <summary>
         /// This is the number of retries after the first attempt, not the total.

@@ -202,7 +202,7 @@ namespace ZenneDex.EntryPoint
             try
             {
                 ExchangeService service = EWSService.Clone(ewsProvider._serviceConnector, new EWSServiceCloneAdditionalArgs());
-                Folder rootFolder = Folder.Bind(service, new FolderId(WellKnownFolderName.MsgFolderRoot, new Mailbox(groupName)));
+                Folder rootFolder = Folder.Bind(service, new FolderId(WellKnownFolderName.MsgFolderRoot, new Microsoft.Exchange.WebServices.Data.Mailbox(groupName)));
             }
             catch (Exception ex)
             {
@@ -778,7 +778,7 @@ namespace ZenneDex.EntryPoint
                     // If Relative path/root folder name specified for the Parent folder, find the folder Id and set it as Parent folder Id
                     if (!String.IsNullOrEmpty(strRootFolder))
                     {
-                        parentFolderId = UtilityFunctions.FindOrCreateFolderPath(serviceConnector, strRootFolder, mailboxTag.mailboxType, /*create*/false) as FolderId;
+                        parentFolderId = UtilityFunctions.FindOrCreateFolderPath(serviceConnector, strRootFolder, mailboxTag.mailboxType, /*create*/false);
                         if (String.IsNullOrEmpty(parentFolderId.ToString()))
                         {
                             EvEventLogger.Instance.DebugLvl((int)LogLvl.ErrMode, "GetMailBoxFoldersList", "Error in getting  parent folder ID [{0}]", strRootFolder);
@@ -842,7 +842,7 @@ namespace ZenneDex.EntryPoint
                 EWSServiceCloneAdditionalArgs cloneAdditionalArgs = UtilityFunctions.GetCloneAdditionalArgs(mailboxTag);
                 ExchangeService serviceConnector = EWSService.Clone(ewsProvider._serviceConnector, cloneAdditionalArgs);
                                
-                folderId = UtilityFunctions.FindOrCreateFolderPath(serviceConnector, strFolderPath, mailboxTag.mailboxType, /*create*/true) as FolderId;
+                folderId = UtilityFunctions.FindOrCreateFolderPath(serviceConnector, strFolderPath, mailboxTag.mailboxType, /*create*/true);
             }
             catch (Exception Ex)
             {

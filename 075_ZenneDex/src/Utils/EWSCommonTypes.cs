@@ -447,12 +447,12 @@ namespace ZenneDex.Utils
             {
                 if (rs == null)
                 {
-                    var rsConfig = RunspaceConfiguration.Create();
+                    var rsConfig = InitialSessionState.CreateDefault();
                     rs = RunspaceFactory.CreateRunspace(rsConfig);
                     rs.Open();
                 }
 
-                using (var pipeline = rs.CreatePipeline())
+                using (var pipeline = CreatePipeline(rs))
                 {
                     ManagedLogging.EvEventLogger.Instance.DebugLvl(3, "RunRemoteExchangeScript", "Executing Remote Exchange PowerShell script: '" + strPSScript +
                         "' as " + serviceAccounEmail);
@@ -502,11 +502,11 @@ namespace ZenneDex.Utils
                     pipeline.Invoke();
 
                     //Execute the Powershell Code to Establish Session
-                    if (pipeline.Error != null && pipeline.Error.Count > 0)
+                    if (pipeline.Streams.Error != null && pipeline.Streams.Error.Count > 0)
                     {
-                        errMsg = "PowerShell script returned error: '" + pipeline.Error.ToString() + "'";
+                        errMsg = "PowerShell script returned error: '" + pipeline.Streams.Error.ToString() + "'";
 
-                        foreach (var err in pipeline.Error.ReadToEnd())
+                        foreach (var err in pipeline.Streams.Error.ReadAll())
                         {
                             errMsg = errMsg + ", '" + err.ToString() + "'";
                         }
@@ -526,7 +526,7 @@ namespace ZenneDex.Utils
 
 
                     //Identifying Cmdlet
-                    var pipeline2 = rs.CreatePipeline();
+                    var pipeline2 = CreatePipeline(rs);
                     pipeline2.Commands.AddScript(strPSScript);
                     ManagedLogging.EvEventLogger.Instance.DebugLvl(2, "RunRemoteExchangeScript", "Running PS script now...");
 
@@ -534,13 +534,13 @@ namespace ZenneDex.Utils
                     // partial output together with a false return.
                     results = pipeline2.Invoke();
 
-                    if (pipeline2.Error != null && pipeline2.Error.Count > 0)
+                    if (pipeline2.Streams.Error != null && pipeline2.Streams.Error.Count > 0)
                     {
-                        errMsg = "PowerShell script failed to get Session. Error: '" + pipeline2.Error.ToString() + "'";
+                        errMsg = "PowerShell script failed to get Session. Error: '" + pipeline2.Streams.Error.ToString() + "'";
 
                         errMsg = errMsg + "Make sure you are a member of the Exchange Organization Management group.";
 
-                        foreach (var err in pipeline2.Error.ReadToEnd())
+                        foreach (var err in pipeline2.Streams.Error.ReadAll())
                         {
                             errMsg = errMsg + ", '" + err.ToString() + "'";
                         }
@@ -559,7 +559,7 @@ namespace ZenneDex.Utils
                         isSessionSuccessfl = true;
                     }
 
-                    var pipeline3 = rs.CreatePipeline();
+                    var pipeline3 = CreatePipeline(rs);
                     pipeline3.Commands.AddScript(removePs); //Identifying Cmdlet
                     // Runs whether or not the caller's script failed. It does not run after a
                     // failed set-up or an exception.
@@ -576,6 +576,13 @@ namespace ZenneDex.Utils
                 return false;
             }
 
+        }
+
+        private static PowerShell CreatePipeline(Runspace runspace)
+        {
+            PowerShell pipeline = PowerShell.Create();
+            pipeline.Runspace = runspace;
+            return pipeline;
         }
 
         ///<summary>

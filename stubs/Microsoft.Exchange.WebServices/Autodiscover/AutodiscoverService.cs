@@ -21,7 +21,7 @@ namespace Microsoft.Exchange.WebServices.Autodiscover
         UserDisplayName, UserDN, UserDeploymentId, InternalMailboxServer, InternalMailboxServerDN, InternalEwsUrl, MailboxDN,
         PublicFolderServer, ActiveDirectoryServer, ExternalMailboxServer, ExternalEwsUrl, InternalServerExclusiveConnect,
         ExternalServerExclusiveConnect, MailboxVersion, CasVersion, EwsSupportedSchemas, EcpDeliveryReportUrlFragment,
-        EcpPublishingUrlFragment, EcpTextMessagingUrlFragment
+        EcpPublishingUrlFragment, EcpTextMessagingUrlFragment, AutoDiscoverSMTPAddress, PublicFolderInformation
     }
 
     public sealed class GetUserSettingsResponse
@@ -43,7 +43,7 @@ namespace Microsoft.Exchange.WebServices.Autodiscover
         static readonly Dictionary<string, UserSettingName> map = new Dictionary<string, UserSettingName>(StringComparer.OrdinalIgnoreCase)
         {
             { "User/DisplayName", UserSettingName.UserDisplayName }, { "User/LegacyDN", UserSettingName.UserDN },
-            { "User/DeploymentId", UserSettingName.UserDeploymentId }, { "EXCH/Server", UserSettingName.InternalMailboxServer },
+            { "User/DeploymentId", UserSettingName.UserDeploymentId }, { "User/AutoDiscoverSMTPAddress", UserSettingName.AutoDiscoverSMTPAddress }, { "EXCH/Server", UserSettingName.InternalMailboxServer },
             { "EXCH/ServerDN", UserSettingName.InternalMailboxServerDN }, { "EXCH/ServerVersion", UserSettingName.MailboxVersion },
             { "EXCH/MdbDN", UserSettingName.MailboxDN }, { "EXCH/PublicFolderServer", UserSettingName.PublicFolderServer },
             { "EXCH/AD", UserSettingName.ActiveDirectoryServer }, { "EXCH/EwsUrl", UserSettingName.InternalEwsUrl },

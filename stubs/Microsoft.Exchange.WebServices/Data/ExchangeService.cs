@@ -96,6 +96,8 @@ namespace Microsoft.Exchange.WebServices.Data
         {
             if (Url == null)
                 throw new ServiceLocalException("The Url property on the ExchangeService object must be set.");
+            if (ImpersonatedUserId != null && ownSmtp != null && Store.Mailbox(ownSmtp) != null && (string)Store.Mailbox(ownSmtp).Attribute("impersonation") == "false")
+                throw new ServiceResponseException(ServiceError.ErrorImpersonateUserDenied, "The account does not have permission to impersonate the requested user.");
             string smtp = ImpersonatedUserId != null ? ImpersonatedUserId.Id : ownSmtp;
             XElement mailbox = smtp == null ? null : Store.Mailbox(smtp);
             if (mailbox == null)
@@ -107,6 +109,8 @@ namespace Microsoft.Exchange.WebServices.Data
         internal XElement Resolve(FolderId id)
         {
             XElement mailbox = Mailbox();
+            if (id.Mailbox != null && (mailbox = Store.Mailbox(id.Mailbox.Address)) == null)
+                throw new ServiceResponseException(ServiceError.ErrorNonExistentMailbox, "The SMTP address has no mailbox associated with it.");
             XElement folder = id.UniqueId != null ? Store.ById(id.UniqueId) : WellKnown.Find(mailbox, id.FolderName.Value);
             if (folder == null || (folder != mailbox && !folder.Ancestors().Contains(mailbox)))
                 throw new ServiceResponseException(ServiceError.ErrorFolderNotFound, "The specified folder could not be found in the store.");
@@ -151,6 +155,103 @@ namespace Microsoft.Exchange.WebServices.Data
                 results.Done(offset, all.Count);
                 return results;
             }
+        }
+
+        internal XElement ResolveItem(ItemId id)
+        {
+            XElement mailbox = Mailbox();
+            XElement item = Store.ById(id.UniqueId);
+            if (item == null || item.Name != "item" || !item.Ancestors().Contains(mailbox))
+                throw new ServiceResponseException(ServiceError.ErrorItemNotFound, "The specified object was not found in the store.");
+            return item;
+        }
+
+        /// <summary>A tiny AQS: "prop:op value" terms joined by AND (size, hasattachment, isread, received/sent); other terms are ignored.</summary>
+        public FindItemsResults<Item> FindItems(WellKnownFolderName parentFolderName, string queryString, ItemView view)
+        {
+            var filter = new SearchFilter.SearchFilterCollection(LogicalOperator.And);
+            foreach (string term in queryString.Split(new[] { " AND " }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] kv = term.Split(new[] { ':' }, 2);
+                string key = kv[0].Trim().ToLowerInvariant(), value = kv.Length > 1 ? kv[1] : "";
+                string op = value.StartsWith("<=") || value.StartsWith(">=") ? value.Substring(0, 2) : value.StartsWith("<") || value.StartsWith(">") ? value.Substring(0, 1) : "=";
+                value = value.Substring(op == "=" ? 0 : op.Length);
+                PropertyDefinition p = key == "size" ? ItemSchema.Size : key == "hasattachment" ? ItemSchema.HasAttachments : key == "isread" ? EmailMessageSchema.IsRead
+                    : key == "received" || key == "sent" ? ItemSchema.DateTimeReceived : null;
+                if (p == null) continue;
+                object v = p == ItemSchema.Size ? (object)int.Parse(value) : p == ItemSchema.DateTimeReceived ? (object)DateTime.Parse(value) : bool.Parse(value);
+                filter.Add(op == "<" ? new SearchFilter.IsLessThan(p, v) : op == ">" ? new SearchFilter.IsGreaterThan(p, v) : op == "<=" ? new SearchFilter.IsLessThanOrEqualTo(p, v)
+                    : op == ">=" ? (SearchFilter)new SearchFilter.IsGreaterThanOrEqualTo(p, v) : new SearchFilter.IsEqualTo(p, v));
+            }
+            return FindItems(new FolderId(parentFolderName), filter, view);
+        }
+
+        public ServiceResponseCollection<GetItemResponse> BindToItems(IEnumerable<ItemId> itemIds, PropertySet propertySet)
+        {
+            var responses = new ServiceResponseCollection<GetItemResponse>();
+            lock (Store.Sync)
+                foreach (ItemId id in itemIds)
+                {
+                    try { responses.Add(new GetItemResponse(Item.Create(this, ResolveItem(id), propertySet))); }
+                    catch (ServiceResponseException e) { responses.Add(new GetItemResponse(e.ErrorCode, e.Message)); }
+                }
+            return responses;
+        }
+
+        public ServiceResponseCollection<ServiceResponse> LoadPropertiesForItems(IEnumerable<Item> items, PropertySet propertySet)
+        {
+            var responses = new ServiceResponseCollection<ServiceResponse>();
+            foreach (Item item in items)
+            {
+                item.loaded = propertySet;
+                responses.Add(new ServiceResponse());
+            }
+            return responses;
+        }
+
+        public ServiceResponseCollection<UpdateItemResponse> UpdateItems(IEnumerable<Item> items, FolderId savedItemsDestinationFolderId, ConflictResolutionMode conflictResolution,
+            MessageDisposition? messageDisposition, SendInvitationsOrCancellationsMode? sendInvitationsOrCancellationsMode)
+        {
+            var responses = new ServiceResponseCollection<UpdateItemResponse>();
+            lock (Store.Sync)
+                foreach (Item item in items)
+                {
+                    item.Touch();
+                    responses.Add(new UpdateItemResponse());
+                }
+            return responses;
+        }
+
+        /// <summary>The HexEntryId of an item is the hex of its PR_ENTRYID, which the store derives from its EWS id.</summary>
+        public AlternateIdBase ConvertId(AlternateIdBase id, IdFormat destinationFormat)
+        {
+            ConvertIdResponse response = ConvertIds(new[] { id }, destinationFormat)[0];
+            if (response.Result != ServiceResult.Success) throw new ServiceResponseException(response.ErrorCode, response.ErrorMessage);
+            return response.ConvertedId;
+        }
+
+        public ServiceResponseCollection<ConvertIdResponse> ConvertIds(IEnumerable<AlternateIdBase> ids, IdFormat destinationFormat)
+        {
+            var responses = new ServiceResponseCollection<ConvertIdResponse>();
+            lock (Store.Sync)
+                foreach (AlternateId id in ids)
+                {
+                    string ewsId = id.Format == IdFormat.HexEntryId ? System.Text.Encoding.ASCII.GetString(Enumerable.Range(0, id.UniqueId.Length / 2).Select(i => Convert.ToByte(id.UniqueId.Substring(2 * i, 2), 16)).ToArray()) : id.UniqueId;
+                    XElement found = Store.ById(ewsId);
+                    if (found == null || !found.Ancestors("mailbox").Any(m => string.Equals((string)m.Attribute("smtp"), id.Mailbox, StringComparison.OrdinalIgnoreCase)))
+                    {
+                        responses.Add(new ConvertIdResponse(ServiceError.ErrorItemNotFound, "The specified object was not found in the store."));
+                        continue;
+                    }
+                    string converted = destinationFormat == IdFormat.HexEntryId ? BitConverter.ToString(System.Text.Encoding.ASCII.GetBytes(ewsId)).Replace("-", "") : ewsId;
+                    responses.Add(new ConvertIdResponse(new AlternateId { Format = destinationFormat, Mailbox = id.Mailbox, UniqueId = converted, IsArchive = id.IsArchive }));
+                }
+            return responses;
+        }
+
+        public ServiceResponseCollection<ServiceResponse> DeleteItems(IEnumerable<ItemId> itemIds, DeleteMode deleteMode, SendCancellationsMode? sendCancellationsMode, AffectedTaskOccurrence? affectedTaskOccurrences, bool suppressReadReceipt)
+        {
+            return DeleteItems(itemIds, deleteMode, sendCancellationsMode, affectedTaskOccurrences);
         }
 
         /// <summary>Deletes each item of the mailbox; MoveToDeletedItems moves it to Deleted Items when there is one.</summary>

@@ -14,7 +14,8 @@ namespace Microsoft.Exchange.WebServices.Data
     public enum WellKnownFolderName
     {
         Calendar, Contacts, DeletedItems, Drafts, Inbox, Journal, Notes, Outbox, SentItems, Tasks, MsgFolderRoot,
-        PublicFoldersRoot, Root, JunkEmail, SearchFolders, VoiceMail, RecoverableItemsRoot, ArchiveRoot, ArchiveMsgFolderRoot
+        PublicFoldersRoot, Root, JunkEmail, SearchFolders, VoiceMail, RecoverableItemsRoot, ArchiveRoot, ArchiveMsgFolderRoot,
+        SyncIssues, ArchiveDeletedItems, ArchiveRecoverableItemsRoot
     }
 
     public enum FolderTraversal { Shallow, Deep, SoftDeleted }
@@ -24,7 +25,8 @@ namespace Microsoft.Exchange.WebServices.Data
         static readonly Dictionary<WellKnownFolderName, string> names = new Dictionary<WellKnownFolderName, string>
         {
             { WellKnownFolderName.DeletedItems, "Deleted Items" }, { WellKnownFolderName.SentItems, "Sent Items" },
-            { WellKnownFolderName.JunkEmail, "Junk E-mail" }
+            { WellKnownFolderName.JunkEmail, "Junk E-mail" }, { WellKnownFolderName.SyncIssues, "Sync Issues" },
+            { WellKnownFolderName.RecoverableItemsRoot, "Recoverable Items" }
         };
 
         /// <summary>The roots are the mailbox and archive elements; other well-known folders are found by display name.</summary>
@@ -32,19 +34,23 @@ namespace Microsoft.Exchange.WebServices.Data
         {
             if (name == WellKnownFolderName.MsgFolderRoot || name == WellKnownFolderName.Root) return mailbox;
             if (name == WellKnownFolderName.ArchiveMsgFolderRoot || name == WellKnownFolderName.ArchiveRoot) return mailbox.Element("archive");
+            if (name == WellKnownFolderName.ArchiveDeletedItems) return mailbox.Element("archive") == null ? null : Find(mailbox.Element("archive"), WellKnownFolderName.DeletedItems);
+            if (name == WellKnownFolderName.ArchiveRecoverableItemsRoot) return mailbox.Element("archive") == null ? null : Find(mailbox.Element("archive"), WellKnownFolderName.RecoverableItemsRoot);
             string display;
             if (!names.TryGetValue(name, out display)) display = name.ToString();
             return mailbox.Elements("folder").FirstOrDefault(f => string.Equals((string)f.Attribute("name"), display, StringComparison.OrdinalIgnoreCase));
         }
     }
 
-    public sealed class FolderId
+    public sealed class FolderId : ServiceId
     {
         public FolderId(string uniqueId) { UniqueId = uniqueId; }
         public FolderId(WellKnownFolderName folderName) { FolderName = folderName; }
-        public string UniqueId { get; private set; }
+        public FolderId(WellKnownFolderName folderName, Mailbox mailbox) { FolderName = folderName; Mailbox = mailbox; }
         public WellKnownFolderName? FolderName { get; private set; }
+        public Mailbox Mailbox { get; private set; }
         public static implicit operator FolderId(WellKnownFolderName folderName) { return new FolderId(folderName); }
+        public static implicit operator FolderId(string uniqueId) { return new FolderId(uniqueId); }
         public override string ToString() { return UniqueId ?? FolderName.ToString(); }
     }
 
@@ -55,23 +61,57 @@ namespace Microsoft.Exchange.WebServices.Data
         public static readonly PropertyDefinition FolderClass = new PropertyDefinition("FolderClass", e => (string)e.Attribute("class"));
         public static readonly PropertyDefinition TotalCount = new PropertyDefinition("TotalCount", e => e.Elements("item").Count());
         public static readonly PropertyDefinition ChildFolderCount = new PropertyDefinition("ChildFolderCount", e => e.Elements("folder").Count());
+        public static readonly PropertyDefinition UnreadCount = new PropertyDefinition("UnreadCount", e => e.Elements("item").Count(i => !(bool)EmailMessageSchema.IsRead.Read(i)));
+        public static readonly PropertyDefinition ParentFolderId = new PropertyDefinition("ParentFolderId", e => e.Parent == null ? null : new FolderId(Store.IdOf(e.Parent)));
     }
 
     public class Folder : ServiceObject
     {
         internal Folder(ExchangeService service, XElement element, PropertySet loaded) : base(service, element, loaded) { }
 
+        /// <summary>A new folder, stored by Save.</summary>
+        public Folder(ExchangeService service) : base(service, new XElement("folder", new XAttribute("class", "IPF.Note")), PropertySet.FirstClassProperties) { }
+
         public static Folder Bind(ExchangeService service, WellKnownFolderName name) { return Bind(service, new FolderId(name)); }
-        public static Folder Bind(ExchangeService service, FolderId id)
+        public static Folder Bind(ExchangeService service, FolderId id) { return Bind(service, id, PropertySet.FirstClassProperties); }
+        public static Folder Bind(ExchangeService service, FolderId id, PropertySet propertySet)
         {
-            lock (Store.Sync) return new Folder(service, service.Resolve(id), PropertySet.FirstClassProperties);
+            lock (Store.Sync) return new Folder(service, service.Resolve(id), propertySet);
+        }
+
+        public void Save(FolderId parentFolderId)
+        {
+            lock (Store.Sync)
+            {
+                Service.Resolve(parentFolderId).Add(Element);
+                Store.Save();
+            }
+        }
+
+        /// <summary>Removes the folder with its items and subfolders (MoveToDeletedItems moves it under Deleted Items).</summary>
+        public void Delete(DeleteMode deleteMode)
+        {
+            lock (Store.Sync)
+            {
+                XElement bin = deleteMode == DeleteMode.MoveToDeletedItems ? WellKnown.Find(Service.Mailbox(), WellKnownFolderName.DeletedItems) : null;
+                Element.Remove();
+                if (bin != null) bin.Add(Element);
+                Store.Save();
+            }
         }
 
         public FolderId Id { get { return new FolderId(Store.IdOf(Element)); } }
-        public string DisplayName { get { return (string)Get(FolderSchema.DisplayName); } }
+        public string DisplayName { get { return (string)Get(FolderSchema.DisplayName); } set { Element.SetAttributeValue("name", value); } }
+        public int UnreadCount { get { return (int)Get(FolderSchema.UnreadCount); } }
         public string FolderClass { get { return (string)Get(FolderSchema.FolderClass); } }
         public int TotalCount { get { return (int)Get(FolderSchema.TotalCount); } }
         public int ChildFolderCount { get { return (int)Get(FolderSchema.ChildFolderCount); } }
+        public FindItemsResults<Item> FindItems(ItemView view) { return Service.FindItems(Id, view); }
+    }
+
+    public class SearchFolder : Folder
+    {
+        internal SearchFolder(ExchangeService service, XElement element, PropertySet loaded) : base(service, element, loaded) { }
     }
 
     public sealed class FolderView : PagedView

@@ -11,7 +11,7 @@ using System.Xml.Linq;
 namespace Microsoft.Exchange.WebServices.Data
 {
     public enum BasePropertySet { IdOnly, FirstClassProperties }
-    public enum DefaultExtendedPropertySet { Meeting, Appointment, Common, PublicStrings, Address, InternetHeaders, CalendarAssistant, UnifiedMessaging, Task }
+    public enum DefaultExtendedPropertySet { Meta, Meeting, Appointment, Common, PublicStrings, Address, InternetHeaders, CalendarAssistant, UnifiedMessaging, Task }
     public enum MapiPropertyType
     {
         ApplicationTime, ApplicationTimeArray, Binary, BinaryArray, Boolean, CLSID, CLSIDArray, Currency, CurrencyArray, Double, DoubleArray,
@@ -41,6 +41,8 @@ namespace Microsoft.Exchange.WebServices.Data
         public ExtendedPropertyDefinition(int tag, MapiPropertyType mapiType) { Tag = tag; MapiType = mapiType; }
         public ExtendedPropertyDefinition(DefaultExtendedPropertySet propertySet, string name, MapiPropertyType mapiType) { PropertySet = propertySet; Name = name; MapiType = mapiType; }
         public ExtendedPropertyDefinition(Guid propertySetId, string name, MapiPropertyType mapiType) { PropertySetId = propertySetId; Name = name; MapiType = mapiType; }
+        public ExtendedPropertyDefinition(Guid propertySetId, int id, MapiPropertyType mapiType) { PropertySetId = propertySetId; Id = id; MapiType = mapiType; }
+        public int? Id { get; private set; }
 
         public int? Tag { get; private set; }
         public string Name { get; private set; }
@@ -48,12 +50,32 @@ namespace Microsoft.Exchange.WebServices.Data
         public Guid? PropertySetId { get; private set; }
         public MapiPropertyType MapiType { get; private set; }
 
+        internal XElement Find(XElement element)
+        {
+            return element.Elements("extended").FirstOrDefault(p => Name != null ? (string)p.Attribute("name") == Name
+                : Id != null ? (string)p.Attribute("id") == Id.ToString() : Convert.ToInt32((string)p.Attribute("tag"), 16) == Tag);
+        }
+
+        /// <summary>Stores the value the way Read gives it back (byte[] as base64, arrays as &lt;value&gt; children).</summary>
+        internal void Write(XElement element, object value)
+        {
+            XElement x = Find(element);
+            if (x == null)
+                element.Add(x = new XElement("extended", Name != null ? new XAttribute("name", Name) : Id != null ? new XAttribute("id", Id) : new XAttribute("tag", "0x" + Tag.Value.ToString("X4"))));
+            x.RemoveNodes();
+            if (value is byte[]) x.Value = Convert.ToBase64String((byte[])value);
+            else if (value is Array) foreach (object v in (Array)value) x.Add(new XElement("value", v));
+            else x.Value = value is DateTime ? XmlConvertTime((DateTime)value) : Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        static string XmlConvertTime(DateTime t) { return System.Xml.XmlConvert.ToString(t, System.Xml.XmlDateTimeSerializationMode.RoundtripKind); }
+
         internal override object Read(XElement element)
         {
-            XElement x = element.Elements("extended").FirstOrDefault(p => Name != null ? (string)p.Attribute("name") == Name
-                : Convert.ToInt32((string)p.Attribute("tag"), 16) == Tag);
+            XElement x = Find(element);
             if (x == null)
-                return Tag == 0x0E08 && element.Name != "item" ? (object)element.Elements("item").Sum(i => (long)(int)ItemSchema.Size.Read(i)) : null;
+                return Tag == 0x0E08 && element.Name != "item" ? (object)element.Elements("item").Sum(i => (long)(int)ItemSchema.Size.Read(i))
+                     : Tag == 0x0FFF ? System.Text.Encoding.ASCII.GetBytes(MailboxStore.IdOf(element)) : null;   // PR_ENTRYID
             if (MapiType.ToString().EndsWith("Array"))
                 return x.Elements("value").Select(v => v.Value).ToArray();
             switch (MapiType)
@@ -62,6 +84,7 @@ namespace Microsoft.Exchange.WebServices.Data
                 case MapiPropertyType.Integer: return int.Parse(x.Value, CultureInfo.InvariantCulture);
                 case MapiPropertyType.Boolean: return bool.Parse(x.Value);
                 case MapiPropertyType.SystemTime: return (DateTime)x;
+                case MapiPropertyType.Binary: return Convert.FromBase64String(x.Value);
                 default: return x.Value;
             }
         }
@@ -76,6 +99,7 @@ namespace Microsoft.Exchange.WebServices.Data
 
         public PropertySet() : this(BasePropertySet.IdOnly) { }
         public PropertySet(params PropertyDefinitionBase[] additionalProperties) : this(BasePropertySet.IdOnly, additionalProperties) { }
+        public PropertySet(IEnumerable<PropertyDefinitionBase> additionalProperties) : this(BasePropertySet.IdOnly, additionalProperties) { }
         public PropertySet(BasePropertySet basePropertySet, params PropertyDefinitionBase[] additionalProperties) : this(basePropertySet, (IEnumerable<PropertyDefinitionBase>)additionalProperties) { }
         public PropertySet(BasePropertySet basePropertySet, IEnumerable<PropertyDefinitionBase> additionalProperties)
         {
@@ -85,6 +109,8 @@ namespace Microsoft.Exchange.WebServices.Data
 
         public BasePropertySet BasePropertySet { get; set; }
         public void Add(PropertyDefinitionBase property) { additional.Add(property); }
+        public void AddRange(IEnumerable<PropertyDefinitionBase> properties) { additional.AddRange(properties); }
+        public BodyType? RequestedBodyType { get; set; }
 
         internal bool Includes(PropertyDefinitionBase property)
         {
@@ -98,8 +124,8 @@ namespace Microsoft.Exchange.WebServices.Data
     /// <summary>Base of Folder and Item: the store element and the properties loaded with it.</summary>
     public abstract class ServiceObject
     {
-        internal readonly XElement Element;
-        readonly PropertySet loaded;
+        internal XElement Element;
+        internal PropertySet loaded;
 
         internal ServiceObject(ExchangeService service, XElement element, PropertySet loaded)
         {

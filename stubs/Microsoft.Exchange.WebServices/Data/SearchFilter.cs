@@ -122,6 +122,9 @@ namespace Microsoft.Exchange.WebServices.Data
                 LogicalOperator = logicalOperator;
                 filters.AddRange(searchFilters);
             }
+            public SearchFilterCollection(LogicalOperator logicalOperator, IEnumerable<SearchFilter> searchFilters) : this(logicalOperator, searchFilters.ToArray()) { }
+
+            public int Count { get { return filters.Count; } }
 
             public LogicalOperator LogicalOperator { get; set; }
             public void Add(SearchFilter searchFilter) { filters.Add(searchFilter); }

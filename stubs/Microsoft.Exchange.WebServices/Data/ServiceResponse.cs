@@ -8,7 +8,7 @@ using System.Linq;
 namespace Microsoft.Exchange.WebServices.Data
 {
     public enum ServiceResult { Success, Warning, Error }
-    public enum ServiceError { NoError, ErrorFolderNotFound, ErrorItemNotFound, ErrorNonExistentMailbox, ErrorServerBusy, ErrorInternalServerError }
+    public enum ServiceError { NoError, ErrorFolderNotFound, ErrorItemNotFound, ErrorNonExistentMailbox, ErrorImpersonateUserDenied, ErrorServerBusy, ErrorInternalServerError }
     public enum DeleteMode { HardDelete, SoftDelete, MoveToDeletedItems }
     public enum SendCancellationsMode { SendToNone, SendOnlyToAll, SendToAllAndSaveCopy }
     public enum AffectedTaskOccurrence { AllOccurrences, SpecifiedOccurrenceOnly }
@@ -20,6 +20,34 @@ namespace Microsoft.Exchange.WebServices.Data
         public ServiceResult Result { get; private set; }
         public ServiceError ErrorCode { get; private set; }
         public string ErrorMessage { get; private set; }
+    }
+
+    public sealed class GetItemResponse : ServiceResponse
+    {
+        internal GetItemResponse(Item item) { Item = item; }
+        internal GetItemResponse(ServiceError error, string message) : base(error, message) { }
+        public Item Item { get; private set; }
+    }
+
+    public sealed class UpdateItemResponse : ServiceResponse { }
+
+    public enum IdFormat { EwsLegacyId, EwsId, EntryId, HexEntryId, StoreId, OwaId }
+
+    public abstract class AlternateIdBase { }
+
+    public class AlternateId : AlternateIdBase
+    {
+        public IdFormat Format { get; set; }
+        public string Mailbox { get; set; }
+        public string UniqueId { get; set; }
+        public bool IsArchive { get; set; }
+    }
+
+    public sealed class ConvertIdResponse : ServiceResponse
+    {
+        internal ConvertIdResponse(AlternateIdBase convertedId) { ConvertedId = convertedId; }
+        internal ConvertIdResponse(ServiceError error, string message) : base(error, message) { }
+        public AlternateIdBase ConvertedId { get; private set; }
     }
 
     public sealed class ServiceResponseCollection<TResponse> : IEnumerable<TResponse> where TResponse : ServiceResponse

@@ -86,7 +86,14 @@ namespace Pelvevel.InfoRetrieval {
         [EnumMember]
         datetime ,
         [EnumMember]
-        scoped
+        scoped,
+        [EnumMember] STRING,
+        [EnumMember] UNDEFINED,
+        [EnumMember] DATETIME,
+        [EnumMember] INT,
+        [EnumMember] NUMERIC,
+        [EnumMember] FLOAT,
+        [EnumMember] DOUBLE
     }
 
     /// <summary>

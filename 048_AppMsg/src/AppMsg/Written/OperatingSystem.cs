@@ -16,7 +16,7 @@ namespace AppMsg
 		private bool SubTypeFieldSpecified = false;
 		private string SubTypeField;
 		private bool OsDisplayInfoFieldSpecified = false;
-		private string OsDisplayInfoField;
+		private OSDisplayInfo OsDisplayInfoField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 11742690L  )]
 		public string PlatformType
@@ -113,9 +113,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 13612012L  )]
-		public string OsDisplayInfo
+		public OSDisplayInfo OsDisplayInfo
 		{
 			get
 			{
@@ -155,6 +155,11 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 13612012)
 				{
+					if (OsDisplayInfo == null)
+					{
+						fieldValue = new OSDisplayInfo();
+						return false;
+					}
 					fieldValue = OsDisplayInfo;
 					return OsDisplayInfoFieldSpecified;
 				}
@@ -197,7 +202,7 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 13612012)
 				{
-					OsDisplayInfo = (string) fieldValue;
+					OsDisplayInfo = (OSDisplayInfo) fieldValue;
 					return ;
 				}
 				break;
@@ -276,7 +281,7 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 13612012)
 				{
-					return new XmlManagedMsg.Fdef( "OsDisplayInfo", XmlManagedMsg.PrimitiveType.string_, 13612012u, false, false);
+					return new XmlManagedMsg.Fdef( "OsDisplayInfo", XmlManagedMsg.PrimitiveType.class_, 13612012u, false, false);
 				}
 				break;
 			case 4:
@@ -307,7 +312,7 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "Type", XmlManagedMsg.PrimitiveType.string_, 2622298u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "Version", XmlManagedMsg.PrimitiveType.string_, 2995384u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "SubType", XmlManagedMsg.PrimitiveType.string_, 14236026u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "OsDisplayInfo", XmlManagedMsg.PrimitiveType.string_, 13612012u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "OsDisplayInfo", XmlManagedMsg.PrimitiveType.class_, 13612012u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -333,8 +338,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(13612012);
 					default:

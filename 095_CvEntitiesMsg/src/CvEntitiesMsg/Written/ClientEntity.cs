@@ -15,6 +15,10 @@ namespace CvEntitiesMsg
 		private int clientIdField;
 		private bool clientGUIDFieldSpecified = false;
 		private string clientGUIDField;
+		private bool GUIDFieldSpecified = false;
+		private string GUIDField;
+		private bool displayNameFieldSpecified = false;
+		private string displayNameField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 11732214L  )]
 		public string clientName
@@ -111,6 +115,54 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2199177L  )]
+		public string GUID
+		{
+			get
+			{
+				return this.GUIDField;
+			}
+			set
+			{
+				this.GUIDField = value;
+				GUIDFieldSpecified = true;
+			}
+		}
+		public bool isGUIDSet
+		{
+			get
+			{
+				return GUIDFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2872941L  )]
+		public string displayName
+		{
+			get
+			{
+				return this.displayNameField;
+			}
+			set
+			{
+				this.displayNameField = value;
+				displayNameFieldSpecified = true;
+			}
+		}
+		public bool isdisplayNameSet
+		{
+			get
+			{
+				return displayNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("ClientEntity", "CvEntitiesMsg", 305124270);
@@ -119,6 +171,13 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 2872941)
+				{
+					fieldValue = displayName;
+					return displayNameFieldSpecified;
+				}
+				break;
 			case 4:
 				if (fieldId == 11732214)
 				{
@@ -138,6 +197,13 @@ namespace CvEntitiesMsg
 					return clientGUIDFieldSpecified;
 				}
 				break;
+			case 7:
+				if (fieldId == 2199177)
+				{
+					fieldValue = GUID;
+					return GUIDFieldSpecified;
+				}
+				break;
 			case 9:
 				if (fieldId == 1232979)
 				{
@@ -152,6 +218,13 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 2872941)
+				{
+					displayName = (string) fieldValue;
+					return ;
+				}
+				break;
 			case 4:
 				if (fieldId == 11732214)
 				{
@@ -168,6 +241,13 @@ namespace CvEntitiesMsg
 				if (fieldId == 11510996)
 				{
 					clientGUID = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 7:
+				if (fieldId == 2199177)
+				{
+					GUID = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -213,6 +293,10 @@ namespace CvEntitiesMsg
 				return 2438726;
 			case "clientGUID":
 				return 11510996;
+			case "GUID":
+				return 2199177;
+			case "displayName":
+				return 2872941;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -221,6 +305,12 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 2872941)
+				{
+					return new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false);
+				}
+				break;
 			case 4:
 				if (fieldId == 11732214)
 				{
@@ -235,6 +325,12 @@ namespace CvEntitiesMsg
 				if (fieldId == 11510996)
 				{
 					return new XmlManagedMsg.Fdef( "clientGUID", XmlManagedMsg.PrimitiveType.string_, 11510996u, false, false);
+				}
+				break;
+			case 7:
+				if (fieldId == 2199177)
+				{
+					return new XmlManagedMsg.Fdef( "GUID", XmlManagedMsg.PrimitiveType.string_, 2199177u, false, false);
 				}
 				break;
 			case 9:
@@ -253,12 +349,28 @@ namespace CvEntitiesMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "hostName", XmlManagedMsg.PrimitiveType.string_, 1232979u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "clientId", XmlManagedMsg.PrimitiveType.int_, 2438726u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "clientGUID", XmlManagedMsg.PrimitiveType.string_, 11510996u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "GUID", XmlManagedMsg.PrimitiveType.string_, 2199177u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 2872941)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2872941);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 4:
 				if (fieldId == 11732214)
 				{
@@ -294,6 +406,20 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(11510996);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 7:
+				if (fieldId == 2199177)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2199177);
 					default:
 						return null;
 					}

@@ -7,6 +7,58 @@ namespace CvEntitiesMsg
 	[System.SerializableAttribute]
 	public class ContentIndexingClusterEntity : ProcessingInfoBase
 	{
+		private bool contentIndexingClusterNameFieldSpecified = false;
+		private string contentIndexingClusterNameField;
+		private bool contentIndexingClusterIdFieldSpecified = false;
+		private int contentIndexingClusterIdField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 1235580L  )]
+		public string contentIndexingClusterName
+		{
+			get
+			{
+				return this.contentIndexingClusterNameField;
+			}
+			set
+			{
+				this.contentIndexingClusterNameField = value;
+				contentIndexingClusterNameFieldSpecified = true;
+			}
+		}
+		public bool iscontentIndexingClusterNameSet
+		{
+			get
+			{
+				return contentIndexingClusterNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 6862156L  )]
+		public int contentIndexingClusterId
+		{
+			get
+			{
+				return this.contentIndexingClusterIdField;
+			}
+			set
+			{
+				this.contentIndexingClusterIdField = value;
+				contentIndexingClusterIdFieldSpecified = true;
+			}
+		}
+		public bool iscontentIndexingClusterIdSet
+		{
+			get
+			{
+				return contentIndexingClusterIdFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("ContentIndexingClusterEntity", "CvEntitiesMsg", 302260148);
@@ -15,6 +67,20 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 1235580)
+				{
+					fieldValue = contentIndexingClusterName;
+					return contentIndexingClusterNameFieldSpecified;
+				}
+				break;
+			case 6:
+				if (fieldId == 6862156)
+				{
+					fieldValue = contentIndexingClusterId;
+					return contentIndexingClusterIdFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +88,20 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 1235580)
+				{
+					contentIndexingClusterName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 6862156)
+				{
+					contentIndexingClusterId = (int) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +129,10 @@ namespace CvEntitiesMsg
 		{
 			switch(fieldName)
 			{
+			case "contentIndexingClusterName":
+				return 1235580;
+			case "contentIndexingClusterId":
+				return 6862156;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +141,60 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 1235580)
+				{
+					return new XmlManagedMsg.Fdef( "contentIndexingClusterName", XmlManagedMsg.PrimitiveType.string_, 1235580u, false, false);
+				}
+				break;
+			case 6:
+				if (fieldId == 6862156)
+				{
+					return new XmlManagedMsg.Fdef( "contentIndexingClusterId", XmlManagedMsg.PrimitiveType.int_, 6862156u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "contentIndexingClusterName", XmlManagedMsg.PrimitiveType.string_, 1235580u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "contentIndexingClusterId", XmlManagedMsg.PrimitiveType.int_, 6862156u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 1235580)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1235580);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 6:
+				if (fieldId == 6862156)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(6862156);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

@@ -7,6 +7,32 @@ namespace CvEntitiesMsg
 	[System.SerializableAttribute]
 	public class GalaxyReleaseEnity : ProcessingInfoBase
 	{
+		private bool ReleaseStringFieldSpecified = false;
+		private string ReleaseStringField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 11027160L  )]
+		public string ReleaseString
+		{
+			get
+			{
+				return this.ReleaseStringField;
+			}
+			set
+			{
+				this.ReleaseStringField = value;
+				ReleaseStringFieldSpecified = true;
+			}
+		}
+		public bool isReleaseStringSet
+		{
+			get
+			{
+				return ReleaseStringFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GalaxyReleaseEnity", "CvEntitiesMsg", 312037102);
@@ -15,6 +41,13 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 11027160)
+				{
+					fieldValue = ReleaseString;
+					return ReleaseStringFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +55,13 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 11027160)
+				{
+					ReleaseString = (string) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +89,8 @@ namespace CvEntitiesMsg
 		{
 			switch(fieldName)
 			{
+			case "ReleaseString":
+				return 11027160;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +99,39 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 11027160)
+				{
+					return new XmlManagedMsg.Fdef( "ReleaseString", XmlManagedMsg.PrimitiveType.string_, 11027160u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "ReleaseString", XmlManagedMsg.PrimitiveType.string_, 11027160u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 11027160)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(11027160);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

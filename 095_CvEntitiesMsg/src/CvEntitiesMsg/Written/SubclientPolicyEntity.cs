@@ -9,6 +9,8 @@ namespace CvEntitiesMsg
 	{
 		private bool subclientPolicyIdFieldSpecified = false;
 		private int subclientPolicyIdField;
+		private bool subclientPolicyNameFieldSpecified = false;
+		private string subclientPolicyNameField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 2053400L  )]
 		public int subclientPolicyId
@@ -33,6 +35,30 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 10532680L  )]
+		public string subclientPolicyName
+		{
+			get
+			{
+				return this.subclientPolicyNameField;
+			}
+			set
+			{
+				this.subclientPolicyNameField = value;
+				subclientPolicyNameFieldSpecified = true;
+			}
+		}
+		public bool issubclientPolicyNameSet
+		{
+			get
+			{
+				return subclientPolicyNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("SubclientPolicyEntity", "CvEntitiesMsg", 311440704);
@@ -47,6 +73,11 @@ namespace CvEntitiesMsg
 					fieldValue = subclientPolicyId;
 					return subclientPolicyIdFieldSpecified;
 				}
+				if (fieldId == 10532680)
+				{
+					fieldValue = subclientPolicyName;
+					return subclientPolicyNameFieldSpecified;
+				}
 				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
@@ -59,6 +90,11 @@ namespace CvEntitiesMsg
 				if (fieldId == 2053400)
 				{
 					subclientPolicyId = (int) fieldValue;
+					return ;
+				}
+				if (fieldId == 10532680)
+				{
+					subclientPolicyName = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -91,6 +127,8 @@ namespace CvEntitiesMsg
 			{
 			case "subclientPolicyId":
 				return 2053400;
+			case "subclientPolicyName":
+				return 10532680;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -104,6 +142,10 @@ namespace CvEntitiesMsg
 				{
 					return new XmlManagedMsg.Fdef( "subclientPolicyId", XmlManagedMsg.PrimitiveType.int_, 2053400u, false, false);
 				}
+				if (fieldId == 10532680)
+				{
+					return new XmlManagedMsg.Fdef( "subclientPolicyName", XmlManagedMsg.PrimitiveType.string_, 10532680u, false, false);
+				}
 				break;
 			}
 			return base.getFieldDef( fieldId );
@@ -112,6 +154,7 @@ namespace CvEntitiesMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "subclientPolicyId", XmlManagedMsg.PrimitiveType.int_, 2053400u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "subclientPolicyName", XmlManagedMsg.PrimitiveType.string_, 10532680u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -127,6 +170,18 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(2053400);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 10532680)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10532680);
 					default:
 						return null;
 					}

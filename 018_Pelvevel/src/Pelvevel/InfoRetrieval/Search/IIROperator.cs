@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Pelvevel.InfoRetrieval.Search.Utils;
-using Pelvevel.InfoRetrieval.Search.IO;
 
 namespace Pelvevel.InfoRetrieval.Search
 {

@@ -1,0 +1,18 @@
+namespace InstallCommon
+{
+    /// <summary>
+    /// Processor ids as InstallKey.Processor holds them (SystemInfo.BinarySetId).
+    /// </summary>
+    public static class ProcessorType
+    {
+        public const long X86 = 1, Win32 = 1, X64 = 3, ARM64 = 44;
+    }
+
+    /// <summary>
+    /// Processor architecture ids as InstallKey.Processor holds them.
+    /// </summary>
+    public static class PROCESSOR_ARCHITECTURE
+    {
+        public const long ARM64 = ProcessorType.ARM64;
+    }
+}

@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Xml.Linq;
+using ExchangeVirtualAgentMsg;
+using Microsoft.Exchange.WebServices;
+using Xunit;
+using ZenneDex.DataModel;
+using ZenneDex.DataPuller;
+using ZenneDex.EntryPoint;
+using ZenneDex.MiscData;
+using ZenneDex.Readers;
+
+// The agent's EWS engine against the EWS stand-in: mailboxes in a store file, raw SOAP on 127.0.0.1.
+public class ZenneDexTests : IDisposable
+{
+    // One SOAP endpoint for the class: the engine keeps the request settings of every connection it made.
+    static readonly EwsSoapEndpoint ews = Start();
+    readonly string dir = Path.Combine(Path.GetTempPath(), "zdx" + Guid.NewGuid().ToString("N"));
+    readonly string store;
+    readonly CVMailboxTag ann = new CVMailboxTag("ann@contoso.com", "Exchange2013_SP1");
+
+    public ZenneDexTests()
+    {
+        Directory.CreateDirectory(dir);
+        store = Path.Combine(dir, "mailboxes.xml");
+        string recent = DateTime.UtcNow.AddDays(-2).ToString("s");
+        File.WriteAllText(store, "<exchange version='15.0.1497.2'><mailbox smtp='svc@contoso.com'/><mailbox smtp='ann@contoso.com'>"
+            + "<folder name='Inbox' class='IPF.Note'>"
+            + "<item class='IPM.Note' subject='Old report' created='2013-05-02T10:00:00' received='2013-05-02T10:00:00' size='52000'><extended tag='0x0039'>2013-05-02T10:00:00</extended></item>"
+            + "<item class='IPM.Note' subject='Plan' created='2015-01-10T08:00:00' received='2015-01-10T08:00:00' size='4000'><extended tag='0x0039'>2015-01-10T08:00:00</extended></item>"
+            + "<item class='IPM.Note' subject='Recent' created='" + recent + "' received='" + recent + "' size='90000'><extended tag='0x0039'>" + recent + "</extended></item>"
+            + "</folder><folder name='Drafts' class='IPF.Note'/></mailbox></exchange>");
+        Environment.SetEnvironmentVariable("EWS_MAILBOXES", store);
+        BackupCleanupCommonAPIs.setManagedLogger("ZenneDexTests", "Instance001", 1);   // registry settings: none, defaults
+        BackupCleanupCommonAPIs.autoDiscoverUrl = ews.Url;
+        BackupCleanupCommonAPIs.setCheckQuitFlagDelegate(() => false);
+        BackupCleanupCommonAPIs.setExportLocation(dir);
+        Assert.True(BackupCleanupCommonAPIs.connectToProvider(new EWSLoginInfo { domain = "", userName = "svc", password = "pw", smtpAddress = "svc@contoso.com", exchangeVersion = "Exchange2013_SP1" }));
+    }
+
+    static EwsSoapEndpoint Start()
+    {
+        var l = new TcpListener(IPAddress.Loopback, 0); l.Start(); int port = ((IPEndPoint)l.LocalEndpoint).Port; l.Stop();
+        return new EwsSoapEndpoint(port);
+    }
+
+    public void Dispose() { Directory.Delete(dir, true); }
+
+    List<string> Folders(int opType)
+    {
+        BackupCleanupCommonAPIs.setOpType(opType);
+        uint refTime = 0; int error = 0;
+        List<string> folders = BackupCleanupCommonAPIs.getFolders(ann, ref refTime, ref error);
+        Assert.Equal(0, error);
+        return folders;
+    }
+
+    IEnumerable<string> Subjects() { return XDocument.Load(store).Descendants("item").Select(i => (string)i.Attribute("subject")); }
+
+    [Fact]
+    public void EnumeratesFoldersAndBacksUpInboxThroughExportItems()
+    {
+        List<string> folders = Folders(0).Select(File.ReadAllText).ToList();   // one metadata file per folder
+        Assert.Contains(folders, f => f.Contains("Inbox"));
+        Assert.Contains(folders, f => f.Contains("Drafts"));
+
+        var exported = new List<ExportItemResponse>();
+        ExportMessages.setYourDelegate((smtp, type, version, responses) => { lock (exported) exported.AddRange(responses); });
+        ExportMessages.SetExportLocation(dir);
+        var mailbox = new MailboxReader(BackupCleanupCommonAPIs.ewsProvider, ann);
+        CVFolder inbox = BackupCleanupCommonAPIs.mailboxFolders[ann].Values.Single(f => f.DisplayName == "Inbox");
+        var reader = new FolderReader(mailbox, inbox) { _upperCutOffTime = DateTime.UtcNow };
+        foreach (CVMessage message in reader.Messages)
+            reader.CreateMessageReader(message).ItemData();
+        ExportMessages.ProcessLeftOver();
+
+        Assert.Equal(3, exported.Count(r => r.state == ITEMSTATE.SUCCEEDED));
+        string data = string.Concat(exported.Select(r => File.ReadAllText(r.DataFilePath)));
+        Assert.Contains("Old report", data);
+        Assert.Contains("Recent", data);
+    }
+
+    [Fact]
+    public void IndexDiffListsIndexedItemsNoLongerInTheFolder()
+    {
+        Folders(0);
+        CVFolder inbox = BackupCleanupCommonAPIs.mailboxFolders[ann].Values.Single(f => f.DisplayName == "Inbox");
+        var reader = new FolderReader(new MailboxReader(BackupCleanupCommonAPIs.ewsProvider, ann), inbox) { _upperCutOffTime = DateTime.UtcNow };
+        string index = Path.Combine(dir, "index.txt");
+        File.WriteAllLines(index, new[] { "objectGUID", ZenneDex.Utils.MAPIUtils.FrameGUID(reader.Messages.First().EntryId), "deadbeef" });
+
+        HashSet<string> diff = idxSyncAPIS.GetIdxExchFolderItemsDiffList("ann@contoso.com", "Exchange2013_SP1", 0, ZenneDex.Utils.MAPIUtils.FrameGUID(inbox.EntryId),
+            index, (uint)ZenneDex.Utils.UtilityFunctions.DateTimeToUnixTime(DateTime.UtcNow));
+        Assert.Equal(new[] { "deadbeef" }, diff);
+    }
+
+    [Fact]
+    public void CleanupPolicyDeletesOnlyOldLargeMessages()
+    {
+        var policy = new IdaMsg.EmailCleanupPolicy { collectMsgsDaysAfter = 365, collectMsgsLargerThan = 10, createStubs = false,
+            additionalSettings = new IdaMsg.EmailCleanupAdditionalSettings(), excludeMessageClassFilter = new IdaMsg.EmailFolderFilter() };
+        List<string> folders = Folders(1);
+        CleanupAPIs.setStatsHandlerDelegate(stats => { });
+        // The index says every message asked about is archived.
+        CleanupAPIs.setIndexingHandlerDelegate((ids, infos) => { infos.AddRange(ids.Select(id => XmlManagedMsg.XMLEncoder.encode(new IdxMsgInfo
+            { entryID = id, archFileID = 1, offset = 1, migrationStatus = IdxMetadataMsg.ExchMigrated.MIGRATED }))); return true; });
+        CleanupAPIs.setCleanupPolicy(XmlManagedMsg.XMLEncoder.encode(policy));
+        CleanupAPIs.CleanupFolders(ann, BackupCleanupCommonAPIs.mailboxFolders[ann].Keys.Where(k => k.Contains("Inbox")).ToList());
+
+        Assert.Equal(new[] { "Plan", "Recent" }, Subjects().Where(s => s != null).OrderBy(s => s));
+    }
+
+    [Fact]
+    public void SourcePruningDeletesMessagesOlderThanItsDaysThroughDeleteItem()
+    {
+        var policy = new IdaMsg.EmailCleanupPolicy { numOfDaysForSourcePruning = (DateTime.UtcNow - new DateTime(2014, 1, 1)).Days, pruneMsgs = true,
+            additionalSettings = new IdaMsg.EmailCleanupAdditionalSettings(), excludeMessageClassFilter = new IdaMsg.EmailFolderFilter() };
+        List<string> folders = Folders(4);
+        CleanupAPIs.setStatsHandlerDelegate(stats => { });
+        CleanupAPIs.setCleanupPolicy(XmlManagedMsg.XMLEncoder.encode(policy));
+        CleanupAPIs.CleanupFolders(ann, BackupCleanupCommonAPIs.mailboxFolders[ann].Keys.Where(k => k.Contains("Inbox")).ToList());
+
+        Assert.Equal(new[] { "Plan", "Recent" }, Subjects().Where(s => s != null).OrderBy(s => s));
+    }
+
+    [Fact]
+    public void RestoresExportedItemThroughUploadItems()
+    {
+        Folders(5);
+        string staged = Path.Combine(dir, "item.bin");
+        File.WriteAllText(staged, "<item class='IPM.Note' subject='Restored' size='10' />");
+        Assert.True(restoreAPIs.restoreItems(ann, "Drafts", staged, false, "IPM.Note"));
+        XElement drafts = XDocument.Load(store).Descendants("folder").Single(f => (string)f.Attribute("name") == "Drafts");
+        Assert.Equal("Restored", (string)drafts.Element("item").Attribute("subject"));
+    }
+}
