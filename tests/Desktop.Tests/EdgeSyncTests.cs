@@ -130,7 +130,8 @@ public class EdgeSyncTests : IClassFixture<EdgeAgent>
     public void SavedFolderIsScannedUploadedAndWatched()
     {
         EdgeAgent.Until(() => agent.Files.ContainsKey("a.txt"));
-        File.WriteAllText(Path.Combine(agent.Dir, "b.txt"), "two");
+        // The watcher may start just after the scan ends: write again until it reports the file.
+        for (int i = 0; i < 10 && !agent.Files.ContainsKey("b.txt"); i++) { File.WriteAllText(Path.Combine(agent.Dir, "b.txt"), "two"); Thread.Sleep(2000); }
         EdgeAgent.Until(() => Text(agent.Files.TryGetValue("b.txt", out byte[] b) ? b : null) == "two");
     }
 

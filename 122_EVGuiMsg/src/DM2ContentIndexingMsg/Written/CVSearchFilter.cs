@@ -218,7 +218,7 @@ namespace DM2ContentIndexingMsg
 			case 8:
 				if (fieldId == 1768548)
 				{
-					return new XmlManagedMsg.Fdef( "interFilterOP", XmlManagedMsg.PrimitiveType.class_, 1768548u, false, false);
+					return new XmlManagedMsg.Fdef( "interFilterOP", XmlManagedMsg.PrimitiveType.enum_, 1768548u, false, false);
 				}
 				break;
 			}
@@ -228,7 +228,7 @@ namespace DM2ContentIndexingMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "filters", XmlManagedMsg.PrimitiveType.class_, 1090555u, true, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "interFilterOP", XmlManagedMsg.PrimitiveType.class_, 1768548u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "interFilterOP", XmlManagedMsg.PrimitiveType.enum_, 1768548u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "interFilterOPStr", XmlManagedMsg.PrimitiveType.string_, 16229203u, false, false) );
 			return allFields;
 		}

@@ -292,7 +292,7 @@ namespace DM2ContentIndexingMsg
 			case 5:
 				if (fieldId == 8845815)
 				{
-					return new XmlManagedMsg.Fdef( "interGroupOP", XmlManagedMsg.PrimitiveType.class_, 8845815u, false, false);
+					return new XmlManagedMsg.Fdef( "interGroupOP", XmlManagedMsg.PrimitiveType.enum_, 8845815u, false, false);
 				}
 				if (fieldId == 1090555)
 				{
@@ -322,7 +322,7 @@ namespace DM2ContentIndexingMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "filter", XmlManagedMsg.PrimitiveType.class_, 576376u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "interGroupOP", XmlManagedMsg.PrimitiveType.class_, 8845815u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "interGroupOP", XmlManagedMsg.PrimitiveType.enum_, 8845815u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "groupId", XmlManagedMsg.PrimitiveType.string_, 8215546u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "groupIdentifier", XmlManagedMsg.PrimitiveType.class_, 5207807u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "filters", XmlManagedMsg.PrimitiveType.class_, 1090555u, true, false) );

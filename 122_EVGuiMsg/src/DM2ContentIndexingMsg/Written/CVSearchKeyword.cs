@@ -149,7 +149,7 @@ namespace DM2ContentIndexingMsg
 			case 6:
 				if (fieldId == 6135716)
 				{
-					return new XmlManagedMsg.Fdef( "keywordIntraOperator", XmlManagedMsg.PrimitiveType.class_, 6135716u, false, false);
+					return new XmlManagedMsg.Fdef( "keywordIntraOperator", XmlManagedMsg.PrimitiveType.enum_, 6135716u, false, false);
 				}
 				break;
 			case 8:
@@ -165,7 +165,7 @@ namespace DM2ContentIndexingMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "keyword", XmlManagedMsg.PrimitiveType.string_, 6108228u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "keywordIntraOperator", XmlManagedMsg.PrimitiveType.class_, 6135716u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "keywordIntraOperator", XmlManagedMsg.PrimitiveType.enum_, 6135716u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 

@@ -20,7 +20,7 @@ namespace DM2ContentIndexingMsg
 		private bool useCachingFieldSpecified = false;
 		private string useCachingField;
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember( 0L  )]
+		[XmlManagedMsg.ProtoMember( 97427700L  )]
 		public string field
 		{
 			get
@@ -172,7 +172,7 @@ namespace DM2ContentIndexingMsg
 			switch (fieldId % 10)
 			{
 			case 0:
-				if (fieldId == 0)
+				if (fieldId == 97427700)
 				{
 					fieldValue = field;
 					return fieldFieldSpecified;
@@ -229,7 +229,7 @@ namespace DM2ContentIndexingMsg
 			switch (fieldId % 10)
 			{
 			case 0:
-				if (fieldId == 0)
+				if (fieldId == 97427700)
 				{
 					field = (string) fieldValue;
 					return ;
@@ -296,7 +296,7 @@ namespace DM2ContentIndexingMsg
 			switch(fieldName)
 			{
 			case "field":
-				return 0;
+				return 97427700;
 			case "fieldValues":
 				return 5807485;
 			case "intraFieldOp":
@@ -316,9 +316,9 @@ namespace DM2ContentIndexingMsg
 			switch (fieldId % 10)
 			{
 			case 0:
-				if (fieldId == 0)
+				if (fieldId == 97427700)
 				{
-					return new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.string_, 0u, false, false);
+					return new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.string_, 97427700u, false, false);
 				}
 				if (fieldId == 6341250)
 				{
@@ -334,7 +334,7 @@ namespace DM2ContentIndexingMsg
 			case 2:
 				if (fieldId == 1736782)
 				{
-					return new XmlManagedMsg.Fdef( "intraFieldOp", XmlManagedMsg.PrimitiveType.class_, 1736782u, false, false);
+					return new XmlManagedMsg.Fdef( "intraFieldOp", XmlManagedMsg.PrimitiveType.enum_, 1736782u, false, false);
 				}
 				break;
 			case 5:
@@ -355,9 +355,9 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.string_, 0u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.string_, 97427700u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "fieldValues", XmlManagedMsg.PrimitiveType.class_, 5807485u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "intraFieldOp", XmlManagedMsg.PrimitiveType.class_, 1736782u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "intraFieldOp", XmlManagedMsg.PrimitiveType.enum_, 1736782u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "groupType", XmlManagedMsg.PrimitiveType.int_, 10199641u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "fieldGuid", XmlManagedMsg.PrimitiveType.string_, 6341250u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "useCaching", XmlManagedMsg.PrimitiveType.string_, 2133657u, false, false) );
@@ -368,14 +368,14 @@ namespace DM2ContentIndexingMsg
 			switch (fieldId % 10)
 			{
 			case 0:
-				if (fieldId == 0)
+				if (fieldId == 97427700)
 				{
 					switch (attributeName)
 					{
 					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new XmlManagedMsg.ProtoMember(0);
+						return new XmlManagedMsg.ProtoMember(97427700);
 					default:
 						return null;
 					}

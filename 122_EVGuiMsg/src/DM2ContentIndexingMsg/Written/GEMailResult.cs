@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
 		private bool fromFieldSpecified = false;
 		private string fromField;
 		private bool toFieldSpecified = false;
-		private long toField;
+		private string toField;
 		private bool subjectFieldSpecified = false;
 		private string subjectField;
 		private bool smtpFromFieldSpecified = false;
@@ -43,7 +43,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 3707L  )]
-		public long to
+		public string to
 		{
 			get
 			{
@@ -211,7 +211,7 @@ namespace DM2ContentIndexingMsg
 			case 7:
 				if (fieldId == 3707)
 				{
-					to = (long) fieldValue;
+					to = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -288,7 +288,7 @@ namespace DM2ContentIndexingMsg
 			case 7:
 				if (fieldId == 3707)
 				{
-					return new XmlManagedMsg.Fdef( "to", XmlManagedMsg.PrimitiveType.longlong_, 3707u, false, false);
+					return new XmlManagedMsg.Fdef( "to", XmlManagedMsg.PrimitiveType.string_, 3707u, false, false);
 				}
 				break;
 			case 8:
@@ -304,7 +304,7 @@ namespace DM2ContentIndexingMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "from", XmlManagedMsg.PrimitiveType.string_, 3151786u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "to", XmlManagedMsg.PrimitiveType.longlong_, 3707u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "to", XmlManagedMsg.PrimitiveType.string_, 3707u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "subject", XmlManagedMsg.PrimitiveType.string_, 11162924u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "smtpFrom", XmlManagedMsg.PrimitiveType.string_, 15684633u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "hasAttach", XmlManagedMsg.PrimitiveType.string_, 7432078u, false, false) );

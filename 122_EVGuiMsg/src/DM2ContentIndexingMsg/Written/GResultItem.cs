@@ -18,7 +18,7 @@ namespace DM2ContentIndexingMsg
 		private bool documentIdFieldSpecified = false;
 		private string documentIdField;
 		private bool appSpecificFieldSpecified = false;
-		private string appSpecificField;
+		private PrireTorSpecificResult appSpecificField;
 		private bool isDuplicateFieldSpecified = false;
 		private bool isDuplicateField;
 		private bool itemHashFieldSpecified = false;
@@ -227,9 +227,9 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 5427252L  )]
-		public string appSpecific
+		public PrireTorSpecificResult appSpecific
 		{
 			get
 			{
@@ -1387,6 +1387,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 5427252)
 				{
+					if (appSpecific == null) { fieldValue = new PrireTorSpecificResult(); return false; }
 					fieldValue = appSpecific;
 					return appSpecificFieldSpecified;
 				}
@@ -1669,7 +1670,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 5427252)
 				{
-					appSpecific = (string) fieldValue;
+					appSpecific = (PrireTorSpecificResult) fieldValue;
 					return ;
 				}
 				if (fieldId == 2257862)
@@ -2062,7 +2063,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 5427252)
 				{
-					return new XmlManagedMsg.Fdef( "appSpecific", XmlManagedMsg.PrimitiveType.string_, 5427252u, false, false);
+					return new XmlManagedMsg.Fdef( "appSpecific", XmlManagedMsg.PrimitiveType.class_, 5427252u, false, false);
 				}
 				if (fieldId == 2257862)
 				{
@@ -2238,7 +2239,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "appType", XmlManagedMsg.PrimitiveType.int_, 11371771u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "turboGuid", XmlManagedMsg.PrimitiveType.string_, 7436574u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "documentId", XmlManagedMsg.PrimitiveType.string_, 13439929u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "appSpecific", XmlManagedMsg.PrimitiveType.string_, 5427252u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "appSpecific", XmlManagedMsg.PrimitiveType.class_, 5427252u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "isDuplicate", XmlManagedMsg.PrimitiveType.boolean_, 7923334u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "itemHash", XmlManagedMsg.PrimitiveType.string_, 10355818u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "viewsourceurl", XmlManagedMsg.PrimitiveType.string_, 2257862u, false, false) );
@@ -2442,8 +2443,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(5427252);
 					default:

@@ -164,8 +164,8 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "values", XmlManagedMsg.PrimitiveType.string_, 15047970u, true, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "isRange", XmlManagedMsg.PrimitiveType.boolean_, 14991874u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "values", XmlManagedMsg.PrimitiveType.string_, 15047970u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
