@@ -17,3 +17,4 @@ public class AzurePerfToolTests
         Assert.Contains("Usage:", output);
     }
 }
+

@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.Linq;
+using AzureSDKWrapper;
+using Microsoft.Azure.Management.Compute;
+using Microsoft.Azure.Management.Compute.Models;
+using Microsoft.Azure.Management.Network;
+using Xunit;
+
+public class AzureStackJobTests
+{
+    [Fact]
+    public void VMSizesAreListedWithMemoryInGBAboveOneGBAndOneMoreDiskThanTheLimit()
+    {
+        ComputeManagementClient.Sizes["sizeloc"] = new List<VirtualMachineSize>
+        {
+            new VirtualMachineSize { Name = "Standard_A1", NumberOfCores = 1, MemoryInMB = 1024, MaxDataDiskCount = 2 },
+            new VirtualMachineSize { Name = "Standard_DS2", NumberOfCores = 2, MemoryInMB = 7168, MaxDataDiskCount = 4 }
+        };
+        var sizes = AzureStack.Connect().GetAvailableVMSizesInLocation("sizeloc");
+        Assert.Equal(new[] { "Standard_A1 [1 core(s) : 1024 MB : 2 Data Disk(s)]", "Standard_DS2 [2 core(s) : 7 GB : 4 Data Disk(s)]" }, sizes.Select(s => s.Name));
+        Assert.Equal(new[] { 3, 5 }, sizes.Select(s => s.numOfDisks));
+    }
+
+    [Fact]
+    public void VirtualNetworkIsCreatedWithItsSubnetsOnceAndDeleted()
+    {
+        var w = AzureStack.Connect();
+        var net = new SNetworkInfoLib { resourceGroup = "netrg", strNetworkName = "vnet1", location = "local", subnets = new List<SSubnetInfoLib> { new SSubnetInfoLib { strName = "front", addressSpace = "10.1.0.0/24" } } };
+        Assert.True(w.CreateVirtualNetwork(ref net));
+        Assert.EndsWith("/virtualNetworks/vnet1/subnets/front", net.subnets[0].id);
+        Assert.False(w.CreateVirtualNetwork(ref net));
+        Assert.True(w.DeleteVirtualNetwork(net));
+        Assert.DoesNotContain(NetworkManagementClient.Networks.List(), n => n.Name == "vnet1");
+    }
+
+    [Fact]
+    public void StorageAccountContainersAndBlobsAreListedAndAPageBlobCreatedAndDeleted()
+    {
+        var w = AzureStack.Connect();
+        AzureStack.AddStorageAccount(w, "blobrg", "blobsa");
+        AzureStack.Responder.Containers.Add("/blobsa/vhds");
+        Assert.Contains(w.GetStorageAccountInfoList("", 0, 0, false), s => s.strName == "blobsa" && s.strResourceGroup == "blobrg");
+        Assert.Equal(new[] { "vhds" }, w.GetStorageAccountContainers("blobrg", "blobsa").Select(c => c.name));
+        Assert.True(w.CreatePageBlob("blobrg", "blobsa", "vhds", "disk.vhd", 1 << 20));
+        Assert.True(w.CreatePageBlob("blobrg", "blobsa", "vhds/sub", "inner.vhd", 512));
+        var blobs = w.GetBlobsOnStorageAccount("blobrg", "blobsa", "vhds", "");
+        Assert.Equal(new[] { "disk.vhd", "sub/" }, blobs.Select(b => b.name).OrderBy(n => n));
+        Assert.Equal(1 << 20, blobs.Single(b => b.name == "disk.vhd").size);
+        Assert.True(w.DeletePageBlob("blobrg", "blobsa", "vhds", "disk.vhd"));
+        Assert.False(w.DoesBlobExist("blobrg", "blobsa", "vhds", "disk.vhd"));
+    }
+
+    [Fact]
+    public void VMIsFoundByItsGuidThenStartedAndShutDown()
+    {
+        var w = AzureStack.Connect();
+        ComputeManagementClient.VMs.Put("sub", "vmrg", "vm1", new VirtualMachine { Location = "local", VmId = "guid-vm1", HardwareProfile = new HardwareProfile { VmSize = "Standard_A1" },
+            StorageProfile = new StorageProfile { OsDisk = new OSDisk { Name = "os", Vhd = new VirtualHardDisk(AzureStack.Responder.Url + "vmsa/vhds/os.vhd") }, DataDisks = new List<DataDisk>() } });
+        // ARM's POST .../virtualMachines/{vm}/{start|powerOff|deallocate} sets the VM's power state.
+        AzureStack.Responder.Arm = (q, h) =>
+        {
+            string[] p = q.Path.Split('/');
+            ComputeManagementClient.VMs.Get(p[4], p[8]).InstanceView = new VirtualMachineInstanceView { Statuses = new List<InstanceViewStatus> { new InstanceViewStatus { Code = "PowerState/" + (p[9] == "start" ? "running" : p[9] == "powerOff" ? "stopped" : "deallocated") } } };
+            return "{}";
+        };
+        string Power() => ComputeManagementClient.VMs.Get("vmrg", "vm1").InstanceView?.Statuses[0].Code;
+        Assert.True(w.StartVM("vmrg", "vm1", "guid-vm1"));
+        Assert.Equal("PowerState/running", Power());
+        Assert.True(w.ShutdownVM("vm1", "guid-vm1", true));
+        Assert.Equal("PowerState/deallocated", Power());
+        Assert.False(w.StartVM("vmrg", "vm2", "guid-none"));
+    }
+}
