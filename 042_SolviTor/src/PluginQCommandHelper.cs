@@ -16,32 +16,32 @@ namespace SolviTor
                 
                 switch (nOpType)
                 {
-                    case (int)WebServiceHelper.PluginOpType.QLIST_SUBCLIENT:
+                    case (int)WebServiceHelper.PluginOpType.SUBCLIENT_LIST:
                         sOutQCommandArguments = "qlist subclient -a Q_MSSQL -c \"" + SanitizeArgument(dictQCommandParams["ClientName"]) +
                                         "\" -i \"" + SanitizeArgument(dictQCommandParams["ServerName"]) + "\" -tk \"" + CvSQLAddInGlobals.getInstance().LoginToken + "\"";
                         break;
-                    case (int)WebServiceHelper.PluginOpType.LIST_ALL_INSTANCES:
+                    case (int)WebServiceHelper.PluginOpType.INSTANCE_LIST:
                         sOutQCommandArguments = "qlist instance -a Q_MSSQL -c \"" + SanitizeArgument(dictQCommandParams["ClientName"]) + "\" -tk \"" + CvSQLAddInGlobals.getInstance().LoginToken + "\"";
                         break;
-                    case (int)WebServiceHelper.PluginOpType.LIST_ALL_JOBS:
+                    case (int)WebServiceHelper.PluginOpType.BACKUP_HISTORY:
                         sOutQCommandArguments = "qoperation execscript -sn GetJobList -si \"" + SanitizeArgument(dictQCommandParams["ClientName"]) + "\" -tk \"" + CvSQLAddInGlobals.getInstance().LoginToken + "\"";
                         break;
-                    case (int)WebServiceHelper.PluginOpType.JOB_HISTORY:
+                    case (int)WebServiceHelper.PluginOpType.RESTORE_HISTORY:
                         sOutQCommandArguments = "qlist jobhistory -a Q_MSSQL -c \"" + SanitizeArgument(dictQCommandParams["ClientName"]) + "\" -jt restore -dispJobTime -tk \"" + CvSQLAddInGlobals.getInstance().LoginToken + "\"";
                         break;
-                    case (int)WebServiceHelper.PluginOpType.QLIST_CLIENT_INFO:
+                    case (int)WebServiceHelper.PluginOpType.CACHE_CLIENT_INFO:
                         sOutQCommandArguments = "qoperation execscript -sn GetClient_Info.sql -tk \"" + CvSQLAddInGlobals.getInstance().LoginToken + "\"";
                         break;
-                    case (int)WebServiceHelper.PluginOpType.CHECK_BACKUP_TYPE:
+                    case (int)WebServiceHelper.PluginOpType.BROWSE_BACKUP:
                         sOutQCommandArguments = "qoperation execscript -sn QS_SQLBrowseData -si \"" + SanitizeArgument(dictQCommandParams["ServerName"]) + "\" -si -format xml -format max -tk \"" + CvSQLAddInGlobals.getInstance().LoginToken + "\"";
                         break;
-                    case (int)WebServiceHelper.PluginOpType.PLAN_LIST:
+                    case (int)WebServiceHelper.PluginOpType.SQL_SUBCLIENT_INFO:
                         sOutQCommandArguments = "qoperation execscript -sn QS_GetSQLSubClientInfo -si \"" + SanitizeArgument(dictQCommandParams["InstanceID"]) + "\" -si \"" + SanitizeArgument(dictQCommandParams["ClientID"]) + "\" -format xml -format max -tk \"" + CvSQLAddInGlobals.getInstance().LoginToken + "\"";
                         break;
-                    case (int)WebServiceHelper.PluginOpType.QLIST_CLIENTINSTANCEINFO:
+                    case (int)WebServiceHelper.PluginOpType.SQL_CLIENT_INSTANCE_INFO:
                         sOutQCommandArguments = "qoperation execscript -sn QS_GetSQLClientInstanceInfo -format xml -format max -tk \"" + CvSQLAddInGlobals.getInstance().LoginToken + "\"";
                         break;
-                    case (int)WebServiceHelper.PluginOpType.QLIST_JOBS:
+                    case (int)WebServiceHelper.PluginOpType.GET_JOBS:
                         sOutQCommandArguments = "qlist ";
                         if (dictQCommandParams["bFilterByClient"] == "True")
                         {

@@ -36,16 +36,16 @@ namespace SolviTor
                 httpOutRequest = (HttpWebRequest)WebRequest.Create(sUri);
                 httpOutRequest.Method = sMethod;
                 httpOutRequest.Accept = "application/xml";
-                if ((int)WebServiceHelper.PluginOpType.QLIST_SUBCLIENT == nOpType
-                    || (int)WebServiceHelper.PluginOpType.RUN_QCOMMAND == nOpType
-                    || (int)WebServiceHelper.PluginOpType.LIST_ALL_INSTANCES == nOpType
-                    || (int)WebServiceHelper.PluginOpType.LIST_ALL_JOBS == nOpType
-                    || (int)WebServiceHelper.PluginOpType.JOB_HISTORY == nOpType
-                    || (int)WebServiceHelper.PluginOpType.QLIST_CLIENT_INFO == nOpType
-                    || (int)WebServiceHelper.PluginOpType.CHECK_BACKUP_TYPE == nOpType
-                    || (int)WebServiceHelper.PluginOpType.PLAN_LIST == nOpType
-                    || (int)WebServiceHelper.PluginOpType.QLIST_CLIENTINSTANCEINFO == nOpType
-                    || (int)WebServiceHelper.PluginOpType.QLIST_JOBS == nOpType
+                if ((int)WebServiceHelper.PluginOpType.SUBCLIENT_LIST == nOpType
+                    || (int)WebServiceHelper.PluginOpType.QCOMMAND == nOpType
+                    || (int)WebServiceHelper.PluginOpType.INSTANCE_LIST == nOpType
+                    || (int)WebServiceHelper.PluginOpType.BACKUP_HISTORY == nOpType
+                    || (int)WebServiceHelper.PluginOpType.RESTORE_HISTORY == nOpType
+                    || (int)WebServiceHelper.PluginOpType.CACHE_CLIENT_INFO == nOpType
+                    || (int)WebServiceHelper.PluginOpType.BROWSE_BACKUP == nOpType
+                    || (int)WebServiceHelper.PluginOpType.SQL_SUBCLIENT_INFO == nOpType
+                    || (int)WebServiceHelper.PluginOpType.SQL_CLIENT_INSTANCE_INFO == nOpType
+                    || (int)WebServiceHelper.PluginOpType.GET_JOBS == nOpType
                     || (int)WebServiceHelper.PluginOpType.GET_DEFINED_SECURITY_TOKEN == nOpType)
                 {
                     httpOutRequest.ContentType = "text/plain";
@@ -109,16 +109,16 @@ namespace SolviTor
                     case 9:
                         sOutRequestUri += "Job/" + dictUrlParams["jobId"] + "/action/Pause";
                         break;
-                    case (int)WebServiceHelper.PluginOpType.QLIST_SUBCLIENT:
-                    case (int)WebServiceHelper.PluginOpType.RUN_QCOMMAND:
-                    case (int)WebServiceHelper.PluginOpType.LIST_ALL_INSTANCES:
-                    case (int)WebServiceHelper.PluginOpType.LIST_ALL_JOBS:
-                    case (int)WebServiceHelper.PluginOpType.JOB_HISTORY:
-                    case (int)WebServiceHelper.PluginOpType.QLIST_CLIENT_INFO:
-                    case (int)WebServiceHelper.PluginOpType.CHECK_BACKUP_TYPE:
-                    case (int)WebServiceHelper.PluginOpType.QLIST_CLIENTINSTANCEINFO:
-                    case (int)WebServiceHelper.PluginOpType.PLAN_LIST:
-                    case (int)WebServiceHelper.PluginOpType.QLIST_JOBS:
+                    case (int)WebServiceHelper.PluginOpType.SUBCLIENT_LIST:
+                    case (int)WebServiceHelper.PluginOpType.QCOMMAND:
+                    case (int)WebServiceHelper.PluginOpType.INSTANCE_LIST:
+                    case (int)WebServiceHelper.PluginOpType.BACKUP_HISTORY:
+                    case (int)WebServiceHelper.PluginOpType.RESTORE_HISTORY:
+                    case (int)WebServiceHelper.PluginOpType.CACHE_CLIENT_INFO:
+                    case (int)WebServiceHelper.PluginOpType.BROWSE_BACKUP:
+                    case (int)WebServiceHelper.PluginOpType.SQL_CLIENT_INSTANCE_INFO:
+                    case (int)WebServiceHelper.PluginOpType.SQL_SUBCLIENT_INFO:
+                    case (int)WebServiceHelper.PluginOpType.GET_JOBS:
                     case (int)WebServiceHelper.PluginOpType.GET_DEFINED_SECURITY_TOKEN:
                         sOutRequestUri += "QCommand";
                         break;

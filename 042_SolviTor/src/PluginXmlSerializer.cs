@@ -7,6 +7,7 @@ using DM2ContentIndexingMsg;
 using AppMsg;
 using XmlManagedMsg;
 using JobManagerMsg;
+using UserInfo = DM2ContentIndexingMsg.UserInfo;
 
 namespace SolviTor
 {
@@ -15,6 +16,15 @@ namespace SolviTor
     /// </summary>
     static class PluginXmlSerializer
     {
+        /// <summary>The tag DeserializeXmlMessage parses each web-service reply with.</summary>
+        public enum MessageContractXmlns
+        {
+            APP_LOGIN_RESP_XMLNS = 239452111,        // DM2ContentIndexingMsg.CheckCredentialResp
+            APP_SQLITEM_RESP_XMLNS = 215011377,      // DM2ContentIndexingMsg.CreateTaskResp
+            APP_SQLJOBSTATUS_RESP_XMLNS = 357829243, // JobManagerMsg.Task
+            APP_SQLGENRESP_XMLNS = 357829243
+        }
+
         public static bool PrepareXmlMessage(int nXmlTag, Dictionary<String, String> dictXmlParams, out String sOutXmlMessage, out String sOutErrorMessage)
         {
             sOutXmlMessage = "";

@@ -134,7 +134,7 @@ namespace SolviTor
 
                 oCvSQLOptions.oBackupOptions = oBackupOptions;
 
-                if (!XMLTemplates.GenerateXMLFile(xmlPath, (int)CvSQLAddInGlobals.CVSQLMethodTypes.BACKUP,
+                if (!XMLTemplates.GenerateXMLFile(xmlPath, (int)XmlTemplates.Backup_Template,
                     oCvSQLOptions, out sOutErrorMessage))
                 {
                     AddinLogger.Logger.Debug("WebServiceHelper." + CvSQLAddInUtils.GetCurrentMethod(), "Failed to create XML file.");
@@ -227,7 +227,7 @@ namespace SolviTor
 
                 oCvSQLOptions.oRestoerOptions = oRestoreOptions;
 
-                if (!XMLTemplates.GenerateXMLFile(xmlPath, (int)CvSQLAddInGlobals.CVSQLMethodTypes.RESTORE,
+                if (!XMLTemplates.GenerateXMLFile(xmlPath, (int)XmlTemplates.Restore_Template,
                     oCvSQLOptions, out sOutErrorMessage))
                 {
                     AddinLogger.Logger.Debug("WebServiceHelper." + CvSQLAddInUtils.GetCurrentMethod(), "Failed to create XML file.");
@@ -312,7 +312,7 @@ namespace SolviTor
                 oCvSQLOptions.sSubClientName = "";
                 
 
-                if (!XMLTemplates.GenerateXMLFile(xmlPath, (int)CvSQLAddInGlobals.CVSQLMethodTypes.SUBCLIENT_LIST,
+                if (!XMLTemplates.GenerateXMLFile(xmlPath, (int)XmlTemplates.Get_Subclient_Prop,
                     oCvSQLOptions, out sOutErrorMessage))
                 {
                     AddinLogger.Logger.Debug("WebServiceHelper." + CvSQLAddInUtils.GetCurrentMethod(), "Failed to create XML file.");
@@ -503,7 +503,7 @@ namespace SolviTor
                 oCvSQLOptions.sSubClientName = "";
                 
 
-                if (!XMLTemplates.GenerateXMLFile(xmlPath, (int)CvSQLAddInGlobals.CVSQLMethodTypes.SUBCLIENT_LIST,
+                if (!XMLTemplates.GenerateXMLFile(xmlPath, (int)XmlTemplates.Get_Subclient_Prop,
                     oCvSQLOptions, out sOutErrorMessage))
                 {
                     AddinLogger.Logger.Debug("WebServiceHelper." + CvSQLAddInUtils.GetCurrentMethod(), "Failed to create XML file.");
@@ -1596,7 +1596,8 @@ namespace SolviTor
             SQL_CLIENT_INSTANCE_INFO,
             SQL_SUBCLIENT_INFO,
             GET_JOBS,
-            QCOMMAND
+            QCOMMAND,
+            GET_DEFINED_SECURITY_TOKEN
         }
 
     } //End of WebServiceHelper

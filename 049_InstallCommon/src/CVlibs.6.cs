@@ -798,6 +798,24 @@ namespace InstallCommon
 			return false;
 		}
 
+		// Apart from its caller, so that the caller still runs where the event log reader is absent.
+		static string[] ReadEventLogFile(string logfile)
+		{
+					List<string> events = new List<string>();
+					using (EventLogReader reader = new EventLogReader(logfile, PathType.FilePath))
+					{
+						EventRecord eventInstance;
+						while ((eventInstance = reader.ReadEvent()) != null)
+						{
+							using (eventInstance)
+							{
+								events.Add(string.Format("{0} {1}: {2}", eventInstance.TimeCreated, eventInstance.LevelDisplayName, eventInstance.FormatDescription()));
+							}
+						}
+					}
+					return events.ToArray();
+		}
+
 		public static bool ParseLogFileForThisPhrase (string logfile, string searchString, ref bool found, ref string lineReturned, bool ParseFromBottom = true)
 		{
 			// found is reset on every call, but lineReturned is set only on a match and otherwise
@@ -818,19 +836,7 @@ namespace InstallCommon
 				// text.
 				if (Path.GetExtension(logfile) == ".evtx")
 				{
-					List<string> events = new List<string>();
-					using (EventLogReader reader = new EventLogReader(logfile, PathType.FilePath))
-					{
-						EventRecord eventInstance;
-						while ((eventInstance = reader.ReadEvent()) != null)
-						{
-							using (eventInstance)
-							{
-								events.Add(string.Format("{0} {1}: {2}", eventInstance.TimeCreated, eventInstance.LevelDisplayName, eventInstance.FormatDescription()));
-							}
-						}
-					}
-					lines = events.ToArray();
+					lines = ReadEventLogFile(logfile);
 				} 
 				else
                 {

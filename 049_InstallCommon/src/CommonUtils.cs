@@ -32,8 +32,8 @@ namespace InstallCommon
             {
                 try
                 {
-                    Directory.CreateDirectory(Path.GetDirectoryName(Temp.fInstallLog));
-                    File.AppendAllText(Temp.fInstallLog, line + Environment.NewLine);
+                    Directory.CreateDirectory(Path.GetDirectoryName(CommonLogger.LogFile ?? Temp.fInstallLog));
+                    File.AppendAllText(CommonLogger.LogFile ?? Temp.fInstallLog, line + Environment.NewLine);
                 }
                 catch (Exception) { Console.Error.WriteLine(line); }
             }

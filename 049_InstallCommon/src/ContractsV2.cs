@@ -298,7 +298,10 @@ namespace InstallCommon
         ExtOracle = 0x3C0,
         IndependentExtractor = 0x3C1,
         PelveVelDeduplication = 0x3C2,
-        WebApplicationRoles = 0x3C3
+        WebApplicationRoles = 0x3C3,
+        CVS_BFOverSMBandHTTP = 0x3C4,
+        CVSQLServer = 0x3C5,
+        Phys_DataEncrptKey_Escrow = 0x3C6
     }
 
     public enum InstallStepKey

@@ -129,6 +129,8 @@ namespace InstallCommon
         FailedInstallSQLPrerequisiteUpdates = 160,
         FailureAVXNotEnabled = 161,
         CloudAccessCheckFailed = 162,
+        IISRestartRequired = 163,
+        MarkAsPushedInstall = 164,
 
         /// <summary>
         /// Marks a run still in progress rather than a final result, kept well above the failure

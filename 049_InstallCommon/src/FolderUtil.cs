@@ -6,7 +6,7 @@ using System.Linq;
 namespace InstallCommon
 {
     /// <summary>Folder helpers; an instance cleans one folder, keeping the entries marked to skip.</summary>
-    public class FolderUtil
+    public partial class FolderUtil
     {
         readonly string m_folder;
         readonly string m_progressName;

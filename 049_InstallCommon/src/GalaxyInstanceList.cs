@@ -34,7 +34,7 @@ namespace InstallCommon
 
         public static Dictionary<string, bool> GetInstanceListOnMachine(string machine = null)
         {
-            var dm = new Dictionary<string, bool>();
+            var dm = new Dictionary<string, bool>(StringComparer.OrdinalIgnoreCase);
             // True means only the 32-bit registry view holds instances: a 32-bit OS has no
             // separate 64-bit view.
             bool b32BitOn64 = true;

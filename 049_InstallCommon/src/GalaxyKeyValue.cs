@@ -4,7 +4,7 @@ namespace InstallCommon
     /// The Galaxy instance's registry values: each is read from and written to its component key
     /// (Base, CommServe, Database, Session, ...) of the current instance, by its value name.
     /// </summary>
-    public static class GalaxyKeyValue
+    public static partial class GalaxyKeyValue
     {
         public static InstanceStringRegValue BundleProviderKey = new InstanceStringRegValue("BundleProviderKey", "Base");
         public static InstanceStringRegValue DatabasePath = new InstanceStringRegValue("DatabasePath", "Database");
@@ -13,7 +13,7 @@ namespace InstallCommon
         public static InstanceStringRegValue MongoDBPath = new InstanceStringRegValue("MongoDBPath", "MongoDB");
         public static InstanceStringRegValue MongoServiceName = new InstanceStringRegValue("MongoServiceName", "MongoDB");
         public static InstanceStringRegValue NeedActivation = new InstanceStringRegValue("NeedActivation", "CommServe");
-        public static InstanceStringRegValue Pkgname = new InstanceStringRegValue("Pkgname", "Base");
+        public static InstanceStringRegValue Pkgname = new InstanceStringRegValue("Pkgname", "InstalledPackages");
         public static InstanceStringRegValue ProductVersion = new InstanceStringRegValue("ProductVersion", "Base");
         public static InstanceStringRegValue analyticsDataDir = new InstanceStringRegValue("analyticsDataDir", "Analytics");
         public static InstanceBoolRegValue analyticsEnabled = new InstanceBoolRegValue("analyticsEnabled", "Analytics");
@@ -107,7 +107,7 @@ namespace InstallCommon
         public static InstanceStringRegValue sHttpProxy = new InstanceStringRegValue("sHttpProxy", "Session");
         public static InstanceStringRegValue sIDAHOSTNAME = new InstanceStringRegValue("sIDAHOSTNAME", "Base");
         public static InstanceStringRegValue sINSTANCE = new InstanceStringRegValue("sINSTANCE", "Base");
-        public static InstanceStringRegValue sInstallState = new InstanceStringRegValue("sInstallState", "Base");
+        public static InstanceStringRegValue sInstallState = new InstanceStringRegValue("sInstallState", "InstalledPackages");
         public static InstanceStringRegValue sInstallerCachePath = new InstanceStringRegValue("sInstallerCachePath", "Base");
         public static InstanceStringRegValue sLNCloudConfigServiceLib = new InstanceStringRegValue("sLNCloudConfigServiceLib", "Base");
         public static InstanceStringRegValue sLPCloudConfigServiceMsgHandler = new InstanceStringRegValue("sLPCloudConfigServiceMsgHandler", "Base");
@@ -116,7 +116,7 @@ namespace InstallCommon
         public static InstanceStringRegValue sPhysicalNodeName = new InstanceStringRegValue("sPhysicalNodeName", "Base");
         public static InstanceStringRegValue sPostQuantumKEM = new InstanceStringRegValue("sPostQuantumKEM", "Base");
         public static InstanceStringRegValue sPreImageFile = new InstanceStringRegValue("sPreImageFile", "Base");
-        public static InstanceStringRegValue sProductCodeGUID = new InstanceStringRegValue("sProductCodeGUID", "Base");
+        public static InstanceStringRegValue sProductCodeGUID = new InstanceStringRegValue("sProductCodeGUID", "InstalledPackages");
         public static InstanceStringRegValue sREADREPLICAINSTANCE = new InstanceStringRegValue("sREADREPLICAINSTANCE", "Database");
         public static InstanceStringRegValue sREGISTERMEUSER = new InstanceStringRegValue("sREGISTERMEUSER", "Base");
         public static InstanceStringRegValue sRegisterLocaluser = new InstanceStringRegValue("sRegisterLocaluser", "Base");

@@ -53,6 +53,7 @@ namespace InstallCommon
         public static readonly Version SQLServer2016 = new Version(13, 0);
         public static readonly Version Windows2008 = new Version(6, 0);
         public static readonly Version Windows2008R2 = new Version(6, 1);
+        public static readonly Version Windows2012 = new Version(6, 2);
         public static readonly Version Windows2012R2 = new Version(6, 3);
         public static readonly Version Version11SP14 = new Version(11, 14);
         public static readonly Version Version11SP16 = new Version(11, 16);

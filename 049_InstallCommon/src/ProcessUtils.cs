@@ -56,6 +56,15 @@ namespace InstallCommon
             catch (Exception e) { CommonUtils.LogWarning("Could not kill process [{0}]: {1}", pid, e.Message); return false; }
         }
 
+        /// <summary>Kills the processes of this name (under the folder, when one is given).</summary>
+        public static bool KillProcess(string name, string folder)
+        {
+            bool ok = true;
+            foreach (Process p in Process.GetProcessesByName(Bare(name)).Where(p => InFolder(p, folder)))
+                ok &= KillProcess(p.Id);
+            return ok;
+        }
+
         /// <summary>Kills the processes of this name whose command line holds the text; true when none is left.</summary>
         public static bool KillProcessWithCommandline(string name, string commandLinePart, string folder = "")
         {

@@ -102,7 +102,9 @@ namespace InstallCommon
     {
         Succeed,
         Failed,
-        Skip
+        Skip,
+        // Past the last step: nothing ran.
+        Finished
     }
 
     /// <summary>

@@ -5,7 +5,7 @@ using System.ServiceProcess;
 namespace InstallCommon
 {
     /// <summary>Windows services of the instance and of the products it works with (SQL Server, IIS, Oracle, VSS).</summary>
-    public static class ServiceUtils
+    public static partial class ServiceUtils
     {
         static readonly TimeSpan Wait = TimeSpan.FromMinutes(5);
 

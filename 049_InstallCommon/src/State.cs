@@ -18,7 +18,11 @@ namespace InstallCommon
         /// <summary>
         /// Notstart
         /// </summary>
-        Notstart = 2
+        Notstart = 2,
+
+        Skipped = 3,
+
+        NotSelected = 4
 
     }
 }

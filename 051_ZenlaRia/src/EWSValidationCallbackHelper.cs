@@ -9,7 +9,7 @@ namespace ZenlaRia
     /// <summary>
     /// Callbacks for certificate validation and for autodiscover redirection.
     /// </summary>
-    class EWSValidationCallbackHelper
+    public class EWSValidationCallbackHelper
     {
         /// <summary>
         /// Neither flag is assigned anywhere shown, so any policy error rejects the certificate and

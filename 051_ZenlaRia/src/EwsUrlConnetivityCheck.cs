@@ -29,17 +29,17 @@ namespace ZenlaRia
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
         }
 
-        public override bool StartCheckProcess(ref Pelvevel.ExchangeVirtualAgentMsg.CheckProcess executionStatus)
+        public override bool StartCheckProcess(ref ExchangeVirtualAgentMsg.CheckProcess executionStatus)
         {
             EvEventLogger.Instance.DebugLvl(2, MethodBase.GetCurrentMethod().Name, "Starting EWS Url Check");
 
            // A separate status object is used so that its failure text can be prefixed before
            // being copied back.
-           Pelvevel.ExchangeVirtualAgentMsg.CheckProcess eusUrlConCheck = new Pelvevel.ExchangeVirtualAgentMsg.CheckProcess();
+           ExchangeVirtualAgentMsg.CheckProcess eusUrlConCheck = new ExchangeVirtualAgentMsg.CheckProcess();
 
             Boolean ret = checkUrlConnectivity(ref eusUrlConCheck);
             executionStatus.result = eusUrlConCheck.result;
-            if (eusUrlConCheck.result == Pelvevel.ExchangeVirtualAgentMsg.ExecutionResult.Fail)
+            if (eusUrlConCheck.result == ExchangeVirtualAgentMsg.ExecutionResult.EXECUTION_FAILED)
             {
                 executionStatus.failReason = "Unable to connect Exchange Server." + eusUrlConCheck.failReason;
                 return false;
@@ -51,11 +51,11 @@ namespace ZenlaRia
         /// This function will check Url conectivity
         /// </summary>
         /// <returns></returns>
-        public Boolean checkUrlConnectivity(ref Pelvevel.ExchangeVirtualAgentMsg.CheckProcess executionStatus)
+        public Boolean checkUrlConnectivity(ref ExchangeVirtualAgentMsg.CheckProcess executionStatus)
         {
             // The order is a registry override, otherwise the default online URL. If that fails,
             // autodiscovery runs, but only when there is no override.
-            executionStatus.checkName = Pelvevel.ExchangeVirtualAgentMsg.CheckName.ConnectionCheck;
+            executionStatus.checkName = ExchangeVirtualAgentMsg.CheckName.ConnectionCheck;
 
             Boolean ret = false;
             string sError = string.Empty;
@@ -84,7 +84,7 @@ namespace ZenlaRia
             if (!ret)
             {
                 EvEventLogger.Instance.DebugLvl(2, MethodBase.GetCurrentMethod().Name, "Failed to connect to server.");
-                executionStatus.result = Pelvevel.ExchangeVirtualAgentMsg.ExecutionResult.Fail;
+                executionStatus.result = ExchangeVirtualAgentMsg.ExecutionResult.EXECUTION_FAILED;
                 executionStatus.failReason += sError;
 
                 //try Auto Discover if user defined Url fails
@@ -111,7 +111,7 @@ namespace ZenlaRia
             // The URL is stored only after an Inbox bind has succeeded with it.
             m_mbSetting.m_sEwsUrl = m_EwsUrl;
             EvEventLogger.Instance.DebugLvl(2, MethodBase.GetCurrentMethod().Name, "EWS Url Set to : {0}", m_EwsUrl);
-            executionStatus.result = Pelvevel.ExchangeVirtualAgentMsg.ExecutionResult.Success;
+            executionStatus.result = ExchangeVirtualAgentMsg.ExecutionResult.EXECUTION_SUCCESSFUL;
             // Cleared because failure text from the first attempt may have been appended before a
             // later success.
             executionStatus.failReason = string.Empty;

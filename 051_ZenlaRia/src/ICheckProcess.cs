@@ -8,6 +8,6 @@ namespace ZenlaRia
     abstract class ICheckProcess
     {
         protected MbSetting m_mbSetting = null;
-        public abstract bool StartCheckProcess(ref Pelvevel.ExchangeVirtualAgentMsg.CheckProcess checkProcess);
+        public abstract bool StartCheckProcess(ref ExchangeVirtualAgentMsg.CheckProcess checkProcess);
     }
 }

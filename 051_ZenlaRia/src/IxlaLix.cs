@@ -35,7 +35,7 @@ namespace ZenlaRia
             onlyImpersonationCheck = checkOnlyImpersonation;
         }
 
-        public override bool StartCheckProcess(ref Pelvevel.ExchangeVirtualAgentMsg.CheckProcess executionStatus)
+        public override bool StartCheckProcess(ref ExchangeVirtualAgentMsg.CheckProcess executionStatus)
         {
             if (!onlyImpersonationCheck)
                 EvEventLogger.Instance.DebugLvl(2, MethodBase.GetCurrentMethod().Name,"Starting Batch Check");
@@ -50,10 +50,10 @@ namespace ZenlaRia
         /// if any pair fails. With no accounts or no mailboxes, nothing runs and the result stays
         /// Success.
         /// </summary>
-        public bool BatchAndImpersonationCheck(ref Pelvevel.ExchangeVirtualAgentMsg.CheckProcess executionStatus)
+        public bool BatchAndImpersonationCheck(ref ExchangeVirtualAgentMsg.CheckProcess executionStatus)
         {
             CheckProcedureDelegate delegateMethod = null;
-            executionStatus.result = Pelvevel.ExchangeVirtualAgentMsg.ExecutionResult.Success;
+            executionStatus.result = ExchangeVirtualAgentMsg.ExecutionResult.EXECUTION_SUCCESSFUL;
             Boolean bSuccessImpersonation = false;
             String lastSError = null;
             int localFailedCount = 0;
@@ -61,12 +61,12 @@ namespace ZenlaRia
 
             if (onlyImpersonationCheck)
             {
-                executionStatus.checkName = Pelvevel.ExchangeVirtualAgentMsg.CheckName.ImpersonationCheck;
+                executionStatus.checkName = ExchangeVirtualAgentMsg.CheckName.IMPERSONATION;
                 delegateMethod = new CheckProcedureDelegate(checkImpersonationOnly);
             }
             else
             {
-                executionStatus.checkName = Pelvevel.ExchangeVirtualAgentMsg.CheckName.BatchCheck;
+                executionStatus.checkName = ExchangeVirtualAgentMsg.CheckName.BatchCheck;
                 delegateMethod = new CheckProcedureDelegate(fetchBatch);
                 EvEventLogger.Instance.DebugLvl(1, MethodBase.GetCurrentMethod().Name, "Performing Batch Check on all UserMbs");
             }
@@ -112,7 +112,7 @@ namespace ZenlaRia
                     if (!bSuccessImpersonation)
                     {
                         EvEventLogger.Instance.DebugLvl(2, MethodBase.GetCurrentMethod().Name, "Reason: {0}", lastSError);
-                        executionStatus.result = Pelvevel.ExchangeVirtualAgentMsg.ExecutionResult.Fail;
+                        executionStatus.result = ExchangeVirtualAgentMsg.ExecutionResult.EXECUTION_FAILED;
                     }
                 }
 
@@ -131,7 +131,7 @@ namespace ZenlaRia
             EvEventLogger.Instance.DebugLvl(2, MethodBase.GetCurrentMethod().Name, "Total service Account[{0}]:Success[{1}]    Failed[{2}]", 
                 m_mbSetting.m_listServiceAccountSmtp.Count, m_mbSetting.m_listServiceAccountSmtp.Count - globalFailedCount, globalFailedCount);
 
-            if (executionStatus.result == Pelvevel.ExchangeVirtualAgentMsg.ExecutionResult.Fail)
+            if (executionStatus.result == ExchangeVirtualAgentMsg.ExecutionResult.EXECUTION_FAILED)
             {
                 executionStatus.failReason = "Failed to connect to some or all Mailboxes. ";
                 executionStatus.failReason += Properties.Resources.pelvevelDocumentationLinkPrerequisteForO365;

@@ -99,11 +99,11 @@ namespace ZenlaRia
         {
             try
             {                
-                RunspaceConfiguration config = RunspaceConfiguration.Create();
+                InitialSessionState config = InitialSessionState.CreateDefault();
                 Runspace runSpace = RunspaceFactory.CreateRunspace(config);
                 runSpace.Open();
                                 
-                Pipeline pipeline = runSpace.CreatePipeline();
+                PowerShell pipeline = PowershellConnectivity.CreatePipeline(runSpace);
 
                 using (pipeline)
                 {
@@ -112,12 +112,12 @@ namespace ZenlaRia
                     pipeline.Commands.AddScript(script);
                     results = pipeline.Invoke();
 
-                    if (pipeline.Error != null && pipeline.Error.Count > 0)
+                    if (pipeline.Streams.Error != null && pipeline.Streams.Error.Count > 0)
                     {
                         // Error occurred
-                        errMsg = "PowerShell script returned error: '" + pipeline.Error.ToString() + "'";
+                        errMsg = "PowerShell script returned error: '" + pipeline.Streams.Error.ToString() + "'";
 
-                        foreach (Object obj in (pipeline.Error).ReadToEnd())
+                        foreach (Object obj in pipeline.Streams.Error.ReadAll())
                         {
                             errMsg = errMsg + ", '" + obj.ToString() + "'";
                         }

@@ -129,14 +129,14 @@ namespace ZenlaRia
             try
             {
                 //create the default runspace configuration
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
+                InitialSessionState rsConfig = InitialSessionState.CreateDefault();
 
                 //create a runspace that the commands will run in
                 Runspace rs = RunspaceFactory.CreateRunspace(rsConfig);
                 rs.Open();
 
                 //create a pipeline and feed it the script text
-                Pipeline pipeLine = rs.CreatePipeline();
+                PowerShell pipeLine = CreatePipeline(rs);
                 using (pipeLine)
                 {
                     EvEventLogger.Instance.DebugLvl(3, MethodInfo.GetCurrentMethod().Name, "Executing Remote Exchange PowerShell script: '" + script + "' as " + serviceAccounEmail);
@@ -172,14 +172,14 @@ namespace ZenlaRia
 
 
                     // IF SESSION HAS AN ERROR, EXIT EARLY
-                    if (pipeLine.Error != null && pipeLine.Error.Count > 0)
+                    if (pipeLine.Streams.Error != null && pipeLine.Streams.Error.Count > 0)
                     {
                         // Any error record from session setup fails the call before the script
                         // runs, so the script never executes without a working session.
-                        errMsg = "PowerShell script returned error: '" + pipeLine.Error.ToString() + "'";
+                        errMsg = "PowerShell script returned error: '" + pipeLine.Streams.Error.ToString() + "'";
 
                         // ReadToEnd drains the error stream, appending each record in order.
-                        foreach (object item in pipeLine.Error.ReadToEnd())
+                        foreach (object item in pipeLine.Streams.Error.ReadAll())
                         {
                             errMsg += ", '" + item.ToString() + "'";
                         }
@@ -193,7 +193,7 @@ namespace ZenlaRia
                     if (!successProcessingScript)
                         return successProcessingScript;
                     // THEN RUN THE PS SCRIPT NOW THAT THE CREDS WORK
-                    Pipeline pipeLine2 = rs.CreatePipeline();
+                    PowerShell pipeLine2 = CreatePipeline(rs);
                     pipeLine2.Commands.AddScript(script);
 
                     EvEventLogger.Instance.DebugLvl(2, MethodInfo.GetCurrentMethod().Name, "Running PS script now...");
@@ -202,9 +202,9 @@ namespace ZenlaRia
                     pipeLine2.Invoke();
 
                     // CHECK FOR ERRORS
-                    if (pipeLine2.Error != null && pipeLine2.Error.Count > 0)
+                    if (pipeLine2.Streams.Error != null && pipeLine2.Streams.Error.Count > 0)
                     {
-                        errMsg = "PowerShell script failed to get Session. Error: '" + pipeLine2.Error.ToString() + "'";
+                        errMsg = "PowerShell script failed to get Session. Error: '" + pipeLine2.Streams.Error.ToString() + "'";
                         errMsg += "Make sure you are a member of the Exchange Organization Management group.";
                         EvEventLogger.Instance.DebugLvl(1, MethodInfo.GetCurrentMethod().Name, errMsg);
                         successProcessingScript = false;
@@ -219,7 +219,7 @@ namespace ZenlaRia
                     }
 
                     // CLEAN UP THE SESSION
-                    Pipeline pipeLine3 = rs.CreatePipeline();
+                    PowerShell pipeLine3 = CreatePipeline(rs);
                     // Runs after the script on both the error and the success path, so a session
                     // that opened is removed.
                     pipeLine3.Commands.AddScript(sRemoveCmd);
@@ -269,14 +269,14 @@ namespace ZenlaRia
             try
             {
                 //create the default runspace configuration
-                RunspaceConfiguration rsConfig = RunspaceConfiguration.Create();
+                InitialSessionState rsConfig = InitialSessionState.CreateDefault();
 
                 //create a runspace that the commands will run in
                 Runspace rs = RunspaceFactory.CreateRunspace(rsConfig);
                 rs.Open();
 
                 //create a pipeline and feed it the script text
-                Pipeline pipeLine = rs.CreatePipeline();
+                PowerShell pipeLine = CreatePipeline(rs);
                 using (pipeLine)
                 {
                     pipeLine.Commands.AddScript(MainScript); //runs shared library
@@ -290,11 +290,11 @@ namespace ZenlaRia
                         throw new TimeoutException();
 
                     // CHECK FOR ERRORS
-                    if (pipeLine.Error != null && pipeLine.Error.Count > 0)
+                    if (pipeLine.Streams.Error != null && pipeLine.Streams.Error.Count > 0)
                     {
                         // Error records mean the script itself failed, and the output variables
                         // are not read.
-                        errMsg = "PowerShell script failed to get Session. Error: '" + pipeLine.Error.ToString() + "'";
+                        errMsg = "PowerShell script failed to get Session. Error: '" + pipeLine.Streams.Error.ToString() + "'";
                         EvEventLogger.Instance.DebugLvl(2, MethodInfo.GetCurrentMethod().Name, errMsg);
                         OverrallRes = false;
                     }
@@ -527,5 +527,12 @@ namespace ZenlaRia
 
 
 
-    }
+    
+        internal static PowerShell CreatePipeline(Runspace runspace)
+        {
+            PowerShell pipeLine = PowerShell.Create();
+            pipeLine.Runspace = runspace;
+            return pipeLine;
+        }
+}
 }

@@ -20,7 +20,7 @@ namespace SolviTor
         /// </summary>
         private volatile string m_sLastError = "";
         /// <summary>
-        /// Holds a Global.PELVEVEL_PLUGIN_SCREENS_ENUM value. Any value not matched in
+        /// Holds a CvAddinUIScreen value. Any value not matched in
         /// doProcessLoginResponse closes the dialog without opening another screen.
         /// </summary>
         private int mnNextScreen;
@@ -113,12 +113,12 @@ namespace SolviTor
                 // modeless and receives moProfile, which now holds the credentials that signed in.
                 this.Close();
 
-                if (mnNextScreen == (int)Global.PELVEVEL_PLUGIN_SCREENS_ENUM.SHOW_BACKUP)
+                if (mnNextScreen == (int)CvAddinUIScreen.BACKUP_UI)
                 {
                     AddinLogger.Logger.Debug("PelvevelLoginForm.doProcessLoginResponse", "Show Backup");
                     CvSQLAddinUIHelper.showBackupScreen(ref moProfile, null);
                 }
-                else if (mnNextScreen == (int)Global.PELVEVEL_PLUGIN_SCREENS_ENUM.SHOW_RESTORE)
+                else if (mnNextScreen == (int)CvAddinUIScreen.RESTORE_UI)
                 {
                     AddinLogger.Logger.Debug("PelvevelLoginForm.doProcessLoginResponse", "Show Restore");
                     PelvevelRestoreOptionsForm frmRestoreOption = new PelvevelRestoreOptionsForm(
@@ -127,23 +127,23 @@ namespace SolviTor
                                                                     , null);
                     frmRestoreOption.Show();
                 }
-                else if (mnNextScreen == (int)Global.PELVEVEL_PLUGIN_SCREENS_ENUM.SHOW_JOB_HISTORY)
+                else if (mnNextScreen == (int)CvAddinUIScreen.JOB_HISTORY)
                 {
                     AddinLogger.Logger.Debug("PelvevelLoginForm.doProcessLoginResponse", "Show Job History");
                     CvSQLAddinUIHelper.showJobHistory(ref this.moProfile);
                 }
-                else if (mnNextScreen == (int)Global.PELVEVEL_PLUGIN_SCREENS_ENUM.SHOW_RUNNING_JOB)
+                else if (mnNextScreen == (int)CvAddinUIScreen.JOB_MONITOR)
                 {
                     AddinLogger.Logger.Debug("PelvevelSSOLoginWaitForm.StartSSOLogin", "Show Job Monitor");
                     CvSQLAddinUIHelper.showJobMonitor(ref this.moProfile);
                 }
-                else if (mnNextScreen == (int)Global.PELVEVEL_PLUGIN_SCREENS_ENUM.SHOW_BROWSE)
+                else if (mnNextScreen == (int)CvAddinUIScreen.BROWSE_SCREEN)
                 {
                     AddinLogger.Logger.Debug("PelvevelLoginForm.doProcessLoginResponse", "Show Browse");
                     PelvevelBrowseForm fPelvevelBrowse = new PelvevelBrowseForm(moProfile);
                     fPelvevelBrowse.Show();
                 }
-                else if (mnNextScreen == (int)Global.PELVEVEL_PLUGIN_SCREENS_ENUM.SHOW_MULTILPE_DB_BACKUP)
+                else if (mnNextScreen == (int)CvAddinUIScreen.BACKUP_ALL_UI)
                 {
                     AddinLogger.Logger.Debug("PelvevelLoginForm.doProcessLoginResponse", "Show Backup all");
                     MultipleDatabaseBackupScreen objBackupScreen = new MultipleDatabaseBackupScreen(this.moProfile, null);

@@ -26,7 +26,7 @@ namespace GraphHelper
         /// <summary>
         /// The credentials go to GraphProvider's static setter, not to this instance.
         /// </summary>
-        public static void SetAzureAppCredential(string appId, string encKeySecret, string tenantName, int nCloudRegion = 1)
+        public static void SetAzureAppCredential(string appId, string encKeySecret, string tenantName, int nCloudRegion = (int)AppMsg.MSCloudRegion.mscloud_public)
         {
             AppMsg.MSCloudRegion iCloudRegion;
             // An undefined region number falls back to the public cloud instead of failing, so a

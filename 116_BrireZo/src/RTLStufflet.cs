@@ -235,6 +235,13 @@ namespace BrireZo
     #region PowerShell caller
     class PSCaller
     {
+        private static PowerShell CreatePipeline(Runspace runspace)
+        {
+            PowerShell pipeline = PowerShell.Create();
+            pipeline.Runspace = runspace;
+            return pipeline;
+        }
+
         public static string DecodeBase64(string encodedString)
         {
             byte[] content = Convert.FromBase64String(encodedString);
@@ -244,11 +251,11 @@ namespace BrireZo
         {
             try
             {
-                Runspace rs = RunspaceFactory.CreateRunspace(RunspaceConfiguration.Create());
+                Runspace rs = RunspaceFactory.CreateRunspace(InitialSessionState.CreateDefault());
 
                 rs.Open();
 
-                using (Pipeline pipeline = rs.CreatePipeline())
+                using (PowerShell pipeline = CreatePipeline(rs))
                 {
                     RTLog.Log("Executing PowerShell script: '" + script + "'", RTLog.LogLevel.INFO);
                     pipeline.Commands.AddScript(script);
@@ -256,12 +263,12 @@ namespace BrireZo
                     // Execute the pipeline and save the returned objects.
                     results = pipeline.Invoke();
 
-                    if (pipeline.Error != null && pipeline.Error.Count > 0)
+                    if (pipeline.Streams.Error != null && pipeline.Streams.Error.Count > 0)
                     {
                         // Log error
-                        errMsg = "PowerShell script returned error: '" + pipeline.Error.ToString() + "'";
+                        errMsg = "PowerShell script returned error: '" + pipeline.Streams.Error.ToString() + "'";
 
-                        foreach (var err in pipeline.Error.ReadToEnd())
+                        foreach (var err in pipeline.Streams.Error.ReadAll())
                         {
                             errMsg = errMsg + ", '" + err.ToString() + "'";
                         }
@@ -284,23 +291,21 @@ namespace BrireZo
         {
             try
             {
-                RunspaceConfiguration config = RunspaceConfiguration.Create();
-                PSSnapInException snapInException = null;
-                PSSnapInInfo info = config.AddPSSnapIn("Microsoft.Exchange.Management.PowerShell.E2010", out snapInException);
+                InitialSessionState config = InitialSessionState.Create("Microsoft.Exchange.Management.PowerShell.E2010");
                 Runspace rs = RunspaceFactory.CreateRunspace(config);
 
                 rs.Open();
 
-                using (Pipeline pipeline = rs.CreatePipeline())
+                using (PowerShell pipeline = CreatePipeline(rs))
                 {
                     RTLog.Log("Executing Exchange PowerShell script: '" + script + "'", RTLog.LogLevel.INFO);
                     pipeline.Commands.AddScript(script);
                     results = pipeline.Invoke();
-                    if (pipeline.Error != null && pipeline.Error.Count > 0)
+                    if (pipeline.Streams.Error != null && pipeline.Streams.Error.Count > 0)
                     {
-                        errMsg = "PowerShell script returned error: '" + pipeline.Error.ToString() + "'";
+                        errMsg = "PowerShell script returned error: '" + pipeline.Streams.Error.ToString() + "'";
 
-                        foreach (var err in pipeline.Error.ReadToEnd())
+                        foreach (var err in pipeline.Streams.Error.ReadAll())
                         {
                             errMsg = errMsg + ", '" + err.ToString() + "'";
                         }
@@ -323,10 +328,10 @@ namespace BrireZo
         {
             try
             {
-                Runspace rs = RunspaceFactory.CreateRunspace(RunspaceConfiguration.Create());
+                Runspace rs = RunspaceFactory.CreateRunspace(InitialSessionState.CreateDefault());
                 rs.Open();
 
-                Pipeline pipeline = rs.CreatePipeline();
+                PowerShell pipeline = CreatePipeline(rs);
                 if (!SetExecutionPolicyForPS(rs))
                 {
                     RTLog.Log("Error while updating execution policy. Proceeding with script's execution anyway..", RTLog.LogLevel.ERROR);
@@ -387,12 +392,12 @@ namespace BrireZo
                     // Execute the pipeline and save the returned objects.
                     results = pipeline.Invoke();
 
-                    if (pipeline.Error != null && pipeline.Error.Count > 0)
+                    if (pipeline.Streams.Error != null && pipeline.Streams.Error.Count > 0)
                     {
                         // Log error
-                        errMsg = "PowerShell script returned error: '" + pipeline.Error.ToString() + "'";
+                        errMsg = "PowerShell script returned error: '" + pipeline.Streams.Error.ToString() + "'";
 
-                        foreach (var err in pipeline.Error.ReadToEnd())
+                        foreach (var err in pipeline.Streams.Error.ReadAll())
                         {
                             errMsg = errMsg + ", '" + err.ToString() + "'";
                         }
@@ -402,7 +407,7 @@ namespace BrireZo
                     }
 
                     // remove session
-                    using (Pipeline rmSessionPipeline = rs.CreatePipeline())
+                    using (PowerShell rmSessionPipeline = CreatePipeline(rs))
                     {
                     rmSessionPipeline.Commands.AddScript(removeSessionStr);
                     rmSessionPipeline.Invoke();
@@ -431,18 +436,18 @@ namespace BrireZo
                     return false;
                 }
 
-                using (Pipeline pipeline = rs.CreatePipeline())
+                using (PowerShell pipeline = CreatePipeline(rs))
                 {
                     string execPolicyUpdateScriptStr = BrireZo.Properties.Resources.UpdatingSystemExecutionPolicy;
                     RTLog.Log(execPolicyUpdateScriptStr, RTLog.LogLevel.DEBUG_HIGH);
                     pipeline.Commands.AddScript(execPolicyUpdateScriptStr);
                     RTLog.Log("Running script for updating Execution policy ..", RTLog.LogLevel.INFO);
                     pipeline.Invoke();
-                    if (pipeline.Error != null && pipeline.Error.Count > 0)
+                    if (pipeline.Streams.Error != null && pipeline.Streams.Error.Count > 0)
                     {
-                        string errMsg = "PowerShell script returned error: '" + pipeline.Error.ToString() + "'";
+                        string errMsg = "PowerShell script returned error: '" + pipeline.Streams.Error.ToString() + "'";
 
-                        foreach (var execError in pipeline.Error.ReadToEnd())
+                        foreach (var execError in pipeline.Streams.Error.ReadAll())
                         {
                             errMsg = errMsg + ", '" + execError.ToString() + "'";
                         }

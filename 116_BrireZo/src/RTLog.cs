@@ -53,7 +53,7 @@ namespace BrireZo
             String sBaseFolder = AppDomain.CurrentDomain.BaseDirectory;
             // Searching from Length - 2 skips the trailing separator of BaseDirectory, so
             // "C:\A\Base\" gives "C:\A\Log Files\BrireZo.log".
-            int nDirSep = sBaseFolder.LastIndexOf('\\', sBaseFolder.Length - 2);
+            int nDirSep = sBaseFolder.LastIndexOfAny(new[] { '\\', '/' }, sBaseFolder.Length - 2);
 
             if (nDirSep > 0)
             {

@@ -345,6 +345,12 @@ namespace SolviTor
     #region SQL Instance Information
     public class CvSQLInstanceInfo_V1
     {
+        // status values of an instance (m_nStatus, REST instance status)
+        public enum InstanceStatus
+        {
+            Deconfigured = 1
+        }
+
         // client id
         public int m_nClientID;
 

@@ -362,7 +362,7 @@ namespace SolviTor
                         {
                             _tableMenuSystemDBs = menuParent;
                                 // SQL Server instance 
-                                PelvevelSQLPluginMenuItems tableMenu = new PelvevelSQLPluginMenuItems(m_oProfile, (int)PelvevelSQLPluginMenuItems.PassedGraphType.dbNode);
+                                PelvevelSQLPluginMenuItems tableMenu = new PelvevelSQLPluginMenuItems(m_oProfile, (int)Globals.CVMenuOption.MENU_DATABASE);
                             _tableMenuSystemDBs.AddChild(string.Empty, tableMenu);
                             Logger.Debug(CvSQLAddInUtils.GetCurrentMethod(), "Added menu to the context menu.");
                         }
@@ -375,7 +375,7 @@ namespace SolviTor
                             _tableMenuOtherDBs = menuParent;
 
                                 // SQL Server instance 
-                                PelvevelSQLPluginMenuItems tableMenu = new PelvevelSQLPluginMenuItems(m_oProfile, (int)PelvevelSQLPluginMenuItems.PassedGraphType.dbNode);
+                                PelvevelSQLPluginMenuItems tableMenu = new PelvevelSQLPluginMenuItems(m_oProfile, (int)Globals.CVMenuOption.MENU_DATABASE);
                             _tableMenuOtherDBs.AddChild(string.Empty, tableMenu);
                             Logger.Debug(CvSQLAddInUtils.GetCurrentMethod(), "Added menu to the context menu.");
                         }
@@ -389,7 +389,7 @@ namespace SolviTor
 
                         // The Databases folder gets the dbTop item type, while single databases
                         // get dbNode.
-                        PelvevelSQLPluginMenuItems tableMenuTop = new PelvevelSQLPluginMenuItems(m_oProfile, (int)PelvevelSQLPluginMenuItems.PassedGraphType.dbTop); ;
+                        PelvevelSQLPluginMenuItems tableMenuTop = new PelvevelSQLPluginMenuItems(m_oProfile, (int)Globals.CVMenuOption.MENU_BACKUPALL); ;
                         _tableMenuTopDatabases.AddChild(string.Empty, tableMenuTop);
                         Logger.Debug(CvSQLAddInUtils.GetCurrentMethod(), "Added menu to the context menu.");
                     }
@@ -401,7 +401,7 @@ namespace SolviTor
                         _tableAoDatabases = menuParent;
 
                         // Always On database 
-                        PelvevelSQLPluginMenuItems tableMenuAO = new PelvevelSQLPluginMenuItems(m_oProfile, (int)PelvevelSQLPluginMenuItems.PassedGraphType.dbNode);
+                        PelvevelSQLPluginMenuItems tableMenuAO = new PelvevelSQLPluginMenuItems(m_oProfile, (int)Globals.CVMenuOption.MENU_DATABASE);
                         _tableAoDatabases.AddChild(string.Empty, tableMenuAO);
                         Logger.Debug(CvSQLAddInUtils.GetCurrentMethod(), "Added menu to the context menu of Always On.");
                     }
@@ -411,7 +411,7 @@ namespace SolviTor
                     if (_tableAvailabilityGroup == null)
                     {
                         _tableAvailabilityGroup = menuParent;
-                        PelvevelSQLPluginMenuItems tableMenuAvailabilityGroup = new PelvevelSQLPluginMenuItems(m_oProfile, (int)PelvevelSQLPluginMenuItems.PassedGraphType.dbAvailabilityGroup);
+                        PelvevelSQLPluginMenuItems tableMenuAvailabilityGroup = new PelvevelSQLPluginMenuItems(m_oProfile, (int)Globals.CVMenuOption.MENU_AG_BACKUPALL);
                         _tableAvailabilityGroup.AddChild(string.Empty, tableMenuAvailabilityGroup);
                         Logger.Debug(CvSQLAddInUtils.GetCurrentMethod(), "Added menu to the context menu of Always On.");
                     }

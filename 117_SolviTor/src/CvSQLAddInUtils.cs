@@ -463,7 +463,7 @@ namespace SolviTor
 
                             // Only subclients of the SQL server type are listed. Each one costs a
                             // further request for its properties.
-                            if (oSCProp.subClientProperties[0].mssqlSubClientProp.sqlSubclientType == AppMsg.SqlSubClientType._1_sqlServer)
+                            if (oSCProp.subClientProperties[0].mssqlSubClientProp.sqlSubclientType == AppMsg.SqlSubClientType.DATABASE)
                             {
                                 CvSQLSubclientInfo subclientInfo = new CvSQLSubclientInfo();
                                 subclientInfo.m_nSubclientID = subclient.subClientEntity.subclientId;
@@ -475,19 +475,19 @@ namespace SolviTor
                                 // Get LogBackupType
                                 switch (oSCProp.subClientProperties[0].mssqlSubClientProp.subclientRecoveryType)
                                 {
-                                    case AppMsg.SubclientRecoveryType.full:
+                                    case AppMsg.SubclientRecoveryType.FULL:
                                         subclientInfo.m_sqlSubclientType = CvSQLSubclientInfo.subclientType.Full_Bulk_Logged;
                                         break;
 
-                                    case AppMsg.SubclientRecoveryType.None:
+                                    case AppMsg.SubclientRecoveryType.NONE:
                                         subclientInfo.m_sqlSubclientType = CvSQLSubclientInfo.subclientType.None;
                                         break;
 
-                                    case AppMsg.SubclientRecoveryType.systemDb:
+                                    case AppMsg.SubclientRecoveryType.SYSTEM:
                                         subclientInfo.m_sqlSubclientType = CvSQLSubclientInfo.subclientType.System_DBs;
                                         break;
 
-                                    case AppMsg.SubclientRecoveryType.simple:
+                                    case AppMsg.SubclientRecoveryType.SIMPLE:
                                         subclientInfo.m_sqlSubclientType = CvSQLSubclientInfo.subclientType.Simple;
                                         break;
 

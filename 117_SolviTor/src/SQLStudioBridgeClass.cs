@@ -190,7 +190,7 @@ namespace SolviTor
                 {
                     AddinLogger.Logger.Debug("SQLStudioBridgeClass.CheckAndLogin", " Attempting SSO Login.", new object[0]);
 
-                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvSQLAddinUIHelper.LoadFormOption.BACKUP_OPTION);
+                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvAddinUIScreen.BACKUP_UI);
                 }
                 else
                     CvSQLAddinUIHelper.showBackupScreen(ref m_oCvProfile, null);
@@ -222,7 +222,7 @@ namespace SolviTor
                 {
                     AddinLogger.Logger.Debug("SQLStudioBridgeClass.CheckAndLogin", " Attempting SSO Login.", new object[0]);
 
-                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvSQLAddinUIHelper.LoadFormOption.BACKUP_ALL_OPTION);
+                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvAddinUIScreen.BACKUP_ALL_UI);
                 }
                 else
                 {
@@ -248,7 +248,7 @@ namespace SolviTor
                 {
                     AddinLogger.Logger.Debug("SQLStudioBridgeClass.CheckAndLogin", " Attempting SSO Login.", new object[0]);
 
-                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvSQLAddinUIHelper.LoadFormOption.JOB_MONITOR_OPTION);
+                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvAddinUIScreen.JOB_MONITOR);
                 }
                 else
                     CvSQLAddinUIHelper.showJobMonitor(ref m_oCvProfile);
@@ -272,7 +272,7 @@ namespace SolviTor
                 {
                     AddinLogger.Logger.Debug(CvSQLAddInUtils.GetCurrentMethod(), " Attempting SSO Login.", new object[0]);
 
-                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvSQLAddinUIHelper.LoadFormOption.JOB_HISTORY_OPTION);
+                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvAddinUIScreen.JOB_HISTORY);
                 }
                 else
                     CvSQLAddinUIHelper.showJobHistory(ref m_oCvProfile);
@@ -297,7 +297,7 @@ namespace SolviTor
                 {
                     AddinLogger.Logger.Debug("SQLStudioBridgeClass.CheckAndLogin", " Attempting SSO Login.", new object[0]);
 
-                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvSQLAddinUIHelper.LoadFormOption.RESTORE_OPTION);
+                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvAddinUIScreen.RESTORE_UI);
                 }
                 else
                     CvSQLAddinUIHelper.showRestoreScreen(sListDatabase, sXMLBrowseInfo, ref  m_oCvProfile, oBackupBrowse);
@@ -320,7 +320,7 @@ namespace SolviTor
                 {
                     AddinLogger.Logger.Debug("SQLStudioBridgeClass.CheckAndLogin", " Attempting SSO Login.", new object[0]);
 
-                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvSQLAddinUIHelper.LoadFormOption.BROWSE_OPTION);
+                    CvSQLAddinUIHelper.ShowSSOLoginScreen(ref m_oCvProfile, (int)CvAddinUIScreen.BROWSE_SCREEN);
                 }
                 else
                     CvSQLAddinUIHelper.showBrowseScreen(ref m_oCvProfile);

@@ -165,7 +165,7 @@ namespace SolviTor
                 // Data Backup options
 
                 oSubTaskInfo.options.backupOpts.dataOpt = new EvveTix.DataBkpOtion();
-                oSubTaskInfo.options.backupOpts.dataOpt.backupCopyType = EvveTix.ImmediateBackupCopyType.NONE;
+                oSubTaskInfo.options.backupOpts.dataOpt.backupCopyType = (EvveTix.ImmediateBackupCopyType)0; // none: the enum names only the two copy kinds
                 // Only checksum, continue-after-error, copy-only, tail-log and compression come
                 // from the caller's options. Every other dataOpt flag is fixed for all jobs.
                 oSubTaskInfo.options.backupOpts.dataOpt.checksum = oBackupOptions.bCheckSum;
@@ -201,7 +201,7 @@ namespace SolviTor
                 oSubTaskInfo.options.backupOpts.mediaOpt.allowOtherSchedulesToUseMediaSet = true;
                 oSubTaskInfo.options.backupOpts.mediaOpt.markMediaFullOnSuccess = false;
                 oSubTaskInfo.options.backupOpts.mediaOpt.numberofDays = 30;
-                oSubTaskInfo.options.backupOpts.mediaOpt.retentionJobType = EvveTix.RetentionJobType.SP_DEFAULT;
+                oSubTaskInfo.options.backupOpts.mediaOpt.retentionJobType = EvveTix.RetentionJobType.STORAGE_POLICY_DEFAULT;
                 oSubTaskInfo.options.backupOpts.mediaOpt.startNewMedia = false;
 
                 oSubTaskInfo.options.backupOpts.runIncrementalBackup = true;
@@ -372,7 +372,7 @@ namespace SolviTor
                 oSubTaskInfo.options.commonOpts.jobDescription = String.Empty;
                 oSubTaskInfo.options.commonOpts.prePostOpts = new EvveTix.PrePostCommandOptions();
                 oSubTaskInfo.options.commonOpts.prePostOpts.impersonation = new EvveTix.PrePostImpersonate();
-                oSubTaskInfo.options.commonOpts.prePostOpts.impersonation.level = EvveTix.ImpersonateLevel.NONE;
+                oSubTaskInfo.options.commonOpts.prePostOpts.impersonation.level = EvveTix.ImpersonateLevel.NO_SELECTION;
                 oSubTaskInfo.options.commonOpts.prePostOpts.impersonation.user = new CommonMsg.UserPassword();
                 oSubTaskInfo.options.commonOpts.prePostOpts.impersonation.user.userName = String.Empty;
                 oSubTaskInfo.options.commonOpts.prePostOpts.runPostWhenFail = false;
@@ -692,7 +692,7 @@ namespace SolviTor
                 // Data Backup options
 
                 oSubTaskInfo.options.backupOpts.dataOpt = new EvveTix.DataBkpOtion();
-                oSubTaskInfo.options.backupOpts.dataOpt.backupCopyType = EvveTix.ImmediateBackupCopyType.NONE;
+                oSubTaskInfo.options.backupOpts.dataOpt.backupCopyType = (EvveTix.ImmediateBackupCopyType)0; // none: the enum names only the two copy kinds
                 oSubTaskInfo.options.backupOpts.dataOpt.checksum = oBackupOptions.oBackupOptions.bCheckSum;
                 oSubTaskInfo.options.backupOpts.dataOpt.continueaftererror = oBackupOptions.oBackupOptions.bContinueAfterError;
                 oSubTaskInfo.options.backupOpts.dataOpt.copyOnly = oBackupOptions.oBackupOptions.bCopyOnly;
@@ -722,7 +722,7 @@ namespace SolviTor
                 oSubTaskInfo.options.backupOpts.mediaOpt.allowOtherSchedulesToUseMediaSet = true;
                 oSubTaskInfo.options.backupOpts.mediaOpt.markMediaFullOnSuccess = false;
                 oSubTaskInfo.options.backupOpts.mediaOpt.numberofDays = 30;
-                oSubTaskInfo.options.backupOpts.mediaOpt.retentionJobType = EvveTix.RetentionJobType.SP_DEFAULT;
+                oSubTaskInfo.options.backupOpts.mediaOpt.retentionJobType = EvveTix.RetentionJobType.STORAGE_POLICY_DEFAULT;
                 oSubTaskInfo.options.backupOpts.mediaOpt.startNewMedia = false;
 
                 oSubTaskInfo.options.backupOpts.runIncrementalBackup = true;
@@ -860,7 +860,7 @@ namespace SolviTor
 				oSubTaskInfo.options.commonOpts.jobDescription = "";
 				oSubTaskInfo.options.commonOpts.prePostOpts = new EvveTix.PrePostCommandOptions();
 				oSubTaskInfo.options.commonOpts.prePostOpts.impersonation = new EvveTix.PrePostImpersonate();
-				oSubTaskInfo.options.commonOpts.prePostOpts.impersonation.level = EvveTix.ImpersonateLevel.NONE;
+				oSubTaskInfo.options.commonOpts.prePostOpts.impersonation.level = EvveTix.ImpersonateLevel.NO_SELECTION;
 				oSubTaskInfo.options.commonOpts.prePostOpts.impersonation.user = new CommonMsg.UserPassword();
 				oSubTaskInfo.options.commonOpts.prePostOpts.impersonation.user.userName = "";
 				oSubTaskInfo.options.commonOpts.prePostOpts.runPostWhenFail = false;

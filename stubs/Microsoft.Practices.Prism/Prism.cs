@@ -23,6 +23,11 @@ namespace Microsoft.Practices.Prism.ViewModel
         {
             foreach (string name in propertyNames) RaisePropertyChanged(name);
         }
+
+        protected void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<Func<T>> property)
+        {
+            RaisePropertyChanged(((System.Linq.Expressions.MemberExpression)property.Body).Member.Name);
+        }
     }
 }
 

@@ -67,7 +67,7 @@ namespace LorviTor.Classes
             m_CommandLine.SetSwitchSilent(false);
 
             // An empty provider key means it will be worked out again later.
-            if (Regkey.GetInstallerModel() != InstallerKeyModel.Default)
+            if (Regkey.GetInstallerModel() != InstallerKeyModel.UnInstaller)
                 InstallKey.WixBundleProviderKey = ""; // Will be calculated later if required.
 
             PreviousInstallSessionDetected = false;
@@ -178,7 +178,7 @@ namespace LorviTor.Classes
                 {
                     // Another session is in progress: the new job is reported with that exit code
                     // and the wizard stops.
-                    ExitApplication(ExitCode.PrevousInstallSessionInProgress, newJobId);
+                    ExitApplication(ExitCode.UnfinishedInstallDetected, newJobId);
                     return false;
                 }    
             }
@@ -256,7 +256,7 @@ namespace LorviTor.Classes
                     }                           
                 }
                 if(!bExecute)
-                    return ExecuteStepResult.Skipped;
+                    return ExecuteStepResult.Skip;
             }
             BaseViewModel viewModel = GetViewModel(viewName);
             if (viewModel.ShowDialog(direction))
@@ -264,12 +264,12 @@ namespace LorviTor.Classes
                 ExecuteStepResult result = viewModel.loadChildView(MainWindow);
                 // Only a successful step is marked Completed; other results are passed on
                 // unmarked.
-                if (result == ExecuteStepResult.Success)
-                    SetStepStatus(State.Completed);
+                if (result == ExecuteStepResult.Succeed)
+                    SetStepStatus(State.Complete);
                 return result;
             }
             else
-                return ExecuteStepResult.Skipped;
+                return ExecuteStepResult.Skip;
         }
 
         /// <summary>This function exit the application with required jobid</summary>
@@ -311,14 +311,14 @@ namespace LorviTor.Classes
 
             //If we completed or cancelled, remove temporary installer registry and 
             //instance based galaxy registry
-            if (exitCode == ExitCode.Success ||
-                exitCode == ExitCode.UserAbort ||
+            if (exitCode == ExitCode.Succeed ||
+                exitCode == ExitCode.Cancel ||
                 exitCode == ExitCode.MarkAsPushedInstall||
                 (Regkey.Install.IsKeyExist("Step\\CleanUpOldInstall") == false))
             {
                 CommonUtils.Log("Removing temporary installer registry.");
                 Regkey.Install.DeleteKey();
-                Regkey.SetInstallerModel(InstallerKeyModel.Existing);
+                Regkey.SetInstallerModel(InstallerKeyModel.Installer);
                 if (Regkey.Galaxy.IsKeyExist("Installer"))
                 {
                     string[] subkeys = Regkey.Galaxy.GetSubkeyList("Installer");
@@ -330,7 +330,7 @@ namespace LorviTor.Classes
                         Regkey.Galaxy.DeleteKey("Installer");
                     }
                 }
-                Regkey.SetInstallerModel(InstallerKeyModel.Default);
+                Regkey.SetInstallerModel(InstallerKeyModel.UnInstaller);
                 Regkey.RemoveGalaxyRegistry();                
             }
             if(reboot)
@@ -344,7 +344,7 @@ namespace LorviTor.Classes
                 }
                 CommonUtils.RebootSetup(false,reboot,(int)exitCode == (int)ExitCode.IISRestartRequired);
             }
-            CommonUtils.AddSessionMarkerToLog(InstallerKeyModel.Default, false, false, 0);
+            CommonUtils.AddSessionMarkerToLog(InstallerKeyModel.UnInstaller, false, false, 0);
             //Shutdown the application
             Application.Current.Shutdown((int)exitCode);
         }
@@ -353,12 +353,12 @@ namespace LorviTor.Classes
         {
             // The temp log folder is looked up under both registry models, since either one may
             // hold a path.
-            Regkey.SetInstallerModel(InstallerKeyModel.Existing);
+            Regkey.SetInstallerModel(InstallerKeyModel.Installer);
             if (!string.IsNullOrEmpty(InstallKey.tempInstallLogFolder))
             {
                 FolderUtil.DeleteFolder(InstallKey.tempInstallLogFolder);
             }
-            Regkey.SetInstallerModel(InstallerKeyModel.Default);
+            Regkey.SetInstallerModel(InstallerKeyModel.UnInstaller);
             if (!string.IsNullOrEmpty(InstallKey.tempInstallLogFolder))
             {
                 FolderUtil.DeleteFolder(InstallKey.tempInstallLogFolder);

@@ -284,14 +284,14 @@ namespace LorviTor.ViewModels
                 if (InstallKey.IsWMICorrupt)
                 {
                     navigation.SetErrorInfo(InstallLocale.FailedCorruptWMI);
-                    navigation.AppExitCode = (ExitCode)ExitCodes.CORRUPT_WMI;
+                    navigation.AppExitCode = ExitCode.FailedCorruptWMI;
                     StatusMessage = navigation.ErrorInfo.PreMessage;
                 }
             }
             else
             {
-                BackgroundWorkExitCode = TaskExitCode.SUCCESS;
-                navigation.AppExitCode = ExitCode.SUCCESS;
+                BackgroundWorkExitCode = TaskExitCode.Succeed;
+                navigation.AppExitCode = ExitCode.Succeed;
             }
             
         }
@@ -314,7 +314,7 @@ namespace LorviTor.ViewModels
                 StatusMessage = String.Format(InstallLocale.Startup_StartGalaxyServices, OEM.OEMProductName);
                 if (!ServiceUtils.StartAllGalaxyService(InstallKey.InstallInstance, ".", this))
                 {
-                   ShowMessage(InstallLocale.Services_Not_Started, MessageWinResult.OK, MessageWinResult.OK);
+                   ShowMessage(InstallLocale.Services_Not_Started, MessageWinResult.Ok, MessageWinResult.Ok);
                 }
             }
         }
@@ -323,7 +323,7 @@ namespace LorviTor.ViewModels
         {
             if (e.Error != null)
             {
-                BackgroundWorkExitCode = TaskExitCode.FATAL;
+                BackgroundWorkExitCode = TaskExitCode.Failed;
                 StatusMessage = InstallLocale.ConfigureCS_FatalErrorConfgiureCS + e.Error.Message;
             }
             else
@@ -334,17 +334,17 @@ namespace LorviTor.ViewModels
                 {
                     if (InstallKey.IsWMICorrupt)
                     {
-                        BackgroundWorkExitCode = TaskExitCode.FATAL;
+                        BackgroundWorkExitCode = TaskExitCode.Failed;
                     }
                     else
                     {
-                        BackgroundWorkExitCode = TaskExitCode.CANCEL;
+                        BackgroundWorkExitCode = TaskExitCode.Quit;
                         StatusMessage = ErrorMessage;
                     }
                 }
                 else
                 {
-                    BackgroundWorkExitCode = TaskExitCode.SUCCESS;
+                    BackgroundWorkExitCode = TaskExitCode.Succeed;
                 }
             }
 
@@ -411,7 +411,7 @@ namespace LorviTor.ViewModels
             List<string[]> lstSortedPackages = new List<string[]>();
             // One for package Id to be laster used to remove the package key from registry
             // After the package sequence is sorted
-            foreach (var package in allpackages.Reverse())
+            foreach (var package in Enumerable.Reverse(allpackages))
             {
                 if (!InstallKey.IsUninstallAll)
                 {
@@ -478,7 +478,7 @@ namespace LorviTor.ViewModels
                     if(i == 1618)
                     {
                         StatusMessage = InstallLocale.InstallExitMessage_AnotherMSIInstallerInProgress;
-                        navigation.AppExitCode = ExitCode.ERROR_INSTALL_ALREADY_RUNNING;
+                        navigation.AppExitCode = ExitCode.AnotherMSIInstallerInProgress;
                     }
                     return false;
                 }
@@ -506,7 +506,7 @@ namespace LorviTor.ViewModels
             #region Remap the installer registry primitves
 
             //Reset the install mode to "offline"
-            Regkey.SetInstallerModel(InstallerKeyModel.OFFLINE);
+            Regkey.SetInstallerModel(InstallerKeyModel.Installer);
             //Remove 'Installer' Registry Key/ Instance Registry if it was created by the installer and is not already in use by another instance
             // Clearing the string data here is not actually required, until we never make offline mode persistent.
             // If "IsBuildUpgrade" or "IsReleaseUpgrade" is true, we should not remove 'Installer' Registry Key
@@ -524,7 +524,7 @@ namespace LorviTor.ViewModels
 
             // Switched back to ONLINE so that later registry access uses the instance layout
             // again.
-            Regkey.SetInstallerModel(InstallerKeyModel.ONLINE);
+            Regkey.SetInstallerModel(InstallerKeyModel.UnInstaller);
 
             if (InstallKey.IsUninstallAll)
             {
@@ -692,7 +692,7 @@ namespace LorviTor.ViewModels
                 CommonUtils.LogError(ErrorMessage);
                 return false;
             }
-            navigation.AppExitCode = ExitCode.SUCCESS;
+            navigation.AppExitCode = ExitCode.Succeed;
             return true;
         }
 

@@ -1,6 +1,5 @@
 using System.Windows;
 using InstallCommon.Resources;
-using InstallCommon.Commands;
 using InstallCommon.Features;
 using InstallCommon;
 
@@ -38,7 +37,7 @@ namespace LorviTor.ViewModels
             ShowRebootButton = Visibility.Collapsed;
             // The success text is shown only if no earlier step changed the exit code. Otherwise
             // ExitMessage stays null.
-            if (navigation.AppExitCode == ExitCode.SUCCESS)
+            if (navigation.AppExitCode == ExitCode.Succeed)
             {
                 ExitMessage = InstallLocale.Uninstall_Suceed;
             }
@@ -54,7 +53,7 @@ namespace LorviTor.ViewModels
             // into WAIT_FOR_REBOOT even after a successful uninstall.
             if (InstallKey.RebootAndResumeRequired || pendingStatus || pendingRestartRequired)
             {
-                navigation.AppExitCode = ExitCode.WAIT_FOR_REBOOT;
+                navigation.AppExitCode = ExitCode.RebootRequiredAtEnd;
                 ExitMessage = ExitMessage + "\r\n\r\n" + InstallLocale.UninstallRebootMessage;
                 ShowRebootButton = Visibility.Visible;
             }
@@ -79,7 +78,7 @@ namespace LorviTor.ViewModels
             // code was set before.
             InstallKey.ForceReboot = true;
 
-            navigation.ExitApplication(ExitCode.WAIT_FOR_REBOOT);
+            navigation.ExitApplication(ExitCode.RebootRequiredAtEnd);
         }
 
         public override bool ShowDialog(ExecuteStepDirection direction)

@@ -7,6 +7,7 @@ using Microsoft.Practices.Prism.ViewModel;
 using InstallCommon;
 using System.Linq.Expressions;
 using InstallCommon.Features;
+using DisplayGroup = InstallCommon.Features.DisplayGroup;
 using System.Windows.Controls;
 using InstallCommon.Resources;
 using System.ComponentModel;

@@ -120,20 +120,20 @@ namespace LorviTor.ViewModels
                         if (CVlibs.UninstallBundle(InstallKey.WixBundleProviderKey, true))
                         {
                             CommonUtils.Log("Successfully removed old software.");
-                            BaseViewModel.navigation.ExitApplication(ExitCode.ExitCode_OK);
+                            BaseViewModel.navigation.ExitApplication(ExitCode.Succeed);
                         }
                         else
                         {
                             CommonUtils.LogError("Failed to remove old software.");
-                            BaseViewModel.navigation.ExitApplication(ExitCode.ExitCode_Failed);
+                            BaseViewModel.navigation.ExitApplication(ExitCode.Failed);
                         }
                     }
                 }
                     
 
                 if (BaseViewModel.navigation.SilentModel == false)
-                    BaseViewModel.navigation.MainViewModel.ShowMessage(InstallLocale.No_11_0InstanceInstalled, MessageWinResult.OK, MessageWinResult.OK);
-                BaseViewModel.navigation.ExitApplication(ExitCode.ExitCode_NotFound);                
+                    BaseViewModel.navigation.MainViewModel.ShowMessage(InstallLocale.No_11_0InstanceInstalled, MessageWinResult.Ok, MessageWinResult.Ok);
+                BaseViewModel.navigation.ExitApplication(ExitCode.NoInstalledInstanceDetected);                
             }
         }
 
@@ -148,7 +148,7 @@ namespace LorviTor.ViewModels
 
                 if (!SaveData())
                 {
-                    BaseViewModel.navigation.ExitApplication(ExitCode.ExitCode_Failed);
+                    BaseViewModel.navigation.ExitApplication(ExitCode.Failed);
                 }
 
                 InstallKey.IsSingleInstance = true;
@@ -245,7 +245,7 @@ namespace LorviTor.ViewModels
 
                 if(string.IsNullOrWhiteSpace(InstallKey.InstallDirectory))
                 {
-                    ShowMessage(string.Format(InstallLocale.GetInstallFolderForInstance_Failed, InstallKey.InstallInstance), MessageWinResult.OK, MessageWinResult.OK);
+                    ShowMessage(string.Format(InstallLocale.GetInstallFolderForInstance_Failed, InstallKey.InstallInstance), MessageWinResult.Ok, MessageWinResult.Ok);
                     return false;
                 }
 

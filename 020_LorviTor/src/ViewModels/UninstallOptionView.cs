@@ -55,7 +55,7 @@ namespace LorviTor.ViewModels
         {
             // Cancel on any uninstall page goes through ExitApplication, so job status reporting
             // and cleanup still run.
-            navigation.ExitApplication(ExitCode.UserCancel);
+            navigation.ExitApplication(ExitCode.Cancel);
         }
     }
 

@@ -184,7 +184,7 @@ namespace LorviTor.ViewModels
         /// </summary>
         private bool CheckIfAnyNewUnfinishedInstance()
         {
-            Regkey.SetInstallerModel(InstallerKeyModel.Existing, null);
+            Regkey.SetInstallerModel(InstallerKeyModel.Installer, null);
             // This checks if a fresh instance has any unfinished install session available
             bool freshInstanceUnfinished = InstallKey.IsCreateNewInstance
                 && Regkey.InstallSelectedFeatures.IsKeyExist()
@@ -195,7 +195,7 @@ namespace LorviTor.ViewModels
             if (freshInstanceUnfinished)
                 CommonUtils.Log("Fresh Unfinished Instance Detected .... ");
 
-            Regkey.SetInstallerModel(InstallerKeyModel.Default, null);
+            Regkey.SetInstallerModel(InstallerKeyModel.UnInstaller, null);
             return freshInstanceUnfinished;
         }
 
@@ -205,7 +205,7 @@ namespace LorviTor.ViewModels
         /// </summary>
         private bool CheckIfAnyUnfinishedInstance()
         {
-            Regkey.SetInstallerModel(InstallerKeyModel.Existing, null);
+            Regkey.SetInstallerModel(InstallerKeyModel.Installer, null);
             // This checks if *any* instance has any unfinished install session available
             bool anyInstanceUnfinished = Regkey.InstallSelectedFeatures.IsKeyExist()
                 && (Regkey.InstallData.GetStringData("InstallInstance") == InstallKey.InstallInstance);
@@ -213,7 +213,7 @@ namespace LorviTor.ViewModels
                 CommonUtils.Log("Unfinished Instance Detected .... ");
 
             // Reset the Registry Install Mode
-            Regkey.SetInstallerModel(InstallerKeyModel.Default, null);
+            Regkey.SetInstallerModel(InstallerKeyModel.UnInstaller, null);
             return anyInstanceUnfinished;
         }
 
@@ -230,7 +230,7 @@ namespace LorviTor.ViewModels
                 // the reset to Default below.
                 if (Regkey.Galaxy.IsKeyExist("Installer"))
                 {
-                    Regkey.SetInstallerModel(InstallerKeyModel.Existing, null);
+                    Regkey.SetInstallerModel(InstallerKeyModel.Installer, null);
 
                     if (Regkey.InstallData.IsKeyExist())
                     {
@@ -241,7 +241,7 @@ namespace LorviTor.ViewModels
                             InstallCommon.InstallTypeEnum previousInstallMode = (InstallCommon.InstallTypeEnum)(int)Regkey.InstallData.GetLongData("nInstallType");
                             // A custom package-creation session installs nothing on this machine,
                             // so its feature list is not marked.
-                            if (previousInstallMode == InstallTypeEnum.Custom)
+                            if (previousInstallMode == InstallTypeEnum.CreateCustomPackage)
                             {
                                 CommonUtils.Log("Previous install attempt was a custom package creation. So we are not calculating partially installed packages list.");
                             }
@@ -289,7 +289,7 @@ namespace LorviTor.ViewModels
                         }
                     }
 
-                    Regkey.SetInstallerModel(InstallerKeyModel.Default, null);
+                    Regkey.SetInstallerModel(InstallerKeyModel.UnInstaller, null);
                 }
             }
             catch (Exception)

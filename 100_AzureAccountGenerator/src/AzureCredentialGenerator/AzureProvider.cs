@@ -6,7 +6,7 @@ using System.Linq;
 using System.Text;
 
 
-using static AppMsg;
+using AppMsg;
 
 namespace AzureCredentialGenerator
 {
@@ -23,7 +23,7 @@ namespace AzureCredentialGenerator
         protected List<Userpassword> newCreatedServiceAccounts = new List<Userpassword>();
         protected string m_sUsername = string.Empty;
         protected string m_sPassword = string.Empty;
-        protected MSCloudRegion m_cloudRegion = MSCloudRegion.Worldwide;
+        protected MSCloudRegion m_cloudRegion = MSCloudRegion.MSCloudRegion_Global;
 
         protected bool IsAdminCredentialSet = false;
         protected bool IsLoggedIn = false;
@@ -79,9 +79,9 @@ namespace AzureCredentialGenerator
 
         public void setMsCloudRegion(MSCloudRegion cloudRegion)
         {
-            // Values not above Worldwide are ignored, so once another region is set, passing
-            // Worldwide leaves it unchanged.
-            if (cloudRegion > MSCloudRegion.Worldwide)
+            // Values not above MSCloudRegion_Global are ignored, so once another region is set, passing
+            // MSCloudRegion_Global leaves it unchanged.
+            if (cloudRegion > MSCloudRegion.MSCloudRegion_Global)
                 m_cloudRegion = cloudRegion;
         }
 

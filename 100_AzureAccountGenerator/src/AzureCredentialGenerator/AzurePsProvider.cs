@@ -6,7 +6,7 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Threading.Tasks;
-using static AppMsg;
+using AppMsg;
 
 
 namespace AzureCredentialGenerator
@@ -22,9 +22,9 @@ namespace AzureCredentialGenerator
         /// Static, so every instance shares one PowerShell session. Variables one script sets stay
         /// readable by later scripts until doLogin replaces the runspace.
         /// </summary>
-        private static RunspaceConfiguration rc = RunspaceConfiguration.Create();
+        private static InitialSessionState rc = InitialSessionState.CreateDefault();
         private static Runspace rs = RunspaceFactory.CreateRunspace(rc);
-        private static Pipeline pipeLine;
+        private static PowerShell pipeLine;
 
         // Constants
         private string ADMINUSERNAME = "##USERNAME##";
@@ -260,7 +260,7 @@ namespace AzureCredentialGenerator
             EvEventLogger.Instance.DebugLvl(1, sMethod, "Restarting Powrshell Runspace");
             // Replacing rc and rs here also changes the runspace every other instance uses.
             rs.Close();
-            rc = RunspaceConfiguration.Create();
+            rc = InitialSessionState.CreateDefault();
             rs = RunspaceFactory.CreateRunspace(rc);
             rs.Open();
 
@@ -370,19 +370,19 @@ namespace AzureCredentialGenerator
         {
             switch (cloudRegion)
             {
-                case MSCloudRegion.Worldwide:
+                case MSCloudRegion.MSCloudRegion_Global:
                     {
                         return "-AzureEnvironmentName AzureCloud";
                     }
-                case MSCloudRegion.Germany:
+                case MSCloudRegion.MSCloudRegion_Germany:
                     {
                         return "-AzureEnvironmentName AzureGermanyCloud";
                     }
-                case MSCloudRegion.China:
+                case MSCloudRegion.MSCloudRegion_China:
                     {
                         return "-AzureEnvironmentName AzureChinaCloud";
                     }
-                case MSCloudRegion.USGovernment:
+                case MSCloudRegion.MSCloudRegion_UsGov:
                     {
                         return "-AzureEnvironmentName AzureUSGovernment";
                     }
@@ -484,7 +484,8 @@ namespace AzureCredentialGenerator
             var taskTimeOut = 600;
             // A new pipeline for each run, disposed by the using block below, as the note below
             // requires.
-            pipeLine = rs.CreatePipeline();
+            pipeLine = PowerShell.Create();
+            pipeLine.Runspace = rs;
 
             try
             {
@@ -507,11 +508,11 @@ namespace AzureCredentialGenerator
 
                     // Non-terminating errors fail the run even when the script produced output and
                     // set its variables.
-                    if (pipeLine.Error != null && pipeLine.Error.Count > 0)
+                    if (pipeLine.Streams.Error != null && pipeLine.Streams.Error.Count > 0)
                     {
                         // iterate over Error PipeLineReader
-                        sError = String.Format("PowerShell script returned error: '{0}'", pipeLine.Error.ToString());
-                        foreach (object errorObj in pipeLine.Error.ReadToEnd())
+                        sError = String.Format("PowerShell script returned error: '{0}'", pipeLine.Streams.Error.ToString());
+                        foreach (object errorObj in pipeLine.Streams.Error.ReadAll())
                         {
                             sError += String.Format(", '{0}'", errorObj.ToString());
                         }

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Backend.Tests;
+using SolviTor;
+using Xunit;
+
+public class SolviTorTests
+{
+    static readonly Assembly Addin = typeof(CvSQLAddIn).Assembly;
+
+    /// <summary>A product base folder whose command-line tools print the given reply and keep their arguments.</summary>
+    static string Tools(string reply, string error = "")
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "solvitor" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(dir);
+        File.WriteAllText(dir + "/reply", reply);
+        File.WriteAllText(dir + "/error", error);
+        foreach (string tool in new[] { "qlogin", "qoperation", "qList" })
+        {
+            File.WriteAllText(dir + "/" + tool, "#!/bin/sh\nd=$(dirname \"$0\")\nprintf '%s\\n' \"$@\" > \"$d/args\"\n" +
+                "for a in \"$@\"; do f=$(echo \"$a\" | tr '\\\\' /); [ -f \"$f\" ] && cp \"$f\" \"$d/request.xml\"; done\n" +
+                "cat \"$d/reply\"; cat \"$d/error\" >&2\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + dir + "/" + tool).WaitForExit();
+        }
+        var g = CvSQLAddInGlobals.getInstance();
+        g.BASEPATH = g.SQLiDAPath = g.TEMPPATH = dir;
+        g.LoginToken = "TK1";
+        g.ReloginRequired = false;
+        return dir;
+    }
+
+    static string[] Args(string dir) => File.ReadAllLines(dir + "/args");
+
+    static object Call(string type, string method, params object[] args)
+    {
+        object r = Addin.GetType("SolviTor." + type).GetMethod(method).Invoke(null, args);
+        return r;
+    }
+
+    static CvSQLProfile Profile() => new CvSQLProfile { ClientName = "client1", ServerName = "SQL1", SubClientName = "default", DatabaseName = "db1" };
+
+    [Fact]
+    public void InstanceListRunsQoperationWithTheInstanceTemplate()
+    {
+        string dir = Tools("<App_GetInstancePropertiesResponse><instanceProperties><instance><instanceName>SQL1</instanceName></instance>" +
+            "<mssqlInstance><vDITimeOut>600</vDITimeOut></mssqlInstance><version>15.0</version></instanceProperties>" +
+            "<instanceProperties><instance><instanceName>SQL2</instanceName></instance><version>13</version></instanceProperties></App_GetInstancePropertiesResponse>");
+        object[] a = { "client7", null };
+        Assert.True((bool)Call("QCommandHelper", "getInstanceListForClient", a), (string)a[1]);
+        string[] args = Args(dir);
+        Assert.Equal(new[] { "execute", "-af", "-tk", "TK1", "-outformat", "exml" }, args.Where((x, i) => i != 2));
+        Assert.EndsWith("get_instance.xml", args[2]);
+        var request = System.Xml.Linq.XDocument.Load(dir + "/request.xml").Root;
+        Assert.Equal("App_GetInstancePropertiesRequest", request.Name.LocalName);
+        Assert.Equal("30", request.Element("filterOptions").Attribute("propertyLevel").Value);
+        var instances = CvSQLAddInGlobals.getInstance().lst_clientInstanceNames["client7"];
+        Assert.Equal(new object[] { "SQL1", 15UL, 600UL, "SQL2", 13UL, 300UL }, instances.SelectMany(i => new object[] { i.m_sInstanceName, i.m_ulMajorVersion, i.m_ulVDITimeout }));
+    }
+
+    [Fact]
+    public void ExpiredTokenFailsTheCommandAndAsksForLogin()
+    {
+        Tools("", "Error 0x139: Session expired");
+        object[] a = { Profile(), true, null, null };
+        Assert.False((bool)Call("QCommandHelper", "GetAllRunningJobs", a));
+        Assert.Contains("Error 0x139", (string)a[3]);
+        Assert.True(CvSQLAddInGlobals.getInstance().ReloginRequired);
+    }
+
+    [Fact]
+    public void LoginQuotesEveryValueAndKeepsTheToken()
+    {
+        string dir = Tools("TOKEN2");
+        CvSQLProfile p = Profile();
+        p.UserName = "dom\\a\"b";
+        p.Password = "p w\\";
+        object[] a = { p, "cs1", null };
+        Assert.True((bool)Call("QCommandHelper", "runLogin", a));
+        Assert.Equal(new[] { "-cs", "cs1", "-u", "dom\\a\"b", "-clp", "p w\\", "-gt" }, Args(dir));
+        Assert.Equal("TOKEN2", CvSQLAddInGlobals.getInstance().LoginToken);
+    }
+
+    [Fact]
+    public void JobMonitorListsTheClientsSqlJobsWithTheirReasons()
+    {
+        string dir = Tools("<GalaxyUtilities_QGetJobsRespMsg>" +
+            "<jobs jobId=\"7\" jobType=\"Backup\" instanceName=\"SQL1\" jobPhase=\"Scan\" backupLevel=\"Full\" appName=\"SQL Server\" clientName=\"client1\" completePercentage=\"40\" jobStatus=\"Running\" subclientName=\"default\">" +
+            "<failureReasons eventMsg=\"A\"/><failureReasons eventMsg=\"B\"/></jobs>" +
+            "<jobs jobId=\"8\" appName=\"File System\" clientName=\"client1\"/>" +
+            "<jobs jobId=\"9\" appName=\"SQL Server\" clientName=\"client2\"/></GalaxyUtilities_QGetJobsRespMsg>");
+        object[] a = { Profile(), "client1", null };
+        Assert.True((bool)Call("DataProviderJobMonitor", "GetListSQLRunningJobs", a));
+        Assert.Equal(new[] { "job", "-format", "xml", "-c", "client1", "-tk", "TK1" }, Args(dir));
+        object[] g = { a[2], null };
+        Assert.True((bool)Call("DataProviderJobMonitor", "GetDataSourceGridView", g));
+        var row = ((System.Data.DataTable)g[1]).Rows.Cast<System.Data.DataRow>().Single();
+        Assert.Equal(new object[] { "7", "Backup", "SQL1", "Scan", "Full", "SQL Server", "client1", "40", "Running", "default", "A ; B ; " }, row.ItemArray);
+    }
+
+    [Fact]
+    public void BrowseListsOnlyDatabasesWithBackups()
+    {
+        string dir = Tools("Browse output\n<App_SQLBackupBrowseResp><BackupDatabases DataBaseName=\"db1\" sqlNameID=\"5\"/><BackupDatabases DataBaseName=\"db2\" sqlNameID=\"6\"/>" +
+            "<SQLDBBackupInfo sqlNameID=\"5\" typeBackup=\"D\" BackupFinishDate=\"1700000000\"/></App_SQLBackupBrowseResp>\nDone");
+        object[] a = { Profile(), 1, null, null };
+        Assert.True((bool)Call("QCommandHelper", "browseBackupData", a), (string)a[3]);
+        Assert.Equal(new[] { "execscript", "-sn", "QS_SQLBrowseData", "-si", "SQL1", "-si", "", "-si", "1", "-format", "maxunicode", "-file" }, Args(dir).Take(12));
+        using (Form f = (Form)Activator.CreateInstance(Addin.GetType("SolviTor.PelvevelBrowseForm"), Profile()))
+        {
+            f.GetType().GetField("m_sXMLBrowseData", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, a[2]);
+            f.GetType().GetMethod("LoadGUI", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+            var list = (ListView)f.GetType().GetField("browseListView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            Assert.Equal(new[] { "db1" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+        }
+    }
+
+    [Fact]
+    public void ObjectExplorerMenuLogsOut()
+    {
+        string dir = Tools("");
+        Assert.Equal(0, ProgramRunner.Run(ProgramRunner.Load("SolviTorHost"), out string output, "Context Welmelix Log out", dir));
+        Assert.Contains("Context menu: Context Welmelix Tasks, Context Welmelix Backup, Context Welmelix restore, Context Welmelix Current DB, Context Welmelix Browse", output);
+        Assert.Equal("", CvSQLAddInGlobals.getInstance().LoginToken);
+    }
+}
