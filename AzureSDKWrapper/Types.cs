@@ -28,7 +28,7 @@ namespace AzureSDKWrapper
         public bool templateVM;
         public string strDNSHostName;
         public string strGuestUserName;
-        public List<STagInfoLib> tagList;
+        public List<STagInfoLib> tagList = new List<STagInfoLib>();
         public List<SVirtualMachinePowerSchedule> scheduleList;
         public List<SNetworkSecurityGroupInfoLib> nsgList;
         public string strAvailabilitySetId;
@@ -36,8 +36,8 @@ namespace AzureSDKWrapper
         public int memorySizeInMB;
         public int numOfCPUs;
         public string strResourceId;
-        public List<SNetworkCardInfoLib> networkCards;
-        public List<SDiskInfoLib> diskList;
+        public List<SNetworkCardInfoLib> networkCards = new List<SNetworkCardInfoLib>();
+        public List<SDiskInfoLib> diskList = new List<SDiskInfoLib>();
         public List<string> owners;
         public Dictionary<string, string> tags;
     }
@@ -287,8 +287,8 @@ namespace AzureSDKWrapper
 
     public class SSnapshotMetadata
     {
-        public List<string> listManagedSnapshotIDs;
-        public List<string> listBlobSnapshotURIs;
+        public List<string> listManagedSnapshotIDs = new List<string>();
+        public List<string> listBlobSnapshotURIs = new List<string>();
     }
 
     public class ManagedSnapshotCtx
@@ -326,7 +326,8 @@ namespace AzureSDKWrapper
 
     public enum EBasicPropertyFlags : ulong
     {
-        VMPropertyDiskInformation=1, VMPropertyDiskSize=2, VMPropertyIPAddress=4, VMPropertyNetworkInformation=8, VMPropertyOwnerInfo=16
+        // the S_VM_PROP bits (039): host 1, guest 2, disk list 16, network list 32, advanced disk list 256
+        VMPropertyOwnerInfo=1, VMPropertyIPAddress=2, VMPropertyDiskInformation=16, VMPropertyNetworkInformation=32, VMPropertyDiskSize=256
     }
 
     public enum EInventoryType

@@ -167,6 +167,7 @@ class BlobResponder
             else { Copy(b.Chunks, start, q.Body, true); Written[path] = (Written.TryGetValue(path, out long w) ? w : 0) + q.Body.Length; }
             return 201;
         }
+        if (comp == "pagelist") { body = Xml("<PageList>" + string.Concat(b.Chunks.Keys.OrderBy(k => k).Select(k => "<PageRange><Start>" + k * Chunk + "</Start><End>" + Math.Min(b.Size, (k + 1) * Chunk) + "</End></PageRange>")) + "</PageList>"); return 200; }
         if (comp == null || comp == "metadata") foreach (var m in b.Meta) h["x-ms-meta-" + m.Key] = m.Value;
         h["x-ms-blob-type"] = b.Type; h["x-ms-blob-content-length"] = b.Size.ToString();
         if (q.Method == "HEAD") h["Content-Length"] = b.Size.ToString();

@@ -70,4 +70,22 @@ public class AzureStackJobTests
         Assert.Equal("PowerState/deallocated", Power());
         Assert.False(w.StartVM("vmrg", "vm2", "guid-none"));
     }
+
+    [Fact]
+    public void VMSnapshotTakesEachUnfilteredBlobDiskWithTheJobGuidInItsMetadata()
+    {
+        var w = AzureStack.Connect();
+        AzureStack.AddStorageAccount(w, "snaprg", "snapsa");
+        AzureStack.Responder.Containers.Add("/snapsa/vhds");
+        Microsoft.Azure.Management.Storage.StorageManagementClient.Accounts["snaprg"] = new List<Microsoft.Azure.Management.Storage.Models.StorageAccount> { new Microsoft.Azure.Management.Storage.Models.StorageAccount { Name = "snapsa", Location = "local", Sku = new Microsoft.Azure.Management.Storage.Models.StorageSku { Name = "Standard_LRS" } } };
+        Assert.True(w.CreatePageBlob("snaprg", "snapsa", "vhds", "os.vhd", 512));
+        Assert.True(w.CreatePageBlob("snaprg", "snapsa", "vhds", "data.vhd", 512));
+        string url = "http://snapsa.blob.local/vhds/";
+        ComputeManagementClient.VMs.Put("sub", "snaprg", "snapvm", new VirtualMachine { Location = "local", VmId = "guid-snapvm", HardwareProfile = new HardwareProfile { VmSize = "Standard_A1" },
+            StorageProfile = new StorageProfile { OsDisk = new OSDisk { Name = "os", Vhd = new VirtualHardDisk(url + "os.vhd") }, DataDisks = new List<DataDisk> { new DataDisk { Name = "data", Lun = 0, Vhd = new VirtualHardDisk(url + "data.vhd") } } } });
+        Assert.True(w.CreateVMSnapshot("snapvm", "guid-snapvm", "snaprg", false, "snaprg", url + "data.vhd", 7, null, out string id, out List<SDiskInfoLib> disks, out string meta));
+        Assert.Contains("?snapshot=", disks.Single().strMediaLink);
+        Assert.Equal(id, AzureStack.Responder.Blobs.Single(b => b.Key.StartsWith("/snapsa/vhds/os.vhd?")).Value.Meta["__GX_BACKUP__"]);
+        Assert.DoesNotContain(AzureStack.Responder.Blobs.Keys, k => k.StartsWith("/snapsa/vhds/data.vhd?"));
+    }
 }
