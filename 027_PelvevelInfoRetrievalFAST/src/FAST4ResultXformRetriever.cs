@@ -1,9 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using CVInfoRetrievalService.SearchManagement;
-using no.fast.ds.search;
-using Pelvevel.CIInformationRetrieval.FAST4ServiceModule;
+using Com.SolraRio.Esp.Search;
+using Com.SolraRio.Esp.Search.Query;
+using Com.SolraRio.Esp.Search.Result;
+using Com.SolraRio.Esp.Search.Navigation;
 using Pelvevel.Utils;
 using Pelvevel.InfoRetrieval.FAST.Utils;
 

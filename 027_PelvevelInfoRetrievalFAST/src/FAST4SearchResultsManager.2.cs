@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pelvevel.InfoRetrieval;
-using no.fast.ds.data;
-using no.fast.ds.search;
-using Pelvevel.InfoRetrieval.FASTCommonModule;
+using Com.SolraRio.Esp.Search;
+using Com.SolraRio.Esp.Search.Query;
+using Com.SolraRio.Esp.Search.Result;
+using Com.SolraRio.Esp.Search.Navigation;
+using static Pelvevel.InfoRetrieval.FASTCommonModule;
 using DM2ContentIndexingMsg;
 using NUM64 = System.UInt64;
 using Pelvevel.InfoRetrieval.FAST.Utils;
@@ -433,7 +435,7 @@ namespace Pelvevel.InfoRetrieval.FAST
         }
 
         
-        private DM2ContentIndexingMsg.GResultItem PopulateTheFields(no.fast.ds.search.IDocumentSummary docSum)
+        private DM2ContentIndexingMsg.GResultItem PopulateTheFields(IDocumentSummary docSum)
         {
             String currentMethodLoc = "FAST4SearchResultsManager:PopulateTheFields";
             

@@ -1,4 +1,5 @@
 using AppMsg;
+using Form = System.Windows.Forms.Form;
 
 using System;
 using System.Net;
@@ -1529,7 +1530,7 @@ namespace QuateFen
             }
 
             Program.Log.DebugLvl(methodname, 10, "Check For Laptop is activated or Not.");
-            if (IsRegistered() == true && Program.IsActivated() == (int)AppMsg.ActivationStatus.END_USER_ACTIVATION_OK)
+            if (IsRegistered() == true && Program.IsActivated() == Program.ACTIVATION_STATUS__ACTIVATED)
             {
                 if (ActivateThread == null)
                 {

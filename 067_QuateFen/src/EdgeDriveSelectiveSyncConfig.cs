@@ -157,7 +157,7 @@ namespace QuateFen
                     path = edgeContent.itemPath;
                     contentType = edgeContent.contentType;
                    
-                    if(contentType == AppMsg.SelectiveSyncContentType.Admin)
+                    if(contentType == AppMsg.SelectiveSyncContentType.Policy)
                     {
                         adminSelectedContentsToIsaddedInTreeMap.Add(path, (int)adminSelectedContent.adminSelectedContentNotAddedToTree);
                     }
@@ -442,10 +442,10 @@ namespace QuateFen
                     // they are recorded in the matching "added to tree" map.
                     if (PathtoContentTypeAfterConfig.ContainsKey(pair.Key))
                     {
-                        if (PathtoContentTypeAfterConfig[pair.Key] == AppMsg.SelectiveSyncContentType.Admin || PathtoContentTypeAfterConfig[pair.Key] == AppMsg.SelectiveSyncContentType.Client)
+                        if (PathtoContentTypeAfterConfig[pair.Key] == AppMsg.SelectiveSyncContentType.Policy || PathtoContentTypeAfterConfig[pair.Key] == AppMsg.SelectiveSyncContentType.Client)
                         {
 
-                            if (PathtoContentTypeAfterConfig[pair.Key] == AppMsg.SelectiveSyncContentType.Admin)
+                            if (PathtoContentTypeAfterConfig[pair.Key] == AppMsg.SelectiveSyncContentType.Policy)
                             {
                                 flag |= CloudorLocal.AdminItemFlag;
                                 SetIconAndFlagForGivenItem(ref nodeadd, flag);
@@ -619,9 +619,9 @@ namespace QuateFen
                                             // Folders saved earlier as Admin or Client are checked
                                             // again when they appear. Admin ones also get the
                                             // Admin bit and are marked as shown in the tree.
-                                            if (PathtoContentTypeAfterConfig.ContainsKey(name) && (PathtoContentTypeAfterConfig[name] == AppMsg.SelectiveSyncContentType.Admin || PathtoContentTypeAfterConfig[name] == AppMsg.SelectiveSyncContentType.Client))
+                                            if (PathtoContentTypeAfterConfig.ContainsKey(name) && (PathtoContentTypeAfterConfig[name] == AppMsg.SelectiveSyncContentType.Policy || PathtoContentTypeAfterConfig[name] == AppMsg.SelectiveSyncContentType.Client))
                                             {
-                                                if (PathtoContentTypeAfterConfig[name] == AppMsg.SelectiveSyncContentType.Admin)
+                                                if (PathtoContentTypeAfterConfig[name] == AppMsg.SelectiveSyncContentType.Policy)
                                                 {
                                                     adminPolicyContentsToIsaddedInTreeMap[name] = (int)adminPolicyContent.adminPolicyContentAddedToTree;
 
@@ -909,7 +909,7 @@ namespace QuateFen
                     PathVector[PathVector.Length - 1] = pair.Key;
                     // Every leftover configured path is sent with the Admin content type as its
                     // flag, whatever type it was loaded with.
-                    FlagVector[FlagVector.Length - 1] = (int)AppMsg.SelectiveSyncContentType.Admin;
+                    FlagVector[FlagVector.Length - 1] = (int)AppMsg.SelectiveSyncContentType.Policy;
                 }
 
             }
@@ -935,7 +935,7 @@ namespace QuateFen
                         FlagVector = new int[1];
 
                     PathVector[PathVector.Length - 1] = pair.Key;
-                    FlagVector[FlagVector.Length - 1] = (int)AppMsg.SelectiveSyncContentType.Admin;
+                    FlagVector[FlagVector.Length - 1] = (int)AppMsg.SelectiveSyncContentType.Policy;
                 }
             }            
         }

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Threading;
 using System.Collections.Generic;
-using AppMsg = XmlManagedMsg.Message;
 using Timer = System.Windows.Forms.Timer;
 namespace QuateFen
 {
@@ -159,7 +158,7 @@ namespace QuateFen
         private bool CheckCredentialsReg(ref string username_val, ref string password_val)
         {
             string methodName = "VpnLogin::CheckCredentialsReg()";
-            Program.Log.debug(methodName, "Checking for credentials"); 
+            Program.Log.Debug(methodName, "Checking for credentials"); 
             StringBuilder field = new StringBuilder(user_field);
             IntPtr value = IntPtr.Zero;
 

@@ -15,13 +15,13 @@ namespace QuateFen
     public class JobManager
     {
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern IntPtr StartBackupJob();
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern IntPtr PauseOrResumeBackupJob(bool option);
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern IntPtr InstallUpdatesAsync();
 
         UserOperation m_userOperation = new UserOperation();
@@ -29,7 +29,7 @@ namespace QuateFen
         string errString;
         public Thread UserOperationThread;
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern void Pause_Menu(int option);
 
         public void HandleUserOperation(object option)
@@ -114,30 +114,30 @@ namespace QuateFen
 
     public class Loading : Form
     {
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern bool init(IntPtr instancename);
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern IntPtr InitDebugger();
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern void InitJobSummary();
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern bool IsEdgeDriveCommunicationUp();
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern bool GetCsStatus();
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern int OnExit();
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern bool FetchWebConsoleUrl();
 
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern bool IsRegistered();
-        [DllImport(Program.NativeDLLName, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport(Program.DLLImportLib, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.Cdecl)]
         public static extern bool AreFeatureKeysUpdated();
         private bool CheckLaptopIsReadyForActivation()
         {
@@ -427,7 +427,7 @@ namespace QuateFen
             totalstopwatch.Stop();
 
 
-            Program.Log.DebugLvl(funcName, 2, "Debug level : " + Program.Log.GetLogLevel().ToString());
+            Program.Log.DebugLvl(funcName, 2, "Debug level : " + Program.Log.GetLogLevel.ToString());
 
             Program.Log.Debug(funcName, "QuateFen Debugger initialized.");
 

@@ -249,7 +249,7 @@ namespace QuateFen
                     // LoginRetCode holds the result. With an SSO token, that token is stored as is
                     // and LoginRetCode stays 0.
                     if (string.IsNullOrEmpty(m_QSDKToken))
-                        LoginRetCode = Program.DataManager.m_EdgeDriveHelper.GenerateToken(Username, Password, ref LoginErrStr);
+                        LoginRetCode = (int)Program.DataManager.m_EdgeDriveHelper.GenerateToken(Username, Password, ref LoginErrStr);
                     else
                     {
                         Program.DataManager.m_EdgeDriveHelper.SetAuthToken(m_QSDKToken, m_strDeviceId, Username, Program.DataManager.mUserID);
@@ -264,7 +264,7 @@ namespace QuateFen
                     if (LoginRetCode == 0)
                     {
                         // Configure the EdgeDrive in Cloud Mode
-                        retCode = Program.DataManager.m_EdgeDriveHelper.ConfigureCloudEdgeDrive((string)DriveLetter);
+                        retCode = (int)Program.DataManager.m_EdgeDriveHelper.ConfigureCloudEdgeDrive((string)DriveLetter);
                         if (retCode != 0)
                         {
                             IsActivationFailed = true;

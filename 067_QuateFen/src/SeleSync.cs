@@ -212,9 +212,9 @@ namespace QuateFen
                                                 try
                                                 {
                                                     PathtoContentTypeAfterConfig.Add(itemPath, itemContentType);
-                                                    if (itemContentType == AppMsg.SelectiveSyncContentType.SELE_SYNC_ADMIN_POLICY_CONTENT)
+                                                    if (itemContentType == AppMsg.SelectiveSyncContentType.Policy)
                                                         adminPolicyContentsToIsaddedInTreeMap.Add(itemPath, (int)adminPolicyContent.adminPolicyContentNotAddedToTree);
-                                                    else if (itemContentType == AppMsg.SelectiveSyncContentType.SELE_SYNC_CLIENT_CONTENT)
+                                                    else if (itemContentType == AppMsg.SelectiveSyncContentType.Client)
                                                         selectiveSyncContentsWithContentTypeClientToIsAddedInTreeMap.Add(itemPath, (int)clientTypeContent.clientTypeContentNotAddedToTree);
                                                 }
                                                 catch (Exception)
@@ -437,16 +437,16 @@ namespace QuateFen
                     SetIconAndFlagForGivenItem(ref nodeadd, localFlag);
                     if (PathtoContentTypeAfterConfig.ContainsKey(item.Key))
                     {
-                        if (PathtoContentTypeAfterConfig[item.Key] == AppMsg.SelectiveSyncContentType.SELE_SYNC_ADMIN_POLICY_CONTENT || PathtoContentTypeAfterConfig[item.Key] == AppMsg.SelectiveSyncContentType.SELE_SYNC_CLIENT_CONTENT)
+                        if (PathtoContentTypeAfterConfig[item.Key] == AppMsg.SelectiveSyncContentType.Policy || PathtoContentTypeAfterConfig[item.Key] == AppMsg.SelectiveSyncContentType.Client)
                         {
-                            if (PathtoContentTypeAfterConfig[item.Key] == AppMsg.SelectiveSyncContentType.SELE_SYNC_ADMIN_POLICY_CONTENT)
+                            if (PathtoContentTypeAfterConfig[item.Key] == AppMsg.SelectiveSyncContentType.Policy)
                             {
                                 localFlag |= CloudorLocal.AdminItemFlag;
                                 SetIconAndFlagForGivenItem(ref nodeadd, localFlag);
                                 if (!adminPolicyContentsToIsaddedInTreeMap.ContainsKey(item.Key))
                                     adminPolicyContentsToIsaddedInTreeMap.Add(item.Key, (int)adminPolicyContent.adminPolicyContentAddedToTree);
                             }
-                            else if (PathtoContentTypeAfterConfig[item.Key] == AppMsg.SelectiveSyncContentType.SELE_SYNC_CLIENT_CONTENT)
+                            else if (PathtoContentTypeAfterConfig[item.Key] == AppMsg.SelectiveSyncContentType.Client)
                             {
                                 if (!selectiveSyncContentsWithContentTypeClientToIsAddedInTreeMap.ContainsKey(item.Key))
                                     selectiveSyncContentsWithContentTypeClientToIsAddedInTreeMap.Add(item.Key, (int)clientTypeContent.clientTypeContentAddedToTree);
@@ -595,15 +595,15 @@ namespace QuateFen
                                                     // Items named in the saved configuration start
                                                     // checked; the others take on the parent's check
                                                     // state.
-                                                    if (PathtoContentTypeAfterConfig.ContainsKey(mayaname) && (PathtoContentTypeAfterConfig[mayaname] == (AppMsg.SelectiveSyncContentType.SELE_SYNC_ADMIN_POLICY_CONTENT) || PathtoContentTypeAfterConfig[mayaname] == (AppMsg.SelectiveSyncContentType.SELE_SYNC_CLIENT_CONTENT)))
+                                                    if (PathtoContentTypeAfterConfig.ContainsKey(mayaname) && (PathtoContentTypeAfterConfig[mayaname] == (AppMsg.SelectiveSyncContentType.Policy) || PathtoContentTypeAfterConfig[mayaname] == (AppMsg.SelectiveSyncContentType.Client)))
                                                     {
-                                                        if (PathtoContentTypeAfterConfig[mayaname] == (AppMsg.SelectiveSyncContentType.SELE_SYNC_ADMIN_POLICY_CONTENT))
+                                                        if (PathtoContentTypeAfterConfig[mayaname] == (AppMsg.SelectiveSyncContentType.Policy))
                                                         {
                                                             adminPolicyContentsToIsaddedInTreeMap[mayaname] = (int)adminPolicyContent.adminPolicyContentAddedToTree;
                                                             flagtobeset |= CloudorLocal.AdminItemFlag;
                                                             SetIconAndFlagForGivenItem(ref tempitem, flagtobeset);
                                                         }
-                                                        else if (PathtoContentTypeAfterConfig[mayaname] == (AppMsg.SelectiveSyncContentType.SELE_SYNC_CLIENT_CONTENT))
+                                                        else if (PathtoContentTypeAfterConfig[mayaname] == (AppMsg.SelectiveSyncContentType.Client))
                                                         {
                                                             selectiveSyncContentsWithContentTypeClientToIsAddedInTreeMap[mayaname] = (int)clientTypeContent.clientTypeContentAddedToTree;
                                                         }
@@ -897,7 +897,7 @@ namespace QuateFen
                     else
                         FlagVector = new int[1];
                     PathVector[PathVector.Length - 1] = item.Key;
-                    FlagVector[FlagVector.Length - 1] = (int)AppMsg.SelectiveSyncContentType.SELE_SYNC_ADMIN_POLICY_CONTENT;
+                    FlagVector[FlagVector.Length - 1] = (int)AppMsg.SelectiveSyncContentType.Policy;
                 }
             }
             PathtoContentTypeAfterConfig.Clear();
@@ -924,7 +924,7 @@ namespace QuateFen
                     else
                         FlagVector = new int[1];
                     PathVector[PathVector.Length - 1] = item.Key;
-                    FlagVector[FlagVector.Length - 1] = (int)AppMsg.SelectiveSyncContentType.SELE_SYNC_ADMIN_POLICY_CONTENT;
+                    FlagVector[FlagVector.Length - 1] = (int)AppMsg.SelectiveSyncContentType.Policy;
                 }
             }
         }

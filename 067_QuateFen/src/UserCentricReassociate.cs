@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using XmlManagedMsg;
-using AppMsg = XmlManagedMsgApp;
-using CvEntitiesMsg = XmlManagedMsgBase;
 using System.Linq;
 using CVLib;
 

@@ -2,7 +2,6 @@
 using System;
 using System.Diagnostics;
 using System.Web;
-using SearchSDKMod;
 using Pelvevel.InfoMgmt;
 #endregion
 

@@ -1,7 +1,6 @@
 #region Using References
 
 using Pelvevel.InfoMgmt;
-using Pelvevel.CVInfoRetrievalService;
 
 #endregion
 

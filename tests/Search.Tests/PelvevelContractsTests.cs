@@ -15,17 +15,17 @@ public class PelvevelContractsTests
     {
         var crit = new IRSearchCriteria { Identifier = "q1", keyword = "invoice" };
         var group = new IRFilterCriteriaGroup { GroupingName = "COMMON", IntraGroupBooleanOperator = IRBooleanOperator.FTAnd };
-        crit.ContentFilterCriteriaBinding["COMMON"] = new KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>>(IRBooleanOperator.FTOr, new HashSet<IRFilterCriteriaGroup> { group });
-        crit.ContentFilterCriteriaBinding["EMAIL"] = new KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>>(IRBooleanOperator.FTAnd, new HashSet<IRFilterCriteriaGroup>());
-        var pair = new KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>>();
+        crit.ContentFilterCriteriaBinding["COMMON"] = new KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>>(new CriteriaGroupBinder { GroupsBindingOperator = IRBooleanOperator.FTOr }, new HashSet<IRFilterCriteriaGroup> { group });
+        crit.ContentFilterCriteriaBinding["EMAIL"] = new KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>>(new CriteriaGroupBinder(), new HashSet<IRFilterCriteriaGroup>());
+        var pair = new KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>>();
         Assert.True(crit.GetBinderCriteriaPairForContent("COMMON", ref pair));
-        Assert.Equal(IRBooleanOperator.FTOr, pair.Key);
+        Assert.Equal(IRBooleanOperator.FTOr, pair.Key.GroupsBindingOperator);
         Assert.False(crit.GetBinderCriteriaPairForContent("EMAIL", ref pair));
         Assert.False(crit.GetBinderCriteriaPairForSecurity("SECURITY", ref pair));
         Assert.Equal("invoice", crit.Keyword);
 
         var bin = new IRFacetBin("size", "large") { ComparisonOp = IRComparisonOperator.FTGreaterThanOrEquals };
-        bin.AddValue(new IRParameter { Param = "size", Value = "100" });
+        bin.AddValue("100");
         Assert.True(bin.Matches("100"));
         Assert.True(bin.Matches("250"));
         Assert.False(bin.Matches("99"));

@@ -3,7 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using C=Pelvevel.InfoRetrieval.FASTCommonModule;
-using F=no.fast.ds.search;
+using Com.SolraRio.Esp.Search;
+using Com.SolraRio.Esp.Search.Query;
+using Com.SolraRio.Esp.Search.Result;
+using Com.SolraRio.Esp.Search.Navigation;
 
 namespace Pelvevel.InfoRetrieval.FAST.Utils
 {
@@ -37,41 +40,41 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
             return hostStr.ToString();
         }
 
-        internal static F.ModifyMode GetModifyMode(IRComparisonOperator op)
+        internal static ModifyMode GetModifyMode(IRComparisonOperator op)
         {
             // GREATERTHAN and GTEQUALSTO both map to INCLUDE_ABOVE, and LESSTHAN and LTEQUALSTO
             // both map to INCLUDE_BELOW. Unknown operators fall back to INCLUDE.
-            F.ModifyMode mm = F.ModifyMode.INCLUDE;
+            ModifyMode mm = ModifyMode.INCLUDE;
             switch (op)
             {
                 case IRComparisonOperator.RANGE:
-                    mm = F.ModifyMode.INCLUDE;
+                    mm = ModifyMode.INCLUDE;
                     break;
                 case IRComparisonOperator.NOTEQUALS:
-                    mm = F.ModifyMode.EXCLUDE;
+                    mm = ModifyMode.EXCLUDE;
                     break;
                 case IRComparisonOperator.GREATERTHAN:
-                    mm = F.ModifyMode.INCLUDE_ABOVE;
+                    mm = ModifyMode.INCLUDE_ABOVE;
                     break;
                 case IRComparisonOperator.GTEQUALSTO:
-                    mm = F.ModifyMode.INCLUDE_ABOVE;
+                    mm = ModifyMode.INCLUDE_ABOVE;
                     break;
                 case IRComparisonOperator.LESSTHAN:
-                    mm = F.ModifyMode.INCLUDE_BELOW;
+                    mm = ModifyMode.INCLUDE_BELOW;
                     break;
                 case IRComparisonOperator.LTEQUALSTO:
-                    mm = F.ModifyMode.INCLUDE_BELOW;
+                    mm = ModifyMode.INCLUDE_BELOW;
                     break;
                 case IRComparisonOperator.INVALID:
                 default:
-                    mm = F.ModifyMode.INCLUDE;
+                    mm = ModifyMode.INCLUDE;
                     break;
             }
 
             return mm;
         }
 
-        internal static IRResultFacet ConstructResultFacet(F.INavigator navigator, out List<Object> fastFacetBins)
+        internal static IRResultFacet ConstructResultFacet(INavigator navigator, out List<Object> fastFacetBins)
         {
             const string FUNCTION_NAME = "FAST4Helper:ConstructResultFacet";
             IRResultFacet resFacet = null;
@@ -100,7 +103,7 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
                 IEnumerator me = navigator.Modifiers().GetEnumerator();
                 while (me.MoveNext())
                 {
-                    F.IModifier mod = (F.IModifier)me.Current;
+                    IModifier mod = (IModifier)me.Current;
                     // fastFacetBins keeps the engine modifiers in the same order as the bins added
                     // below, so callers can pair each bin with its source modifier.
                     fastFacetBins.Add(mod);
@@ -119,7 +122,7 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
             return resFacet;
         }
 
-        internal static IRFacetBin ConstructFacetBin(F.IModifier mod, string facetID)
+        internal static IRFacetBin ConstructFacetBin(IModifier mod, string facetID)
         {
             const string FUNCTION_NAME = "FAST4Helper:ConstructFacetBin";
             IRFacetBin bin = null;
@@ -212,12 +215,12 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
             return bin;
         }
 
-        internal static ValueType GetFacetValueType(F.NavigatorType navType)
+        internal static ValueType GetFacetValueType(NavigatorType navType)
         {
             ValueType vt = new ValueType();
             // Navigator types not listed below are treated as plain strings.
             vt.ValTyp = ValueDataType.STRING;
-            if (navType == F.NavigatorType.DATETIME)
+            if (navType == NavigatorType.DATETIME)
             {
                 vt.ValTyp = ValueDataType.DATETIME;
                 // Date, floating-point and integer navigators get a RANGE modifier. Discrete
@@ -225,35 +228,35 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
                 vt.InsertModifier("RANGE", "RANGE", ValueDataType.STRING);
             }
 
-            else if (navType == F.NavigatorType.DISCRETENUMERIC)
+            else if (navType == NavigatorType.DISCRETENUMERIC)
             {
                 vt.ValTyp = ValueDataType.NUMERIC;
                 vt.InsertModifier("SIMPLE", "SIMPLE", ValueDataType.STRING);
             }
 
-            else if (navType == F.NavigatorType.DOUBLE)
+            else if (navType == NavigatorType.DOUBLE)
             {
                 vt.ValTyp = ValueDataType.FLOAT;
                 vt.InsertModifier("RANGE", "RANGE", ValueDataType.STRING);
             }
 
-            else if (navType == F.NavigatorType.INTEGER)
+            else if (navType == NavigatorType.INTEGER)
             {
                 vt.ValTyp = ValueDataType.NUMERIC;
                 vt.InsertModifier("RANGE", "RANGE", ValueDataType.STRING);
             }
 
-            else if (navType == F.NavigatorType.STRING)
+            else if (navType == NavigatorType.STRING)
             {
                 vt.ValTyp = ValueDataType.STRING;
             }
             return vt;
         }
 
-        internal static F.IAdjustmentGroup ConvertQueryFacetToAdjustmentGroup(IRQueryFacet facet, F.INavigator navgtr, F.INavigation navgn)
+        internal static IAdjustmentGroup ConvertQueryFacetToAdjustmentGroup(IRQueryFacet facet, INavigator navgtr, INavigation navgn)
         {
             string FUNCTION_NAME = "FAST4Helper:ConvertQueryFacetToAdjustmentGroup";
-            F.IAdjustmentGroup group = null;
+            IAdjustmentGroup group = null;
             if (facet == null || facet.FacetInfo == null || facet.FacetInfo.Bins == null || facet.FacetInfo.Bins.Count < 1
                 || navgn == null || navgtr == null)
             {
@@ -270,8 +273,8 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
                 group = navgn.Add(navgtr);
                 foreach (IRFacetBin bin in facet.FacetInfo.Bins)
                 {
-                    F.ModifyMode mode = null;
-                    F.IModifier modObj = ConvertFacetBinToAdjustment(bin, navgtr, facet, out mode);
+                    ModifyMode mode = null;
+                    IModifier modObj = ConvertFacetBinToAdjustment(bin, navgtr, facet, out mode);
                     // Bins with no matching modifier on the navigator are skipped silently.
                     if (modObj != null && mode != null)
                     {
@@ -292,11 +295,11 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
             return group;
         }
 
-        internal static F.IModifier ConvertFacetBinToAdjustment(IRFacetBin facetBin, F.INavigator nvgtr, IRQueryFacet facet, out F.ModifyMode mode)
+        internal static IModifier ConvertFacetBinToAdjustment(IRFacetBin facetBin, INavigator nvgtr, IRQueryFacet facet, out ModifyMode mode)
         {
             string FUNCTION_NAME = "FAST4Helper:ConvertFacetBinToAdjustment";
-            F.IModifier modObj = null;
-            mode = F.ModifyMode.INCLUDE;
+            IModifier modObj = null;
+            mode = ModifyMode.INCLUDE;
             // The bin must belong to this facet, matched by exact ID, and must carry at least one
             // value. Otherwise no modifier is returned and mode stays INCLUDE.
             if (facet == null || facetBin == null || string.Compare(facet.ID, facetBin.FacetID) != 0 ||
@@ -318,7 +321,7 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
 
                 while (me.MoveNext())
                 {
-                    F.IModifier mod = (F.IModifier)me.Current;
+                    IModifier mod = (IModifier)me.Current;
                     // Bins are matched to modifiers by exact, case-sensitive name. If several
                     // modifiers share the name, the last one detached wins.
                     if (mod != null && !string.IsNullOrEmpty(mod.Name) && string.Compare(mod.Name, facetBin.Name) == 0)
@@ -327,7 +330,7 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
                         // own. The mode is always INCLUDE here, whatever the bin's comparison
                         // operator.
                         modObj = mod.Detach();
-                        mode = F.ModifyMode.INCLUDE;
+                        mode = ModifyMode.INCLUDE;
                     }
                 }
             }
@@ -342,21 +345,21 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
             return modObj;
         }
 
-        public static F.ISearchParameters ConstructQueryParams(QueryProcessingInfo qpi)
+        public static ISearchParameters ConstructQueryParams(QueryProcessingInfo qpi)
         {
             if (qpi == null)
                 return null;
-            F.SearchParameters ssp = new F.SearchParameters();
+            SearchParameters ssp = new SearchParameters();
             StringBuilder logStr = new StringBuilder();
             // Offset and page size are cast to int. Values above int.MaxValue do not survive the
             // cast.
-            F.ISearchParameter offsetPara = new F.SearchParameter(F.BaseParameter.OFFSET, (int)qpi.ResultOffset);
+            ISearchParameter offsetPara = new SearchParameter(BaseParameter.OFFSET, (int)qpi.ResultOffset);
             logStr.AppendFormat("Param:{0}={1}", offsetPara.Name, offsetPara.StringValue);
-            F.ISearchParameter hitsPara = new F.SearchParameter(F.BaseParameter.HITS, (int)qpi.PageSize);
+            ISearchParameter hitsPara = new SearchParameter(BaseParameter.HITS, (int)qpi.PageSize);
             logStr.AppendFormat(",Param:{0}={1}", hitsPara.Name, hitsPara.StringValue);
             // The timeout is left out of the log string, so it never affects the rpf_navigation
             // check.
-            F.ISearchParameter timeOutPara = new F.SearchParameter(F.BaseParameter.TIMEOUT, qpi.TimeoutInMS);
+            ISearchParameter timeOutPara = new SearchParameter(BaseParameter.TIMEOUT, qpi.TimeoutInMS);
             ssp.Add(offsetPara);
             ssp.Add(hitsPara);
             ssp.Add(timeOutPara);
@@ -364,7 +367,7 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
                 return ssp;
             foreach (IRParameter inputParam in qpi.QueryParameters)
             {
-                F.ISearchParameter solraRioParam = ConvertQueryParamToSearchParam(inputParam);
+                ISearchParameter solraRioParam = ConvertQueryParamToSearchParam(inputParam);
                 if (solraRioParam != null)
                 {
                     logStr.AppendFormat(",Param:{0}={1}", solraRioParam.Name, solraRioParam.StringValue);
@@ -386,7 +389,7 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
 
                 if (ieParam != null)
                 {
-                    F.ISearchParameter fsp = ConvertQueryParamToSearchParam(ieParam);
+                    ISearchParameter fsp = ConvertQueryParamToSearchParam(ieParam);
                     if (fsp != null)
                         ssp.Add(fsp);
                 }
@@ -397,7 +400,7 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
             // string also acts as the record of what was added.
             if (logStr.ToString().IndexOf("rpf_navigation", 0, StringComparison.OrdinalIgnoreCase) == -1)
             {
-                F.ISearchParameter nvgtnSP = new F.SearchParameter(F.BaseParameter.NAVIGATION, true);
+                ISearchParameter nvgtnSP = new SearchParameter(BaseParameter.NAVIGATION, true);
                 ssp.Add(nvgtnSP);
                 logStr.AppendFormat(",Param:{0}={1}", nvgtnSP.Name, nvgtnSP.StringValue);
             }
@@ -406,9 +409,9 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
             return ssp;
         }
 
-        private static F.ISearchParameter ConvertQueryParamToSearchParam(IRParameter inputParam)
+        private static ISearchParameter ConvertQueryParamToSearchParam(IRParameter inputParam)
         {
-            F.SearchParameter fsp = null;
+            SearchParameter fsp = null;
             if (inputParam == null)
             {
                 FASTPluginModule.Recorder.debugLvl(3, "Attempt to convert NULL Query Parameter to FAST Param ");
@@ -431,24 +434,24 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
                 case ValueDataType.BOOLEAN:
                     try
                     {
-                        fsp = new F.SearchParameter(fastParam, bool.Parse(inputParam.Value));
+                        fsp = new SearchParameter(fastParam, bool.Parse(inputParam.Value));
                     }
 
                     catch (Exception)
                     {
-                        fsp = new F.SearchParameter(fastParam, false);
+                        fsp = new SearchParameter(fastParam, false);
                     }
 
                     break;
                 case ValueDataType.NUMERIC:
                     try
                     {
-                        fsp = new F.SearchParameter(fastParam, int.Parse(inputParam.Value));
+                        fsp = new SearchParameter(fastParam, int.Parse(inputParam.Value));
                     }
 
                     catch (Exception)
                     {
-                        fsp = new F.SearchParameter(fastParam, 0);
+                        fsp = new SearchParameter(fastParam, 0);
                     }
 
                     break;
@@ -458,13 +461,13 @@ namespace Pelvevel.InfoRetrieval.FAST.Utils
                     {
                         // valueMapResult starts as the raw value, so the raw value is sent
                         // whenever GetValueFor does not replace it.
-                        ParamValueMap.GetValueFor(inputParam.Value, ref valueMapResult);
-                        fsp = new F.SearchParameter(fastParam, valueMapResult);
+                        ParamValueMap.GetValueFor(inputParam.Value, out valueMapResult);
+                        fsp = new SearchParameter(fastParam, valueMapResult);
                     }
 
                     catch (Exception)
                     {
-                        fsp = new F.SearchParameter(fastParam, string.Empty);
+                        fsp = new SearchParameter(fastParam, string.Empty);
                     }
 
                     break;

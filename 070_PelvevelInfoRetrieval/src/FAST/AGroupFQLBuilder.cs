@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Pelvevel.InfoRetrieval.Search;
-using Pelvevel.InfoRetrieval.FAST.Search.Operators;
+using Pelvevel.InfoRetrieval.Search.FAST.Operators;
 using Pelvevel.InfoRetrieval.FAST.Manager;
 
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Pelvevel.InfoRetrieval.Search;
 using Pelvevel.InfoRetrieval.FAST.Manager;
-using CvInfoRetrievalUtil;
-using CVLoggers;
 using System.Globalization;
 namespace Pelvevel.InfoRetrieval.FAST
 {

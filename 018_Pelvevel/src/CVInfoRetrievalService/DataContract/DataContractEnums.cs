@@ -16,15 +16,15 @@ namespace CVInfoRetrievalService.DataContract
     /// </summary>
     public enum ConfigComponentName
     {
-        REQUESTHANDLER = 0,
-        INITPARAMS = 1,
-        UPDATEPROCESSOR = 2,
-        SEARCHCOMPONENT =3,
-        TRANSFORMER = 4
+        RequestHandler = 0,
+        InitParams = 1,
+        UpdateProcessor = 2,
+        SearchComponent =3,
+        Transformer = 4
     }
     public enum ConfigPropertyType
     {
-        USER_DEFINED = 0,
-        DEFAULT = 1
+        UserDefined = 0,
+        Default = 1
     }
 }

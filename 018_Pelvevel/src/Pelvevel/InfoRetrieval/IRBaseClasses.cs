@@ -21,6 +21,19 @@ namespace Pelvevel.InfoRetrieval
         public abstract bool DeInitializeSearchResultsManager();
     }
 
+    /// <summary>Base of the proxies that forward a search to the manager they wrap and keep its results.</summary>
+    public abstract class ASearchResultsManagerProxy : ISearchResultsManagerProxy
+    {
+        protected ISearchResultsManager _resultsMgr;
+        protected IRResultCollection _results;
+        public abstract object ExecuteSearch(object searchCriteria);
+        public ISearchResultsManager ResultsMgr { set { _resultsMgr = value; } }
+        public IRContextInfo Context { get; set; }
+        public IRResultCollection Results { get { return _results; } }
+        public string Name { get; set; }
+        public string ID { get; set; }
+    }
+
     /// <summary>Keeps the facets attached to a query; the engine applies them in ApplyQueryRefinement.</summary>
     public abstract class AIRQueryRefinementApplicator : IIRQueryRefinementApplicator
     {

@@ -19,7 +19,11 @@ namespace Pelvevel.InfoRetrieval {
         /// <summary>
         /// Combines set and add semantics, separate from SET and ADD.
         /// </summary>
-        SETADD
+        SETADD,
+        Add = ADD,
+        Set = SET,
+        Remove = REMOVE,
+        SetAdd = SETADD
     }
 
     // Summary:
@@ -44,7 +48,13 @@ namespace Pelvevel.InfoRetrieval {
         [EnumMember]
         FTNot = 4,
         [EnumMember]
-        FTNotAll
+        FTNotAll,
+        [EnumMember] OR = FTOr,
+        [EnumMember] AND = FTAnd,
+        [EnumMember] NOT = FTNot,
+        [EnumMember] ALL = 6,
+        [EnumMember] ONEAROFB,
+        [EnumMember] PP_NOT
     }
 
     // Summary:
@@ -65,7 +75,18 @@ namespace Pelvevel.InfoRetrieval {
         [EnumMember]
         FTLessThan,
         [EnumMember]
-        FTLessThanOrEquals
+        FTLessThanOrEquals,
+        [EnumMember] INVALID = FTNone,
+        [EnumMember] EQUALS = FTEquals,
+        [EnumMember] GREATERTHAN = FTGreaterThan,
+        [EnumMember] GREATERTHAN_OR_EQUALS = FTGreaterThanOrEquals,
+        [EnumMember] GTEQUALSTO = FTGreaterThanOrEquals,
+        [EnumMember] LESSTHAN = FTLessThan,
+        [EnumMember] LESSTHAN_OR_EQUALS = FTLessThanOrEquals,
+        [EnumMember] LTEQUALSTO = FTLessThanOrEquals,
+        [EnumMember] NOT_EQUALS = 6,
+        [EnumMember] NOTEQUALS = NOT_EQUALS,
+        [EnumMember] RANGE
     }
 
     /// <summary>
@@ -93,7 +114,12 @@ namespace Pelvevel.InfoRetrieval {
         [EnumMember] INT,
         [EnumMember] NUMERIC,
         [EnumMember] FLOAT,
-        [EnumMember] DOUBLE
+        [EnumMember] DOUBLE,
+        [EnumMember] STR,
+        [EnumMember] DSTRING,
+        [EnumMember] DATE_TIME,
+        [EnumMember] BOOL,
+        [EnumMember] BOOLEAN
     }
 
     /// <summary>
@@ -104,7 +130,11 @@ namespace Pelvevel.InfoRetrieval {
     {
         AND ,
         OR,
-        NOT
+        NOT,
+        /// <summary>A field equal to one value (a single clause, so no join applies).</summary>
+        EQUALS,
+        And = AND,
+        Or = OR
     }
 
     // Summary:
@@ -146,7 +176,8 @@ namespace Pelvevel.InfoRetrieval {
        [EnumMember]
         rawStream ,
         [EnumMember]
-        streamReader
+        streamReader,
+        Raw = rawStream
     }
 
     /// <summary>

@@ -10,10 +10,37 @@ namespace Pelvevel.InfoRetrieval
     [DataContract]
     public class Modifier
     {
-        public Modifier(string field, string val, ValueDataType valType) { Field = field; Val = val; ValType = valType; }
+        public Modifier(string field, string val, ValueDataType valType) { Field = field; Val = val; ValTyp = valType; }
         [DataMember] public string Field { get; set; }
         [DataMember] public string Val { get; set; }
-        [DataMember] public ValueDataType ValType { get; set; }
+        [DataMember] public ValueDataType ValTyp { get; set; }
+    }
+
+    /// <summary>Modifiers are the same when their fields are (case ignored).</summary>
+    public class ModifierComparer : IEqualityComparer<Modifier>
+    {
+        public bool Equals(Modifier a, Modifier b) { return a == null || b == null ? a == b : string.Compare(a.Field, b.Field, true) == 0; }
+        public int GetHashCode(Modifier m) { return m == null || m.Field == null ? 0 : m.Field.ToUpperInvariant().GetHashCode(); }
+    }
+
+    /// <summary>The values given for one field of a criteria group, the operator joining them and their type.</summary>
+    [DataContract]
+    public class ValueOperatorSet
+    {
+        [DataMember] public ICollection<string> Values { get; set; } = new List<string>();
+        [DataMember] public IRBooleanOperator ValueOperator { get; set; }
+        [DataMember] public ValueType Type { get; set; } = new ValueType();
+    }
+
+    /// <summary>Binds the criteria groups of one group name: the operator between the groups, and supplementary criteria bound to them.</summary>
+    [DataContract]
+    public class CriteriaGroupBinder
+    {
+        [DataMember] public string GroupName { get; set; }
+        [DataMember] public IRBooleanOperator GroupsBindingOperator { get; set; }
+        [DataMember] public ICollection<IRFilterCriteriaGroup> SupplementaryCriteria { get; set; }
+        [DataMember] public IRBooleanOperator SupplementaryGroupBoolOperator { get; set; }
+        [DataMember] public IRBooleanOperator SupplementaryGroupBindingOperator { get; set; }
     }
 
     /// <summary>A value's data type with the modifiers (e.g. RANGE, SIMPLE) that say how it is matched.</summary>
@@ -32,6 +59,13 @@ namespace Pelvevel.InfoRetrieval
         [DataMember] public string Host { get; set; }
         [DataMember] public uint Port { get; set; }
         [DataMember] public string URL { get; set; }
+        [DataMember] public string ID { get; set; }
+        [DataMember] public string Name { get; set; }
+        /// <summary>Path after host:port of the core (the URL is built from it when set).</summary>
+        [DataMember] public string Context { get; set; }
+        /// <summary>Path after host:port of the server's home (e.g. "solr").</summary>
+        [DataMember] public string BaseContext { get; set; }
+        [DataMember] public bool IsCloud { get; set; }
     }
 
     /// <summary>An extra name/value parameter of a facet bin or query.</summary>
@@ -40,7 +74,7 @@ namespace Pelvevel.InfoRetrieval
     {
         [DataMember] public string Param { get; set; }
         [DataMember] public string Value { get; set; }
-        [DataMember] public ValueDataType TypeVal { get; set; }
+        [DataMember] public ValueType TypeVal { get; set; } = new ValueType();
     }
 
     /// <summary>Paging and sampling of one search.</summary>
@@ -48,7 +82,7 @@ namespace Pelvevel.InfoRetrieval
     public class QueryProcessingInfo
     {
         [DataMember] public uint PageSize { get; set; }
-        [DataMember] public ulong ResultOffset { get; set; }
+        [DataMember] public long ResultOffset { get; set; }
         [DataMember] public int SampleSize { get; set; }
         [DataMember] public int TimeoutInMS { get; set; }
         [DataMember] public List<IRParameter> QueryParameters { get; set; } = new List<IRParameter>();
@@ -64,20 +98,21 @@ namespace Pelvevel.InfoRetrieval
         [DataMember] public string Name { get; set; }
         [DataMember] public long Count { get; set; }
         [DataMember] public IRComparisonOperator ComparisonOp { get; set; }
-        [DataMember] public List<IRParameter> Values { get; set; } = new List<IRParameter>();
+        /// <summary>The bin's value, or its range bounds (low, high).</summary>
+        [DataMember] public List<string> Vals { get; set; } = new List<string>();
 
-        public bool AddValue(IRParameter val)
+        public bool AddValue(string val)
         {
             if (val == null) return false;
-            Values.Add(val);
+            Vals.Add(val);
             return true;
         }
 
         /// <summary>True when the value satisfies this bin's comparison against its first value.</summary>
         public bool Matches(string value)
         {
-            if (Values.Count == 0) return string.Equals(value, Name, StringComparison.OrdinalIgnoreCase);
-            string bound = Values[0].Value;
+            if (Vals.Count == 0) return string.Equals(value, Name, StringComparison.OrdinalIgnoreCase);
+            string bound = Vals[0];
             double a, b;
             int cmp = double.TryParse(value, out a) && double.TryParse(bound, out b) ? a.CompareTo(b) : string.Compare(value, bound, StringComparison.OrdinalIgnoreCase);
             switch (ComparisonOp)
@@ -96,11 +131,20 @@ namespace Pelvevel.InfoRetrieval
     public class IRFacetInfo
     {
         [DataMember] public List<IRFacetBin> Bins { get; set; } = new List<IRFacetBin>();
+        [DataMember] public long Count { get; set; }
+        [DataMember] public string FriendlyName { get; set; }
+        [DataMember] public string Unit { get; set; }
+        [DataMember] public ValueType FType { get; set; }
+        public void AddFacetBin(IRFacetBin bin) { if (bin != null) Bins.Add(bin); }
     }
+
+    /// <summary>Base of the facets an engine returns or a query applies.</summary>
+    [DataContract]
+    public abstract class IRFacet { }
 
     /// <summary>A facet returned with results.</summary>
     [DataContract]
-    public class IRResultFacet
+    public class IRResultFacet : IRFacet
     {
         public IRResultFacet(string name, ValueType valType) { Name = name; ID = name; ValType = valType; FriendlyName = name; }
         [DataMember] public string ID { get; set; }
@@ -127,7 +171,7 @@ namespace Pelvevel.InfoRetrieval
         [DataMember] public string EngineID { get; set; }
         [DataMember] public List<IRQueryFacet> Facets { get; set; } = new List<IRQueryFacet>();
         /// <summary>Engine objects kept for the refinement (e.g. cached navigators).</summary>
-        public ArrayList InfoForQueryRefinement { get; set; } = new ArrayList();
+        public object InfoForQueryRefinement { get; set; }
     }
 
     /// <summary>The facets an engine returned for a query.</summary>
@@ -164,22 +208,22 @@ namespace Pelvevel.InfoRetrieval
         [DataMember] public string contentID { get; set; }
         [DataMember] public IRBooleanOperator KeywordSearchFilterBindOperator { get; set; }
         /// <summary>Filter-group name (FilterCriteriaGroup.*) to its binding operator and groups.</summary>
-        public Dictionary<string, KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>>> ContentFilterCriteriaBinding { get; set; } = new Dictionary<string, KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>>>();
-        public Dictionary<string, KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>>> SecurityFilterBinding { get; set; } = new Dictionary<string, KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>>>();
+        public Dictionary<string, KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>>> ContentFilterCriteriaBinding { get; set; } = new Dictionary<string, KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>>>();
+        public Dictionary<string, KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>>> SecurityFilterBinding { get; set; } = new Dictionary<string, KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>>>();
 
-        public bool GetBinderCriteriaPairForContent(string group, ref KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>> pair)
+        public bool GetBinderCriteriaPairForContent(string group, ref KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>> pair)
         {
             return Lookup(ContentFilterCriteriaBinding, group, ref pair);
         }
 
-        public bool GetBinderCriteriaPairForSecurity(string group, ref KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>> pair)
+        public bool GetBinderCriteriaPairForSecurity(string group, ref KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>> pair)
         {
             return Lookup(SecurityFilterBinding, group, ref pair);
         }
 
-        static bool Lookup(Dictionary<string, KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>>> map, string group, ref KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>> pair)
+        static bool Lookup(Dictionary<string, KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>>> map, string group, ref KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>> pair)
         {
-            KeyValuePair<IRBooleanOperator, HashSet<IRFilterCriteriaGroup>> found;
+            KeyValuePair<CriteriaGroupBinder, HashSet<IRFilterCriteriaGroup>> found;
             if (group == null || map == null || !map.TryGetValue(group, out found) || found.Value == null || found.Value.Count == 0)
                 return false;
             pair = found;
@@ -199,6 +243,9 @@ namespace Pelvevel.InfoRetrieval
         [DataMember] public SearchType IRSearchType { get; set; }
         [DataMember] public QueryProcessingInfo ProcessingInfo { get; set; } = new QueryProcessingInfo();
         [DataMember] public IRQueryRefinement QueryModifications { get; set; }
+        /// <summary>The query given as is (RAW_QUERY, GALAXY_RAW_QUERY) and the operator binding it to the criteria.</summary>
+        [DataMember] public string RawQuery { get; set; }
+        [DataMember] public IRBooleanOperator RawQueryBindingOperator { get; set; }
     }
 
     /// <summary>A search criteria with the contexts (engines) it runs on.</summary>

@@ -24,7 +24,7 @@ namespace AppMsg
 		private bool StatusFieldSpecified = false;
 		private int StatusField;
 		private bool TimeZoneFieldSpecified = false;
-		private string TimeZoneField;
+		private global::CVModelsMsg.NodeTimeZone TimeZoneField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 6586254L  )]
 		public global::CvEntitiesMsg.ClientEntity clientEntity
@@ -217,9 +217,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 729145L  )]
-		public string TimeZone
+		public global::CVModelsMsg.NodeTimeZone TimeZone
 		{
 			get
 			{
@@ -305,6 +305,11 @@ namespace AppMsg
 			case 5:
 				if (fieldId == 729145)
 				{
+					if (TimeZone == null)
+					{
+						fieldValue = new global::CVModelsMsg.NodeTimeZone();
+						return false;
+					}
 					fieldValue = TimeZone;
 					return TimeZoneFieldSpecified;
 				}
@@ -373,7 +378,7 @@ namespace AppMsg
 			case 5:
 				if (fieldId == 729145)
 				{
-					TimeZone = (string) fieldValue;
+					TimeZone = (global::CVModelsMsg.NodeTimeZone) fieldValue;
 					return ;
 				}
 				break;
@@ -482,7 +487,7 @@ namespace AppMsg
 			case 5:
 				if (fieldId == 729145)
 				{
-					return new XmlManagedMsg.Fdef( "TimeZone", XmlManagedMsg.PrimitiveType.string_, 729145u, false, false);
+					return new XmlManagedMsg.Fdef( "TimeZone", XmlManagedMsg.PrimitiveType.class_, 729145u, false, false);
 				}
 				break;
 			case 6:
@@ -517,7 +522,7 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "versionInfo", XmlManagedMsg.PrimitiveType.class_, 903590u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "osInfo", XmlManagedMsg.PrimitiveType.class_, 14767282u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "Status", XmlManagedMsg.PrimitiveType.int_, 3324946u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "TimeZone", XmlManagedMsg.PrimitiveType.string_, 729145u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "TimeZone", XmlManagedMsg.PrimitiveType.class_, 729145u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -597,8 +602,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(729145);
 					default:

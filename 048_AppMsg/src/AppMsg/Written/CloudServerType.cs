@@ -9,5 +9,7 @@ namespace AppMsg
 		Azure = 2,
 		SERVER_POOL = 3,
 		ZOOKEEPER = 4,
+		SolrCloud = 5,
+		ObjectStore = 6,
 	}
 }

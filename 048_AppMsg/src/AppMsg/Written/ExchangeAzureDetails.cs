@@ -10,7 +10,7 @@ namespace AppMsg
 		private bool azureAppKeyIDFieldSpecified = false;
 		private string azureAppKeyIDField;
 		private bool azureAppKeySecretFieldSpecified = false;
-		private string azureAppKeySecretField;
+		private byte[] azureAppKeySecretField;
 		private bool azureTenantNameFieldSpecified = false;
 		private string azureTenantNameField;
 		[System.Xml.Serialization.XmlAttribute]
@@ -39,7 +39,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 14101186L  )]
-		public string azureAppKeySecret
+		public byte[] azureAppKeySecret
 		{
 			get
 			{
@@ -122,7 +122,7 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 14101186)
 				{
-					azureAppKeySecret = (string) fieldValue;
+					azureAppKeySecret = (byte[]) fieldValue;
 					return ;
 				}
 				if (fieldId == 6343236)
@@ -182,7 +182,7 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 14101186)
 				{
-					return new XmlManagedMsg.Fdef( "azureAppKeySecret", XmlManagedMsg.PrimitiveType.string_, 14101186u, false, false);
+					return new XmlManagedMsg.Fdef( "azureAppKeySecret", XmlManagedMsg.PrimitiveType.bstring_, 14101186u, false, false);
 				}
 				if (fieldId == 6343236)
 				{
@@ -202,7 +202,7 @@ namespace AppMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "azureAppKeyID", XmlManagedMsg.PrimitiveType.string_, 1619807u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "azureAppKeySecret", XmlManagedMsg.PrimitiveType.string_, 14101186u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "azureAppKeySecret", XmlManagedMsg.PrimitiveType.bstring_, 14101186u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "azureTenantName", XmlManagedMsg.PrimitiveType.string_, 6343236u, false, false) );
 			return allFields;
 		}

@@ -14,7 +14,7 @@ namespace AppMsg
 		private bool pathFieldSpecified = false;
 		private string pathField;
 		private bool modifiedTimeFieldSpecified = false;
-		private int modifiedTimeField;
+		private ulong modifiedTimeField;
 		private bool sizeinBytesFieldSpecified = false;
 		private string sizeinBytesField;
 		private bool nameFieldSpecified = false;
@@ -107,7 +107,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 12008758L  )]
-		public int modifiedTime
+		public ulong modifiedTime
 		{
 			get
 			{
@@ -492,7 +492,7 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 12008758)
 				{
-					modifiedTime = (int) fieldValue;
+					modifiedTime = (ulong) fieldValue;
 					return ;
 				}
 				if (fieldId == 8010218)
@@ -624,7 +624,7 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 12008758)
 				{
-					return new XmlManagedMsg.Fdef( "modifiedTime", XmlManagedMsg.PrimitiveType.int_, 12008758u, false, false);
+					return new XmlManagedMsg.Fdef( "modifiedTime", XmlManagedMsg.PrimitiveType.ulong_, 12008758u, false, false);
 				}
 				if (fieldId == 8010218)
 				{
@@ -654,7 +654,7 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "GUID", XmlManagedMsg.PrimitiveType.string_, 2199177u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "directory", XmlManagedMsg.PrimitiveType.boolean_, 10493549u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "modifiedTime", XmlManagedMsg.PrimitiveType.int_, 12008758u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "modifiedTime", XmlManagedMsg.PrimitiveType.ulong_, 12008758u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "sizeinBytes", XmlManagedMsg.PrimitiveType.string_, 13602662u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "versionGUID", XmlManagedMsg.PrimitiveType.string_, 819041u, false, false) );

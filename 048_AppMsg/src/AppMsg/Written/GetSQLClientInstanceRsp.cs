@@ -10,7 +10,7 @@ namespace AppMsg
 		private bool SqlClientFieldSpecified = false;
 		private System.Collections.Generic.List<SqlClientInfo> SqlClientField;
 		private bool responseFieldSpecified = false;
-		private string responseField;
+		private SqlGenericResponse responseField;
 		[System.Xml.Serialization.XmlElement( "SqlClient", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.List( "AppMsg.SqlClientInfo" )]
 		[XmlManagedMsg.ProtoMember( 10095632L  )]
@@ -36,9 +36,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 11998273L  )]
-		public string response
+		public SqlGenericResponse response
 		{
 			get
 			{
@@ -83,6 +83,11 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 11998273)
 				{
+					if (response == null)
+					{
+						fieldValue = new SqlGenericResponse();
+						return false;
+					}
 					fieldValue = response;
 					return responseFieldSpecified;
 				}
@@ -104,7 +109,7 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 11998273)
 				{
-					response = (string) fieldValue;
+					response = (SqlGenericResponse) fieldValue;
 					return ;
 				}
 				break;
@@ -165,7 +170,7 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 11998273)
 				{
-					return new XmlManagedMsg.Fdef( "response", XmlManagedMsg.PrimitiveType.string_, 11998273u, false, false);
+					return new XmlManagedMsg.Fdef( "response", XmlManagedMsg.PrimitiveType.class_, 11998273u, false, false);
 				}
 				break;
 			}
@@ -175,7 +180,7 @@ namespace AppMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "SqlClient", XmlManagedMsg.PrimitiveType.class_, 10095632u, true, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "response", XmlManagedMsg.PrimitiveType.string_, 11998273u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "response", XmlManagedMsg.PrimitiveType.class_, 11998273u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -203,8 +208,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(11998273);
 					default:

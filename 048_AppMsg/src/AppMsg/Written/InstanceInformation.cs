@@ -10,9 +10,9 @@ namespace AppMsg
 		private bool isDeletedFieldSpecified = false;
 		private bool isDeletedField;
 		private bool instanceFieldSpecified = false;
-		private string instanceField;
+		private global::CvEntitiesMsg.InstanceEntity instanceField;
 		private bool mssqlInstanceFieldSpecified = false;
-		private string mssqlInstanceField;
+		private MSSQLInstance mssqlInstanceField;
 		private bool versionFieldSpecified = false;
 		private string versionField;
 		[System.Xml.Serialization.XmlAttribute]
@@ -39,9 +39,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 1479829L  )]
-		public string instance
+		public global::CvEntitiesMsg.InstanceEntity instance
 		{
 			get
 			{
@@ -63,9 +63,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 9354568L  )]
-		public string mssqlInstance
+		public MSSQLInstance mssqlInstance
 		{
 			get
 			{
@@ -136,6 +136,11 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 9354568)
 				{
+					if (mssqlInstance == null)
+					{
+						fieldValue = new MSSQLInstance();
+						return false;
+					}
 					fieldValue = mssqlInstance;
 					return mssqlInstanceFieldSpecified;
 				}
@@ -143,6 +148,11 @@ namespace AppMsg
 			case 9:
 				if (fieldId == 1479829)
 				{
+					if (instance == null)
+					{
+						fieldValue = new global::CvEntitiesMsg.InstanceEntity();
+						return false;
+					}
 					fieldValue = instance;
 					return instanceFieldSpecified;
 				}
@@ -171,14 +181,14 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 9354568)
 				{
-					mssqlInstance = (string) fieldValue;
+					mssqlInstance = (MSSQLInstance) fieldValue;
 					return ;
 				}
 				break;
 			case 9:
 				if (fieldId == 1479829)
 				{
-					instance = (string) fieldValue;
+					instance = (global::CvEntitiesMsg.InstanceEntity) fieldValue;
 					return ;
 				}
 				break;
@@ -240,13 +250,13 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 9354568)
 				{
-					return new XmlManagedMsg.Fdef( "mssqlInstance", XmlManagedMsg.PrimitiveType.string_, 9354568u, false, false);
+					return new XmlManagedMsg.Fdef( "mssqlInstance", XmlManagedMsg.PrimitiveType.class_, 9354568u, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 1479829)
 				{
-					return new XmlManagedMsg.Fdef( "instance", XmlManagedMsg.PrimitiveType.string_, 1479829u, false, false);
+					return new XmlManagedMsg.Fdef( "instance", XmlManagedMsg.PrimitiveType.class_, 1479829u, false, false);
 				}
 				break;
 			}
@@ -256,8 +266,8 @@ namespace AppMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "isDeleted", XmlManagedMsg.PrimitiveType.boolean_, 14382991u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "instance", XmlManagedMsg.PrimitiveType.string_, 1479829u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "mssqlInstance", XmlManagedMsg.PrimitiveType.string_, 9354568u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "instance", XmlManagedMsg.PrimitiveType.class_, 1479829u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "mssqlInstance", XmlManagedMsg.PrimitiveType.class_, 9354568u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "version", XmlManagedMsg.PrimitiveType.string_, 16063704u, false, false) );
 			return allFields;
 		}
@@ -298,8 +308,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(9354568);
 					default:
@@ -312,8 +322,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(1479829);
 					default:

@@ -8,10 +8,11 @@ namespace AppMsg
 	public class RedirectsForUser : ProcessingInfoBase
 	{
 		private bool AvailableRedirectsFieldSpecified = false;
-		private System.Collections.Generic.List<string> AvailableRedirectsField;
+		private System.Collections.Generic.List<RedirectInfo> AvailableRedirectsField;
 		[System.Xml.Serialization.XmlElement( "AvailableRedirects", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "AppMsg.RedirectInfo" )]
 		[XmlManagedMsg.ProtoMember( 12293817L  )]
-		public System.Collections.Generic.List<string> AvailableRedirects
+		public System.Collections.Generic.List<RedirectInfo> AvailableRedirects
 		{
 			get
 			{
@@ -46,7 +47,7 @@ namespace AppMsg
 				{
 					if (AvailableRedirects == null)
 					{
-						fieldValue = new System.Collections.Generic.List<string>();
+						fieldValue = new System.Collections.Generic.List<RedirectInfo>();
 						return false;
 					}
 					fieldValue = AvailableRedirects;
@@ -63,7 +64,7 @@ namespace AppMsg
 			case 7:
 				if (fieldId == 12293817)
 				{
-					AvailableRedirects = (System.Collections.Generic.List<string>) fieldValue;
+					AvailableRedirects = (System.Collections.Generic.List<RedirectInfo>) fieldValue;
 					return ;
 				}
 				break;
@@ -78,6 +79,15 @@ namespace AppMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 7:
+				if (fieldId == 12293817)
+				{
+					return new RedirectInfo();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -107,7 +117,7 @@ namespace AppMsg
 			case 7:
 				if (fieldId == 12293817)
 				{
-					return new XmlManagedMsg.Fdef( "AvailableRedirects", XmlManagedMsg.PrimitiveType.string_, 12293817u, true, false);
+					return new XmlManagedMsg.Fdef( "AvailableRedirects", XmlManagedMsg.PrimitiveType.class_, 12293817u, true, false);
 				}
 				break;
 			}
@@ -116,7 +126,7 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "AvailableRedirects", XmlManagedMsg.PrimitiveType.string_, 12293817u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "AvailableRedirects", XmlManagedMsg.PrimitiveType.class_, 12293817u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -130,6 +140,8 @@ namespace AppMsg
 					{
 					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute("AvailableRedirects"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("AppMsg.RedirectInfo");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12293817);
 					default:

@@ -12,7 +12,7 @@ namespace AppMsg
 		private bool dbIdFieldSpecified = false;
 		private ulong dbIdField;
 		private bool mVersionFieldSpecified = false;
-		private string mVersionField;
+		private int mVersionField;
 		private bool minVersionFieldSpecified = false;
 		private int minVersionField;
 		private bool bkpDateFieldSpecified = false;
@@ -67,7 +67,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10999940L  )]
-		public string mVersion
+		public int mVersion
 		{
 			get
 			{
@@ -193,7 +193,7 @@ namespace AppMsg
 				}
 				if (fieldId == 10999940)
 				{
-					mVersion = (string) fieldValue;
+					mVersion = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -270,7 +270,7 @@ namespace AppMsg
 				}
 				if (fieldId == 10999940)
 				{
-					return new XmlManagedMsg.Fdef( "mVersion", XmlManagedMsg.PrimitiveType.string_, 10999940u, false, false);
+					return new XmlManagedMsg.Fdef( "mVersion", XmlManagedMsg.PrimitiveType.int_, 10999940u, false, false);
 				}
 				break;
 			case 1:
@@ -299,7 +299,7 @@ namespace AppMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "type", XmlManagedMsg.PrimitiveType.int_, 3575610u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "dbId", XmlManagedMsg.PrimitiveType.ulong_, 3075641u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "mVersion", XmlManagedMsg.PrimitiveType.string_, 10999940u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "mVersion", XmlManagedMsg.PrimitiveType.int_, 10999940u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "minVersion", XmlManagedMsg.PrimitiveType.int_, 4566566u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "bkpDate", XmlManagedMsg.PrimitiveType.ulong_, 1796794u, false, false) );
 			return allFields;

@@ -8,10 +8,10 @@ namespace AppMsg
 	public class SubClientContents : ProcessingInfoBase
 	{
 		private bool mssqlDbContentFieldSpecified = false;
-		private string mssqlDbContentField;
-		[System.Xml.Serialization.XmlAttribute]
+		private MSSQLDbContent mssqlDbContentField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 7468570L  )]
-		public string mssqlDbContent
+		public MSSQLDbContent mssqlDbContent
 		{
 			get
 			{
@@ -44,6 +44,11 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 7468570)
 				{
+					if (mssqlDbContent == null)
+					{
+						fieldValue = new MSSQLDbContent();
+						return false;
+					}
 					fieldValue = mssqlDbContent;
 					return mssqlDbContentFieldSpecified;
 				}
@@ -58,7 +63,7 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 7468570)
 				{
-					mssqlDbContent = (string) fieldValue;
+					mssqlDbContent = (MSSQLDbContent) fieldValue;
 					return ;
 				}
 				break;
@@ -102,7 +107,7 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 7468570)
 				{
-					return new XmlManagedMsg.Fdef( "mssqlDbContent", XmlManagedMsg.PrimitiveType.string_, 7468570u, false, false);
+					return new XmlManagedMsg.Fdef( "mssqlDbContent", XmlManagedMsg.PrimitiveType.class_, 7468570u, false, false);
 				}
 				break;
 			}
@@ -111,7 +116,7 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "mssqlDbContent", XmlManagedMsg.PrimitiveType.string_, 7468570u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "mssqlDbContent", XmlManagedMsg.PrimitiveType.class_, 7468570u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -123,8 +128,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(7468570);
 					default:

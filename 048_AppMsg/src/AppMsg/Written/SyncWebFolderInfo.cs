@@ -8,12 +8,12 @@ namespace AppMsg
 	public class SyncWebFolderInfo : ProcessingInfoBase
 	{
 		private bool syncWebFolderFieldSpecified = false;
-		private string syncWebFolderField;
+		private global::CvEntitiesMsg.SyncWebFolderEntity syncWebFolderField;
 		private bool associatedClientsFieldSpecified = false;
-		private System.Collections.Generic.List<string> associatedClientsField;
-		[System.Xml.Serialization.XmlAttribute]
+		private System.Collections.Generic.List<SyncClientDetail> associatedClientsField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 8112263L  )]
-		public string syncWebFolder
+		public global::CvEntitiesMsg.SyncWebFolderEntity syncWebFolder
 		{
 			get
 			{
@@ -36,8 +36,9 @@ namespace AppMsg
 			}
 		}
 		[System.Xml.Serialization.XmlElement( "associatedClients", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "AppMsg.SyncClientDetail" )]
 		[XmlManagedMsg.ProtoMember( 9418274L  )]
-		public System.Collections.Generic.List<string> associatedClients
+		public System.Collections.Generic.List<SyncClientDetail> associatedClients
 		{
 			get
 			{
@@ -70,6 +71,11 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 8112263)
 				{
+					if (syncWebFolder == null)
+					{
+						fieldValue = new global::CvEntitiesMsg.SyncWebFolderEntity();
+						return false;
+					}
 					fieldValue = syncWebFolder;
 					return syncWebFolderFieldSpecified;
 				}
@@ -79,7 +85,7 @@ namespace AppMsg
 				{
 					if (associatedClients == null)
 					{
-						fieldValue = new System.Collections.Generic.List<string>();
+						fieldValue = new System.Collections.Generic.List<SyncClientDetail>();
 						return false;
 					}
 					fieldValue = associatedClients;
@@ -96,14 +102,14 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 8112263)
 				{
-					syncWebFolder = (string) fieldValue;
+					syncWebFolder = (global::CvEntitiesMsg.SyncWebFolderEntity) fieldValue;
 					return ;
 				}
 				break;
 			case 4:
 				if (fieldId == 9418274)
 				{
-					associatedClients = (System.Collections.Generic.List<string>) fieldValue;
+					associatedClients = (System.Collections.Generic.List<SyncClientDetail>) fieldValue;
 					return ;
 				}
 				break;
@@ -118,6 +124,15 @@ namespace AppMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 4:
+				if (fieldId == 9418274)
+				{
+					return new SyncClientDetail();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -149,13 +164,13 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 8112263)
 				{
-					return new XmlManagedMsg.Fdef( "syncWebFolder", XmlManagedMsg.PrimitiveType.string_, 8112263u, false, false);
+					return new XmlManagedMsg.Fdef( "syncWebFolder", XmlManagedMsg.PrimitiveType.class_, 8112263u, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId == 9418274)
 				{
-					return new XmlManagedMsg.Fdef( "associatedClients", XmlManagedMsg.PrimitiveType.string_, 9418274u, true, false);
+					return new XmlManagedMsg.Fdef( "associatedClients", XmlManagedMsg.PrimitiveType.class_, 9418274u, true, false);
 				}
 				break;
 			}
@@ -164,8 +179,8 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "syncWebFolder", XmlManagedMsg.PrimitiveType.string_, 8112263u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "associatedClients", XmlManagedMsg.PrimitiveType.string_, 9418274u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "syncWebFolder", XmlManagedMsg.PrimitiveType.class_, 8112263u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "associatedClients", XmlManagedMsg.PrimitiveType.class_, 9418274u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -177,8 +192,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(8112263);
 					default:
@@ -193,6 +208,8 @@ namespace AppMsg
 					{
 					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute("associatedClients"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("AppMsg.SyncClientDetail");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(9418274);
 					default:

@@ -23,6 +23,14 @@ namespace CvEntitiesMsg
 		private int applicationIdField;
 		private bool commCellIdFieldSpecified = false;
 		private int commCellIdField;
+		private bool backupsetNameFieldSpecified = false;
+		private string backupsetNameField;
+		private bool clientNameFieldSpecified = false;
+		private string clientNameField;
+		private bool instanceNameFieldSpecified = false;
+		private string instanceNameField;
+		private bool displayNameFieldSpecified = false;
+		private string displayNameField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10794118L  )]
 		public int subclientId
@@ -215,6 +223,102 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 11769355L  )]
+		public string backupsetName
+		{
+			get
+			{
+				return this.backupsetNameField;
+			}
+			set
+			{
+				this.backupsetNameField = value;
+				backupsetNameFieldSpecified = true;
+			}
+		}
+		public bool isbackupsetNameSet
+		{
+			get
+			{
+				return backupsetNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 11732214L  )]
+		public string clientName
+		{
+			get
+			{
+				return this.clientNameField;
+			}
+			set
+			{
+				this.clientNameField = value;
+				clientNameFieldSpecified = true;
+			}
+		}
+		public bool isclientNameSet
+		{
+			get
+			{
+				return clientNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 340160L  )]
+		public string instanceName
+		{
+			get
+			{
+				return this.instanceNameField;
+			}
+			set
+			{
+				this.instanceNameField = value;
+				instanceNameFieldSpecified = true;
+			}
+		}
+		public bool isinstanceNameSet
+		{
+			get
+			{
+				return instanceNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2872941L  )]
+		public string displayName
+		{
+			get
+			{
+				return this.displayNameField;
+			}
+			set
+			{
+				this.displayNameField = value;
+				displayNameFieldSpecified = true;
+			}
+		}
+		public bool isdisplayNameSet
+		{
+			get
+			{
+				return displayNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("SubClientEntity", "CvEntitiesMsg", 316205518);
@@ -223,6 +327,20 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 340160)
+				{
+					fieldValue = instanceName;
+					return instanceNameFieldSpecified;
+				}
+				break;
+			case 1:
+				if (fieldId == 2872941)
+				{
+					fieldValue = displayName;
+					return displayNameFieldSpecified;
+				}
+				break;
 			case 2:
 				if (fieldId == 4977462)
 				{
@@ -235,6 +353,18 @@ namespace CvEntitiesMsg
 				{
 					fieldValue = subclientGUID;
 					return subclientGUIDFieldSpecified;
+				}
+				if (fieldId == 11732214)
+				{
+					fieldValue = clientName;
+					return clientNameFieldSpecified;
+				}
+				break;
+			case 5:
+				if (fieldId == 11769355)
+				{
+					fieldValue = backupsetName;
+					return backupsetNameFieldSpecified;
 				}
 				break;
 			case 6:
@@ -280,6 +410,20 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 340160)
+				{
+					instanceName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 1:
+				if (fieldId == 2872941)
+				{
+					displayName = (string) fieldValue;
+					return ;
+				}
+				break;
 			case 2:
 				if (fieldId == 4977462)
 				{
@@ -291,6 +435,18 @@ namespace CvEntitiesMsg
 				if (fieldId == 4756244)
 				{
 					subclientGUID = (string) fieldValue;
+					return ;
+				}
+				if (fieldId == 11732214)
+				{
+					clientName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 5:
+				if (fieldId == 11769355)
+				{
+					backupsetName = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -373,6 +529,14 @@ namespace CvEntitiesMsg
 				return 12057227;
 			case "commCellId":
 				return 1107017;
+			case "backupsetName":
+				return 11769355;
+			case "clientName":
+				return 11732214;
+			case "instanceName":
+				return 340160;
+			case "displayName":
+				return 2872941;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -381,6 +545,18 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 340160)
+				{
+					return new XmlManagedMsg.Fdef( "instanceName", XmlManagedMsg.PrimitiveType.string_, 340160u, false, false);
+				}
+				break;
+			case 1:
+				if (fieldId == 2872941)
+				{
+					return new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false);
+				}
+				break;
 			case 2:
 				if (fieldId == 4977462)
 				{
@@ -391,6 +567,16 @@ namespace CvEntitiesMsg
 				if (fieldId == 4756244)
 				{
 					return new XmlManagedMsg.Fdef( "subclientGUID", XmlManagedMsg.PrimitiveType.string_, 4756244u, false, false);
+				}
+				if (fieldId == 11732214)
+				{
+					return new XmlManagedMsg.Fdef( "clientName", XmlManagedMsg.PrimitiveType.string_, 11732214u, false, false);
+				}
+				break;
+			case 5:
+				if (fieldId == 11769355)
+				{
+					return new XmlManagedMsg.Fdef( "backupsetName", XmlManagedMsg.PrimitiveType.string_, 11769355u, false, false);
 				}
 				break;
 			case 6:
@@ -437,12 +623,44 @@ namespace CvEntitiesMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "backupsetId", XmlManagedMsg.PrimitiveType.int_, 13699227u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "applicationId", XmlManagedMsg.PrimitiveType.int_, 12057227u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "commCellId", XmlManagedMsg.PrimitiveType.int_, 1107017u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "backupsetName", XmlManagedMsg.PrimitiveType.string_, 11769355u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "clientName", XmlManagedMsg.PrimitiveType.string_, 11732214u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "instanceName", XmlManagedMsg.PrimitiveType.string_, 340160u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 340160)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(340160);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 1:
+				if (fieldId == 2872941)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2872941);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 2:
 				if (fieldId == 4977462)
 				{
@@ -466,6 +684,32 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(4756244);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 11732214)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(11732214);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 5:
+				if (fieldId == 11769355)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(11769355);
 					default:
 						return null;
 					}

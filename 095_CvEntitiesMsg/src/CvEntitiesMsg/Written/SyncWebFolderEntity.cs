@@ -7,6 +7,32 @@ namespace CvEntitiesMsg
 	[System.SerializableAttribute]
 	public class SyncWebFolderEntity : ProcessingInfoBase
 	{
+		private bool syncWebFolderIdFieldSpecified = false;
+		private int syncWebFolderIdField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 11258882L  )]
+		public int syncWebFolderId
+		{
+			get
+			{
+				return this.syncWebFolderIdField;
+			}
+			set
+			{
+				this.syncWebFolderIdField = value;
+				syncWebFolderIdFieldSpecified = true;
+			}
+		}
+		public bool issyncWebFolderIdSet
+		{
+			get
+			{
+				return syncWebFolderIdFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("SyncWebFolderEntity", "CvEntitiesMsg", 312844074);
@@ -15,6 +41,13 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 11258882)
+				{
+					fieldValue = syncWebFolderId;
+					return syncWebFolderIdFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +55,13 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 11258882)
+				{
+					syncWebFolderId = (int) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +89,8 @@ namespace CvEntitiesMsg
 		{
 			switch(fieldName)
 			{
+			case "syncWebFolderId":
+				return 11258882;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +99,39 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 11258882)
+				{
+					return new XmlManagedMsg.Fdef( "syncWebFolderId", XmlManagedMsg.PrimitiveType.int_, 11258882u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "syncWebFolderId", XmlManagedMsg.PrimitiveType.int_, 11258882u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 11258882)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(11258882);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

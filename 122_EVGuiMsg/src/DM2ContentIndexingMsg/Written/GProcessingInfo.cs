@@ -23,6 +23,10 @@ namespace DM2ContentIndexingMsg
 		private string timeTakenSecondsField;
 		private bool updatedRowsFieldSpecified = false;
 		private long updatedRowsField;
+		private bool keywordsFieldSpecified = false;
+		private string keywordsField;
+		private bool sampledHitsFieldSpecified = false;
+		private long sampledHitsField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 15723283L  )]
 		public string searchRequestId
@@ -215,6 +219,54 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3524501L  )]
+		public string keywords
+		{
+			get
+			{
+				return this.keywordsField;
+			}
+			set
+			{
+				this.keywordsField = value;
+				keywordsFieldSpecified = true;
+			}
+		}
+		public bool iskeywordsSet
+		{
+			get
+			{
+				return keywordsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 15037815L  )]
+		public long sampledHits
+		{
+			get
+			{
+				return this.sampledHitsField;
+			}
+			set
+			{
+				this.sampledHitsField = value;
+				sampledHitsFieldSpecified = true;
+			}
+		}
+		public bool issampledHitsSet
+		{
+			get
+			{
+				return sampledHitsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GProcessingInfo", "DM2ContentIndexingMsg", 302019778);
@@ -235,6 +287,11 @@ namespace DM2ContentIndexingMsg
 				{
 					fieldValue = queryString;
 					return queryStringFieldSpecified;
+				}
+				if (fieldId == 3524501)
+				{
+					fieldValue = keywords;
+					return keywordsFieldSpecified;
 				}
 				break;
 			case 3:
@@ -261,6 +318,11 @@ namespace DM2ContentIndexingMsg
 				{
 					fieldValue = fromResultOffset;
 					return fromResultOffsetFieldSpecified;
+				}
+				if (fieldId == 15037815)
+				{
+					fieldValue = sampledHits;
+					return sampledHitsFieldSpecified;
 				}
 				break;
 			case 7:
@@ -297,6 +359,11 @@ namespace DM2ContentIndexingMsg
 					queryString = (string) fieldValue;
 					return ;
 				}
+				if (fieldId == 3524501)
+				{
+					keywords = (string) fieldValue;
+					return ;
+				}
 				break;
 			case 3:
 				if (fieldId == 15723283)
@@ -321,6 +388,11 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 13149135)
 				{
 					fromResultOffset = (long) fieldValue;
+					return ;
+				}
+				if (fieldId == 15037815)
+				{
+					sampledHits = (long) fieldValue;
 					return ;
 				}
 				break;
@@ -381,6 +453,10 @@ namespace DM2ContentIndexingMsg
 				return 6615584;
 			case "updatedRows":
 				return 5029509;
+			case "keywords":
+				return 3524501;
+			case "sampledHits":
+				return 15037815;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -399,6 +475,10 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 14003961)
 				{
 					return new XmlManagedMsg.Fdef( "queryString", XmlManagedMsg.PrimitiveType.string_, 14003961u, false, false);
+				}
+				if (fieldId == 3524501)
+				{
+					return new XmlManagedMsg.Fdef( "keywords", XmlManagedMsg.PrimitiveType.string_, 3524501u, false, false);
 				}
 				break;
 			case 3:
@@ -421,6 +501,10 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 13149135)
 				{
 					return new XmlManagedMsg.Fdef( "fromResultOffset", XmlManagedMsg.PrimitiveType.longlong_, 13149135u, false, false);
+				}
+				if (fieldId == 15037815)
+				{
+					return new XmlManagedMsg.Fdef( "sampledHits", XmlManagedMsg.PrimitiveType.longlong_, 15037815u, false, false);
 				}
 				break;
 			case 7:
@@ -449,6 +533,8 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "totalSize", XmlManagedMsg.PrimitiveType.longlong_, 9891173u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "timeTakenSeconds", XmlManagedMsg.PrimitiveType.string_, 6615584u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "updatedRows", XmlManagedMsg.PrimitiveType.longlong_, 5029509u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "keywords", XmlManagedMsg.PrimitiveType.string_, 3524501u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "sampledHits", XmlManagedMsg.PrimitiveType.longlong_, 15037815u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -478,6 +564,18 @@ namespace DM2ContentIndexingMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(14003961);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 3524501)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3524501);
 					default:
 						return null;
 					}
@@ -532,6 +630,18 @@ namespace DM2ContentIndexingMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(13149135);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 15037815)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(15037815);
 					default:
 						return null;
 					}

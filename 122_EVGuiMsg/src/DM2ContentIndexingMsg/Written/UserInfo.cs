@@ -8,14 +8,14 @@ namespace DM2ContentIndexingMsg
 	public class UserInfo : ProcessingInfoBase
 	{
 		private bool domainFieldSpecified = false;
-		private string domainField;
+		private DomainInfo domainField;
 		private bool userGuidFieldSpecified = false;
 		private string userGuidField;
 		private bool userNameFieldSpecified = false;
 		private string userNameField;
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 15979716L  )]
-		public string domain
+		public DomainInfo domain
 		{
 			get
 			{
@@ -110,6 +110,11 @@ namespace DM2ContentIndexingMsg
 			case 6:
 				if (fieldId == 15979716)
 				{
+					if (domain == null)
+					{
+						fieldValue = new DomainInfo();
+						return false;
+					}
 					fieldValue = domain;
 					return domainFieldSpecified;
 				}
@@ -138,7 +143,7 @@ namespace DM2ContentIndexingMsg
 			case 6:
 				if (fieldId == 15979716)
 				{
-					domain = (string) fieldValue;
+					domain = (DomainInfo) fieldValue;
 					return ;
 				}
 				break;
@@ -198,7 +203,7 @@ namespace DM2ContentIndexingMsg
 			case 6:
 				if (fieldId == 15979716)
 				{
-					return new XmlManagedMsg.Fdef( "domain", XmlManagedMsg.PrimitiveType.string_, 15979716u, false, false);
+					return new XmlManagedMsg.Fdef( "domain", XmlManagedMsg.PrimitiveType.class_, 15979716u, false, false);
 				}
 				break;
 			}
@@ -207,7 +212,7 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "domain", XmlManagedMsg.PrimitiveType.string_, 15979716u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "domain", XmlManagedMsg.PrimitiveType.class_, 15979716u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "userGuid", XmlManagedMsg.PrimitiveType.string_, 1579252u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "userName", XmlManagedMsg.PrimitiveType.string_, 1768694u, false, false) );
 			return allFields;
@@ -249,8 +254,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(15979716);
 					default:

@@ -11,6 +11,8 @@ namespace IdxMetadataMsg
 		private ExchangeDataV2 exchDataV2Field;
 		private bool retentionTagInfoFieldSpecified = false;
 		private RetentionTagInfo retentionTagInfoField;
+		private bool edgeClientDataFieldSpecified = false;
+		private EdgeSyncData edgeClientDataField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 2026215L  )]
 		public ExchangeDataV2 exchDataV2
@@ -59,6 +61,30 @@ namespace IdxMetadataMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 3507395L  )]
+		public EdgeSyncData edgeClientData
+		{
+			get
+			{
+				return this.edgeClientDataField;
+			}
+			set
+			{
+				this.edgeClientDataField = value;
+				edgeClientDataFieldSpecified = true;
+			}
+		}
+		public bool isedgeClientDataSet
+		{
+			get
+			{
+				return edgeClientDataFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("IdxMetaData", "IdxMetadataMsg", 302290870);
@@ -77,6 +103,16 @@ namespace IdxMetadataMsg
 					}
 					fieldValue = exchDataV2;
 					return exchDataV2FieldSpecified;
+				}
+				if (fieldId == 3507395)
+				{
+					if (edgeClientData == null)
+					{
+						fieldValue = new EdgeSyncData();
+						return false;
+					}
+					fieldValue = edgeClientData;
+					return edgeClientDataFieldSpecified;
 				}
 				break;
 			case 9:
@@ -102,6 +138,11 @@ namespace IdxMetadataMsg
 				if (fieldId == 2026215)
 				{
 					exchDataV2 = (ExchangeDataV2) fieldValue;
+					return ;
+				}
+				if (fieldId == 3507395)
+				{
+					edgeClientData = (EdgeSyncData) fieldValue;
 					return ;
 				}
 				break;
@@ -143,6 +184,8 @@ namespace IdxMetadataMsg
 				return 2026215;
 			case "retentionTagInfo":
 				return 6007299;
+			case "edgeClientData":
+				return 3507395;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -155,6 +198,10 @@ namespace IdxMetadataMsg
 				if (fieldId == 2026215)
 				{
 					return new XmlManagedMsg.Fdef( "exchDataV2", XmlManagedMsg.PrimitiveType.class_, 2026215u, false, false);
+				}
+				if (fieldId == 3507395)
+				{
+					return new XmlManagedMsg.Fdef( "edgeClientData", XmlManagedMsg.PrimitiveType.class_, 3507395u, false, false);
 				}
 				break;
 			case 9:
@@ -171,6 +218,7 @@ namespace IdxMetadataMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "exchDataV2", XmlManagedMsg.PrimitiveType.class_, 2026215u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "retentionTagInfo", XmlManagedMsg.PrimitiveType.class_, 6007299u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "edgeClientData", XmlManagedMsg.PrimitiveType.class_, 3507395u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -186,6 +234,18 @@ namespace IdxMetadataMsg
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(2026215);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 3507395)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3507395);
 					default:
 						return null;
 					}

@@ -8,16 +8,16 @@ namespace databrowseMsg
 	public class BrowseData : ProcessingInfoBase
 	{
 		private bool advancedDataFieldSpecified = false;
-		private string advancedDataField;
+		private BrowseAdvancedData advancedDataField;
 		private bool nameFieldSpecified = false;
 		private string nameField;
 		private bool displayNameFieldSpecified = false;
 		private string displayNameField;
 		private bool pathFieldSpecified = false;
 		private string pathField;
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 4727075L  )]
-		public string advancedData
+		public BrowseAdvancedData advancedData
 		{
 			get
 			{
@@ -129,6 +129,11 @@ namespace databrowseMsg
 			case 5:
 				if (fieldId == 4727075)
 				{
+					if (advancedData == null)
+					{
+						fieldValue = new BrowseAdvancedData();
+						return false;
+					}
 					fieldValue = advancedData;
 					return advancedDataFieldSpecified;
 				}
@@ -164,7 +169,7 @@ namespace databrowseMsg
 			case 5:
 				if (fieldId == 4727075)
 				{
-					advancedData = (string) fieldValue;
+					advancedData = (BrowseAdvancedData) fieldValue;
 					return ;
 				}
 				break;
@@ -234,7 +239,7 @@ namespace databrowseMsg
 			case 5:
 				if (fieldId == 4727075)
 				{
-					return new XmlManagedMsg.Fdef( "advancedData", XmlManagedMsg.PrimitiveType.string_, 4727075u, false, false);
+					return new XmlManagedMsg.Fdef( "advancedData", XmlManagedMsg.PrimitiveType.class_, 4727075u, false, false);
 				}
 				break;
 			case 7:
@@ -255,7 +260,7 @@ namespace databrowseMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "advancedData", XmlManagedMsg.PrimitiveType.string_, 4727075u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "advancedData", XmlManagedMsg.PrimitiveType.class_, 4727075u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false) );
@@ -284,8 +289,8 @@ namespace databrowseMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(4727075);
 					default:

@@ -20,7 +20,8 @@ namespace Pelvevel.InfoRetrieval.Search
         /// <summary>
         /// Postfix Mode
         /// </summary>
-        Postfix
+        Postfix,
+        DEFAULT, STANDARD, BOOLEAN, ALLREQUIRED, FILTER, any, MODIFIER_SEPERATOR
     }
 
     /// <summary>

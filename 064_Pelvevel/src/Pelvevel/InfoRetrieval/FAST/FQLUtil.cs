@@ -8,8 +8,7 @@ using Com.SolraRio.Esp.Search.Navigation;
 using Com.SolraRio.Esp.Search.Query;
 using Com.SolraRio.Esp.Search.Result;
 using Pelvevel.InfoRetrieval;
-using Pelvevel.InfoRetrieval.FASTCommonModule;
-using CommonUtils;
+using static Pelvevel.InfoRetrieval.FASTCommonModule;
 
 
 namespace Pelvevel.InfoRetrieval.FAST
@@ -540,7 +539,7 @@ namespace Pelvevel.InfoRetrieval.FAST
                     {
                        // The mapping may replace the raw string with the engine's own value, and
                        // mappedValue keeps the original whenever no mapping applies.
-                       ParamValueMap.GetValueFor(inputParam.Value,ref mappedValue);
+                       ParamValueMap.GetValueFor(inputParam.Value, out mappedValue);
                         /* Map string values of following 
                                  *  PRESERVESTRUCTUREDINFORETRIEVAL == TRUE 
                                   ,NAVIGATOR_FLOW_MODE

@@ -1,0 +1,301 @@
+using AppMsg;
+namespace AppMsg
+{
+	[System.Xml.Serialization.XmlRoot("App_ServiceAccountCreationResp", Namespace = "",  IsNullable = false )]
+	[XmlManagedMsg.ProtoContract]
+	[XmlManagedMsg.ProtoClass( 302210448L  )]
+	[System.SerializableAttribute]
+	public class ServiceAccountCreationResp : ProcessingInfoBase
+	{
+		private bool errorCodeFieldSpecified = false;
+		private int errorCodeField;
+		private bool errorMessageFieldSpecified = false;
+		private string errorMessageField;
+		private bool serviceAccountsFieldSpecified = false;
+		private System.Collections.Generic.List<global::CommonMsg.UserPassword> serviceAccountsField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 10268693L  )]
+		public int errorCode
+		{
+			get
+			{
+				return this.errorCodeField;
+			}
+			set
+			{
+				this.errorCodeField = value;
+				errorCodeFieldSpecified = true;
+			}
+		}
+		public bool iserrorCodeSet
+		{
+			get
+			{
+				return errorCodeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 12053727L  )]
+		public string errorMessage
+		{
+			get
+			{
+				return this.errorMessageField;
+			}
+			set
+			{
+				this.errorMessageField = value;
+				errorMessageFieldSpecified = true;
+			}
+		}
+		public bool iserrorMessageSet
+		{
+			get
+			{
+				return errorMessageFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( "serviceAccounts", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "CommonMsg.UserPassword" )]
+		[XmlManagedMsg.ProtoMember( 3331368L  )]
+		public System.Collections.Generic.List<global::CommonMsg.UserPassword> serviceAccounts
+		{
+			get
+			{
+				return this.serviceAccountsField;
+			}
+			set
+			{
+				this.serviceAccountsField = value;
+				serviceAccountsFieldSpecified = true;
+			}
+		}
+		public bool isserviceAccountsSet
+		{
+			get
+			{
+				return serviceAccountsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		public override XmlManagedMsg.Cdef getClassDef()
+		{
+			return new XmlManagedMsg.Cdef("ServiceAccountCreationResp", "AppMsg", 302210448);
+		}
+		public override bool getFieldValue (int fieldId, ref object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					fieldValue = errorCode;
+					return errorCodeFieldSpecified;
+				}
+				break;
+			case 7:
+				if (fieldId == 12053727)
+				{
+					fieldValue = errorMessage;
+					return errorMessageFieldSpecified;
+				}
+				break;
+			case 8:
+				if (fieldId == 3331368)
+				{
+					if (serviceAccounts == null)
+					{
+						fieldValue = new System.Collections.Generic.List<global::CommonMsg.UserPassword>();
+						return false;
+					}
+					fieldValue = serviceAccounts;
+					return serviceAccountsFieldSpecified;
+				}
+				break;
+			}
+			return base.getFieldValue( fieldId, ref fieldValue );
+		}
+		public override void setFieldValue (int fieldId, object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					errorCode = (int) fieldValue;
+					return ;
+				}
+				break;
+			case 7:
+				if (fieldId == 12053727)
+				{
+					errorMessage = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 8:
+				if (fieldId == 3331368)
+				{
+					serviceAccounts = (System.Collections.Generic.List<global::CommonMsg.UserPassword>) fieldValue;
+					return ;
+				}
+				break;
+			}
+			base.setFieldValue( fieldId, fieldValue );
+		}
+		public override void addMapEntryInField (int fieldId, object fieldKeyContent, object fieldValueContent) 
+		{
+			int c = (fieldId % 10);
+			base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
+		}
+		public override object getElementInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 8:
+				if (fieldId == 3331368)
+				{
+					return new global::CommonMsg.UserPassword();
+				}
+				break;
+			}
+			return null;
+		}
+		public override object getMapKeyInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapValueInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override int getNameToFieldId ( string fieldName  ) 
+		{
+			switch(fieldName)
+			{
+			case "errorCode":
+				return 10268693;
+			case "errorMessage":
+				return 12053727;
+			case "serviceAccounts":
+				return 3331368;
+			default:
+				return base.getNameToFieldId( fieldName );
+			}
+		}
+		public override XmlManagedMsg.Fdef getFieldDef (int fieldId) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					return new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693u, false, false);
+				}
+				break;
+			case 7:
+				if (fieldId == 12053727)
+				{
+					return new XmlManagedMsg.Fdef( "errorMessage", XmlManagedMsg.PrimitiveType.string_, 12053727u, false, false);
+				}
+				break;
+			case 8:
+				if (fieldId == 3331368)
+				{
+					return new XmlManagedMsg.Fdef( "serviceAccounts", XmlManagedMsg.PrimitiveType.class_, 3331368u, true, false);
+				}
+				break;
+			}
+			return base.getFieldDef( fieldId );
+		}
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
+		{
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "errorMessage", XmlManagedMsg.PrimitiveType.string_, 12053727u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "serviceAccounts", XmlManagedMsg.PrimitiveType.class_, 3331368u, true, false) );
+			return allFields;
+		}
+		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10268693);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 7:
+				if (fieldId == 12053727)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(12053727);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 8:
+				if (fieldId == 3331368)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("serviceAccounts"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("CommonMsg.UserPassword");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3331368);
+					default:
+						return null;
+					}
+				}
+				break;
+			}
+			return base.getFieldAttribute( fieldId, attributeName );
+		}
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+		{
+			switch (attributeName)
+			{
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
+				return new XmlManagedMsg.ProtoContract();
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
+				return new XmlManagedMsg.ProtoClass(302210448);
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+				return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+				return new System.Xml.Serialization.XmlRootAttribute("App_ServiceAccountCreationResp"){Namespace = "", IsNullable = false};
+			default:
+				return null;
+			}
+		}
+		public ServiceAccountCreationResp()
+		{
+		}
+	}
+}
