@@ -7,6 +7,7 @@ using System.Windows.Navigation;
 using System.Windows.Threading;
 using XmlManagedMsg;
 using AppMsg;
+using Visibility = System.Windows.Visibility;   // AppMsg has a Visibility enum too
 using System.Text;
 
 namespace MigrationToolV2

@@ -13,8 +13,9 @@ public class AzureAccountGeneratorTests
     [Fact]
     public void ProgramRunsToThePowerShellRunspace()
     {
-        var e = Assert.Throws<NullReferenceException>(() => ProgramRunner.Run(ProgramRunner.Load("AzureAccountGenerator"), out _, "admin@x.com", "pw"));
-        Assert.Contains("AzurePsProvider..ctor", e.StackTrace);
+        Assert.Throws<NullReferenceException>(() => ProgramRunner.Run(ProgramRunner.Load("AzureAccountGenerator"), out _, "admin@x.com", "pw"));
+        var rs = GraphProvider.Assembly.GetType("AzureCredentialGenerator.AzurePsProvider").GetField("rs", BindingFlags.NonPublic | BindingFlags.Static);
+        Assert.Null(rs.GetValue(null));   // the provider's runspace, which PowerShellStandard's reference assembly never makes
     }
 
     static bool CheckAppReady(Responder tokenService)

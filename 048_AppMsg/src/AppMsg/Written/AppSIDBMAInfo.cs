@@ -62,7 +62,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("AppSIDBMAInfo", "AppMsg", 313683456);
+			return new XmlManagedMsg.Cdef("AppSIDBMAInfo", "AppMsg", 514175863);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -219,7 +219,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313683456);
+				return new XmlManagedMsg.ProtoClass(514175863);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

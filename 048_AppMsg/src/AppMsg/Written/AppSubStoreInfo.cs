@@ -191,7 +191,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("AppSubStoreInfo", "AppMsg", 306921991);
+			return new XmlManagedMsg.Cdef("AppSubStoreInfo", "AppMsg", 512966512);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -501,7 +501,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(306921991);
+				return new XmlManagedMsg.ProtoClass(512966512);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

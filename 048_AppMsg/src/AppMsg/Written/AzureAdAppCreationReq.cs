@@ -113,7 +113,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("AzureAdAppCreationReq", "AppMsg", 305278135);
+			return new XmlManagedMsg.Cdef("AzureAdAppCreationReq", "AppMsg", 513460208);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -320,7 +320,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305278135);
+				return new XmlManagedMsg.ProtoClass(513460208);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("AzureAdAppReadyReq", "AppMsg", 302705245);
+			return new XmlManagedMsg.Cdef("AzureAdAppReadyReq", "AppMsg", 518024938);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -210,7 +210,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302705245);
+				return new XmlManagedMsg.ProtoClass(518024938);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CheckGlobalAdminRightReq", "AppMsg", 315492737);
+			return new XmlManagedMsg.Cdef("CheckGlobalAdminRightReq", "AppMsg", 518891622);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -210,7 +210,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315492737);
+				return new XmlManagedMsg.ProtoClass(518891622);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -243,7 +243,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("Client", "AppMsg", 313256858);
+			return new XmlManagedMsg.Cdef("Client", "AppMsg", 511172587);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -663,7 +663,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313256858);
+				return new XmlManagedMsg.ProtoClass(511172587);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

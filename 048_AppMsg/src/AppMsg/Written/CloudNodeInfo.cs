@@ -87,7 +87,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CloudNodeInfo", "AppMsg", 305238366);
+			return new XmlManagedMsg.Cdef("CloudNodeInfo", "AppMsg", 511189765);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -260,7 +260,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305238366);
+				return new XmlManagedMsg.ProtoClass(511189765);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -9,7 +9,7 @@ namespace AppMsg
 	{
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ClusterClientProperties", "AppMsg", 301059719);
+			return new XmlManagedMsg.Cdef("ClusterClientProperties", "AppMsg", 509957464);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -79,7 +79,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(301059719);
+				return new XmlManagedMsg.ProtoClass(509957464);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CreatePseudoClientRequest", "AppMsg", 302114893);
+			return new XmlManagedMsg.Cdef("CreatePseudoClientRequest", "AppMsg", 504155242);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -278,7 +278,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302114893);
+				return new XmlManagedMsg.ProtoClass(504155242);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -113,7 +113,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CreateStoragePolicyCopyReq", "AppMsg", 308930271);
+			return new XmlManagedMsg.Cdef("CreateStoragePolicyCopyReq", "AppMsg", 518234072);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -333,7 +333,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(308930271);
+				return new XmlManagedMsg.ProtoClass(518234072);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

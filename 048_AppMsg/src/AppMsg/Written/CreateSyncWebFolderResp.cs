@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CreateSyncWebFolderResp", "AppMsg", 314312494);
+			return new XmlManagedMsg.Cdef("CreateSyncWebFolderResp", "AppMsg", 514263867);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -207,7 +207,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(314312494);
+				return new XmlManagedMsg.ProtoClass(514263867);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

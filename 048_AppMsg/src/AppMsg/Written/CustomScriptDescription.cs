@@ -425,7 +425,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CustomScriptDescription", "AppMsg", 301025125);
+			return new XmlManagedMsg.Cdef("CustomScriptDescription", "AppMsg", 515652256);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -1041,7 +1041,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(301025125);
+				return new XmlManagedMsg.ProtoClass(515652256);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -218,7 +218,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DCLookupEntity", "AppMsg", 310974841);
+			return new XmlManagedMsg.Cdef("DCLookupEntity", "AppMsg", 506694684);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -589,7 +589,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(310974841);
+				return new XmlManagedMsg.ProtoClass(506694684);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

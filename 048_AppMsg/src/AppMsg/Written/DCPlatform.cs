@@ -295,7 +295,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DCPlatform", "AppMsg", 308818231);
+			return new XmlManagedMsg.Cdef("DCPlatform", "AppMsg", 503506450);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -737,7 +737,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(308818231);
+				return new XmlManagedMsg.ProtoClass(503506450);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

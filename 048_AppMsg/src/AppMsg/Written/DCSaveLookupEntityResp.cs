@@ -88,7 +88,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DCSaveLookupEntityResp", "AppMsg", 305260570);
+			return new XmlManagedMsg.Cdef("DCSaveLookupEntityResp", "AppMsg", 518124073);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -290,7 +290,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305260570);
+				return new XmlManagedMsg.ProtoClass(518124073);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -191,7 +191,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DCSubCategory", "AppMsg", 309035870);
+			return new XmlManagedMsg.Cdef("DCSubCategory", "AppMsg", 504514911);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -509,7 +509,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309035870);
+				return new XmlManagedMsg.ProtoClass(504514911);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

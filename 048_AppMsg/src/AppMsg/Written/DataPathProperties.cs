@@ -87,7 +87,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DataPathProperties", "AppMsg", 306952231);
+			return new XmlManagedMsg.Cdef("DataPathProperties", "AppMsg", 508848546);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -283,7 +283,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(306952231);
+				return new XmlManagedMsg.ProtoClass(508848546);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

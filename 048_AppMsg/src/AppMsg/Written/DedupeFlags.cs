@@ -113,7 +113,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DedupeFlags", "AppMsg", 314045997);
+			return new XmlManagedMsg.Cdef("DedupeFlags", "AppMsg", 511597664);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -323,7 +323,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(314045997);
+				return new XmlManagedMsg.ProtoClass(511597664);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

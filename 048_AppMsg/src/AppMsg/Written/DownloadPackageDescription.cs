@@ -139,7 +139,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DownloadPackageDescription", "AppMsg", 315639847);
+			return new XmlManagedMsg.Cdef("DownloadPackageDescription", "AppMsg", 517652126);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -394,7 +394,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315639847);
+				return new XmlManagedMsg.ProtoClass(517652126);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

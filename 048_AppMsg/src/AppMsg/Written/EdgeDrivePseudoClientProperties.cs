@@ -167,7 +167,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("EdgeDrivePseudoClientProperties", "AppMsg", 315341188);
+			return new XmlManagedMsg.Cdef("EdgeDrivePseudoClientProperties", "AppMsg", 504318793);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -492,7 +492,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315341188);
+				return new XmlManagedMsg.ProtoClass(504318793);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ExchangeAzureDetails", "AppMsg", 316630475);
+			return new XmlManagedMsg.Cdef("ExchangeAzureDetails", "AppMsg", 510538390);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -260,7 +260,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(316630475);
+				return new XmlManagedMsg.ProtoClass(510538390);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -347,7 +347,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("FileResourceInfo", "AppMsg", 305246583);
+			return new XmlManagedMsg.Cdef("FileResourceInfo", "AppMsg", 503388568);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -850,7 +850,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305246583);
+				return new XmlManagedMsg.ProtoClass(503388568);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

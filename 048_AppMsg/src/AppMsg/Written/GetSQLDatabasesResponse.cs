@@ -62,7 +62,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetSQLDatabasesResponse", "AppMsg", 309043890);
+			return new XmlManagedMsg.Cdef("GetSQLDatabasesResponse", "AppMsg", 517664481);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -227,7 +227,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309043890);
+				return new XmlManagedMsg.ProtoClass(517664481);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

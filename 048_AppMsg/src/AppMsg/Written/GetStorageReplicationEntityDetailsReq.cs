@@ -35,7 +35,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetStorageReplicationEntityDetailsReq", "AppMsg", 303480315);
+			return new XmlManagedMsg.Cdef("GetStorageReplicationEntityDetailsReq", "AppMsg", 518060422);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -142,7 +142,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303480315);
+				return new XmlManagedMsg.ProtoClass(518060422);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetSubClientPropertiesRequest", "AppMsg", 303591306);
+			return new XmlManagedMsg.Cdef("GetSubClientPropertiesRequest", "AppMsg", 507238087);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -215,7 +215,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303591306);
+				return new XmlManagedMsg.ProtoClass(507238087);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

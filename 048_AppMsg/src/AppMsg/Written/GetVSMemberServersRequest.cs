@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetVSMemberServersRequest", "AppMsg", 302868667);
+			return new XmlManagedMsg.Cdef("GetVSMemberServersRequest", "AppMsg", 512645420);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -202,7 +202,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302868667);
+				return new XmlManagedMsg.ProtoClass(512645420);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -165,7 +165,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("HTTPProxySettings", "AppMsg", 312199754);
+			return new XmlManagedMsg.Cdef("HTTPProxySettings", "AppMsg", 508225801);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -433,7 +433,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(312199754);
+				return new XmlManagedMsg.ProtoClass(508225801);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -113,7 +113,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("InstanceInformation", "AppMsg", 307236080);
+			return new XmlManagedMsg.Cdef("InstanceInformation", "AppMsg", 513675575);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -341,7 +341,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(307236080);
+				return new XmlManagedMsg.ProtoClass(513675575);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("LapTopClientListFilter", "AppMsg", 303133360);
+			return new XmlManagedMsg.Cdef("LapTopClientListFilter", "AppMsg", 504660443);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -283,7 +283,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303133360);
+				return new XmlManagedMsg.ProtoClass(504660443);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

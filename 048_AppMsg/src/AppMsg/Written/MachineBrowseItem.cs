@@ -139,7 +139,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("MachineBrowseItem", "AppMsg", 314041511);
+			return new XmlManagedMsg.Cdef("MachineBrowseItem", "AppMsg", 513684548);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -386,7 +386,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(314041511);
+				return new XmlManagedMsg.ProtoClass(513684548);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

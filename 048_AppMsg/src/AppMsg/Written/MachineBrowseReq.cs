@@ -113,7 +113,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("MachineBrowseReq", "AppMsg", 310822192);
+			return new XmlManagedMsg.Cdef("MachineBrowseReq", "AppMsg", 510694733);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -336,7 +336,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(310822192);
+				return new XmlManagedMsg.ProtoClass(510694733);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("NameValueMap", "AppMsg", 314201187);
+			return new XmlManagedMsg.Cdef("NameValueMap", "AppMsg", 517591542);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -273,7 +273,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(314201187);
+				return new XmlManagedMsg.ProtoClass(517591542);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -139,7 +139,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("OperatingSystem", "AppMsg", 307135373);
+			return new XmlManagedMsg.Cdef("OperatingSystem", "AppMsg", 510670512);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -399,7 +399,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(307135373);
+				return new XmlManagedMsg.ProtoClass(510670512);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -36,7 +36,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("RedirectsForUser", "AppMsg", 312011478);
+			return new XmlManagedMsg.Cdef("RedirectsForUser", "AppMsg", 509460541);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -159,7 +159,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(312011478);
+				return new XmlManagedMsg.ProtoClass(509460541);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

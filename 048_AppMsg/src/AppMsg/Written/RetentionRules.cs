@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("RetentionRules", "AppMsg", 315858840);
+			return new XmlManagedMsg.Cdef("RetentionRules", "AppMsg", 514132121);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -197,7 +197,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315858840);
+				return new XmlManagedMsg.ProtoClass(514132121);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

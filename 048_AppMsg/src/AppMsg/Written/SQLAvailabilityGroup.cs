@@ -166,7 +166,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SQLAvailabilityGroup", "AppMsg", 310709183);
+			return new XmlManagedMsg.Cdef("SQLAvailabilityGroup", "AppMsg", 512811478);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -458,7 +458,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(310709183);
+				return new XmlManagedMsg.ProtoClass(512811478);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

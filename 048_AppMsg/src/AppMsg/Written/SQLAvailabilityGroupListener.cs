@@ -35,7 +35,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SQLAvailabilityGroupListener", "AppMsg", 305400623);
+			return new XmlManagedMsg.Cdef("SQLAvailabilityGroupListener", "AppMsg", 510383274);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -142,7 +142,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305400623);
+				return new XmlManagedMsg.ProtoClass(510383274);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -217,7 +217,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SQLAvailabilityReplica", "AppMsg", 313770992);
+			return new XmlManagedMsg.Cdef("SQLAvailabilityReplica", "AppMsg", 513753679);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -551,7 +551,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313770992);
+				return new XmlManagedMsg.ProtoClass(513753679);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

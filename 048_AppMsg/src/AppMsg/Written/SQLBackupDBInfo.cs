@@ -139,7 +139,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SQLBackupDBInfo", "AppMsg", 305640491);
+			return new XmlManagedMsg.Cdef("SQLBackupDBInfo", "AppMsg", 505253724);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -386,7 +386,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305640491);
+				return new XmlManagedMsg.ProtoClass(505253724);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SecurityAssociationForEntityList", "AppMsg", 303504730);
+			return new XmlManagedMsg.Cdef("SecurityAssociationForEntityList", "AppMsg", 512847177);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -210,7 +210,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303504730);
+				return new XmlManagedMsg.ProtoClass(512847177);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

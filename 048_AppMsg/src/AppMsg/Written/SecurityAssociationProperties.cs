@@ -36,7 +36,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SecurityAssociationProperties", "AppMsg", 315084471);
+			return new XmlManagedMsg.Cdef("SecurityAssociationProperties", "AppMsg", 503621908);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -159,7 +159,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315084471);
+				return new XmlManagedMsg.ProtoClass(503621908);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -139,7 +139,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ServiceAccountCreationReq", "AppMsg", 309702758);
+			return new XmlManagedMsg.Cdef("ServiceAccountCreationReq", "AppMsg", 514580551);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -383,7 +383,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309702758);
+				return new XmlManagedMsg.ProtoClass(514580551);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

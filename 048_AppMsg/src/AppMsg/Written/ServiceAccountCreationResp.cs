@@ -88,7 +88,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ServiceAccountCreationResp", "AppMsg", 302210448);
+			return new XmlManagedMsg.Cdef("ServiceAccountCreationResp", "AppMsg", 516958535);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -285,7 +285,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302210448);
+				return new XmlManagedMsg.ProtoClass(516958535);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SessionDetail", "AppMsg", 305058242);
+			return new XmlManagedMsg.Cdef("SessionDetail", "AppMsg", 515632743);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -268,7 +268,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305058242);
+				return new XmlManagedMsg.ProtoClass(515632743);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

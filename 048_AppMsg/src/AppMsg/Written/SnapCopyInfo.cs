@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SnapCopyInfo", "AppMsg", 313463588);
+			return new XmlManagedMsg.Cdef("SnapCopyInfo", "AppMsg", 508494797);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -210,7 +210,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313463588);
+				return new XmlManagedMsg.ProtoClass(508494797);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -192,7 +192,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SqlClientInfo", "AppMsg", 315650848);
+			return new XmlManagedMsg.Cdef("SqlClientInfo", "AppMsg", 518213479);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -521,7 +521,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315650848);
+				return new XmlManagedMsg.ProtoClass(518213479);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

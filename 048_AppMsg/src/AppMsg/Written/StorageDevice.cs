@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("StorageDevice", "AppMsg", 304393452);
+			return new XmlManagedMsg.Cdef("StorageDevice", "AppMsg", 503608465);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -207,7 +207,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(304393452);
+				return new XmlManagedMsg.ProtoClass(503608465);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

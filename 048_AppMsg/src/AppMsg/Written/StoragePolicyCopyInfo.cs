@@ -348,7 +348,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("StoragePolicyCopyInfo", "AppMsg", 316584761);
+			return new XmlManagedMsg.Cdef("StoragePolicyCopyInfo", "AppMsg", 514615376);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -894,7 +894,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(316584761);
+				return new XmlManagedMsg.ProtoClass(514615376);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("StoragePolicyFlags", "AppMsg", 304956751);
+			return new XmlManagedMsg.Cdef("StoragePolicyFlags", "AppMsg", 506142490);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -197,7 +197,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(304956751);
+				return new XmlManagedMsg.ProtoClass(506142490);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -62,7 +62,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SyncWebFolderInfo", "AppMsg", 309747056);
+			return new XmlManagedMsg.Cdef("SyncWebFolderInfo", "AppMsg", 514672053);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -227,7 +227,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309747056);
+				return new XmlManagedMsg.ProtoClass(514672053);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -35,7 +35,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("UpdateStoragePolicyCopyReq", "AppMsg", 315294506);
+			return new XmlManagedMsg.Cdef("UpdateStoragePolicyCopyReq", "AppMsg", 516509477);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -147,7 +147,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315294506);
+				return new XmlManagedMsg.ProtoClass(516509477);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("UpdateSubClientPropertiesRequest", "AppMsg", 303734649);
+			return new XmlManagedMsg.Cdef("UpdateSubClientPropertiesRequest", "AppMsg", 505961146);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -215,7 +215,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303734649);
+				return new XmlManagedMsg.ProtoClass(505961146);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("UserGroupCapability", "AppMsg", 315009955);
+			return new XmlManagedMsg.Cdef("UserGroupCapability", "AppMsg", 517818764);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -210,7 +210,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315009955);
+				return new XmlManagedMsg.ProtoClass(517818764);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

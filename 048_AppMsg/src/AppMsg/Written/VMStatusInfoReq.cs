@@ -243,7 +243,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("VMStatusInfoReq", "AppMsg", 309706458);
+			return new XmlManagedMsg.Cdef("VMStatusInfoReq", "AppMsg", 518999879);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -624,7 +624,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309706458);
+				return new XmlManagedMsg.ProtoClass(518999879);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("VMStatusInfoResp", "AppMsg", 314873228);
+			return new XmlManagedMsg.Cdef("VMStatusInfoResp", "AppMsg", 519739975);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -205,7 +205,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(314873228);
+				return new XmlManagedMsg.ProtoClass(519739975);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

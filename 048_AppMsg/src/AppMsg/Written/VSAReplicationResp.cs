@@ -35,7 +35,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("VSAReplicationResp", "AppMsg", 301001523);
+			return new XmlManagedMsg.Cdef("VSAReplicationResp", "AppMsg", 509808632);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -147,7 +147,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(301001523);
+				return new XmlManagedMsg.ProtoClass(509808632);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

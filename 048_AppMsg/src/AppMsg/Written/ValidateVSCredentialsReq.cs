@@ -113,7 +113,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ValidateVSCredentialsReq", "AppMsg", 310809974);
+			return new XmlManagedMsg.Cdef("ValidateVSCredentialsReq", "AppMsg", 517506389);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -333,7 +333,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(310809974);
+				return new XmlManagedMsg.ProtoClass(517506389);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("VersionInfo", "AppMsg", 307390559);
+			return new XmlManagedMsg.Cdef("VersionInfo", "AppMsg", 511144326);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -202,7 +202,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(307390559);
+				return new XmlManagedMsg.ProtoClass(511144326);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
