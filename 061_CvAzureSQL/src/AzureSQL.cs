@@ -50,10 +50,10 @@ namespace CvAzureSQL
         protected void LoggerError(string sMsg) { Logger.Error(sMsg); }
         protected void LoggerLevel5(string sMsg) { Logger.Verbose(sMsg); }
 
-        /// <summary>"db", from, to and the stripe index joined by '_'.</summary>
+        /// <summary>"db", from, to and the stripe index joined by '_', with the bacpac extension (the DacFx backup cuts it off for its folder).</summary>
         protected string getBackupFileName(string sDBName, string sFromTime, string sToTime, int nStripe)
         {
-            return string.Format("{0}_{1}_{2}_{3}", sDBName, sFromTime, sToTime, nStripe);
+            return string.Format("{0}_{1}_{2}_{3}.bacpac", sDBName, sFromTime, sToTime, nStripe);
         }
 
         /// <summary>The SQL login when one is set, else the Azure AD user; neither fails.</summary>

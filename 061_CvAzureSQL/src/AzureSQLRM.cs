@@ -38,7 +38,7 @@ namespace CvAzureSQL
 		string m_sToken;
 		SqlManagementClient m_sqlClientRm;
 
-		private const string AZURE_IMDS_ENDPOINT = "http://169.254.169.254/metadata/identity/oauth2/token?api-version=2018-02-01&resource={0}";
+		private const string AZURE_IMDS_ENDPOINT = "http://{1}/metadata/identity/oauth2/token?api-version=2018-02-01&resource={0}";
 		private const string ENDPOINT_MANAGEMENT_GLOBAL = "https://management.azure.com/";
 		private const string AZURE_REST_API_VERSION_2017_10_01_PREVIEW = "2017-10-01-preview";
 		private const string AZURE_REST_API_VERSION_2021_02_01_PREVIEW = "2021-02-01-preview";
@@ -223,7 +223,8 @@ namespace CvAzureSQL
 
 		private bool getAccessTokenUsingVMMSI()
 		{
-			string url = String.Format(AZURE_IMDS_ENDPOINT, ENDPOINT_MANAGEMENT_GLOBAL);
+			// The metadata service's fixed address; the AZURE_IMDS_HOST setting points it elsewhere.
+			string url = String.Format(AZURE_IMDS_ENDPOINT, ENDPOINT_MANAGEMENT_GLOBAL, Environment.GetEnvironmentVariable("AZURE_IMDS_HOST") ?? "169.254.169.254");
 
 			try
 			{

@@ -20,13 +20,15 @@ namespace Microsoft.Azure.Management.Sql
 
     public class ServersOperations
     {
-        internal readonly List<Server> Items = new List<Server>();
+        // the subscription's, shared by every client
+        public static readonly List<Server> Items = new List<Server>();
         public IEnumerable<Server> List() { return Items.ToList(); }
     }
 
     public class ManagedInstancesOperations
     {
-        internal readonly List<ManagedInstance> Items = new List<ManagedInstance>();
+        // the subscription's, shared by every client
+        public static readonly List<ManagedInstance> Items = new List<ManagedInstance>();
         public IEnumerable<ManagedInstance> List() { return Items.ToList(); }
     }
 

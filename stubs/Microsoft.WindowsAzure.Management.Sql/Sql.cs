@@ -13,11 +13,11 @@ namespace Microsoft.WindowsAzure.Management.Sql
     public class SqlManagementClient
     {
         // databases by server name; shared by every client, like the subscription itself
-        static readonly Dictionary<string, List<Database>> s_databases = new Dictionary<string, List<Database>>(StringComparer.OrdinalIgnoreCase);
+        public static readonly Dictionary<string, List<Database>> AllDatabases = new Dictionary<string, List<Database>>(StringComparer.OrdinalIgnoreCase);
         public SubscriptionCloudCredentials Credentials { get; }
         public ServerOperations Servers { get; } = new ServerOperations();
-        public DatabaseOperations Databases { get; } = new DatabaseOperations(s_databases);
-        public DatabaseCopyOperations DatabaseCopies { get; } = new DatabaseCopyOperations(s_databases);
+        public DatabaseOperations Databases { get; } = new DatabaseOperations(AllDatabases);
+        public DatabaseCopyOperations DatabaseCopies { get; } = new DatabaseCopyOperations(AllDatabases);
         public DacOperations Dac { get; } = new DacOperations();
         public SqlManagementClient(SubscriptionCloudCredentials credentials) { Credentials = credentials; }
 
@@ -31,7 +31,8 @@ namespace Microsoft.WindowsAzure.Management.Sql
 
     public class ServerOperations
     {
-        internal readonly List<Server> Items = new List<Server>();
+        // the subscription's servers, shared by every client like its databases
+        public static readonly List<Server> Items = new List<Server>();
         public ServerListResponse List() { return new ServerListResponse { Servers = Items.ToList() }; }
     }
 
@@ -91,7 +92,14 @@ namespace Microsoft.WindowsAzure.Management.Sql
         readonly Dictionary<string, string> m_requests = new Dictionary<string, string>();
 
         public DacImportExportResponse Export(string serverName, DacExportParameters parameters) { return Start(); }
-        public DacImportExportResponse Import(string serverName, DacImportParameters parameters) { return Start(); }
+        public DacImportExportResponse Import(string serverName, DacImportParameters parameters)
+        {
+            List<Database> dbs;
+            if (!SqlManagementClient.AllDatabases.TryGetValue(serverName, out dbs))
+                SqlManagementClient.AllDatabases[serverName] = dbs = new List<Database>();
+            dbs.Add(new Database { Name = parameters.ConnectionInfo.DatabaseName, State = "Normal" });
+            return Start();
+        }
 
         DacImportExportResponse Start()
         {
