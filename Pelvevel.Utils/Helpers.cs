@@ -13,10 +13,19 @@ namespace Pelvevel.Utils
         static readonly DateTime Epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
         public static DateTime MinimumUnixTime() { return Epoch; }
-        public static long DateTimeToUnixTime(DateTime time) { return (long)(time.ToUniversalTime() - Epoch).TotalSeconds; }
+        public static int DateTimeToUnixTime(DateTime time) { return (int)(time.ToUniversalTime() - Epoch).TotalSeconds; }
         public static DateTime UnixTimeToDateTime(long unixTime) { return Epoch.AddSeconds(unixTime); }
         public static DateTime UnixTimeToDateTime(string unixTime) { return UnixTimeToDateTime(long.Parse(unixTime)); }
         public static string EncodeStringInCDATA(string value) { return "<![CDATA[" + (value ?? "").Replace("]]>", "]]]]><![CDATA[>") + "]]>"; }
+
+        /// <summary>Splits a stored item path "path|retrievalId" into the path and the id after the last '|' (unchanged, with no id, when there is none).</summary>
+        public static void getPaths(ref string path, ref string retrievalId)
+        {
+            int i = path == null ? -1 : path.LastIndexOf('|');
+            if (i < 0) return;
+            retrievalId = path.Substring(i + 1);
+            path = path.Substring(0, i);
+        }
     }
 
     public static class TextUtils

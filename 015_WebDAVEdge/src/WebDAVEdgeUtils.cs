@@ -38,7 +38,7 @@ namespace WebDAVEdge
                     _logger.Focus = ConfigurationManager.AppSettings["INSTANCE_NAME"];
                     try
                     {
-                        _logger.Initialize(moduleName: "WebDAVEdge");
+                        _logger.Initialize(applicationName: "WebDAVEdge");
                     }
                     catch (SystemException)
                     {

@@ -1,4 +1,3 @@
-using LumiSoft.MailServer.SmtpWebDashboard.Monitoring;
 
 using System.Runtime.CompilerServices;
 

@@ -8,10 +8,8 @@ using System.Diagnostics;
 using System.Net.Mail;
 using System.Security.Cryptography.X509Certificates;
 
-using LumiSoftIMAPApp;
 using LumiSoft.MailServer;
 using IMAPServerCache;
-using IMAPSetting;
 using System.Reflection;
 
 using Newtonsoft.Json;

@@ -6,7 +6,6 @@ using LumiSoft.MailServer.Counters;
 using LumiSoft.MailServer;
 using LumiSoft.MailServer.SmtpWebDashboard;
 using System.Xml.Serialization;
-using LumiSoft.MailServerAPI;
 using ExchangeVirtualAgentMsg;
 using System.Net;
 using XmlManagedMsg;

@@ -14,7 +14,6 @@ namespace LumiSoft.MailServer
     using LumiSoft.Net.IMAP.Server;
     using LumiSoft.Net.Mail;
     using LumiSoft.Net.MIME;
-    using LumiSoft.Net.FTP.Client;
     using LumiSoft.Net.Log;
 
     /// <summary>

@@ -3041,7 +3041,9 @@ namespace LumiSoft.MailServer
                 // framework's connection-string parser instead of the library's own.
                 if (sqldbfilepath.StartsWith("\\"))
                 {
+#if SYSTEM_DATA_SQLITE // Mono.Data.Sqlite has no ParseViaFramework
                     connection.ParseViaFramework = true;
+#endif
                 }
 
                 connection.Open();
@@ -3201,7 +3203,9 @@ namespace LumiSoft.MailServer
             {
                 if (sqldbfilepath.StartsWith("\\"))
                 {
+#if SYSTEM_DATA_SQLITE // Mono.Data.Sqlite has no ParseViaFramework
                     connection.ParseViaFramework = true;
+#endif
                 }
                 connection.Open();
 

@@ -26,6 +26,11 @@ namespace LumiSoft.MailServer {
             return mbx.PasswordHash == PasswordHash(pw);
         }
 
+        /// <summary>The form a user name is keyed by in the cache: trimmed, lower case.</summary>
+        public static string NormalizeUserName(string userName) {
+            return userName.Trim().ToLowerInvariant();
+        }
+
         public static bool HasAny<T>(this IEnumerable<T> data) {
             return data != null && data.FirstOrDefault() != null;
         }

@@ -28,6 +28,9 @@ namespace DM2WebLib
     /// </summary>
     public class dmConf
     {
+        /// <summary>Application debug levels (the level number is the value).</summary>
+        public enum DebugLevel { AppDebugLvl1 = 1, AppDebugLvl2, AppDebugLvl3, AppDebugLvl4, AppDebugLvl5 }
+
         /// <summary>
         /// Bit tested against nPLATTYPE to tell a CommServ machine from other clients.
         /// </summary>

@@ -481,7 +481,7 @@ namespace InstallCommon
         {
             // m_ViewName must be a type name Type.GetType can resolve, and that type needs a
             // constructor taking BaseViewModel. Otherwise t or ci is null and this throws.
-            Type t = Type.GetType(m_ViewName);                                                                  // Discover information about types.
+            Type t = Type.GetType(m_ViewName) ?? GetType().Assembly.GetType(m_ViewName);                       // Discover information about types.
             ConstructorInfo ci = t.GetConstructor(new Type[] { typeof(BaseViewModel) });
             System.Windows.Controls.UserControl uc = (System.Windows.Controls.UserControl)ci.Invoke(new object[] { this });
             return uc;

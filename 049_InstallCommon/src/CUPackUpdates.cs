@@ -21,6 +21,21 @@ namespace InstallCommon
                 .SelectMany(p => p.Elements("UpdBinary")).ToArray();
         }
 
+        /// <summary>Checks that the pack's install map is there.</summary>
+        public CUPackErrorCode InitializeCumulativeUpdateInfo()
+        {
+            return File.Exists(InstallMapFile) ? CUPackErrorCode.Success : CUPackErrorCode.InvalidCumulativePackagePath;
+        }
+
+        /// <summary>Records the package's update binaries under the instance's UpdateInfo key.</summary>
+        public CUPackErrorCode PopulateCumulativeUpdateInfoRegistry(int packageId)
+        {
+            XElement[] binaries = Binaries(packageId);
+            if (binaries.Length == 0) return CUPackErrorCode.SKIP;
+            return Regkey.CurrentInstance.SetValue("CUPack_" + packageId, string.Join(";", binaries.Select(b => (string)b.Attribute("Name") ?? b.Value)), "UpdateInfo")
+                ? CUPackErrorCode.SUCCESS : CUPackErrorCode.Failure;
+        }
+
         public bool IsCumulativeUpdateInfoExists(int packageId)
         {
             return Binaries(packageId).Length > 0;

@@ -11,7 +11,7 @@ using Microsoft.Win32;
 
 namespace InstallCommon
 {
-    public static partial class CommonUtils
+    public partial class CommonUtils
     {
         #region Processes
         /// <summary>Starts a program and waits for it; true when it could be started (exitCode holds its exit code).</summary>
@@ -223,13 +223,13 @@ namespace InstallCommon
         #endregion
 
         #region Reboot flags and dialogs
-        public static void SetRebootRequiredAtEndFlag(string reason)
+        public static void SetRebootRequiredAtEndFlag(string reason = "")
         {
             Log("Reboot is required at the end: {0}", reason);
             Regkey.InstallData.SetValue("bRebootRequiredAtEnd", true);
         }
 
-        public static void SetRebootAndResumeRequiredFlag(string reason)
+        public static void SetRebootAndResumeRequiredFlag(string reason = "")
         {
             Log("Reboot and resume is required: {0}", reason);
             Regkey.InstallData.SetValue("bRebootAndResumeRequired", true);

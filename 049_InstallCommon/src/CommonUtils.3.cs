@@ -7,7 +7,7 @@ using Microsoft.Win32;
 
 namespace InstallCommon
 {
-    public static partial class CommonUtils
+    public partial class CommonUtils
     {
         #region Media, updates and versions
         /// <summary>A value of the media's version file (Source.fVersion, an INI file with an "Image Information" section).</summary>
@@ -28,6 +28,7 @@ namespace InstallCommon
 
         public static string GetSPTransactionIdFromDvd() { return MediaValue("SPTranID"); }
         public static string GetRevisionIdFromDvd() { return MediaValue("RevisionID"); }
+        public static string GetLinkedRevIdFromDvd() { return MediaValue("LinkedRevisionID"); }
         public static int GetDvdTimeStamp() { int t; return int.TryParse(MediaValue("TimeStamp"), out t) ? t : 0; }
 
         /// <summary>Service pack and fix pack of the media ("ServicePack" and "FixPack" of the version file).</summary>
@@ -116,11 +117,12 @@ namespace InstallCommon
         }
 
         /// <summary>Maintenance (update pack) version, transaction id and name of an instance.</summary>
-        public static void GetUPTransactionIdForGivenInstanceFromRegistry(ref string version, ref string transactionId, ref string friendlyName, string instance)
+        public static bool GetUPTransactionIdForGivenInstanceFromRegistry(ref string version, ref string transactionId, ref string friendlyName, string instance)
         {
             version = Regkey.CurrentInstance.GetStringData("MaintenancePatchVersion", "UpdateSummary", "", instance);
             transactionId = Regkey.CurrentInstance.GetStringData("MaintenancePatchTransactionID", "UpdateSummary", "", instance);
             friendlyName = Regkey.CurrentInstance.GetStringData("MaintenancePatchFriendlyName", "UpdateSummary", "", instance);
+            return !string.IsNullOrEmpty(version);
         }
 
         /// <summary>Removes the package's entry under the instance's InstalledPackages key.</summary>

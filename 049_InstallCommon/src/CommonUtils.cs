@@ -7,7 +7,7 @@ namespace InstallCommon
     /// <summary>
     /// Helpers shared by the installer: the install log (Temp.fInstallLog), processes, shortcuts, versions, encryption.
     /// </summary>
-    public static partial class CommonUtils
+    public partial class CommonUtils
     {
         static readonly object m_logLock = new object();
 
@@ -28,6 +28,7 @@ namespace InstallCommon
                 catch (FormatException) { text = format + " " + string.Join(" ", args); }
             }
             string line = string.Format("{0:MM/dd HH:mm:ss.fff} {1} {2} {3}: {4}", DateTime.Now, System.Diagnostics.Process.GetCurrentProcess().Id, Thread.CurrentThread.ManagedThreadId, level, text);
+            if (CommonLogger.Current != null) { CommonLogger.Current.Log(level + ": " + text, level == "Debug" ? CommonLogLevel.TRACE : CommonLogLevel.Normal); return; }
             lock (m_logLock)
             {
                 try

@@ -3,7 +3,7 @@ namespace InstallCommon
     /// <summary>
     /// Fixed values of the CommServe configuration.
     /// </summary>
-    public static class Constants
+    public static partial class Constants
     {
         /// <summary>No default master password is held here: an empty string passes no check.</summary>
         public const string DefaultMasterPWD = "";

@@ -104,7 +104,15 @@ namespace InstallCommon
         FirstTimeInstallOrInstallNewPackages,
         InstallPackage,
         RegularInstall,
-        Setup
+        Setup,
+        AsMaster,
+        CloudConfigure,
+        CustomPackage,
+        RemoteClient,
+        SilentInstall,
+        ce_live_browse,
+        // the installer's names
+        BIR_DIRECT, CreateCustomDVD, Custom_Package_Mode, Download, Install, MODIFY, NormalInstallBackOfficeAndWebConsole, PackageExport, Record, Release, Repair, ServicePack, StorageOnly, UPGRADE, Uninstall, UpdateInstallation, Upgrade = UPGRADE, defineCustomPackage, ePack
     }
 
     public enum RebootType
@@ -137,6 +145,12 @@ namespace InstallCommon
         /// Zero is the only value with no bits set.
         /// </summary>
         Empty = 0x0,
+        // the configure-client pages' names
+        COMMSERVE = CommServe, TaskManager = TaskManagerService, GALAXY_INSTALL = 0x7001, CLIENT_COMPONENTS = 0x7002, MSSQLServer_Sqlserver = 0x7003, RalnoRio_AutoDiscovery32 = 0x7004,
+        SWDataManagementMaster = 0x7005, SWDataManagementWebServiceMaster = 0x7006, SWFileSystemMaster = 0x7007, SWLicenseGeneratorServer = 0x7008, SWMetricsReportsMaster = 0x7009,
+        SWStorageMasterNewInstallPlatform = 0x700A, VSACmdLine_CommCellAdministration = 0x700B,
+        // the installer's names
+        AGENT_VSS = 0x7100, AGENT_VSSHW = 0x7101, AvailabilityOptions = 0x7102, Base_IMAPSev = 0x7103, C2 = 0x7104, C2S_StandaloneWebserver = 0x7105, C2S_VCRedist = 0x7106, CVAddOnManager = 0x7107, CVDStandby = 0x7108, CVDiscoveryPkgId = 0x7109, CVImageArchiving = 0x710A, CVLaptop = 0x710B, CV_Base_Admin_Console = 0x710C, CV_Base_Command_Center = 0x710D, CV_Base_Common = 0x710E, CV_Base_Comserve_SRM_Reporting = 0x710F, CV_Base_WebServer_Core = 0x7110, Client = 0x7111, ClientLogViewer2 = 0x7112, CommServeActiveActive = 0x7113, CommServeDbOpsSQLPackage = 0x7114, CommServeWebPackageManager = 0x7115, CommServeWorkflows = 0x7116, Commonfiles_CommServ = 0x7117, Commserve_MongoDB = 0x7118, Configuration = 0x7119, ConfigureProxyService_P = 0x711A, ContentIndexSearchAdmin = 0x711B, ContentIndexSearchEngine = 0x711C, Contentanalyzer = 0x711D, Core_IMAP = 0x711E, CvUp2DateManagerPkgId = 0x711F, DM2 = 0x7120, DOWNLOAD_PID = 0x7121, DataGovernanceIndex = 0x7122, DatabaseEngine = 0x7123, DatabaseUpgradeFiles = 0x7124, DocumentumServer = 0x7125, EmptyFeature = 0x7126, Exchange = 0x7127, Exchange2010_SP1_RU3_and_Earlier = 0x7128, Exchange2010_SP1_RU4_and_Later = 0x7129, Exchange2013_2016_and_Later = 0x712A, Exchange2013_CU12_and_Earlier = 0x712B, Exchange2013_CU13_and_Later = 0x712C, Exchange2016_And_Later = 0x712D, GalaxyCommonSoftware = 0x712E, GxCVD = 0x712F, GxMSISql = 0x7130, IISNet451Features = 0x7131, Informix = 0x7132, MediaManager = 0x7133, MetricsReport = 0x7134, MySql = 0x7135, None = 0x7136, Null = 0x7137, Oracle = 0x7138, PostGres = 0x7139, QuickSnap = 0x713A, SAP_MaxDB = 0x713B, SAP_Oracle = 0x713C, SQLServer = 0x713D, SQLServerExpress2008R2 = 0x713E, SQLServerNativeClient = 0x713F, SQLServer_ExpressUpgrade = 0x7140, SQLServer_StandardInstall = 0x7141, SQLServer_StandardUpgrade = 0x7142, ServerBaseExts = 0x7143, Sharepoint = 0x7144, SqlCommandCentral = 0x7145, Sybase = 0x7146, TaskMgrPlugin_REST_DB = 0x7147, UnsupportedNoDocument = 0x7148, VCRedistChecker = 0x7149, VCRedist_2017_14_win32 = 0x714A, VCRedist_2017_14_winarm64 = 0x714B, VCRedist_2017_14_x64 = 0x714C, WFED = 0x714D, WFSysState = 0x714E, Web = 0x714F, Webconsole = 0x7150, Webserver = 0x7151, WorkflowEngine = 0x7152,
         WindowsFileSystemiDataAgentCore = 0x1,
         CommServe = 0x14,
         CommServeSNMPEnabler = 0x15,
@@ -312,7 +326,9 @@ namespace InstallCommon
         StartupViewModel,
         FeatureSelection,
         UpgradeConfirmViewModel,
-        CleanupAdditionalPackages
+        CleanupAdditionalPackages,
+        // the installer's names
+        CleanUpAdditionalPackagesViewModel = CleanupAdditionalPackages, CleanUpOldInstall, Configuration, ConfigureInstall, DownloadAndInstall, FeatureSelectionViewModel = FeatureSelection
     }
 
     public enum InstallerKeyModel
@@ -321,6 +337,14 @@ namespace InstallCommon
         UnInstaller,
         ConfigureClient,
         RolesManager,
+        COMMON,
+        CONFIG_CLIENT_TOOL = ConfigureClient,
+        InstallerModel_Stop,
+        InstallerModel_Destroy,
+        None,
+        SilentPatchSideUpdate,
+        // the installer's names
+        Burn, Configure = ConfigureClient, Install = Installer, InstallForUpgrade, InstallOtherInstance, Msi, Other, Uninstaller = UnInstaller
     }
 
     public enum InstallSPPhase
@@ -336,7 +360,13 @@ namespace InstallCommon
         LocalConfig,
         Register,
         StartupServices,
-        Completion
+        Completion,
+        Phase_CheckInstallRequirement = CheckInstallRequirements,
+        Phase_SP_LocalConfig = SPLocalConfig,
+        NpmLocalConfiguration = LocalConfig,
+        StartingPostRebootSP,
+        // the installer's names
+        DOWNLOADBINARYFILES, INSTALLHOTFIXES = InstallUpdates, INSTALLSP_INSTALL = FileCopy, NFC_SP_INSTALL_BEGIN, Prerequisite = InstallPrerequisites
     }
 
     /// <summary>
@@ -431,6 +461,9 @@ namespace InstallCommon
     {
         //Progress MSIExecution from 0 - 30%
         // Read from Log
+        STARTING_GALAXY_SERVICES = 2045, STARTED_GALAXY_SERVICES = 2055,
+        // steps of the roles manager's configure run, reported together as one mask
+        RMManamentAgentStart = 0x100000, RMConfigStart = 0x200000, RMInstallationFinish = 0x400000, ProductInstallStart = 0x800000, ProductInstallFinish = 0x1000000,
         StopServices = 2020, //Most MSIs
         InstallRoles = 2030,
         ConfigureRoles = 2040,
@@ -455,7 +488,9 @@ namespace InstallCommon
         TransferPackageFailed = 0x440000A6,
         TransferPackageNetworkFailure = 0x4400008C,
         LowDiskSpace = 0x440000BA,
-        FailedToLaunchInstaller = 0x4400009A
+        FailedToLaunchInstaller = 0x4400009A,
+        // the installer's names
+        InstallPreRequisites = 2010, NOT_RUNNING = 2001, STATUS_STOP_CV_SERVICES = StopServices
     }
 
     public enum RestRequestType
@@ -549,7 +584,13 @@ namespace InstallCommon
         Yes = 4,
         No = 8,
         Skip = 16,
-        TryAgain = 32
+        TryAgain = 32,
+        OK = Ok,
+        YesNo = Yes | No,
+        YesRadioButton = Yes,
+        NoRadioButton = No,
+        // the installer's names
+        CANCEL = Cancel, NO = No
     }
 
     public enum KillProcessExitCode
@@ -576,6 +617,8 @@ namespace InstallCommon
         DataDirectory = 0,
         IndexCachePath = 1,
         JobResultsPath = 2,
+        // the installer's names
+        IndexCache = IndexCachePath, JobResults = JobResultsPath, None
     };
 
     /// <summary>

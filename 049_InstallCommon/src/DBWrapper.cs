@@ -36,7 +36,7 @@ namespace InstallCommon
         string m_EncryptedExecPassword = null;
         string m_EncryptedMetricsPassword = null;
 
-        public DBWrapper(string servername, string AccessRegkey, string InstanceRegkey = "sINSTANCE", string ExecAccessRegkey = "pEXECACCESS")
+        public DBWrapper(string servername, string AccessRegkey = "pACCESS", string InstanceRegkey = "sINSTANCE", string ExecAccessRegkey = "pEXECACCESS")
         {
              m_ServerName = servername;
              m_AccessRegkey = AccessRegkey;

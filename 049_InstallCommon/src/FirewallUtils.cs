@@ -6,7 +6,7 @@ namespace InstallCommon
     /// Adds and removes the product's Windows Firewall exclusions (netsh advfirewall rules named
     /// after the product keyword).
     /// </summary>
-    public static class FirewallUtils
+    public static partial class FirewallUtils
     {
         public static string GetKeywordToIdentifyCVProcessInFirewallExclusionList()
         {

@@ -29,11 +29,14 @@ namespace InstallCommon
         }
 
         /// <summary>Deletes the folder's content except the skipped entries; removeFolder also removes the folder when it ends empty.</summary>
-        public bool Clean(bool removeFolder = false, string pattern = null)
+        /// <summary>Bytes of all files under the folder.</summary>
+        public long TotalSizeOfBytes { get { return Directory.Exists(m_folder) ? Directory.GetFiles(m_folder, "*", SearchOption.AllDirectories).Sum(f => new FileInfo(f).Length) : 0; } }
+
+        public bool Clean(bool removeFolder = false, ITaskUI taskUI = null)
         {
             if (!Directory.Exists(m_folder)) return true;
             bool ok = true;
-            foreach (string f in Directory.GetFiles(m_folder, pattern ?? "*", SearchOption.AllDirectories))
+            foreach (string f in Directory.GetFiles(m_folder, "*", SearchOption.AllDirectories))
             {
                 if (m_skip.Contains(Path.GetFullPath(f), StringComparer.OrdinalIgnoreCase)) continue;
                 try { File.SetAttributes(f, FileAttributes.Normal); File.Delete(f); }

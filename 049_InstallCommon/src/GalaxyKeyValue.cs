@@ -6,6 +6,33 @@ namespace InstallCommon
     /// </summary>
     public static partial class GalaxyKeyValue
     {
+        public static InstanceStringRegValue RegURL = new InstanceStringRegValue("RegURL", "CommServe");
+        public static InstanceLongRegValue nCUCreationTime = new InstanceLongRegValue("nCUCreationTime", "UpdateInfo");
+        public static InstanceLongRegValue nMediaCreationTime = new InstanceLongRegValue("nMediaCreationTime", "UpdateInfo");
+        public static InstanceStringRegValue nPackageSum = new InstanceStringRegValue("nPackageSum", "Base");
+        public static InstanceStringRegValue sAutoRegisterErrorCode = new InstanceStringRegValue("sAutoRegisterErrorCode", "Base");
+        public static InstanceStringRegValue sAutoRegisterErrorMsg = new InstanceStringRegValue("sAutoRegisterErrorMsg", "Base");
+        public static InstanceStringRegValue sExitStatus = new InstanceStringRegValue("sExitStatus", "Base");
+        public static InstanceStringRegValue sPostQuantumCerts = new InstanceStringRegValue("sPostQuantumCerts", "Session");
+        public static InstanceStringRegValue sSvcListenPorts = new InstanceStringRegValue("sSvcListenPorts", "Session");
+        public static InstanceStringRegValue INSTALLDIR2 = new InstanceStringRegValue("INSTALLDIR2", "Base");
+        public static InstanceStringRegValue Tip = new InstanceStringRegValue("Tip", "Base");
+        public static InstanceBoolRegValue UpdatesAvailableForInstall = new InstanceBoolRegValue("UpdatesAvailableForInstall", "UpdateInfo");
+        public static InstanceBoolRegValue bCloudAccessCheckFailed = new InstanceBoolRegValue("bCloudAccessCheckFailed", "Base");
+        public static InstanceBoolRegValue bHardenSandbox = new InstanceBoolRegValue("bHardenSandbox", "Base");
+        public static InstanceMultiStringRegValue cloudcheck = new InstanceMultiStringRegValue("cloudcheck", "Base");
+        public static InstanceLongRegValue nAppsShortcutsReference = new InstanceLongRegValue("nAppsShortcutsReference", "Base");
+        public static InstanceLongRegValue nHideApps = new InstanceLongRegValue("nHideApps", "Base");
+        public static InstanceLongRegValue nLastAttemptTime = new InstanceLongRegValue("nLastAttemptTime", "UpdateInfo");
+        public static InstanceLongRegValue nLimitedAdminAccess = new InstanceLongRegValue("nLimitedAdminAccess", "Base");
+        public static InstanceLongRegValue nMailServerRole = new InstanceLongRegValue("nMailServerRole", "Base");
+        public static InstanceBoolRegValue nPendingInstallUpdate = new InstanceBoolRegValue("nPendingInstallUpdate", "UpdateInfo");
+        public static InstanceLongRegValue nRuntimeLimitedAdminAccess = new InstanceLongRegValue("nRuntimeLimitedAdminAccess", "Base");
+        public static InstanceStringRegValue sLinkedRevId = new InstanceStringRegValue("sLinkedRevId", "Base");
+        public static InstanceStringRegValue sMongoInstance = new InstanceStringRegValue("sMongoInstance", "MongoDB");
+        public static InstanceStringRegValue sZCACHEDATAFILESPATH = new InstanceStringRegValue("sZCACHEDATAFILESPATH", "WebServer");
+        public static InstanceStringRegValue szPendingDBOperations = new InstanceStringRegValue("szPendingDBOperations", "Database");
+        public static InstanceStringRegValue szPendingUtilityOperations = new InstanceStringRegValue("szPendingUtilityOperations", "Base");
         public static InstanceStringRegValue BundleProviderKey = new InstanceStringRegValue("BundleProviderKey", "Base");
         public static InstanceStringRegValue DatabasePath = new InstanceStringRegValue("DatabasePath", "Database");
         public static InstanceStringRegValue EnableRemoteDM2 = new InstanceStringRegValue("EnableRemoteDM2", "Base");

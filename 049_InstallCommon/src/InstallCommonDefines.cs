@@ -99,7 +99,7 @@ namespace InstallCommon
     public static class DSIUtils { public const string BaseDirectoryName = "Base"; }
 
     /// <summary>The Windows functions the installer calls (kernel32, odbccp32).</summary>
-    public static class WinAPI
+    public static partial class WinAPI
     {
         [Flags]
         public enum MoveFileFlags { ReplaceExisting = 0x1, CopyAllowed = 0x2, DelayUntilReboot = 0x4, WriteThrough = 0x8 }
@@ -132,9 +132,13 @@ namespace InstallCommon
     public class WindowsOS
     {
         public bool IsSelected { get; set; }
+        public bool IsEnabled { get; set; } = true;
+        public int binarySetID { get; private set; }
+        public string BinarySetName { get { return CommonUtils.GetOSFolderName(binarySetID); } }
+        public string Name { get { return BinarySetName; } }
         public static readonly Dictionary<int, WindowsOS> List = new Dictionary<int, WindowsOS>
         {
-            { BinaryPayload.OS_x32, new WindowsOS() }, { BinaryPayload.OS_x64, new WindowsOS() }, { BinaryPayload.OS_ARM64, new WindowsOS() },
+            { BinaryPayload.OS_x32, new WindowsOS { binarySetID = BinaryPayload.OS_x32 } }, { BinaryPayload.OS_x64, new WindowsOS { binarySetID = BinaryPayload.OS_x64 } }, { BinaryPayload.OS_ARM64, new WindowsOS { binarySetID = BinaryPayload.OS_ARM64 } },
         };
     }
 }

@@ -3,7 +3,7 @@ using System;
 namespace InstallCommon
 {
     /// <summary>Names, file names and constants the installer shares.</summary>
-    public static class InstallDefines
+    public static partial class InstallDefines
     {
         public enum WindowsDriverType { WINDOWS_2000_DRIVER, WINDOWS_VISTA_DRIVER, WINDOWS_2008_DRIVER }
         public enum SEEFileType { CleanupList, BOM }

@@ -23,6 +23,73 @@ namespace InstallCommon
         public static InstallDataBoolRegValue bPreviousInstallServicePackUpgrade = new InstallDataBoolRegValue("bPreviousInstallServicePackUpgrade");
         public static InstallDataBoolRegValue IsReinstallMode = new InstallDataBoolRegValue("bReinstallMode");
         public static InstallDataBoolRegValue bAllow32BitInstallOn64BitFlag = new InstallDataBoolRegValue("bAllow32BitInstallOn64BitFlag");
+        public static InstallDataStringRegValue BindToInterface = new InstallDataStringRegValue("szBindToInterface");
+        public static InstallDataPasswordRegValue DomainPassword = new InstallDataPasswordRegValue("pDomainPassword");
+        public static InstallDataBoolRegValue InstallLoosePatches = new InstallDataBoolRegValue("bInstallLoosePatches");
+        public static InstallDataBoolRegValue ResumeConfigTool = new InstallDataBoolRegValue("bResumeConfigTool");
+        public static InstallDataStringRegValue SendJobStatusData = new InstallDataStringRegValue("szSendJobStatusData");
+        public static InstallDataBoolRegValue bIsDM2DBInstalled = new InstallDataBoolRegValue("bIsDM2DBInstalled");
+        public static InstallDataBoolRegValue bNonRecordedServerInfo = new InstallDataBoolRegValue("bNonRecordedServerInfo");
+        public static InstallDataBoolRegValue csDumpSelected = new InstallDataBoolRegValue("bcsDumpSelected");
+        public static InstallDataBoolRegValue dm2DumpSelected = new InstallDataBoolRegValue("bdm2DumpSelected");
+        public static InstallDataBoolRegValue wfDumpSelected = new InstallDataBoolRegValue("bwfDumpSelected");
+        public static InstallDataBoolRegValue cloudDumpSelected = new InstallDataBoolRegValue("bcloudDumpSelected");
+        public static InstallDataBoolRegValue lgDumpSelected = new InstallDataBoolRegValue("blgDumpSelected");
+        public static InstallDataPasswordRegValue sSQLAccess = new InstallDataPasswordRegValue("pSQLAccess");
+        public static InstallDataStringRegValue szEncryptedTunnel = new InstallDataStringRegValue("szEncryptedTunnel");
+        public static InstallDataLongRegValue AGEndpointPort = new InstallDataLongRegValue("nAGEndpointPort");
+        public static InstallDataStringRegValue AGIPAddress = new InstallDataStringRegValue("szAGIPAddress");
+        public static InstallDataLongRegValue AGListenerPort = new InstallDataLongRegValue("nAGListenerPort");
+        public static InstallDataStringRegValue AGSubnetMask = new InstallDataStringRegValue("szAGSubnetMask");
+        public static InstallDataBoolRegValue AddSQL2016SP3SQL2014SP3 = new InstallDataBoolRegValue("bAddSQL2016SP3SQL2014SP3");
+        public static InstallDataBoolRegValue AllowMultiInstances = new InstallDataBoolRegValue("bAllowMultiInstances");
+        public static InstallDataStringRegValue ClusterNetworkName = new InstallDataStringRegValue("szClusterNetworkName");
+        public static InstallDataMultiStringRegValue ClusterNetworks = new InstallDataMultiStringRegValue("szClusterNetworks");
+        public static InstallDataLongRegValue DefaultAGEndpointPort = new InstallDataLongRegValue("nDefaultAGEndpointPort");
+        public static InstallDataBoolRegValue DownloadAllPlatforms = new InstallDataBoolRegValue("bDownloadAllPlatforms");
+        public static InstallDataBoolRegValue Enable32BitMacOS = new InstallDataBoolRegValue("bEnable32BitMacOS");
+        public static InstallDataStringRegValue ErrorStatusMessage = new InstallDataStringRegValue("szErrorStatusMessage");
+        public static InstallDataBoolRegValue IsExistingCSStandby = new InstallDataBoolRegValue("bIsExistingCSStandby");
+        public static InstallDataBoolRegValue IsExistingLegacyCSActive = new InstallDataBoolRegValue("bIsExistingLegacyCSActive");
+        public static InstallDataBoolRegValue IsExistingLegacyCSStandby = new InstallDataBoolRegValue("bIsExistingLegacyCSStandby");
+        public static InstallDataBoolRegValue IsHigherRecutMediaDefinedInVersionFile = new InstallDataBoolRegValue("bIsHigherRecutMediaDefinedInVersionFile");
+        public static InstallDataBoolRegValue NewAGCluster = new InstallDataBoolRegValue("bNewAGCluster");
+        public static InstallDataStringRegValue NewSQLInstanceName = new InstallDataStringRegValue("szNewSQLInstanceName");
+        public static InstallDataBoolRegValue NewSQLServerCluster = new InstallDataBoolRegValue("bNewSQLServerCluster");
+        public static InstallDataBoolRegValue SQL2016InstallRequired = new InstallDataBoolRegValue("bSQL2016InstallRequired");
+        public static InstallDataStringRegValue SQLLogonPassword = new InstallDataStringRegValue("szSQLLogonPassword");
+        public static InstallDataStringRegValue SQLLogonUser = new InstallDataStringRegValue("szSQLLogonUser");
+        public static InstallDataStringRegValue SQLServicePD = new InstallDataStringRegValue("szSQLServicePD");
+        public static InstallDataStringRegValue SQLServiceUser = new InstallDataStringRegValue("szSQLServiceUser");
+        public static InstallDataLongRegValue ShowDebugMessage = new InstallDataLongRegValue("nShowDebugMessage");
+        public static InstallDataBoolRegValue bAddIPv4 = new InstallDataBoolRegValue("bAddIPv4");
+        public static InstallDataBoolRegValue bAddWorkFlowForCSUpgrade = new InstallDataBoolRegValue("bAddWorkFlowForCSUpgrade");
+        public static InstallDataBoolRegValue bAllowPrivateToMSUpgrade = new InstallDataBoolRegValue("bAllowPrivateToMSUpgrade");
+        public static InstallDataBoolRegValue bAllowRepairWithLowerMR = new InstallDataBoolRegValue("bAllowRepairWithLowerMR");
+        public static InstallDataBoolRegValue bCleanupRequired = new InstallDataBoolRegValue("bCleanupRequired");
+        public static InstallDataBoolRegValue bCreateUnixTar = new InstallDataBoolRegValue("bCreateUnixTar");
+        public static InstallDataBoolRegValue bCustompackageCreateNewInstance = new InstallDataBoolRegValue("bCustompackageCreateNewInstance");
+        public static InstallDataBoolRegValue bDepricatingAdminConsole = new InstallDataBoolRegValue("bDepricatingAdminConsole");
+        public static InstallDataBoolRegValue bEnableRootFilePatching = new InstallDataBoolRegValue("bEnableRootFilePatching");
+        public static InstallDataBoolRegValue bLowerMRDetected = new InstallDataBoolRegValue("bLowerMRDetected");
+        public static InstallDataBoolRegValue bServicePackUpgradeFatalMSIError = new InstallDataBoolRegValue("bServicePackUpgradeFatalMSIError");
+        public static InstallDataBoolRegValue bShowSQLPasswordInputDialog = new InstallDataBoolRegValue("bShowSQLPasswordInputDialog");
+        public static InstallDataBoolRegValue bSkipRebootForVCRedistUpgrade = new InstallDataBoolRegValue("bSkipRebootForVCRedistUpgrade");
+        public static InstallDataBoolRegValue bSkipSQLVersionCheckOnLiveSyncNodes = new InstallDataBoolRegValue("bSkipSQLVersionCheckOnLiveSyncNodes");
+        public static InstallDataBoolRegValue bUninstallInvalidInstance = new InstallDataBoolRegValue("bUninstallInvalidInstance");
+        public static InstallDataBoolRegValue cleanLeftOverBundleForFreshInstallation = new InstallDataBoolRegValue("bcleanLeftOverBundleForFreshInstallation");
+        public static InstallDataStringRegValue cvJavaWorkflowImagePath = new InstallDataStringRegValue("szcvJavaWorkflowImagePath");
+        public static InstallDataLongRegValue nSQLEdition = new InstallDataLongRegValue("nSQLEdition");
+        public static InstallDataStringRegValue packagesFromActiveNode = new InstallDataStringRegValue("szpackagesFromActiveNode");
+        public static InstallDataStringRegValue sUserSQLInstanceName = new InstallDataStringRegValue("sUserSQLInstanceName");
+        public static InstallDataStringRegValue sWebServername = new InstallDataStringRegValue("sWebServername");
+        public static InstallDataStringRegValue szDefaultLogDir = new InstallDataStringRegValue("szDefaultLogDir");
+        public static InstallDataStringRegValue szFreshInstallSQLVersion = new InstallDataStringRegValue("szFreshInstallSQLVersion");
+        public static InstallDataStringRegValue szPW = new InstallDataStringRegValue("szPW");
+        public static InstallDataStringRegValue szRequiredSQLVersion = new InstallDataStringRegValue("szRequiredSQLVersion");
+        public static InstallDataStringRegValue szSQLUser = new InstallDataStringRegValue("szSQLUser");
+        public static InstallDataStringRegValue szTarfileLocation = new InstallDataStringRegValue("szTarfileLocation");
+        public static InstallDataStringRegValue targetDirFromActiveNode = new InstallDataStringRegValue("sztargetDirFromActiveNode");
         private static string[] m_ClusterDisks;
         private static string[] m_AvailableClusterDisks;
         private static string[] m_ClusterDisksAndDiskResource;
@@ -34,7 +101,7 @@ namespace InstallCommon
         public static InstallDataBoolRegValue ActiveNode = new InstallDataBoolRegValue("bActiveNode");
         public static InstallDataBoolRegValue AddDotNetToCustomInstallPackage = new InstallDataBoolRegValue("bAddDotNetToCustomInstallPackage");
         public static InstallDataBoolRegValue AddNodeToSQLServerCluster = new InstallDataBoolRegValue("bAddNodeToSQLServerCluster");
-        public static string AdminPS { get { return Regkey.InstallData.GetStringData("szAdminPS"); } set { Regkey.InstallData.SetValue("szAdminPS", value); } }
+        public static InstallDataStringRegValue AdminPS = new InstallDataStringRegValue("szAdminPS");
         public static InstallDataBoolRegValue AllowAllPlatforms = new InstallDataBoolRegValue("bAllowAllPlatforms");
         public static bool AllowRemoteMetrics { get { return Regkey.InstallData.GetBoolData("bAllowRemoteMetrics"); } set { Regkey.InstallData.SetValue("bAllowRemoteMetrics", value); } }
         public static InstallDataStringRegValue AnswerFileToBurn = new InstallDataStringRegValue("szAnswerFileToBurn");
@@ -83,7 +150,7 @@ namespace InstallCommon
         public static InstallDataBoolRegValue InstallMSSQLPatches = new InstallDataBoolRegValue("bInstallMSSQLPatches");
         public static InstallDataBoolRegValue InstallThirdPartiesOnly = new InstallDataBoolRegValue("bInstallThirdPartiesOnly");
         public static InstallDataBoolRegValue InstallWindowsPatches = new InstallDataBoolRegValue("bInstallWindowsPatches");
-        public static InstallDataBoolRegValue InstalledSQLEdition = new InstallDataBoolRegValue("bInstalledSQLEdition");
+        public static InstallDataStringRegValue InstalledSQLEdition = new InstallDataStringRegValue("szInstalledSQLEdition");
         public static InstallDataBoolRegValue IsAddAppStudioDBPkg = new InstallDataBoolRegValue("bAddAppStudioDBPkg");
         public static InstallDataBoolRegValue IsAddAuditDBPkg = new InstallDataBoolRegValue("bAddAuditDBPkg");
         public static InstallDataBoolRegValue IsAddCacheDBPkg = new InstallDataBoolRegValue("bAddCacheDBPkg");
@@ -102,9 +169,9 @@ namespace InstallCommon
         public static InstallDataBoolRegValue IsMachineClusterConfigured = new InstallDataBoolRegValue("bMachineClusterConfigured");
         public static InstallDataBoolRegValue IsReducedMedia = new InstallDataBoolRegValue("bReducedMedia");
         public static InstallDataBoolRegValue IsRepairMSI = new InstallDataBoolRegValue("bRepairMSI");
-        public static bool IsRepairMode { get { return Regkey.InstallData.GetBoolData("bRepairMode"); } set { Regkey.InstallData.SetValue("bRepairMode", value); } }
+        public static InstallDataBoolRegValue IsRepairMode = new InstallDataBoolRegValue("bRepairMode");
         public static InstallDataBoolRegValue IsSQLCluster = new InstallDataBoolRegValue("bSQLCluster");
-        public static bool IsSendJobStatusToServer { get { return Regkey.InstallData.GetBoolData("bSendJobStatusToServer"); } set { Regkey.InstallData.SetValue("bSendJobStatusToServer", value); } }
+        public static InstallDataBoolRegValue IsSendJobStatusToServer = new InstallDataBoolRegValue("bSendJobStatusToServer");
         public static InstallDataBoolRegValue IsTakeOverExistingClient = new InstallDataBoolRegValue("bTakeOverExistingClient");
         public static InstallDataBoolRegValue IsTomcatInstalled = new InstallDataBoolRegValue("bTomcatInstalled");
         public static InstallDataBoolRegValue IsVeritasCluster = new InstallDataBoolRegValue("bVeritasCluster");
@@ -135,17 +202,17 @@ namespace InstallCommon
             public bool this[string package] { get { return Regkey.InstallData.GetBoolData(m_prefix + package); } set { Regkey.InstallData.SetValue(m_prefix + package, value); } }
         }
         public static InstallDataStringRegValue SQLInstanceNameFromCS = new InstallDataStringRegValue("szSQLInstanceNameFromCS");
-        public static bool SelectedAtleastOneUnixFlavor { get { return Regkey.InstallData.GetBoolData("bSelectedAtleastOneUnixFlavor"); } set { Regkey.InstallData.SetValue("bSelectedAtleastOneUnixFlavor", value); } }
+        public static InstallDataBoolRegValue SelectedAtleastOneUnixFlavor = new InstallDataBoolRegValue("bSelectedAtleastOneUnixFlavor");
         public static string SelectedExistingClient { get { return Regkey.InstallData.GetStringData("szSelectedExistingClient"); } set { Regkey.InstallData.SetValue("szSelectedExistingClient", value); } }
         public static InstallDataLongRegValue SelectedExistingClientId = new InstallDataLongRegValue("szSelectedExistingClientId");
         public static InstallDataStringRegValue SelectedRoles = new InstallDataStringRegValue("szSelectedRoles");
         public static InstallDataBoolRegValue SelectedUnix = new InstallDataBoolRegValue("bSelectedUnix");
-        public static bool SelectedWindows { get { return Regkey.InstallData.GetBoolData("bSelectedWindows"); } set { Regkey.InstallData.SetValue("bSelectedWindows", value); } }
+        public static InstallDataBoolRegValue SelectedWindows = new InstallDataBoolRegValue("bSelectedWindows");
         public static InstallDataBoolRegValue SetProgressReg = new InstallDataBoolRegValue("bSetProgressReg");
         public static InstallDataLongRegValue SimErrorForWindowsSQLPatches = new InstallDataLongRegValue("bSimErrorForWindowsSQLPatches");
         public static bool SkipProxySvc { get { return Regkey.InstallData.GetBoolData("bSkipProxySvc"); } set { Regkey.InstallData.SetValue("bSkipProxySvc", value); } }
         public static InstallDataStringRegValue SqlAgentServiceName = new InstallDataStringRegValue("szSqlAgentServiceName");
-        public static string SqlDataPath { get { return Regkey.InstallData.GetStringData("szSqlDataPath"); } set { Regkey.InstallData.SetValue("szSqlDataPath", value); } }
+        public static InstallDataStringRegValue SqlDataPath = new InstallDataStringRegValue("szSqlDataPath");
         public static InstallDataStringRegValue SqlPath = new InstallDataStringRegValue("szSqlPath");
         public static InstallDataStringRegValue SqlServiceName = new InstallDataStringRegValue("szSqlServiceName");
         public static InstallDataPasswordRegValue SqlUserSaPassword = new InstallDataPasswordRegValue("pSqlUserSaPassword");
@@ -154,26 +221,26 @@ namespace InstallCommon
         public static InstallDataBoolRegValue StandbyNode = new InstallDataBoolRegValue("bStandbyNode");
         public static InstallDataStringRegValue TempCSClientNameReceivedFromSIM = new InstallDataStringRegValue("szTempCSClientNameReceivedFromSIM");
         public static InstallDataStringRegValue TempCSHostNameReceivedFromSIM = new InstallDataStringRegValue("szTempCSHostNameReceivedFromSIM");
-        public static long TransactionIDBeingInstalled { get { return Regkey.InstallData.GetLongData("bTransactionIDBeingInstalled"); } set { Regkey.InstallData.SetValue("bTransactionIDBeingInstalled", value); } }
+        public static InstallDataLongRegValue TransactionIDBeingInstalled = new InstallDataLongRegValue("bTransactionIDBeingInstalled");
         public static InstallDataStringRegValue UsernameFromCommandLine = new InstallDataStringRegValue("szUsernameFromCommandLine");
         public static InstallDataStringRegValue WebAlias = new InstallDataStringRegValue("szWebAlias");
         public static long WebserverIISPort { get { return Regkey.InstallData.GetLongData("szWebserverIISPort"); } set { Regkey.InstallData.SetValue("szWebserverIISPort", value); } }
         public static InstallDataStringRegValue appStudioDumpFilePath = new InstallDataStringRegValue("szappStudioDumpFilePath");
         public static InstallDataStringRegValue auditDumpFilePath = new InstallDataStringRegValue("szauditDumpFilePath");
-        public static bool bActivateAllUserProfiles { get { return Regkey.InstallData.GetBoolData("bActivateAllUserProfiles"); } set { Regkey.InstallData.SetValue("bActivateAllUserProfiles", value); } }
+        public static InstallDataBoolRegValue bActivateAllUserProfiles = new InstallDataBoolRegValue("bActivateAllUserProfiles");
         public static bool bAllowInfraPkgInstall { get { return Regkey.InstallData.GetBoolData("bAllowInfraPkgInstall"); } set { Regkey.InstallData.SetValue("bAllowInfraPkgInstall", value); } }
         public static bool bAllowOneTouchServer { get { return Regkey.InstallData.GetBoolData("bAllowOneTouchServer"); } set { Regkey.InstallData.SetValue("bAllowOneTouchServer", value); } }
-        public static bool bAuthCodeRegistrationForCustomPackage { get { return Regkey.InstallData.GetBoolData("bAuthCodeRegistrationForCustomPackage"); } set { Regkey.InstallData.SetValue("bAuthCodeRegistrationForCustomPackage", value); } }
+        public static InstallDataBoolRegValue bAuthCodeRegistrationForCustomPackage = new InstallDataBoolRegValue("bAuthCodeRegistrationForCustomPackage");
         public static bool bAutoInstallPassiveNodes { get { return Regkey.InstallData.GetBoolData("bAutoInstallPassiveNodes"); } set { Regkey.InstallData.SetValue("bAutoInstallPassiveNodes", value); } }
-        public static bool bAutoRegister { get { return Regkey.InstallData.GetBoolData("bAutoRegister"); } set { Regkey.InstallData.SetValue("bAutoRegister", value); } }
-        public static bool bCleanUpExistingInstance { get { return Regkey.InstallData.GetBoolData("bCleanUpExistingInstance"); } set { Regkey.InstallData.SetValue("bCleanUpExistingInstance", value); } }
+        public static InstallDataBoolRegValue bAutoRegister = new InstallDataBoolRegValue("bAutoRegister");
+        public static InstallDataBoolRegValue bCleanUpExistingInstance = new InstallDataBoolRegValue("bCleanUpExistingInstance");
         public static InstallDataBoolRegValue bCleanupExistingInstanceFromCmd = new InstallDataBoolRegValue("bCleanupExistingInstanceFromCmd");
         public static InstallDataBoolRegValue bConnectToCCViaUrl = new InstallDataBoolRegValue("bConnectToCCViaUrl");
         public static InstallDataBoolRegValue bCreateLaptopShortcut = new InstallDataBoolRegValue("bCreateLaptopShortcut");
         public static InstallDataBoolRegValue bCreateMigrationAssistantShortcut = new InstallDataBoolRegValue("bCreateMigrationAssistantShortcut");
         public static InstallDataBoolRegValue bCreateProcessManagerShortcut = new InstallDataBoolRegValue("bCreateProcessManagerShortcut");
         public static InstallDataBoolRegValue bCreateRolesMgrShortcut = new InstallDataBoolRegValue("bCreateRolesMgrShortcut");
-        public static bool bCustomPkgCreationCSNotReachable { get { return Regkey.InstallData.GetBoolData("bCustomPkgCreationCSNotReachable"); } set { Regkey.InstallData.SetValue("bCustomPkgCreationCSNotReachable", value); } }
+        public static InstallDataBoolRegValue bCustomPkgCreationCSNotReachable = new InstallDataBoolRegValue("bCustomPkgCreationCSNotReachable");
         public static bool bDisableCommServeNIC { get { return Regkey.InstallData.GetBoolData("bDisableCommServeNIC"); } set { Regkey.InstallData.SetValue("bDisableCommServeNIC", value); } }
         public static InstallDataBoolRegValue bDisableExplorerPlugin = new InstallDataBoolRegValue("bDisableExplorerPlugin");
         public static InstallDataBoolRegValue bDownloadPackages = new InstallDataBoolRegValue("bDownloadPackages");
@@ -182,47 +249,47 @@ namespace InstallCommon
         public static bool bEnablePackagesForARM64 { get { return Regkey.InstallData.GetBoolData("bEnablePackagesForARM64"); } set { Regkey.InstallData.SetValue("bEnablePackagesForARM64", value); } }
         public static InstallDataBoolRegValue bHandleDisplayNameConflict = new InstallDataBoolRegValue("bHandleDisplayNameConflict");
         public static InstallDataBoolRegValue bHttpResponseFileNotFound = new InstallDataBoolRegValue("bHttpResponseFileNotFound");
-        public static bool bIncludeDiags { get { return Regkey.InstallData.GetBoolData("bIncludeDiags"); } set { Regkey.InstallData.SetValue("bIncludeDiags", value); } }
+        public static InstallDataBoolRegValue bIncludeDiags = new InstallDataBoolRegValue("bIncludeDiags");
         public static InstallDataBoolRegValue bIncreaseFWTunnelRetry = new InstallDataBoolRegValue("bIncreaseFWTunnelRetry");
         public static bool bInstallFS32BitProxy { get { return Regkey.InstallData.GetBoolData("bInstallFS32BitProxy"); } set { Regkey.InstallData.SetValue("bInstallFS32BitProxy", value); } }
-        public static bool bInstallIMAPGatewayService { get { return Regkey.InstallData.GetBoolData("bInstallIMAPGatewayService"); } set { Regkey.InstallData.SetValue("bInstallIMAPGatewayService", value); } }
+        public static InstallDataBoolRegValue bInstallIMAPGatewayService = new InstallDataBoolRegValue("bInstallIMAPGatewayService");
         public static InstallDataBoolRegValue bInstalltypeNewinstall = new InstallDataBoolRegValue("bInstalltypeNewinstall");
         public static InstallDataBoolRegValue bInstalltypeReleaseupgrade = new InstallDataBoolRegValue("bInstalltypeReleaseupgrade");
         public static InstallDataBoolRegValue bInstalltypeServicepack = new InstallDataBoolRegValue("bInstalltypeServicepack");
         public static InstallDataBoolRegValue bIsISOImage = new InstallDataBoolRegValue("bIsISOImage");
         public static InstallDataBoolRegValue bLaunchRolesManager = new InstallDataBoolRegValue("bLaunchRolesManager");
-        public static bool bMRUpToDate { get { return Regkey.InstallData.GetBoolData("bMRUpToDate"); } set { Regkey.InstallData.SetValue("bMRUpToDate", value); } }
-        public static bool bOnlyDownloadMode { get { return Regkey.InstallData.GetBoolData("bOnlyDownloadMode"); } set { Regkey.InstallData.SetValue("bOnlyDownloadMode", value); } }
+        public static InstallDataBoolRegValue bMRUpToDate = new InstallDataBoolRegValue("bMRUpToDate");
+        public static InstallDataBoolRegValue bOnlyDownloadMode = new InstallDataBoolRegValue("bOnlyDownloadMode");
         public static InstallDataBoolRegValue bPullSQL2014SP3Payload = new InstallDataBoolRegValue("bPullSQL2014SP3Payload");
         public static InstallDataBoolRegValue bPullSQL2016SP3Payload = new InstallDataBoolRegValue("bPullSQL2016SP3Payload");
         public static InstallDataBoolRegValue bPullSQLPayload = new InstallDataBoolRegValue("bPullSQLPayload");
         public static InstallDataBoolRegValue bReinstallSearchEngineDriver = new InstallDataBoolRegValue("bReinstallSearchEngineDriver");
         public static InstallDataBoolRegValue bRemovedWFEngineService = new InstallDataBoolRegValue("bRemovedWFEngineService");
-        public static bool bRepairWithoutInstanceRegistry { get { return Regkey.InstallData.GetBoolData("bRepairWithoutInstanceRegistry"); } set { Regkey.InstallData.SetValue("bRepairWithoutInstanceRegistry", value); } }
+        public static InstallDataBoolRegValue bRepairWithoutInstanceRegistry = new InstallDataBoolRegValue("bRepairWithoutInstanceRegistry");
         public static InstallDataBoolRegValue bRestoreOnly = new InstallDataBoolRegValue("bRestoreOnly");
         public static InstallDataBoolRegValue bSQLUpdatesInstalled = new InstallDataBoolRegValue("bSQLUpdatesInstalled");
         public static bool bSelectedCU { get { return Regkey.InstallData.GetBoolData("bSelectedCU"); } set { Regkey.InstallData.SetValue("bSelectedCU", value); } }
         public static InstallDataBoolRegValue bShowClientAuthenInfoToUser = new InstallDataBoolRegValue("bShowClientAuthenInfoToUser");
         public static bool bShowWebServerCorePkg { get { return Regkey.InstallData.GetBoolData("bShowWebServerCorePkg"); } set { Regkey.InstallData.SetValue("bShowWebServerCorePkg", value); } }
         public static InstallDataBoolRegValue bSkipExtendingDynamicPortRange = new InstallDataBoolRegValue("bSkipExtendingDynamicPortRange");
-        public static bool bSplInstallMode { get { return Regkey.InstallData.GetBoolData("bSplInstallMode"); } set { Regkey.InstallData.SetValue("bSplInstallMode", value); } }
+        public static InstallDataBoolRegValue bSplInstallMode = new InstallDataBoolRegValue("bSplInstallMode");
         public static InstallDataBoolRegValue bSqlInstalledByInstaller = new InstallDataBoolRegValue("bSqlInstalledByInstaller");
         public static InstallDataBoolRegValue bStopDB2Services = new InstallDataBoolRegValue("bStopDB2Services");
         public static InstallDataBoolRegValue bStopOracleServices = new InstallDataBoolRegValue("bStopOracleServices");
-        public static bool bUPRegistrationForCustomPackage { get { return Regkey.InstallData.GetBoolData("bUPRegistrationForCustomPackage"); } set { Regkey.InstallData.SetValue("bUPRegistrationForCustomPackage", value); } }
+        public static InstallDataBoolRegValue bUPRegistrationForCustomPackage = new InstallDataBoolRegValue("bUPRegistrationForCustomPackage");
         public static bool bVerifyTlsCert { get { return Regkey.InstallData.GetBoolData("bVerifyTlsCert"); } set { Regkey.InstallData.SetValue("bVerifyTlsCert", value); } }
         public static InstallDataBoolRegValue bWindowsUpdatesDialogShown = new InstallDataBoolRegValue("bWindowsUpdatesDialogShown");
         public static InstallDataBoolRegValue bWindowsUpdatesInstalled = new InstallDataBoolRegValue("bWindowsUpdatesInstalled");
         public static InstallDataBoolRegValue bWrongClientAuthenInfo = new InstallDataBoolRegValue("bWrongClientAuthenInfo");
         public static InstallDataBoolRegValue bvLaunchedMonitoringTool = new InstallDataBoolRegValue("szbvLaunchedMonitoringTool");
         public static InstallDataBoolRegValue cleanUpAndStartOverMode = new InstallDataBoolRegValue("bcleanUpAndStartOverMode");
-        public static string clientNameFromActiveNode { get { return Regkey.InstallData.GetStringData("szclientNameFromActiveNode"); } set { Regkey.InstallData.SetValue("szclientNameFromActiveNode", value); } }
-        public static string cloudDumpFilePath { get { return Regkey.InstallData.GetStringData("szcloudDumpFilePath"); } set { Regkey.InstallData.SetValue("szcloudDumpFilePath", value); } }
+        public static InstallDataStringRegValue clientNameFromActiveNode = new InstallDataStringRegValue("szclientNameFromActiveNode");
+        public static InstallDataStringRegValue cloudDumpFilePath = new InstallDataStringRegValue("szcloudDumpFilePath");
         public static InstallDataStringRegValue csDumpFilePath = new InstallDataStringRegValue("szcsDumpFilePath");
         public static InstallDataStringRegValue currentActiveNode = new InstallDataStringRegValue("szcurrentActiveNode");
         public static InstallDataBoolRegValue dApplianceClient = new InstallDataBoolRegValue("dApplianceClient");
         public static InstallDataStringRegValue dm2DumpFilePath = new InstallDataStringRegValue("szdm2DumpFilePath");
-        public static string dumpFolderPath { get { return Regkey.InstallData.GetStringData("szdumpFolderPath"); } set { Regkey.InstallData.SetValue("szdumpFolderPath", value); } }
+        public static InstallDataStringRegValue dumpFolderPath = new InstallDataStringRegValue("szdumpFolderPath");
         public static InstallDataStringRegValue failoverInstanceAuthcodeFromCommandLine = new InstallDataStringRegValue("szfailoverInstanceAuthcodeFromCommandLine");
         public static InstallDataStringRegValue failoverInstanceCertificatePathFromCommandLine = new InstallDataStringRegValue("szfailoverInstanceCertificatePathFromCommandLine");
         public static InstallDataStringRegValue failoverInstanceClientNameFromCommandLine = new InstallDataStringRegValue("szfailoverInstanceClientNameFromCommandLine");
@@ -231,7 +298,7 @@ namespace InstallCommon
         public static InstallDataPasswordRegValue failoverInstancePasswordFromCommandLine = new InstallDataPasswordRegValue("pfailoverInstancePasswordFromCommandLine");
         public static InstallDataStringRegValue failoverInstanceUsernameFromCommandLine = new InstallDataStringRegValue("szfailoverInstanceUsernameFromCommandLine");
         public static InstallDataStringRegValue historyDumpFilePath = new InstallDataStringRegValue("szhistoryDumpFilePath");
-        public static string lgDumpFilePath { get { return Regkey.InstallData.GetStringData("szlgDumpFilePath"); } set { Regkey.InstallData.SetValue("szlgDumpFilePath", value); } }
+        public static InstallDataStringRegValue lgDumpFilePath = new InstallDataStringRegValue("szlgDumpFilePath");
         public static InstallDataLongRegValue nApachePort = new InstallDataLongRegValue("nApachePort");
         public static InstallDataLongRegValue nClientAuthMode = new InstallDataLongRegValue("nClientAuthMode");
         public static InstallDataLongRegValue nDM2WebsitePort = new InstallDataLongRegValue("nDM2WebsitePort");
@@ -242,7 +309,7 @@ namespace InstallCommon
         public static InstallDataLongRegValue nHTTPProxyPortNumberViaAutoDetection = new InstallDataLongRegValue("nHTTPProxyPortNumberViaAutoDetection");
         public static InstallDataLongRegValue nHTTPProxyTypeViaAutoDetection = new InstallDataLongRegValue("nHTTPProxyTypeViaAutoDetection");
         public static InstallDataLongRegValue nInstallPhase = new InstallDataLongRegValue("nInstallPhase");
-        public static long nJvmMx { get { return Regkey.InstallData.GetLongData("nJvmMx"); } set { Regkey.InstallData.SetValue("nJvmMx", value); } }
+        public static InstallDataLongRegValue nJvmMx = new InstallDataLongRegValue("nJvmMx");
         public static InstallDataLongRegValue nMSSQLCredentialID = new InstallDataLongRegValue("nMSSQLCredentialID");
         public static InstallDataLongRegValue nMaintenanceReleaseFromCommandLine = new InstallDataLongRegValue("nMaintenanceReleaseFromCommandLine");
         public static InstallDataLongRegValue nOverridePreferredIPFamily = new InstallDataLongRegValue("nOverridePreferredIPFamily");
@@ -252,7 +319,7 @@ namespace InstallCommon
         public static InstallDataLongRegValue nTomcatMx = new InstallDataLongRegValue("nTomcatMx");
         public static InstallDataLongRegValue nVisibility = new InstallDataLongRegValue("nVisibility");
         public static InstallDataBoolRegValue noStartSvc = new InstallDataBoolRegValue("bnoStartSvc");
-        public static bool osReboot { get { return Regkey.InstallData.GetBoolData("bosReboot"); } set { Regkey.InstallData.SetValue("bosReboot", value); } }
+        public static InstallDataBoolRegValue osReboot = new InstallDataBoolRegValue("bosReboot");
         public static InstallDataPasswordRegValue pDM2Access = new InstallDataPasswordRegValue("pDM2Access");
         public static InstallDataPasswordRegValue pDM2AccessFromCS = new InstallDataPasswordRegValue("pDM2AccessFromCS");
         public static InstallDataPasswordRegValue pDM2ExecAccessFromCS = new InstallDataPasswordRegValue("pDM2ExecAccessFromCS");
@@ -262,7 +329,7 @@ namespace InstallCommon
         public static InstallDataBoolRegValue skipDBpatchinstall = new InstallDataBoolRegValue("szskipDBpatchinstall");
         public static string sz64BitInstallInstanceName { get { return Regkey.InstallData.GetStringData("szsz64BitInstallInstanceName"); } set { Regkey.InstallData.SetValue("szsz64BitInstallInstanceName", value); } }
         public static InstallDataStringRegValue szCV7ZPath = new InstallDataStringRegValue("szCV7ZPath");
-        public static string szClientAuthenSSOToken { get { return Regkey.InstallData.GetStringData("szClientAuthenSSOToken"); } set { Regkey.InstallData.SetValue("szClientAuthenSSOToken", value); } }
+        public static InstallDataStringRegValue szClientAuthenSSOToken = new InstallDataStringRegValue("szClientAuthenSSOToken");
         public static InstallDataStringRegValue szClientAuthenUserName = new InstallDataStringRegValue("szClientAuthenUserName");
         public static InstallDataPasswordRegValue szClientAuthenUserPwd = new InstallDataPasswordRegValue("szClientAuthenUserPwd");
         public static string szCommcellEmail { get { return Regkey.InstallData.GetStringData("szCommcellEmail"); } set { Regkey.InstallData.SetValue("szCommcellEmail", value); } }
@@ -277,7 +344,7 @@ namespace InstallCommon
         public static InstallDataStringRegValue szServerName = new InstallDataStringRegValue("szServerName");
         public static string szUnixDVDDownloadUrl { get { return Regkey.InstallData.GetStringData("szUnixDVDDownloadUrl"); } set { Regkey.InstallData.SetValue("szUnixDVDDownloadUrl", value); } }
         public static InstallDataStringRegValue szclientHostNameFromCommandLine = new InstallDataStringRegValue("szszclientHostNameFromCommandLine");
-        public static string taskManagerDumpFilePath { get { return Regkey.InstallData.GetStringData("sztaskManagerDumpFilePath"); } set { Regkey.InstallData.SetValue("sztaskManagerDumpFilePath", value); } }
+        public static InstallDataStringRegValue taskManagerDumpFilePath = new InstallDataStringRegValue("sztaskManagerDumpFilePath");
         public static InstallDataStringRegValue tempPwdFromCmd = new InstallDataStringRegValue("sztempPwdFromCmd");
         public static InstallDataStringRegValue templateDumpFilePath = new InstallDataStringRegValue("sztemplateDumpFilePath");
         public static InstallDataBoolRegValue useExistingDBDump = new InstallDataBoolRegValue("buseExistingDBDump");

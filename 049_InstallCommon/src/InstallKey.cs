@@ -36,22 +36,22 @@ namespace InstallCommon
         /// </summary>
         public InstallationType type;
 
-        public InstallStep(string viewmodeelName, string registryKey, int[] packagelist, InstallationType type)
+        public InstallStep(string viewmodeelName, string registryKey, int[] packagelist, InstallationType installationType)
         {
             this.viewmodeelName = viewmodeelName;
             this.key = registryKey;
             this.packagelist = packagelist;
-            this.type = type;
+            this.type = installationType;
         }
         /// <summary>
         /// Same as the string overload, but the stored key is the enum member's name.
         /// </summary>
-        public InstallStep(string viewmodeelName, InstallStepKey installstepkey, int[] packagelist, InstallationType type)
+        public InstallStep(string viewmodeelName, InstallStepKey installstepkey, int[] packagelist, InstallationType installationType)
         {
             this.viewmodeelName = viewmodeelName;
             this.key = installstepkey.ToString();
             this.packagelist = packagelist;
-            this.type = type;
+            this.type = installationType;
         }
     }
 

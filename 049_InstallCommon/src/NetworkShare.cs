@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 
 namespace InstallCommon
@@ -7,7 +8,7 @@ namespace InstallCommon
     /// <summary>
     /// Checks a UNC share with given credentials: connects to it, checks the folder and disconnects.
     /// </summary>
-    public class NetworkShare
+    public class NetworkShare : IDisposable
     {
         [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
         private class NETRESOURCE
@@ -21,6 +22,37 @@ namespace InstallCommon
 
         [DllImport("mpr.dll", CharSet = CharSet.Unicode)]
         private static extern int WNetCancelConnection2(string name, int flags, bool force);
+
+        string m_connected;
+
+        /// <summary>Connects to the domain's IPC$ as the user; 0 or the Windows error code.</summary>
+        public int ValidateUserAccountInformation(string userName, string password, string domain, ref bool connected)
+        {
+            string server = @"\\" + (string.IsNullOrEmpty(domain) ? Environment.MachineName : domain) + @"\IPC$";
+            int rc = WNetAddConnection2(new NETRESOURCE { dwType = 0, lpRemoteName = server }, password, string.IsNullOrEmpty(domain) ? userName : domain + "\\" + userName, 0);
+            connected = rc == 0;
+            if (connected) m_connected = server;
+            return rc;
+        }
+
+        /// <summary>Creates the folder on the share as the user (a write test); 0 or the Windows error code.</summary>
+        public int CreateDirectoryAsUser(string path, string userName, string password, string domain, ref bool connected)
+        {
+            string share = string.Join("\\", path.TrimEnd('\\').Split('\\').Take(4));
+            int rc = WNetAddConnection2(new NETRESOURCE { lpRemoteName = share }, password, string.IsNullOrEmpty(domain) ? userName : domain + "\\" + userName, 0);
+            if (rc != 0) return rc;
+            connected = true;
+            m_connected = share;
+            try { Directory.CreateDirectory(path); return 0; }
+            catch (UnauthorizedAccessException) { return 5; }
+            catch (IOException e) { return e.HResult & 0xFFFF; }
+        }
+
+        public void Dispose()
+        {
+            if (m_connected != null) WNetCancelConnection2(m_connected, 0, true);
+            m_connected = null;
+        }
 
         public bool VerifyNetworkSharePath(string userName, string password, string path)
         {

@@ -4,7 +4,7 @@ using System.Net.NetworkInformation;
 namespace InstallCommon
 {
     /// <summary>The operating system this installer runs on.</summary>
-    public static class OSInfo
+    public static partial class OSInfo
     {
         public static Version CurrentVersion { get { return Environment.OSVersion.Version; } }
         public static bool IsWindows { get { return Environment.OSVersion.Platform == PlatformID.Win32NT; } }

@@ -31,7 +31,7 @@ namespace InstallCommon
             return string.IsNullOrEmpty(folder) || ExePath(p).StartsWith(folder, StringComparison.OrdinalIgnoreCase);
         }
 
-        public static bool IsProcessRunning(string name, string folder)
+        public static bool IsProcessRunning(string name, string folder = "")
         {
             return Process.GetProcessesByName(Bare(name)).Any(p => InFolder(p, folder));
         }
@@ -57,7 +57,7 @@ namespace InstallCommon
         }
 
         /// <summary>Kills the processes of this name (under the folder, when one is given).</summary>
-        public static bool KillProcess(string name, string folder)
+        public static bool KillProcess(string name, string folder = "")
         {
             bool ok = true;
             foreach (Process p in Process.GetProcessesByName(Bare(name)).Where(p => InFolder(p, folder)))

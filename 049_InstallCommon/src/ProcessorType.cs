@@ -11,6 +11,9 @@ namespace InstallCommon
     /// <summary>
     /// Processor architecture ids as InstallKey.Processor holds them.
     /// </summary>
+    /// <summary>A package build's processor kind, numbered as Feature.CurrentProcess.</summary>
+    public enum PackageType { Server32 = 1, Server64 = 3, ServerARM = 44 }
+
     public static class PROCESSOR_ARCHITECTURE
     {
         public const long ARM64 = ProcessorType.ARM64;

@@ -104,7 +104,9 @@ namespace InstallCommon
         Failed,
         Skip,
         // Past the last step: nothing ran.
-        Finished
+        Finished,
+        // the installer's names
+        Skipped = Skip
     }
 
     /// <summary>
@@ -116,7 +118,8 @@ namespace InstallCommon
         NORMAL = 1,
         LOW = 2,
         TRACE = 5,
-        TRACE_LOW = 9
+        TRACE_LOW = 9,
+        Normal = NORMAL
 
     }
 
@@ -126,7 +129,9 @@ namespace InstallCommon
         AuthCode = 1,
         Okta = 2,
         UserCredentials = 3,
-        AccessToken = 4 //Single Sign
+        AccessToken = 4, //Single Sign
+        // the configure-client pages' names
+        AUTH_CODE = AuthCode, SSO = Okta, USER_NAME_PASSWORD = UserCredentials, ACCESS_TOKEN = AccessToken, THIRD_PARTY_SAML = 5
     }
 
     public enum DatabaseRestoreType
@@ -190,7 +195,11 @@ namespace InstallCommon
         SUCCESS = 0,
         FAILED,
         CONFIG_FILE_MISSING,
-        SKIP
+        SKIP,
+        Success = SUCCESS,
+        InvalidCumulativePackagePath,
+        // the installer's names
+        Failure = FAILED, NoCuPackToInstall
     }
 
     public enum ClusterConfigErrorCode
@@ -198,7 +207,9 @@ namespace InstallCommon
         NON_CLUSTER = 0,
         CLUSTER,
         MISSING_WINDOWS_UPDATE,
-        FATAL_ERROR
+        FATAL_ERROR,
+        // the installer's names
+        ClusterConfigured = CLUSTER, FailedMissingWindowsUpdate = MISSING_WINDOWS_UPDATE, NoOSUpdate, NoVCRedistUpdate, VCRedistMissing
     }
 
     public enum ApplicableMRCheckRetVal
@@ -208,7 +219,9 @@ namespace InstallCommon
         InstallBinariesMissing,
         NoCUAvailable,
         IncompatibleCU,
-        OtherError
+        OtherError,
+        // the installer's names
+        MRMissingInMedia, MaintenanceReleaseCorrupt, WrongMRType
     }
 
     //Backup types for SQL Db backups
@@ -219,7 +232,10 @@ namespace InstallCommon
         /// </summary>
         None = 0, //none means backup imported database
         FULL,     //type 1
-        DIFF      //type 2
+        DIFF,     //type 2
+        DIFF_BACKUP = DIFF,
+        // the installer's names
+        Full = FULL
     }
 
     public enum DownloadType
@@ -231,7 +247,9 @@ namespace InstallCommon
         UnixOSPatches,
         CumulativeUpdatePacks,
         WindowsOSPatches,
-        SQLPatches
+        SQLPatches,
+        // the installer's names
+        ExSetup
     }
 
     public enum DeploymentOperations
@@ -245,7 +263,9 @@ namespace InstallCommon
     public enum ExecuteStepDirection
     {
         Forward,
-        Backward
+        Backward,
+        // the installer's names
+        Back = Backward, Next = Forward, PreviousStep = Backward
     }
 
     /// <summary>

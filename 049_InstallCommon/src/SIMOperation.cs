@@ -18,7 +18,8 @@ namespace InstallCommon
             PreUpgradeRequirementCheck = 0x010,
             GenerateInstallAnserMessage = 0x020,
             ClusterPassiveNodeInstallMessage = 0x040,
-        }
+            CHECK_INSTALL_REQUIREMENTS = CheckInstallRequirements
+    }
 
         [Flags]
         public enum Flags
@@ -27,14 +28,18 @@ namespace InstallCommon
             IgnoreClientNameConflict = 0x0001,
             OldAuthenticationEnabledState = 0x0002,
             ShowErrorMessage = 0x0004,
-        }
+            NONE = None,
+            IGNORE_INPUT_INITIATION_CHECK = 0x0008
+    }
 
         public enum InstallMode
         {
             Interactive = 0x00,
             Custom = 0x01,
             Silent = 0x02,
-        }
+            INSTALL_AS_FRESH = 0x10,
+            INSTALL_AS_RESUME = 0x20
+    }
 
         [Flags]
         public enum SimCallStep

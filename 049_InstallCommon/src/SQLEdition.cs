@@ -8,7 +8,9 @@ namespace InstallCommon
         Unknown = -1,
         Enterprise = 0,
         Express = 1,
-        Standard = 2
+        Standard = 2,
+        // the installer's names
+        MAX
     }
 
     /// <summary>
@@ -85,6 +87,8 @@ namespace InstallCommon
         Unknown = 0,
         Install,
         Upgrade,
-        Update
+        Update,
+        // the installer's names
+        Undefined = Unknown
     }
 }

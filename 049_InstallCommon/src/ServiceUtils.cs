@@ -30,7 +30,7 @@ namespace InstallCommon
             return s == null ? ServiceControllerStatus.Stopped : s.Status;
         }
 
-        public static bool IsGalaxyServiceExist(string name, bool remote, out bool exists, out bool running, string clusterResource, bool log)
+        public static bool IsGalaxyServiceExist(string name, bool remote, out bool exists, out bool running, string clusterResource = null, bool log = true)
         {
             var s = Find(name);
             exists = s != null;

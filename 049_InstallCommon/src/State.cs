@@ -22,7 +22,8 @@ namespace InstallCommon
 
         Skipped = 3,
 
-        NotSelected = 4
-
+        NotSelected = 4,
+        // the installer's names
+        Completed = Complete, Failed = Incomplete, NotStarted = Notstart, Skip = Skipped, Success = Complete, finished = Complete, skipped = Skipped
     }
 }

@@ -45,7 +45,16 @@ namespace InstallCommon
 
         Failed = 0x40,
         Ignore = 0x80,
-        QuitNoLog = 0x100
+        QuitNoLog = 0x100,
+        // the configure-client pages' names for the same results
+        SUCCESS = Succeed, TaskSuccess = Succeed, ExitSuccess = Succeed,
+        FAILED = Failed, TaskFailed = Failed, ExitFailed = Failed,
+        CANCEL = Quit, TaskCancelled = Quit, GO_BACK = GoBack,
+        WAIT_REBOOT = RebootRequired, TaskRebootPreviouslyCancelled = Failed | RebootRequired,
+        RunDisplayCompleteScreen = Failed | Next, RunDisplayCompleteAfterRetry = TryAgain | Next,
+        // the installer's names
+        Cancel = Quit, Cancelled = Quit, Error = Failed, Fail = Failed, Failure = Failed, Fatal = Failed, FinishWithError = Failed | Next, FinishWithSuccess = Succeed, FinishWithWarning = Ignore | Next,
+        Reboot = RebootRequired, RebootAndResumeRequired = RebootRequired, RebootNeeded = RebootRequired, RebootRequest = RebootRequired, SkipNextSteps = Next, Success = Succeed, Successful = Succeed, ValidationFailed = Failed | Back, Warning = Ignore
     }
     #endregion
 }

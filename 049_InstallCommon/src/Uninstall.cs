@@ -26,12 +26,12 @@ namespace InstallCommon
         public static bool CleanShortcutFolder(string folder) { return !Exists(folder) || DeleteFolder(folder); }
     }
 
-    public static partial class CommonUtils
+    public partial class CommonUtils
     {
         /// <summary>An earlier install or uninstall left its steps under the installer key.</summary>
         public static bool IsPreviousInstallSessionDetected() { return Regkey.Install.IsKeyExist("Step") || Regkey.Install.IsKeyExist("Steps"); }
 
-        public static void setJobId(UInt64 jobId) { if (jobId != 0) InstallKey.JobId = (long)jobId; }
+        public static void setJobId(UInt64 jobId) { if (jobId != 0) InstallKey.JobId = (long)jobId; CommonLogger.Current?.setJobId(jobId); }
 
         public static void AddSessionMarkerToLog(InstallerKeyModel model, bool start, bool roles, int exitCode)
         {
@@ -54,7 +54,7 @@ namespace InstallCommon
         }
 
         /// <summary>Windows' pending file renames (Session Manager) mean a reboot is needed.</summary>
-        public static void CheckPendingFileRenameOperations(ref bool pending, ref bool rebootRequired, ref bool restartRequired, ref bool logoff, bool log, string unused = "")
+        public static void CheckPendingFileRenameOperations(ref bool pending, ref bool rebootRequired, ref bool restartRequired, ref bool logoff, bool log = true, string unused = "")
         {
             using (var k = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Control\Session Manager"))
             {

@@ -79,6 +79,9 @@ namespace InstallCommon
             }
         }
 
+        /// <summary>The key's path under its hive, for the current instance.</summary>
+        public string SubKeyName { get { return m_SubKeyCreator.getSubKey("", ""); } }
+
         public Regkey(SubKeyBase SubKey, RegistryHive hKey = RegistryHive.LocalMachine, RegistryView RegistryView = RegistryView.Registry64)
         {
             m_SubKeyCreator = SubKey;

@@ -1,9 +1,10 @@
 using System.Windows.Forms;
 using Microsoft.Practices.Prism;
-using InstallerBA.Common;
 using InstallerBA.ViewModels;
-using BootstrapperCore;
 using System.Windows;
+
+// Burn's managed host creates the bootstrapper application named here.
+[assembly: Microsoft.Tools.WindowsInstallerXml.Bootstrapper.BootstrapperApplication(typeof(InstallerBA.InstallerBootstrapperApplication))]
 
 namespace InstallerBA
 {

@@ -12,13 +12,10 @@ using System.Security.AccessControl;
 using System.Security.Principal;
 using InstallerBA.Classes;
 using InstallCommon.Resources;
-using InstallCommon.Win32;
 using System.Resources;
 using System.Threading;
-using EmergencyRefreshResource;
 using Microsoft.Win32;
 using InstallerBA.Views;
-using InstallerBA.Foundation;
 using System.Management.Automation.Runspaces;
 using System.Management.Automation;
 namespace InstallerBA
@@ -497,6 +494,7 @@ namespace InstallerBA
 
     public static class Global
     {
+        public const string VIEW_PATH_PREFIX = "InstallerBA.Views.";
         public static class Default
         {
             public const string Instance = "Instance001";

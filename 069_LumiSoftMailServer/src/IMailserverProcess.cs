@@ -1,11 +1,8 @@
 using System.Security.Cryptography.X509Certificates;
-using LumiSoft.Net.IO;
-using LumiSoft.Net.AUTH;
 using LumiSoft.Net.IMAP;
 using LumiSoft.Net.IMAP.Server;
 using LumiSoft.Net.Log;
 using LumiSoft.Net.Mail;
-using LumiSoft.Net.Media;
 using LumiSoft.Net.MIME;
 using LumiSoft.Net.TCP;
 using LumiSoft.Net;

@@ -425,7 +425,8 @@ namespace DraneRen
         {
             Optional = 0,
             Restricted = 1,
-            Required = 2
+            Required = 2,
+            Ignore = 3
         }
 
         /// <summary>

@@ -4,12 +4,9 @@ using MongoDB.Driver;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using System.Linq;
-using AppMsg = GalaxyFw.AppMsg;
 using ReportMsg = GalaxyFw.ReportMgmtMsg;
 using WfMsg = GalaxyFw.WorkflowMsg;
-using SecurityMsg = GalaxyFw.SecurityMsg;
-using EntitiesMsg = GalaxyFw.CvEntitiesMsg;
-using EvveTix = GalaxyFw.TaskMgmtMsg;
+using EntitiesMsg = CvEntitiesMsg;
 using DMWebBusiness;
 using ClientMgmtDB;
 using ArchiveDB;
@@ -102,20 +99,20 @@ namespace DraneRen
 
         #region EdgeDriveFeature
 
-        private bool planop_EdgeDriveFeatureHandling(string edgeDriveClientName, GalaxyFw.AppMsg.EdgeDriveAssociation edgedriveAssoc, int planId, int userId, int localeId)
+        private bool planop_EdgeDriveFeatureHandling(string edgeDriveClientName, AppMsg.EdgeDriveAssociation edgedriveAssoc, int planId, int userId, int localeId)
         {
             //convert 2 or more space to 1 space first then convert space(s) to underscore 
             //trim extreme space
             edgeDriveClientName = System.Text.RegularExpressions.Regex.Replace(edgeDriveClientName, @"\s+", " ").Trim();
             edgeDriveClientName = edgeDriveClientName.Replace(' ', '_');
 
-            var createEdgeDrvieReq = new GalaxyFw.AppMsg.CreatePseudoClientRequest();
-            createEdgeDrvieReq.entity = new GalaxyFw.CvEntitiesMsg.GenericEntity();
+            var createEdgeDrvieReq = new AppMsg.CreatePseudoClientRequest();
+            createEdgeDrvieReq.entity = new CvEntitiesMsg.GenericEntity();
             createEdgeDrvieReq.entity.clientName = edgeDriveClientName;
-            createEdgeDrvieReq.clientType = GalaxyFw.AppMsg.ClientType.IDA_EDGE_DRIVE;
+            createEdgeDrvieReq.clientType = AppMsg.ClientType.IDA_EDGE_DRIVE;
             //now assign edgedrive to storage
-            createEdgeDrvieReq.clientInfo = new GalaxyFw.AppMsg.PseudoClientsInfo();
-            createEdgeDrvieReq.clientInfo.edgeDrivePseudoClientProperties = new GalaxyFw.AppMsg.EdgeDrivePseudoClientProperties();
+            createEdgeDrvieReq.clientInfo = new AppMsg.PseudoClientsInfo();
+            createEdgeDrvieReq.clientInfo.edgeDrivePseudoClientProperties = new AppMsg.EdgeDrivePseudoClientProperties();
             createEdgeDrvieReq.clientInfo.edgeDrivePseudoClientProperties.edgeDriveAssociations = edgedriveAssoc;
 
             string response = string.Empty;
@@ -126,7 +123,7 @@ namespace DraneRen
             {
                 // As with schedules, a successful transport code is followed by a check of the
                 // errorCode in the response body.
-                var createEdgeDrvieResp = new GalaxyFw.AppMsg.GenericEntityResponse();
+                var createEdgeDrvieResp = new AppMsg.GenericEntityResponse();
                 XmlManagedMsg.XMLDecoder.ReadXml(response, createEdgeDrvieResp);
                 if (createEdgeDrvieResp.errorCode != 0)
                 {
@@ -291,31 +288,31 @@ VALUES  ({0}, 'Assgined Edge Drive', 275, {1}, {2}, 0);";
                 // policy is the same object as the entry, so every default filled in below is
                 // written into the caller's content.
                 var policy = entry;
-                if (policy.subClientPolicy == null) policy.subClientPolicy = new GalaxyFw.AppMsg.BackupSetInfo();
-                if (policy.subClientPolicy.backupSetEntity == null) policy.subClientPolicy.backupSetEntity = new GalaxyFw.CvEntitiesMsg.BackupSetEntity();
+                if (policy.subClientPolicy == null) policy.subClientPolicy = new AppMsg.BackupSetInfo();
+                if (policy.subClientPolicy.backupSetEntity == null) policy.subClientPolicy.backupSetEntity = new CvEntitiesMsg.BackupSetEntity();
 
                 if (storageId > 0)
                 {
                     logger.Debug(caller, "Ensure storage id [{0}] specification for subclient policy [{1}] of type [{2}]", storageId, policy.subClientPolicy.backupSetEntity.backupsetName, policy.idatype);
-                    if (policy.subClientPolicy.subClientList == null) policy.subClientPolicy.subClientList = new List<GalaxyFw.AppMsg.SubClientInfo>();
+                    if (policy.subClientPolicy.subClientList == null) policy.subClientPolicy.subClientList = new List<AppMsg.SubClientInfo>();
                     // The storage policy is attached to the first subclient only. One is added if
                     // the list is empty.
-                    if (policy.subClientPolicy.subClientList.Count == 0) policy.subClientPolicy.subClientList.Add(new GalaxyFw.AppMsg.SubClientInfo());
-                    if (policy.subClientPolicy.subClientList[0].commonProperties == null) policy.subClientPolicy.subClientList[0].commonProperties = new GalaxyFw.AppMsg.SubClientCommonProp();
-                    if (policy.subClientPolicy.subClientList[0].commonProperties.storageDevice == null) policy.subClientPolicy.subClientList[0].commonProperties.storageDevice = new GalaxyFw.AppMsg.StorageDevice();
-                    if (policy.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy == null) policy.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy = new GalaxyFw.CvEntitiesMsg.StoragePolicyEntity();
+                    if (policy.subClientPolicy.subClientList.Count == 0) policy.subClientPolicy.subClientList.Add(new AppMsg.SubClientInfo());
+                    if (policy.subClientPolicy.subClientList[0].commonProperties == null) policy.subClientPolicy.subClientList[0].commonProperties = new AppMsg.SubClientCommonProp();
+                    if (policy.subClientPolicy.subClientList[0].commonProperties.storageDevice == null) policy.subClientPolicy.subClientList[0].commonProperties.storageDevice = new AppMsg.StorageDevice();
+                    if (policy.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy == null) policy.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy = new CvEntitiesMsg.StoragePolicyEntity();
                     // Cleared back to ADD so the subclient content is added under the given
                     // storage policy.
                     policy.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy.storagePolicyId = storageId;
-                    policy.subClientPolicy.subClientList[0].contentOperationType = GalaxyFw.AppMsg.ListOperationType.ADD;
+                    policy.subClientPolicy.subClientList[0].contentOperationType = AppMsg.ListOperationType.ADD;
                     // Scanning is turned off for this IDA type and on for every other type.
                     if (policy.idatype == 2)
                     {
-                        policy.subClientPolicy.subClientList[0].fsSubClientProp.scanOption = GalaxyFw.AppMsg.SCAN_OPTIONS.SCAN_OPTIONS_DO_NOT_SCAN;
+                        policy.subClientPolicy.subClientList[0].fsSubClientProp.scanOption = AppMsg.SCAN_OPTIONS.SCAN_OPTIONS_DO_NOT_SCAN;
                     }
                     else
                     {
-                        policy.subClientPolicy.subClientList[0].fsSubClientProp.scanOption = GalaxyFw.AppMsg.SCAN_OPTIONS.SCAN_OPTIONS_SCAN;
+                        policy.subClientPolicy.subClientList[0].fsSubClientProp.scanOption = AppMsg.SCAN_OPTIONS.SCAN_OPTIONS_SCAN;
                     }
                 }
                 else

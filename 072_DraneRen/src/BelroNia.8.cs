@@ -13,7 +13,6 @@ using System.DirectoryServices;
 using Newtonsoft.Json;
 using System.Diagnostics;
 using System.Collections.Specialized;
-using AppMsg = DraneRen.AppMgmtMsg;
 using CvmSystemUtils;
 using CvmUtility.Lib;
 using CvEntitiesMsg;
@@ -22,7 +21,6 @@ using CVHttpMsg = XmlManagedMsg;
 using System.Data.Linq;
 using TMDBLinq;
 using SecurityMsg;
-using CvLogger;
 //MongoDB stuff
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization;

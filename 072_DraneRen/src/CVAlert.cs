@@ -9,7 +9,7 @@ using VelraTro;
 using GalteRen;
 using DM2WebLib;
 using AppMsg;
-using AppDataContract;
+using AppMsg;
 using System.Data.Linq;
 using System.ServiceModel;
 using System.Web;
@@ -471,10 +471,10 @@ namespace DraneRen
             return resp;
         }
 
-        public AppDataContract.AlertLiveFeed GetAlertFeedDetails(int liveFeedId)
+        public AppMsg.AlertLiveFeed GetAlertFeedDetails(int liveFeedId)
         {
             string methodName = "CVAlerts::GetAlertFeedDetails";
-            AppDataContract.AlertLiveFeed alertLiveFeed = new AppDataContract.AlertLiveFeed();
+            AppMsg.AlertLiveFeed alertLiveFeed = new AppMsg.AlertLiveFeed();
             AppMsg.LiveFeedDescriptionRequest liveFeedRequest = new AppMsg.LiveFeedDescriptionRequest();
             try
             {
@@ -500,10 +500,10 @@ namespace DraneRen
             }
             return alertLiveFeed;
         }
-        public AppDataContract.GenericEntityResponse SetSMTPDetails(string xmlInput)
+        public AppMsg.GenericEntityResponse SetSMTPDetails(string xmlInput)
         {
             string methodName = "CVAlerts::SetSMTPDetails";
-            AppDataContract.GenericEntityResponse resp = new AppDataContract.GenericEntityResponse();
+            AppMsg.GenericEntityResponse resp = new AppMsg.GenericEntityResponse();
             try
             {
                 using (TMDBLinq.TMDataContext tm = new TMDBLinq.TMDataContext())
@@ -526,10 +526,10 @@ namespace DraneRen
             return resp;
         }
 
-        public AppDataContract.SMTPInfo GetSMTPDetails()
+        public AppMsg.SMTPInfo GetSMTPDetails()
         {
             string methodName = "CVAlerts::GetSMTPDetails";
-            AppDataContract.SMTPInfo alertSmtpInfo = new AppDataContract.SMTPInfo();
+            AppMsg.SMTPInfo alertSmtpInfo = new AppMsg.SMTPInfo();
             try
             {
                 using (TMDBLinq.TMDataContext tm = new TMDBLinq.TMDataContext())

@@ -13,14 +13,7 @@ using System.Data.Linq;
 using System.Security.Principal;
 
 using DM2WebLib;
-using ApiMsg = ApiDataContract;
-using AppMsg = AppDataContract;
-using CommonMsg = CommonDataContract;
-using VelraTro = CVDataContract;
-using EVGuiMsg = EVDataContract;
 using CcGuiMsg = CommcellDataContract;
-using CvEntitiesMsg = CvEntitiesDataContract;
-using EvveTix = TaskMgrDataContract;
 using XmlTag = DM2WebLib.DraneRenConstants.XmlTag;
 
 
@@ -2150,7 +2143,7 @@ namespace DraneRen
 
             releaseLicenseReq.clientEntity._type_ = CvEntitiesMsg.EntityType.CLIENT_ENTITY;
 
-            EvveTix.LicInfo licenseInfo = new TaskMgrDataContract.LicInfo();
+            EvveTix.LicInfo licenseInfo = new EvveTix.LicInfo();
             licenseInfo.appType = 0;
             licenseInfo.licenseName = "";
             licenseInfo.licenseType = 0;
@@ -2610,13 +2603,13 @@ namespace DraneRen
             // prepare the request
             AppMsg.CloudInfo cInfoReq = new AppMsg.CloudInfo();
             // operation type is ADD
-            cInfoReq.opType = global::CommonDataContract.OperationType.ADD;
+            cInfoReq.opType = global::CommonMsg.OperationType.ADD;
             // create a new solr cloud
             cInfoReq.type = AppMsg.CloudServerType.SOLR_CLOUD;
             cInfoReq.cloudNodes = new List<AppMsg.CloudNodeInfo>();
             cInfoReq.cloudNodes.Add(new AppMsg.CloudNodeInfo()
             {
-                opType = global::CommonDataContract.OperationType.ADD,
+                opType = global::CommonMsg.OperationType.ADD,
                 nodeClientEntity = new CvEntitiesMsg.ClientEntity()
                 {
                     hostName = defaultSolrHostName,
@@ -2652,7 +2645,7 @@ namespace DraneRen
                     new AppMsg.RoleBasedInfo (){
                       roleId = defaultPluginRole,
                       roleName = "EDGE Drive",
-                      operationType = global::CommonDataContract.OperationType.ADD
+                      operationType = global::CommonMsg.OperationType.ADD
                 }},
 
             };

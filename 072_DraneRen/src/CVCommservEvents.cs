@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Xml.Linq;
 
-using AppDataContract;
+using AppMsg;
 using TMDBLinq;
 using DM2WebLib;
 

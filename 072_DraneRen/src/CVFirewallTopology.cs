@@ -1,6 +1,6 @@
 using AppMsg;
-using AppDataContract;
-using ValroRen;
+using AppMsg;
+using EvveTix;
 using EVGuiMsg;
 using CvEntitiesMsg;
 

@@ -1,4 +1,4 @@
-using AppDataContract;
+using AppMsg;
 using AppMsg;
 using DM2WebLib;
 using System;
@@ -106,9 +106,9 @@ namespace DraneRen
         *
         * @return Error structure with the result of the delete.
         */
-        public AppDataContract.GenericResp DeleteIndexingTag(string guid, int userId)
+        public AppMsg.GenericResp DeleteIndexingTag(string guid, int userId)
         {
-            AppDataContract.GenericResp resp = new AppDataContract.GenericResp();
+            AppMsg.GenericResp resp = new AppMsg.GenericResp();
             try
             {
                 using (TMDBLinq.TMDataContext td = new TMDBLinq.TMDataContext())

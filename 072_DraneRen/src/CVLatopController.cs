@@ -17,9 +17,9 @@ namespace DraneRen
     using MireRel;
     using DM2WebBusiness;
     using DM2ContentIndexingMsg;
-    using AppDataContract;
+    using AppMsg;
     using VelraTro;
-    using BelriTra;
+    using EVGuiMsg;
     using CommservLinq;
     using DM2WebLib;
     using System.Net.NetworkInformation;
@@ -58,7 +58,7 @@ namespace DraneRen
             this.logger = logger;
         }
 
-        public LapTopClientLstResp getLapTopClientList(AppDataContract.LapTopClientListReq req, string sUserGroupGuids = "")
+        public LapTopClientLstResp getLapTopClientList(AppMsg.LapTopClientListReq req, string sUserGroupGuids = "")
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -122,7 +122,7 @@ namespace DraneRen
             }
         }
 
-        public LapTopClientLstResp getFLAClientList(AppDataContract.LapTopClientListReq req)
+        public LapTopClientLstResp getFLAClientList(AppMsg.LapTopClientListReq req)
         {
             string method = "CVLaptopController::getFLAClientList";
 
@@ -144,7 +144,7 @@ namespace DraneRen
             }
         }
 
-        public AppDataContract.GenericResp setLapTopClientProperties(LapTopSetClientPropsReq req)
+        public AppMsg.GenericResp setLapTopClientProperties(LapTopSetClientPropsReq req)
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -156,13 +156,13 @@ namespace DraneRen
             using (TMDataContext dc = new TMDataContext())
             {
                 dc.APPSetLaptopClientProps(ref xmlResp);
-                AppDataContract.GenericResp resp = new AppDataContract.GenericResp();
+                AppMsg.GenericResp resp = new AppMsg.GenericResp();
                 XMLDecoder.ReadXml(xmlResp.ToString(), resp);
                 return (resp);
             }
         }
 
-        public ValroRen.GetTaskDetailResp getTaskDetail(ValroRen.SvcGetTaskDetailReq req)
+        public EvveTix.GetTaskDetailResp getTaskDetail(EvveTix.SvcGetTaskDetailReq req)
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -180,13 +180,13 @@ namespace DraneRen
             using (TMDataContext dc = new TMDataContext())
             {
                 XElement xmlString = dc.TM_GetTaskDetail(req.taskReq.taskId, iUserId, iLocaleId).FirstOrDefault().o_xmlText;
-                ValroRen.GetTaskDetailResp resp = new ValroRen.GetTaskDetailResp();
+                EvveTix.GetTaskDetailResp resp = new EvveTix.GetTaskDetailResp();
                 XMLDecoder.ReadXml(xmlString.ToString(), resp);
                 return (resp);
             }
         }
 
-        public ValroRen.GenericResp modifyTask(ValroRen.SvcModifyTaskReq req)
+        public EvveTix.GenericResp modifyTask(EvveTix.SvcModifyTaskReq req)
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -201,7 +201,7 @@ namespace DraneRen
 
             string sErrorMessage = "";
 
-            ValroRen.GenericResp resp = new ValroRen.GenericResp();
+            EvveTix.GenericResp resp = new EvveTix.GenericResp();
 
             int iErrorCode = XMLHandler.HandleXMLReq((uint)req.user.userId,
                                                      (uint)iLocaleId,
@@ -227,9 +227,9 @@ namespace DraneRen
         /// </summary>
         /// <param name="req"></param>
         /// <returns></returns>
-        public AppDataContract.MachineBrowseResp getDownloadPackages(AppDataContract.GetDownloadPackagesReq req)
+        public AppMsg.MachineBrowseResp getDownloadPackages(AppMsg.GetDownloadPackagesReq req)
         {
-            AppDataContract.MachineBrowseResp browseResp = new AppDataContract.MachineBrowseResp();
+            AppMsg.MachineBrowseResp browseResp = new AppMsg.MachineBrowseResp();
 
             int commcellUserId = 0;
             string currentUserName = string.Empty;
@@ -315,7 +315,7 @@ namespace DraneRen
 
             DirectoryInfo currentDir = new DirectoryInfo(machineBrowseElement);
 
-            List<AppDataContract.MachineBrowseItem> fileList = new List<AppDataContract.MachineBrowseItem>();
+            List<AppMsg.MachineBrowseItem> fileList = new List<AppMsg.MachineBrowseItem>();
 
             browseResp.browseItems = fileList;
 
@@ -365,7 +365,7 @@ namespace DraneRen
                 }
 
 
-                AppDataContract.MachineBrowseItem file = new AppDataContract.MachineBrowseItem();
+                AppMsg.MachineBrowseItem file = new AppMsg.MachineBrowseItem();
                 file.name = package.Name;
                 file.fileSize = package.Length;
                 ulong seconds = (ulong)(package.LastWriteTimeUtc - 
@@ -439,7 +439,7 @@ namespace DraneRen
             return showPackage;
         }
 
-        public AppDataContract.LapTopClientLstResp getClientSummary(AppDataContract.LapTopClientListReq req)
+        public AppMsg.LapTopClientLstResp getClientSummary(AppMsg.LapTopClientListReq req)
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -453,7 +453,7 @@ namespace DraneRen
             {
                 dc.APPGetLaptopClientList(ref xmlResp, sUserGroupGuids);
 
-                AppDataContract.LapTopClientLstResp resp = new AppDataContract.LapTopClientLstResp();
+                AppMsg.LapTopClientLstResp resp = new AppMsg.LapTopClientLstResp();
 
                 XMLDecoder.ReadXml(xmlResp.ToString(), resp);
                 return (resp);
@@ -665,9 +665,9 @@ namespace DraneRen
                 return null;
             }
         }
-        public AppDataContract.GenericEntityResponse LockClient(int userId, int clientId, int value, uint localeId = 0)
+        public AppMsg.GenericEntityResponse LockClient(int userId, int clientId, int value, uint localeId = 0)
         {
-            AppDataContract.GenericEntityResponse resp = null;
+            AppMsg.GenericEntityResponse resp = null;
             int i_errorCode = 0;
             try
             {
@@ -677,7 +677,7 @@ namespace DraneRen
            
                     if(i_errorCode != 0)
                     {
-                        resp = new AppDataContract.GenericEntityResponse();
+                        resp = new AppMsg.GenericEntityResponse();
                         //CVAppMgr Managed object
                         SelreTix.EvEventManaged cVAppMgr = new SelreTix.EvEventManaged();
 
@@ -711,23 +711,23 @@ namespace DraneRen
             }
             catch(Exception ex)
             {
-                resp = new AppDataContract.GenericEntityResponse();
+                resp = new AppMsg.GenericEntityResponse();
                 resp.errorCode = -1;
                 resp.errorString = ex.Message;                
                 Trace.WriteLine(ex);
                 return resp;
             }
 
-            resp = new AppDataContract.GenericEntityResponse();
+            resp = new AppMsg.GenericEntityResponse();
             resp.errorCode = 0;
 
             return resp;
         }
 
-        public AppDataContract.GenericResp SetEULAFlag(SetEULAFlagRequest req)
+        public AppMsg.GenericResp SetEULAFlag(SetEULAFlagRequest req)
         {
 
-            AppDataContract.GenericResp resp = null;
+            AppMsg.GenericResp resp = null;
             try
             {
 
@@ -746,14 +746,14 @@ namespace DraneRen
             }
             catch (Exception ex)
             {
-                resp = new AppDataContract.GenericResp();
+                resp = new AppMsg.GenericResp();
                 resp.errorCode = -1;
                 resp.errorMessage = ex.Message;
                 Trace.WriteLine(ex);
                 return resp;
             }
 
-            resp = new AppDataContract.GenericResp();
+            resp = new AppMsg.GenericResp();
             resp.errorCode = 0;
             return resp;
         }
@@ -817,7 +817,7 @@ namespace DraneRen
 
         }
 
-        public string GetUserGroupGuids(CvEntitiesDataContract.UserEntity user)
+        public string GetUserGroupGuids(CvEntitiesMsg.UserEntity user)
         {
             string sUserGroupGuids = (null != user ? user.userGUID : null);
             if (null != user && (!string.IsNullOrEmpty(user.userName) || !string.IsNullOrEmpty(user.userGUID)))
@@ -926,11 +926,11 @@ namespace DraneRen
         {
             int? o_errorCode = 0;
             string o_errMessage = string.Empty;
-            AppDataContract.LapTopClientListReq req = new AppDataContract.LapTopClientListReq()
+            AppMsg.LapTopClientListReq req = new AppMsg.LapTopClientListReq()
             {
-                user = new CvEntitiesDataContract.UserEntity { userId = i_userId },
-                client = new CvEntitiesDataContract.ClientEntity { clientId = i_clientId },
-                filter = new AppDataContract.LapTopClientListFilter { getFsLikeClients = true, getAllProperties = true, getContent = true, getSchedules = true }
+                user = new CvEntitiesMsg.UserEntity { userId = i_userId },
+                client = new CvEntitiesMsg.ClientEntity { clientId = i_clientId },
+                filter = new AppMsg.LapTopClientListFilter { getFsLikeClients = true, getAllProperties = true, getContent = true, getSchedules = true }
             };
 
             string sxml = XMLHelper.encode(req);

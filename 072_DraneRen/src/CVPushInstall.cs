@@ -9,8 +9,8 @@ using System.Xml;
 using System.Xml.Xsl;
 using System.Xml.Linq;
 using Commserv10k.xmsg;
-using ValroRen;
-using BelriTra;
+using EvveTix;
+using EVGuiMsg;
 using XmlManagedMsg;
 using Newtonsoft.Json;
 using LoggerContract;
@@ -90,7 +90,7 @@ namespace DraneRen
             XElement MessageElem = XElement.Parse(RespStr);
 
             UMDSProviderListResp Resp = new UMDSProviderListResp();
-            XMLDecoder.ReadXml(MessageElem.ToString(), Resp, "BelriTra", "");
+            XMLDecoder.ReadXml(MessageElem.ToString(), Resp, "EVGuiMsg", "");
 
             return Resp;
         }
@@ -114,7 +114,7 @@ namespace DraneRen
             XElement MessageElem = XElement.Parse(RespStr);
 
             DiscoverADClientsResp Resp = new DiscoverADClientsResp();
-            XMLDecoder.ReadXml(MessageElem.ToString(), Resp, "ValroRen", "");
+            XMLDecoder.ReadXml(MessageElem.ToString(), Resp, "EvveTix", "");
 
             return Resp;
         }
@@ -138,7 +138,7 @@ namespace DraneRen
             XElement MessageElem = XElement.Parse(RespStr);
 
             GetUpdateAgentInfoRsp Resp = new GetUpdateAgentInfoRsp();
-            XMLDecoder.ReadXml(MessageElem.ToString(), Resp, "BelriTra", "");
+            XMLDecoder.ReadXml(MessageElem.ToString(), Resp, "EVGuiMsg", "");
 
             return Resp;
         }
@@ -162,7 +162,7 @@ namespace DraneRen
             XElement MessageElem = XElement.Parse(RespStr);
 
             InstallPackageListResp Resp = new InstallPackageListResp();
-            XMLDecoder.ReadXml(MessageElem.ToString(), Resp, "ValroRen", "");
+            XMLDecoder.ReadXml(MessageElem.ToString(), Resp, "EvveTix", "");
 
             return Resp;
         }
@@ -186,7 +186,7 @@ namespace DraneRen
             XElement MessageElem = XElement.Parse(RespStr);
 
             CreateTaskResp Resp = new CreateTaskResp();
-            XMLDecoder.ReadXml(MessageElem.ToString(), Resp, "ValroRen", "");
+            XMLDecoder.ReadXml(MessageElem.ToString(), Resp, "EvveTix", "");
 
             return Resp;
         }

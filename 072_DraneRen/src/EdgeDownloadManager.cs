@@ -15,7 +15,7 @@ using DM2WebBusiness;
 using DM2WebDB;
 using DM2WebLib;
 using EvTaskCLR;
-using ValroRen;
+using EvveTix;
 using System;
 using System.Net;
 using System.ServiceModel.Web;
@@ -26,7 +26,7 @@ namespace DraneRen
 {
     public class EdgeDownloadManager : WebconsoleDownloadManager
     {
-        CvEntitiesDataContract.UserEntity userForSearch;
+        CvEntitiesMsg.UserEntity userForSearch;
         List<string> cachedItems = new List<string>();
 
         public EdgeDownloadManager()

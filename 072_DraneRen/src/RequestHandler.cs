@@ -133,10 +133,6 @@ namespace DraneRen
                         obj.setFieldValue(field.HashId, Int64.Parse(value));
                         updated = true;
                         break;
-                    case PrimitiveType.SESSIONID:
-                        obj.setFieldValue(field.HashId, Int64.Parse(value));
-                        updated = true;
-                        break;
                     case PrimitiveType.ULONG:
                         obj.setFieldValue(field.HashId, UInt64.Parse(value));
                         updated = true;
@@ -165,18 +161,6 @@ namespace DraneRen
                         updated = true;
                         break;
                     case PrimitiveType.STRING:
-                        obj.setFieldValue(field.HashId, value);
-                        updated = true;
-                        break;
-                    case PrimitiveType.ESCAPED_STRING:
-                        obj.setFieldValue(field.HashId, value);
-                        updated = true;
-                        break;
-                    case PrimitiveType.BIG_STRING:
-                        obj.setFieldValue(field.HashId, value);
-                        updated = true;
-                        break;
-                    case PrimitiveType.JSON:
                         obj.setFieldValue(field.HashId, value);
                         updated = true;
                         break;
@@ -274,7 +258,7 @@ namespace DraneRen
                         if (path_parts.Length - 1 == index)
                         {
                             if (field.PrimitiveType != PrimitiveType.COMPLEX
-                                && field.PrimitiveType != PrimitiveType.XML)
+                                && field.PrimitiveType != PrimitiveType.cdata_)
                             {
                                 updated = ApplyQueryParameters_SetItemValue(obj, field, value);
                             }                            

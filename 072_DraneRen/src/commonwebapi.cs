@@ -19,7 +19,7 @@ using System.Web;
 using System.Xml.Linq;
 using ApiMsg;
 using AppMsg;
-using AppDataContract;
+using AppMsg;
 using SelreTix;
 using DraneRen.logs;
 using DM2CVReplMgr;
@@ -31,14 +31,14 @@ using EvTaskCLR;
 using PMConstants.OperationType;
 using TMDBLinq;
 using EvveTix;
-using ValroRen;
+using EvveTix;
 using XmlManagedMsg;
 using pelvevel.utils;
 
 using DM2VaultDataContract;
 using DM2ContentIndexingMsg;
 using MireRel;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using DM2EntitiesDataContract;
 
 namespace DraneRen
@@ -84,12 +84,12 @@ namespace DraneRen
             return releaseId;
         }
 
-        public ValroRen.TimeZoneListResp getTimezoneList()
+        public EvveTix.TimeZoneListResp getTimezoneList()
         {
             using (TMDataContext linqDb = new TMDataContext())
             {
                 XElement xml = linqDb.TM_GetTimeZoneList().FirstOrDefault().o_xmlText;
-                ValroRen.TimeZoneListResp resp = new ValroRen.TimeZoneListResp();
+                EvveTix.TimeZoneListResp resp = new EvveTix.TimeZoneListResp();
 
                 XMLDecoder.ReadXml(xml.ToString(), resp);
                 return resp;
@@ -446,14 +446,14 @@ namespace DraneRen
             }
         }
 
-        public MireRel.ApplicationLicenseResponse getApplicationLicenses(MireRel.ApplicationLicenseRequest req)
+        public DM2ContentIndexingMsg.ApplicationLicenseResponse getApplicationLicenses(MireRel.ApplicationLicenseRequest req)
         {
             string reqXml = XMLHelper.encode(req);
             string function = "CommonWebApi::getApplicationLicenses";
             if (reqXml == null)
                 return null;
             XElement reqElement = XElement.Parse(reqXml);
-            MireRel.ApplicationLicenseResponse licOut = new MireRel.ApplicationLicenseResponse();
+            DM2ContentIndexingMsg.ApplicationLicenseResponse licOut = new DM2ContentIndexingMsg.ApplicationLicenseResponse();
             try
             {
                 string oxml = null;
@@ -513,7 +513,7 @@ namespace DraneRen
         {
             return AppGroupHelperManaged.isFileSystemAppType(appTypeId);
         }
-        public EVGuiMsg.LicenseAndRegistrationInfo getLicenseAndRegistrationInfo(CvEntitiesDataContract.UserEntity user)
+        public EVGuiMsg.LicenseAndRegistrationInfo getLicenseAndRegistrationInfo(CvEntitiesMsg.UserEntity user)
         {
             EVGuiMsg.LicenseAndRegistrationInfo licInfo = new EVGuiMsg.LicenseAndRegistrationInfo();
             try
@@ -1107,7 +1107,7 @@ namespace DraneRen
                         int nBackupSetId = 0;
                         string appName = "";
 
-                        AppDataContract.CreateSubClientRequest subclientCreateReq = new AppDataContract.CreateSubClientRequest();                        
+                        AppMsg.CreateSubClientRequest subclientCreateReq = new AppMsg.CreateSubClientRequest();                        
                         XMLDecoder.ReadXml(reqXml, subclientCreateReq);
 
                         if (subclientCreateReq == null)
@@ -1170,7 +1170,7 @@ namespace DraneRen
         public string UpdateUMUserPreferences(int userId, string preferenceName, string preferenceVal)
         {
             string responseXML = string.Empty;
-            AppDataContract.GenericResp response = new AppDataContract.GenericResp();
+            AppMsg.GenericResp response = new AppMsg.GenericResp();
             using(TMDBLinq.TMDataContext linqDb = new TMDBLinq.TMDataContext())
             {
                 ISingleResult<TMDBLinq.TFA_UpdateUMUsersPropResult> result = 

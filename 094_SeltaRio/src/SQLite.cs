@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
-using Utility;
+using static SeltaRio.Utility;
 
 namespace SeltaRio
 {

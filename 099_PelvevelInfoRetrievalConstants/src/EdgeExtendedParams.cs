@@ -25,5 +25,9 @@ namespace Pelvevel.InfoRetrieval.Constants
         UpdateRows = 13,
         CloudKey = 14,
         None = 15,
+        /// <summary>A filter query (fq) passed through to the engine.</summary>
+        FQ = 16,
+        /// <summary>The routing key (_route_) naming the shard to search.</summary>
+        Route = 17,
     }
 }

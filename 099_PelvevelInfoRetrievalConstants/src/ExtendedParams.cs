@@ -65,6 +65,38 @@ namespace Pelvevel.InfoRetrieval.Constants
         /// <summary>
         /// This will instruct the Query component and SolrConnector to enable client field mapping and update the fq clause.
         /// </summary>
-        EnableClientFieldMapping
+        EnableClientFieldMapping,
+        /// <summary>The keys the Solr plug-in reads (it passes them by these names).</summary>
+        AdditionalFacetFields,
+        ApplyYesNoTransformationRule,
+        BCC_ADMIN_DISPLAY,
+        CachedSearcherKey,
+        DataType,
+        ENABLE_CLIENT_NAME_MAPPING,
+        ENABLE_DUPLICATE_FILES_STATS,
+        ENABLE_EMAIL_SEARCH,
+        ENABLE_FILE_SEARCH,
+        ENABLE_OVERALL_STATS,
+        ENABLE_RANGE_BY_DATE,
+        FACET_FIELDS_TO_SKIP,
+        NewValue,
+        PreviewUrl,
+        QUOTA_KEY,
+        RequestIdentifier,
+        ResponseHeader,
+        SEARCH_BY_RECENCY,
+        SEARCH_FULLTEXT,
+        SEARCH_PATH_MATCH,
+        SEARCH_TAG_GUIDS,
+        SEARCH_VERSIONS,
+        XP_CaclulateTotalStatistics,
+        XP_EnableDuplicateStatistics,
+        cistateFailure,
+        cistateSkipped,
+        cistateSuccess,
+        customcategories,
+        customfacets,
+        getIntOnlyFromNumericString,
+        showdeletedpackagesonly
     };
 }

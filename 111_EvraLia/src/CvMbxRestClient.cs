@@ -2,6 +2,7 @@ using ManagedLogging;
 using RestSharp;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using XmlManagedMsg;
 
@@ -74,6 +75,56 @@ namespace EvraLia
         public virtual IEnumerable<MessageInfo> EnumerateMessageInfo(string folder, DateTime from = default(DateTime), DateTime to = default(DateTime))
         {
             throw new NotSupportedException("EnumerateMessageInfo needs the search client (MailboxV2).");
+        }
+
+        /// <summary>
+        /// The preview of a message (empty attachId) or of one attachment, from the "GetPreview" endpoint: its
+        /// content type tells XML from HTML, its ReplyTo header carries the sender's SMTP address.
+        /// </summary>
+        public virtual void GetPreview(string docId, int appId, string attachId, out string preview, out string replyToEmail, out PreviewType previewType)
+        {
+            IRestResponse response = ExecuteGet("GetPreview", docId, appId, attachId);
+            preview = response != null ? response.Content : "";
+            replyToEmail = response?.Headers.FirstOrDefault(h => h.Name == "ReplyTo")?.Value?.ToString() ?? "";
+            previewType = response == null ? PreviewType.None
+                : response.ContentType.Contains("xml") ? PreviewType.XML : response.ContentType.Contains("html") ? PreviewType.HTML : PreviewType.PlainText;
+        }
+
+        /// <summary>The attachment's original bytes from the "GetAttachment" endpoint; null when the call fails.</summary>
+        public virtual byte[] GetOriginalAttachment(string docId, int appId, string attachId)
+        {
+            return ExecuteGet("GetAttachment", docId, appId, attachId)?.RawBytes;
+        }
+
+        public virtual string GetBase64OriginalAttachment(string docId, int appId, string attachId)
+        {
+            byte[] data = GetOriginalAttachment(docId, appId, attachId);
+            return data == null ? "" : Convert.ToBase64String(data);
+        }
+
+        /// <summary>This client's own mailbox API is not known; the search client (V2) searches.</summary>
+        public virtual IEnumerable<MessageInfo> Search(string folder, string criteriaXml)
+        {
+            throw new NotSupportedException("Search needs the search client (MailboxV2).");
+        }
+
+        private IRestResponse ExecuteGet(string apiEndPoint, string docId, int appId, string attachId)
+        {
+            if (!CheckLoginInfo(apiEndPoint))
+                return null;
+            RestClient client = new RestClient(_webServerUrl) { Timeout = Timeout };
+            RestRequest request = new RestRequest(apiEndPoint, Method.GET);
+            request.AddHeader("Authtoken", _loginInfo.AuthToken);
+            request.AddQueryParameter("docId", docId);
+            request.AddQueryParameter("appId", appId.ToString());
+            request.AddQueryParameter("attachId", attachId ?? "");
+            IRestResponse response = client.Execute(request);
+            if (!response.IsSuccessful)
+            {
+                EvEventLogger.Instance.DebugLvl(1, "CvMbxRestClient.ExecuteGet", "[{0}] failed: [{1}] {2}", apiEndPoint, (int)response.StatusCode, response.ErrorMessage);
+                return null;
+            }
+            return response;
         }
 
         /// <summary>False (and logged) when no user is signed in.</summary>

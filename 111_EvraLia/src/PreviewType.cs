@@ -8,8 +8,8 @@ namespace EvraLia
     public enum PreviewType
     {
         None,
-        Xml,
-        Html,
+        XML,
+        HTML,
         PlainText
     }
 }

@@ -236,6 +236,14 @@ namespace Microsoft.Web.Administration
         public BindingCollection Bindings { get { return new BindingCollection(e, owner); } }
         public ApplicationCollection Applications { get { return new ApplicationCollection(e, owner); } }
         public ApplicationDefaults ApplicationDefaults { get { return new ApplicationDefaults(GetChildElement("applicationDefaults").e, owner); } }
+        public SiteLimits Limits { get { return new SiteLimits(GetChildElement("limits").e, owner); } }
+    }
+
+    public sealed class SiteLimits : ConfigurationElement
+    {
+        internal SiteLimits(XElement e, ServerManager owner) : base(e, owner) { }
+        /// <summary>The site's maxConnections attribute; IIS's default (4294967295) when it is not set.</summary>
+        public long MaxConnections { get { long v; return long.TryParse(Get("maxConnections"), out v) ? v : 4294967295; } }
     }
 
     public sealed class ApplicationDefaults : ConfigurationElement

@@ -1,6 +1,11 @@
-// Stands in for Nancy.Hosting.Self's NancyHost (not served): serves the loaded NancyModules' GET
-// routes on the given base URI through HttpListener.
+// Stands in for Nancy.Hosting.Self's NancyHost (not served): serves the GET and POST routes of the
+// NancyModules of the program that creates it on the given base URI through HttpListener. A
+// module's constructor parameters are filled from the objects registered in Dependencies (by
+// assignable type).
 using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -10,8 +15,19 @@ namespace Nancy.Hosting.Self
     public class NancyHost
     {
         readonly HttpListener listener = new HttpListener();
+        readonly Type[] modules;
 
-        public NancyHost(Uri baseUri) { listener.Prefixes.Add(baseUri.ToString().TrimEnd('/') + "/"); }
+        /// <summary>As Nancy's default RewriteLocalhost: a localhost URI listens on every host name of the port.</summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public NancyHost(Uri baseUri)
+        {
+            modules = System.Reflection.Assembly.GetCallingAssembly().GetTypes().Where(t => t.IsSubclassOf(typeof(NancyModule)) && !t.IsAbstract).ToArray();
+            string prefix = baseUri.ToString().TrimEnd('/') + "/";
+            listener.Prefixes.Add(baseUri.IsLoopback && baseUri.Host == "localhost" ? prefix.Replace("//localhost", "//+") : prefix);
+        }
+
+        /// <summary>Objects handed to module constructors that ask for their types.</summary>
+        public static readonly List<object> Dependencies = new List<object>();
 
         public void Start()
         {
@@ -26,21 +42,28 @@ namespace Nancy.Hosting.Self
             HttpListenerContext ctx;
             try { ctx = listener.EndGetContext(ar); listener.BeginGetContext(OnRequest, null); }
             catch (Exception) { return; }
-            string body = null;
-            var modules = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch { return new Type[0]; } })
-                .Where(t => t.IsSubclassOf(typeof(NancyModule)) && !t.IsAbstract);
+            object result = null;
+            var form = new NameValueCollection();
+            if (ctx.Request.HttpMethod == "POST")
+                using (var r = new StreamReader(ctx.Request.InputStream)) form = System.Web.HttpUtility.ParseQueryString(r.ReadToEnd());
             foreach (var t in modules)
             {
-                var m = (NancyModule)Activator.CreateInstance(t);
-                if (ctx.Request.HttpMethod == "GET" && m.Get.Routes.TryGetValue(ctx.Request.Url.AbsolutePath, out var route))
+                var ctor = t.GetConstructors().First();
+                var m = (NancyModule)ctor.Invoke(ctor.GetParameters().Select(p => Dependencies.FirstOrDefault(d => p.ParameterType.IsInstanceOfType(d))).ToArray());
+                var routes = ctx.Request.HttpMethod == "POST" ? m.Post : m.Get;
+                var route = routes.Match(ctx.Request.Url.AbsolutePath, out var captures);
+                if (route != null)
                 {
-                    m.Request = new Request(ctx.Request.QueryString);
-                    body = Convert.ToString(route(null));
+                    var client = ctx.Request.RemoteEndPoint.Address;
+                    m.Request = new Request(ctx.Request.QueryString, form, (client.IsIPv4MappedToIPv6 ? client.MapToIPv4() : client).ToString());
+                    result = route(captures);
                     break;
                 }
             }
-            ctx.Response.StatusCode = body == null ? 404 : 200;
-            byte[] bytes = Encoding.UTF8.GetBytes(body ?? "");
+            var response = result as Response ?? (result is int code ? new Response { StatusCode = (HttpStatusCode)code } : result == null ? new Response { StatusCode = HttpStatusCode.NotFound } : new Response { Body = Convert.ToString(result) });
+            ctx.Response.StatusCode = (int)response.StatusCode;
+            foreach (var h in response.Headers) ctx.Response.Headers[h.Key] = h.Value;
+            byte[] bytes = Encoding.UTF8.GetBytes(response.Body ?? "");
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
             ctx.Response.Close();
         }

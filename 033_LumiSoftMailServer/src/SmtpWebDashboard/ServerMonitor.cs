@@ -6,11 +6,8 @@ using LumiSoft.Net;
 using LumiSoft.Net.IMAP.Server;
 using LumiSoft.Net.Log;
 using LumiSoft.Net.TCP;
-using LumiSoft.Net.UDP;
-using LumiSoft.Net.SMTP.Client;
 using LumiSoft.Net.MIME;
 using LumiSoft.Net.SMTP.Server;
-using LumiSoft.Net.Security;
 
 namespace LumiSoft.MailServer.SmtpWebDashboard
 {

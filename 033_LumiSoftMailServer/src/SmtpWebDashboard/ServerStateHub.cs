@@ -11,7 +11,6 @@ using System.Net;
 using System.IO;
 using LumiSoft.Net.TCP;
 using LumiSoft.Net;
-using LumiSoft.Net.AUTH;
 using System.Reflection;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
-using LumiSoft.MailServer.FilterCommon;
 using LumiSoft.MailServer.Counters;
 using Newtonsoft.Json;
 using LumiSoft.MailServer.SmtpWebDashboard;
@@ -10,7 +9,6 @@ using System.Web.Http;
 using LumiSoft.MailServer.WebApiControllers;
 using System.Net.Http;
 using System.Net;
-using LumiSoft.MailServer.SmtpWebDashboard.Monitoring;
 using System.IO;
 
 namespace LumiSoft.MailServer.WebApiControllers

@@ -72,7 +72,7 @@ namespace ConfigureClientTool.Features
             // without a password keeps the earlier value.
             if (!string.IsNullOrWhiteSpace(CommonUtils.BytesToString(activeDirectory.userAccount.password)))
             {
-                InstallKey.ActiveDirectoryPassword = CommonUtils.BytesToString(activeDirectory.userAccount.password);
+                InstallKey.ActiveDirectoryPassword.Value = CommonUtils.BytesToString(activeDirectory.userAccount.password);
             }
         }
 

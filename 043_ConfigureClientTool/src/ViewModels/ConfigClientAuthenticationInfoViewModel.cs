@@ -17,6 +17,7 @@ using CommonViewModelsForward = InstallCommon.ViewModels;
 
 using InstallCommon;
 using InstallCommon.Resources;
+using Visibility = System.Windows.Visibility;
 
 namespace ConfigureClientTool.ViewModels
 {
@@ -442,16 +443,16 @@ namespace ConfigureClientTool.ViewModels
             // mode set just above.
             if(!String.IsNullOrWhiteSpace(InstallKey.AccessToken.Value))
             {
-                InstallKey.nClientAuthMode.Value = (long)ClientAuthModeEnum.ACCESS_TOKEN;
+                InstallKey.nClientAuthMode.Value = (long)ClientAuthMode.ACCESS_TOKEN;
             }
 
             // Exactly one mode flag is set from the stored mode. THIRD_PARTY_SAML is shown as the
             // credentials option, and PasswordNextButtonClick later saves it as
             // USER_NAME_PASSWORD.
-            AuthCodeLogin = InstallKey.nClientAuthMode.Value == (long)ClientAuthModeEnum.AUTH_CODE;
-            Credentials = InstallKey.nClientAuthMode.Value == (long)ClientAuthModeEnum.USER_NAME_PASSWORD || InstallKey.nClientAuthMode.Value == (long)ClientAuthModeEnum.THIRD_PARTY_SAML;
-            SSOSignin = InstallKey.nClientAuthMode.Value == (long)ClientAuthModeEnum.SSO;
-            AccessTokenLogin = InstallKey.nClientAuthMode.Value == (long)ClientAuthModeEnum.ACCESS_TOKEN;
+            AuthCodeLogin = InstallKey.nClientAuthMode.Value == (long)ClientAuthMode.AUTH_CODE;
+            Credentials = InstallKey.nClientAuthMode.Value == (long)ClientAuthMode.USER_NAME_PASSWORD || InstallKey.nClientAuthMode.Value == (long)ClientAuthMode.THIRD_PARTY_SAML;
+            SSOSignin = InstallKey.nClientAuthMode.Value == (long)ClientAuthMode.SSO;
+            AccessTokenLogin = InstallKey.nClientAuthMode.Value == (long)ClientAuthMode.ACCESS_TOKEN;
             AuthCode = InstallKey.OrganizationAuthCode.Value;
             AccessToken = InstallKey.AccessToken.Value;
 
@@ -479,7 +480,7 @@ namespace ConfigureClientTool.ViewModels
 
             if (AuthCodeLogin)
             {
-                InstallKey.nClientAuthMode.Value = (long)ClientAuthModeEnum.AUTH_CODE;
+                InstallKey.nClientAuthMode.Value = (long)ClientAuthMode.AUTH_CODE;
                 // The mode is saved before validation, so a rejected code still leaves AUTH_CODE
                 // selected.
                 if (IsInvalidAuthCodeChars(AuthCode))
@@ -499,7 +500,7 @@ namespace ConfigureClientTool.ViewModels
                     UserName = tb.Text;
                 }
 
-                InstallKey.nClientAuthMode.Value = (long)ClientAuthModeEnum.USER_NAME_PASSWORD;
+                InstallKey.nClientAuthMode.Value = (long)ClientAuthMode.USER_NAME_PASSWORD;
                 InstallKey.OrganizationAuthCode.Value = String.Empty;
                 InstallKey.AccessToken.Value = String.Empty;
                 InstallKey.szClientAuthenUserName.Value = UserName;
@@ -541,7 +542,7 @@ namespace ConfigureClientTool.ViewModels
                     return;
                 }
 
-                InstallKey.nClientAuthMode.Value = (long)ClientAuthModeEnum.SSO;
+                InstallKey.nClientAuthMode.Value = (long)ClientAuthMode.SSO;
                 InstallKey.OrganizationAuthCode.Value = String.Empty;
                 InstallKey.AccessToken.Value = String.Empty;
                 InstallKey.szClientAuthenUserName.Value = UserName;
@@ -550,7 +551,7 @@ namespace ConfigureClientTool.ViewModels
             }
             else if (AccessTokenLogin)
             {
-                InstallKey.nClientAuthMode.Value = (long)ClientAuthModeEnum.ACCESS_TOKEN;
+                InstallKey.nClientAuthMode.Value = (long)ClientAuthMode.ACCESS_TOKEN;
                 if (IsInvalidAccessTokenChars(AccessToken))
                     return;
                 InstallKey.AccessToken.Value = AccessToken;

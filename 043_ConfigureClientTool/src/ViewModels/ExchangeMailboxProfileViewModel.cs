@@ -4,6 +4,7 @@ using System.Text;
 using System.DirectoryServices;
 using FenraRix;
 using InstallCommon;
+using InstallCommon.ViewModels;
 
 namespace ConfigureClientTool.ViewModels
 {
@@ -11,7 +12,7 @@ namespace ConfigureClientTool.ViewModels
     /// Page for the Exchange mailbox profile. Each property reads and writes InstallKey directly,
     /// so edits take effect at once, before validation.
     /// </summary>
-    class ExchangeMailboxProfileViewModel : VerifyPasswordViewModel
+    class ExchangeMailboxProfileViewModel : UserPasswordViewModel
     {
 
         public string ExchangeMailboxProfileName

@@ -8,7 +8,7 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Threading;
-using static FenraRix;
+using FenraRix;
 using static InstallCommon.FirewallUtils;
 using static System.String;
 

@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using InstallCommon;
 using InstallCommon.Features;
 using InstallCommon.Resources;
-using InstallCommon.UserControls;
 using InstallCommon.ViewModels;
 using XmlManagedMsgApp;
 using XmlManagedMsgInstall;

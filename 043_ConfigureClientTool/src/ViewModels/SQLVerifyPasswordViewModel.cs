@@ -3,13 +3,11 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using ConfigureClientTool.Views;
-using ConfigureClientTool.Views.Controls;
 using InstallCommon;
 using InstallCommon.Features;
 using InstallCommon.Resources;
 using InstallCommon.ViewModels;
 using InstallCommon.Views;
-using InstallCommon.Views.Controls;
 using Microsoft.Practices.Prism.Regions;
 
 namespace ConfigureClientTool.ViewModels

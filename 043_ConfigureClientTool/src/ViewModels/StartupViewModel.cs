@@ -3,7 +3,6 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using ConfigureClientTool.Views;
-using ConfigureClientTool.Views.Controls;
 using InstallCommon;
 using InstallCommon.Features;
 using InstallCommon.Resources;
@@ -19,6 +18,15 @@ namespace ConfigureClientTool.ViewModels
     /// </summary>
     class StartupViewModel : TaskStatusViewModel
     {
+        /// <summary>The install error code of a failed registration, published as an install event.</summary>
+        public string ErrorCode { get; set; }
+
+        private static void PublishInstallEvent(string errorCode)
+        {
+            CommonUtils.Log("Install event: error code {0}", errorCode);
+            UpdateNotificationCenterWrapper.SetInstallMonitoringRegValue<string>("sErrorCode", errorCode);
+        }
+
         /// <summary>
         /// These fields are static so they survive a new instance of this view model: the retry
         /// flag and the saved exit code carry over to the next DoWork call.

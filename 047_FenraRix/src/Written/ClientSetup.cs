@@ -41,6 +41,8 @@ namespace FenraRix
 		private int requestFlags2Field;
 		private bool commonInfoForClientsFieldSpecified = false;
 		private CommonInfoForClients commonInfoForClientsField;
+		private bool OEMIDFieldSpecified = false;
+		private int OEMIDField;
 		[System.Xml.Serialization.XmlElement( "clientComposition", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.List( "FenraRix.ClientsComposition" )]
 		[XmlManagedMsg.ProtoMember( 16994764L  )]
@@ -451,6 +453,30 @@ namespace FenraRix
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 4626633L  )]
+		public int OEMID
+		{
+			get
+			{
+				return this.OEMIDField;
+			}
+			set
+			{
+				this.OEMIDField = value;
+				OEMIDFieldSpecified = true;
+			}
+		}
+		public bool isOEMIDSet
+		{
+			get
+			{
+				return OEMIDFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("ClientSetup", "FenraRix", 316686456);
@@ -528,6 +554,11 @@ namespace FenraRix
 				{
 					fieldValue = requestFlags;
 					return requestFlagsFieldSpecified;
+				}
+				if (fieldId == 4626633)
+				{
+					fieldValue = OEMID;
+					return OEMIDFieldSpecified;
 				}
 				break;
 			case 4:
@@ -655,6 +686,11 @@ namespace FenraRix
 				if (fieldId == 2990893)
 				{
 					requestFlags = (int) fieldValue;
+					return ;
+				}
+				if (fieldId == 4626633)
+				{
+					OEMID = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -789,6 +825,8 @@ namespace FenraRix
 				return 12540237;
 			case "commonInfoForClients":
 				return 13912017;
+			case "OEMID":
+				return 4626633;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -833,6 +871,10 @@ namespace FenraRix
 				if (fieldId == 2990893)
 				{
 					return new XmlManagedMsg.Fdef( "requestFlags", XmlManagedMsg.PrimitiveType.int_, 2990893u, false, false);
+				}
+				if (fieldId == 4626633)
+				{
+					return new XmlManagedMsg.Fdef( "OEMID", XmlManagedMsg.PrimitiveType.int_, 4626633u, false, false);
 				}
 				break;
 			case 4:
@@ -904,6 +946,7 @@ namespace FenraRix
 			allFields.Add( new XmlManagedMsg.Fdef( "organizationProperties", XmlManagedMsg.PrimitiveType.class_, 15708870u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "requestFlags2", XmlManagedMsg.PrimitiveType.int_, 12540237u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "commonInfoForClients", XmlManagedMsg.PrimitiveType.class_, 13912017u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "OEMID", XmlManagedMsg.PrimitiveType.int_, 4626633u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -1009,6 +1052,18 @@ namespace FenraRix
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(2990893);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 4626633)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(4626633);
 					default:
 						return null;
 					}

@@ -73,6 +73,8 @@ namespace FenraRix
 		private CDRDriver cdrDriverField;
 		private bool offlineMiningExDBEndUserFieldSpecified = false;
 		private OfflineMiningExDBEndUser offlineMiningExDBEndUserField;
+		private bool sapMaxDBFieldSpecified = false;
+		private SAPMaxDB sapMaxDBField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 1709736L  )]
 		public Commserve commserve
@@ -866,6 +868,30 @@ namespace FenraRix
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 4697669L  )]
+		public SAPMaxDB sapMaxDB
+		{
+			get
+			{
+				return this.sapMaxDBField;
+			}
+			set
+			{
+				this.sapMaxDBField = value;
+				sapMaxDBFieldSpecified = true;
+			}
+		}
+		public bool issapMaxDBSet
+		{
+			get
+			{
+				return sapMaxDBFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("Components", "FenraRix", 313667116);
@@ -1216,6 +1242,16 @@ namespace FenraRix
 					fieldValue = lotusNotesDMClient;
 					return lotusNotesDMClientFieldSpecified;
 				}
+				if (fieldId == 4697669)
+				{
+					if (sapMaxDB == null)
+					{
+						fieldValue = new SAPMaxDB();
+						return false;
+					}
+					fieldValue = sapMaxDB;
+					return sapMaxDBFieldSpecified;
+				}
 				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
@@ -1406,6 +1442,11 @@ namespace FenraRix
 					lotusNotesDMClient = (LotusNotesDMClient) fieldValue;
 					return ;
 				}
+				if (fieldId == 4697669)
+				{
+					sapMaxDB = (SAPMaxDB) fieldValue;
+					return ;
+				}
 				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
@@ -1509,6 +1550,8 @@ namespace FenraRix
 				return 1245198;
 			case "offlineMiningExDBEndUser":
 				return 12710743;
+			case "sapMaxDB":
+				return 4697669;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -1666,6 +1709,10 @@ namespace FenraRix
 				{
 					return new XmlManagedMsg.Fdef( "lotusNotesDMClient", XmlManagedMsg.PrimitiveType.class_, 15490149u, false, false);
 				}
+				if (fieldId == 4697669)
+				{
+					return new XmlManagedMsg.Fdef( "sapMaxDB", XmlManagedMsg.PrimitiveType.class_, 4697669u, false, false);
+				}
 				break;
 			}
 			return base.getFieldDef( fieldId );
@@ -1706,6 +1753,7 @@ namespace FenraRix
 			allFields.Add( new XmlManagedMsg.Fdef( "commcellConsole", XmlManagedMsg.PrimitiveType.class_, 3012326u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "cdrDriver", XmlManagedMsg.PrimitiveType.class_, 1245198u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "offlineMiningExDBEndUser", XmlManagedMsg.PrimitiveType.class_, 12710743u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "sapMaxDB", XmlManagedMsg.PrimitiveType.class_, 4697669u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -2123,6 +2171,18 @@ namespace FenraRix
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(15490149);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 4697669)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(4697669);
 					default:
 						return null;
 					}

@@ -25,6 +25,12 @@ namespace FenraRix
 		private int portNumberField;
 		private bool certificatePathFieldSpecified = false;
 		private string certificatePathField;
+		private bool proxyHostNameFieldSpecified = false;
+		private string proxyHostNameField;
+		private bool encryptedTunnelFieldSpecified = false;
+		private bool encryptedTunnelField;
+		private bool bindToInterfaceFieldSpecified = false;
+		private string bindToInterfaceField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 12322555L  )]
 		public int httpProxyConfigurationType
@@ -242,6 +248,78 @@ namespace FenraRix
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 4894945L  )]
+		public string proxyHostName
+		{
+			get
+			{
+				return this.proxyHostNameField;
+			}
+			set
+			{
+				this.proxyHostNameField = value;
+				proxyHostNameFieldSpecified = true;
+			}
+		}
+		public bool isproxyHostNameSet
+		{
+			get
+			{
+				return proxyHostNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2860949L  )]
+		public bool encryptedTunnel
+		{
+			get
+			{
+				return this.encryptedTunnelField;
+			}
+			set
+			{
+				this.encryptedTunnelField = value;
+				encryptedTunnelFieldSpecified = true;
+			}
+		}
+		public bool isencryptedTunnelSet
+		{
+			get
+			{
+				return encryptedTunnelFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 7988258L  )]
+		public string bindToInterface
+		{
+			get
+			{
+				return this.bindToInterfaceField;
+			}
+			set
+			{
+				this.bindToInterfaceField = value;
+				bindToInterfaceFieldSpecified = true;
+			}
+		}
+		public bool isbindToInterfaceSet
+		{
+			get
+			{
+				return bindToInterfaceFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("FirewallInstall", "FenraRix", 316973435);
@@ -299,6 +377,11 @@ namespace FenraRix
 					fieldValue = httpProxyConfigurationType;
 					return httpProxyConfigurationTypeFieldSpecified;
 				}
+				if (fieldId == 4894945)
+				{
+					fieldValue = proxyHostName;
+					return proxyHostNameFieldSpecified;
+				}
 				break;
 			case 7:
 				if (fieldId == 7927097)
@@ -307,11 +390,23 @@ namespace FenraRix
 					return httpProxyHostNameFieldSpecified;
 				}
 				break;
+			case 8:
+				if (fieldId == 7988258)
+				{
+					fieldValue = bindToInterface;
+					return bindToInterfaceFieldSpecified;
+				}
+				break;
 			case 9:
 				if (fieldId == 5271909)
 				{
 					fieldValue = firewallConnectionType;
 					return firewallConnectionTypeFieldSpecified;
+				}
+				if (fieldId == 2860949)
+				{
+					fieldValue = encryptedTunnel;
+					return encryptedTunnelFieldSpecified;
 				}
 				break;
 			}
@@ -365,6 +460,11 @@ namespace FenraRix
 					httpProxyConfigurationType = (int) fieldValue;
 					return ;
 				}
+				if (fieldId == 4894945)
+				{
+					proxyHostName = (string) fieldValue;
+					return ;
+				}
 				break;
 			case 7:
 				if (fieldId == 7927097)
@@ -373,10 +473,22 @@ namespace FenraRix
 					return ;
 				}
 				break;
+			case 8:
+				if (fieldId == 7988258)
+				{
+					bindToInterface = (string) fieldValue;
+					return ;
+				}
+				break;
 			case 9:
 				if (fieldId == 5271909)
 				{
 					firewallConnectionType = (int) fieldValue;
+					return ;
+				}
+				if (fieldId == 2860949)
+				{
+					encryptedTunnel = (bool) fieldValue;
 					return ;
 				}
 				break;
@@ -434,6 +546,12 @@ namespace FenraRix
 				return 2374442;
 			case "certificatePath":
 				return 10164983;
+			case "proxyHostName":
+				return 4894945;
+			case "encryptedTunnel":
+				return 2860949;
+			case "bindToInterface":
+				return 7988258;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -479,6 +597,10 @@ namespace FenraRix
 				{
 					return new XmlManagedMsg.Fdef( "httpProxyConfigurationType", XmlManagedMsg.PrimitiveType.int_, 12322555u, false, false);
 				}
+				if (fieldId == 4894945)
+				{
+					return new XmlManagedMsg.Fdef( "proxyHostName", XmlManagedMsg.PrimitiveType.string_, 4894945u, false, false);
+				}
 				break;
 			case 7:
 				if (fieldId == 7927097)
@@ -486,10 +608,20 @@ namespace FenraRix
 					return new XmlManagedMsg.Fdef( "httpProxyHostName", XmlManagedMsg.PrimitiveType.string_, 7927097u, false, false);
 				}
 				break;
+			case 8:
+				if (fieldId == 7988258)
+				{
+					return new XmlManagedMsg.Fdef( "bindToInterface", XmlManagedMsg.PrimitiveType.string_, 7988258u, false, false);
+				}
+				break;
 			case 9:
 				if (fieldId == 5271909)
 				{
 					return new XmlManagedMsg.Fdef( "firewallConnectionType", XmlManagedMsg.PrimitiveType.int_, 5271909u, false, false);
+				}
+				if (fieldId == 2860949)
+				{
+					return new XmlManagedMsg.Fdef( "encryptedTunnel", XmlManagedMsg.PrimitiveType.boolean_, 2860949u, false, false);
 				}
 				break;
 			}
@@ -507,6 +639,9 @@ namespace FenraRix
 			allFields.Add( new XmlManagedMsg.Fdef( "proxyInfo", XmlManagedMsg.PrimitiveType.class_, 13942271u, true, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "portNumber", XmlManagedMsg.PrimitiveType.int_, 2374442u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "certificatePath", XmlManagedMsg.PrimitiveType.string_, 10164983u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "proxyHostName", XmlManagedMsg.PrimitiveType.string_, 4894945u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "encryptedTunnel", XmlManagedMsg.PrimitiveType.boolean_, 2860949u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "bindToInterface", XmlManagedMsg.PrimitiveType.string_, 7988258u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -608,6 +743,18 @@ namespace FenraRix
 						return null;
 					}
 				}
+				if (fieldId == 4894945)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(4894945);
+					default:
+						return null;
+					}
+				}
 				break;
 			case 7:
 				if (fieldId == 7927097)
@@ -623,6 +770,20 @@ namespace FenraRix
 					}
 				}
 				break;
+			case 8:
+				if (fieldId == 7988258)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7988258);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 9:
 				if (fieldId == 5271909)
 				{
@@ -632,6 +793,18 @@ namespace FenraRix
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(5271909);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 2860949)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2860949);
 					default:
 						return null;
 					}

@@ -7,6 +7,32 @@ namespace FenraRix
 	[System.SerializableAttribute]
 	public class SAPMaxDB : ProcessingInfoBase
 	{
+		private bool sapMaxDBConfigPathFieldSpecified = false;
+		private string sapMaxDBConfigPathField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2340976L  )]
+		public string sapMaxDBConfigPath
+		{
+			get
+			{
+				return this.sapMaxDBConfigPathField;
+			}
+			set
+			{
+				this.sapMaxDBConfigPathField = value;
+				sapMaxDBConfigPathFieldSpecified = true;
+			}
+		}
+		public bool issapMaxDBConfigPathSet
+		{
+			get
+			{
+				return sapMaxDBConfigPathFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("SAPMaxDB", "FenraRix", 315455876);
@@ -15,6 +41,13 @@ namespace FenraRix
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 2340976)
+				{
+					fieldValue = sapMaxDBConfigPath;
+					return sapMaxDBConfigPathFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +55,13 @@ namespace FenraRix
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 2340976)
+				{
+					sapMaxDBConfigPath = (string) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +89,8 @@ namespace FenraRix
 		{
 			switch(fieldName)
 			{
+			case "sapMaxDBConfigPath":
+				return 2340976;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +99,39 @@ namespace FenraRix
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 2340976)
+				{
+					return new XmlManagedMsg.Fdef( "sapMaxDBConfigPath", XmlManagedMsg.PrimitiveType.string_, 2340976u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "sapMaxDBConfigPath", XmlManagedMsg.PrimitiveType.string_, 2340976u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 2340976)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2340976);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

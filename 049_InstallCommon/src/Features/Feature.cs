@@ -34,6 +34,7 @@ namespace InstallCommon.Features
         public static System.Version Version { get; set; }
         public string Name { get; set; }
         public string DisplayName { get; set; }
+        public string LocaleKey { get { return DisplayName; } }
         public int PackageID { get; set; }
         public int DBPackageID
         {
@@ -2081,7 +2082,7 @@ namespace InstallCommon.Features
             return true;
         }
 
-        public virtual bool DoLocalConfig(ITaskUI taskUI)
+        public virtual bool DoLocalConfig(ITaskUI taskUI = null)
         {
             return true;
         }

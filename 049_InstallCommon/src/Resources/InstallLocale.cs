@@ -30,7 +30,7 @@ namespace InstallCommon.Resources {
         /// so an instance is never needed to read a text.
         /// </summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal InstallLocale() {
+        protected InstallLocale() {
         }
         
         /// <summary>

@@ -79,8 +79,8 @@ namespace InstallerBA.Classes
 			m_InstallLogger = new InstallLogger(BootstrapperApplication);
 			CommonLogger.Init(m_InstallLogger);
 
-            InstallKey.szDefaultLogDir.Value = Classes.Global.Default.LogFolder;
-            InstallKey.tempInstallLogFolder.Value = Path.Combine(Classes.Global.Default.LogFolder, tempLogFolder);
+            InstallKey.szDefaultLogDir.Value = Global.Default.LogFolder;
+            InstallKey.tempInstallLogFolder.Value = Path.Combine(Global.Default.LogFolder, tempLogFolder);
 
             // Set temp log path
             SetInstanceLogpath();
@@ -225,7 +225,7 @@ namespace InstallerBA.Classes
             string szInstanceLogpath = InstallKey.LogDir;
             if (String.IsNullOrWhiteSpace(szInstanceLogpath))
             {
-                szInstanceLogpath = Path.Combine(Classes.Global.Default.LogFolder, tempLogFolder);
+                szInstanceLogpath = Path.Combine(Global.Default.LogFolder, tempLogFolder);
                 // Adds "0" until the name is unused, e.g. "...09-30-00" then "...09-30-000", so an
                 // earlier run's folder is not reused.
                 while (Directory.Exists(szInstanceLogpath))

@@ -17,7 +17,6 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.Reflection;
 using System.IO;
-using XmlManagedMsg.DgHeader;
 
 namespace InstallerBA.Classes
 {

@@ -9,7 +9,6 @@ namespace InstallerBA.Classes
     using System.Text;
     using System.Threading;
     using System.Xml.Linq;
-    using InstallerBA.Config;
     using InstallCommon;
     using InstallCommon.Features;
     using Microsoft.Win32;

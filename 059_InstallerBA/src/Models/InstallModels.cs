@@ -62,6 +62,9 @@ namespace InstallerBA.Models
     /// </summary>
     public class InstallerModel : BaseModel
     {
+        /// <summary>The wizard's navigation (the one every page shares).</summary>
+        public static Navigation navigation { get { return BaseViewModel.navigation; } }
+
         private IntPtr m_hwnd;
 
         private const String m_BurnVar_InstallDirectory = "InstallFolder";

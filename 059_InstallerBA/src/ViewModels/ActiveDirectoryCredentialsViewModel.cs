@@ -12,7 +12,6 @@ namespace InstallerBA.ViewModels
     using System.Linq;
 
     using InstallCommon;
-    using InstallCommon.Controls;
     using InstallCommon.Resources;
     using InstallCommon.ViewModels;
     using InstallerBA.Models;

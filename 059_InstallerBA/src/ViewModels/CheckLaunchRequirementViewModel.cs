@@ -7,7 +7,6 @@ using CVlib = InstallCommon.CVlibs;
 using InstallCommon;
 using InstallCommon.Resources;
 using InstallCommon.ViewModels;
-using CvLogger;
 using InstallerBA.Models;
 
 namespace InstallerBA.ViewModels

@@ -157,7 +157,7 @@ namespace InstallerBA.ViewModels
 
                         if (IsDropSRMDatabaseRequired())
                         {
-                            CommServe cs = new CommServe(PackageId.CV_Base_Comserve_SRM_Reporting);
+                            CommServe cs = new CommServe((int)PackageId.CV_Base_Comserve_SRM_Reporting);
                             cs.DropSRMDatabase();
                         }
                         checkPoint[step_DropSRMDatabase] = true;

@@ -1,6 +1,6 @@
 using InstallCommon;
+using Features = InstallCommon.Features;
 using InstallerBA.Models;
-using InstallerBA.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -48,7 +48,7 @@ namespace InstallerBA.ViewModels
            
                     // The AG option requires an existing, non-clustered Standard edition SQL
                     // instance and the availability feature to be selected.
-                    if (InstallKey.IsSQLUseExistingInstance && !InstallKey.IsSQLCluster && InstallKey.nSQLEdition == (long)SQLServerEdition.Standard && ExtensionsPackageId.ToFeature(PackageId.AvailabilityOptions).IsSelected)
+                    if (InstallKey.IsSQLUseExistingInstance && !InstallKey.IsSQLCluster && InstallKey.nSQLEdition == (long)SQLEdition.Standard && ExtensionsPackageId.ToFeature(PackageId.AvailabilityOptions).IsSelected)
                     {
                         return Visibility.Visible ;
                     }
@@ -329,7 +329,7 @@ namespace InstallerBA.ViewModels
                     case ClusterConfigErrorCode.ClusterConfigured:
 
                         // The returned disk list is not used by this method.
-                        List<ClusterDisk> disks = ClusterUtilsWrapper.GetAvailableClusterDisks();
+                        ClusterUtilsWrapper.GetAvailableClusterDisks();
 
                         break;
                 }

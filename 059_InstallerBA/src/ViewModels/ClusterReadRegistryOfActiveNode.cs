@@ -8,9 +8,6 @@ using Microsoft.Win32;
 
 using GALLANIX = InstallCommon.CVlibs;
 
-using CvDelegates;
-using Manage = XmlManagedMsgBase.Types_and_Classes;
-using CvLogger;
 using InstallCommon;
 using InstallCommon.Features;
 using InstallCommon.Resources;

@@ -2,12 +2,8 @@ using Microsoft.Win32;
 using Microsoft.Practices.Prism.Commands;
 
 using GALLANIX = InstallCommon.CVlibs;
-using Manage = XmlManagedMsgBase.Types_and_Classes;
-using RootUtils = XmlManagedMsgInstall.RootUtils;
 
-using CvDelegates;
 using XmlManagedMsgApp;
-using CvLogger;
 using InstallCommon;
 using InstallCommon.Resources;
 using InstallerBA.Models;

@@ -1,14 +1,15 @@
 using System;
+using Features = InstallCommon.Features;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using Microsoft.Practices.Prism.Commands;
 
-using CVXmlMessage;
 using InstallerBA.Models;
 using InstallerBA.Resources;
 using InstallCommon;
 using InstallCommon.Resources;
+using InstallLocale = InstallCommon.Resources.InstallLocale;
 
 namespace InstallerBA.ViewModels
 {
@@ -151,7 +152,7 @@ namespace InstallerBA.ViewModels
             {
                 try
                 {
-                    Features.RolesGroup rolesGroup = Features.RolesGroup.GroupList.First(rolesgroup => rolesgroup.ID == (int)Features.RolesGroupId.LaptopNode);
+                    Features.RolesGroup rolesGroup = Features.RolesGroup.GroupList.First(rolesgroup => rolesgroup.ID == (int)RolesGroupID.Laptop);
                     rolesGroup.SelectStateFromReg();
                     if(rolesGroup.IsUserSelected)
                     {
@@ -223,9 +224,9 @@ namespace InstallerBA.ViewModels
             {
                 // First throws if a group ID is missing. The catch then leaves every role as
                 // initialized and returns false.
-                Features.RolesGroup backupGatewayRoleGroup = Features.RolesGroup.GroupList.First(rolesgroup => rolesgroup.ID == (int)Features.RolesGroupId.BackupGatewayNode);
-                Features.RolesGroup cloudBackupGatewayRoleGroup = Features.RolesGroup.GroupList.First(rolesgroup => rolesgroup.ID == (int)Features.RolesGroupId.CloudBackupGatewayNode);
-                Features.RolesGroup networkGatewayRoleGroup = Features.RolesGroup.GroupList.First(rolesgroup => rolesgroup.ID == (int)Features.RolesGroupId.NetworkGatewayNode);
+                Features.RolesGroup backupGatewayRoleGroup = Features.RolesGroup.GroupList.First(rolesgroup => rolesgroup.ID == (int)RolesGroupID.BackupGateway);
+                Features.RolesGroup cloudBackupGatewayRoleGroup = Features.RolesGroup.GroupList.First(rolesgroup => rolesgroup.ID == (int)RolesGroupID.CloudBackupGateway);
+                Features.RolesGroup networkGatewayRoleGroup = Features.RolesGroup.GroupList.First(rolesgroup => rolesgroup.ID == (int)RolesGroupID.NetworkGateway);
 
                 // Because of short-circuiting, a group counts as selected only when its registry
                 // state loaded successfully and it is user-selected.
@@ -288,7 +289,7 @@ namespace InstallerBA.ViewModels
             {
                     if (InstallKey.nPackageInstallOption.Value == (long)PackageInstallOptionEnum.JoinExistingCommcell)
                     {
-                        Features.RolesGroup laptopGroup = Features.RolesGroup.GroupList.First(rolesgroup => rolesgroup.ID == (int)Features.RolesGroupId.LaptopNode);
+                        Features.RolesGroup laptopGroup = Features.RolesGroup.GroupList.First(rolesgroup => rolesgroup.ID == (int)RolesGroupID.Laptop);
                         laptopGroup.SelectStateFromReg();
                         if (!laptopGroup.IsUserSelected)
                     {

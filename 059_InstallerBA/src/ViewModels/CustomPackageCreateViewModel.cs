@@ -57,7 +57,7 @@ namespace InstallerBA.ViewModels
             StatusMessage = InstallLocale.CustomPackage_Status;
 
             if (InstallKey.RecordForReducedPackage)
-                InstallLogger.MoveLogToSimpanaPath();
+                InstallLogger.MoveLogToWelmelixPath();
 
             ShowProgress = Visibility.Hidden;
 
@@ -119,11 +119,11 @@ namespace InstallerBA.ViewModels
                 return exitCode;
 
 
-            if (Regkey.InstallFlag.GetBoolData("bShowAlertMessage", _value: false))
+            if (Regkey.InstallFlag.GetBoolData("bShowAlertMessage", defaultvalue: false))
                 base.ShowMessage("Launch ConfigureClientTool.");
 
             //copy the Install key to the ConfigureInstallerSteps key
-            Regkey.CopyKey(Regkey.Install, Regkey.ConfigureInstaller, copySubKeys: true);
+            Regkey.CopyKey(Regkey.Install, Regkey.ConfigureInstaller, true);
 
             #region VM, online package
             // A new instance writes its name into the RensavanVM file. It also copies the Windows
@@ -391,14 +391,14 @@ namespace InstallerBA.ViewModels
             // therefore counts as done, and the run ends with a Warning instead of a failure.
             if (FolderSize.TotalSizeOfBytes > 2000000000)
             {
-                WarningMessage += Environment.NewLine + string.Format(InstallLocale.PackgesGreaterThan2GB, InstallKey.CustomPackageDestination.Value);
+                WarningMessage += Environment.NewLine + string.Format(InstallLocale.PackgesGreaterThan2GB, InstallKey.CustomPackageDestination);
                 return true;
             }
 
             string OEMIconPath = Path.Combine(CVlibs.GetCustomPackageProcessFolder(processtype),
                                                 "Common\\OEM\\" + OEMId.ToString() + "\\install_images\\OEMIcon.ico");
 
-            string Outputfile = Path.Combine(InstallKey.CustomPackageDestination.Value,
+            string Outputfile = Path.Combine(InstallKey.CustomPackageDestination,
                                                 CVlibs.GetCustomPackageProcessFolderName(processtype) + ".exe");
 
             string InputScriptFile = Source.fMakeCustomPackage;
@@ -1329,7 +1329,7 @@ namespace InstallerBA.ViewModels
                             // parameters.
                             if (!b_Diskspaceavailble)
                             {
-                                StatusMessage = string.Format(InstallLocale.MinimumSpaceRequired, InstallKey.CustomPackageDestination.Value, CVlibs.getSizeString(required), CVlibs.getSizeString(available));
+                                StatusMessage = string.Format(InstallLocale.MinimumSpaceRequired, InstallKey.CustomPackageDestination, CVlibs.getSizeString(required), CVlibs.getSizeString(available));
                             }
                             e.Cancel = true;
                             return;
@@ -1368,7 +1368,7 @@ namespace InstallerBA.ViewModels
                         {
                             if (!b_Diskspaceavailble)
                             {
-                                StatusMessage = string.Format(InstallLocale.MinimumSpaceRequired, InstallKey.CustomPackageDestination.Value,
+                                StatusMessage = string.Format(InstallLocale.MinimumSpaceRequired, InstallKey.CustomPackageDestination,
                                         CVlibs.getSizeString(required), CVlibs.getSizeString(available));
                             }
                             else
@@ -1716,7 +1716,7 @@ namespace InstallerBA.ViewModels
                     {
                         // The space message is logged for any CopyPackage failure. When the
                         // failure was not about space, required and available can be 0.
-                        CommonUtils.Log(string.Format(InstallLocale.MinimumSpaceRequired, InstallKey.CustomPackageDestination.Value, CVlibs.getSizeString(required), CVlibs.getSizeString(available)));
+                        CommonUtils.Log(string.Format(InstallLocale.MinimumSpaceRequired, InstallKey.CustomPackageDestination, CVlibs.getSizeString(required), CVlibs.getSizeString(available)));
                         CommonUtils.LogError(InstallLocale.CustomPackage_FailedCopyFiles);
                         return false;
                     }
@@ -1728,7 +1728,7 @@ namespace InstallerBA.ViewModels
                         return false;
                     }
 
-                    CommonUtils.Log("Successfully created custom DVD at the location: {0}.", InstallKey.CustomPackageDestination.Value);
+                    CommonUtils.Log("Successfully created custom DVD at the location: {0}.", InstallKey.CustomPackageDestination);
                     return true;
                 }
 
@@ -1799,7 +1799,7 @@ namespace InstallerBA.ViewModels
                 required = CVlibs.GetBinaryInfoListSize(binaryinfoList);
 
                 //Check free space availability
-                string Drive = Path.GetPathRoot(InstallKey.CustomPackageDestination.Value);
+                string Drive = Path.GetPathRoot(InstallKey.CustomPackageDestination);
 
                 DriveInfo drive = new DriveInfo(Drive);
 

@@ -6,9 +6,7 @@ using System.Linq;
 using CommonMsg;
 using InstallCommon;
 using InstallCommon.Resources;
-using InstallCommon.Validation;
 using InstallCommon.Features;
-using InstallCommon.DBConnection;
 using InstallerBA.Models;
 
 namespace InstallerBA.ViewModels

@@ -1,4 +1,5 @@
 using Microsoft.Practices.Prism.Commands;
+using Features = InstallCommon.Features;
 #region Using directives
 using System.Windows.Input;
 using System.IO;

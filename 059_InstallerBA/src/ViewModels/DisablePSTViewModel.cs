@@ -3,7 +3,6 @@ using FenraRix;
 using System.Windows;
 using InstallCommon.ViewModels;
 using InstallerBA.Models;
-using InstallCommon.Steps;
 using System;
 
 namespace InstallerBA.ViewModels

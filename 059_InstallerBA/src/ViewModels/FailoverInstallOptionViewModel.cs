@@ -7,14 +7,10 @@ using InstallCommon.Features;
 using InstallerBA.Models;
 using InstallerBA.Classes;
 using InstallCommon.Resources;
-using InstallCommon.Features.WebPackControllers;
 using System.Collections;
 using System.Windows.Controls;
-using InstallCommon.Features.EggControllers;
-using InstallCommon.Downloads;
 using InstallerBA.Views;
 using System.Windows.Media.Animation;
-using InstallerBA.Controls;
 using System.IO.Compression;
 using System.Diagnostics;
 

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using InstallCommon;
 using InstallCommon.Features;
-using InstallerBA.Common;
 using InstallerBA.Models;
 using Microsoft.Win32;
 using System.Linq;

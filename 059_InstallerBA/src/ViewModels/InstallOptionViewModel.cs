@@ -1,4 +1,5 @@
 using System;
+using Features = InstallCommon.Features;
 using System.Windows;
 using InstallCommon;
 using InstallCommon.Resources;

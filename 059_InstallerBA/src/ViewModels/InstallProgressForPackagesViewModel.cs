@@ -1067,7 +1067,7 @@ namespace InstallerBA.ViewModels
                 //Restore config files after Binary Package/MSI installation
                 Utils.PreserveConfigurationFiles(PreserveMode.Restore);
 
-                HandleSpecificErrorCodes(e, downloading:false);
+                HandleSpecificErrorCodes(e, false);
 
                 InvokeFinishInstall();
             }

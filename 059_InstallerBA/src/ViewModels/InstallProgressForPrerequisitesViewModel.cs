@@ -460,7 +460,7 @@ namespace InstallerBA.ViewModels
             CommonUtils.Log("Installation of package: {0} did not complete in expected amount of time.", CVlibs.GetPackageDisplayName(executePackageEvArgs.PackageId));
             if (ProcessUtils.IsProcessRunning(m_ThirdPartyExeName))
             {
-                ProcessUtils.KillProcess(m_ThirdPartyExeName);
+                ProcessUtils.KillProcess(m_ThirdPartyExeName, "");
                 // This flag is what makes ExecutePackageComplete turn an IIS role failure into a
                 // retry instead of a reboot or failure.
                 m_bAbortThirdPartyInstallOnTimeout = true;

@@ -10,7 +10,6 @@ using System.Management.Automation;
 using InstallCommon;
 using InstallerBA.Models;
 using XmlManagedMsgInstall;
-using InstallerBA.SQLInstall;
 using Microsoft.Tools.WindowsInstallerXml.Bootstrapper;
 using Resources = InstallCommon.Resources;
 using BundleFeature = InstallCommon.Features;
@@ -567,7 +566,7 @@ namespace InstallerBA.ViewModels
                 }
 
             }
-            else if (InstallKey.bSecureDownload.Value)
+            else if (InstallKey.bSecureDownload)
             {
                 List<BinaryInfo> payloadList = new List<BinaryInfo>();
                 CVlibs.GetBinaryInfoForPackage(InstallKey.Processor, e.PackageId, out payloadList);

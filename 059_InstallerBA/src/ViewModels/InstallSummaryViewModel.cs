@@ -232,8 +232,8 @@ namespace InstallerBA.ViewModels
             }
 
             // hostname
-            InstallKey.sHOSTNAME = CommonUtils.GetHostName(InstanceName);
-            InstallKey.PhysicalHostName = CommonUtils.GetPhysicalHostName();
+            InstallKey.sHOSTNAME.Value = CommonUtils.GetHostName(InstanceName);
+            InstallKey.PhysicalHostName.Value = CommonUtils.GetPhysicalHostName();
 
             // Runs after the port branches, so on upgrade the stored port always wins.
             if (InstallKey.IsGalaxyUpgrade)
@@ -300,7 +300,7 @@ namespace InstallerBA.ViewModels
         {
             // Move the log file to simpana anyway if it's not install commcell agent
             if( InstallKey.IsCreateNewInstance)
-                InstallLogger.MoveLogToSimpanaPath();
+                InstallLogger.MoveLogToWelmelixPath();
             base.NextButtonClick();
         }
 
@@ -356,7 +356,7 @@ namespace InstallerBA.ViewModels
                 // Move the log file to simpana anyway if it's not install commcell agent
                 if (InstallKey.IsCreateNewInstance)
                 {
-                    InstallLogger.MoveLogToSimpanaPath();
+                    InstallLogger.MoveLogToWelmelixPath();
                 }
             }
 

@@ -1,9 +1,7 @@
 using System.Windows;
 using InstallCommon;
-using InstallCommon.DBConnection;
 using InstallCommon.Features;
 using InstallCommon.Resources;
-using InstallCommon.RollOut;
 using InstallerBA.Models;
 
 namespace InstallerBA.ViewModels

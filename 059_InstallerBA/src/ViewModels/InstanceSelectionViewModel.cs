@@ -5,7 +5,6 @@ using InstallerBA.Classes;
 using InstallCommon;
 using InstallerBA.Models;
 using XmlManagedMsgInstall;
-using XmlManagedMsgApp = XmlManagedMsgApp.XmlManagedMsgApp;
 using System.Windows;
 namespace InstallerBA.ViewModels
 {

@@ -1,7 +1,6 @@
 using System.IO;
 
 using InstallCommon;
-using InstallerBA.Common;
 using Resources = InstallCommon.Resources;
 
 namespace InstallerBA.ViewModels
@@ -104,7 +103,7 @@ namespace InstallerBA.ViewModels
             // current thread culture is not used.
             if (!string.IsNullOrEmpty(Regkey.InstallData.GetStringData("szUserSelectedLanguage")))
             {
-                cultureName = LocaleResourceManager.getCultureName;
+                cultureName = InstallCommon.Resources.LocaleResourceManager.getCultureName;
                 eulaFileName = computeEULAFileName(cultureName);
                 
             }

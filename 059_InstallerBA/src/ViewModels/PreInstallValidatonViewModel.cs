@@ -429,7 +429,7 @@ namespace InstallerBA.ViewModels
                                             CommonUtils.Log("CloudAccessCheck: firewall connection type is {0}, adding --autodetect parameter.", firewallConnectionType);
                                         }
 
-                                        bool cloudAccessLaunched = CommonUtils.LaunchAppWaitAndOutput(validatorPath, validatorArgs.ToString(), ref exitCode, ref strOut, ref strErr, credentialForLog);
+                                        bool cloudAccessLaunched = CommonUtils.LaunchAppWaitAndOutput(validatorPath, validatorArgs.ToString(), out exitCode, out strOut, out strErr, credentialForLog);
 
                                         // A launch failure is handled the same way as a non-zero
                                         // exit code. The exit code may still hold the value it had
@@ -938,7 +938,7 @@ namespace InstallerBA.ViewModels
             try
             {
                 string BinaryInfoXmlPath = "";
-                if (!CVlibs.GetBinaryInfoXMLPath(ref BinaryInfoXmlPath))
+                if (!CVlibs.GetBinaryInfoXMLPath(out BinaryInfoXmlPath))
                 {
                     errorMessage = "Unable to validate ThirdParty and Common content. BinaryInfo file is not present";
                     CommonUtils.Log("Unable to validate ThirdParty and Common content. BinaryInfo file is not present at [{0}] ", BinaryInfoXmlPath);
@@ -1081,7 +1081,7 @@ namespace InstallerBA.ViewModels
             // read new pakcage type. all new packages must be added to this logic
             foreach (Feature feature in Feature.AvailableFeatures.Values)
             {
-                if (feature.PackageID == PackageId.None)
+                if (feature.PackageID == (int)PackageId.None)
                     continue;
 
                 // add package condition.                
@@ -1586,7 +1586,7 @@ END";
             // The failure flag is cleared before the check runs, so that a set flag afterwards
             // comes from this run. The report link points to the error XML when that file is
             // non-empty, and otherwise to the database upgrade log.
-            if (CVlibs.IgnorePreUpgradeCheck(commservePreUpgradeCheck: false))
+            if (CVlibs.IgnorePreUpgradeCheck(false))
             {
                 // do not perform pre upgrade check.
             }

@@ -4,7 +4,6 @@ using InstallCommon.Features;
 using InstallCommon.Resources;
 using InstallCommon.ViewModels;
 using InstallerBA.Models;
-using InstallCommon.Steps;
 
 namespace InstallerBA.ViewModels
 {

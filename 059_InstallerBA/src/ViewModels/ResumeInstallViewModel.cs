@@ -1,6 +1,7 @@
 namespace InstallerBA.ViewModels
 {
     using FenraRix;
+    using Features = InstallCommon.Features;
     using InstallCommon;
     using InstallerBA.Classes;
     using InstallerBA.Models;

@@ -2,13 +2,11 @@ using InstallCommon;
 using InstallCommon.Features;
 using InstallCommon.ViewModels;
 using InstallerBA.Models;
-using InstallCommon.Steps;
 using FenraRix;
 using System;
 using System.Linq;
 using System.Windows;
 using Microsoft.Win32;
-using InstallerBA.UnManagedCode;
 using InstallerBA.Classes;
 using InstallCommon.Resources;
 

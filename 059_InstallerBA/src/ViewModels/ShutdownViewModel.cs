@@ -2,9 +2,6 @@ namespace InstallerBA.ViewModels
 {
     using InstallCommon;
     using InstallCommon.Features;
-    using InstallCommon.InstallProducts;
-    using InstallCommon.OEM;
-    using InstallCommon.Prerequisites;
     using InstallCommon.ViewModels;
     using System;
     using System.Collections.Generic;
@@ -16,12 +13,6 @@ namespace InstallerBA.ViewModels
     using System.Threading;
     using InstallerBA.Models;
     using InstallerBA.Views;
-    using PublicKeyToken = InstallCommon.PublicKeyToken;
-    using SourceMode = InstallCommon.SourceMode;
-    using InstallCommon.InstallSPComponent.Database;
-    using InstallCommon.InstallSPComponent.ConfigurationTool;
-    using InstallCommon.InstallPlugins;
-    using InstallCommon.InstallProductMetadata;
 
     internal class ShutdownViewModel : TaskStatusViewModel
     {

@@ -2,12 +2,10 @@ using System;
 using System.Linq;
 using System.Text;
 using InstallCommon;
-using InstallCommon.Models;
 using System.Windows;
 using CommonMsg;
 using FenraRix;
 using InstallerBA.Models;
-using InstallerBA.Classes.Statistics;
 
 namespace InstallerBA.ViewModels
 {

@@ -7,7 +7,6 @@ using InstallCommon.Features;
 using InstallCommon.ViewModels;
 using InstallCommon.Resources;
 using InstallerBA.Models;
-using InstallCommon.Steps;
 
 namespace InstallerBA.ViewModels
 {

@@ -3,7 +3,6 @@ using InstallCommon;
 using InstallCommon.Resources;
 using InstallCommon.ViewModels;
 using InstallerBA.Models;
-using InstallCommon.Steps;
 
 namespace InstallerBA.ViewModels
 {

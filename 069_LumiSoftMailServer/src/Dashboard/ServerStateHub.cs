@@ -1,6 +1,4 @@
 using Microsoft.AspNet.SignalR;
-using Microsoft.Owin.Hosting;
-using Owin;
 using System;
 using System.IO;
 using System.Collections.Generic;

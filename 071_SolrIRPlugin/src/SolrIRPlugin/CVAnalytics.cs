@@ -1,4 +1,3 @@
-using CommonUtils;
 using DM2WebLib.Utils;
 using Newtonsoft.Json;
 

@@ -13,7 +13,7 @@ namespace SolrIRPlugin
         /// Posts the parameters as a form body and returns the open response; the caller has to
         /// close it.
         /// </summary>
-        public static HttpWebResponse GetResultStreamFromPost(string url, string queryparameters)
+        public static HttpWebResponse GetResultStreamFromPost(string url, string queryparameters, int timeoutInMS = 0)
         {
 
 
@@ -23,6 +23,7 @@ namespace SolrIRPlugin
             byte[] content = GetContentToPost(queryparameters, Encoding.UTF8);
 
             request.Method = "POST";
+            if (timeoutInMS > 0) request.Timeout = timeoutInMS;
             request.ContentType = "application/x-www-form-urlencoded";
             request.SetContentLength(content.Length);
             // Credentials are attached only when a default one is set.

@@ -127,7 +127,8 @@ namespace SolrIRPlugin
         protected override bool Write(object obj)
         {
             JObject objToWrite = obj as JObject;
-            return this.ReportWriter.WriteLine(this.FormatJson(objToWrite));
+            this.ReportWriter.WriteLine(this.Format(this.FormatJson(objToWrite)));
+            return true;
         }
     }
 }

@@ -47,9 +47,9 @@ namespace SolrIRPlugin
                 this.commentsWriterfile.WriteLine(data);
             }
 
-            var rv = this.ReportWriter.WriteLine(this.Format(objToWrite));
+            this.ReportWriter.WriteLine(this.Format(objToWrite));
 
-            return rv;
+            return true;
         }
     }
 }

@@ -213,7 +213,7 @@ namespace SolrIRPlugin
                 logger.DebugLvl("SolrExportHandler:ProcessStream", 2, "Start processing the stream results asynchronously..");
                 if (exportStream.ReportWriter != null)
                 {
-                    exportStream.ReportWriter.MaxLines = -1;
+                    exportStream.ReportWriter.MaxLinesInCsv = -1;
                 }
                 processTask = exportStream.ProcessAsync();                
             }

@@ -6,9 +6,6 @@ using DM2ContentIndexingMsg;
 using Newtonsoft.Json;
 
 using Pelvevel.InfoRetrieval;
-using Pelvevel.InfoRetrieval.SearchConfig;
-using Pelvevel.InfoRetrieval.SearchConstants;
-using Pelvevel.InfoRetrieval.Utilities;
 using System.Transactions;
 using log4net.Core;
 
@@ -212,6 +209,15 @@ namespace SolrIRPlugin
             }
 
             return nfsFieldMapping;
+        }
+
+        /// <summary>Version fields of protected items (the time a version was taken).</summary>
+        public static Dictionary<string, string> GetCalbeTiaVersionFieldMapping()
+        {
+            return new Dictionary<string, string>()
+            {
+                {"VERSION_TIME","VersionTime"}
+            };
         }
 
         public static Dictionary<string, string> GetCalbeTiaBaseFieldMapping()

@@ -16,6 +16,7 @@ using SolrIRPlugin.Streaming;
 
 namespace SolrIRPlugin
 {
+#if OLDER_EXPORT_COPY // SolrJsonStream: built from SolrJsonStream.cs
     public class SolrJsonStream : SolrExportStream
     {
         public SolrJsonStream()
@@ -261,21 +262,22 @@ namespace SolrIRPlugin
         }
     }
 
+#endif
     public class SolrRawStream : SolrExportStream
     {
         /// <summary>
         /// Raw mode writes nothing per document; the response stream itself is the output.
         /// </summary>
-        protected override void Write(object obj)
+        protected override bool Write(object obj)
         {
-            
+            return true;
         }
 
         /// <summary>
         /// Nothing is read here, so Status is always ReadingSuccees and completion is signalled at
         /// once.
         /// </summary>
-        public override void Process()
+        public override void Process(bool enableAutoClose = true)
         {
             Stopwatch timer = new Stopwatch();
             timer.Start();
@@ -298,6 +300,7 @@ namespace SolrIRPlugin
         }
     }
 
+#if OLDER_EXPORT_COPY // SolrCursorJsonStream, SolrCloudExportStream, SolrExportHandler: built from their own files
     public class SolrCursorJsonStream : SolrJsonStream
     {
         /// <summary>
@@ -743,4 +746,5 @@ namespace SolrIRPlugin
             Unregister(exportStream);
         }
     }
+#endif
 }

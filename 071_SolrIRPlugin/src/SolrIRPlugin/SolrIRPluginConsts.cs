@@ -307,21 +307,21 @@ namespace SolrIRPlugin
             map.Add(ParameterValue.SIMILARITY_EXCLUSION, ParamValue.SIMILARITY_EXCLUSION);
 
             //Result columns
-            map.Add(ExternalConstants.ParameterValue.sizeKB, BrowseAndSearch.IndexProfileConsts.Map["SIZEINKB"]); ;
-            map.Add(ExternalConstants.ParameterValue.modifiedTime, BrowseAndSearch.IndexProfileConsts.Map["MODIFIEDTIME"]);
-            map.Add(ExternalConstants.ParameterValue.subject, BrowseAndSearch.IndexProfileConsts.Map["EMAIL_SUBJECT"]);
-            map.Add(ExternalConstants.ParameterValue.fileName, BrowseAndSearch.IndexProfileConsts.Map["FILE_NAME"]);
-            map.Add(ExternalConstants.ParameterValue.EMAIL_RECEIVETIME, BrowseAndSearch.IndexProfileConsts.Map["EMAIL_RECEIVED_TIME"]);
-            map.Add(ExternalConstants.ParameterValue.EMAIL_ATTACHEDTO, BrowseAndSearch.IndexProfileConsts.Map["EMAIL_ATTACHEDTO"]);
-            map.Add(ExternalConstants.ParameterValue.EMAIL_TO, BrowseAndSearch.IndexProfileConsts.Map["EMAIL_TO"]);
-            map.Add(ExternalConstants.ParameterValue.EMAIL_FROM, BrowseAndSearch.IndexProfileConsts.Map["EMAIL_FROM"]);
-            map.Add(ExternalConstants.ParameterValue.EMAIL_CC, BrowseAndSearch.IndexProfileConsts.Map["EMAIL_CC"]);
-            map.Add(ExternalConstants.ParameterValue.EMAIL_BCC, BrowseAndSearch.IndexProfileConsts.Map["EMAIL_BCC"]);
-            map.Add(ExternalConstants.ParameterValue.rank, BrowseAndSearch.IndexProfileConsts.Map["CI_RANK"]);
-            map.Add(ExternalConstants.ParameterValue.filePath, BrowseAndSearch.IndexProfileConsts.Map["CI_URL"]);
-            map.Add(ExternalConstants.ParameterValue.backupTime, BrowseAndSearch.IndexProfileConsts.Map["BACKUPTIME"]);            
-            map.Add(ExternalConstants.ParameterValue.clientId, BrowseAndSearch.IndexProfileConsts.Map["CLIENTID"]);
-            map.Add(ExternalConstants.ParameterValue.viewsourceurl, BrowseAndSearch.IndexProfileConsts.Map["CI_VIEWSOURCEURL"]);
+            map.Add(ExternalConstants.ParameterValue.sizeKB, IndexProfileConsts.Map["SIZEINKB"]); ;
+            map.Add(ExternalConstants.ParameterValue.modifiedTime, IndexProfileConsts.Map["MODIFIEDTIME"]);
+            map.Add(ExternalConstants.ParameterValue.subject, IndexProfileConsts.Map["EMAIL_SUBJECT"]);
+            map.Add(ExternalConstants.ParameterValue.fileName, IndexProfileConsts.Map["FILE_NAME"]);
+            map.Add(ExternalConstants.ParameterValue.EMAIL_RECEIVETIME, IndexProfileConsts.Map["EMAIL_RECEIVED_TIME"]);
+            map.Add(ExternalConstants.ParameterValue.EMAIL_ATTACHEDTO, IndexProfileConsts.Map["EMAIL_ATTACHEDTO"]);
+            map.Add(ExternalConstants.ParameterValue.EMAIL_TO, IndexProfileConsts.Map["EMAIL_TO"]);
+            map.Add(ExternalConstants.ParameterValue.EMAIL_FROM, IndexProfileConsts.Map["EMAIL_FROM"]);
+            map.Add(ExternalConstants.ParameterValue.EMAIL_CC, IndexProfileConsts.Map["EMAIL_CC"]);
+            map.Add(ExternalConstants.ParameterValue.EMAIL_BCC, IndexProfileConsts.Map["EMAIL_BCC"]);
+            map.Add(ExternalConstants.ParameterValue.rank, IndexProfileConsts.Map["CI_RANK"]);
+            map.Add(ExternalConstants.ParameterValue.filePath, IndexProfileConsts.Map["CI_URL"]);
+            map.Add(ExternalConstants.ParameterValue.backupTime, IndexProfileConsts.Map["BACKUPTIME"]);            
+            map.Add(ExternalConstants.ParameterValue.clientId, IndexProfileConsts.Map["CLIENTID"]);
+            map.Add(ExternalConstants.ParameterValue.viewsourceurl, IndexProfileConsts.Map["CI_VIEWSOURCEURL"]);
 
             // All language, flag, sort, similarity and column entries must be in place before the
             // map is handed to ExternalConstants.

@@ -137,7 +137,7 @@ namespace SolrIRPlugin
             get;
             set;
         }
-        public ReportWriter ReportWriter { get; set; }
+        public csvWriter ReportWriter { get; set; }
         public StreamWriter commentsWriterfile { get; set; }
 
         private List<string> outputFiles;
@@ -185,7 +185,7 @@ namespace SolrIRPlugin
                 // Files are named after FilePrefix, or after CoreName if no prefix is set. No line
                 // limit is set, so all rows go to a single file.
                 ReportWriter = new csvWriter(DirPath, (string.IsNullOrEmpty(FilePrefix) ? CoreName : FilePrefix));
-                ReportWriter.MaxLines = -1; //Unlimited lines per file
+                ReportWriter.MaxLinesInCsv = -1; //Unlimited lines per file
             }
         }
 
@@ -618,10 +618,9 @@ namespace SolrIRPlugin
         protected override bool Write(object obj)
         {
             var objToWrite = obj as JObject;
-            // The writer's result is returned, and false stops ReadToEnd from reading further
-            // docs.
-            bool ret = ReportWriter.WriteLine(Format(objToWrite));
-            return ret;
+            // csvWriter.WriteLine queues the line and cannot fail, so reading goes on.
+            ReportWriter.WriteLine(Format(objToWrite));
+            return true;
         }
     }
 }

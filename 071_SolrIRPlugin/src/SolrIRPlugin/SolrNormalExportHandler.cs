@@ -1,16 +1,7 @@
 using Pelvevel.InfoRetrieval;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
-using static Pelvevel.InfoRetrieval.IRConstants;
 using SolrIRPlugin.SolrQuery;
-using Shared;
-using Solr.Request;
-using Solr.Request.Ping;
-using Solr.Response;
-using Solr.Request.LukeHandler;
-using Solr.Response.LukeHandler;
-using Solr.Response.Ping;
-using IndexerPlugin.AdvancedFilter.v2;
 using System.Collections;
 
 namespace SolrIRPlugin
@@ -26,7 +17,7 @@ namespace SolrIRPlugin
         /// <summary>
         /// Every override calls into baseQL, so it must not be null.
         /// </summary>
-        public SolrNormalExportHandler(SolrQueryLayer baseQL)
+        public SolrNormalExportHandler(SolrQueryLayer baseQL) : base(baseQL)
         {
             _baseQueryLayer = baseQL;
         }   

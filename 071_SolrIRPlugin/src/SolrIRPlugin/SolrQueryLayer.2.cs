@@ -16,14 +16,11 @@ using Pelvevel.InfoRetrieval;
 using DM2ContentIndexingMsg;
 using DM2WebLib;
 using DM2WebLib.DM2Cache;
-using DM2WebLib.SimpleJSON;
-using SolrIRPlugin.SolrConfiguration;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
-using CVIRCore.IndexCache;
 using Newtonsoft.Json;
-using CommonUtils;
 
+using Constants = Pelvevel.InfoRetrieval.Constants;
 namespace SolrIRPlugin
 {
     public partial class SolrQueryLayer : IQueryLayer
@@ -127,7 +124,7 @@ namespace SolrIRPlugin
             return outQuery;
         }
 
-        public string BuildQuery(string fieldName, string fieldValue, QueryOperator op)
+        public string BuildQuery(string fieldName, string fieldValue, QueryOperator op = QueryOperator.OR)
         {
             string outQuery = string.Empty;
             try
@@ -207,7 +204,7 @@ namespace SolrIRPlugin
             // Every filter added here goes to queryFilters. Later builders built from
             // queryFilters, including the insert, update and delete handlers, all carry these
             // filters.
-            DM2SolrQueryBuilder solrQueryBuilderFilter = new DM2SolrQueryBuilder(solrSearcher, qFilter, cached: true);
+            DM2SolrQueryBuilder solrQueryBuilderFilter = new DM2SolrQueryBuilder(solrSearcher, qFilter, urlEncode: true);
             if (!CacheSolrFilters)
             {
                 // This local parameter tells Solr not to keep the filter in its filter cache. It
@@ -219,7 +216,7 @@ namespace SolrIRPlugin
 
         public virtual void BuildQueryFilter(string qFilter, string functionQuery)
         {
-            DM2SolrQueryBuilder solrQueryBuilderFilter = new DM2SolrQueryBuilder(solrSearcher, qFilter, cached: true);
+            DM2SolrQueryBuilder solrQueryBuilderFilter = new DM2SolrQueryBuilder(solrSearcher, qFilter, urlEncode: true);
             if (!CacheSolrFilters)
             {
                 solrQueryBuilderFilter.Query.FunctionQuery = "{!cache=false}";
@@ -244,7 +241,7 @@ namespace SolrIRPlugin
 
             //Note - This function should be only used to update float values, since the value is enclosed in CDATA.
             //To update a single/multiple text field use BuildRecursiveUpdateQuery
-            string outString = string.Format(@"<field name=""{0}"">{1}</field>", GetDefaultSolrFieldName(field,acceptCompoundDataType : false),
+            string outString = string.Format(@"<field name=""{0}"">{1}</field>", GetDefaultSolrFieldName(field,searchMode: false),
                                                                                  EncodeStringInCDATA(value));
             return outString;
         }
@@ -330,7 +327,7 @@ namespace SolrIRPlugin
 
             // A null or empty value marks the field null="true" and gives it an empty body. This
             // is how a field is cleared.
-            string outString = string.Format(@"<field name=""{0}"" update=""{1}"" {2}", GetDefaultSolrFieldName(field, acceptCompoundDataType: false), update,
+            string outString = string.Format(@"<field name=""{0}"" update=""{1}"" {2}", GetDefaultSolrFieldName(field, searchMode: false), update,
                                              string.IsNullOrEmpty(value) ? nullSwitch : string.Empty);
 
             if(!string.IsNullOrWhiteSpace(matchQuery))

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Xml;
 using Pelvevel.InfoRetrieval;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Schema;
 using System.Linq;
 using Pelvevel.Utils;
 using SolrIRPlugin.SolrQuery;
@@ -13,8 +12,8 @@ using CVInfoRetrievalService;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using DM2ContentIndexingMsg;
-using Pelvevel.InfoRetrieval.SearchQueries;
 
+using Constants = Pelvevel.InfoRetrieval.Constants;
 namespace SolrIRPlugin
 {
     public partial class SolrQueryLayer : IQueryLayer

@@ -8,13 +8,10 @@ using Pelvevel.Utils;
 using DM2WebLib;
 using DM2WebLib.DM2Cache;
 using DM2ContentIndexingMsg;
-using DM2ContentIndexing.Constants;
 
 using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Configuration.Schema;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Response;
-using org.json.json;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 using org.apache.solr.SolrSharp.Query.Highlights;

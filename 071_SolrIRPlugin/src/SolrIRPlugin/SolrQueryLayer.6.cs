@@ -595,7 +595,7 @@ namespace SolrIRPlugin
         }
 
         // Set the default facet values
-        protected void SetFacetData(string field, object value)
+        protected void SetFacetData(string field, object value = null)
         {
             // The first value stored for a field wins. Later calls for the same field are ignored.
             string systemFieldName = GetDefaultSolrFieldName(field, false);

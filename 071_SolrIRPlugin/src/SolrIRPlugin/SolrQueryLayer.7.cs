@@ -1,10 +1,8 @@
 using databrowseMsg;
 using DM2WebLib;
-using IRConstants;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Response;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -11,6 +11,7 @@ using org.apache.solr.SolrSharp.Configuration.Schema;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 using SolrIRPlugin.Streaming;
+using Constants = Pelvevel.InfoRetrieval.Constants;
 namespace SolrIRPlugin
 {
     public partial class SolrQueryLayer : IQueryLayer

@@ -5,31 +5,17 @@ using System.Linq;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Web;
-using UTIL;
-using InfoRetrievalStatisticalClient;
 using Pelvevel.InfoRetrieval;
-using Pelvevel.InfoRetrieval.Response;
-using Pelvevel.InfoRetrieval.Response.Result;
-using Pelvevel.InfoRetrieval.Response.Suggestion;
-using Pelvevel.InfoRetrieval.Request.Query;
-using Pelvevel.InfoRetrieval.Request.Display;
-using Pelvevel.InfoRetrieval.Response.Statistics;
-using Pelvevel.InfoRetrieval.Response.SearchConfiguration;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using DM2ContentIndexingMsg;
 
 #region SOLR imports
 using org.apache.solr.SolrSharp.Configuration;
-using org.apache.solr.SolrSharp.Utils;
 using org.apache.solr.SolrSharp.Query;
 using org.apache.solr.SolrSharp.Query.Parameters;
-using org.apache.solr.SolrSharp.Configuration.Sort;
-using org.apache.solr.SolrSharp.Messaging.Suggestion;
 using Microsoft.CSharp;
 
-using CommonUtils.Service.Wrapper;
-using org.apache.solr.SolrSharp.Configuration.Statistics;
 #endregion
 
 namespace SolrIRPlugin
@@ -424,7 +410,7 @@ namespace SolrIRPlugin
         /// <param name="querySubStrings">Query substrings to consolidate in a single query.</param>
         /// <param name="op">AND/OR Operator to use to consolidate the queries.</param>
         /// <returns>Effective consolidated query string.</returns>
-        public string BuildQuery(List<string> querySubStrings, QueryOperator op)
+        public string BuildQuery(List<string> querySubStrings, QueryOperator op = QueryOperator.OR)
         {
             // Returned unchanged when the input is null or empty.
             string querystr = string.Empty;
@@ -447,7 +433,7 @@ namespace SolrIRPlugin
                             // collection ever holds more than maxBoolClauses clauses.
                             if (rawParams.Count == maxBoolClauses)
                             {
-                                subQueryChunks = new DM2RawQueryParameterCollection("Default", rawParams, op);
+                                subQueryChunks = new DM2RawQueryParameterCollection("Default", rawParams, (ParameterJoinEx)op);
                                 subQueryVector.Add(subQueryChunks.ToString());
                                 // Clearing after the flush is safe only if the collection has
                                 // already rendered its text. ToString is called before Clear for
@@ -459,7 +445,7 @@ namespace SolrIRPlugin
                     }
 
                     // The remaining clauses, up to maxBoolClauses of them, form the last chunk.
-                    subQueryChunks = new DM2RawQueryParameterCollection("Default", rawParams, op);
+                    subQueryChunks = new DM2RawQueryParameterCollection("Default", rawParams, (ParameterJoinEx)op);
                     // If any chunk was flushed, the chunk strings are combined again with the same
                     // operator, one level up. For example, 2500 substrings give chunks of 1024,
                     // 1024 and 452 clauses. The recursive call then sees only 3 substrings and

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Query.Facets;
 
 namespace SolrIRPlugin
 {

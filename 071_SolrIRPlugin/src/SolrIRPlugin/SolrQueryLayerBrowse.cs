@@ -1,9 +1,6 @@
 using Pelvevel.InfoRetrieval;
-using Pelvevel.Logging;
-using Pelvevel.Utils;
 using DM2ContentIndexingMsg;
 using org.apache.solr.SolrSharp.Configuration.Schema;
-using org.apache.solr.SolrSharp.Response;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 using System;
@@ -11,9 +8,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using databrowseMsg;
-using SolrIRPlugin.Extensions;
-using static databrowseMsg.kProtocolRoutingProperties_enum;
-using Pelvevel.Licensing;
 
 namespace SolrIRPlugin
 {

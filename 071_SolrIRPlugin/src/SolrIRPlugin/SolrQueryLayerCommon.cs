@@ -1,20 +1,17 @@
 using Pelvevel.InfoRetrieval;
-using Pelvevel.InfoRetrieval.SearchConfig;
-using Pelvevel.InfoRetrieval.SearchConstants;
 
 using DM2ContentIndexingMsg;
 
 using SolrIRPlugin;
-using SolrIRPlugin.Model;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
-using SolrIRPlugin.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Sockets;
 using log4net.Core;
 
+using Constants = Pelvevel.InfoRetrieval.Constants;
 namespace SolrIRPlugin
 {
     /// <summary>

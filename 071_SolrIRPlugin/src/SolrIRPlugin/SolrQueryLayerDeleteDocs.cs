@@ -1,23 +1,14 @@
 using Pelvevel.InfoRetrieval;
-using Pelvevel.InfoRetrieval.FileObjectFinder;
-using Pelvevel.InfoRetrieval.SearchConfig;
-using Pelvevel.InfoRetrieval.SearchConstants;
-using Pelvevel.InfoRetrieval.Utilities;
 
 using DM2ContentIndexingMsg;
 
 using log4net.Core;
 
-using SolrIRPlugin.LuceneQueryBuilder;
-using SolrIRPlugin.Model;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 
 using System.Collections.Generic;
-using CVAppIDGenerator;
-using SolrIRPlugin.Utilities;
 using System.Web;
-using SolrIRPlugin.Models;
 
 namespace SolrIRPlugin
 {

@@ -7,18 +7,17 @@ using System.Collections.Generic;
 using System.Configuration;
 using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Query.Filters;
 using org.apache.solr.SolrSharp.Query.Highlights;
 using org.apache.solr.SolrSharp.Results;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 
-using IRConstants;
 using databrowseMsg;
 using DM2ContentIndexingMsg;
 using AppMsg;
 using DM2WebLib;
 using Pelvevel.InfoRetrieval;
+using IRConstants;
 
 namespace SolrIRPlugin
 {
@@ -513,13 +512,13 @@ namespace SolrIRPlugin
                                         package.validTo = valueInt;
                                         // Expiry is applied only while the status is still Valid,
                                         // so a Deleted status is never turned into Expired.
-                                        if (package.status == (int)DCPackageStatus.Valid)
+                                        if (package.status == (int)DCPackageStatus.active)
                                         {
                                             // The comparison is against the start of today, so a
                                             // package valid until any time earlier today counts as
                                             // expired.
                                             if (valueInt < Pelvevel.Utils.Helpers.DateTimeToUnixTime(DateTime.Today))
-                                                package.status = (int)DCPackageStatus.Expired;
+                                                package.status = (int)DCPackageStatus.expired;
                                         }
                                     }
                                     break;
@@ -686,7 +685,7 @@ namespace SolrIRPlugin
                                     // Valid. An Expired status already set from "validto"
                                     // therefore survives a later packagestatus field, whereas
                                     // Deleted always wins.
-                                    if (package.status == (int)DCPackageStatus.Valid || valueInt == (int)DCPackageStatus.Deleted)
+                                    if (package.status == (int)DCPackageStatus.active || valueInt == (int)DCPackageStatus.deleted)
                                         package.status = valueInt;
                                     break;
                                 default: //content case
@@ -1073,14 +1072,14 @@ namespace SolrIRPlugin
 
                     //setting consistent filter label and key for package status filters
                     string packageStatusFormat = "{{{0} key={1}:{2}}}";
-                    string packageStatusValidity = string.Format(packageStatusFormat, exclusionFilter, "packagestatus", (int)DCPackageStatus.Valid);
-                    string packageStatusExpired = string.Format(packageStatusFormat, exclusionFilter, "packagestatus", (int)DCPackageStatus.Expired);
+                    string packageStatusValidity = string.Format(packageStatusFormat, exclusionFilter, "packagestatus", (int)DCPackageStatus.active);
+                    string packageStatusExpired = string.Format(packageStatusFormat, exclusionFilter, "packagestatus", (int)DCPackageStatus.expired);
 
                     //Updating timebase condition in push facets
-                    statusFacet.AddQuery(packageStatusValidity + BuildPackageStatusQuery(DCPackageStatus.Valid));
+                    statusFacet.AddQuery(packageStatusValidity + BuildPackageStatusQuery(DCPackageStatus.active));
                     // Both status counts ignore the status filter itself, so the counts stay
                     // visible while one status is selected.
-                    statusFacet.AddQuery(packageStatusExpired + BuildPackageStatusQuery(DCPackageStatus.Expired));
+                    statusFacet.AddQuery(packageStatusExpired + BuildPackageStatusQuery(DCPackageStatus.expired));
                     queryBuilder.AddFacet(statusFacet);
                     break;
 
@@ -1120,7 +1119,7 @@ namespace SolrIRPlugin
             switch (status)
             {
                 //Valid: pkg_status = 0 && valid_to > now
-                case DCPackageStatus.Valid:
+                case DCPackageStatus.active:
 
                     //For the condition Item 1 of case statement
                     conditions = new List<string>();
@@ -1131,24 +1130,24 @@ namespace SolrIRPlugin
 
                     //Now combine the conditions
                     conditions = new List<string>();
-                    conditions.Add(BuildQuery("PKG_STATUS", ((int)DCPackageStatus.Valid).ToString(), Pelvevel.InfoRetrieval.QueryOperator.OR));
+                    conditions.Add(BuildQuery("PKG_STATUS", ((int)DCPackageStatus.active).ToString(), Pelvevel.InfoRetrieval.QueryOperator.OR));
                     conditions.Add(timeRange);
                     returnCondition = BuildQuery(conditions, Pelvevel.InfoRetrieval.QueryOperator.AND);
                     break;
 
                 //Handling Expired status: (pkg_status = 0 && valid_to < now) || pkg_status = 2
-                case DCPackageStatus.Expired:
+                case DCPackageStatus.expired:
 
                     conditions = new List<string>();
                     // The mirror range: VALID_TO up to NOW means the validity window has passed.
                     timeRange = BuildRangeQuery("VALID_TO", null, "NOW", false, false);
-                    conditions.Add(BuildQuery("PKG_STATUS", ((int)DCPackageStatus.Valid).ToString(), Pelvevel.InfoRetrieval.QueryOperator.OR));
+                    conditions.Add(BuildQuery("PKG_STATUS", ((int)DCPackageStatus.active).ToString(), Pelvevel.InfoRetrieval.QueryOperator.OR));
                     conditions.Add(timeRange);
                     timeRange = BuildQuery(conditions, Pelvevel.InfoRetrieval.QueryOperator.AND);
                     conditions.Clear();
 
                     conditions.Add(timeRange);
-                    conditions.Add(BuildQuery("PKG_STATUS", ((int)DCPackageStatus.Expired).ToString(), Pelvevel.InfoRetrieval.QueryOperator.OR));                    
+                    conditions.Add(BuildQuery("PKG_STATUS", ((int)DCPackageStatus.expired).ToString(), Pelvevel.InfoRetrieval.QueryOperator.OR));                    
                     // A package marked Expired in the index counts as expired whatever its dates.
                     returnCondition = BuildQuery(conditions, Pelvevel.InfoRetrieval.QueryOperator.OR);
                     break;

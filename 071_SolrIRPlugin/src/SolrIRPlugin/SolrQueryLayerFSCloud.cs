@@ -2,8 +2,6 @@ using DM2WebLib;
 using Newtonsoft.Json;
 using CVInfoRetrievalService;
 using System.Collections.Generic;
-using StringUtils = DM2WebLib.StringUtils;
-using DM2Messages;
 namespace SolrIRPlugin
 {
     /// <summary>
@@ -20,7 +18,7 @@ namespace SolrIRPlugin
 
             //set the private index field mappings for the protected index operations
             PrivateIndexProfileMap = SolrFieldMapping.CombineFieldMappings(new Dictionary<string, string>[] { SolrFieldMapping.GetCalbeTiaBaseFieldMapping(), SolrFieldMapping.GetCalbeTiaProtectedFieldMapping(),
-                                                                                    SolrFieldMapping.GetCalbeTiaFileSystemFieldMapping(), SolrFieldMapping.GetCalbeTiaCommonFieldMapping(), SolrFieldMapping.GetCalbeTiaEdgeFieldMapping(), SolrFieldMapping.GetCalbeTiaVersionFieldMapping(), SolrFieldMapping.GetCalbeTiaFSFieldMapping() }); ;
+                                                                                    SolrFieldMapping.GetCalbeTiaFileSystemFieldMapping(), SolrFieldMapping.GetCalbeTiaCommonFieldMapping(), SolrFieldMapping.GetCalbeTiaEdgeFieldMapping(), SolrFieldMapping.GetCalbeTiaVersionFieldMapping(), SolrFieldMapping.GetCalbeTiaFileSystemFieldMapping() }); ;
 
         }
     }

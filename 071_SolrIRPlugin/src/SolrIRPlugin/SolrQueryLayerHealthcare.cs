@@ -1,6 +1,5 @@
 using Pelvevel.InfoRetrieval;
 using org.apache.solr.SolrSharp.Configuration.Schema;
-using org.apache.solr.SolrSharp.Response;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 using System;

@@ -1,15 +1,9 @@
 using Pelvevel.InfoRetrieval;
-using Pelvevel.InfoRetrieval.FileObjectFinder;
-using Pelvevel.InfoRetrieval.SearchConfig;
-using Pelvevel.InfoRetrieval.SearchConstants;
-using Pelvevel.InfoRetrieval.Utilities;
 
 using DM2ContentIndexingMsg;
 
 using log4net.Core;
 
-using SolrIRPlugin.LuceneQueryBuilder;
-using SolrIRPlugin.Model;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 

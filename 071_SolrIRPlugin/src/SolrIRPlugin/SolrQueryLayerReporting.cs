@@ -4,6 +4,7 @@ using Pelvevel.InfoRetrieval;
 using databrowseMsg;
 using SolrIRPlugin.SolrQuery;
 
+using Constants = Pelvevel.InfoRetrieval.Constants;
 namespace SolrIRPlugin
 {
     /// <summary>

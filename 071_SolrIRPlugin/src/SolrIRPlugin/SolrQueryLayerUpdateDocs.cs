@@ -1,28 +1,20 @@
 using Pelvevel.InfoRetrieval;
-using Pelvevel.InfoRetrieval.FileObjectFinder;
-using Pelvevel.InfoRetrieval.SearchConfig;
-using Pelvevel.InfoRetrieval.SearchConstants;
-using Pelvevel.InfoRetrieval.Utilities;
 
 using DM2ContentIndexingMsg;
 
 using log4net.Core;
 
-using SolrIRPlugin.LuceneQueryBuilder;
-using SolrIRPlugin.Model;
 using SolrIRPlugin.SolrQuery;
 using SolrIRPlugin.SolrResults;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using CVAppIDGenerator;
-using SolrIRPlugin.Utilities;
 using System.Web;
 
 using Newtonsoft.Json;
 using System.Linq.Expressions;
-using SolrIRPlugin.Models;
 
+using Constants = Pelvevel.InfoRetrieval.Constants;
 namespace SolrIRPlugin
 {
     /// <summary>

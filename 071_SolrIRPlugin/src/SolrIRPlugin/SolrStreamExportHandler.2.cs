@@ -17,7 +17,7 @@ namespace SolrIRPlugin
     public class SolrStreamExportHandler : SolrExportHandler
     {
         private SolrQueryLayer _baseQueryLayer = null;
-        public SolrStreamExportHandler(SolrQueryLayer baseQL)
+        public SolrStreamExportHandler(SolrQueryLayer baseQL) : base(baseQL)
         {
             _baseQueryLayer = baseQL;
         }

@@ -29,7 +29,9 @@ namespace DraneRen.Plan
         {
             Ignore,
             Create,
-            Update
+            Update,
+            Process,
+            Replace
         }
 
         /// <summary>

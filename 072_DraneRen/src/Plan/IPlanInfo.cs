@@ -2,7 +2,6 @@ using System.Collections.Generic;
 
 namespace DraneRen.Plan
 {
-    using ApiMsg = XmlManagedMsgApi;
 
     /// <summary>
     /// Narrower view used as a derivation base. It exposes the plan's own required and forbidden

@@ -7,7 +7,6 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 
-using CvEntitiesMsg = MCS.Cv.Messages.Entities;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Bson;
 using Newtonsoft.Json.Linq;
@@ -17,8 +16,6 @@ using MCS.Cv.Library.Core.DBConnector.TableModules;
 using MCS.Cv.Library.Core.DBConnector;
 using MCS.Cv.MsgManaged;
 using MCS.Cv.Library.Hbdb;
-using EvveTix = MCS.Cv.Messages.TaskMgr;
-using AppMsg = MCS.Cv.Messages.AppMngr;
 
 using System.Data;
 using System.Data.Sql;

@@ -7,12 +7,8 @@ using System.Linq;
 using System.Collections.Generic;
 using XE = global::XmlManagedMsg.XMLEncoder;
 using SMsg = global::XmlManagedMsg;
-using AppMsg = global::AppMsg;
-using CvEntitiesMsg = global::CvEntitiesMsg;
-using TMMsg = global::EvveTix;
 
-using ApiMsg = DraneRen.Plan;
-using TMDBLinq = MultiMediaServerControlCenterLinqToSQL.TaskManagement;
+
 
 namespace DraneRen.Plan
 {
@@ -156,8 +152,8 @@ namespace DraneRen.Plan
                 // returns true and logs the parameter as applied.
                 if (parameter.planEntity == ApiMsg.PlanEntities.ePlanEntitySchedule)
                 {
-                    if (create.plan.schedule == null) create.plan.schedule = new TMMsg.TaskInfo();
-                    if (create.plan.schedule.task == null) create.plan.schedule.task = new TMMsg.Task();
+                    if (create.plan.schedule == null) create.plan.schedule = new EvveTix.TaskInfo();
+                    if (create.plan.schedule.task == null) create.plan.schedule.task = new EvveTix.Task();
                     create.plan.schedule.task.taskId = (uint)iScheduleId;
                     // The entity is marked as defined so CopyDefinition later copies this schedule
                     // into the update request.
@@ -170,8 +166,8 @@ namespace DraneRen.Plan
                 else if (parameter.planEntity == ApiMsg.PlanEntities.ePlanEntityDataBackupSchedulePolicy)
                 {
                     if (create.plan.database == null) create.plan.database = new ApiMsg.PlanDBInfo();
-                    if (create.plan.database.scheduleLog == null) create.plan.database.scheduleLog = new TMMsg.TaskInfo();
-                    if (create.plan.database.scheduleLog.task == null) create.plan.database.scheduleLog.task = new TMMsg.Task();
+                    if (create.plan.database.scheduleLog == null) create.plan.database.scheduleLog = new EvveTix.TaskInfo();
+                    if (create.plan.database.scheduleLog.task == null) create.plan.database.scheduleLog.task = new EvveTix.Task();
                     create.plan.database.scheduleLog.task.taskId = (uint)iScheduleId;
                     create.plan.database.definesScheduleLog = new ApiMsg.EntityProperties()
                     {
@@ -201,7 +197,7 @@ namespace DraneRen.Plan
 
             if (update != null)
             {
-                TMMsg.TaskInfo schedule = null;
+                EvveTix.TaskInfo schedule = null;
                 if (Id == ApiMsg.PlanEntities.ePlanEntitySchedule)
                     schedule = update.schedule;
                 else if ((Id == ApiMsg.PlanEntities.ePlanEntityDataBackupSchedulePolicy) && (update.database != null))
@@ -229,7 +225,7 @@ namespace DraneRen.Plan
         public override ProcessingInfoBase GetDetails(ApiMsg.PlanInfo plan, RequestHandler handler, int userId, int localeId)
         {
             string __function__ = "::entity_details_Schedule";
-            TMMsg.TaskInfo schedule = null;
+            EvveTix.TaskInfo schedule = null;
             List<AppMsg.StoragePolicyCopyInfo> copies = null;
             try
             {
@@ -244,15 +240,15 @@ namespace DraneRen.Plan
                     copies = plan.storage == null ? null : plan.storage.copy;
 
                     string taskDetailNode = vmUtil.getSchedulePolicyProperties((int)plan.schedule.task.taskId, userId, localeId);
-                    TMMsg.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(taskDetailNode, new TMMsg.GetTaskDetailResp()) as TMMsg.GetTaskDetailResp;
+                    EvveTix.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(taskDetailNode, new EvveTix.GetTaskDetailResp()) as EvveTix.GetTaskDetailResp;
                     if (taskDetailResp != null)
                     {
                         // The fetched TaskInfo replaces the plan's schedule. The task is created
                         // if missing and its type forced to SCHEDULE_POLICY, so callers see a
                         // policy even when the response leaves the type unset.
                         plan.schedule = taskDetailResp.taskInfo;
-                        plan.schedule.task = plan.schedule.task ?? new TMMsg.Task();
-                        plan.schedule.task.taskType = TMMsg.TaskType.SCHEDULE_POLICY;
+                        plan.schedule.task = plan.schedule.task ?? new EvveTix.Task();
+                        plan.schedule.task.taskType = EvveTix.TaskType.SCHEDULE_POLICY;
                         _logger.DebugLvl(__function__, 2, "[{0}]:[schedule]: {1} ({2}) details details retrieved successfully.", plan.summary.plan.planId, Id, plan.schedule.task.taskId);
                     }
                     else
@@ -271,12 +267,12 @@ namespace DraneRen.Plan
                     copies = plan.database.storageLog == null ? null : plan.database.storageLog.copy;
 
                     string taskDetailNode = vmUtil.getSchedulePolicyProperties((int)plan.database.scheduleLog.task.taskId, userId, localeId);
-                    TMMsg.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(taskDetailNode, new TMMsg.GetTaskDetailResp()) as TMMsg.GetTaskDetailResp;
+                    EvveTix.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(taskDetailNode, new EvveTix.GetTaskDetailResp()) as EvveTix.GetTaskDetailResp;
                     if (taskDetailResp != null)
                     {
                         plan.database.scheduleLog = taskDetailResp.taskInfo;
-                        plan.database.scheduleLog.task = plan.database.scheduleLog.task ?? new TMMsg.Task();
-                        plan.database.scheduleLog.task.taskType = TMMsg.TaskType.SCHEDULE_POLICY;
+                        plan.database.scheduleLog.task = plan.database.scheduleLog.task ?? new EvveTix.Task();
+                        plan.database.scheduleLog.task.taskType = EvveTix.TaskType.SCHEDULE_POLICY;
                         _logger.DebugLvl(__function__, 2, "[{0}]:[schedule]: {1} ({2}) details details retrieved successfully.", plan.summary.plan.planId, Id, plan.database.scheduleLog.task.taskId);
                     }
                     else
@@ -295,12 +291,12 @@ namespace DraneRen.Plan
                     {
                         if (Id == ApiMsg.PlanEntities.ePlanEntitySchedule)
                         {
-                            plan.schedule = plan.schedule ?? new TMMsg.TaskInfo();
+                            plan.schedule = plan.schedule ?? new EvveTix.TaskInfo();
                             schedule = plan.schedule;
                         }
                         else
                         {
-                            plan.database.scheduleLog = plan.database.scheduleLog ?? new TMMsg.TaskInfo();
+                            plan.database.scheduleLog = plan.database.scheduleLog ?? new EvveTix.TaskInfo();
                             schedule = plan.database.scheduleLog;
                         }
                     }
@@ -318,16 +314,16 @@ namespace DraneRen.Plan
                                     // Non-positive task ids from the copy lookup are ignored.
                                     if (taskId > 0)
                                     {
-                                        if (schedule.subTasks == null) schedule.subTasks = new List<TMMsg.SubTaskInfo>();
-                                        TMMsg.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(vmUtil.getSchedulePolicyProperties(taskId, userId, localeId),
-                                            new TMMsg.GetTaskDetailResp()) as TMMsg.GetTaskDetailResp;
+                                        if (schedule.subTasks == null) schedule.subTasks = new List<EvveTix.SubTaskInfo>();
+                                        EvveTix.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(vmUtil.getSchedulePolicyProperties(taskId, userId, localeId),
+                                            new EvveTix.GetTaskDetailResp()) as EvveTix.GetTaskDetailResp;
                                         if (taskDetailResp != null)
                                         {
                                             if (taskDetailResp.taskInfo != null && taskDetailResp.taskInfo.subTasks != null)
                                             {
-                                                foreach (TMMsg.SubTaskInfo subTasks in taskDetailResp.taskInfo.subTasks)
+                                                foreach (EvveTix.SubTaskInfo subTasks in taskDetailResp.taskInfo.subTasks)
                                                 {
-                                                    if (subTasks.subTask == null) subTasks.subTask = new TMMsg.SubTask();
+                                                    if (subTasks.subTask == null) subTasks.subTask = new EvveTix.SubTask();
                                                     if (subTasks.subTask.subTask == null) subTasks.subTask.subTask = new CvEntitiesMsg.SubtaskEntity();
                                                     // Each merged subtask is stamped with the id of the
                                                     // task it was read from, so the subtask still points
@@ -368,11 +364,11 @@ namespace DraneRen.Plan
         /// <returns>ProcessingInfoBase.</returns>
         public override ProcessingInfoBase GetDefintion(ApiMsg.PlanInfo plan, bool doNotReturnNull = true)
         {
-            TMMsg.TaskInfo schedule = Id == ApiMsg.PlanEntities.ePlanEntitySchedule ? plan.schedule :
+            EvveTix.TaskInfo schedule = Id == ApiMsg.PlanEntities.ePlanEntitySchedule ? plan.schedule :
                 (Id == ApiMsg.PlanEntities.ePlanEntityDataBackupSchedulePolicy && plan.database != null) ? plan.database.scheduleLog : null;
 
             // With doNotReturnNull set, an empty TaskInfo is returned in place of null.
-            return schedule ?? (doNotReturnNull ? new TMMsg.TaskInfo() : null);
+            return schedule ?? (doNotReturnNull ? new EvveTix.TaskInfo() : null);
         }
         /// <summary>
         /// Verifies the definition.
@@ -460,7 +456,7 @@ namespace DraneRen.Plan
         /// <param name="userId">The user identifier.</param>
         /// <param name="localeId">The locale identifier; 0 (default locale) is used if localeId is unknown or unspecified</param>
         /// <param name="__function__">tracing label.</param>
-        private void Create_implement(TMMsg.TaskInfo schedule, CvEntitiesMsg.StoragePolicyEntity storagePolicy, ApiMsg.PlanInfo plan, RequestHandler handler, int userId, int localeId, string __function__)
+        private void Create_implement(EvveTix.TaskInfo schedule, CvEntitiesMsg.StoragePolicyEntity storagePolicy, ApiMsg.PlanInfo plan, RequestHandler handler, int userId, int localeId, string __function__)
         {
             // The main schedule policy is created from backup subtasks only. Aux-copy and
             // snap-copy subtasks are then sent as separate SCHEDULE tasks on the given storage
@@ -474,10 +470,10 @@ namespace DraneRen.Plan
             // restored after the main request. Every entry must have subTask set, because the
             // filters read subTask.operationType. Subtasks of any other operation type go into
             // none of the requests.
-            List<TMMsg.SubTaskInfo> originarlSubtaskList = schedule.subTasks;
-            List<TMMsg.SubTaskInfo> dataBackupSubTasks = schedule.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(schedule.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_BACKUP_SUBTASK; }));
-            List<TMMsg.SubTaskInfo> auxCopySubTasks = schedule.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(schedule.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_AUX_COPY_SUBTASK; }));
-            List<TMMsg.SubTaskInfo> snapCopySubTasks = schedule.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(schedule.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_SNAP_COPY_SUBTASK; }));
+            List<EvveTix.SubTaskInfo> originarlSubtaskList = schedule.subTasks;
+            List<EvveTix.SubTaskInfo> dataBackupSubTasks = schedule.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(schedule.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_BACKUP_SUBTASK; }));
+            List<EvveTix.SubTaskInfo> auxCopySubTasks = schedule.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(schedule.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_AUX_COPY_SUBTASK; }));
+            List<EvveTix.SubTaskInfo> snapCopySubTasks = schedule.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(schedule.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_SNAP_COPY_SUBTASK; }));
             // Only backup subtasks go into the main schedule policy request. Aux-copy and
             // snap-copy subtasks are sent below as their own SCHEDULE tasks bound to the storage
             // policy.
@@ -502,10 +498,10 @@ namespace DraneRen.Plan
                 // A zero result from Process covers only the call itself. The task manager can
                 // still report a failure inside the response document, so that document is read as
                 // GenericResp and its errorCode and errorMessage replace diag and output.
-                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = schedule }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml:false);
+                int diag = handler.Process(new EvveTix.CreateTaskReq() { taskInfo = schedule }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml:false);
                 if (diag == 0)
                 {
-                    TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
+                    EvveTix.GenericResp errorResp = new EvveTix.GenericResp();
                     SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, errorResp);
                     if (errorResp.errorCode != 0)
                     {
@@ -514,10 +510,10 @@ namespace DraneRen.Plan
                     }
                 }
 
-                schedule.task = schedule.task ?? new TMMsg.Task();
+                schedule.task = schedule.task ?? new EvveTix.Task();
                 if (diag == 0)
                 {
-                    TMMsg.CreateTaskResp createTaskResp = new TMMsg.CreateTaskResp();
+                    EvveTix.CreateTaskResp createTaskResp = new EvveTix.CreateTaskResp();
                     SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, createTaskResp);
                     schedule.task.taskId = (uint)createTaskResp.taskId;
                     _logger.DebugLvl(__function__, 2, "[{0}]:[schedule ]: schedule policy creation succeeded. Entity [{1}:{2}].",
@@ -545,7 +541,7 @@ namespace DraneRen.Plan
             {
                 auxCopySubTasks.ForEach(t =>
                 {
-                    if (t.subTask == null) t.subTask = new TMMsg.SubTask() { subTaskId = 0 };
+                    if (t.subTask == null) t.subTask = new EvveTix.SubTask() { subTaskId = 0 };
                     if (t.subTask.subTaskId != 0) _logger.DebugLvl(__function__, 2, "Processing existing aux copy schedule subtask [{0}:{1}]", t.subTask.subTaskId, t.subTask.subTaskName);
                     // Each aux-copy subtask is renamed to a unique name derived from the main task
                     // name. This happens even when it already has a nonzero subTaskId; that case
@@ -554,13 +550,13 @@ namespace DraneRen.Plan
                 });
                 // storagePolicy must be non-null whenever aux-copy or snap-copy subtasks exist,
                 // because its id and name are read here. The association is at CommCell level.
-                TMMsg.TaskInfo auxCopySch = new TMMsg.TaskInfo()
+                EvveTix.TaskInfo auxCopySch = new EvveTix.TaskInfo()
                 {
-                    task = new TMMsg.Task()
+                    task = new EvveTix.Task()
                     {
-                        policyType = TMMsg.PolicyType.STORE_POLICY,
-                        taskFlags = new TMMsg.TaskFlags() { disabled = false, isEdgeDrive = false },
-                        taskType = TMMsg.TaskType.SCHEDULE
+                        policyType = EvveTix.PolicyType.STORE_POLICY,
+                        taskFlags = new EvveTix.TaskFlags() { disabled = false, isEdgeDrive = false },
+                        taskType = EvveTix.TaskType.SCHEDULE
                     },
                     associations = new List<CvEntitiesMsg.GenericEntity>()
                     {
@@ -580,10 +576,10 @@ namespace DraneRen.Plan
                 outputDocumentSchedule = string.Empty;
                 _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending aux copy schedule creation request : [{1}].",
                     plan.summary.plan.planId, xmle.write(auxCopySch, false, true));
-                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = auxCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml: false);
+                int diag = handler.Process(new EvveTix.CreateTaskReq() { taskInfo = auxCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml: false);
                 if (diag == 0)
                 {
-                    TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
+                    EvveTix.GenericResp errorResp = new EvveTix.GenericResp();
                     SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, errorResp);
                     if (errorResp.errorCode != 0)
                     {
@@ -593,7 +589,7 @@ namespace DraneRen.Plan
                 }
                 if (diag == 0)
                 {
-                    TMMsg.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, new TMMsg.CreateTaskResp()) as TMMsg.CreateTaskResp;
+                    EvveTix.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, new EvveTix.CreateTaskResp()) as EvveTix.CreateTaskResp;
                     _logger.DebugLvl(__function__, 2, "[{0}]:[schedule ]: aux copy schedule creation request succeeded. Schedule id [{1}].",
                         plan.summary.plan.planId, createTaskResp.taskId);
                 }
@@ -610,20 +606,20 @@ namespace DraneRen.Plan
             {
                 snapCopySubTasks.ForEach(t =>
                 {
-                    if (t.subTask == null) t.subTask = new TMMsg.SubTask() { subTaskId = 0 };
+                    if (t.subTask == null) t.subTask = new EvveTix.SubTask() { subTaskId = 0 };
                     if (t.subTask.subTaskId != 0) _logger.DebugLvl(__function__, 2, "Processing existing snap copy schedule subtask [{0}:{1}]", t.subTask.subTaskId, t.subTask.subTaskName);
                     t.subTask.subTaskName = GetUniqueNameForEntity(string.Format("{0} snap copy", schedule.task.taskName), CvEntitiesMsg.EntityType.eSchedulePolicySubTask);
                 });
                 // Unlike the aux-copy task, this task is named "<main task name> snap copy" and
                 // uses the SNAP_PROTECTION policy type.
-                TMMsg.TaskInfo snapCopySch = new TMMsg.TaskInfo()
+                EvveTix.TaskInfo snapCopySch = new EvveTix.TaskInfo()
                 {
-                    task = new TMMsg.Task()
+                    task = new EvveTix.Task()
                     {
                         taskName = string.Format("{0} snap copy", schedule.task.taskName),
-                        policyType = TMMsg.PolicyType.SNAP_PROTECTION,
-                        taskFlags = new TMMsg.TaskFlags() { disabled = false, isEdgeDrive = false },
-                        taskType = TMMsg.TaskType.SCHEDULE
+                        policyType = EvveTix.PolicyType.SNAP_PROTECTION,
+                        taskFlags = new EvveTix.TaskFlags() { disabled = false, isEdgeDrive = false },
+                        taskType = EvveTix.TaskType.SCHEDULE
                     },
                     associations = new List<CvEntitiesMsg.GenericEntity>()
                     {
@@ -641,10 +637,10 @@ namespace DraneRen.Plan
                 outputDocumentSchedule = string.Empty;
                 _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending snap copy schedule creation request : [{1}].",
                     plan.summary.plan.planId, xmle.write(snapCopySch, false, true));
-                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = snapCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml: false);
+                int diag = handler.Process(new EvveTix.CreateTaskReq() { taskInfo = snapCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml: false);
                 if (diag == 0)
                 {
-                    TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
+                    EvveTix.GenericResp errorResp = new EvveTix.GenericResp();
                     SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, errorResp);
                     if (errorResp.errorCode != 0)
                     {
@@ -654,7 +650,7 @@ namespace DraneRen.Plan
                 }
                 if (diag == 0)
                 {
-                    TMMsg.CreateTaskResp createTaskResp = new TMMsg.CreateTaskResp();
+                    EvveTix.CreateTaskResp createTaskResp = new EvveTix.CreateTaskResp();
                     SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, createTaskResp);
                     _logger.DebugLvl(__function__, 2, "[{0}]:[schedule ]: snap copy schedule creation request succeeded. Schedule id [{1}].",
                         plan.summary.plan.planId, createTaskResp.taskId);
@@ -685,7 +681,7 @@ namespace DraneRen.Plan
                 "[{0}]:[schedule]: creating {1} schedule policy for user {2}.", plan.summary.plan.planId, Id, userId);
             if (update != null)
             {
-                TMMsg.TaskInfo schedule = null;
+                EvveTix.TaskInfo schedule = null;
                 CvEntitiesMsg.StoragePolicyEntity storagePolicy = null;
                 if (Id == ApiMsg.PlanEntities.ePlanEntitySchedule)
                 {
@@ -723,7 +719,7 @@ namespace DraneRen.Plan
         /// <param name="localeId">The locale identifier; 0 (default locale) is used if localeId is unknown or unspecified</param>
         /// <param name="__function__">tracing label.</param>
         /// <returns>System.Boolean.</returns>
-        private bool Update_implement(TMMsg.TaskInfo t, CvEntitiesMsg.StoragePolicyEntity storagePolicy, ApiMsg.PlanInfo plan, Entity.OperationFlag options, RequestHandler handler, int userId, int localeId, string __function__)
+        private bool Update_implement(EvveTix.TaskInfo t, CvEntitiesMsg.StoragePolicyEntity storagePolicy, ApiMsg.PlanInfo plan, Entity.OperationFlag options, RequestHandler handler, int userId, int localeId, string __function__)
         {
             // The existing policy is modified with backup subtasks. Each aux-copy or snap-copy
             // group is then created or modified as its own task, depending on whether a task
@@ -738,27 +734,27 @@ namespace DraneRen.Plan
             if (t != null && t.task != null && t.task.taskId != 0)
             {
                 // for schedule update
-                List<TMMsg.SubTaskInfo> originarlSubtaskList = t.subTasks;
+                List<EvveTix.SubTaskInfo> originarlSubtaskList = t.subTasks;
                 // The same split as in Create_implement applies: the modify request carries only
                 // backup subtasks, and aux/snap subtasks go to their own tasks.
-                List<TMMsg.SubTaskInfo> dataBackupSubTasks = t.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(t.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_BACKUP_SUBTASK; }));
-                List<TMMsg.SubTaskInfo> auxCopySubTasks = t.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(t.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_AUX_COPY_SUBTASK; }));
-                List<TMMsg.SubTaskInfo> snapCopySubTasks = t.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(t.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_SNAP_COPY_SUBTASK; }));
+                List<EvveTix.SubTaskInfo> dataBackupSubTasks = t.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(t.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_BACKUP_SUBTASK; }));
+                List<EvveTix.SubTaskInfo> auxCopySubTasks = t.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(t.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_AUX_COPY_SUBTASK; }));
+                List<EvveTix.SubTaskInfo> snapCopySubTasks = t.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(t.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_SNAP_COPY_SUBTASK; }));
                 t.subTasks = dataBackupSubTasks;
-                TMMsg.ModifyTaskReq modTaskMsg = new TMMsg.ModifyTaskReq { taskInfo = t };
+                EvveTix.ModifyTaskReq modTaskMsg = new EvveTix.ModifyTaskReq { taskInfo = t };
                 _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending schedule policy update request : [{1}].",
                       plan.summary.plan.planId, xmle.write(modTaskMsg, false, true));
                 int diag = handler.Process(modTaskMsg, ref processOut, out output, userId, localeId, null, consolidateXml: false);
-                var gResp = new TMMsg.GenericResp() { errorCode = diag, errorMessage = output };
+                var gResp = new EvveTix.GenericResp() { errorCode = diag, errorMessage = output };
                 if (gResp.errorCode == 0)
                 {
-                    TMMsg.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new TMMsg.CreateTaskResp()) as TMMsg.CreateTaskResp;
+                    EvveTix.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new EvveTix.CreateTaskResp()) as EvveTix.CreateTaskResp;
                     // modified is true only when the response echoes the same taskId. On any other
                     // id the document is read again as GenericResp, so the logged error comes from
                     // the task manager's own errorCode and errorMessage.
                     if (!(modified = (createTaskResp.taskId == t.task.taskId)))
                     {
-                        gResp = (SMsg.XMLDecoder.ReadXml(processOut, new TMMsg.GenericResp()) as TMMsg.GenericResp);
+                        gResp = (SMsg.XMLDecoder.ReadXml(processOut, new EvveTix.GenericResp()) as EvveTix.GenericResp);
                     }
                 }
                 if (gResp.errorCode != 0)
@@ -780,14 +776,14 @@ namespace DraneRen.Plan
                         for (int i = 0; taskId == 0 && i < auxCopySubTasks.Count; i++)
                             taskId = (uint)LinqQueryUtil.GetTaskIdForSubtask(context, auxCopySubTasks[i].subTask.subTaskId);
 
-                        TMMsg.TaskInfo auxCopySch = new TMMsg.TaskInfo()
+                        EvveTix.TaskInfo auxCopySch = new EvveTix.TaskInfo()
                         {
-                            task = new TMMsg.Task()
+                            task = new EvveTix.Task()
                             {
                                 taskId = taskId,
-                                policyType = TMMsg.PolicyType.STORE_POLICY,
-                                taskFlags = new TMMsg.TaskFlags() { disabled = false, isEdgeDrive = false },
-                                taskType = TMMsg.TaskType.SCHEDULE
+                                policyType = EvveTix.PolicyType.STORE_POLICY,
+                                taskFlags = new EvveTix.TaskFlags() { disabled = false, isEdgeDrive = false },
+                                taskType = EvveTix.TaskType.SCHEDULE
                             },
                             associations = new List<CvEntitiesMsg.GenericEntity>()
                             {
@@ -813,17 +809,17 @@ namespace DraneRen.Plan
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending aux copy schedule creation request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(auxCopySch, false, true));
-                            diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new EvveTix.CreateTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
                         }
                         else
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending aux copy schedule update request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(auxCopySch, false, true));
-                            diag = handler.Process(new TMMsg.ModifyTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new EvveTix.ModifyTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
                         }
                         if (diag == 0)
                         {
-                            TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
+                            EvveTix.GenericResp errorResp = new EvveTix.GenericResp();
                             SMsg.XMLDecoder.ReadXml(processOut, errorResp);
                             if (errorResp.errorCode != 0)
                             {
@@ -833,7 +829,7 @@ namespace DraneRen.Plan
                         }
                         if (diag == 0)
                         {
-                            TMMsg.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new TMMsg.CreateTaskResp()) as TMMsg.CreateTaskResp;
+                            EvveTix.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new EvveTix.CreateTaskResp()) as EvveTix.CreateTaskResp;
                             _logger.DebugLvl(__function__, 2, "[{0}]:[schedule ]: aux copy schedule {1} request succeeded. Schedule id [{2}].",
                                 plan.summary.plan.planId, (taskId == 0) ? "creation" : "update", createTaskResp.taskId);
                         }
@@ -851,14 +847,14 @@ namespace DraneRen.Plan
                         for (int i = 0; taskId == 0 && i < snapCopySubTasks.Count; i++)
                             taskId = (uint)LinqQueryUtil.GetTaskIdForSubtask(context, snapCopySubTasks[i].subTask.subTaskId);
 
-                        TMMsg.TaskInfo snapCopySch = new TMMsg.TaskInfo()
+                        EvveTix.TaskInfo snapCopySch = new EvveTix.TaskInfo()
                         {
-                            task = new TMMsg.Task()
+                            task = new EvveTix.Task()
                             {
                                 taskId = taskId,
-                                policyType = TMMsg.PolicyType.SNAP_PROTECTION,
-                                taskFlags = new TMMsg.TaskFlags() { disabled = false, isEdgeDrive = false },
-                                taskType = TMMsg.TaskType.SCHEDULE
+                                policyType = EvveTix.PolicyType.SNAP_PROTECTION,
+                                taskFlags = new EvveTix.TaskFlags() { disabled = false, isEdgeDrive = false },
+                                taskType = EvveTix.TaskType.SCHEDULE
                             },
                             associations = new List<CvEntitiesMsg.GenericEntity>()
                             {
@@ -882,17 +878,17 @@ namespace DraneRen.Plan
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending snap copy schedule creation request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(snapCopySch, false, true));
-                            diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new EvveTix.CreateTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
                         }
                         else
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending snap copy schedule update request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(snapCopySch, false, true));
-                            diag = handler.Process(new TMMsg.ModifyTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new EvveTix.ModifyTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
                         }
                         if (diag == 0)
                         {
-                            TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
+                            EvveTix.GenericResp errorResp = new EvveTix.GenericResp();
                             SMsg.XMLDecoder.ReadXml(processOut, errorResp);
                             if (errorResp.errorCode != 0)
                             {
@@ -902,7 +898,7 @@ namespace DraneRen.Plan
                         }
                         if (diag == 0)
                         {
-                            TMMsg.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new TMMsg.CreateTaskResp()) as TMMsg.CreateTaskResp;
+                            EvveTix.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new EvveTix.CreateTaskResp()) as EvveTix.CreateTaskResp;
                             _logger.DebugLvl(__function__, 2, "[{0}]:[schedule ]: aux copy schedule {1} request succeeded. Schedule id [{2}].",
                                 plan.summary.plan.planId, (taskId == 0) ? "creation" : "update", createTaskResp.taskId);
                         }
@@ -942,7 +938,7 @@ namespace DraneRen.Plan
                 "[{0}]:[schedule]: updating {1} schedule policy for user {2}.", plan.summary.plan.planId, Id, userId);
             if (update != null)
             {
-                TMMsg.TaskInfo schedule = null;
+                EvveTix.TaskInfo schedule = null;
                 CvEntitiesMsg.StoragePolicyEntity storagePolicy = null;
                 if (Id == ApiMsg.PlanEntities.ePlanEntitySchedule)
                 {

@@ -3,9 +3,7 @@ using System.Linq;
 
 namespace DraneRen.Plan
 {
-    using ApiMsg = XmlManagedMsgApi;
     using AppMsg = XmlManagedMsgApp;
-    using CvEntitiesMsg = XmlManagedMsgEnt;
 
     #region PlanEntity_Subclient_All
 

@@ -1,8 +1,6 @@
 namespace DraneRen.Plan
 {
-    using ApiMsg = XmlManagedMsgApi;
     using AppMsg = XmlManagedMsgApp;
-    using CvEntitiesMsg = XmlManagedMsgEnt;
 
     #region PlanEntity_Subclient_Win
 

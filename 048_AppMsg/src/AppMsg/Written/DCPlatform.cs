@@ -26,9 +26,11 @@ namespace AppMsg
 		private bool downloadActionFieldSpecified = false;
 		private int downloadActionField;
 		private bool pkgRepositoryFieldSpecified = false;
-		private string pkgRepositoryField;
+		private DCPackageRepository pkgRepositoryField;
 		private bool sizeFieldSpecified = false;
 		private long sizeField;
+		private bool readmeRepositoryFieldSpecified = false;
+		private DCPackageRepository readmeRepositoryField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 8896845L  )]
 		public int pkgPlatformMapId
@@ -245,9 +247,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 15621873L  )]
-		public string pkgRepository
+		public DCPackageRepository pkgRepository
 		{
 			get
 			{
@@ -293,9 +295,33 @@ namespace AppMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 6127915L  )]
+		public DCPackageRepository readmeRepository
+		{
+			get
+			{
+				return this.readmeRepositoryField;
+			}
+			set
+			{
+				this.readmeRepositoryField = value;
+				readmeRepositoryFieldSpecified = true;
+			}
+		}
+		public bool isreadmeRepositorySet
+		{
+			get
+			{
+				return readmeRepositoryFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DCPlatform", "AppMsg", 503506450);
+			return new XmlManagedMsg.Cdef("DCPlatform", "AppMsg", 308818231);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -304,6 +330,11 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 15621873)
 				{
+					if (pkgRepository == null)
+					{
+						fieldValue = new DCPackageRepository();
+						return false;
+					}
 					fieldValue = pkgRepository;
 					return pkgRepositoryFieldSpecified;
 				}
@@ -346,6 +377,16 @@ namespace AppMsg
 					fieldValue = readMeLocation;
 					return readMeLocationFieldSpecified;
 				}
+				if (fieldId == 6127915)
+				{
+					if (readmeRepository == null)
+					{
+						fieldValue = new DCPackageRepository();
+						return false;
+					}
+					fieldValue = readmeRepository;
+					return readmeRepositoryFieldSpecified;
+				}
 				break;
 			case 7:
 				if (fieldId == 12859567)
@@ -383,7 +424,7 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 15621873)
 				{
-					pkgRepository = (string) fieldValue;
+					pkgRepository = (DCPackageRepository) fieldValue;
 					return ;
 				}
 				if (fieldId == 3530753)
@@ -418,6 +459,11 @@ namespace AppMsg
 				if (fieldId == 6007715)
 				{
 					readMeLocation = (string) fieldValue;
+					return ;
+				}
+				if (fieldId == 6127915)
+				{
+					readmeRepository = (DCPackageRepository) fieldValue;
 					return ;
 				}
 				break;
@@ -496,6 +542,8 @@ namespace AppMsg
 				return 15621873;
 			case "size":
 				return 3530753;
+			case "readmeRepository":
+				return 6127915;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -507,7 +555,7 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 15621873)
 				{
-					return new XmlManagedMsg.Fdef( "pkgRepository", XmlManagedMsg.PrimitiveType.string_, 15621873u, false, false);
+					return new XmlManagedMsg.Fdef( "pkgRepository", XmlManagedMsg.PrimitiveType.class_, 15621873u, false, false);
 				}
 				if (fieldId == 3530753)
 				{
@@ -536,6 +584,10 @@ namespace AppMsg
 				if (fieldId == 6007715)
 				{
 					return new XmlManagedMsg.Fdef( "readMeLocation", XmlManagedMsg.PrimitiveType.string_, 6007715u, false, false);
+				}
+				if (fieldId == 6127915)
+				{
+					return new XmlManagedMsg.Fdef( "readmeRepository", XmlManagedMsg.PrimitiveType.class_, 6127915u, false, false);
 				}
 				break;
 			case 7:
@@ -575,8 +627,9 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "readMeLocation", XmlManagedMsg.PrimitiveType.string_, 6007715u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "downloadType", XmlManagedMsg.PrimitiveType.class_, 1787874u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "downloadAction", XmlManagedMsg.PrimitiveType.int_, 13151454u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "pkgRepository", XmlManagedMsg.PrimitiveType.string_, 15621873u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "pkgRepository", XmlManagedMsg.PrimitiveType.class_, 15621873u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "size", XmlManagedMsg.PrimitiveType.longlong_, 3530753u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "readmeRepository", XmlManagedMsg.PrimitiveType.class_, 6127915u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -588,8 +641,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(15621873);
 					default:
@@ -672,6 +725,18 @@ namespace AppMsg
 						return null;
 					}
 				}
+				if (fieldId == 6127915)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(6127915);
+					default:
+						return null;
+					}
+				}
 				break;
 			case 7:
 				if (fieldId == 12859567)
@@ -737,7 +802,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(503506450);
+				return new XmlManagedMsg.ProtoClass(308818231);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

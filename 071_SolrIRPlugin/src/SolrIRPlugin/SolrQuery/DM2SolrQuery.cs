@@ -1,14 +1,11 @@
 using System;
 using System.Web;
-using IRPAP;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using V11ServiceAccess;
 
 using org.apache.solr.SolrSharp;
 using org.apache.solr.SolrSharp.Configuration;
-using org.apache.solr.SolrSharp.Constants;
 using org.apache.solr.SolrSharp.Query.Parameters;
 
 

@@ -6,7 +6,6 @@ using System.Text;
 using System.Web;
 using System.Security.Cryptography;
 
-using V11ServiceAccess;
 
 using org.apache.solr.SolrSharp;
 using org.apache.solr.SolrSharp.Configuration;

@@ -5,10 +5,8 @@ using System.Web;
 
 using org.apache.solr.SolrSharp;
 using org.apache.solr.SolrSharp.Configuration;
-using org.apache.solr.SolrSharp.Constants;
 using org.apache.solr.SolrSharp.Query;
 using org.apache.solr.SolrSharp.Query.Parameters;
-using org.apache.solr.SolrSharp.Utils;
 
 
 namespace SolrIRPlugin.SolrQuery

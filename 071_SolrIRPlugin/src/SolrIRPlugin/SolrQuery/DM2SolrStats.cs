@@ -2,7 +2,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Web;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Utils;
 
 namespace SolrIRPlugin.SolrQuery
 {

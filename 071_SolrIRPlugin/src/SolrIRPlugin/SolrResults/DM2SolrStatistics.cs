@@ -5,7 +5,6 @@ using System.Xml;
 using SolrIRPlugin.SolrQuery;
 using org.apache.solr.SolrSharp.Configuration;
 using org.apache.solr.SolrSharp.Query;
-using org.apache.solr.SolrSharp.Update;
 using System.Globalization;
 
 namespace SolrIRPlugin.SolrResults

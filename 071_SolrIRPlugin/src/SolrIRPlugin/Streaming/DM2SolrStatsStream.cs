@@ -1,4 +1,3 @@
-using CommonUtils.DataCollection;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using DM2WebLib;
-using IRConstants;
 using org.apache.solr.SolrSharp.Query;
 using System;
 using System.Collections.Generic;

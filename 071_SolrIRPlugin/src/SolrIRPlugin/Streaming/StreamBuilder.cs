@@ -610,7 +610,7 @@ namespace SolrIRPlugin.Streaming
 
             switch (type)
             {
-                case TransFormationType.ConvertToText:
+                case TransFormationType.IntegerToYesNo:
                     // Fields with value 1 become Yes and 0 become No.
                     transformStream.ReplaceWithValue(transformFields, "1", "Yes");
                     transformStream.ReplaceWithValue(transformFields, "0", "No");

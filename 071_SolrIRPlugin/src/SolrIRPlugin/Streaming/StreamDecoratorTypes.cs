@@ -1,4 +1,3 @@
-using SolrIRPlugin.Streaming.Streams;
 
 namespace SolrIRPlugin.Streaming
 {

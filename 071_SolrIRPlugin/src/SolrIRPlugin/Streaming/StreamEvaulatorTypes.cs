@@ -1,5 +1,3 @@
-using SolrIRPlugin.Streaming.StreamEvaluation.BooleanEvaluations;
-using SolrIRPlugin.Streaming.StreamEvaluation.NumberEvaluations;
 using System;
 
 namespace SolrIRPlugin.Streaming

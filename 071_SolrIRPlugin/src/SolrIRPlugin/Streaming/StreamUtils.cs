@@ -1,4 +1,3 @@
-using CommonUtils.DataCollection;
 using System;
 
 namespace SolrIRPlugin.Streaming

@@ -20,7 +20,7 @@ namespace DM2ContentIndexingMsg
 		private bool searchResultFieldSpecified = false;
 		private GResultItems searchResultField;
 		private bool keywordSuggestionsFieldSpecified = false;
-		private System.Collections.Generic.List<string> keywordSuggestionsField;
+		private System.Collections.Generic.List<KeywordSuggestion> keywordSuggestionsField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 1095862L  )]
 		public string engineid
@@ -167,8 +167,9 @@ namespace DM2ContentIndexingMsg
 			}
 		}
 		[System.Xml.Serialization.XmlElement( "keywordSuggestions", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "DM2ContentIndexingMsg.KeywordSuggestion" )]
 		[XmlManagedMsg.ProtoMember( 14962761L  )]
-		public System.Collections.Generic.List<string> keywordSuggestions
+		public System.Collections.Generic.List<KeywordSuggestion> keywordSuggestions
 		{
 			get
 			{
@@ -203,7 +204,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (keywordSuggestions == null)
 					{
-						fieldValue = new System.Collections.Generic.List<string>();
+						fieldValue = new System.Collections.Generic.List<KeywordSuggestion>();
 						return false;
 					}
 					fieldValue = keywordSuggestions;
@@ -280,7 +281,7 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 14962761)
 				{
-					keywordSuggestions = (System.Collections.Generic.List<string>) fieldValue;
+					keywordSuggestions = (System.Collections.Generic.List<KeywordSuggestion>) fieldValue;
 					return ;
 				}
 				break;
@@ -337,6 +338,12 @@ namespace DM2ContentIndexingMsg
 			int c = (fieldId % 10);
 			switch (c)
 			{
+			case 1:
+				if (fieldId == 14962761)
+				{
+					return new KeywordSuggestion();
+				}
+				break;
 			case 3:
 				if (fieldId == 13136803)
 				{
@@ -385,7 +392,7 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 14962761)
 				{
-					return new XmlManagedMsg.Fdef( "keywordSuggestions", XmlManagedMsg.PrimitiveType.string_, 14962761u, true, false);
+					return new XmlManagedMsg.Fdef( "keywordSuggestions", XmlManagedMsg.PrimitiveType.class_, 14962761u, true, false);
 				}
 				break;
 			case 2:
@@ -434,7 +441,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "proccessingInfo", XmlManagedMsg.PrimitiveType.class_, 1375225u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "facetResults", XmlManagedMsg.PrimitiveType.class_, 7590198u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "searchResult", XmlManagedMsg.PrimitiveType.class_, 15112776u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "keywordSuggestions", XmlManagedMsg.PrimitiveType.string_, 14962761u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "keywordSuggestions", XmlManagedMsg.PrimitiveType.class_, 14962761u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -448,6 +455,8 @@ namespace DM2ContentIndexingMsg
 					{
 					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute("keywordSuggestions"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.KeywordSuggestion");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(14962761);
 					default:

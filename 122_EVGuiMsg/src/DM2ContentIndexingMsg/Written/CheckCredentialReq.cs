@@ -14,7 +14,7 @@ namespace DM2ContentIndexingMsg
 		private bool passwordFieldSpecified = false;
 		private string passwordField;
 		private bool specialInputsFieldSpecified = false;
-		private string specialInputsField;
+		private NameValueMaps specialInputsField;
 		private bool autoLoginFieldSpecified = false;
 		private AutoLoginInfo autoLoginField;
 		private bool flagsFieldSpecified = false;
@@ -99,9 +99,9 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 13030213L  )]
-		public string specialInputs
+		public NameValueMaps specialInputs
 		{
 			get
 			{
@@ -297,6 +297,11 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 13030213)
 				{
+					if (specialInputs == null)
+					{
+						fieldValue = new NameValueMaps();
+						return false;
+					}
 					fieldValue = specialInputs;
 					return specialInputsFieldSpecified;
 				}
@@ -380,7 +385,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 13030213)
 				{
-					specialInputs = (string) fieldValue;
+					specialInputs = (NameValueMaps) fieldValue;
 					return ;
 				}
 				break;
@@ -498,7 +503,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 13030213)
 				{
-					return new XmlManagedMsg.Fdef( "specialInputs", XmlManagedMsg.PrimitiveType.string_, 13030213u, false, false);
+					return new XmlManagedMsg.Fdef( "specialInputs", XmlManagedMsg.PrimitiveType.class_, 13030213u, false, false);
 				}
 				break;
 			case 5:
@@ -544,7 +549,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "mode", XmlManagedMsg.PrimitiveType.enum_, 3357091u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "username", XmlManagedMsg.PrimitiveType.string_, 2722006u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.string_, 9026203u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "specialInputs", XmlManagedMsg.PrimitiveType.string_, 13030213u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "specialInputs", XmlManagedMsg.PrimitiveType.class_, 13030213u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "autoLogin", XmlManagedMsg.PrimitiveType.class_, 16209658u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "flags", XmlManagedMsg.PrimitiveType.int_, 13627015u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "hostName", XmlManagedMsg.PrimitiveType.string_, 1232979u, false, false) );
@@ -602,8 +607,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(13030213);
 					default:

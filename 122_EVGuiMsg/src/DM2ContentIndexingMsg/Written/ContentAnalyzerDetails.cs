@@ -7,6 +7,33 @@ namespace DM2ContentIndexingMsg
 	[System.SerializableAttribute]
 	public class ContentAnalyzerDetails : ProcessingInfoBase
 	{
+		private bool contentAnalyzerListFieldSpecified = false;
+		private System.Collections.Generic.List<ContentAnalyzer> contentAnalyzerListField;
+		[System.Xml.Serialization.XmlElement( "contentAnalyzerList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "DM2ContentIndexingMsg.ContentAnalyzer" )]
+		[XmlManagedMsg.ProtoMember( 8270280L  )]
+		public System.Collections.Generic.List<ContentAnalyzer> contentAnalyzerList
+		{
+			get
+			{
+				return this.contentAnalyzerListField;
+			}
+			set
+			{
+				this.contentAnalyzerListField = value;
+				contentAnalyzerListFieldSpecified = true;
+			}
+		}
+		public bool iscontentAnalyzerListSet
+		{
+			get
+			{
+				return contentAnalyzerListFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("ContentAnalyzerDetails", "DM2ContentIndexingMsg", 311725983);
@@ -15,6 +42,18 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 8270280)
+				{
+					if (contentAnalyzerList == null)
+					{
+						fieldValue = new System.Collections.Generic.List<ContentAnalyzer>();
+						return false;
+					}
+					fieldValue = contentAnalyzerList;
+					return contentAnalyzerListFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +61,13 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 8270280)
+				{
+					contentAnalyzerList = (System.Collections.Generic.List<ContentAnalyzer>) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -33,6 +79,15 @@ namespace DM2ContentIndexingMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 0:
+				if (fieldId == 8270280)
+				{
+					return new ContentAnalyzer();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -49,6 +104,8 @@ namespace DM2ContentIndexingMsg
 		{
 			switch(fieldName)
 			{
+			case "contentAnalyzerList":
+				return 8270280;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +114,41 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 8270280)
+				{
+					return new XmlManagedMsg.Fdef( "contentAnalyzerList", XmlManagedMsg.PrimitiveType.class_, 8270280u, true, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "contentAnalyzerList", XmlManagedMsg.PrimitiveType.class_, 8270280u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 8270280)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("contentAnalyzerList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.ContentAnalyzer");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(8270280);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

@@ -7,6 +7,33 @@ namespace DM2ContentIndexingMsg
 	[System.SerializableAttribute]
 	public class DataSourceDetailsInfoList : ProcessingInfoBase
 	{
+		private bool listofDataSourceDetailsInfoFieldSpecified = false;
+		private System.Collections.Generic.List<DataSourceDetailsInfo> listofDataSourceDetailsInfoField;
+		[System.Xml.Serialization.XmlElement( "listofDataSourceDetailsInfo", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "DM2ContentIndexingMsg.DataSourceDetailsInfo" )]
+		[XmlManagedMsg.ProtoMember( 3446841L  )]
+		public System.Collections.Generic.List<DataSourceDetailsInfo> listofDataSourceDetailsInfo
+		{
+			get
+			{
+				return this.listofDataSourceDetailsInfoField;
+			}
+			set
+			{
+				this.listofDataSourceDetailsInfoField = value;
+				listofDataSourceDetailsInfoFieldSpecified = true;
+			}
+		}
+		public bool islistofDataSourceDetailsInfoSet
+		{
+			get
+			{
+				return listofDataSourceDetailsInfoFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("DataSourceDetailsInfoList", "DM2ContentIndexingMsg", 306669077);
@@ -15,6 +42,18 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 3446841)
+				{
+					if (listofDataSourceDetailsInfo == null)
+					{
+						fieldValue = new System.Collections.Generic.List<DataSourceDetailsInfo>();
+						return false;
+					}
+					fieldValue = listofDataSourceDetailsInfo;
+					return listofDataSourceDetailsInfoFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +61,13 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 3446841)
+				{
+					listofDataSourceDetailsInfo = (System.Collections.Generic.List<DataSourceDetailsInfo>) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -33,6 +79,15 @@ namespace DM2ContentIndexingMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 1:
+				if (fieldId == 3446841)
+				{
+					return new DataSourceDetailsInfo();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -49,6 +104,8 @@ namespace DM2ContentIndexingMsg
 		{
 			switch(fieldName)
 			{
+			case "listofDataSourceDetailsInfo":
+				return 3446841;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +114,41 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 3446841)
+				{
+					return new XmlManagedMsg.Fdef( "listofDataSourceDetailsInfo", XmlManagedMsg.PrimitiveType.class_, 3446841u, true, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "listofDataSourceDetailsInfo", XmlManagedMsg.PrimitiveType.class_, 3446841u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 3446841)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("listofDataSourceDetailsInfo"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.DataSourceDetailsInfo");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3446841);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

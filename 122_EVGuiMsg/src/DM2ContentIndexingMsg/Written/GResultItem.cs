@@ -94,11 +94,11 @@ namespace DM2ContentIndexingMsg
 		private bool itemAddedTimeFieldSpecified = false;
 		private long itemAddedTimeField;
 		private bool dateAddedFieldSpecified = false;
-		private ulong dateAddedField;
+		private long dateAddedField;
 		private bool dateDeletedFieldSpecified = false;
-		private string dateDeletedField;
+		private long dateDeletedField;
 		private bool tagsFieldSpecified = false;
-		private string tagsField;
+		private GTags tagsField;
 		private bool metaDataFieldSpecified = false;
 		private GResultItemMetaData metaDataField;
 		private bool restoreStatusFieldSpecified = false;
@@ -1141,7 +1141,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 8166898L  )]
-		public ulong dateAdded
+		public long dateAdded
 		{
 			get
 			{
@@ -1165,7 +1165,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 13616622L  )]
-		public string dateDeleted
+		public long dateDeleted
 		{
 			get
 			{
@@ -1187,9 +1187,9 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 3552281L  )]
-		public string tags
+		public GTags tags
 		{
 			get
 			{
@@ -1370,6 +1370,11 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 3552281)
 				{
+					if (tags == null)
+					{
+						fieldValue = new GTags();
+						return false;
+					}
 					fieldValue = tags;
 					return tagsFieldSpecified;
 				}
@@ -1387,7 +1392,11 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 5427252)
 				{
-					if (appSpecific == null) { fieldValue = new PrireTorSpecificResult(); return false; }
+					if (appSpecific == null)
+					{
+						fieldValue = new PrireTorSpecificResult();
+						return false;
+					}
 					fieldValue = appSpecific;
 					return appSpecificFieldSpecified;
 				}
@@ -1658,7 +1667,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 3552281)
 				{
-					tags = (string) fieldValue;
+					tags = (GTags) fieldValue;
 					return ;
 				}
 				break;
@@ -1705,7 +1714,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 13616622)
 				{
-					dateDeleted = (string) fieldValue;
+					dateDeleted = (long) fieldValue;
 					return ;
 				}
 				break;
@@ -1837,7 +1846,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 8166898)
 				{
-					dateAdded = (ulong) fieldValue;
+					dateAdded = (long) fieldValue;
 					return ;
 				}
 				if (fieldId == 12002678)
@@ -2053,7 +2062,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 3552281)
 				{
-					return new XmlManagedMsg.Fdef( "tags", XmlManagedMsg.PrimitiveType.string_, 3552281u, false, false);
+					return new XmlManagedMsg.Fdef( "tags", XmlManagedMsg.PrimitiveType.class_, 3552281u, false, false);
 				}
 				break;
 			case 2:
@@ -2091,7 +2100,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 13616622)
 				{
-					return new XmlManagedMsg.Fdef( "dateDeleted", XmlManagedMsg.PrimitiveType.string_, 13616622u, false, false);
+					return new XmlManagedMsg.Fdef( "dateDeleted", XmlManagedMsg.PrimitiveType.longlong_, 13616622u, false, false);
 				}
 				break;
 			case 3:
@@ -2199,7 +2208,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 8166898)
 				{
-					return new XmlManagedMsg.Fdef( "dateAdded", XmlManagedMsg.PrimitiveType.ulong_, 8166898u, false, false);
+					return new XmlManagedMsg.Fdef( "dateAdded", XmlManagedMsg.PrimitiveType.longlong_, 8166898u, false, false);
 				}
 				if (fieldId == 12002678)
 				{
@@ -2277,9 +2286,9 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "refcopyClientName", XmlManagedMsg.PrimitiveType.string_, 9194819u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "refcopyAppType", XmlManagedMsg.PrimitiveType.int_, 3160442u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "itemAddedTime", XmlManagedMsg.PrimitiveType.longlong_, 8748989u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "dateAdded", XmlManagedMsg.PrimitiveType.ulong_, 8166898u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "dateDeleted", XmlManagedMsg.PrimitiveType.string_, 13616622u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "tags", XmlManagedMsg.PrimitiveType.string_, 3552281u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "dateAdded", XmlManagedMsg.PrimitiveType.longlong_, 8166898u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "dateDeleted", XmlManagedMsg.PrimitiveType.longlong_, 13616622u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "tags", XmlManagedMsg.PrimitiveType.class_, 3552281u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "metaData", XmlManagedMsg.PrimitiveType.class_, 2027343u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "restoreStatus", XmlManagedMsg.PrimitiveType.int_, 7138336u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "ResultItemID", XmlManagedMsg.PrimitiveType.string_, 12002678u, false, false) );
@@ -2417,8 +2426,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(3552281);
 					default:

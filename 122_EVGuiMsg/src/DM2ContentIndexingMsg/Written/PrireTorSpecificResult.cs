@@ -9,6 +9,8 @@ namespace DM2ContentIndexingMsg
 	{
 		private bool eMailFieldSpecified = false;
 		private GEMailResult eMailField;
+		private bool appSpecificFlagsFieldSpecified = false;
+		private AppSpecificItemFlags appSpecificFlagsField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 16711099L  )]
 		public GEMailResult eMail
@@ -33,6 +35,30 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 3988167L  )]
+		public AppSpecificItemFlags appSpecificFlags
+		{
+			get
+			{
+				return this.appSpecificFlagsField;
+			}
+			set
+			{
+				this.appSpecificFlagsField = value;
+				appSpecificFlagsFieldSpecified = true;
+			}
+		}
+		public bool isappSpecificFlagsSet
+		{
+			get
+			{
+				return appSpecificFlagsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("PrireTorSpecificResult", "DM2ContentIndexingMsg", 309459187);
@@ -41,6 +67,18 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 7:
+				if (fieldId == 3988167)
+				{
+					if (appSpecificFlags == null)
+					{
+						fieldValue = new AppSpecificItemFlags();
+						return false;
+					}
+					fieldValue = appSpecificFlags;
+					return appSpecificFlagsFieldSpecified;
+				}
+				break;
 			case 9:
 				if (fieldId == 16711099)
 				{
@@ -60,6 +98,13 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 7:
+				if (fieldId == 3988167)
+				{
+					appSpecificFlags = (AppSpecificItemFlags) fieldValue;
+					return ;
+				}
+				break;
 			case 9:
 				if (fieldId == 16711099)
 				{
@@ -96,6 +141,8 @@ namespace DM2ContentIndexingMsg
 			{
 			case "eMail":
 				return 16711099;
+			case "appSpecificFlags":
+				return 3988167;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -104,6 +151,12 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 7:
+				if (fieldId == 3988167)
+				{
+					return new XmlManagedMsg.Fdef( "appSpecificFlags", XmlManagedMsg.PrimitiveType.class_, 3988167u, false, false);
+				}
+				break;
 			case 9:
 				if (fieldId == 16711099)
 				{
@@ -117,12 +170,27 @@ namespace DM2ContentIndexingMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "eMail", XmlManagedMsg.PrimitiveType.class_, 16711099u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "appSpecificFlags", XmlManagedMsg.PrimitiveType.class_, 3988167u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 7:
+				if (fieldId == 3988167)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3988167);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 9:
 				if (fieldId == 16711099)
 				{

@@ -15,6 +15,8 @@ namespace DM2ContentIndexingMsg
 		private System.Collections.Generic.List<SearchParameters> queryParamsField;
 		private bool sampleSizeFieldSpecified = false;
 		private int sampleSizeField;
+		private bool sortParamsFieldSpecified = false;
+		private System.Collections.Generic.List<SortParam> sortParamsField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 8965904L  )]
 		public long resultOffset
@@ -112,6 +114,31 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( "sortParams", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "DM2ContentIndexingMsg.SortParam" )]
+		[XmlManagedMsg.ProtoMember( 14426055L  )]
+		public System.Collections.Generic.List<SortParam> sortParams
+		{
+			get
+			{
+				return this.sortParamsField;
+			}
+			set
+			{
+				this.sortParamsField = value;
+				sortParamsFieldSpecified = true;
+			}
+		}
+		public bool issortParamsSet
+		{
+			get
+			{
+				return sortParamsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("SearchProcessingInfo", "DM2ContentIndexingMsg", 312080063);
@@ -132,6 +159,18 @@ namespace DM2ContentIndexingMsg
 				{
 					fieldValue = resultOffset;
 					return resultOffsetFieldSpecified;
+				}
+				break;
+			case 5:
+				if (fieldId == 14426055)
+				{
+					if (sortParams == null)
+					{
+						fieldValue = new System.Collections.Generic.List<SortParam>();
+						return false;
+					}
+					fieldValue = sortParams;
+					return sortParamsFieldSpecified;
 				}
 				break;
 			case 6:
@@ -174,6 +213,13 @@ namespace DM2ContentIndexingMsg
 					return ;
 				}
 				break;
+			case 5:
+				if (fieldId == 14426055)
+				{
+					sortParams = (System.Collections.Generic.List<SortParam>) fieldValue;
+					return ;
+				}
+				break;
 			case 6:
 				if (fieldId == 8805086)
 				{
@@ -201,6 +247,12 @@ namespace DM2ContentIndexingMsg
 			int c = (fieldId % 10);
 			switch (c)
 			{
+			case 5:
+				if (fieldId == 14426055)
+				{
+					return new SortParam();
+				}
+				break;
 			case 8:
 				if (fieldId == 11225198)
 				{
@@ -232,6 +284,8 @@ namespace DM2ContentIndexingMsg
 				return 11225198;
 			case "sampleSize":
 				return 8805086;
+			case "sortParams":
+				return 14426055;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -250,6 +304,12 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 8965904)
 				{
 					return new XmlManagedMsg.Fdef( "resultOffset", XmlManagedMsg.PrimitiveType.longlong_, 8965904u, false, false);
+				}
+				break;
+			case 5:
+				if (fieldId == 14426055)
+				{
+					return new XmlManagedMsg.Fdef( "sortParams", XmlManagedMsg.PrimitiveType.class_, 14426055u, true, false);
 				}
 				break;
 			case 6:
@@ -274,6 +334,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "pageSize", XmlManagedMsg.PrimitiveType.uint_, 3790640u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "queryParams", XmlManagedMsg.PrimitiveType.class_, 11225198u, true, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "sampleSize", XmlManagedMsg.PrimitiveType.int_, 8805086u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "sortParams", XmlManagedMsg.PrimitiveType.class_, 14426055u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -303,6 +364,22 @@ namespace DM2ContentIndexingMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(8965904);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 5:
+				if (fieldId == 14426055)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("sortParams"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.SortParam");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(14426055);
 					default:
 						return null;
 					}

@@ -8,9 +8,9 @@ namespace databrowseMsg
 	public class DateParameter : ProcessingInfoBase
 	{
 		private bool startUnixDateFieldSpecified = false;
-		private string startUnixDateField;
+		private long startUnixDateField;
 		private bool endUnixDateFieldSpecified = false;
-		private string endUnixDateField;
+		private long endUnixDateField;
 		private bool selectedFieldSpecified = false;
 		private bool selectedField;
 		private bool gapInDaysFieldSpecified = false;
@@ -21,7 +21,7 @@ namespace databrowseMsg
 		private int countField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 16340213L  )]
-		public string startUnixDate
+		public long startUnixDate
 		{
 			get
 			{
@@ -45,7 +45,7 @@ namespace databrowseMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 11440428L  )]
-		public string endUnixDate
+		public long endUnixDate
 		{
 			get
 			{
@@ -226,7 +226,7 @@ namespace databrowseMsg
 			case 3:
 				if (fieldId == 16340213)
 				{
-					startUnixDate = (string) fieldValue;
+					startUnixDate = (long) fieldValue;
 					return ;
 				}
 				if (fieldId == 10965263)
@@ -250,7 +250,7 @@ namespace databrowseMsg
 			case 8:
 				if (fieldId == 11440428)
 				{
-					endUnixDate = (string) fieldValue;
+					endUnixDate = (long) fieldValue;
 					return ;
 				}
 				break;
@@ -310,7 +310,7 @@ namespace databrowseMsg
 			case 3:
 				if (fieldId == 16340213)
 				{
-					return new XmlManagedMsg.Fdef( "startUnixDate", XmlManagedMsg.PrimitiveType.string_, 16340213u, false, false);
+					return new XmlManagedMsg.Fdef( "startUnixDate", XmlManagedMsg.PrimitiveType.longlong_, 16340213u, false, false);
 				}
 				if (fieldId == 10965263)
 				{
@@ -330,7 +330,7 @@ namespace databrowseMsg
 			case 8:
 				if (fieldId == 11440428)
 				{
-					return new XmlManagedMsg.Fdef( "endUnixDate", XmlManagedMsg.PrimitiveType.string_, 11440428u, false, false);
+					return new XmlManagedMsg.Fdef( "endUnixDate", XmlManagedMsg.PrimitiveType.longlong_, 11440428u, false, false);
 				}
 				break;
 			}
@@ -339,8 +339,8 @@ namespace databrowseMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "startUnixDate", XmlManagedMsg.PrimitiveType.string_, 16340213u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "endUnixDate", XmlManagedMsg.PrimitiveType.string_, 11440428u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "startUnixDate", XmlManagedMsg.PrimitiveType.longlong_, 16340213u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "endUnixDate", XmlManagedMsg.PrimitiveType.longlong_, 11440428u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "selected", XmlManagedMsg.PrimitiveType.boolean_, 389787u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "gapInDays", XmlManagedMsg.PrimitiveType.int_, 10050247u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "custom", XmlManagedMsg.PrimitiveType.boolean_, 15584942u, false, false) );

@@ -14,7 +14,7 @@ namespace databrowseMsg
 		private bool endUnixDateFieldSpecified = false;
 		private string endUnixDateField;
 		private bool gapInDaysFieldSpecified = false;
-		private string gapInDaysField;
+		private int gapInDaysField;
 		private bool statisticsFieldSpecified = false;
 		private Stats statisticsField;
 		private bool statsGroupFieldSpecified = false;
@@ -93,7 +93,7 @@ namespace databrowseMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10050247L  )]
-		public string gapInDays
+		public int gapInDays
 		{
 			get
 			{
@@ -246,7 +246,7 @@ namespace databrowseMsg
 			case 7:
 				if (fieldId == 10050247)
 				{
-					gapInDays = (string) fieldValue;
+					gapInDays = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -340,7 +340,7 @@ namespace databrowseMsg
 			case 7:
 				if (fieldId == 10050247)
 				{
-					return new XmlManagedMsg.Fdef( "gapInDays", XmlManagedMsg.PrimitiveType.string_, 10050247u, false, false);
+					return new XmlManagedMsg.Fdef( "gapInDays", XmlManagedMsg.PrimitiveType.int_, 10050247u, false, false);
 				}
 				break;
 			case 8:
@@ -368,7 +368,7 @@ namespace databrowseMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "startUnixDate", XmlManagedMsg.PrimitiveType.string_, 16340213u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "endUnixDate", XmlManagedMsg.PrimitiveType.string_, 11440428u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "gapInDays", XmlManagedMsg.PrimitiveType.string_, 10050247u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "gapInDays", XmlManagedMsg.PrimitiveType.int_, 10050247u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "statistics", XmlManagedMsg.PrimitiveType.class_, 6074659u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "statsGroup", XmlManagedMsg.PrimitiveType.class_, 3762719u, true, false) );
 			return allFields;

@@ -18,7 +18,7 @@ namespace databrowseMsg
 		private bool offsetFieldSpecified = false;
 		private long offsetField;
 		private bool minCountFieldSpecified = false;
-		private int minCountField;
+		private long minCountField;
 		private bool minCountStatsFieldSpecified = false;
 		private Stats minCountStatsField;
 		private bool groupItemFieldSpecified = false;
@@ -147,7 +147,7 @@ namespace databrowseMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 13367502L  )]
-		public int minCount
+		public long minCount
 		{
 			get
 			{
@@ -338,7 +338,7 @@ namespace databrowseMsg
 			case 2:
 				if (fieldId == 13367502)
 				{
-					minCount = (int) fieldValue;
+					minCount = (long) fieldValue;
 					return ;
 				}
 				break;
@@ -460,7 +460,7 @@ namespace databrowseMsg
 			case 2:
 				if (fieldId == 13367502)
 				{
-					return new XmlManagedMsg.Fdef( "minCount", XmlManagedMsg.PrimitiveType.int_, 13367502u, false, false);
+					return new XmlManagedMsg.Fdef( "minCount", XmlManagedMsg.PrimitiveType.longlong_, 13367502u, false, false);
 				}
 				break;
 			case 3:
@@ -514,7 +514,7 @@ namespace databrowseMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "sortStyle", XmlManagedMsg.PrimitiveType.string_, 2822994u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "count", XmlManagedMsg.PrimitiveType.longlong_, 10965263u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "offset", XmlManagedMsg.PrimitiveType.longlong_, 3630227u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "minCount", XmlManagedMsg.PrimitiveType.int_, 13367502u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "minCount", XmlManagedMsg.PrimitiveType.longlong_, 13367502u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "minCountStats", XmlManagedMsg.PrimitiveType.class_, 5227029u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "groupItem", XmlManagedMsg.PrimitiveType.class_, 16187907u, true, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "totalCount", XmlManagedMsg.PrimitiveType.longlong_, 6811691u, false, false) );

@@ -14,7 +14,7 @@ namespace databrowseMsg
 		private bool endFieldSpecified = false;
 		private long endField;
 		private bool gapFieldSpecified = false;
-		private string gapField;
+		private long gapField;
 		private bool statisticsFieldSpecified = false;
 		private Stats statisticsField;
 		private bool statsGroupFieldSpecified = false;
@@ -93,7 +93,7 @@ namespace databrowseMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10475535L  )]
-		public string gap
+		public long gap
 		{
 			get
 			{
@@ -249,7 +249,7 @@ namespace databrowseMsg
 			case 5:
 				if (fieldId == 10475535)
 				{
-					gap = (string) fieldValue;
+					gap = (long) fieldValue;
 					return ;
 				}
 				break;
@@ -340,7 +340,7 @@ namespace databrowseMsg
 			case 5:
 				if (fieldId == 10475535)
 				{
-					return new XmlManagedMsg.Fdef( "gap", XmlManagedMsg.PrimitiveType.string_, 10475535u, false, false);
+					return new XmlManagedMsg.Fdef( "gap", XmlManagedMsg.PrimitiveType.longlong_, 10475535u, false, false);
 				}
 				break;
 			case 9:
@@ -362,7 +362,7 @@ namespace databrowseMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "start", XmlManagedMsg.PrimitiveType.int_, 9094242u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "end", XmlManagedMsg.PrimitiveType.longlong_, 100571u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "gap", XmlManagedMsg.PrimitiveType.string_, 10475535u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "gap", XmlManagedMsg.PrimitiveType.longlong_, 10475535u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "statistics", XmlManagedMsg.PrimitiveType.class_, 6074659u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "statsGroup", XmlManagedMsg.PrimitiveType.class_, 3762719u, true, false) );
 			return allFields;

@@ -1,7 +1,6 @@
 using CVInfoRetrievalService.DataContract;
 using DM2WebLib;
 using Newtonsoft.Json.Linq;
-using SolrIRPlugin.SolrSharpBase.Parsers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

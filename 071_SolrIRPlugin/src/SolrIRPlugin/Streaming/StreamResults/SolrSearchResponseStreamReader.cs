@@ -2,7 +2,6 @@ using Pelvevel.InfoRetrieval;
 using DM2ContentIndexingMsg;
 using DM2WebLib.Utils;
 using SolrIRPlugin.SolrResults;
-using SolrIRPlugin.SolrSharpBase.Parsers; 
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

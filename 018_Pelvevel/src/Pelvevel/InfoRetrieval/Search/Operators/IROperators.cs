@@ -141,5 +141,15 @@ namespace Pelvevel.InfoRetrieval.Utils
         {
             return modifiers != null && modifiers.Any(m => m != null && string.Compare(m.Field, mod, true) == 0);
         }
+
+        /// <summary>An index flag value as a bool: "1", "Y", "YES" and "TRUE" (any case) are true, anything else false.</summary>
+        public static bool ConvertValToBoolean(string value)
+        {
+            switch ((value ?? "").Trim().ToUpperInvariant())
+            {
+                case "1": case "Y": case "YES": case "TRUE": return true;
+                default: return false;
+            }
+        }
     }
 }

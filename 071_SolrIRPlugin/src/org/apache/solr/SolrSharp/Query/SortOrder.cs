@@ -6,6 +6,8 @@ namespace org.apache.solr.SolrSharp.Query
     public enum SortOrder
     {
         Ascending = 0x0,
-        Descending = 0x1
+        Descending = 0x1,
+        ASC = Ascending,
+        DESC = Descending
     }
 }

@@ -1,0 +1,243 @@
+using DM2ContentIndexingMsg;
+namespace DM2ContentIndexingMsg
+{
+	[System.Xml.Serialization.XmlRoot("DM2ContentIndexing_OpenFileResp", Namespace = "",  IsNullable = false )]
+	[XmlManagedMsg.ProtoContract]
+	[XmlManagedMsg.ProtoClass( 302856172L  )]
+	[System.SerializableAttribute]
+	public class OpenFileResp : ProcessingInfoBase
+	{
+		private bool errListFieldSpecified = false;
+		private System.Collections.Generic.List<Error> errListField;
+		private bool fileContentFieldSpecified = false;
+		private FileData fileContentField;
+		[System.Xml.Serialization.XmlElement( "errList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "DM2ContentIndexingMsg.Error" )]
+		[XmlManagedMsg.ProtoMember( 13136803L  )]
+		public System.Collections.Generic.List<Error> errList
+		{
+			get
+			{
+				return this.errListField;
+			}
+			set
+			{
+				this.errListField = value;
+				errListFieldSpecified = true;
+			}
+		}
+		public bool iserrListSet
+		{
+			get
+			{
+				return errListFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 5648004L  )]
+		public FileData fileContent
+		{
+			get
+			{
+				return this.fileContentField;
+			}
+			set
+			{
+				this.fileContentField = value;
+				fileContentFieldSpecified = true;
+			}
+		}
+		public bool isfileContentSet
+		{
+			get
+			{
+				return fileContentFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		public override XmlManagedMsg.Cdef getClassDef()
+		{
+			return new XmlManagedMsg.Cdef("OpenFileResp", "DM2ContentIndexingMsg", 302856172);
+		}
+		public override bool getFieldValue (int fieldId, ref object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 13136803)
+				{
+					if (errList == null)
+					{
+						fieldValue = new System.Collections.Generic.List<Error>();
+						return false;
+					}
+					fieldValue = errList;
+					return errListFieldSpecified;
+				}
+				break;
+			case 4:
+				if (fieldId == 5648004)
+				{
+					if (fileContent == null)
+					{
+						fieldValue = new FileData();
+						return false;
+					}
+					fieldValue = fileContent;
+					return fileContentFieldSpecified;
+				}
+				break;
+			}
+			return base.getFieldValue( fieldId, ref fieldValue );
+		}
+		public override void setFieldValue (int fieldId, object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 13136803)
+				{
+					errList = (System.Collections.Generic.List<Error>) fieldValue;
+					return ;
+				}
+				break;
+			case 4:
+				if (fieldId == 5648004)
+				{
+					fileContent = (FileData) fieldValue;
+					return ;
+				}
+				break;
+			}
+			base.setFieldValue( fieldId, fieldValue );
+		}
+		public override void addMapEntryInField (int fieldId, object fieldKeyContent, object fieldValueContent) 
+		{
+			int c = (fieldId % 10);
+			base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
+		}
+		public override object getElementInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 3:
+				if (fieldId == 13136803)
+				{
+					return new Error();
+				}
+				break;
+			}
+			return null;
+		}
+		public override object getMapKeyInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapValueInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override int getNameToFieldId ( string fieldName  ) 
+		{
+			switch(fieldName)
+			{
+			case "errList":
+				return 13136803;
+			case "fileContent":
+				return 5648004;
+			default:
+				return base.getNameToFieldId( fieldName );
+			}
+		}
+		public override XmlManagedMsg.Fdef getFieldDef (int fieldId) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 13136803)
+				{
+					return new XmlManagedMsg.Fdef( "errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, true, false);
+				}
+				break;
+			case 4:
+				if (fieldId == 5648004)
+				{
+					return new XmlManagedMsg.Fdef( "fileContent", XmlManagedMsg.PrimitiveType.class_, 5648004u, false, false);
+				}
+				break;
+			}
+			return base.getFieldDef( fieldId );
+		}
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
+		{
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "fileContent", XmlManagedMsg.PrimitiveType.class_, 5648004u, false, false) );
+			return allFields;
+		}
+		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
+		{
+			switch (fieldId % 10)
+			{
+			case 3:
+				if (fieldId == 13136803)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("errList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.Error");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(13136803);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 4:
+				if (fieldId == 5648004)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(5648004);
+					default:
+						return null;
+					}
+				}
+				break;
+			}
+			return base.getFieldAttribute( fieldId, attributeName );
+		}
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+		{
+			switch (attributeName)
+			{
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
+				return new XmlManagedMsg.ProtoContract();
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
+				return new XmlManagedMsg.ProtoClass(302856172);
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+				return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+				return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_OpenFileResp"){Namespace = "", IsNullable = false};
+			default:
+				return null;
+			}
+		}
+		public OpenFileResp()
+		{
+		}
+	}
+}

@@ -1,0 +1,221 @@
+using DM2ContentIndexingMsg;
+namespace DM2ContentIndexingMsg
+{
+	[System.Xml.Serialization.XmlRoot("DM2ContentIndexing_SortParam", Namespace = "",  IsNullable = false )]
+	[XmlManagedMsg.ProtoContract]
+	[XmlManagedMsg.ProtoClass( 301573217L  )]
+	[System.SerializableAttribute]
+	public class SortParam : ProcessingInfoBase
+	{
+		private bool sortDirectionFieldSpecified = false;
+		private SortDir sortDirectionField;
+		private bool sortFieldFieldSpecified = false;
+		private string sortFieldField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 1287041L  )]
+		public SortDir sortDirection
+		{
+			get
+			{
+				return this.sortDirectionField;
+			}
+			set
+			{
+				this.sortDirectionField = value;
+				sortDirectionFieldSpecified = true;
+			}
+		}
+		public bool issortDirectionSet
+		{
+			get
+			{
+				return sortDirectionFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 14978556L  )]
+		public string sortField
+		{
+			get
+			{
+				return this.sortFieldField;
+			}
+			set
+			{
+				this.sortFieldField = value;
+				sortFieldFieldSpecified = true;
+			}
+		}
+		public bool issortFieldSet
+		{
+			get
+			{
+				return sortFieldFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		public override XmlManagedMsg.Cdef getClassDef()
+		{
+			return new XmlManagedMsg.Cdef("SortParam", "DM2ContentIndexingMsg", 301573217);
+		}
+		public override bool getFieldValue (int fieldId, ref object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 1287041)
+				{
+					fieldValue = sortDirection;
+					return sortDirectionFieldSpecified;
+				}
+				break;
+			case 6:
+				if (fieldId == 14978556)
+				{
+					fieldValue = sortField;
+					return sortFieldFieldSpecified;
+				}
+				break;
+			}
+			return base.getFieldValue( fieldId, ref fieldValue );
+		}
+		public override void setFieldValue (int fieldId, object fieldValue) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 1287041)
+				{
+					sortDirection = (SortDir) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 14978556)
+				{
+					sortField = (string) fieldValue;
+					return ;
+				}
+				break;
+			}
+			base.setFieldValue( fieldId, fieldValue );
+		}
+		public override void addMapEntryInField (int fieldId, object fieldKeyContent, object fieldValueContent) 
+		{
+			int c = (fieldId % 10);
+			base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
+		}
+		public override object getElementInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapKeyInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override object getMapValueInstance (int fieldId) 
+		{
+			int c = (fieldId % 10);
+			return null;
+		}
+		public override int getNameToFieldId ( string fieldName  ) 
+		{
+			switch(fieldName)
+			{
+			case "sortDirection":
+				return 1287041;
+			case "sortField":
+				return 14978556;
+			default:
+				return base.getNameToFieldId( fieldName );
+			}
+		}
+		public override XmlManagedMsg.Fdef getFieldDef (int fieldId) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 1287041)
+				{
+					return new XmlManagedMsg.Fdef( "sortDirection", XmlManagedMsg.PrimitiveType.enum_, 1287041u, false, true);
+				}
+				break;
+			case 6:
+				if (fieldId == 14978556)
+				{
+					return new XmlManagedMsg.Fdef( "sortField", XmlManagedMsg.PrimitiveType.string_, 14978556u, false, false);
+				}
+				break;
+			}
+			return base.getFieldDef( fieldId );
+		}
+		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
+		{
+			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "sortDirection", XmlManagedMsg.PrimitiveType.enum_, 1287041u, false, true) );
+			allFields.Add( new XmlManagedMsg.Fdef( "sortField", XmlManagedMsg.PrimitiveType.string_, 14978556u, false, false) );
+			return allFields;
+		}
+		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
+		{
+			switch (fieldId % 10)
+			{
+			case 1:
+				if (fieldId == 1287041)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1287041);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 6:
+				if (fieldId == 14978556)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(14978556);
+					default:
+						return null;
+					}
+				}
+				break;
+			}
+			return base.getFieldAttribute( fieldId, attributeName );
+		}
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+		{
+			switch (attributeName)
+			{
+			case XmlManagedMsg.AttributeEnum.ProtoContract:
+				return new XmlManagedMsg.ProtoContract();
+			case XmlManagedMsg.AttributeEnum.ProtoClass:
+				return new XmlManagedMsg.ProtoClass(301573217);
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+				return new System.SerializableAttribute();
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+				return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SortParam"){Namespace = "", IsNullable = false};
+			default:
+				return null;
+			}
+		}
+		public SortParam()
+		{
+		}
+	}
+}

@@ -1,0 +1,99 @@
+using System.Collections.Specialized;
+using System.IO;
+using System.Net;
+using Backend.Tests;
+using DraneRen;
+using Xunit;
+
+public class HandlerTests
+{
+    const string PolicyXml = "<Ida_SetConfigurationPolicyReq><policy policyName=\"archive-90\"/></Ida_SetConfigurationPolicyReq>";
+
+    [Fact]
+    public void CreateConfigurationPolicy_ForwardsRequestAndReturnsReply()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<Ida_ConfigurationPolicyResp policyId=\"42\"/>"))
+        {
+            var handler = new CVConfigurationPolicies(new CommServeRequestHandler(cs.Url), null, "POST");
+            string reply = handler.CreateConfigurationPolicy(PolicyXml, 7, 0);
+
+            Assert.Contains("policyId=\"42\"", reply);
+            Assert.Equal(WebHandlerBase.OperationStatus.Error.Success, handler.Status.Code);
+            Assert.Equal(PolicyXml, cs.Requests[0]);
+            Assert.Equal("7", cs.Users[0]);
+        }
+    }
+
+    [Fact]
+    public void DeleteOperationWindow_SendsTheRuleOfTheWindow()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<Api_GenericResp errorCode=\"0\"/>"))
+        {
+            string reply = new CVOperationWindow(new CommServeRequestHandler(cs.Url)).DeleteOperationWindowAction(12, 3, 0);
+
+            Assert.Equal("<Api_GenericResp errorCode=\"0\"/>", reply);
+            Assert.Contains("ruleId=\"12\"", cs.Requests[0]);
+        }
+    }
+
+    [Fact]
+    public void DeleteConfigurationPolicy_ServerErrorBecomesFaultWithItsMessage()
+    {
+        using (var cs = new CommServeResponder().Reply(500, "<Ida_GenericResp errorCode=\"5\" errorMessage=\"no rights on policy\"/>"))
+        {
+            var handler = new CVConfigurationPolicies(new CommServeRequestHandler(cs.Url));
+            var fault = Assert.Throws<WebFault>(() => handler.DeleteConfigurationPolicy(new IdaMsg.DeleteConfigurationPolicyReq(), 7, 0));
+
+            Assert.Equal(HttpStatusCode.Unauthorized, fault.StatusCode);
+            Assert.Equal("no rights on policy", fault.Detail);
+            Assert.Contains("Ida_DeleteConfigurationPolicyReq", cs.Requests[0]);
+        }
+    }
+
+    [Fact]
+    public void ConfigurationPolicy_NestedErrorMapsToNotFound_AndNoProcessorFails()
+    {
+        using (var cs = new CommServeResponder().Reply(500, "<Ida_ConfigurationPolicyResp><resp errorCode=\"2\" errorMessage=\"no such policy\"/></Ida_ConfigurationPolicyResp>"))
+        {
+            var fault = Assert.Throws<WebFault>(() =>
+                new CVConfigurationPolicies(new CommServeRequestHandler(cs.Url)).CreateConfigurationPolicy(PolicyXml, 1, 0));
+            Assert.Equal(HttpStatusCode.NotFound, fault.StatusCode);
+            Assert.Equal("no such policy", fault.Detail);
+        }
+        var none = Assert.Throws<WebFault>(() => new CVConfigurationPolicies().CreateConfigurationPolicy("<x/>", 1, 0));
+        Assert.Equal(HttpStatusCode.InternalServerError, none.StatusCode);
+    }
+
+    [Fact]
+    public void Process_UnreachableCommServeFails_AndQueryParametersOverrideFields()
+    {
+        var unreachable = new CommServeRequestHandler("http://127.0.0.1:1/");
+        string message = "<TMMsg_CreateTaskReq/>", error;
+        Assert.Equal((int)MessageProcessorExitCode.Failure, unreachable.Process(new EvveTix.CreateTaskReq(), ref message, out error, 1, 0));
+        Assert.False(string.IsNullOrEmpty(error));
+
+        using (var cs = new CommServeResponder())
+        {
+            message = "<Ida_GenericResp errorMessage=\"kept\"/>";
+            var query = new NameValueCollection { { "errorCode", "9" } };
+            Assert.Equal(0, new CommServeRequestHandler(cs.Url).Process(new IdaMsg.GenericResp(), ref message, out error, 1, 0, query));
+            Assert.Contains("errorCode=\"9\"", cs.Requests[0]);
+            Assert.Contains("kept", cs.Requests[0]);
+            Assert.Equal("<Reply/>", message);
+        }
+    }
+
+    [Fact]
+    public void Host_CallsHandlerThroughProxy()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<Ida_ConfigurationPolicyResp policyId=\"3\"/>"))
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, PolicyXml);
+            string output;
+            int code = ProgramRunner.Run(ProgramRunner.Load("DraneRenHost"), out output, cs.Url, "CreateConfigurationPolicy", file);
+            Assert.Equal(0, code);
+            Assert.Contains("policyId=\"3\"", output);
+        }
+    }
+}
