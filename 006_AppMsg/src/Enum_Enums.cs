@@ -172,7 +172,9 @@ namespace AppMsg
         RESPONSE_SUCCESS,
         RESPONSE_WARNING,
         RESPONSE_ERROR,
-        RESPONSE_TRUE_WITH_TEXT
+        RESPONSE_TRUE_WITH_TEXT,
+        Error = 4,
+        eError = 5
     }
 
 
@@ -279,7 +281,11 @@ namespace AppMsg
     {
         CHANGE_JOURNAL = 0,
         RECURSIVE_SCAN,
-        OPTIMAL_SCAN
+        OPTIMAL_SCAN,
+        INCR_LEVEL = 3,
+        PHYSICAL = 4,
+        SCAN_OPTIONS_DO_NOT_SCAN = 5,
+        SCAN_OPTIONS_SCAN = 6
     }
 
     /// <summary>

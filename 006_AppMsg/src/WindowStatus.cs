@@ -8,6 +8,7 @@ namespace AppMsg
        /// </summary>
        CLOSED,
        OPEN,
-       GETUNREADCOUNT
+       GETUNREADCOUNT,
+       Unknown
       };
    }

@@ -39,6 +39,13 @@ namespace DM2WebLib
     /// </summary>
     public class EvDebugDM2Wrapper : IDisposable
     {
+        /// <summary>Levels of the DM2 log lines; dmMAX shows only with the most detail.</summary>
+        public static class MsgLevel { public const int dmMIN = 1, dmMAX = 10; }
+
+        public enum ELevel { kFlowCountAbove5 = 5 }
+
+        public const int DB_MEDIUM = 3;
+
         private const string DEFAULTSTRING = "###";
         public const int LOG_1 = (int)LOG_LEVELS.LOG_1, LOG_2 = (int)LOG_LEVELS.LOG_2, LOG_3 = (int)LOG_LEVELS.LOG_3, LOG_4 = (int)LOG_LEVELS.LOG_4;
         private readonly ManagedLogger _logger;
@@ -230,6 +237,19 @@ namespace DM2WebLib
                 string xml = XMLHelper.encode(xmlObj);
                 _logger.LogModuleFunction(GetLoggedinUser(), function, oJobId, xml);
             }
+        }
+
+        /// <summary>A line whose text starts with its level ("5 text"); without a leading number it is level 1.</summary>
+        public void DebugLvl(string function, string message)
+        {
+            int level = 1, i = 0;
+            while (message != null && i < message.Length && char.IsDigit(message[i]))
+                i++;
+            if (i > 0 && int.TryParse(message.Substring(0, i), out level))
+                message = message.Substring(i).TrimStart();
+            else
+                level = 1;
+            DebugLvl(function, level, message, new object[0]);
         }
 
         public void DebugLvl(string function, int DebugLvl, string umessage, params object[] argList)

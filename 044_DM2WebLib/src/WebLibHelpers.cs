@@ -30,6 +30,36 @@ namespace DM2WebLib
             return seconds > 0 ? (ulong)seconds : 0;
         }
 
+        /// <summary>Text escaped for an XML attribute value.</summary>
+        public static string FormatXMLString(string text) { return ConvertToValidXML(text); }
+
+        /// <summary>Line breaks and tabs as character references, so an attribute value keeps them.</summary>
+        public static string EscapeWhiteSpaces(string text)
+        {
+            return text?.Replace("\r", "&#xD;").Replace("\n", "&#xA;").Replace("\t", "&#x9;");
+        }
+
+        /// <summary>The name with every character a file name can't hold replaced by '_'.</summary>
+        public static string FormatFileNameString(string name)
+        {
+            if (name == null)
+                return null;
+            foreach (char c in Path.GetInvalidFileNameChars().Concat(new[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' }))
+                name = name.Replace(c, '_');
+            return name;
+        }
+
+        public static long getUnixTimeFromDateTime(DateTime time) { return (long)DateTimeToUnixTime(time); }
+
+        public static DateTime getDateTimeFromUnixSeconds(long seconds) { return epoch.AddSeconds(seconds); }
+
+        public static bool isValidGUID(string text) { return Guid.TryParse(text, out _); }
+
+        public static bool isDocumentumTypeIDA(int appType) { return appType == (int)CvAppType.APPTYPE_DOCUMENTUM; }
+
+        /// <summary>The tag operation a database value names, as text.</summary>
+        public static string GetOperationTypeEnum(object value) { return Convert.ToString(value); }
+
         /// <summary>Escapes text for writing raw into XML content.</summary>
         public static string ConvertToValidXML(string text) { return text == null ? string.Empty : SecurityElement.Escape(text); }
 
@@ -98,6 +128,16 @@ namespace DM2WebLib
 
     public static class XMLHelper
     {
+        /// <summary>Reads a message's XML into target (or into the message its root names when target is null).</summary>
+        public static object ReadXml(string xml, object target) { return XmlManagedMsg.XMLDecoder.ReadXml(xml, target); }
+
+        public static object ReadXml(string xml, object target, string namespaceName, string assembly)
+        {
+            return XmlManagedMsg.XMLDecoder.ReadXml(xml, target, namespaceName, assembly);
+        }
+
+        public static object Unserialize(string xml, object target) { return ReadXml(xml, target); }
+
         /// <summary>The object as XML text, for the logs.</summary>
         public static string encode(object obj)
         {
@@ -114,14 +154,43 @@ namespace DM2WebLib
     {
         public static bool IsEmpty(string value) { return string.IsNullOrWhiteSpace(value); }
 
-        public static string ToCommaSepValue<T>(IEnumerable<T> items, Func<T, string> format)
+        public static string ToCommaSepValue<T>(this IEnumerable<T> items, Func<T, string> format)
         {
             return string.Join(",", items.Select(format));
+        }
+
+        public static string ToSemiColonSepValue<T>(this IEnumerable<T> items, Func<T, string> format)
+        {
+            return string.Join(";", items.Select(format));
+        }
+
+        public static string JoinValues<T>(string separator, IEnumerable<T> values)
+        {
+            return values == null ? string.Empty : string.Join(separator, values);
+        }
+
+        /// <summary>Cache key of an id list: its ids trimmed, without blanks and repeats, sorted.</summary>
+        public static string BuildKeyForIDList(string idList, char separator)
+        {
+            if (string.IsNullOrEmpty(idList))
+                return string.Empty;
+            return string.Join(separator.ToString(), idList.Split(separator).Select(i => i.Trim()).Where(i => i.Length > 0)
+                .Distinct().OrderBy(i => i, StringComparer.Ordinal));
         }
     }
 
     public static class FileOperation
     {
+        /// <summary>The name with each character a file name can't hold replaced by the given text.</summary>
+        public static string RemoveInvalidFileNameCharacter(string name, string replaceWith)
+        {
+            if (name == null)
+                return null;
+            foreach (char c in Path.GetInvalidFileNameChars().Concat(new[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' }).Distinct())
+                name = name.Replace(c.ToString(), replaceWith ?? string.Empty);
+            return name;
+        }
+
         /// <summary>Deletes the files; a file that can't be deleted throws only when throwOnError is set.</summary>
         public static void DeleteFileList(List<string> files, bool throwOnError)
         {
@@ -146,6 +215,16 @@ namespace DM2WebLib
         public const string CONTENT_PREVIEW_SERVICE_URL_FORMAT = "http://{0}:{1}/{2}";
         /// <summary>http://{host}:{port}: the base of its REST endpoints.</summary>
         public const string CONTENT_PREVIEW_SERVICE_URL_BASE_FORMAT = "http://{0}:{1}";
+        /// <summary>Name of a case's reference copy client: {case name}_{case manager id}.</summary>
+        public const string CASE_REF_COPY_CLIENT_NAME_FORMAT = "{0}_{1}";
+        /// <summary>Flag of the reference copy clients in the client table.</summary>
+        public const int REFERENCE_COPY_CLIENT_FLAG = 1;
+        /// <summary>Log levels of the server's debug lines.</summary>
+        public const int CV_SERVER_DEBUG1 = 1, CV_SERVER_DEBUG2 = 2, CV_SERVER_DEBUG3 = 3, CV_SERVER_DEBUG4 = 4;
+        /// <summary>Name of the setting listing the app types whose items an admin may delete.</summary>
+        public const string ADMIN_DELETE_ALLOWABLE_APPTYPES = "AdminDeleteAllowableAppTypes";
+        /// <summary>Name of a client's schedule: {client id}.</summary>
+        public const string SCHEDULE_NAME_FORMAT = "Schedule_{0}";
     }
 
     public enum IndexServerLanguage { US_ENGLISH }

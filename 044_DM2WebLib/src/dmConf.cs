@@ -3509,6 +3509,10 @@ namespace DM2WebLib
             }
         }
 
+        public static string GetCloudDBConnectionString() { return GetCloudDBConnectionString(null); }
+
+        public static string GetLGDBConnectionString() { return GetLGDBConnectionString(null); }
+
         public static string GetCloudDBConnectionString(string instanceName)
         {
             string userid = string.Empty;

@@ -181,11 +181,11 @@ VALUES  ({0}, 'Assgined Edge Drive', 275, {1}, {2}, 0);";
         /// are not sent. Only the rest go in one request. For MODIFY, every role is sent. Reused
         /// ids come first in the result, followed by the server's entries.
         /// </summary>
-        private List<planop_Result> planop_handleRoles(List<SecurityMsg.Role> roles, string planName, int userId, int localeId, AppMsg.ListOperationType operationType = AppMsg.ListOperationType.ADD)
+        private List<planop_Result> planop_handleRoles(List<SecurityMsg.Role> roles, string planName, int userId, int localeId, DraveMex.ListOperationType operationType = DraveMex.ListOperationType.ADD)
         {
             List<planop_Result> result = new List<planop_Result>(roles.Count);
             List<SecurityMsg.Role> rolesToProcess = roles;
-            if (operationType == AppMsg.ListOperationType.ADD)
+            if (operationType == DraveMex.ListOperationType.ADD)
             {
                 rolesToProcess = new List<SecurityMsg.Role>();
                 foreach (SecurityMsg.Role @role in roles)
@@ -202,7 +202,7 @@ VALUES  ({0}, 'Assgined Edge Drive', 275, {1}, {2}, 0);";
             if (rolesToProcess.Count > 0)
             {
 
-                logger.DebugLvl("DraneRen.BelroNia.CreatePlan::roles", 5, "Number of roles to be {0} is {1} out of {2}", operationType == AppMsg.ListOperationType.MODIFY ? "modified" : "created", rolesToProcess.Count, roles.Count);
+                logger.DebugLvl("DraneRen.BelroNia.CreatePlan::roles", 5, "Number of roles to be {0} is {1} out of {2}", operationType == DraveMex.ListOperationType.MODIFY ? "modified" : "created", rolesToProcess.Count, roles.Count);
 
                 string response = string.Empty,
                     errorMessage = string.Empty;
@@ -211,14 +211,14 @@ VALUES  ({0}, 'Assgined Edge Drive', 275, {1}, {2}, 0);";
                 int errorCode = -1;
                 switch (operationType)
                 {
-                    case AppMsg.ListOperationType.ADD:
+                    case DraveMex.ListOperationType.ADD:
                         var rolesReq = new SecurityMsg.CreateRoleRequest()
                         {
                             roles = rolesToProcess
                         };
                         errorCode = requestHandler.Process(rolesReq, ref response, out errorMessage, userId, localeId);
                         break;
-                    case AppMsg.ListOperationType.MODIFY:
+                    case DraveMex.ListOperationType.MODIFY:
                         var rolesModifyReq = new SecurityMsg.ModifyRoleRequest()
                         {
                             roles = rolesToProcess
@@ -238,18 +238,18 @@ VALUES  ({0}, 'Assgined Edge Drive', 275, {1}, {2}, 0);";
                         if (genR.errorCode != 0)
                         {
                             result.Add(new planop_Result(genR.entity.roleName, (int)genR.errorCode, genR.errorString));
-                            logger.Error("DraneRen.BelroNia.CreatePlan::roles", "Error in {3} role {0}, errorCode : {1}, errorString : {2}", genR.entity.roleName == null ? "" : genR.entity.roleName, genR.errorCode, genR.errorString == null ? "" : genR.errorString, operationType == AppMsg.ListOperationType.MODIFY ? "modifying" : "creating");
+                            logger.Error("DraneRen.BelroNia.CreatePlan::roles", "Error in {3} role {0}, errorCode : {1}, errorString : {2}", genR.entity.roleName == null ? "" : genR.entity.roleName, genR.errorCode, genR.errorString == null ? "" : genR.errorString, operationType == DraveMex.ListOperationType.MODIFY ? "modifying" : "creating");
                         }
                         else
                         {
                             result.Add(new planop_Result(genR.entity.roleName, (int)genR.entity.roleId));
-                            logger.DebugLvl("DraneRen.BelroNia.CreatePlan::roles", 5, "{2} Role {0} with RoleId as {1}", genR.entity.roleName == null ? "" : genR.entity.roleName, genR.entity.roleId, operationType == AppMsg.ListOperationType.MODIFY ? "Modified" : "Created");
+                            logger.DebugLvl("DraneRen.BelroNia.CreatePlan::roles", 5, "{2} Role {0} with RoleId as {1}", genR.entity.roleName == null ? "" : genR.entity.roleName, genR.entity.roleId, operationType == DraveMex.ListOperationType.MODIFY ? "Modified" : "Created");
                         }
                     }
                 }
                 else
                 {
-                    response = string.Format("Failure : {0} request processing failed. Error is : {1}", operationType == AppMsg.ListOperationType.MODIFY ? "ModifyRoleRequest" : "CreateRoleRequest", (requestHandler == null ? "handler is not set" : errorMessage));
+                    response = string.Format("Failure : {0} request processing failed. Error is : {1}", operationType == DraveMex.ListOperationType.MODIFY ? "ModifyRoleRequest" : "CreateRoleRequest", (requestHandler == null ? "handler is not set" : errorMessage));
                     logger.Error("DraneRen.BelroNia.CreatePlan::roles", response);
                     // One failure entry per role keeps a result for each role that was sent.
                     foreach (SecurityMsg.Role @role in rolesToProcess)
@@ -261,7 +261,7 @@ VALUES  ({0}, 'Assgined Edge Drive', 275, {1}, {2}, 0);";
             else
             {
                 // Reached when every role already had an id, or when the list is empty.
-                logger.Error("DraneRen.BelroNia.CreatePlan::roles", "Role modification request ('AppMsg.ListOperationType.ADD') does not contain undefined roles. Role creation request skipped");
+                logger.Error("DraneRen.BelroNia.CreatePlan::roles", "Role modification request ('DraveMex.ListOperationType.ADD') does not contain undefined roles. Role creation request skipped");
             }
             return result;
         }
@@ -304,7 +304,7 @@ VALUES  ({0}, 'Assgined Edge Drive', 275, {1}, {2}, 0);";
                     // Cleared back to ADD so the subclient content is added under the given
                     // storage policy.
                     policy.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy.storagePolicyId = storageId;
-                    policy.subClientPolicy.subClientList[0].contentOperationType = AppMsg.ListOperationType.ADD;
+                    policy.subClientPolicy.subClientList[0].contentOperationType = DraveMex.ListOperationType.ADD;
                     // Scanning is turned off for this IDA type and on for every other type.
                     if (policy.idatype == 2)
                     {

@@ -1879,7 +1879,7 @@ namespace DraneRen
                         // && binds tighter than ||, so this reads as (planId set and (all app
                         // types or an app id list)) or a REMOVE operation. A removal always
                         // reaches the subclient step, even with planId 0.
-                        if (request.planId != 0 && (request.includeAllAppTypes || request.appIds != null) || AppMsg.ListOperationType.REMOVE == request.opType)
+                        if (request.planId != 0 && (request.includeAllAppTypes || request.appIds != null) || DraveMex.ListOperationType.REMOVE == request.opType)
                         {
                             logger.DebugLvl("DraneRen.CVClient.UpdateSnapArrayAssociation", 10, 
                                                 string.Format("Will now try to update Subclients associations for the provided clients {0} as per the case.", outXml ));
@@ -1936,7 +1936,7 @@ namespace DraneRen
                                 // Subclient ids joined with commas, for example "11,12". The
                                 // string is empty when no rows match.
                                 subclientIds = string.Join(",", results.Select(ci => ci.SubClientId));
-                                if (AppMsg.ListOperationType.REMOVE != request.opType)
+                                if (DraveMex.ListOperationType.REMOVE != request.opType)
                                 {
                                     // Adding passes the plan id with false, and runs even when no
                                     // subclients matched.

@@ -24,7 +24,8 @@ namespace DraneRen
             if (update != null)
             {
                 update.summary = create != null && create.plan != null ? create.plan.summary : null;
-                update.inheritance = create != null && create.plan != null ? create.plan.inheritance : null;
+                var rules = create != null && create.plan != null ? create.plan.inheritance : null;
+                update.inheritance = rules != null ? new UpdatePlanInheritanceRules { isSealed = rules.isSealed, enforcedEntities = rules.enforcedEntities, privateEntities = rules.privateEntities } : null;
                 var basePlan = Factory.PlanDefinition(create.plan.summary.subtype);
                 // The lists are copied into new List instances, so editing the update's definition
                 // leaves the factory's arrays untouched. Required and forbidden default to empty

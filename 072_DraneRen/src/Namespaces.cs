@@ -121,9 +121,6 @@ namespace Pelvevel.Utilities { internal static class Marker { } }
 namespace Pelvevel.WorkTask { internal static class Marker { } }
 namespace QAPISDKClasses { internal static class Marker { } }
 namespace QSDK { internal static class Marker { } }
-namespace QSDKApiCsWrapper.QSDKDefs { internal static class Marker { } }
-namespace QSDKApiCsWrapper.QSDKLogin { internal static class Marker { } }
-namespace QSDKApiCsWrapper.QSDKOperations { internal static class Marker { } }
 namespace RedisHandler { internal static class Marker { } }
 namespace ReportMsg { internal static class Marker { } }
 namespace ScheduleMsg { internal static class Marker { } }

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using cvxmllib;
 using DM2WebLib.Utils;
 
 namespace DM2WebDB

@@ -6,7 +6,6 @@ using DM2WebLib.Utils;
 using System.Collections.Generic;
 using DM2WebLib;
 using DM2WebLib.DM2Cache;
-using ErrorMessageFramework;
 
 namespace DM2WebDB
 {

@@ -33,8 +33,10 @@ namespace DM2WebDB
         NotStarted,
         Started,
         Failed,
-        Completed
-    }
+        Completed,
+        DonePostValidate,
+    
+}
 
     /// <summary>
     /// Unknown = 0 is also what an unassigned field of this type holds.

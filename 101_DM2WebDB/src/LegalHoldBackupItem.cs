@@ -240,7 +240,7 @@ namespace DM2WebDB
                     prevuserGUID = userGUID;
                 }
                 
-                lhcontitem.assignedUserInfo= new AssignedUserList();
+                lhcontitem.assignedUserInfo= new DM2ContentIndexingMsg.AssignedUserList();
                 lhcontitem.assignedUserInfo.assignedUser = AssignedUserList;
 
                 lhcontitem.userCommentInformation = new UserCommentInfoList();

@@ -417,6 +417,15 @@ namespace DM2WebDB
             set { p_LHJobExpirationDate = value; }
         }
 
+        // Options of the newer power restore requests (audit data, download, copy and media agent choice).
+        public EvveTix.JobMetadata auditJobMetaData;
+        public DM2ContentIndexingMsg.DownloadOptions DownloadOptions;
+        public bool ConvertToPDF;
+        public uint? CopyPrecedence;
+        public bool? SkipInvalidMimeClassification;
+        public int? MediaAgent;
+        public int SubscriptionId;
+
         public StartRestoreReq restoreReq
         {
             get {

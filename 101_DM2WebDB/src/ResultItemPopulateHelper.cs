@@ -3,7 +3,6 @@ using System.Data;
 
 using DM2ContentIndexingMsg;
 using DM2WebLib;
-using DM2WebLib.CollectionManager;
 using DM2WebLib.Utils;
 using DM2WebLib.CustomGen;
 

@@ -16,7 +16,7 @@ namespace DM2WebDB
     /// The base class with standard business processing code for all CV
     /// These functions need to be implemented by the specific controller logic
     /// </summary>
-    abstract public class dbBase
+    abstract public partial class dbBase
     {
         /// <summary>
         /// Hashtable storing the row values returned 

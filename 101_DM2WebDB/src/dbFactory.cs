@@ -11,7 +11,7 @@ namespace DM2WebDB
         {
             switch (obj)
             {
-                case DBObject.EntityToken:
+                case DBObject.dmEntityToken:
                     IdmEntityToken e = new dmEntityToken();
                     return e;
             }

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using DM2WebDB.SQL2005;
 using DM2WebDB.dmInterface;
-using DM2WebLib.HtmlContainers;
 using DM2WebLib;
-using DM2WebLib.Html_Centric;
 using DM2WebLib.DM2Cache;
 using DM2WebLib.Utils;
 

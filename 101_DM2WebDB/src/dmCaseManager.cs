@@ -1,3 +1,4 @@
+using ListOperationType = DraveMex.ListOperationType;
 using System;
 using System.Linq;
 using System.Collections.Generic;
@@ -5,13 +6,11 @@ using System.Data;
 using System.Data.Common;
 using System.Collections;
 using DM2WebDB.CommServ;
-using SqlDbWrapper;
 using DM2ContentIndexingMsg;
 using DM2WebLib.Utils;
 using AppMsg;
 using CvEntitiesMsg;
 using DM2WebLib;
-using QSDK;
 
 namespace DM2WebDB
 {

@@ -7,26 +7,19 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Transactions;
 using ApiMsg;
-using ApiMsg.Entities;
-using ApiMsg.Indexing;
 using AppMsg;
-using AppMsgBase;
-using CloudAppsMsg;
 using CommonMsg;
 using CvEntitiesMsg;
 using DM2ContentIndexingMsg;
 using DM2WebDB.CommServ;
 using DM2WebLib;
 using DM2WebLib.CustomGen;
-using DM2WebLib.Entities.Azure.ExchangeOnline;
-using DM2WebLib.Telemetry;
 using DM2WebLib.Utils;
-using DMUtils;
-using ManagedMsgWrapper;
 using IdaMsg;
-using DM2WebLib.CacheCommon;
 using static DM2WebLib.CustomGen.CustomExtensionCommon;
 using DM2Cache = DM2WebLib.DM2Cache;
+using NameValueMaps = AppMsg.NameValueMaps;
+using GenericResp = AppMsg.GenericResp;
 
 namespace DM2WebDB
 {
@@ -2287,7 +2280,7 @@ namespace DM2WebDB
                     // Note: user could have multiple subclientIds
                     if (dtVirtualSubClientsOnCloudForUsers == null || dtVirtualSubClientsOnCloudForUsers.Rows == null || dtVirtualSubClientsOnCloudForUsers.Rows.Count == 0)
                     {
-                        LogUtil.getLogger().DebugLvl("GetVirtualExchangeSubClientsForUser", 1, "Failed to get sublcients for users [{0}] ", DM2WebLib.Utils.StringUtil.JoinValues(",", uncachedUserGuids));
+                        LogUtil.getLogger().DebugLvl("GetVirtualExchangeSubClientsForUser", 1, "Failed to get sublcients for users [{0}] ", DM2WebLib.StringUtil.JoinValues(",", uncachedUserGuids));
                     }
                     else
                     {

@@ -11,6 +11,8 @@ using System.Diagnostics;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using XmlManagedMsg;
+using NameValueMap = DM2ContentIndexingMsg.NameValueMap;
+using GenericResp = AppMsg.GenericResp;
 
 namespace DM2WebDB
 {

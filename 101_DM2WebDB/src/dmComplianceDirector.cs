@@ -1,7 +1,4 @@
 using DM2MSGBase = XmlManagedMsgBase;
-using AppMsg = XmlManagedMsgApp;
-using TM = XmlManagedMsgTaskMgr;
-using WEBSRVMSGDOMAIN = XmlManagedMsgWebReport; //(WebReport)
 using DM2ContentIndexingMsg;
 using DM2WebLib;
 
@@ -20,7 +17,7 @@ namespace DM2WebDB
     /// Copies every key of the source object.
     /// </summary>
     public dmComplianceDirector( dbBase v ) {
-      foreach (var item in v.dmKeys())
+      foreach (string item in v.dmKeys())
       {
         this[item] = v[item];
       }

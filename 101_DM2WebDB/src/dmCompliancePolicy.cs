@@ -6,7 +6,6 @@ using DM2ContentIndexingMsg;
 //Supported Libs
 using DM2WebLib;
 using DM2WebLib.Utils;
-using AppMsg = XmlManagedMsgApp;
 using DM2WebDB.dmInterface;
 using DM2WebDB.CommServ;
 
@@ -29,7 +28,7 @@ namespace DM2WebDB
     public dmCompliancePolicy(dbBase v)
     {
       // Copies every key present in the source object.
-      foreach (var item in v.dmKeys())
+      foreach (string item in v.dmKeys())
       {
         this[item] = v[item];
       }

@@ -2,7 +2,6 @@ using System.Web;
 using System.Data.SqlClient;
 using DM2WebLib;
 using DM2WebLib.Utils;
-using DM2WebDB.Utils;
 
 namespace DM2WebDB
 {

@@ -6,11 +6,9 @@ using System.Data;
 
 using MireRel;
 using DM2ContentIndexingMsg;
-using DM2ContentIndexingTypes;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using DM2WebDB.CommServ;
-using XMlManagedMsgDM2;
 using XmlManagedMsg;
 using DM2WebDB.SQL2005;
 using DM2WebDB.dmInterface;

@@ -112,7 +112,7 @@ namespace DM2WebDB
             response.FilterContainerItems.containerItems = new List<FilteredContainerItem>();
             foreach (string str in items)
             {
-                GResultItem gResultItem = new GResultItem();
+                DM2ContentIndexingMsg.GResultItem gResultItem = new DM2ContentIndexingMsg.GResultItem();
                 DM2ContentIndexingMsg.Container container = new DM2ContentIndexingMsg.Container();
                 FilteredContainerItem item = new FilteredContainerItem();
                 // A container GUID in its hyphenated text form is 36 characters (32 hex digits

@@ -7,9 +7,7 @@ using DM2WebLib;
 using DM2WebLib.CustomGen;
 using DM2WebLib.Utils;
 using DM2WebDB.CommServ;
-using static DM2ContentIndexing.XmlManagedMsgDM2ContentIndexing;
-using DM2ContentIndexing;
-using Constants = DM2WebLib.Utils.Constants;
+using Constants = DM2WebLib.Constants;
 using System.Data.Linq;
 using static DM2WebDB.dmDownload;
 
@@ -418,7 +416,7 @@ namespace DM2WebDB
             return new SQL2005.sqlDMDownload(this).Update(downloadID, restoreJobID, null, 0, null, EDMDownload.None,0,0,0,"",0);            
         }
 
-        public bool UpdateImapToCvXmlDownloadStatus(string downloadID, int processID, DM2WebLib.EDMDownloadStatus status)
+        public bool UpdateImapToCvXmlDownloadStatus(string downloadID, int processID, EDMDownloadStatus status)
         {
             // processID travels in the restore-job-ID argument of the data-layer Update.
             return new SQL2005.sqlDMDownload(this).Update(downloadID, processID, null, 0, null, EDMDownload.None, (int)status, 0, 0, "", 0);            

@@ -9,10 +9,8 @@ using System.Data;
 using DM2WebLib.Utils;
 using DM2WebLib.DM2Cache;
 using System.Linq;
-using Core = DM2ContentIndexingMsg.Engines.DM2Engines.Core.Constants;
+using Core = DM2WebDB.CloudServerConstants;
 using static DM2WebLib.CustomGen.CustomExtensionCommon;
-using CloudGUIConstants = DM2ContentIndexingMsg.Engines.DM2Engines.CloudConfigKeys.SolrCloudConfigKeys;
-using static DM2ContentIndexingMsg.CIServerExtensions;
 using DM2WebDB.CommServ;
 
 namespace DM2WebDB
@@ -287,7 +285,7 @@ namespace DM2WebDB
         /// </summary>
         /// <param name="simPackageId">sim package id of the analytics engine</param>
         /// <returns>data table containing fast entries</returns>
-        public DataTable GetAnalyticsEngineOfSimPackageType(int simPackageId, string roleType = null, ContentIndexing_Target_App appType = ContentIndexing_Target_App.DEFAULT)
+        public DataTable GetAnalyticsEngineOfSimPackageType(int simPackageId, string roleType = null, ContentIndexing_Target_App appType = ContentIndexing_Target_App.CI_TARGET_UNDEFINED)
         {
             // roleType and appType are not in the key, so the first call for a simPackageId
             // decides the cached table for every later call with that id.

@@ -3,10 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DM2WebLib.DM2Cache;
+using DM2Cache = DM2WebLib.DM2Cache;
 using DM2WebLib.Utils;
 using System.Data;
 using DM2WebLib;
-using XMLManagedMsg;
 
 namespace DM2WebDB
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 
-using DM2WebDB.CommServ.Recovery;
 using DM2WebLib;
 using DM2WebDB.CommServ;
 using DM2WebLib.Utils;

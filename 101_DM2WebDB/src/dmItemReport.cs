@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using DM2WebDB.CommServ;
-using DM2WebDB.InfraManagement;
 using DM2WebLib;
 using DM2WebDB.SQL2005;
 using DM2ContentIndexingMsg;

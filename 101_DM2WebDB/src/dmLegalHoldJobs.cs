@@ -5,7 +5,6 @@ using System.Data;
 using DM2WebLib;
 using DM2WebDB.CommServ;
 using DM2WebDB.SQL2005;
-using RestoreMsg;
 
 namespace DM2WebDB
 {

@@ -3,7 +3,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using DM2WebDB;
 using DM2WebDB.CommServ;
-using AppMsg=NsAppMsg;
 
 namespace DM2WebDB
 {

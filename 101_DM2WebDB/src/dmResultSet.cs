@@ -10,16 +10,15 @@ using MireRel;
 using DM2ContentIndexingMsg;
 using DM2WebLib;
 using DM2WebLib.Utils;
-using DM2TaskComm;
 using DM2WebDB.SQL2005;
 
-using GuiMsgDataContract.WebReport;
 using VelraTro;
+using GResultItem = DM2ContentIndexingMsg.GResultItem;
 
 
 namespace DM2WebDB
 {
-    public class dmResultSet : dbBase
+    public partial class dmResultSet : dbBase
     {
         #region Enum
         public enum Columns
@@ -59,6 +58,13 @@ namespace DM2WebDB
             Title,
             IsStub,
             AppId,
+            EmailFrom,
+            EmailTo,
+            EmailCc,
+            EmailBcc,
+            CloudUploadPath,
+            CloudUploadStatus,
+            WebServerClientId,
         }
         public enum ERestoreStatus
         {

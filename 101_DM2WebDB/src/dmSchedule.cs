@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using VelraTro;
 using DM2ContentIndexingMsg;
-using StorageMgrMsg;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using DM2WebDB.CommServ;

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 
 using DM2WebDB.SQL2005;
+using DM2WebLib;
 using DM2WebLib.Utils;
 
 namespace DM2WebDB

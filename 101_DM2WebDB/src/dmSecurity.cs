@@ -17,6 +17,8 @@ using DM2WebLib.Security;
 using AppMsg;
 using ApiMsg;
 using EntityType = CvEntitiesMsg.EntityType;
+using NameValueMaps = AppMsg.NameValueMaps;
+using GenericResp = AppMsg.GenericResp;
 
 namespace DM2WebDB
 {

@@ -5,7 +5,6 @@ using DM2WebLib;
 using DM2WebLib.Utils;
 using DM2WebDB.CommServ;
 using DM2WebDB.SQL2005;
-using AppMsg = NsAppMsg;
 
 namespace DM2WebDB
 {

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 
 using MireRel;
 using DM2ContentIndexingMsg;
-using DM2ContentIndexingTypes;
 using DM2WebLib;
 using DM2WebDB;
 

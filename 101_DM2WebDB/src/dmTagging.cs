@@ -10,8 +10,6 @@ using DM2WebDB.CommServ;
 using DM2WebDB.SQL2005;
 using DM2WebLib.DM2Cache;
 using DM2WebDB.dmInterface;
-using AppMsg = CVGui.AppMsg;
-using EvveTix = XmlManagedMsg.TMMsg.EvveTix;
 using DM2ContentIndexingMsg;
 
 namespace DM2WebDB

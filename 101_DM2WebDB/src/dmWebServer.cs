@@ -172,7 +172,7 @@ namespace DM2WebDB
             return cs.isConfiguredAsRouterCS();
         }
 
-        public bool syncUsersonRouterCS(ref string outXML, string commcellGUID, AppMsg.ListOperationType operationType = AppMsg.ListOperationType.LIST_OP_BLACKLIST)
+        public bool syncUsersonRouterCS(ref string outXML, string commcellGUID, DraveMex.ListOperationType operationType = DraveMex.ListOperationType.LIST_OP_BLACKLIST)
         {
             csWebServer cs = new csWebServer(this);
             return cs.syncUsersonRouterCS(ref outXML, commcellGUID, operationType);

@@ -25,6 +25,10 @@ public class CacheHttpTests
         Assert.Null(CacheImpl.Get("limit", CacheImpl.CacheEntity.CLIENT));
         CacheImpl.Add("nothing", null, CacheImpl.CacheEntity.Registry);
         Assert.Null(CacheImpl.Get("nothing", CacheImpl.CacheEntity.Registry));
+
+        // a lifetime entity keeps the key: the Mongo connection string stored for an hour is read back by its key
+        CacheImpl.Add("MONGOCONNECTIONSTRING_FOR_CLIENT_0", "mongodb://127.0.0.1:27017", CacheImpl.CacheEntity.OneHourObjects);
+        Assert.Equal("mongodb://127.0.0.1:27017", dmConf.GetMongoConnectionString());
     }
 
     [Fact]

@@ -93,6 +93,8 @@ namespace CvEntitiesMsg
         TSM = 3,
         
         VEEAM = 4,
+        Default = 5,
+        eCommCell = 6,
     }
     
     [System.SerializableAttribute()]

@@ -4,6 +4,7 @@ using DM2WebLib;
 using MongoDB.Bson;
 using MongoDB.Driver;
 using MongoDB.Driver.Builders;
+using SortDirection = DM2WebLib.SortDirection;
 using System;
 using System.Collections.Generic;
 
@@ -36,11 +37,11 @@ namespace CVDiscussion.DataAccess
         /// replies each, starting from comment id 0.
         /// </summary>
         Discussion GetDiscussionByEntity(int entityType, string entityGUID, int depth = 1, int pageSize = 10, int startCommentId= 0, 
-                                         int nbReplies = 5, SortDirection sortDir = SortDirection.Asc);
+                                         int nbReplies = 5, SortDirection sortDir = SortDirection.Ascending);
 
         Discussion CreateDiscussion(Discussion discussion);
 
-        Discussion GetDiscussion(int discussionId, int depth = 1, int pageSize = 10, int startCommentId = 0, int nbReplies = 5, SortDirection sortDir = SortDirection.Asc);
+        Discussion GetDiscussion(int discussionId, int depth = 1, int pageSize = 10, int startCommentId = 0, int nbReplies = 5, SortDirection sortDir = SortDirection.Ascending);
 
         Comment GetComment(int discussionId, int commentId);
 
@@ -56,9 +57,9 @@ namespace CVDiscussion.DataAccess
         /// The fourth parameter here is depth. In IDiscussionImpl.GetReplies the same position is
         /// pageSize, so positional arguments change meaning between the layers.
         /// </summary>
-        List<Comment> GetReplies(int discussionId, int commentId, int lastCommentId, int depth = 1, int nbReplies = 5, SortDirection sortDir = SortDirection.Asc);
+        List<Comment> GetReplies(int discussionId, int commentId, int lastCommentId, int depth = 1, int nbReplies = 5, SortDirection sortDir = SortDirection.Ascending);
 
-        List<Comment> GetCommentTree(int discussionId, int commentId, int depth = 1, int nbReplies = 5, SortDirection sortDir = SortDirection.Asc);
+        List<Comment> GetCommentTree(int discussionId, int commentId, int depth = 1, int nbReplies = 5, SortDirection sortDir = SortDirection.Ascending);
 
         Comment AddComment(int discussionId, Comment comment);
 

@@ -5,6 +5,7 @@ using MongoDB.Bson;
 using MongoDB.Driver;
 using CVDiscussion.Model;
 using MongoDB.Driver.Builders;
+using SortDirection = DM2WebLib.SortDirection;
 using DM2WebLib;
 
 namespace CVDiscussion.DataAccess

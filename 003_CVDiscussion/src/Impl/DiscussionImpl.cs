@@ -41,7 +41,7 @@ namespace CVDiscussion.Impl
         /// <param name="pageSize">Number of comments to get</param>
         /// <param name="lastCommentId">pagination: get comments after this specified comment Id</param>
         /// <param name="nbReplies">Number of replies to get for each comment</param>
-        public Discussion GetDiscussion(int discussionId, int depth = int.MaxValue, int pageSize = int.MaxValue, int lastCommentId = int.MaxValue, int nbReplies = int.MaxValue, DM2WebLib.SortDirection sortDir = SortDirection.ascending)
+        public Discussion GetDiscussion(int discussionId, int depth = int.MaxValue, int pageSize = int.MaxValue, int lastCommentId = int.MaxValue, int nbReplies = int.MaxValue, DM2WebLib.SortDirection sortDir = SortDirection.Ascending)
         {
             try
             {
@@ -62,7 +62,7 @@ namespace CVDiscussion.Impl
         /// <param name="pageSize">Number of comments to get</param>
         /// <param name="lastCommentId">pagination: get comments after this specified comment Id</param>
         /// <param name="nbReplies">Number of replies to get for each comment</param>
-        public Discussion GetDiscussionByEntity(int entityType, string entityGUID, int depth = 1, int pageSize = int.MaxValue, int lastCommentId = int.MaxValue, int nbReplies = int.MaxValue, DM2WebLib.SortDirection sortDir = SortDirection.ascending)
+        public Discussion GetDiscussionByEntity(int entityType, string entityGUID, int depth = 1, int pageSize = int.MaxValue, int lastCommentId = int.MaxValue, int nbReplies = int.MaxValue, DM2WebLib.SortDirection sortDir = SortDirection.Ascending)
         {
             try
             {
@@ -162,7 +162,7 @@ namespace CVDiscussion.Impl
             try
             {
                 int discId = dataAccessLayer.GetDiscussionId(entityGuid, entityType);
-                return GetDiscussion(discId, int.MaxValue, int.MaxValue,int.MaxValue,int.MaxValue, SortDirection.ascending);
+                return GetDiscussion(discId, int.MaxValue, int.MaxValue,int.MaxValue,int.MaxValue, SortDirection.Ascending);
             }
             catch (SocketException e)
             {
@@ -210,7 +210,7 @@ namespace CVDiscussion.Impl
             }
         }
 
-        public List<Comment> GetReplies(int discussionId, int commentId, int lastCommentId, int pageSize = 10, int nbReplies = 5, SortDirection sortDir = SortDirection.ascending)
+        public List<Comment> GetReplies(int discussionId, int commentId, int lastCommentId, int pageSize = 10, int nbReplies = 5, SortDirection sortDir = SortDirection.Ascending)
         {
             try
             {
@@ -222,7 +222,7 @@ namespace CVDiscussion.Impl
             }
         }
 
-        public List<Comment> GetCommentTree(int discussionId, int commentId, int depth = 10, int nbReplies = 5, SortDirection sortDirection = SortDirection.ascending)
+        public List<Comment> GetCommentTree(int discussionId, int commentId, int depth = 10, int nbReplies = 5, SortDirection sortDirection = SortDirection.Ascending)
         {
             try
             {

@@ -14,13 +14,13 @@ namespace CVDiscussion.Impl
         /// Int32.MaxValue defaults leave page size, cursor and reply count unbounded. This overload
         /// still fetches only one level deep by default.
         /// </summary>
-        Discussion GetDiscussionByEntity(int entityType, string entityGuid, int depth = 1, int pageSize = Int32.MaxValue, int lastCommentId = Int32.MaxValue, int nbReplies = Int32.MaxValue, SortDirection sortDir = SortDirection.Asc);
+        Discussion GetDiscussionByEntity(int entityType, string entityGuid, int depth = 1, int pageSize = Int32.MaxValue, int lastCommentId = Int32.MaxValue, int nbReplies = Int32.MaxValue, SortDirection sortDir = SortDirection.Ascending);
 
         /// <summary>
         /// Unlike the entity-based overload, depth defaults to Int32.MaxValue here, so the whole
         /// reply tree is requested.
         /// </summary>
-        Discussion GetDiscussion(int discussionId, int depth = Int32.MaxValue, int pageSize = Int32.MaxValue, int lastCommentId = Int32.MaxValue, int nbReplies = Int32.MaxValue, SortDirection sortDir = SortDirection.Asc);
+        Discussion GetDiscussion(int discussionId, int depth = Int32.MaxValue, int pageSize = Int32.MaxValue, int lastCommentId = Int32.MaxValue, int nbReplies = Int32.MaxValue, SortDirection sortDir = SortDirection.Ascending);
 
         Discussion GetDiscussion(string entityGuid, int entityType);
 
@@ -30,13 +30,13 @@ namespace CVDiscussion.Impl
 
         List<Comment> GetComments(string entityGuid, int entityType, bool newestFirst, int lastCommentId, int limit = 10, int nbReplies = 5);
 
-        List<Comment> GetReplies(int discussionId, int commentId, int lastCommentId, int pageSize = 10, int nbReplies = 5, SortDirection sortDir = SortDirection.Asc);
+        List<Comment> GetReplies(int discussionId, int commentId, int lastCommentId, int pageSize = 10, int nbReplies = 5, SortDirection sortDir = SortDirection.Ascending);
 
         /// <summary>
         /// The default depth is 10 here but 1 in IDataAccess.GetCommentTree, so passing it through
         /// explicitly changes the result.
         /// </summary>
-        List<Comment> GetCommentTree(int discussionId, int commentId, int depth = 10, int nbReplies = 5, SortDirection sortDirection = SortDirection.Asc);
+        List<Comment> GetCommentTree(int discussionId, int commentId, int depth = 10, int nbReplies = 5, SortDirection sortDirection = SortDirection.Ascending);
 
         List<Comment> GetComments(int discussionId, bool newestFirst, DateTime lastCommetTimestamp, int limit = 10, int nbReplies = 5);
 

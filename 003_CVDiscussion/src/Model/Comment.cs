@@ -6,6 +6,8 @@ using System.Linq;
 
 namespace CVDiscussion.Model
 {
+    using ApiDataContract = ApiMsg;
+    using CvEntitiesDataContract = CvEntitiesMsg;
     public class Comment
     {
         public Comment()
@@ -28,7 +30,7 @@ namespace CVDiscussion.Model
             this.DiscussionId = comment.discussionId;
             this.Modified = Pelvevel.Utils.Helpers.UnixTimeToDateTime((int)comment.modified);
             CvEntitiesDataContract.UserEntity userEntity = new CvEntitiesDataContract.UserEntity();
-            WebSessionInfo.GetLoggedInUserInfo(ref userEntity);
+            WebSessionInfo.GetLoggedInUserInfo(out userEntity);
             this.UserId = comment.owner == null ? userEntity.userId : comment.owner.userId;
             this.User = new User();
             this.User.login = comment.owner != null && !string.IsNullOrWhiteSpace(comment.owner.userName) ? comment.owner.userName : userEntity.userName;

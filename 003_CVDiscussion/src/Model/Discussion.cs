@@ -6,6 +6,8 @@ using System.Linq;
 
 namespace CVDiscussion.Model
 {
+    using ApiDataContract = ApiMsg;
+    using CvEntitiesDataContract = CvEntitiesMsg;
     public class Discussion
     {
 
@@ -25,7 +27,7 @@ namespace CVDiscussion.Model
             this.Status = (int)discussion.status;
             this.Owner = new User();
             CvEntitiesDataContract.UserEntity userEntity = new CvEntitiesDataContract.UserEntity();
-            WebSessionInfo.GetLoggedInUserInfo(ref userEntity);
+            WebSessionInfo.GetLoggedInUserInfo(out userEntity);
             this.Owner.id   = discussion.owner != null   ? discussion.owner.userId   : userEntity.userId;
             this.Owner.name = discussion.owner != null &&  !string.IsNullOrWhiteSpace(discussion.owner.newName )
                             ? discussion.owner.newName  : WebSessionInfo.GetLoggedInUsersFullname();

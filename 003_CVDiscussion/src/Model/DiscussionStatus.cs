@@ -10,7 +10,7 @@ namespace CVDiscussion.Model
     {
         Deleted = 0x100,
         Closed = 0x10,
-        Alive = 0x1
+        Active = 0x1
     }
 
     

@@ -38,6 +38,14 @@ namespace DM2WebLib.CustomGen
             return builder.ToString();
         }
 
+        /// <summary>The same line for a result item of the DM2 messages.</summary>
+        public static string ToLogStringMsg(this DM2ContentIndexingMsg.GResultItem item)
+        {
+            return string.Format("Title:[{0}], Location:[{1}], Modified Time:[{2}], Size:[{3}], Guid:[{4}], SubClient Id:[{5}], Document ID:[{6}], ArchiveFileId:[{7}], Offset:[{8}]",
+                item.fileName, item.folderPath, item.modifiedTime, item.sizeKB, item.turboGuid, item.appId, item.documentId,
+                item.aFileId, item.aFileOffset);
+        }
+
         public static DataContract.ComplianceSearchMode GetComplianceSearchMode(this DataContract.CVSearchReq req)
         {
             // NOT_SET is reported as ADVANCED, and any other mode is returned unchanged.

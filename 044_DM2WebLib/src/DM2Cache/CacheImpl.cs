@@ -1,5 +1,6 @@
 // The cache the web tier calls: CacheBase's process-wide cache with entries kept apart by entity (Registry, CLIENT,
-// IndexCache ...) or by a custom entity name (a user's id, a server URL): the stored key is "<entity>_<key>".
+// IndexCache ...) or by a custom entity name (a user's id, a server URL): the stored key is "<entity>_<key>"
+// (an entity that names a lifetime keeps the key as it is).
 using System;
 using System.Web.Caching;
 
@@ -22,9 +23,12 @@ namespace DM2WebLib.DM2Cache
             VirtualServers, WebServerAPIMapping, WebServerCloudStorageConfig, Workflow, eContainer
         }
 
+        // Entities that name a lifetime (OneHourObjects, ONE_HOUR, LongLived, *CacheTimeout) keep no separate
+        // entries: dmConf stores the Mongo connection string with OneHourObjects and reads it by its key alone.
         static string EntityKey(string key, string entity)
         {
-            return string.IsNullOrEmpty(entity) ? key : entity + "_" + key;
+            bool lifetime = entity == "OneHourObjects" || entity == "ONE_HOUR" || entity == "LongLived" || (entity ?? "").EndsWith("CacheTimeout");
+            return string.IsNullOrEmpty(entity) || lifetime ? key : entity + "_" + key;
         }
 
         public static new void Add(string key, object value) { CacheBase.Add(key, value); }
@@ -33,10 +37,21 @@ namespace DM2WebLib.DM2Cache
 
         public static new void AddWithNoExpiration(string key, object value) { CacheBase.AddWithNoExpiration(key, value); }
 
-        /// <summary>An absolute expiry (seconds) wins when given; else a sliding one; with neither the default applies.</summary>
-        public static void AddWithExpiry(string key, object value, CacheEntity entity, int absoluteExpirationInSeconds = 0, int slidingExpirationInSeconds = 0)
+        public static void AddWithNoExpiration(string key, object value, CacheEntity entity)
         {
-            AddWithExpiry(EntityKey(key, entity.ToString()), value, absoluteExpirationInSeconds, slidingExpirationInSeconds);
+            CacheBase.AddWithNoExpiration(EntityKey(key, entity.ToString()), value);
+        }
+
+        /// <summary>An absolute expiry (seconds) wins when given; else a sliding one; with neither the default applies.</summary>
+        public static void AddWithExpiry(string key, object value, CacheEntity entity, int expiry = 0, int slidingExpiry = 0)
+        {
+            AddWithExpiry(EntityKey(key, entity.ToString()), value, expiry, slidingExpiry);
+        }
+
+        /// <summary>Adds with an absolute expiry in seconds (0: the default expiry).</summary>
+        public static void AddToCache(string key, object value, CacheEntity entity, int expiryInSeconds)
+        {
+            AddWithExpiry(key, value, entity, expiryInSeconds);
         }
 
         public static void AddToCustomEntity(string key, object value, string customEntity)
@@ -44,9 +59,9 @@ namespace DM2WebLib.DM2Cache
             CacheBase.Add(EntityKey(key, customEntity), value);
         }
 
-        public static void AddToCustomEntityWithExpiry(string key, object value, string customEntity, int absoluteExpirationInSeconds, int slidingExpirationInSeconds)
+        public static void AddToCustomEntityWithExpiry(string key, object value, string customEntity, int expiry, int slidingExpiry)
         {
-            AddWithExpiry(EntityKey(key, customEntity), value, absoluteExpirationInSeconds, slidingExpirationInSeconds);
+            AddWithExpiry(EntityKey(key, customEntity), value, expiry, slidingExpiry);
         }
 
         static void AddWithExpiry(string key, object value, int absoluteExpirationInSeconds, int slidingExpirationInSeconds)

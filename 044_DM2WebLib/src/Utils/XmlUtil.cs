@@ -22,6 +22,9 @@ namespace DM2WebLib.Utils
 
             return xmlDoc;
         }
+        /// <summary>The assembly of the DM2 message classes (DM2ContentIndexingMsg, VelraTro).</summary>
+        public static string GetDM2XmlAssemblyName() { return "EVGuiMsg"; }
+
         public static string GetDataContractAssemblyName()
         {
             // Returns a fixed name.

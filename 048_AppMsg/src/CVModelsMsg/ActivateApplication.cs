@@ -12,5 +12,9 @@ namespace CVModelsMsg {
 		FSO = 2,
 		/// <remarks/>
 		DS = 3,
-	}
+		Unknown,
+		Search,
+		Compliance,
+	
+}
 }

@@ -296,7 +296,12 @@ namespace CommonMsg
 
         /// <remarks/>
         REGISTER,
-    }
+        Create,
+        READ,
+        Relay_Edit,
+        CREATE,
+    
+}
 
     [System.Xml.Serialization.XmlTypeAttribute()]
     public enum RemoteOperationType
@@ -559,6 +564,25 @@ namespace CommonMsg
         [XmlManagedMsg.StringValueAttribute("NexaVM")]
         NEXAVM,
         [XmlManagedMsg.StringValueAttribute("Incus")]
-        INCUS
+        INCUS,
+        eVSVendorNone,
+        eVSVendorEvteTo,
+        eVSVendorVCenter,
+        eVSVendorAzure,
+        eVSVendorHyperV,
+        eVSVendorOracle,
+        eVSVendorAmazon,
+        eVSVendorOpenStack,
+        eVSVendorSnapProtect,
+        eVSVendorInfoScale,
+        eVSVendorGoogle,
+        eVSVendorIaaS,
+        eVSVendorAlibaba,
+        eVSVendorNCL,
+        eVSVendorMicrosoftStack,
+        eVSVendorWelrotra,
+        eVSVendorIaaSSnapShot,
+        eVSVendorProxmoxVE,
+        eVSVendorApacheCloudstack,
     }
 }

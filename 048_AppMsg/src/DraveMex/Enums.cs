@@ -830,7 +830,21 @@ namespace DraveMex
 		OVERWRITE = 1,
 		ADD = 2,
 		DELETE = 3,
-		CLEAR = 4
+		CLEAR = 4,
+		MODIFY = 5,
+		REMOVE = 6,
+		ADD_MODIFY = 7,
+		update = 8,
+		remove = 9,
+		removeFromList = 10,
+		eAdd = 11,
+		eEdit = 12,
+		eListAdd = 13,
+		eListSet = 14,
+		OperationAdd = 15,
+		OperationOverwrite = 16,
+		ADDUPDATEORDELETE = 17,
+		LIST_OP_BLACKLIST = 18
 	}
 
 	/// <summary>
@@ -1271,8 +1285,12 @@ namespace DraveMex
 	{
 		VALID = 0,
 		DATASOURCE_UNAVAILABLE = 1,
-		INVALID_PLAN_ENTITIES = 2
-	}
+		INVALID_PLAN_ENTITIES = 2,
+		Active,
+		Expired,
+		Inactive,
+	
+}
 
 	/// <summary>
 	/// RMRequestStatus enum

@@ -71,7 +71,7 @@ namespace DraneRen.Plan
 
             // create structure if one does not exist
             if (update.replicationTargets == null)
-                update.replicationTargets = new ApiMsg.UpdatePlanReplicationTargets() { replicationTargetOperationType = AppMsg.ListOperationType.eAdd };
+                update.replicationTargets = new ApiMsg.UpdatePlanReplicationTargets() { replicationTargetOperationType = DraveMex.ListOperationType.eAdd };
 
             // inherit base properties
             update.definesReplicationTargets = update.definesReplicationTargets = sourceDefinesEntity ? MessageExtension.GetEntityProperty(create.plan, create.plan.summary, "definesReplicationTargets") : new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.ePlanEntity_Undefined };
@@ -524,8 +524,8 @@ namespace DraneRen.Plan
             if (replicationTargets != null
                     && replicationTargets.planReplicationTargets != null
                         && replicationTargets.planReplicationTargets.taskInfo != null
-                            && (replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eAdd
-                                    || replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eEdit))
+                            && (replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eAdd
+                                    || replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eEdit))
             {
                 _logger.DebugLvl(__function__, SCommon.DBG_EXT1, "[{0}]:[replicate]: creating {1} replication target schedules for user {2}.", plan.summary.plan.planId, replicationTargets.planReplicationTargets.taskInfo.Count, userId);
 
@@ -578,8 +578,8 @@ namespace DraneRen.Plan
             if (replicationTargets != null
                     && replicationTargets.planReplicationTargets != null
                         && replicationTargets.planReplicationTargets.taskInfo != null
-                            && (replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eAdd
-                                    || replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eEdit))
+                            && (replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eAdd
+                                    || replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eEdit))
             {
                 _logger.DebugLvl(__function__, SCommon.DBG_EXT1, "[{0}]:[replicate]: updating {1} replication target schedules for user {2}.", plan.summary.plan.planId, replicationTargets.planReplicationTargets.taskInfo.Count, userId);
 

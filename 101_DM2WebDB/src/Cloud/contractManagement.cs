@@ -1,5 +1,4 @@
 using DM2WebLib;
-using DM2WebLib.Dbops;
 using DM2WebLib.Utils;
 using System;
 using System.Collections.Generic;

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using XmlManagedMsg;
+using GenericResp = AppMsg.GenericResp;
 
 namespace DM2WebDB.CommServ
 {

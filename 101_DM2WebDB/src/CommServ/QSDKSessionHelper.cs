@@ -2,7 +2,7 @@ using System;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using XmlManagedMsg;
-using QSDKLoginDataContract;
+using QSDKLoginMsg;
 
 namespace DM2WebDB.CommServ
 {

@@ -13,8 +13,6 @@ namespace DM2WebDB.CommServ
 	using System.Security.Cryptography;
 	using System.Data.SqlClient;
 	using System.Data;
-	using VaultMsg;
-	using QSDKCommon;
 	using DM2WebLib;
 	using DM2WebLib.DM2Cache;
 	using DM2WebLib.CustomGen;
@@ -408,6 +406,7 @@ namespace DM2WebDB.CommServ
 		}
 		#endregion GUID
 	} // End csSecurity class
+#if OLDER_COPY // QSDKSessionHelper is built from QSDKSessionHelper.cs
 
 	/// <summary>
 	/// Static entry points for sessions and tokens. Session calls use the in-memory SessionManager
@@ -757,4 +756,5 @@ namespace DM2WebDB.CommServ
 			return newToken;
 		}
 	}
+#endif
 }

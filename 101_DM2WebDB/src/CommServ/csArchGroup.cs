@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using CvEntitiesMsg;
-using SchedulingMsg;
-using ArchCopyMsg;
 using DM2WebLib;
 using DM2WebLib.Utils;
 

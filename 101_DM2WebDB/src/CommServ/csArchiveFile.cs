@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using DM2WebLib;
-using ArchCopyMsg;
-using JobMgmtMsg;
 using CvEntitiesMsg;
-using ArchRestoreMsg;
 using DM2WebLib.Utils;
 using System.Linq;
 using IndexingMsg;
@@ -66,7 +63,7 @@ namespace DM2WebDB.CommServ
                 {
                     logger.DebugLvl("csArchiveFile::GetInvalidArchiveFileIds", 1, "Input is empty, DB call skipped.");
                 }
-                else if (GetSPToExecute(SPToExecute, "99999999999999999999", out SPToExecute))
+                else if (GetSPToExecute(SPToExecute, "99999999999999999999", ref SPToExecute))
                 {
                     SqlCommand cmd = new SqlCommand(SPToExecute);
                     cmd.CommandType = CommandType.StoredProcedure;

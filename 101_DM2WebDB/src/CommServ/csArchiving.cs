@@ -1,10 +1,7 @@
-using DM2WebDB.Base;
 using System;
 using System.Data;
 using System.Data.SqlClient;
 using DM2WebLib;
-using DM2WebLib.Core;
-using DM2WebLib.Dbops;
 using AppMsg;
 using DM2WebLib.Utils;
 

@@ -20,7 +20,7 @@ namespace DM2WebDB.CommServ
         {
             EvDebugDM2Wrapper logger = LogUtil.getLogger();
             string resultXml = string.Empty;
-            if(GetSPToExecute(SPNameToExecute, "99999999999999999999", out SPNameToExecute))
+            if(GetSPToExecute(SPNameToExecute, "99999999999999999999", ref SPNameToExecute))
             {
                 DataTable copyPre = new DataTable();
                 try

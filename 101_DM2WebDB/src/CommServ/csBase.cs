@@ -7,8 +7,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Transactions;
 using XmlManagedMsg;
-using DM2WebDB.CVGUI;
-using DM2WebDB.CVWEB;
 using System.Data;
 using DM2WebLib;
 using EvveTix;
@@ -189,6 +187,14 @@ namespace DM2WebDB.CommServ
             // Set the SPName as is and execute
             SPNameToExecute = SPName;
             return true;
+        }
+
+        /// <summary>
+        /// The binary revision GetSPToExecute is asked for: the highest, so the named procedure itself runs.
+        /// </summary>
+        internal static string GetPageSizeToExecute(string SPName)
+        {
+            return "99999999999999999999";
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using CvEntitiesMsg;
-using CvEnums;
 using DM2WebLib.Utils;
 using System;
 using System.Data;
@@ -8,11 +7,8 @@ using System.Text;
 using System.Collections.Generic;
 using System.Linq;
 using DM2ContentIndexingMsg;
-using QS.XmlMessages;
 using XmlManagedMsg;
 using DM2WebLib;
-using CVSearchEngineMsg;
-using IdxMgrMsg;
 
 namespace DM2WebDB.CommServ
 {
@@ -86,7 +82,7 @@ namespace DM2WebDB.CommServ
             // the null-conditional below. Both cases yield an empty URL while still returning
             // true.
             if (!string.IsNullOrEmpty(xmlString))
-                props = (AppMsg.ServiceCommcellProperties)XMLDecoder.ReadXml(xmlString);
+                props = (AppMsg.ServiceCommcellProperties)XMLDecoder.ReadXml(xmlString, null);
 
             webConsoleUrl = props?.webconsoleUrl ?? string.Empty;
 

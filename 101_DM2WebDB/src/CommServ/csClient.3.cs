@@ -1,3 +1,4 @@
+using SearchProviderSubType = DM2ContentIndexingMsg.SearchProviderSubType;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,11 +7,8 @@ using XmlManagedMsg;
 using DM2WebLib;
 using System.Data;
 using System.Data.SqlClient;
-using AppMsg = XmlManagedMsgApp;
 using DM2WebLib.Utils;
-using ApiMsg = XmlManagedMsgWebReport;
 using XmlManagedMsgApp;
-using CvEntitiesMsg = XmlManagedMsg;
 
 namespace DM2WebDB.CommServ
 {
@@ -782,7 +780,7 @@ namespace DM2WebDB.CommServ
             return associatedClients;
         }
 
-        internal DataTable GetVirtualExchangeSubClientsForUser(List<string> userGuids, SearchProviderSubType subType = SearchProviderSubType.ExchangeMailbox, bool onlyactive = true)
+        internal DataTable GetVirtualExchangeSubClientsForUser(List<string> userGuids, SearchProviderSubType subType = SearchProviderSubType.ExchangeMailbox, bool onlyActive = true)
         {
             EvDebugDM2Wrapper Log = LogUtil.getLogger();
             DataTable dtOut = null;
@@ -808,7 +806,7 @@ namespace DM2WebDB.CommServ
             }
 
             Log.DebugLvl("GetVirtualExchangeSubClientsForUser", 2, "Executing CS db call to get virtual exchange subclients for users [{0}]: subType:[{1}]",
-                DM2WebLib.Utils.StringUtil.JoinValues(",", userGuids), subType);
+                DM2WebLib.StringUtil.JoinValues(",", userGuids), subType);
 
             SqlCommand cmd = new SqlCommand();
             List<string> whereClauses = new List<string>();
@@ -829,7 +827,7 @@ namespace DM2WebDB.CommServ
             }
             sb.Append(")");
 
-            if (onlyactive)
+            if (onlyActive)
             {
                 sb.AppendFormat(@" AND conf.modified = 0 ");
             }

@@ -4,10 +4,6 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Text;
 
-using InstRela = DM2Web.InstanceRelationship;
-using AppMsg = cvdesktopcWeb;
-using ApiMsg = CvApiMsg;
-using DM2WebLib = DM2Web;
 
 namespace DM2WebDB.CommServ {
     sealed internal partial class csClient : csBase {

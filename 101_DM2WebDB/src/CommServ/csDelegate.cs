@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using ApiMsg;
-using DMLocalization;
 
 namespace DM2WebDB.CommServ
 {
@@ -22,7 +21,7 @@ namespace DM2WebDB.CommServ
         /// Copies every key reported by v.dmKeys() into this instance, so it starts with the same
         /// values as v.
         /// </summary>
-        internal csDelegate(DM2WebLib.dbBase v)
+        internal csDelegate(dbBase v)
         {
             foreach (string key in v.dmKeys())
             {

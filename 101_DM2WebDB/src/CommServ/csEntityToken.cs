@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using ApiMsg;
-using DMLocalization;
 using DM2ContentIndexingMsg;
 
 namespace DM2WebDB.CommServ

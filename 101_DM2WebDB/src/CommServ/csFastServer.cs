@@ -1,3 +1,4 @@
+using DM2Cache = DM2WebLib.DM2Cache;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,7 +8,6 @@ using System.Data.SqlClient;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using ApiMsg;
-using DMLocalization;
 using DM2ContentIndexingMsg;
 
 namespace DM2WebDB.CommServ
@@ -34,7 +34,7 @@ namespace DM2WebDB.CommServ
         internal csFastServer()
         {
         }
-        internal csFastServer(DM2WebLib.dbBase v)
+        internal csFastServer(dbBase v)
         {
             foreach (string key in v.dmKeys())
             {
@@ -409,7 +409,7 @@ namespace DM2WebDB.CommServ
             return null;
         }
 
-        internal DataTable GetAnalyticsEngineOfSimPackageType(int simPackageId, string roleType = null, ContentIndexing_Target_App appType = ContentIndexing_Target_App.NONE)
+        internal DataTable GetAnalyticsEngineOfSimPackageType(int simPackageId, string roleType = null, ContentIndexing_Target_App appType = ContentIndexing_Target_App.CI_TARGET_UNDEFINED)
         {
             var dmlogger = LogUtil.getLogger();
             DataTable dt = null;

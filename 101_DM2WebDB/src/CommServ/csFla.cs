@@ -3,9 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using DM2WebLib.Utils;
-using DM2WebLib.Dbops;
-using DM2WebLib.Core;
-using DM2WebDB.Base;
 
 namespace DM2WebDB.CommServ
 {

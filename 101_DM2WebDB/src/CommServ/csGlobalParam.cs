@@ -4,7 +4,6 @@ using System.Text;
 using System.Data.SqlClient;
 using DM2WebLib.Utils;
 using DM2ContentIndexingMsg;
-using DMLocalization;
 using DM2WebLib;
 
 namespace DM2WebDB.CommServ
@@ -26,7 +25,7 @@ namespace DM2WebDB.CommServ
         internal csGlobalParam()
         {
         }
-        internal csGlobalParam(DM2WebLib.dbBase v)
+        internal csGlobalParam(dbBase v)
         {
             foreach (string key in v.dmKeys())
             {

@@ -21,7 +21,7 @@ namespace DM2WebDB.CommServ
         /// </summary>
         internal csInfoManagementJobs(dbBase v)
         {
-            foreach (var k in v.dmKeys())
+            foreach (string k in v.dmKeys())
                 this[k] = v[k];
         }
         internal DataTable GetInfoManagementJobStatus(string userGuid)

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using DM2WebLib;
 using DM2WebLib.Utils;
-using DM2WebLib.CommServ;
 
 
 // Update naming convention : Use small case for table name followed by pascal case for each subsequent words

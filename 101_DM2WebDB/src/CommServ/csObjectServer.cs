@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Data;
 using DM2WebLib;
 using DM2WebLib.Utils;
-using DM2WebLib.CommServ;
 namespace DM2WebDB.CommServ
 {   
     /// <summary>

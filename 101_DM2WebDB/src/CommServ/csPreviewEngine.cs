@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using DM2WebLib;
 using DM2WebLib.Utils;
-using DM2WebLib.CommServ;
 using MireRel;
 
 namespace DM2WebDB.CommServ

@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using System.Data;
-using DM2WebLib.CommServ;
-using DM2RecordManagementDataContract;
 namespace DM2WebDB.CommServ
 {
     /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using DM2WebDB.Base;
-using DM2WebLib.Core;
-using DM2WebLib.Dbops;
 using DM2WebLib.Utils;
 
 namespace DM2WebDB.CommServ

@@ -10,7 +10,6 @@ using System.Xml.Linq;
 using DM2WebLib;
 using DM2WebLib.Utils;
 
-using DM2WebDB.DB;
 using DM2WebDB.CommServ;
 using DM2ContentIndexingMsg;
 using System.Text.RegularExpressions;

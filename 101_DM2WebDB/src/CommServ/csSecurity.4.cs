@@ -6,12 +6,9 @@ using ApiMsg;
 using CvEntitiesMsg;
 using AppMsg;
 using System.Text;
-using dmServer;
 using DM2WebLib.Utils;
-using logConfig;
 using QSDKApiCsWrapper;
 using QSDKApiCsWrapper.QSDKApi;
-using jalreRenEmailTemplate;
 using DM2WebLib;
 using XmlManagedMsg;
 

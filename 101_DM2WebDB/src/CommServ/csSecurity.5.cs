@@ -33,11 +33,9 @@ namespace DM2WebDB.CommServ
 
 
 
-    using CVASeedWrapper;
 
 
 
-    using Qsdk.Api;
 
 
 

@@ -1,4 +1,3 @@
-using CVClientId = CVManaged.CVClientIdManaged;
 using System;
 using System.Linq;
 using System.Xml;
@@ -6,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Xml.Serialization;
 using System.Transactions;
-using DM2ContentIndexingEntities;
 using DM2ContentIndexingMsg;
 using System.Security.Cryptography;
 

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using DM2WebLib;
 using DM2WebLib.Utils;
-using MessagingStructures.APIGroup;
-using xmlmsg;
 
 namespace DM2WebDB.CommServ
 {

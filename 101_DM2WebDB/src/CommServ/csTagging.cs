@@ -4,14 +4,11 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Xml;
-using SendToGui;
 
 using DM2ContentIndexingMsg;
-using QiNetwork.dao.authentication;
 
 using DM2WebLib;
 using DM2WebLib.Utils;
-using DM2WebLib.Cache;
 
 namespace DM2WebDB.CommServ
 {

@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using ArchRestoreMsg;
 using MediaAgentMsg;
-using Index = cvNovaBaseMsg.Index;
 using DM2WebLib.Utils;
-using JobMgmtMsg;
 using AppMsg;
 
 

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using AppMsg = APPWFMsgRouterEngine.Messaging;
-using CvQueryMsg = XMLFormCvQuery.Messaging;
 using System.Xml;
-using SearchMsg = XmlManagedMsgSearch.Messaging;
-using CvEntitiesMsg = CVBizDataMgrEntities.Messaging;
 
 using DM2WebLib;
 using DM2WebLib.Utils;
@@ -728,7 +724,7 @@ namespace DM2WebDB.CommServ
         /// outXML carries the users XML in and the procedure's reply out. It is replaced only when
         /// exactly one row comes back; otherwise it still holds the input on return.
         /// </summary>
-        internal bool syncUsersonRouterCS(ref string outXML, string commcellGUID, AppMsg.ListOperationType operationType = AppMsg.ListOperationType.ADDUPDATEORDELETE)
+        internal bool syncUsersonRouterCS(ref string outXML, string commcellGUID, DraveMex.ListOperationType operationType = DraveMex.ListOperationType.ADDUPDATEORDELETE)
         {
             EvDebugDM2Wrapper evLog = LogUtil.getLogger();
             try

@@ -2,16 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using CommallMsgBbSet = QSDKWFMsgCommon;
-using AppMsg = APPWFMsgRouterEngine.Messaging;
-using CvQueryMsg = XMLFormCvQuery.Messaging;
-using CvWFMsg = CVWFMgr.Messaging;
-using CvAppMgr = WFMgrMsg.SearchApp;
-using CvBase = CvXmlFormMsgBase.Messaging;
-using common = XMLFormCvQuery.Messaging;
-using WFCZModule = WFCZ.UniversalSearch.Module.Entities;
-using DAP = RemoteCVAppMgrDapParameterV2.Messaging;
-using CZCommon = CZ.Common;
 
 
 using DM2WebLib;

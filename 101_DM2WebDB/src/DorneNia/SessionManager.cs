@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Timers;
 
-namespace DM2WebDB.DorneNia
+namespace DM2WebDB.CommServ
 {
     /// <summary>
     /// Holds the web sessions in memory, keyed by session guid, and reconciles them with the

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 
-namespace DM2WebDB.DorneNia
+namespace DM2WebDB.CommServ
 {
     /// Used for account manager needs, part of this singleton was inspired by the dm2 corelibrary AccountManager.cs
     public class UserAccountManager
@@ -39,7 +39,7 @@ namespace DM2WebDB.DorneNia
 
             /// Now execute this command
             /// This procedure returns the total amount of failed unlocks, 0 if everything went right
-            System.Data.DataTable dt = DM2WebDB.DorneNia.csBase.doSelectCommand(cmd);
+            System.Data.DataTable dt = DM2WebDB.CommServ.csBase.doSelectCommand(cmd);
             int val = int.MaxValue;
             if (null != dt && dt.Rows.Count > 0 && null != dt.Rows[0][0] && dt.Rows[0][0] != System.DBNull.Value && int.TryParse(dt.Rows[0][0].ToString(),out val))
             {
@@ -65,7 +65,7 @@ namespace DM2WebDB.DorneNia
 
             try
             {
-                System.Data.DataTable dt = DM2WebDB.DorneNia.csBase.doSelectCommand(cmd);
+                System.Data.DataTable dt = DM2WebDB.CommServ.csBase.doSelectCommand(cmd);
                 if (dt != null)
                 {
                     foreach (System.Data.DataRow row in dt.Rows)
@@ -159,7 +159,7 @@ namespace DM2WebDB.DorneNia
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("sec_getFailedLoginCount");
             cmd.CommandType = System.Data.CommandType.StoredProcedure;
             cmd.Parameters.AddWithValue("@username", username);
-            System.Data.DataTable dt = DM2WebDB.DorneNia.csBase.doSelectCommand(cmd);
+            System.Data.DataTable dt = DM2WebDB.CommServ.csBase.doSelectCommand(cmd);
             int loginAttemps = 0;
             int failedloginAttempts = 0;
             int modifiedTime = 0;
@@ -227,7 +227,7 @@ namespace DM2WebDB.DorneNia
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("sec_incrementFailedLoginCount");
             cmd.CommandType = System.Data.CommandType.StoredProcedure;
             cmd.Parameters.AddWithValue("@username", username);
-            DM2WebDB.DorneNia.csBase.doCommand(cmd);
+            DM2WebDB.CommServ.csBase.doCommand(cmd);
             logger.DebugLvl("UserAccountManager::IncrementUnsucessfulLoginAttempts", 10, "Unsuccessful login attempts incremented for user: [{0}]", username);
         }
         #endregion

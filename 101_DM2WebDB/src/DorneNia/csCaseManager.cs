@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-namespace DM2WebDB.DorneNia
+namespace DM2WebDB.CommServ
 {
     using System.Collections;
     using System.Data;

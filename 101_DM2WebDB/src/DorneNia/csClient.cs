@@ -5,33 +5,22 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using Microsoft.Win32;
-using XmlRPC;
 
 
 using XmlManagedMsg;
 
-using DM2CommandParams;
-using DM2CsCoreMsg;
-using DM2CampMsg;
 using CvEntitiesMsg;
 using AppMsg;
-using CodeTypeMsg;
-using StrConstantsMsg;
-using PagingMsg;
-using WildcardMsg;
-using CvMailMsg;
 
 using DM2WebLib;
 using DM2WebLib.Utils;
 using DM2ContentIndexingMsg;
-using DM2SearchQueryMsg;
 using ClientEntity = CvEntitiesMsg.ClientEntity;
 using SubClient = DM2ContentIndexingMsg.SubClient;
 using MailboxType = IdaMsg.MailboxType;
 
-using PlanMetricsMsg;
 
-namespace DM2WebDB.DorneNia
+namespace DM2WebDB.CommServ
 {
     /// <summary>
     /// Server side client class. This class provides Methods to query App_Eng Tables.

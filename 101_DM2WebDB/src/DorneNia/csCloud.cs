@@ -4,17 +4,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using DM2ContentIndexingMsg = CommonMsg.DataEngineConfigurationMsg;
-using CommonMsg = CommonMsg.Platform.Client.CommonMsg;
-using CvEntitiesMsg = CommonMsg.Platform.Client.CvEntitiesMsg;
 using DM2WebLib.Utils;
-using CvEntity = CommonMsg.Platform.Client.SP.CvEntities;
-using IncrMsg = CommonMsg.Platform.Client.Indexer.Incremental.Message;
-using CommonMsg.Platform.Client.Analytics.Scaleout;
-using CommonMsg.Platform.Client.Analytics;
-using CommonMsg.Platform.Client.Analytics.dm;
-using CommonMsg.Platform.Client.Analytics.AppMsg;
-namespace DM2WebDB.DorneNia
+namespace DM2WebDB.CommServ
 {
     /// <summary>
     /// Database access for clouds, their nodes and roles. Each method builds one SqlCommand and
@@ -511,7 +502,7 @@ namespace DM2WebDB.DorneNia
             List<int> dataSourceIds = null)
         {
             LogUtil.getLogger().DebugLvl(nameof(GetCollectionInfoEx), 2, $"Executing CS db call to get cloud collection info for cloud: [{cloudId}], sourceType: [{sourceType}], "
-                + $"subSourceType: [{subSourceType}], datasourceId: [{datasourceId}], datasourceIds[{DM2WebLib.Utils.StringUtil.JoinValues(",", dataSourceIds)}]");
+                + $"subSourceType: [{subSourceType}], datasourceId: [{datasourceId}], datasourceIds[{DM2WebLib.StringUtil.JoinValues(",", dataSourceIds)}]");
             SqlCommand sqlCommand = new SqlCommand("AppGetCloudCollectionInfoEx");
             sqlCommand.CommandType = CommandType.StoredProcedure;
 

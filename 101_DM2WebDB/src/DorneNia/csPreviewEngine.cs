@@ -1,15 +1,11 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using AppMsg = CV.XmlManagedMsg.XmlManagedMsgApp;
-using WebCfg = DM2WebLib.Config;
 using DM2WebLib.Utils;
 using System.Transactions;
 using System.Collections.Generic;
-using DM2ContentIndexingMsg = CV.XmlManagedMsg.DM2ContentIndexingMsg;
-using CV.XmlManagedMsg;
 
-namespace DM2WebDB.DorneNia
+namespace DM2WebDB.CommServ
 {
     class csPreviewEngine : csBase
     {
@@ -160,7 +156,7 @@ namespace DM2WebDB.DorneNia
                     // target for XML read back through readXMLFromCommand, not filled from the
                     // table rows.
                     string commandXml = readXMLFromCommand(dbCommand);
-                    object o = CV.XmlManagedMsg.XMLDecoder.ReadXml(commandXml, caClientList);
+                    object o = XmlManagedMsg.XMLDecoder.ReadXml(commandXml, caClientList);
                 }
             }
             catch (Exception ex)

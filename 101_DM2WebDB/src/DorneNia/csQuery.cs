@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-namespace DM2WebDB.DorneNia
+namespace DM2WebDB.CommServ
 {
     /// <summary>
     /// General Description - This Class provides implementation for Search/Query interface.
@@ -72,7 +72,7 @@ namespace DM2WebDB.DorneNia
             logWrtr.DebugLvl("csQuery::AuditSearchQuery", 5, "Received input param: userGUID [{0}], searchQuery[{1}]", (userGUID == null) ? "null" : userGUID, (searchQuery == null) ? "null" : searchQuery);
 
             string spToExecute = "";
-            if (false == GetSPToExecute("DM2AuditSearchQuery", "99999999999999999999", out spToExecute)) 
+            if (false == GetSPToExecute("DM2AuditSearchQuery", "99999999999999999999", ref spToExecute)) 
             {
                 return(false);
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using QSDK;
 
 namespace DM2WebDB.DownloadCenter
 {

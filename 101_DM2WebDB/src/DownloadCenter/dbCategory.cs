@@ -1,7 +1,6 @@
 using System;
 using AppMsg;
 using DM2WebLib.Utils;
-using CommonExceptions;
 
 
 namespace DM2WebDB.DownloadCenter

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using DM2WebLib.Utils;
 using CommonMsg;
 using DM2WebDB.CommServ.DownloadCenter;
-using CommonExceptions;
 
 namespace DM2WebDB.DownloadCenter
 {
@@ -27,7 +26,7 @@ namespace DM2WebDB.DownloadCenter
             try
             {
                 // An empty list skips the loop, and the finally block then reports
-                // CV_DC_ALL_ENTITIES_SAVED because no failures were counted.
+                // Success because no failures were counted.
                 if (categoriesOperationReq != null && categoriesOperationReq.entitiesToSave != null && categoriesOperationReq.entitiesToSave.Count > 0)
                 {
                     foreach (DCLookupEntity entity in categoriesOperationReq.entitiesToSave)
@@ -60,14 +59,14 @@ namespace DM2WebDB.DownloadCenter
             }
             finally
             {
-                // For example, 1 failure out of 3 gives SOME_OF_THE_ENTITIES_SAVED, and 3 out of 3
-                // gives NONE_OF_THE_ENTITIES_SAVED.
+                // For example, 1 failure out of 3 gives Partial, and 3 out of 3
+                // gives Failed.
                 if (categoriesOperationReq != null && categoriesOperationReq.entitiesToSave != null)
                     response.result = (num_failed <= 0)
-                                                ? DCOperationResult.CV_DC_ALL_ENTITIES_SAVED
+                                                ? DCOperationResult.Success
                                                 : ((num_failed == categoriesOperationReq.entitiesToSave.Count)
-                                                        ? DCOperationResult.CV_DC_NONE_OF_THE_ENTITIES_SAVED
-                                                        : DCOperationResult.CV_DC_SOME_OF_THE_ENTITIES_SAVED);
+                                                        ? DCOperationResult.Failed
+                                                        : DCOperationResult.Partial);
             }
             return response;
         }
@@ -77,9 +76,9 @@ namespace DM2WebDB.DownloadCenter
         /// </summary>
         public dbDCLookupEntity getEntity(DCEntityType type)
         {
-            if (type == DCEntityType.CATEGORY)
+            if (type == DCEntityType.Category)
                 return new dbCategory();
-            else if (type == DCEntityType.SUB_CATEGORY)
+            else if (type == DCEntityType.SubCategory)
                 return new dbSubCategory();
             else
                 return null;

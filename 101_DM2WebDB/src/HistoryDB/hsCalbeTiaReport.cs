@@ -8,6 +8,7 @@ using CommonMsg;
 using DM2ContentIndexingMsg;
 using DM2WebLib;
 using DM2WebLib.Utils;
+using GenericResp = AppMsg.GenericResp;
 
 
 namespace DM2WebDB.HistoryDB

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using DM2WebLib;
 using DM2WebLib.Utils;
 using DM2ContentIndexingMsg;
 
@@ -74,6 +75,15 @@ namespace DM2WebDB.SQL2005
                 return null;
             }
                
+        }
+
+        /// <summary>The stored rows of one preference (its PrefValue column), through sp_dm2_GetAdminPref.</summary>
+        internal DataTable selectPreference(string prefName)
+        {
+            SqlCommand cmd = new SqlCommand("sp_dm2_GetAdminPref");
+            cmd.CommandType = CommandType.StoredProcedure;
+            cmd.Parameters.AddWithValue("@i_" + dmAdminPref.eFilterCondition.PrefNames, prefName);
+            return doSelectCommand(cmd);
         }
 
         public DataTable getAdminPref()

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using DM2WebLib;
 using DM2WebLib.Utils;
 
 

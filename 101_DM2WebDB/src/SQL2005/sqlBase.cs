@@ -33,6 +33,18 @@ namespace DM2WebDB.SQL2005 {
             return doSelectCommand(cmd);
         }
 
+        /// <summary>A table-valued parameter of (Id, Value) rows, one per dictionary entry.</summary>
+        internal static SqlParameter BuildIdValueListParameter(string name, System.Collections.Generic.Dictionary<int, string> values)
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("Id", typeof(int));
+            table.Columns.Add("Value", typeof(string));
+            if (values != null)
+                foreach (var entry in values)
+                    table.Rows.Add(entry.Key, entry.Value);
+            return new SqlParameter(name, SqlDbType.Structured) { Value = table };
+        }
+
         internal static DataTable doSafeSelect(string sel)
         {
             return doSelect(sel);

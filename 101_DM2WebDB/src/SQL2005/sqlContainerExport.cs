@@ -11,7 +11,6 @@ namespace DM2WebDB.SQL2005
     using System.Data.SqlClient;
 
 
-    using DM2ReportMsg;
 
     using DM2WebLib;
 

@@ -14,7 +14,6 @@ namespace DM2WebDB.SQL2005
 
     using DM2WebLib;
 
-    using DM2WebLib.Msg;
 
     using DM2WebLib.Utils;
 

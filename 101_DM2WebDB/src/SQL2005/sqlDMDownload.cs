@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using DM2Web.UserAdmin.Common;
 using DM2WebLib;
 using System.Data.Common;
 

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using DM2WebLib;
 using DM2WebLib.Utils;
 
 namespace DM2WebDB.SQL2005
@@ -15,7 +16,8 @@ namespace DM2WebDB.SQL2005
         {
         }
 
-        internal override DataTable SelectDownLoadSetItems(String downloadSetID, Int32 startPageNumber, Int32 itemsOnPage, Int32 numPages, string orderByClause)
+        internal override DataTable SelectDownLoadSetItems(String downloadSetID, Int32 startPageNumber, Int32 itemsOnPage, Int32 numPages, string orderByClause,
+            System.Collections.Generic.List<string> downloadNamesFilter = null, bool exactMatch = false, int recentHours = 0, string fileTypeValues = null)
         {
             EvDebugDM2Wrapper logger = LogUtil.getLogger();
             logger.DebugLvl("sqlDMDownload::SelectSearchResultsExportItems", LogLevel.FLDRLEVEL, "Received Parameters: downLoadSetID[{0}]", downloadSetID);

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using DM2WebLib.Utils;
-using DM2WebLib.Models;
 
 namespace DM2WebDB.SQL2005
 {

@@ -17,7 +17,6 @@ using DM2WebLib.CustomGen;
 using System.Security.AccessControl;
 using Microsoft.Win32;
 
-using dmResultSet = DM2WebDB.SQL2005.dmResultSet;
 
 namespace DM2WebDB.SQL2005
 {
@@ -243,7 +242,7 @@ namespace DM2WebDB.SQL2005
     /// Returns true when there is nothing to send. Any failure while building or running the
     /// command is logged and returns false.
     /// </summary>
-    public bool BulkUpdateRestoreJobID(string userGUID, int restoreJobID, InsertPowerRstSearchPathReq prsItem)
+    public bool BulkUpdateRestoreJobID(string userGUID, int restoreJobID, VelraTro.InsertPowerRstSearchPathReq prsItem)
     {
       EvDebugDM2Wrapper evDebugger = LogUtil.getLogger();
       bool bBulkStatus = false;
@@ -294,13 +293,13 @@ namespace DM2WebDB.SQL2005
     /// defined by the database. Every column named below must exist there, or the row indexer
     /// throws. Columns not set stay DBNull. prsItem.paths must not be null.
     /// </summary>
-    private static DataTable populateRestoreJobIdBulkTable(InsertPowerRstSearchPathReq prsItem)
+    private static DataTable populateRestoreJobIdBulkTable(VelraTro.InsertPowerRstSearchPathReq prsItem)
     {
       SqlCommand insertCommand = new SqlCommand(@"sp_dm2_CreateRestoreJobIDBulkTbl");
       insertCommand.CommandType = CommandType.StoredProcedure;
       DataTable result = doSelectCommand(insertCommand);
       DataRow dataRow = null;
-      PowerRstSearchItem item = null;
+      VelraTro.PowerRstSearchItem item = null;
 
       for (int i = 0; i < prsItem.paths.Count; i++)
       {

@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using DM2WebLib;
 using DM2WebLib.Utils;
-using DM2WebLib.Debug;
 
 namespace DM2WebDB.SQL2005 {
     /// <summary>

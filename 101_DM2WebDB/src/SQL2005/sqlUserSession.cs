@@ -8,7 +8,6 @@ namespace DM2WebDB.SQL2005
     using System.Data;
     using XmlManagedMsg;
     using DM2WebLib.Utils;
-    using ApiMsg = XmlManagedMsgApp;
     using DM2WebLib;
 
     internal sealed class sqlUserSession : sqlBase

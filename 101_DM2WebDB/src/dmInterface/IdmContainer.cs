@@ -2,9 +2,7 @@ using System;
 using AppMsg;
 using DM2WebLib.CustomGen;
 using DM2WebLib.Utils;
-using CvSearchUtils;
 using CommonMsg;
-using ErrorMessageFramework.ErrorCode;
 using DM2ContentIndexingMsg;
 
 namespace DM2WebDB.dmInterface

@@ -5,11 +5,8 @@ using System.Collections.Generic;
 
 using AppMsg;
 using CommonMsg;
-using CloudmgrMsg;
-using dm2TreeBMsg.Core;
 using DM2ContentIndexingMsg;
 
-using cvxmllib;
 using DM2WebLib.CustomGen;
 
 namespace DM2WebDB.dmInterface

@@ -5,7 +5,6 @@ using System.Data.Common;
 using DM2ContentIndexingMsg;
 using AppMsg;
 using DM2WebLib.CustomGen;
-using cvxmllib;
 using DM2WebLib.Utils;
 
 namespace DM2WebDB.dmInterface

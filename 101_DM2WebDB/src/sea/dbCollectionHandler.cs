@@ -1,3 +1,4 @@
+using DbInOutParam = DM2WebDB.DbHelper.DbInOutParam;
 using System.Collections.Generic;
 
 
@@ -8,33 +9,18 @@ using DM2WebLib;
 using DM2WebLib.CustomGen;
 using DM2WebLib.Utils;
 using DM2WebDB.CommServ.sea;
-using DM2WebDB.CommServ.Exceptions;
-using DM2WebDB.CommServ.auth;
-using DM2WebDB.CommServ.systemMgmt;
-using DM2WebDB.CommServ.vcenter;
 
-using CvNetmonMsg;
+using AppMsg;
 using XmlManagedMsgApp;
 using XmlManagedMsg;
-using DM2WebDB.CommServ.quicksizing;
-using DM2WebDB.CommServ.booking;
-using DM2WebDB.profiler;
 using System;
 using System.Data.SqlClient;
-using AppMsg = XmlManagedMsgApp;
-using ViewDataMsg = XmlManagedMsgApp.NmViewData;
-using DM2WebDB.CommServ.Logging;
 using System.Linq;
 using static DM2WebDB.csServiceHandler;
 using static DM2WebDB.CommServ.sea.csCollectionHandler;
-using XmlManagedMsgBase.LiveBrowser;
 using System.Transactions;
-using DM2WebDB.CommServ.service;
-using static DM2WebDB.CommServ.jobs.csJobsHandler;
-using DM2WebDB.CommServ.jobs;
 using DM2WebLib.DM2Cache;
 using CvEntitiesMsg;
-using DbHelper;
 
 namespace DM2WebDB.sea
 {

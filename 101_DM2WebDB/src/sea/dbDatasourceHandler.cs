@@ -6,11 +6,7 @@ using System.Xml.Serialization;
 using System.Linq;
 using System.Collections.Concurrent;
 
-using DbHelper;
-using dm2.classes;
-using dm2.contentindexingmsg;
 using DM2WebDB.CommServ.sea;
-using dm2.webservice.sea;
 using DM2WebLib;
 using DM2WebLib.CustomGen;
 using DM2WebLib.Utils;

@@ -1,3 +1,4 @@
+using RMProjectStatus = DraveMex.RMProjectStatus;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -6,8 +7,6 @@ using CVModelsMsg;
 using DM2WebLib.Utils;
 using DM2WebLib;
 using DM2WebDB.CommServ;
-using ApiMsg = DM2ApiMsg;
-using AppMsg = DM2AppMsg;
 using DM2ContentIndexingMsg;
 
 namespace DM2WebDB.sea
@@ -649,7 +648,7 @@ namespace DM2WebDB.sea
                     {
                         id = dr.Field<int>("DataSourceID"),
                         name = dr.Field<string>("DataSourceName"),
-                        type = dr.Field<CVModelsMsg.DataSourceType>("DataSourceType"),
+                        type = dr.Field<DraveMex.DataSourceType>("DataSourceType"),
                         plan = new CVModelsMsg.IdName()
                         {
                             id = dr.Field<int>("PlanID"),

@@ -7,13 +7,11 @@ using System.Data.SqlClient;
 using System.Linq;
 
 using DM2WebLib.Utils;
-using DM2WebDB.CommServ.Exceptions;
 using DM2WebDB.CommServ.sea;
 using CvEntitiesMsg;
 
 using System.Reflection;
 
-using DM2WebDB.CommServ.dataSource;
 using DM2WebLib.DM2Cache;
 
 namespace DM2WebDB.sea

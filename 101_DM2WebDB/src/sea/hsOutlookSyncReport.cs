@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using AppMsg = DM2AppMsg;
 using DM2ContentIndexingMsg;
 using DM2WebDB.HistoryDB;
 using DM2WebDB.CommServ;

@@ -495,8 +495,13 @@ namespace ApiMsg
         CI_TARGET_THREAT_ANALYSIS = 1 << 5,
         CI_TARGET_FILEDATA_ANALYSIS = 1 << 6,
         [StringValue("Risk analysis")]
-        CI_TARGET_RA = 1 << 7
-    }
+        CI_TARGET_RA = 1 << 7,
+        MACHINE_LEARNING,
+        EDiscoveryIndexBackup,
+        EDiscoveryEntityManagement,
+        BULK_LINGUISTIC_ANALYTICS,
+    
+}
     
     /// <summary>
     /// The numbers are explicit and have gaps (2 is unused), so existing values must keep their
@@ -712,8 +717,11 @@ namespace ApiMsg
         [XmlManagedMsg.StringValue("Break Glass Account Generation")]
         BREAK_GLASS_ACCOUNT_GENERATION,
         [XmlManagedMsg.StringValue("Break Glass Account Regeneration")]
-        BREAK_GLASS_ACCOUNT_REGENERATION
-    }
+        BREAK_GLASS_ACCOUNT_REGENERATION,
+        TWO_FACTOR_LOGIN_FIRST_ATTEMPT,
+        TWO_FACTOR_LOGIN_SUBSEQUENT_ATTEMPT,
+    
+}
     
     [XmlType]
     public enum EncryptionOperationType
@@ -939,6 +947,10 @@ namespace ApiMsg
         EDISCOVERY,
         MOBILE,
         FILE_ANALYTICS,
-        DLP
+        DLP,
+        ActivateThreats = 6,
+        ActiveDirectory = 7,
+        Attachments = 8,
+        Workstation = 9
     }
 }

@@ -5,6 +5,7 @@ namespace ApiMsg{[System.SerializableAttribute()]
 [ProtoContractAttribute()]
 [ProtoClassAttribute(1985927755)]
 public class EdgeWebEditFileInfo : XmlManagedMsg.ProcessingInfoBase {
+	public const string openTag = "Api_EdgeWebEditFileInfo";
     /// <summary>
     /// Each value field has a matching Specified flag, declared at the end of the class. The flag
     /// records whether the field was ever assigned, so an unset field can be told apart from one

@@ -12,6 +12,16 @@ namespace ApiMsg
         Master,         // Master plan. Only one master plan per plan type per CS. Cannot be deleted
         Template,       // Plan templates are all other plans, showed in "Plan Templates" dropdown
         Default,        // Default template and plans
-        Regular         // For web service. Internally generated plans are of type template.
+        Regular,        // For web service. Internally generated plans are of type template.
+        NONE = 4,
+        Active = 5,
+        DATA_COPY_2 = 6,
+        LAPTOP = 7,
+        CUSTOM = 8,
+        DATA_SET = 9,
+        PlanClassBase = 10,
+        PlanClassLaptop = 11,
+        REPLICATION_GROUP = 12,
+        complete = 13
     }
 }

@@ -10,6 +10,21 @@ namespace ApiMsg
     {
         Optional,
         Must,
-        NotAllowed
+        NotAllowed,
+        BasePlan = 3,
+        Default = 4,
+        None = 5,
+        ReplaceEntity = 6,
+        SkipOverride = 7,
+        Forbidden = 8,
+        NoPlanEntityOverride = 9,
+        NotApplicable = 10,
+        PLAN_PROPERTY_ENCLOSURE_PROPERTY_TRUE = 11,
+        PLAN_PROPERTY_INCLOSURE_PROPERTY_FALSE = 12,
+        PlanEntityNoOverride = 13,
+        ePlanEntityOverrideFullyInherited = 14,
+        ePlanEntityOverrideNone = 15,
+        ePlanEntity_Block = 16,
+        ePlanEntity_Undefined = 17
     }
 }

@@ -19,6 +19,9 @@ namespace ApiMsg
         EDISCOVERY = 8,
         ARCHIVER = 9,
         CLOUDAPP = 10,
-        RA = 11
+        RA = 11,
+        All = 12,
+        laptop = 13,
+        Unknown = 14
     }
 }

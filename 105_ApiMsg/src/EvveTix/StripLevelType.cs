@@ -15,5 +15,7 @@ namespace EvveTix
         
         [StringValue("Remove")]
         REMOVE_LEVEL = 1,
-    }
+        USE_STS,
+    
+}
 }

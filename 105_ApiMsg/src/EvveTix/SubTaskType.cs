@@ -24,5 +24,10 @@ namespace EvveTix
 		WORKFLOW = 4,
 
         COMPLIANCE_POLICY = 5,
-	}
+
+        kRTask = 6,
+		eRestoreToComplianceResultSet,
+		E_WEMC_COMPLIANCE,
+	
+}
 }

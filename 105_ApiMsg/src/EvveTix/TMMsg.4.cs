@@ -955,8 +955,10 @@ namespace EvveTix
         Every = 0x0800,
 
         /// <remarks/>
-        After_Job_Completes = 0x1000
-    }
+        After_Job_Completes = 0x1000,
+        FREQ_ONE_TIME,
+    
+}
 
     [System.Xml.Serialization.XmlTypeAttribute()]
     public enum GmailExportType

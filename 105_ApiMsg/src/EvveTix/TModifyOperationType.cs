@@ -28,5 +28,7 @@ namespace EvveTix
         MODIFY_GUI = 6,
 
         MODIFY_COMMANDCENTER = 7,
+
+        KCREATE = 8,
     }
 }

@@ -258,8 +258,21 @@ namespace EvveTix
         [StringValue("Compliance Manager")]
         COMPLIANCE_MANAGER = 0x13a4,
         [StringValue("Grid")]
-        GRID = 0x13a5
-    }
+        GRID = 0x13a5,
+        kDRBackup = 0x13a6,
+        AUXILIARY_COPY = 5031,
+        TASK_AUX_COPY_SUBTASK = 5032,
+        TASK_BACKUP_SUBTASK = 5033,
+        TASK_SNAP_COPY_SUBTASK = 5034,
+        JOBTYPE_COMPLIANCE,
+        ADMIN_OPERATION,
+        RESTORE_NOINDEX,
+        JOBTYPE_COMPLIANCE_REFERENCE_COPY,
+        E_RUN_NOW,
+        CON_UNIT_ENGINE_MARK_FOR_REMOVE_SEARCH_ENTITIES,
+        COMPLIANCE_RESTORE,
+    
+}
     [System.Xml.Serialization.XmlType]
     public enum TaskSubOperationType
     {
@@ -293,7 +306,10 @@ namespace EvveTix
         /// </summary>
         AUTOMATIC_COPY,
         [StringValue("Agentless SRM")]
-        AGENTLESS_SRM
+        AGENTLESS_SRM,
+        kAdminTask,
+        SCHEDULE_TASK = 10,
+        TASK_TYPE_SCHEDULE = 11
     }
     [System.Xml.Serialization.XmlType]
     public enum TimeType

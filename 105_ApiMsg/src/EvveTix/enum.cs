@@ -416,7 +416,11 @@ namespace EvveTix
 		DATA_ONLY	= 0x00000002,
 		[StringValueAttribute("Restore Both Data and ACLs")]
 		ACL_DATA		= ACL_ONLY | DATA_ONLY,
-	}
+		DO_NOT_RESTORE_ANY_AND_ALL_ACL_INFORMATION,
+		DONT_RESTORE,
+		CALTANO_RESTORE_OVERWRITE_BACKUP_ACL_PERMISSIONS_WITH_CURRENT_DESTINATION_ACL_INFORMATION_PLUS_RESTORE_BACKUP_ACL,
+	
+}
 
 	/// <summary>
 	/// These are sequential codes, not independent bits. DATA_TRUSTEE | DATA_ONLY gives 3, which is

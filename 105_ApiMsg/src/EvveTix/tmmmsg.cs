@@ -414,6 +414,10 @@ namespace EvveTix
         INDEX_COPY          = 15,
         [StringValue("DDB Space Reclamation")]
         DDB_SPACE_RECLAMATION = 16,
+        BACKUP_PLAN_TASK_POLICY = 17,
+        SNAP_COPY_TASK_POLICY = 18,
+        SNAP_PROTECTION = 19,
+        STORE_POLICY = 20,
     }
     /***********************************************************************************/
     [XmlType]

@@ -294,7 +294,12 @@ public enum DAGBackupOtions {
 		JOURNAL,
 	
 		[XmlManagedMsg.StringValueAttribute("Containers")]
-		 CONTAINERS = 6
+		 CONTAINERS = 6,
+		 MbArchiving = 7,
+		 MbCleanup = 8,
+		 MbJournal = 9,
+		 MbRetention = 10,
+		 Undefined = 11
 }
 
 /// <summary>
@@ -548,7 +553,8 @@ public enum ExchangeIndexRetentionType
 		EXCHANGE_2016 = 16,
 		[XmlManagedMsg.StringValueAttribute("Exchange 2019")]
 		EXCHANGE_2019 = 19,
-		EXCHANGE_2010_SP2
+		EXCHANGE_2010_SP2,
+		Exchange2007SP2,
 }
 
 [System.Xml.Serialization.XmlTypeAttribute]
@@ -779,7 +785,10 @@ public enum MailboxType
 {
         USER_MAILBOXES = 1,
         JOURNAL_MAILBOXES,
-        SMTP_MAILBOXES
+        SMTP_MAILBOXES,
+        USER_MAILBOX,
+        JOURNAL_V1,
+        EML,
 }
 
 /// <summary>
@@ -847,6 +856,7 @@ public enum ConfigurationPolicyType
         EXTRACTION_POLICY_TYPE=3,
         VIRTUAL_MACHINE_POLICY_TYPE=4,
         CONTENT_INDEX_POLICY_TYPE=5,
-        CLOUD_APPS_POLICY_TYPE=6
+        CLOUD_APPS_POLICY_TYPE=6,
+        EmailPolicy = 7
 }
 }

@@ -189,7 +189,9 @@ namespace IndexingMsg
 		
 		/// <remarks/>
 		DELETE,
-	}
+		DB_UPDATE,
+	
+}
 
 	/// <remarks/>
 	[XmlType(IncludeInSchema=false)]

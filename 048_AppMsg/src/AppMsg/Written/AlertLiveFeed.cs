@@ -7,6 +7,32 @@ namespace AppMsg
 	[System.SerializableAttribute]
 	public class AlertLiveFeed : ProcessingInfoBase
 	{
+		private bool descriptionFieldSpecified = false;
+		private string descriptionField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3507196L  )]
+		public string description
+		{
+			get
+			{
+				return this.descriptionField;
+			}
+			set
+			{
+				this.descriptionField = value;
+				descriptionFieldSpecified = true;
+			}
+		}
+		public bool isdescriptionSet
+		{
+			get
+			{
+				return descriptionFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("AlertLiveFeed", "AppMsg", 511424006);
@@ -15,6 +41,13 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 3507196)
+				{
+					fieldValue = description;
+					return descriptionFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +55,13 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 3507196)
+				{
+					description = (string) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +89,8 @@ namespace AppMsg
 		{
 			switch(fieldName)
 			{
+			case "description":
+				return 3507196;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +99,39 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 3507196)
+				{
+					return new XmlManagedMsg.Fdef( "description", XmlManagedMsg.PrimitiveType.string_, 3507196u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "description", XmlManagedMsg.PrimitiveType.string_, 3507196u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 3507196)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3507196);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

@@ -5,5 +5,6 @@ namespace AppMsg
 	public enum ClientType
 	{
 		CLIENT_TYPE_EDGEDRIVE_ENTITY = 0,
+		IDA_EDGE_DRIVE = 1,
 	}
 }

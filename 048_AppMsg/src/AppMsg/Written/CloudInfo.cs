@@ -8,12 +8,12 @@ namespace AppMsg
 	public class CloudInfo : ProcessingInfoBase
 	{
 		private bool typeFieldSpecified = false;
-		private string typeField;
+		private CloudServerType typeField;
 		private bool opTypeFieldSpecified = false;
-		private string opTypeField;
+		private global::CommonMsg.OperationType opTypeField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 3575610L  )]
-		public string type
+		public CloudServerType type
 		{
 			get
 			{
@@ -37,7 +37,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 12335291L  )]
-		public string opType
+		public global::CommonMsg.OperationType opType
 		{
 			get
 			{
@@ -91,14 +91,14 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 3575610)
 				{
-					type = (string) fieldValue;
+					type = (CloudServerType) fieldValue;
 					return ;
 				}
 				break;
 			case 1:
 				if (fieldId == 12335291)
 				{
-					opType = (string) fieldValue;
+					opType = (global::CommonMsg.OperationType) fieldValue;
 					return ;
 				}
 				break;
@@ -144,13 +144,13 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 3575610)
 				{
-					return new XmlManagedMsg.Fdef( "type", XmlManagedMsg.PrimitiveType.string_, 3575610u, false, false);
+					return new XmlManagedMsg.Fdef( "type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, false, true);
 				}
 				break;
 			case 1:
 				if (fieldId == 12335291)
 				{
-					return new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.string_, 12335291u, false, false);
+					return new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.enum_, 12335291u, false, true);
 				}
 				break;
 			}
@@ -159,8 +159,8 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "type", XmlManagedMsg.PrimitiveType.string_, 3575610u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.string_, 12335291u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, false, true) );
+			allFields.Add( new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.enum_, 12335291u, false, true) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 

@@ -8,14 +8,14 @@ namespace AppMsg
 	public class CloudNodeInfo : ProcessingInfoBase
 	{
 		private bool nodeClientEntityFieldSpecified = false;
-		private string nodeClientEntityField;
+		private global::CvEntitiesMsg.ClientEntity nodeClientEntityField;
 		private bool opTypeFieldSpecified = false;
-		private string opTypeField;
+		private global::CommonMsg.OperationType opTypeField;
 		private bool statusFieldSpecified = false;
 		private OperationStatus statusField;
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 10138021L  )]
-		public string nodeClientEntity
+		public global::CvEntitiesMsg.ClientEntity nodeClientEntity
 		{
 			get
 			{
@@ -39,7 +39,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 12335291L  )]
-		public string opType
+		public global::CommonMsg.OperationType opType
 		{
 			get
 			{
@@ -96,6 +96,11 @@ namespace AppMsg
 			case 1:
 				if (fieldId == 10138021)
 				{
+					if (nodeClientEntity == null)
+					{
+						fieldValue = new global::CvEntitiesMsg.ClientEntity();
+						return false;
+					}
 					fieldValue = nodeClientEntity;
 					return nodeClientEntityFieldSpecified;
 				}
@@ -122,12 +127,12 @@ namespace AppMsg
 			case 1:
 				if (fieldId == 10138021)
 				{
-					nodeClientEntity = (string) fieldValue;
+					nodeClientEntity = (global::CvEntitiesMsg.ClientEntity) fieldValue;
 					return ;
 				}
 				if (fieldId == 12335291)
 				{
-					opType = (string) fieldValue;
+					opType = (global::CommonMsg.OperationType) fieldValue;
 					return ;
 				}
 				break;
@@ -182,11 +187,11 @@ namespace AppMsg
 			case 1:
 				if (fieldId == 10138021)
 				{
-					return new XmlManagedMsg.Fdef( "nodeClientEntity", XmlManagedMsg.PrimitiveType.string_, 10138021u, false, false);
+					return new XmlManagedMsg.Fdef( "nodeClientEntity", XmlManagedMsg.PrimitiveType.class_, 10138021u, false, false);
 				}
 				if (fieldId == 12335291)
 				{
-					return new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.string_, 12335291u, false, false);
+					return new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.enum_, 12335291u, false, true);
 				}
 				break;
 			case 4:
@@ -201,8 +206,8 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "nodeClientEntity", XmlManagedMsg.PrimitiveType.string_, 10138021u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.string_, 12335291u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "nodeClientEntity", XmlManagedMsg.PrimitiveType.class_, 10138021u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.enum_, 12335291u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true) );
 			return allFields;
 		}
@@ -215,8 +220,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(10138021);
 					default:

@@ -11,5 +11,8 @@ namespace AppMsg
 		ZOOKEEPER = 4,
 		SolrCloud = 5,
 		ObjectStore = 6,
+		SPCVD = 7,
+		MICROSOFTAZURE = 8,
+		AMAZON_S3 = 9,
 	}
 }

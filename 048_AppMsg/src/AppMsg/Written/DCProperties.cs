@@ -9,6 +9,8 @@ namespace AppMsg
 	{
 		private bool customScriptDescriptionFieldSpecified = false;
 		private CustomScriptDescription customScriptDescriptionField;
+		private bool extraPropertiesFieldSpecified = false;
+		private System.Collections.Generic.List<string> extraPropertiesField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 15923185L  )]
 		public CustomScriptDescription customScriptDescription
@@ -28,6 +30,30 @@ namespace AppMsg
 			get
 			{
 				return customScriptDescriptionFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( "extraProperties", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 7379568L  )]
+		public System.Collections.Generic.List<string> extraProperties
+		{
+			get
+			{
+				return this.extraPropertiesField;
+			}
+			set
+			{
+				this.extraPropertiesField = value;
+				extraPropertiesFieldSpecified = true;
+			}
+		}
+		public bool isextraPropertiesSet
+		{
+			get
+			{
+				return extraPropertiesFieldSpecified;
 			}
 			set
 			{
@@ -53,6 +79,18 @@ namespace AppMsg
 					return customScriptDescriptionFieldSpecified;
 				}
 				break;
+			case 8:
+				if (fieldId == 7379568)
+				{
+					if (extraProperties == null)
+					{
+						fieldValue = new System.Collections.Generic.List<string>();
+						return false;
+					}
+					fieldValue = extraProperties;
+					return extraPropertiesFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -64,6 +102,13 @@ namespace AppMsg
 				if (fieldId == 15923185)
 				{
 					customScriptDescription = (CustomScriptDescription) fieldValue;
+					return ;
+				}
+				break;
+			case 8:
+				if (fieldId == 7379568)
+				{
+					extraProperties = (System.Collections.Generic.List<string>) fieldValue;
 					return ;
 				}
 				break;
@@ -96,6 +141,8 @@ namespace AppMsg
 			{
 			case "customScriptDescription":
 				return 15923185;
+			case "extraProperties":
+				return 7379568;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -110,6 +157,12 @@ namespace AppMsg
 					return new XmlManagedMsg.Fdef( "customScriptDescription", XmlManagedMsg.PrimitiveType.class_, 15923185u, false, false);
 				}
 				break;
+			case 8:
+				if (fieldId == 7379568)
+				{
+					return new XmlManagedMsg.Fdef( "extraProperties", XmlManagedMsg.PrimitiveType.string_, 7379568u, true, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -117,6 +170,7 @@ namespace AppMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "customScriptDescription", XmlManagedMsg.PrimitiveType.class_, 15923185u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "extraProperties", XmlManagedMsg.PrimitiveType.string_, 7379568u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -132,6 +186,20 @@ namespace AppMsg
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(15923185);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 8:
+				if (fieldId == 7379568)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("extraProperties"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7379568);
 					default:
 						return null;
 					}

@@ -11,5 +11,7 @@ namespace AppMsg
 		eSetBoolean_TRUE = 4,
 		eSetBoolean_FALSE = 5,
 		e_flagOn = 6,
+		TRUE = 7,
+		YES = 8,
 	}
 }

@@ -11,6 +11,8 @@ namespace AppMsg
 		private string subClientPoliciesInfoField;
 		private bool idatypeFieldSpecified = false;
 		private int idatypeField;
+		private bool errorFieldSpecified = false;
+		private GenericResp errorField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 12542232L  )]
 		public string subClientPoliciesInfo
@@ -59,6 +61,30 @@ namespace AppMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 12898824L  )]
+		public GenericResp error
+		{
+			get
+			{
+				return this.errorField;
+			}
+			set
+			{
+				this.errorField = value;
+				errorFieldSpecified = true;
+			}
+		}
+		public bool iserrorSet
+		{
+			get
+			{
+				return errorFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GetSubClientPolicyInfoResponse", "AppMsg", 509977046);
@@ -72,6 +98,18 @@ namespace AppMsg
 				{
 					fieldValue = subClientPoliciesInfo;
 					return subClientPoliciesInfoFieldSpecified;
+				}
+				break;
+			case 4:
+				if (fieldId == 12898824)
+				{
+					if (error == null)
+					{
+						fieldValue = new GenericResp();
+						return false;
+					}
+					fieldValue = error;
+					return errorFieldSpecified;
 				}
 				break;
 			case 7:
@@ -92,6 +130,13 @@ namespace AppMsg
 				if (fieldId == 12542232)
 				{
 					subClientPoliciesInfo = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 4:
+				if (fieldId == 12898824)
+				{
+					error = (GenericResp) fieldValue;
 					return ;
 				}
 				break;
@@ -133,6 +178,8 @@ namespace AppMsg
 				return 12542232;
 			case "idatype":
 				return 10591787;
+			case "error":
+				return 12898824;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -145,6 +192,12 @@ namespace AppMsg
 				if (fieldId == 12542232)
 				{
 					return new XmlManagedMsg.Fdef( "subClientPoliciesInfo", XmlManagedMsg.PrimitiveType.string_, 12542232u, false, false);
+				}
+				break;
+			case 4:
+				if (fieldId == 12898824)
+				{
+					return new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false);
 				}
 				break;
 			case 7:
@@ -161,6 +214,7 @@ namespace AppMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "subClientPoliciesInfo", XmlManagedMsg.PrimitiveType.string_, 12542232u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "idatype", XmlManagedMsg.PrimitiveType.int_, 10591787u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -176,6 +230,20 @@ namespace AppMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12542232);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 4:
+				if (fieldId == 12898824)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(12898824);
 					default:
 						return null;
 					}

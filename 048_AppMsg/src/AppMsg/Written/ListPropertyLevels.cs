@@ -19,5 +19,7 @@ namespace AppMsg
 		SPLIT_ALL_FULL = 12,
 		SPLIT_ALL_QUERY = 13,
 		ListPropLevel_High = 14,
+		LEVEL_20 = 15,
+		LEVEL_30 = 16,
 	}
 }

@@ -8,12 +8,12 @@ namespace AppMsg
 	public class SecurityAssociationForEntityList : ProcessingInfoBase
 	{
 		private bool associationsOperationTypeFieldSpecified = false;
-		private DraveMex.ListOperationType associationsOperationTypeField;
+		private global::DraveMex.ListOperationType associationsOperationTypeField;
 		private bool associationsFieldSpecified = false;
-		private System.Collections.Generic.List<string> associationsField;
+		private System.Collections.Generic.List<SecurityAssociationForEntity> associationsField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 6616655L  )]
-		public DraveMex.ListOperationType associationsOperationType
+		public global::DraveMex.ListOperationType associationsOperationType
 		{
 			get
 			{
@@ -36,8 +36,9 @@ namespace AppMsg
 			}
 		}
 		[System.Xml.Serialization.XmlElement( "associations", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "AppMsg.SecurityAssociationForEntity" )]
 		[XmlManagedMsg.ProtoMember( 5420050L  )]
-		public System.Collections.Generic.List<string> associations
+		public System.Collections.Generic.List<SecurityAssociationForEntity> associations
 		{
 			get
 			{
@@ -72,7 +73,7 @@ namespace AppMsg
 				{
 					if (associations == null)
 					{
-						fieldValue = new System.Collections.Generic.List<string>();
+						fieldValue = new System.Collections.Generic.List<SecurityAssociationForEntity>();
 						return false;
 					}
 					fieldValue = associations;
@@ -96,14 +97,14 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 5420050)
 				{
-					associations = (System.Collections.Generic.List<string>) fieldValue;
+					associations = (System.Collections.Generic.List<SecurityAssociationForEntity>) fieldValue;
 					return ;
 				}
 				break;
 			case 5:
 				if (fieldId == 6616655)
 				{
-					associationsOperationType = (DraveMex.ListOperationType) fieldValue;
+					associationsOperationType = (global::DraveMex.ListOperationType) fieldValue;
 					return ;
 				}
 				break;
@@ -118,6 +119,15 @@ namespace AppMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 0:
+				if (fieldId == 5420050)
+				{
+					return new SecurityAssociationForEntity();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -149,7 +159,7 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 5420050)
 				{
-					return new XmlManagedMsg.Fdef( "associations", XmlManagedMsg.PrimitiveType.string_, 5420050u, true, false);
+					return new XmlManagedMsg.Fdef( "associations", XmlManagedMsg.PrimitiveType.class_, 5420050u, true, false);
 				}
 				break;
 			case 5:
@@ -165,7 +175,7 @@ namespace AppMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "associationsOperationType", XmlManagedMsg.PrimitiveType.enum_, 6616655u, false, true) );
-			allFields.Add( new XmlManagedMsg.Fdef( "associations", XmlManagedMsg.PrimitiveType.string_, 5420050u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "associations", XmlManagedMsg.PrimitiveType.class_, 5420050u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -179,6 +189,8 @@ namespace AppMsg
 					{
 					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute("associations"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("AppMsg.SecurityAssociationForEntity");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(5420050);
 					default:

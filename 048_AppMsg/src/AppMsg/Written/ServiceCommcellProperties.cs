@@ -7,6 +7,32 @@ namespace AppMsg
 	[System.SerializableAttribute]
 	public class ServiceCommcellProperties : ProcessingInfoBase
 	{
+		private bool webconsoleUrlFieldSpecified = false;
+		private string webconsoleUrlField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 5670636L  )]
+		public string webconsoleUrl
+		{
+			get
+			{
+				return this.webconsoleUrlField;
+			}
+			set
+			{
+				this.webconsoleUrlField = value;
+				webconsoleUrlFieldSpecified = true;
+			}
+		}
+		public bool iswebconsoleUrlSet
+		{
+			get
+			{
+				return webconsoleUrlFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("ServiceCommcellProperties", "AppMsg", 510396854);
@@ -15,6 +41,13 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 5670636)
+				{
+					fieldValue = webconsoleUrl;
+					return webconsoleUrlFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +55,13 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 5670636)
+				{
+					webconsoleUrl = (string) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +89,8 @@ namespace AppMsg
 		{
 			switch(fieldName)
 			{
+			case "webconsoleUrl":
+				return 5670636;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +99,39 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 5670636)
+				{
+					return new XmlManagedMsg.Fdef( "webconsoleUrl", XmlManagedMsg.PrimitiveType.string_, 5670636u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "webconsoleUrl", XmlManagedMsg.PrimitiveType.string_, 5670636u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 5670636)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(5670636);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

@@ -75,5 +75,15 @@ namespace CvEntitiesMsg
 		MEDIA_AGENT = 68,
 		ENTITY_CLIENT_GROUP = 69,
 		ClientGrp = 70,
+		CVEntity_Plan_Options = 71,
+		CVEntity_ReplicationTargets = 72,
+		CVEntity_Replication_Schedule_Policy = 73,
+		ExchangeMbPolicy = 74,
+		SUBCLIENT_ENTITY = 75,
+		TASK_BACKUP = 76,
+		eSchedulePolicy = 77,
+		eSchedulePolicySubTask = 78,
+		INSTANCE = 79,
+		APPLICATION = 80,
 	}
 }

@@ -19,6 +19,8 @@ namespace CvEntitiesMsg
 		private string userEmailField;
 		private bool nameFieldSpecified = false;
 		private string nameField;
+		private bool newNameFieldSpecified = false;
+		private string newNameField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 1547476L  )]
 		public string userGUID
@@ -163,6 +165,30 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 16304203L  )]
+		public string newName
+		{
+			get
+			{
+				return this.newNameField;
+			}
+			set
+			{
+				this.newNameField = value;
+				newNameFieldSpecified = true;
+			}
+		}
+		public bool isnewNameSet
+		{
+			get
+			{
+				return newNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("UserEntity", "CvEntitiesMsg", 310399918);
@@ -176,6 +202,13 @@ namespace CvEntitiesMsg
 				{
 					fieldValue = _type_;
 					return _type_FieldSpecified;
+				}
+				break;
+			case 3:
+				if (fieldId == 16304203)
+				{
+					fieldValue = newName;
+					return newNameFieldSpecified;
 				}
 				break;
 			case 4:
@@ -222,6 +255,13 @@ namespace CvEntitiesMsg
 				if (fieldId == 12041062)
 				{
 					_type_ = (EntityType) fieldValue;
+					return ;
+				}
+				break;
+			case 3:
+				if (fieldId == 16304203)
+				{
+					newName = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -297,6 +337,8 @@ namespace CvEntitiesMsg
 				return 13309585;
 			case "name":
 				return 3373707;
+			case "newName":
+				return 16304203;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -309,6 +351,12 @@ namespace CvEntitiesMsg
 				if (fieldId == 12041062)
 				{
 					return new XmlManagedMsg.Fdef( "_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062u, false, true);
+				}
+				break;
+			case 3:
+				if (fieldId == 16304203)
+				{
+					return new XmlManagedMsg.Fdef( "newName", XmlManagedMsg.PrimitiveType.string_, 16304203u, false, false);
 				}
 				break;
 			case 4:
@@ -351,6 +399,7 @@ namespace CvEntitiesMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "userEmail", XmlManagedMsg.PrimitiveType.string_, 13309585u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "newName", XmlManagedMsg.PrimitiveType.string_, 16304203u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -366,6 +415,20 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12041062);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 3:
+				if (fieldId == 16304203)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(16304203);
 					default:
 						return null;
 					}

@@ -9,6 +9,8 @@ namespace CvEntitiesMsg
 	{
 		private bool webServerNameFieldSpecified = false;
 		private string webServerNameField;
+		private bool webServerIdFieldSpecified = false;
+		private int webServerIdField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 8671970L  )]
 		public string webServerName
@@ -33,6 +35,30 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 7194219L  )]
+		public int webServerId
+		{
+			get
+			{
+				return this.webServerIdField;
+			}
+			set
+			{
+				this.webServerIdField = value;
+				webServerIdFieldSpecified = true;
+			}
+		}
+		public bool iswebServerIdSet
+		{
+			get
+			{
+				return webServerIdFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("WebServerEntity", "CvEntitiesMsg", 313309786);
@@ -48,6 +74,13 @@ namespace CvEntitiesMsg
 					return webServerNameFieldSpecified;
 				}
 				break;
+			case 9:
+				if (fieldId == 7194219)
+				{
+					fieldValue = webServerId;
+					return webServerIdFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -59,6 +92,13 @@ namespace CvEntitiesMsg
 				if (fieldId == 8671970)
 				{
 					webServerName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 9:
+				if (fieldId == 7194219)
+				{
+					webServerId = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -91,6 +131,8 @@ namespace CvEntitiesMsg
 			{
 			case "webServerName":
 				return 8671970;
+			case "webServerId":
+				return 7194219;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -105,6 +147,12 @@ namespace CvEntitiesMsg
 					return new XmlManagedMsg.Fdef( "webServerName", XmlManagedMsg.PrimitiveType.string_, 8671970u, false, false);
 				}
 				break;
+			case 9:
+				if (fieldId == 7194219)
+				{
+					return new XmlManagedMsg.Fdef( "webServerId", XmlManagedMsg.PrimitiveType.int_, 7194219u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -112,6 +160,7 @@ namespace CvEntitiesMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "webServerName", XmlManagedMsg.PrimitiveType.string_, 8671970u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "webServerId", XmlManagedMsg.PrimitiveType.int_, 7194219u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -127,6 +176,20 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(8671970);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 9:
+				if (fieldId == 7194219)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7194219);
 					default:
 						return null;
 					}

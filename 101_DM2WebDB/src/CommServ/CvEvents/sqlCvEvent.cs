@@ -7,7 +7,6 @@ using MireRel;
 using System.Transactions;
 using DM2WebLib;
 using DM2WebLib.Utils;
-using MireRel.SecuredResource;
 namespace DM2WebDB.CommServ.CvEvents
 {
     class sqlCvEvent : csBase

@@ -1,3 +1,4 @@
+using static DM2WebDB.ErrorCodeConstants;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -5,8 +6,6 @@ using System.Linq;
 using DM2WebLib.Utils;
 using DM2WebLib;
 
-using DM2WebLib.Enums;
-using ErrorMessageFramework.ErrorCode.ErrorCodeConstants;
 using XmlManagedMsgApp;
 
 namespace DM2WebDB.CommServ.DownloadCenter

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using DM2WebLib.Enums;
 using DM2WebLib.Utils;
-using ErrorMessageFramework.ErrorCode.ErrorCodeConstants;
 
 namespace DM2WebDB.CommServ.DownloadCenter
 {

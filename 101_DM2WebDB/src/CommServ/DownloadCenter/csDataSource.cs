@@ -10,6 +10,8 @@ using DM2WebLib;
 using DM2WebLib.Utils;
 using DM2WebDB.DownloadCenter;
 using AppMsg;
+using UserInfo = AppMsg.UserInfo;
+using GenericResp = AppMsg.GenericResp;
 
 namespace DM2WebDB.CommServ.DownloadCenter
 {

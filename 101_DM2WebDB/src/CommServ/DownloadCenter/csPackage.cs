@@ -1,7 +1,5 @@
-using DM2WebDB.AppMsg;
 using DM2WebLib;
 using DM2WebLib.Utils;
-using ErrorMessageFramework.ErrorCode;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,6 +8,7 @@ using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
 using XmlManagedMsg;
+using AppMsg;
 
 namespace DM2WebDB.CommServ.DownloadCenter
 {

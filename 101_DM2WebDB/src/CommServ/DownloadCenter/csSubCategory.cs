@@ -1,6 +1,5 @@
 using AppMsg;
 using DM2WebLib.Utils;
-using ErrorMessageFramework.ErrorCode;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,4 +1,3 @@
-using ApiMsg = DM2WebLib.MsgManaged.api_service.MsgManaged.api_service;
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
@@ -10,14 +9,10 @@ using System.Transactions;
 using static DM2WebDB.sea.dbDatasourceHandler;
 using static DM2WebLib.XMLHelper;
 using static DM2WebLib.Utils.LogUtil;
-using AppMsg = DM2WebLib.MsgManaged.apapp_server.MsgManaged.apapp_server;
-using CvEntitiesMsg = DM2WebLib.MsgManaged.cveas_entities.MsgManaged.cveas_entities;
-using DM2ContentIndexingMsg = DM2WebLib.MsgManaged.dm2contentindexing.MsgManaged.dm2contentindexing;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using System.Data.SqlClient;
 using System.IO;
-using EvveTix = DM2WebLib.MsgManaged.taskmanager.MsgManaged.taskmanager;
 using XMLEncoder = XmlManagedMsg.XMLEncoder;
 
 namespace DM2WebDB.CommServ.sea

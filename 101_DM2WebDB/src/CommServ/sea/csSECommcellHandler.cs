@@ -1,9 +1,7 @@
 using System.Data;
 using System.Data.SqlClient;
 
-using DM2WebLib.Enums;
 using DM2WebLib.Utils;
-using DM2WebLib.Commons;
 
 namespace DM2WebDB.CommServ.sea
 {

@@ -5,15 +5,11 @@ using System.Data.SqlClient;
 using System.Linq;
 
 using DM2ContentIndexingMsg;
-using DM2WebLib.Commons;
 using DM2WebLib.Utils;
 using XmlManagedMsg;
-using DM2ContentIndexing;
 
 using DM2WebLib;
 
-using DM2WebDB.mmm;
-using DM2WebLib.Enums;
 
 namespace DM2WebDB.CommServ.sea
 {

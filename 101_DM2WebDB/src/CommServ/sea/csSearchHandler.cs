@@ -6,10 +6,8 @@ using System.Linq;
 using System.Text;
 
 using DM2WebLib.Utils;
-using DM2WebDB.mmm;
 using DM2WebDB.sea;
 using DM2WebLib;
-using DM2WebLib.Enums;
 using DM2ContentIndexingMsg;
 
 

@@ -1,4 +1,4 @@
-namespace DM2WebDB.DorneNia.sea
+namespace DM2WebDB.CommServ.sea
 {
     using System;
     using System.Collections.Generic;
@@ -10,13 +10,10 @@ namespace DM2WebDB.DorneNia.sea
     using System.Xml;
     using DM2ContentIndexingMsg;
     using DM2WebDB;
-    using CvCCUMsg;
     using CvEntitiesMsg;
     using DM2WebLib.Utils;
     using System.Runtime.InteropServices;
     using DM2WebDB.sea;
-    using DM2WebDB.main;
-    using CVBFSDataWriterMgrManagedWrapper;
     using IndexingMsg;
     using DM2WebLib;
     using XmlManagedMsg;
@@ -793,7 +790,7 @@ namespace DM2WebDB.DorneNia.sea
                         // does not contain the text "entity_regex". If any one is missing, the
                         // entity becomes a keyword entity with parent 0. A null, empty or
                         // whitespace expression skips this check, so the entity stays regex.
-                        bool isValidRegEx = !entityDetails.regularExpression.Contains("entity_regex") && entityDetails.parentEntityIdFieldSpecified;
+                        bool isValidRegEx = !entityDetails.regularExpression.Contains("entity_regex") && entityDetails.isparentEntityIdSet;
 
                         if (!isValidRegEx || entityDetails.parentEntityId==0)
                         {

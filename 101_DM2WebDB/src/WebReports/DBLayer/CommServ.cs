@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using DM2WebLib.Utils;
 using DM2WebLib;
 using DM2WebDB.CommServ;
-using XmlManaged.Msg.Manager;
 using DM2ContentIndexingMsg;
 
 namespace DM2WebDB.WebReports.DBLayer

@@ -5,10 +5,8 @@ using System.Data.SqlClient;
 using System.Text;
 
 using WebReportMsg;
-using WebReports.WebErrors;
 using DM2WebDB.CommServ;
 using DM2WebLib.Utils;
-using XmlManagedMsgApp.Common;
 using VelraTro;
 using CvEntitiesMsg;
 using WebReportMsg.Requests;

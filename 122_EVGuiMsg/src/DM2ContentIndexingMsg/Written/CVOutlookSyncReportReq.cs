@@ -39,6 +39,12 @@ namespace DM2ContentIndexingMsg
 		private string syncFieldField;
 		private bool totalHitsFieldSpecified = false;
 		private int totalHitsField;
+		private bool userGuidFieldSpecified = false;
+		private string userGuidField;
+		private bool exchangeClientIdFieldSpecified = false;
+		private int exchangeClientIdField;
+		private bool userSmtpFieldSpecified = false;
+		private string userSmtpField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 1768694L  )]
 		public string userName
@@ -423,6 +429,78 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 1579252L  )]
+		public string userGuid
+		{
+			get
+			{
+				return this.userGuidField;
+			}
+			set
+			{
+				this.userGuidField = value;
+				userGuidFieldSpecified = true;
+			}
+		}
+		public bool isuserGuidSet
+		{
+			get
+			{
+				return userGuidFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 15309698L  )]
+		public int exchangeClientId
+		{
+			get
+			{
+				return this.exchangeClientIdField;
+			}
+			set
+			{
+				this.exchangeClientIdField = value;
+				exchangeClientIdFieldSpecified = true;
+			}
+		}
+		public bool isexchangeClientIdSet
+		{
+			get
+			{
+				return exchangeClientIdFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 6519054L  )]
+		public string userSmtp
+		{
+			get
+			{
+				return this.userSmtpField;
+			}
+			set
+			{
+				this.userSmtpField = value;
+				userSmtpFieldSpecified = true;
+			}
+		}
+		public bool isuserSmtpSet
+		{
+			get
+			{
+				return userSmtpFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("CVOutlookSyncReportReq", "DM2ContentIndexingMsg", 313822803);
@@ -471,6 +549,11 @@ namespace DM2ContentIndexingMsg
 					fieldValue = forwardSyncCompleted;
 					return forwardSyncCompletedFieldSpecified;
 				}
+				if (fieldId == 1579252)
+				{
+					fieldValue = userGuid;
+					return userGuidFieldSpecified;
+				}
 				break;
 			case 3:
 				if (fieldId == 6642893)
@@ -484,6 +567,11 @@ namespace DM2ContentIndexingMsg
 				{
 					fieldValue = userName;
 					return userNameFieldSpecified;
+				}
+				if (fieldId == 6519054)
+				{
+					fieldValue = userSmtp;
+					return userSmtpFieldSpecified;
 				}
 				break;
 			case 5:
@@ -525,6 +613,13 @@ namespace DM2ContentIndexingMsg
 				{
 					fieldValue = totalHits;
 					return totalHitsFieldSpecified;
+				}
+				break;
+			case 8:
+				if (fieldId == 15309698)
+				{
+					fieldValue = exchangeClientId;
+					return exchangeClientIdFieldSpecified;
 				}
 				break;
 			}
@@ -574,6 +669,11 @@ namespace DM2ContentIndexingMsg
 					forwardSyncCompleted = (string) fieldValue;
 					return ;
 				}
+				if (fieldId == 1579252)
+				{
+					userGuid = (string) fieldValue;
+					return ;
+				}
 				break;
 			case 3:
 				if (fieldId == 6642893)
@@ -586,6 +686,11 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 1768694)
 				{
 					userName = (string) fieldValue;
+					return ;
+				}
+				if (fieldId == 6519054)
+				{
+					userSmtp = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -627,6 +732,13 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 5114707)
 				{
 					totalHits = (int) fieldValue;
+					return ;
+				}
+				break;
+			case 8:
+				if (fieldId == 15309698)
+				{
+					exchangeClientId = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -689,6 +801,12 @@ namespace DM2ContentIndexingMsg
 				return 6690126;
 			case "totalHits":
 				return 5114707;
+			case "userGuid":
+				return 1579252;
+			case "exchangeClientId":
+				return 15309698;
+			case "userSmtp":
+				return 6519054;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -730,6 +848,10 @@ namespace DM2ContentIndexingMsg
 				{
 					return new XmlManagedMsg.Fdef( "forwardSyncCompleted", XmlManagedMsg.PrimitiveType.string_, 1527262u, false, false);
 				}
+				if (fieldId == 1579252)
+				{
+					return new XmlManagedMsg.Fdef( "userGuid", XmlManagedMsg.PrimitiveType.string_, 1579252u, false, false);
+				}
 				break;
 			case 3:
 				if (fieldId == 6642893)
@@ -741,6 +863,10 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 1768694)
 				{
 					return new XmlManagedMsg.Fdef( "userName", XmlManagedMsg.PrimitiveType.string_, 1768694u, false, false);
+				}
+				if (fieldId == 6519054)
+				{
+					return new XmlManagedMsg.Fdef( "userSmtp", XmlManagedMsg.PrimitiveType.string_, 6519054u, false, false);
 				}
 				break;
 			case 5:
@@ -777,6 +903,12 @@ namespace DM2ContentIndexingMsg
 					return new XmlManagedMsg.Fdef( "totalHits", XmlManagedMsg.PrimitiveType.int_, 5114707u, false, false);
 				}
 				break;
+			case 8:
+				if (fieldId == 15309698)
+				{
+					return new XmlManagedMsg.Fdef( "exchangeClientId", XmlManagedMsg.PrimitiveType.int_, 15309698u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -799,6 +931,9 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "freeSpaceRatio", XmlManagedMsg.PrimitiveType.double_, 15257666u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "syncField", XmlManagedMsg.PrimitiveType.string_, 6690126u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "totalHits", XmlManagedMsg.PrimitiveType.int_, 5114707u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "userGuid", XmlManagedMsg.PrimitiveType.string_, 1579252u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "exchangeClientId", XmlManagedMsg.PrimitiveType.int_, 15309698u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "userSmtp", XmlManagedMsg.PrimitiveType.string_, 6519054u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -894,6 +1029,18 @@ namespace DM2ContentIndexingMsg
 						return null;
 					}
 				}
+				if (fieldId == 1579252)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1579252);
+					default:
+						return null;
+					}
+				}
 				break;
 			case 3:
 				if (fieldId == 6642893)
@@ -918,6 +1065,18 @@ namespace DM2ContentIndexingMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(1768694);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 6519054)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(6519054);
 					default:
 						return null;
 					}
@@ -1008,6 +1167,20 @@ namespace DM2ContentIndexingMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(5114707);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 8:
+				if (fieldId == 15309698)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(15309698);
 					default:
 						return null;
 					}

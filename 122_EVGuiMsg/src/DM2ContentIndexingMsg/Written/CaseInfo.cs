@@ -8,14 +8,14 @@ namespace DM2ContentIndexingMsg
 	public class CaseInfo : ProcessingInfoBase
 	{
 		private bool basicCaseInfoFieldSpecified = false;
-		private string basicCaseInfoField;
+		private BasicCaseInfo basicCaseInfoField;
 		private bool auditCommentFieldSpecified = false;
 		private string auditCommentField;
 		private bool holdStatusDetailsFieldSpecified = false;
 		private string holdStatusDetailsField;
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 10302545L  )]
-		public string basicCaseInfo
+		public BasicCaseInfo basicCaseInfo
 		{
 			get
 			{
@@ -110,6 +110,11 @@ namespace DM2ContentIndexingMsg
 			case 5:
 				if (fieldId == 10302545)
 				{
+					if (basicCaseInfo == null)
+					{
+						fieldValue = new BasicCaseInfo();
+						return false;
+					}
 					fieldValue = basicCaseInfo;
 					return basicCaseInfoFieldSpecified;
 				}
@@ -138,7 +143,7 @@ namespace DM2ContentIndexingMsg
 			case 5:
 				if (fieldId == 10302545)
 				{
-					basicCaseInfo = (string) fieldValue;
+					basicCaseInfo = (BasicCaseInfo) fieldValue;
 					return ;
 				}
 				break;
@@ -198,7 +203,7 @@ namespace DM2ContentIndexingMsg
 			case 5:
 				if (fieldId == 10302545)
 				{
-					return new XmlManagedMsg.Fdef( "basicCaseInfo", XmlManagedMsg.PrimitiveType.string_, 10302545u, false, false);
+					return new XmlManagedMsg.Fdef( "basicCaseInfo", XmlManagedMsg.PrimitiveType.class_, 10302545u, false, false);
 				}
 				break;
 			}
@@ -207,7 +212,7 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "basicCaseInfo", XmlManagedMsg.PrimitiveType.string_, 10302545u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "basicCaseInfo", XmlManagedMsg.PrimitiveType.class_, 10302545u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "auditComment", XmlManagedMsg.PrimitiveType.string_, 7584541u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "holdStatusDetails", XmlManagedMsg.PrimitiveType.string_, 15502952u, false, false) );
 			return allFields;
@@ -249,8 +254,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(10302545);
 					default:

@@ -8,12 +8,13 @@ namespace DM2ContentIndexingMsg
 	public class DatasourceSummaryResponse : ProcessingInfoBase
 	{
 		private bool datasourceSummaryFieldSpecified = false;
-		private DatasourceSummary datasourceSummaryField;
+		private System.Collections.Generic.List<DatasourceSummary> datasourceSummaryField;
 		private bool errorFieldSpecified = false;
 		private Error errorField;
-		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[System.Xml.Serialization.XmlElement( "datasourceSummary", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "DM2ContentIndexingMsg.DatasourceSummary" )]
 		[XmlManagedMsg.ProtoMember( 3574992L  )]
-		public DatasourceSummary datasourceSummary
+		public System.Collections.Generic.List<DatasourceSummary> datasourceSummary
 		{
 			get
 			{
@@ -72,7 +73,7 @@ namespace DM2ContentIndexingMsg
 				{
 					if (datasourceSummary == null)
 					{
-						fieldValue = new DatasourceSummary();
+						fieldValue = new System.Collections.Generic.List<DatasourceSummary>();
 						return false;
 					}
 					fieldValue = datasourceSummary;
@@ -101,7 +102,7 @@ namespace DM2ContentIndexingMsg
 			case 2:
 				if (fieldId == 3574992)
 				{
-					datasourceSummary = (DatasourceSummary) fieldValue;
+					datasourceSummary = (System.Collections.Generic.List<DatasourceSummary>) fieldValue;
 					return ;
 				}
 				break;
@@ -123,6 +124,15 @@ namespace DM2ContentIndexingMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 2:
+				if (fieldId == 3574992)
+				{
+					return new DatasourceSummary();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -154,7 +164,7 @@ namespace DM2ContentIndexingMsg
 			case 2:
 				if (fieldId == 3574992)
 				{
-					return new XmlManagedMsg.Fdef( "datasourceSummary", XmlManagedMsg.PrimitiveType.class_, 3574992u, false, false);
+					return new XmlManagedMsg.Fdef( "datasourceSummary", XmlManagedMsg.PrimitiveType.class_, 3574992u, true, false);
 				}
 				break;
 			case 4:
@@ -169,7 +179,7 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "datasourceSummary", XmlManagedMsg.PrimitiveType.class_, 3574992u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "datasourceSummary", XmlManagedMsg.PrimitiveType.class_, 3574992u, true, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false) );
 			return allFields;
 		}
@@ -183,7 +193,9 @@ namespace DM2ContentIndexingMsg
 					switch (attributeName)
 					{
 					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+						return new System.Xml.Serialization.XmlElementAttribute("datasourceSummary"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.DatasourceSummary");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(3574992);
 					default:

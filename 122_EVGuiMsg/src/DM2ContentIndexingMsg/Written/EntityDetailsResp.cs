@@ -11,6 +11,8 @@ namespace DM2ContentIndexingMsg
 		private Error errField;
 		private bool entityDetailsFieldSpecified = false;
 		private System.Collections.Generic.List<EntityDetails> entityDetailsField;
+		private bool planPropertiesFieldSpecified = false;
+		private NameValueMaps planPropertiesField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 100709L  )]
 		public Error err
@@ -60,6 +62,30 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 13401023L  )]
+		public NameValueMaps planProperties
+		{
+			get
+			{
+				return this.planPropertiesField;
+			}
+			set
+			{
+				this.planPropertiesField = value;
+				planPropertiesFieldSpecified = true;
+			}
+		}
+		public bool isplanPropertiesSet
+		{
+			get
+			{
+				return planPropertiesFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("EntityDetailsResp", "DM2ContentIndexingMsg", 307704805);
@@ -68,6 +94,18 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 13401023)
+				{
+					if (planProperties == null)
+					{
+						fieldValue = new NameValueMaps();
+						return false;
+					}
+					fieldValue = planProperties;
+					return planPropertiesFieldSpecified;
+				}
+				break;
 			case 7:
 				if (fieldId == 4788447)
 				{
@@ -99,6 +137,13 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 13401023)
+				{
+					planProperties = (NameValueMaps) fieldValue;
+					return ;
+				}
+				break;
 			case 7:
 				if (fieldId == 4788447)
 				{
@@ -153,6 +198,8 @@ namespace DM2ContentIndexingMsg
 				return 100709;
 			case "entityDetails":
 				return 4788447;
+			case "planProperties":
+				return 13401023;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -161,6 +208,12 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 13401023)
+				{
+					return new XmlManagedMsg.Fdef( "planProperties", XmlManagedMsg.PrimitiveType.class_, 13401023u, false, false);
+				}
+				break;
 			case 7:
 				if (fieldId == 4788447)
 				{
@@ -181,12 +234,27 @@ namespace DM2ContentIndexingMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "err", XmlManagedMsg.PrimitiveType.class_, 100709u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "entityDetails", XmlManagedMsg.PrimitiveType.class_, 4788447u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "planProperties", XmlManagedMsg.PrimitiveType.class_, 13401023u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 13401023)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(13401023);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 7:
 				if (fieldId == 4788447)
 				{

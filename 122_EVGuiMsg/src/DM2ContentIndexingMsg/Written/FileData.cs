@@ -15,6 +15,10 @@ namespace DM2ContentIndexingMsg
 		private string requestIdField;
 		private bool endFileFieldSpecified = false;
 		private bool endFileField;
+		private bool fileNameFieldSpecified = false;
+		private string fileNameField;
+		private bool fileSizeFieldSpecified = false;
+		private long fileSizeField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 3076010L  )]
 		public byte[] data
@@ -111,6 +115,54 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2475559L  )]
+		public string fileName
+		{
+			get
+			{
+				return this.fileNameField;
+			}
+			set
+			{
+				this.fileNameField = value;
+				fileNameFieldSpecified = true;
+			}
+		}
+		public bool isfileNameSet
+		{
+			get
+			{
+				return fileNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2632605L  )]
+		public long fileSize
+		{
+			get
+			{
+				return this.fileSizeField;
+			}
+			set
+			{
+				this.fileSizeField = value;
+				fileSizeFieldSpecified = true;
+			}
+		}
+		public bool isfileSizeSet
+		{
+			get
+			{
+				return fileSizeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("FileData", "DM2ContentIndexingMsg", 311396818);
@@ -131,6 +183,13 @@ namespace DM2ContentIndexingMsg
 					return requestIdFieldSpecified;
 				}
 				break;
+			case 5:
+				if (fieldId == 2632605)
+				{
+					fieldValue = fileSize;
+					return fileSizeFieldSpecified;
+				}
+				break;
 			case 7:
 				if (fieldId == 3630227)
 				{
@@ -143,6 +202,13 @@ namespace DM2ContentIndexingMsg
 				{
 					fieldValue = endFile;
 					return endFileFieldSpecified;
+				}
+				break;
+			case 9:
+				if (fieldId == 2475559)
+				{
+					fieldValue = fileName;
+					return fileNameFieldSpecified;
 				}
 				break;
 			}
@@ -164,6 +230,13 @@ namespace DM2ContentIndexingMsg
 					return ;
 				}
 				break;
+			case 5:
+				if (fieldId == 2632605)
+				{
+					fileSize = (long) fieldValue;
+					return ;
+				}
+				break;
 			case 7:
 				if (fieldId == 3630227)
 				{
@@ -175,6 +248,13 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 5402828)
 				{
 					endFile = (bool) fieldValue;
+					return ;
+				}
+				break;
+			case 9:
+				if (fieldId == 2475559)
+				{
+					fileName = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -213,6 +293,10 @@ namespace DM2ContentIndexingMsg
 				return 6067210;
 			case "endFile":
 				return 5402828;
+			case "fileName":
+				return 2475559;
+			case "fileSize":
+				return 2632605;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -231,6 +315,12 @@ namespace DM2ContentIndexingMsg
 					return new XmlManagedMsg.Fdef( "requestId", XmlManagedMsg.PrimitiveType.string_, 6067210u, false, false);
 				}
 				break;
+			case 5:
+				if (fieldId == 2632605)
+				{
+					return new XmlManagedMsg.Fdef( "fileSize", XmlManagedMsg.PrimitiveType.longlong_, 2632605u, false, false);
+				}
+				break;
 			case 7:
 				if (fieldId == 3630227)
 				{
@@ -243,6 +333,12 @@ namespace DM2ContentIndexingMsg
 					return new XmlManagedMsg.Fdef( "endFile", XmlManagedMsg.PrimitiveType.boolean_, 5402828u, false, false);
 				}
 				break;
+			case 9:
+				if (fieldId == 2475559)
+				{
+					return new XmlManagedMsg.Fdef( "fileName", XmlManagedMsg.PrimitiveType.string_, 2475559u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -253,6 +349,8 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "offset", XmlManagedMsg.PrimitiveType.int_, 3630227u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "requestId", XmlManagedMsg.PrimitiveType.string_, 6067210u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "endFile", XmlManagedMsg.PrimitiveType.boolean_, 5402828u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "fileName", XmlManagedMsg.PrimitiveType.string_, 2475559u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "fileSize", XmlManagedMsg.PrimitiveType.longlong_, 2632605u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -285,6 +383,20 @@ namespace DM2ContentIndexingMsg
 					}
 				}
 				break;
+			case 5:
+				if (fieldId == 2632605)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2632605);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 7:
 				if (fieldId == 3630227)
 				{
@@ -308,6 +420,20 @@ namespace DM2ContentIndexingMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(5402828);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 9:
+				if (fieldId == 2475559)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2475559);
 					default:
 						return null;
 					}

@@ -11,6 +11,8 @@ namespace DM2ContentIndexingMsg
 		private int errorCodeField;
 		private bool errorMessageFieldSpecified = false;
 		private string errorMessageField;
+		private bool nameValuesFieldSpecified = false;
+		private System.Collections.Generic.List<NameValueMap> nameValuesField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10268693L  )]
 		public int errorCode
@@ -59,6 +61,31 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( "nameValues", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "DM2ContentIndexingMsg.NameValueMap" )]
+		[XmlManagedMsg.ProtoMember( 8171405L  )]
+		public System.Collections.Generic.List<NameValueMap> nameValues
+		{
+			get
+			{
+				return this.nameValuesField;
+			}
+			set
+			{
+				this.nameValuesField = value;
+				nameValuesFieldSpecified = true;
+			}
+		}
+		public bool isnameValuesSet
+		{
+			get
+			{
+				return nameValuesFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GetDM2DocTagResp", "DM2ContentIndexingMsg", 312779795);
@@ -72,6 +99,18 @@ namespace DM2ContentIndexingMsg
 				{
 					fieldValue = errorCode;
 					return errorCodeFieldSpecified;
+				}
+				break;
+			case 5:
+				if (fieldId == 8171405)
+				{
+					if (nameValues == null)
+					{
+						fieldValue = new System.Collections.Generic.List<NameValueMap>();
+						return false;
+					}
+					fieldValue = nameValues;
+					return nameValuesFieldSpecified;
 				}
 				break;
 			case 7:
@@ -95,6 +134,13 @@ namespace DM2ContentIndexingMsg
 					return ;
 				}
 				break;
+			case 5:
+				if (fieldId == 8171405)
+				{
+					nameValues = (System.Collections.Generic.List<NameValueMap>) fieldValue;
+					return ;
+				}
+				break;
 			case 7:
 				if (fieldId == 12053727)
 				{
@@ -113,6 +159,15 @@ namespace DM2ContentIndexingMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 5:
+				if (fieldId == 8171405)
+				{
+					return new NameValueMap();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -133,6 +188,8 @@ namespace DM2ContentIndexingMsg
 				return 10268693;
 			case "errorMessage":
 				return 12053727;
+			case "nameValues":
+				return 8171405;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -145,6 +202,12 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 10268693)
 				{
 					return new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693u, false, false);
+				}
+				break;
+			case 5:
+				if (fieldId == 8171405)
+				{
+					return new XmlManagedMsg.Fdef( "nameValues", XmlManagedMsg.PrimitiveType.class_, 8171405u, true, false);
 				}
 				break;
 			case 7:
@@ -161,6 +224,7 @@ namespace DM2ContentIndexingMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "errorMessage", XmlManagedMsg.PrimitiveType.string_, 12053727u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "nameValues", XmlManagedMsg.PrimitiveType.class_, 8171405u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -176,6 +240,22 @@ namespace DM2ContentIndexingMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(10268693);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 5:
+				if (fieldId == 8171405)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("nameValues"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.NameValueMap");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(8171405);
 					default:
 						return null;
 					}

@@ -8,7 +8,7 @@ namespace DM2ContentIndexingMsg
 	public class PagingConfig : ProcessingInfoBase
 	{
 		private bool sortDirectionFieldSpecified = false;
-		private string sortDirectionField;
+		private SortDir sortDirectionField;
 		private bool offsetFieldSpecified = false;
 		private int offsetField;
 		private bool limitFieldSpecified = false;
@@ -17,7 +17,7 @@ namespace DM2ContentIndexingMsg
 		private string sortFieldField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 1287041L  )]
-		public string sortDirection
+		public SortDir sortDirection
 		{
 			get
 			{
@@ -155,7 +155,7 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 1287041)
 				{
-					sortDirection = (string) fieldValue;
+					sortDirection = (SortDir) fieldValue;
 					return ;
 				}
 				break;
@@ -224,7 +224,7 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 1287041)
 				{
-					return new XmlManagedMsg.Fdef( "sortDirection", XmlManagedMsg.PrimitiveType.string_, 1287041u, false, false);
+					return new XmlManagedMsg.Fdef( "sortDirection", XmlManagedMsg.PrimitiveType.enum_, 1287041u, false, true);
 				}
 				break;
 			case 6:
@@ -249,7 +249,7 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "sortDirection", XmlManagedMsg.PrimitiveType.string_, 1287041u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "sortDirection", XmlManagedMsg.PrimitiveType.enum_, 1287041u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "offset", XmlManagedMsg.PrimitiveType.int_, 3630227u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "limit", XmlManagedMsg.PrimitiveType.int_, 2313147u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "sortField", XmlManagedMsg.PrimitiveType.string_, 14978556u, false, false) );

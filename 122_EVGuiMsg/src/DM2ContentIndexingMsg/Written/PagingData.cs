@@ -7,6 +7,58 @@ namespace DM2ContentIndexingMsg
 	[System.SerializableAttribute]
 	public class PagingData : ProcessingInfoBase
 	{
+		private bool pageSizeFieldSpecified = false;
+		private int pageSizeField;
+		private bool startIndexFieldSpecified = false;
+		private int startIndexField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3790640L  )]
+		public int pageSize
+		{
+			get
+			{
+				return this.pageSizeField;
+			}
+			set
+			{
+				this.pageSizeField = value;
+				pageSizeFieldSpecified = true;
+			}
+		}
+		public bool ispageSizeSet
+		{
+			get
+			{
+				return pageSizeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 188816L  )]
+		public int startIndex
+		{
+			get
+			{
+				return this.startIndexField;
+			}
+			set
+			{
+				this.startIndexField = value;
+				startIndexFieldSpecified = true;
+			}
+		}
+		public bool isstartIndexSet
+		{
+			get
+			{
+				return startIndexFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("PagingData", "DM2ContentIndexingMsg", 303398880);
@@ -15,6 +67,20 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 3790640)
+				{
+					fieldValue = pageSize;
+					return pageSizeFieldSpecified;
+				}
+				break;
+			case 6:
+				if (fieldId == 188816)
+				{
+					fieldValue = startIndex;
+					return startIndexFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +88,20 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 3790640)
+				{
+					pageSize = (int) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 188816)
+				{
+					startIndex = (int) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +129,10 @@ namespace DM2ContentIndexingMsg
 		{
 			switch(fieldName)
 			{
+			case "pageSize":
+				return 3790640;
+			case "startIndex":
+				return 188816;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +141,60 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 3790640)
+				{
+					return new XmlManagedMsg.Fdef( "pageSize", XmlManagedMsg.PrimitiveType.int_, 3790640u, false, false);
+				}
+				break;
+			case 6:
+				if (fieldId == 188816)
+				{
+					return new XmlManagedMsg.Fdef( "startIndex", XmlManagedMsg.PrimitiveType.int_, 188816u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "pageSize", XmlManagedMsg.PrimitiveType.int_, 3790640u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "startIndex", XmlManagedMsg.PrimitiveType.int_, 188816u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 3790640)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3790640);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 6:
+				if (fieldId == 188816)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(188816);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

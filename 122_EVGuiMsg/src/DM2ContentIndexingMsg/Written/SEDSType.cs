@@ -10,5 +10,7 @@ namespace DM2ContentIndexingMsg
 		FileSystem = 3,
 		Unassigned = 4,
 		COMMCELL_BASE = 5,
+		SHAREPOINT_SPO_SITE = 6,
+		O365_GROUPS = 7,
 	}
 }

@@ -9,6 +9,12 @@ namespace DM2ContentIndexingMsg
 	{
 		private bool datasourceTypeFieldSpecified = false;
 		private string datasourceTypeField;
+		private bool datasourceIdFieldSpecified = false;
+		private int datasourceIdField;
+		private bool datasourceNameFieldSpecified = false;
+		private string datasourceNameField;
+		private bool displayNameFieldSpecified = false;
+		private string displayNameField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 3131679L  )]
 		public string datasourceType
@@ -33,6 +39,78 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2970181L  )]
+		public int datasourceId
+		{
+			get
+			{
+				return this.datasourceIdField;
+			}
+			set
+			{
+				this.datasourceIdField = value;
+				datasourceIdFieldSpecified = true;
+			}
+		}
+		public bool isdatasourceIdSet
+		{
+			get
+			{
+				return datasourceIdFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 6122555L  )]
+		public string datasourceName
+		{
+			get
+			{
+				return this.datasourceNameField;
+			}
+			set
+			{
+				this.datasourceNameField = value;
+				datasourceNameFieldSpecified = true;
+			}
+		}
+		public bool isdatasourceNameSet
+		{
+			get
+			{
+				return datasourceNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2872941L  )]
+		public string displayName
+		{
+			get
+			{
+				return this.displayNameField;
+			}
+			set
+			{
+				this.displayNameField = value;
+				displayNameFieldSpecified = true;
+			}
+		}
+		public bool isdisplayNameSet
+		{
+			get
+			{
+				return displayNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("SEDataSource", "DM2ContentIndexingMsg", 308706941);
@@ -41,6 +119,25 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 2970181)
+				{
+					fieldValue = datasourceId;
+					return datasourceIdFieldSpecified;
+				}
+				if (fieldId == 2872941)
+				{
+					fieldValue = displayName;
+					return displayNameFieldSpecified;
+				}
+				break;
+			case 5:
+				if (fieldId == 6122555)
+				{
+					fieldValue = datasourceName;
+					return datasourceNameFieldSpecified;
+				}
+				break;
 			case 9:
 				if (fieldId == 3131679)
 				{
@@ -55,6 +152,25 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 2970181)
+				{
+					datasourceId = (int) fieldValue;
+					return ;
+				}
+				if (fieldId == 2872941)
+				{
+					displayName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 5:
+				if (fieldId == 6122555)
+				{
+					datasourceName = (string) fieldValue;
+					return ;
+				}
+				break;
 			case 9:
 				if (fieldId == 3131679)
 				{
@@ -91,6 +207,12 @@ namespace DM2ContentIndexingMsg
 			{
 			case "datasourceType":
 				return 3131679;
+			case "datasourceId":
+				return 2970181;
+			case "datasourceName":
+				return 6122555;
+			case "displayName":
+				return 2872941;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -99,6 +221,22 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 2970181)
+				{
+					return new XmlManagedMsg.Fdef( "datasourceId", XmlManagedMsg.PrimitiveType.int_, 2970181u, false, false);
+				}
+				if (fieldId == 2872941)
+				{
+					return new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false);
+				}
+				break;
+			case 5:
+				if (fieldId == 6122555)
+				{
+					return new XmlManagedMsg.Fdef( "datasourceName", XmlManagedMsg.PrimitiveType.string_, 6122555u, false, false);
+				}
+				break;
 			case 9:
 				if (fieldId == 3131679)
 				{
@@ -112,12 +250,55 @@ namespace DM2ContentIndexingMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "datasourceType", XmlManagedMsg.PrimitiveType.string_, 3131679u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "datasourceId", XmlManagedMsg.PrimitiveType.int_, 2970181u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "datasourceName", XmlManagedMsg.PrimitiveType.string_, 6122555u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 2970181)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2970181);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 2872941)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2872941);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 5:
+				if (fieldId == 6122555)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(6122555);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 9:
 				if (fieldId == 3131679)
 				{

@@ -7,5 +7,6 @@ namespace DM2ContentIndexingMsg
 		SORT_DIR_DEFAULT = 0,
 		SORT_DIR_ASC = 1,
 		SORT_DIR_DESC = 2,
+		ASCENDING = 3,
 	}
 }

@@ -9,6 +9,8 @@ namespace IdaMsg
 	{
 		private bool respFieldSpecified = false;
 		private GenericResp respField;
+		private bool policyFieldSpecified = false;
+		private ConfigurationPolicy policyField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 3496912L  )]
 		public GenericResp resp
@@ -28,6 +30,30 @@ namespace IdaMsg
 			get
 			{
 				return respFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 7185714L  )]
+		public ConfigurationPolicy policy
+		{
+			get
+			{
+				return this.policyField;
+			}
+			set
+			{
+				this.policyField = value;
+				policyFieldSpecified = true;
+			}
+		}
+		public bool ispolicySet
+		{
+			get
+			{
+				return policyFieldSpecified;
 			}
 			set
 			{
@@ -53,6 +79,18 @@ namespace IdaMsg
 					return respFieldSpecified;
 				}
 				break;
+			case 4:
+				if (fieldId == 7185714)
+				{
+					if (policy == null)
+					{
+						fieldValue = new ConfigurationPolicy();
+						return false;
+					}
+					fieldValue = policy;
+					return policyFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -64,6 +102,13 @@ namespace IdaMsg
 				if (fieldId == 3496912)
 				{
 					resp = (GenericResp) fieldValue;
+					return ;
+				}
+				break;
+			case 4:
+				if (fieldId == 7185714)
+				{
+					policy = (ConfigurationPolicy) fieldValue;
 					return ;
 				}
 				break;
@@ -96,6 +141,8 @@ namespace IdaMsg
 			{
 			case "resp":
 				return 3496912;
+			case "policy":
+				return 7185714;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -110,6 +157,12 @@ namespace IdaMsg
 					return new XmlManagedMsg.Fdef( "resp", XmlManagedMsg.PrimitiveType.class_, 3496912u, false, false);
 				}
 				break;
+			case 4:
+				if (fieldId == 7185714)
+				{
+					return new XmlManagedMsg.Fdef( "policy", XmlManagedMsg.PrimitiveType.class_, 7185714u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -117,6 +170,7 @@ namespace IdaMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "resp", XmlManagedMsg.PrimitiveType.class_, 3496912u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "policy", XmlManagedMsg.PrimitiveType.class_, 7185714u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -132,6 +186,20 @@ namespace IdaMsg
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(3496912);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 4:
+				if (fieldId == 7185714)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7185714);
 					default:
 						return null;
 					}

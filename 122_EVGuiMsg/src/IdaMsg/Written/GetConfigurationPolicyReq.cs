@@ -7,6 +7,58 @@ namespace IdaMsg
 	[System.SerializableAttribute]
 	public class GetConfigurationPolicyReq : ProcessingInfoBase
 	{
+		private bool policyFieldSpecified = false;
+		private ConfigurationPolicy policyField;
+		private bool propertyLevelFieldSpecified = false;
+		private ListPropertyLevels propertyLevelField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 7185714L  )]
+		public ConfigurationPolicy policy
+		{
+			get
+			{
+				return this.policyField;
+			}
+			set
+			{
+				this.policyField = value;
+				policyFieldSpecified = true;
+			}
+		}
+		public bool ispolicySet
+		{
+			get
+			{
+				return policyFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 2828975L  )]
+		public ListPropertyLevels propertyLevel
+		{
+			get
+			{
+				return this.propertyLevelField;
+			}
+			set
+			{
+				this.propertyLevelField = value;
+				propertyLevelFieldSpecified = true;
+			}
+		}
+		public bool ispropertyLevelSet
+		{
+			get
+			{
+				return propertyLevelFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GetConfigurationPolicyReq", "IdaMsg", 312355738);
@@ -15,6 +67,30 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 7185714)
+				{
+					if (policy == null)
+					{
+						fieldValue = new ConfigurationPolicy();
+						return false;
+					}
+					fieldValue = policy;
+					return policyFieldSpecified;
+				}
+				break;
+			case 5:
+				if (fieldId == 2828975)
+				{
+					if (propertyLevel == null)
+					{
+						fieldValue = new ListPropertyLevels();
+						return false;
+					}
+					fieldValue = propertyLevel;
+					return propertyLevelFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +98,20 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 7185714)
+				{
+					policy = (ConfigurationPolicy) fieldValue;
+					return ;
+				}
+				break;
+			case 5:
+				if (fieldId == 2828975)
+				{
+					propertyLevel = (ListPropertyLevels) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +139,10 @@ namespace IdaMsg
 		{
 			switch(fieldName)
 			{
+			case "policy":
+				return 7185714;
+			case "propertyLevel":
+				return 2828975;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +151,60 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 7185714)
+				{
+					return new XmlManagedMsg.Fdef( "policy", XmlManagedMsg.PrimitiveType.class_, 7185714u, false, false);
+				}
+				break;
+			case 5:
+				if (fieldId == 2828975)
+				{
+					return new XmlManagedMsg.Fdef( "propertyLevel", XmlManagedMsg.PrimitiveType.class_, 2828975u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "policy", XmlManagedMsg.PrimitiveType.class_, 7185714u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "propertyLevel", XmlManagedMsg.PrimitiveType.class_, 2828975u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 7185714)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7185714);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 5:
+				if (fieldId == 2828975)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2828975);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

@@ -7,6 +7,32 @@ namespace IdaMsg
 	[System.SerializableAttribute]
 	public class SetConfigurationPolicyReq : ProcessingInfoBase
 	{
+		private bool policyFieldSpecified = false;
+		private ConfigurationPolicy policyField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 7185714L  )]
+		public ConfigurationPolicy policy
+		{
+			get
+			{
+				return this.policyField;
+			}
+			set
+			{
+				this.policyField = value;
+				policyFieldSpecified = true;
+			}
+		}
+		public bool ispolicySet
+		{
+			get
+			{
+				return policyFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("SetConfigurationPolicyReq", "IdaMsg", 301767710);
@@ -15,6 +41,18 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 7185714)
+				{
+					if (policy == null)
+					{
+						fieldValue = new ConfigurationPolicy();
+						return false;
+					}
+					fieldValue = policy;
+					return policyFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +60,13 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 7185714)
+				{
+					policy = (ConfigurationPolicy) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +94,8 @@ namespace IdaMsg
 		{
 			switch(fieldName)
 			{
+			case "policy":
+				return 7185714;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +104,39 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 7185714)
+				{
+					return new XmlManagedMsg.Fdef( "policy", XmlManagedMsg.PrimitiveType.class_, 7185714u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "policy", XmlManagedMsg.PrimitiveType.class_, 7185714u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 7185714)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7185714);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

@@ -19,6 +19,8 @@ namespace VelraTro
 		private string turboguidField;
 		private bool appTypeFieldSpecified = false;
 		private int appTypeField;
+		private bool modifiedTimeFieldSpecified = false;
+		private long modifiedTimeField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 5690018L  )]
 		public int ccNumber
@@ -163,6 +165,30 @@ namespace VelraTro
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 12008758L  )]
+		public long modifiedTime
+		{
+			get
+			{
+				return this.modifiedTimeField;
+			}
+			set
+			{
+				this.modifiedTimeField = value;
+				modifiedTimeFieldSpecified = true;
+			}
+		}
+		public bool ismodifiedTimeSet
+		{
+			get
+			{
+				return modifiedTimeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("PowerRstSearchItem", "VelraTro", 315897027);
@@ -202,6 +228,11 @@ namespace VelraTro
 				{
 					fieldValue = ccNumber;
 					return ccNumberFieldSpecified;
+				}
+				if (fieldId == 12008758)
+				{
+					fieldValue = modifiedTime;
+					return modifiedTimeFieldSpecified;
 				}
 				break;
 			case 9:
@@ -248,6 +279,11 @@ namespace VelraTro
 				if (fieldId == 5690018)
 				{
 					ccNumber = (int) fieldValue;
+					return ;
+				}
+				if (fieldId == 12008758)
+				{
+					modifiedTime = (long) fieldValue;
 					return ;
 				}
 				break;
@@ -297,6 +333,8 @@ namespace VelraTro
 				return 5365822;
 			case "appType":
 				return 11371771;
+			case "modifiedTime":
+				return 12008758;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -332,6 +370,10 @@ namespace VelraTro
 				{
 					return new XmlManagedMsg.Fdef( "ccNumber", XmlManagedMsg.PrimitiveType.int_, 5690018u, false, false);
 				}
+				if (fieldId == 12008758)
+				{
+					return new XmlManagedMsg.Fdef( "modifiedTime", XmlManagedMsg.PrimitiveType.longlong_, 12008758u, false, false);
+				}
 				break;
 			case 9:
 				if (fieldId == 2475559)
@@ -351,6 +393,7 @@ namespace VelraTro
 			allFields.Add( new XmlManagedMsg.Fdef( "fileName", XmlManagedMsg.PrimitiveType.string_, 2475559u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "turboguid", XmlManagedMsg.PrimitiveType.string_, 5365822u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "appType", XmlManagedMsg.PrimitiveType.int_, 11371771u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "modifiedTime", XmlManagedMsg.PrimitiveType.longlong_, 12008758u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -420,6 +463,18 @@ namespace VelraTro
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(5690018);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 12008758)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(12008758);
 					default:
 						return null;
 					}

@@ -1,0 +1,8 @@
+namespace DM2ContentIndexingMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum IndexServerNodeShardStatus
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace DM2ContentIndexingMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum epruningQueueError
+	{
+		ePruningProcessQueueUpdateError = 0,
+	}
+}

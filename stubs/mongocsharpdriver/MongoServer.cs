@@ -1,0 +1,110 @@
+// Stands in for the legacy MongoDB C# driver (mongocsharpdriver, not served): MongoClient.GetServer,
+// MongoServer, MongoDatabase and MongoCollection<T> (Find, Insert, Update, Remove). No server is here:
+// each server address keeps its databases in memory, documents stored as BSON through MongoDB.Bson.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using MongoDB.Bson;
+using MongoDB.Bson.Serialization;
+
+namespace MongoDB.Driver
+{
+    public static class MongoClientExtensions
+    {
+        static readonly Dictionary<string, MongoServer> servers = new Dictionary<string, MongoServer>();
+
+        public static MongoServer GetServer(this MongoClient client)
+        {
+            string address = string.Join(",", client.Settings.Servers);
+            lock (servers)
+            {
+                MongoServer server;
+                if (!servers.TryGetValue(address, out server))
+                    servers[address] = server = new MongoServer();
+                return server;
+            }
+        }
+    }
+
+    public class MongoServer
+    {
+        readonly Dictionary<string, MongoDatabase> databases = new Dictionary<string, MongoDatabase>();
+
+        public MongoDatabase GetDatabase(string databaseName)
+        {
+            lock (databases)
+            {
+                MongoDatabase database;
+                if (!databases.TryGetValue(databaseName, out database))
+                    databases[databaseName] = database = new MongoDatabase();
+                return database;
+            }
+        }
+    }
+
+    public class MongoDatabase
+    {
+        internal readonly Dictionary<string, List<BsonDocument>> Collections = new Dictionary<string, List<BsonDocument>>();
+
+        public MongoCollection<T> GetCollection<T>(string collectionName)
+        {
+            lock (Collections)
+            {
+                List<BsonDocument> documents;
+                if (!Collections.TryGetValue(collectionName, out documents))
+                    Collections[collectionName] = documents = new List<BsonDocument>();
+                return new MongoCollection<T>(documents);
+            }
+        }
+    }
+
+    public class MongoCollection<T>
+    {
+        readonly List<BsonDocument> documents;
+
+        internal MongoCollection(List<BsonDocument> documents) { this.documents = documents; }
+
+        public IEnumerable<T> Find(IMongoQuery query)
+        {
+            lock (documents)
+                return documents.Where(((Builders.MongoQuery)query).Matches).Select(d => BsonSerializer.Deserialize<T>(d)).ToList();
+        }
+
+        public WriteConcernResult Insert(T document)
+        {
+            var doc = document.ToBsonDocument();
+            lock (documents)
+            {
+                if (doc.Contains("_id") && documents.Any(d => d["_id"] == doc["_id"]))
+                    throw new MongoException("E11000 duplicate key error: _id " + doc["_id"]);
+                documents.Add(doc);
+            }
+            return Result(1);
+        }
+
+        /// <summary>Updates the first matching document (the legacy default: no multi flag).</summary>
+        public WriteConcernResult Update(IMongoQuery query, IMongoUpdate update)
+        {
+            lock (documents)
+            {
+                int i = documents.FindIndex(((Builders.MongoQuery)query).Matches);
+                if (i < 0)
+                    return Result(0);
+                documents[i] = ((Builders.IApplyUpdate)update).Apply(documents[i]);
+                return Result(1);
+            }
+        }
+
+        public WriteConcernResult Remove(IMongoQuery query)
+        {
+            lock (documents)
+                return Result(documents.RemoveAll(((Builders.MongoQuery)query).Matches));
+        }
+
+        static WriteConcernResult Result(int n) { return new WriteConcernResult(new BsonDocument { { "ok", 1 }, { "n", n } }); }
+    }
+
+    public interface IMongoQuery { }
+
+    public interface IMongoUpdate { }
+}
