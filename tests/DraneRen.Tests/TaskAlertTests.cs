@@ -17,6 +17,18 @@ public class TaskAlertTests
     }
 
     [Fact]
+    public void DRBackup_SendsAnAdminTaskWithTheDRSubtask()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<TMMsg_CreateTaskResp taskId=\"9\"/>"))
+        {
+            var req = new EvveTix.CommcellDRBackupReq { jobType = EvveTix.TaskType.kAdminTask, isCompressionEnabled = true };
+            Assert.Contains("taskId=\"9\"", new CVTask(new CommServeRequestHandler(cs.Url)).PerformDRBackup(req, 1, 0));
+            Assert.Contains("drBackupOption", cs.Requests[0]);
+            Assert.Contains("dbName=\"commserv\"", cs.Requests[0]);
+        }
+    }
+
+    [Fact]
     public void GetAlertsList_AsksForThePage_AndFailsWithoutHandler()
     {
         using (var cs = new CommServeResponder().Reply(200, "<App_AlertLiveFeedResp/>"))

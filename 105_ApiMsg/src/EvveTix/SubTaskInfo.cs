@@ -488,7 +488,7 @@ namespace EvveTix
 				if (fieldId == 14216080U) {
 					// The type given for object and list fields is BOOL here, not a type of their
 					// own. Callers must tell them apart by id or attribute, not by this type.
-					return new XmlManagedMsg.Fdef("pattern", XmlManagedMsg.PrimitiveType.BOOL, 14216080U, false, false);
+					return new XmlManagedMsg.Fdef("pattern", XmlManagedMsg.PrimitiveType.Message, 14216080U, false, false);
 				}
 				break;
 			case 1:
@@ -496,7 +496,7 @@ namespace EvveTix
 					// The fourth argument is true only for the list fields, files and
 					// summaryOption. The fifth is true only for subTaskOperation, which is an enum
 					// carried as a string.
-					return new XmlManagedMsg.Fdef("files", XmlManagedMsg.PrimitiveType.BOOL, 13548151U, true, false);
+					return new XmlManagedMsg.Fdef("files", XmlManagedMsg.PrimitiveType.Message, 13548151U, true, false);
 				}
 				break;
 			case 2:
@@ -506,12 +506,12 @@ namespace EvveTix
 				break;
 			case 5:
 				if (fieldId == 10504165U) {
-					return new XmlManagedMsg.Fdef("subTask", XmlManagedMsg.PrimitiveType.BOOL, 10504165U, false, false);
+					return new XmlManagedMsg.Fdef("subTask", XmlManagedMsg.PrimitiveType.Message, 10504165U, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 8816286U) {
-					return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.BOOL, 8816286U, false, false);
+					return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Message, 8816286U, false, false);
 				}
 				break;
 			case 9:
@@ -520,7 +520,7 @@ namespace EvveTix
 				} else if (fieldId == 10764439U) {
 					return new XmlManagedMsg.Fdef("nextScheduleTime", XmlManagedMsg.PrimitiveType.INTEGER, 10764439U, false, false);
 				} else if (fieldId == 15157179U) {
-					return new XmlManagedMsg.Fdef("summaryOption", XmlManagedMsg.PrimitiveType.BOOL, 15157179U, true, false);
+					return new XmlManagedMsg.Fdef("summaryOption", XmlManagedMsg.PrimitiveType.Message, 15157179U, true, false);
 				}
 				break;
 			}
@@ -539,11 +539,11 @@ namespace EvveTix
 			fieldList.Add(new XmlManagedMsg.Fdef("relativeTime", XmlManagedMsg.PrimitiveType.INTEGER, 13204409U, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("nextScheduleTime", XmlManagedMsg.PrimitiveType.INTEGER, 10764439U, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("subTaskOperation", XmlManagedMsg.PrimitiveType.enum_string, 16695042U, false, true));
-			fieldList.Add(new XmlManagedMsg.Fdef("subTask", XmlManagedMsg.PrimitiveType.BOOL, 10504165U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("pattern", XmlManagedMsg.PrimitiveType.BOOL, 14216080U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.BOOL, 8816286U, false, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("files", XmlManagedMsg.PrimitiveType.BOOL, 13548151U, true, false));
-			fieldList.Add(new XmlManagedMsg.Fdef("summaryOption", XmlManagedMsg.PrimitiveType.BOOL, 15157179U, true, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("subTask", XmlManagedMsg.PrimitiveType.Message, 10504165U, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("pattern", XmlManagedMsg.PrimitiveType.Message, 14216080U, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.Message, 8816286U, false, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("files", XmlManagedMsg.PrimitiveType.Message, 13548151U, true, false));
+			fieldList.Add(new XmlManagedMsg.Fdef("summaryOption", XmlManagedMsg.PrimitiveType.Message, 15157179U, true, false));
 			return fieldList;
 		}
 		/// <summary>
