@@ -7,7 +7,7 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml.Linq;
 using CvEntitiesMsg;
-using ApiMsg;
+using DraneRen.ApiMsg;
 using MiddleWare.HttpRequetsManager;
 using TMDBLinq;
 using XmlManagedMsg;
@@ -17,8 +17,7 @@ using MiddleWare;
 using Newtonsoft.Json;
 using System.Diagnostics;
 using Automation;
-using GenericResp = ApiMsg.GenericResp;
-using ListPropertyLevels = AppMsg.ListPropertyLevels;
+using GenericResp = DraneRen.ApiMsg.GenericResp;
 
 namespace DraneRen
 {

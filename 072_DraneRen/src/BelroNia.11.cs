@@ -425,8 +425,7 @@ namespace DraneRen
         {
             Optional = 0,
             Restricted = 1,
-            Required = 2,
-            Ignore = 3
+            Required = 2
         }
 
         /// <summary>

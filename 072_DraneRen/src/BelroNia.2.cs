@@ -121,7 +121,7 @@ namespace DraneRen
                           cspR.storagePolicyCopyInfo.library.libraryId, cspR.storagePolicyCopyInfo.library.description, cspR.storagePolicyCopyInfo.retentionRules.retainBackupDataForDays, cspR.storagePolicyCopyInfo.retentionRules.retainBackupDataForCycles);
                         // An existing policy is matched by library id and retention days only.
                         // Retention cycles are logged but not used in the match.
-                        CvEntitiesMsg.StoragePolicyCopyEntity sp = vmm.getStoragePolicyByLibAndRetention(cspR.storagePolicyCopyInfo.library.libraryId, cspR.storagePolicyCopyInfo.retentionRules.retainBackupDataForDays);
+                        CvEntitiesDataContract.StoragePolicyCopyEntity sp = vmm.getStoragePolicyByLibAndRetention(cspR.storagePolicyCopyInfo.library.libraryId, cspR.storagePolicyCopyInfo.retentionRules.retainBackupDataForDays);
                         if (sp != null)
                         {
                             result = new planop_Result(sp.storagePolicyId);

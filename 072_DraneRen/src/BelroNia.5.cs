@@ -256,7 +256,7 @@ namespace DraneRen
             // Roles are handled only when features or access policies were supplied.
             if (0 < roleList.Count)
             {
-                roleResult = planop_handleRoles(roleList, prependPlanNameToEntity ? request.plan.summary.plan.planName : string.Empty, userId, localeId, DraveMex.ListOperationType.ADD_MODIFY);
+                roleResult = planop_handleRoles(roleList, prependPlanNameToEntity ? request.plan.summary.plan.planName : string.Empty, userId, localeId, AppMsg.ListOperationType.ADD_MODIFY);
             }
             #endregion
 
@@ -492,7 +492,7 @@ namespace DraneRen
             {
                 var updatePlanUsersReq = new ApiMsg.UpdatePlanUsers()
                 {
-                    userOperationType = (DraveMex.ListOperationType)DraveMex.ListOperationType.ADD_MODIFY,
+                    userOperationType = (AppMsg.ListOperationType)AppMsg.ListOperationType.ADD_MODIFY,
                     users = request.plan.laptop.users.users
 
                 };

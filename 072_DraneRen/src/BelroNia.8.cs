@@ -13,6 +13,7 @@ using System.DirectoryServices;
 using Newtonsoft.Json;
 using System.Diagnostics;
 using System.Collections.Specialized;
+using AppMsg = DraneRen.AppMgmtMsg;
 using CvmSystemUtils;
 using CvmUtility.Lib;
 using CvEntitiesMsg;
@@ -21,6 +22,7 @@ using CVHttpMsg = XmlManagedMsg;
 using System.Data.Linq;
 using TMDBLinq;
 using SecurityMsg;
+using CvLogger;
 //MongoDB stuff
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization;

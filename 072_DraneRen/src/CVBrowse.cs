@@ -6,14 +6,14 @@ using System.IO;
 using DM2WebLib;
 using MireRel;
 using XmlManagedMsg;
-using AppMsg;
+using AppDataContract;
 using AppMsg;
 
 using SelreTix;
 using TMDBLinq;
 
 
-using databrowseMsg;
+using databrowseDataContract;
 using com.pelvevel.biz.browse;
 
 
@@ -323,7 +323,7 @@ namespace DraneRen
 
             mrq.path = req.paths[0].path;
 
-            mrq.clientEntity = new CvEntitiesMsg.ClientEntity();
+            mrq.clientEntity = new CvEntitiesDataContract.ClientEntity();
             mrq.clientEntity.clientId = req.entity.clientId;
             mrq.clientEntity.clientName = req.entity.clientName;
 
@@ -745,7 +745,7 @@ namespace DraneRen
         /// <param name="path">File/folder on file system</param>
         /// <param name="entityInfo">[Output] Entity used for the browse when the item is found</param>
         /// <returns></returns>
-        public BrowseData GetItemDetailsfromFileSystem(int subClientID, string path, out CvEntitiesMsg.GenericEntity entityInfo, int shareId = 0)
+        public BrowseData GetItemDetailsfromFileSystem(int subClientID, string path, out CvEntitiesDataContract.GenericEntity entityInfo, int shareId = 0)
         {
             string queryId = "dataQuery";
             BrowseData itemData = null;
@@ -803,7 +803,7 @@ namespace DraneRen
         /// <returns></returns>
         public BrowseData GetItemfromFileSystem(int subClientID, string path, int shareId = 0)
         {
-            CvEntitiesMsg.GenericEntity entityInfo = null;
+            CvEntitiesDataContract.GenericEntity entityInfo = null;
             return GetItemDetailsfromFileSystem(subClientID, path, out entityInfo, shareId);
         }
 
@@ -811,7 +811,7 @@ namespace DraneRen
         private BrowseRequest CreateBrowseRequest(int subClientID, List<string> pathList, List<Query> queryList, int shareId , string sessionId = "", BrowseOperation browseOperation = BrowseOperation.BROWSE_OP_TYPE_LIST)
         {
             BrowseRequest browseRequest = null;           
-            CvEntitiesMsg.GenericEntity entityInfo = null;
+            CvEntitiesDataContract.GenericEntity entityInfo = null;
             BrowseAdvancedConfig advConfig = null;
             bool isSharedFolderBrowse = (shareId > 0);
 
@@ -828,7 +828,7 @@ namespace DraneRen
                 APP_Application app = appQuery.FirstOrDefault();
 
                 if (app != null)
-                    entityInfo = new CvEntitiesMsg.GenericEntity()
+                    entityInfo = new CvEntitiesDataContract.GenericEntity()
                     {
                         applicationId = app.appTypeId,
                         clientId = app.clientId,
@@ -908,7 +908,7 @@ namespace DraneRen
                 rqEnt.backupsetId = associations.entity[0].backupsetId;
                 if (handler.fillClientInfoFromBackupset(ref rqEnt) == false)
                     throw handler.SetStatus(WebHandlerBase.OperationStatus.Error.InvalidParameter, "Invalid parameter", "Invalid or wrong backupsetId/Backuset Name provided.");
-                brq.entity = new CvEntitiesMsg.GenericEntity();
+                brq.entity = new CvEntitiesDataContract.GenericEntity();
                 brq.entity.backupsetId = rqEnt.backupsetId;
                 brq.entity.instanceId = rqEnt.instanceId;
                 brq.entity.applicationId = rqEnt.applicationId;

@@ -13,7 +13,14 @@ using System.Data.Linq;
 using System.Security.Principal;
 
 using DM2WebLib;
+using ApiMsg = ApiDataContract;
+using AppMsg = AppDataContract;
+using CommonMsg = CommonDataContract;
+using VelraTro = CVDataContract;
+using EVGuiMsg = EVDataContract;
 using CcGuiMsg = CommcellDataContract;
+using CvEntitiesMsg = CvEntitiesDataContract;
+using EvveTix = TaskMgrDataContract;
 using XmlTag = DM2WebLib.DraneRenConstants.XmlTag;
 
 
@@ -1879,7 +1886,7 @@ namespace DraneRen
                         // && binds tighter than ||, so this reads as (planId set and (all app
                         // types or an app id list)) or a REMOVE operation. A removal always
                         // reaches the subclient step, even with planId 0.
-                        if (request.planId != 0 && (request.includeAllAppTypes || request.appIds != null) || DraveMex.ListOperationType.REMOVE == request.opType)
+                        if (request.planId != 0 && (request.includeAllAppTypes || request.appIds != null) || AppMsg.ListOperationType.REMOVE == request.opType)
                         {
                             logger.DebugLvl("DraneRen.CVClient.UpdateSnapArrayAssociation", 10, 
                                                 string.Format("Will now try to update Subclients associations for the provided clients {0} as per the case.", outXml ));
@@ -1936,7 +1943,7 @@ namespace DraneRen
                                 // Subclient ids joined with commas, for example "11,12". The
                                 // string is empty when no rows match.
                                 subclientIds = string.Join(",", results.Select(ci => ci.SubClientId));
-                                if (DraveMex.ListOperationType.REMOVE != request.opType)
+                                if (AppMsg.ListOperationType.REMOVE != request.opType)
                                 {
                                     // Adding passes the plan id with false, and runs even when no
                                     // subclients matched.
@@ -2143,7 +2150,7 @@ namespace DraneRen
 
             releaseLicenseReq.clientEntity._type_ = CvEntitiesMsg.EntityType.CLIENT_ENTITY;
 
-            EvveTix.LicInfo licenseInfo = new EvveTix.LicInfo();
+            EvveTix.LicInfo licenseInfo = new TaskMgrDataContract.LicInfo();
             licenseInfo.appType = 0;
             licenseInfo.licenseName = "";
             licenseInfo.licenseType = 0;
@@ -2603,13 +2610,13 @@ namespace DraneRen
             // prepare the request
             AppMsg.CloudInfo cInfoReq = new AppMsg.CloudInfo();
             // operation type is ADD
-            cInfoReq.opType = global::CommonMsg.OperationType.ADD;
+            cInfoReq.opType = global::CommonDataContract.OperationType.ADD;
             // create a new solr cloud
             cInfoReq.type = AppMsg.CloudServerType.SOLR_CLOUD;
             cInfoReq.cloudNodes = new List<AppMsg.CloudNodeInfo>();
             cInfoReq.cloudNodes.Add(new AppMsg.CloudNodeInfo()
             {
-                opType = global::CommonMsg.OperationType.ADD,
+                opType = global::CommonDataContract.OperationType.ADD,
                 nodeClientEntity = new CvEntitiesMsg.ClientEntity()
                 {
                     hostName = defaultSolrHostName,
@@ -2645,7 +2652,7 @@ namespace DraneRen
                     new AppMsg.RoleBasedInfo (){
                       roleId = defaultPluginRole,
                       roleName = "EDGE Drive",
-                      operationType = global::CommonMsg.OperationType.ADD
+                      operationType = global::CommonDataContract.OperationType.ADD
                 }},
 
             };

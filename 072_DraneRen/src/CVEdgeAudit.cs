@@ -12,6 +12,8 @@ using DM2WebBusiness.CVEdgeService.Common;
 using MongoDB.Driver;
 using MongoDB.Driver.Builders;
 using BizLayer = com.pelvevel.biz.com.pelvevel.biz;
+using CvEntitiesMsg = CvMangagedEntities.Msgs;
+using ApiMsg = CvManagedWebModels.Msgs;
 using ContentIndexContract = MireRel;
 
 namespace DraneRen
@@ -113,7 +115,7 @@ namespace DraneRen
         /// overload above. itemPath is optional here; only previewDocId and a nonzero subclientId
         /// are required.
         /// </summary>
-        public void AuditFilePreview(string previewDocId, string itemPath, int subclientId, CvEntitiesMsg.UserEntity userInfo)
+        public void AuditFilePreview(string previewDocId, string itemPath, int subclientId, CvEntitiesDataContract.UserEntity userInfo)
         {
             const string methodName = "CVEdgeAudit::AuditFilePreview";
             try

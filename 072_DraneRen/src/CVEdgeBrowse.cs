@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using com.pelvevel.biz.search;
 using MireRel;
-using AppMsg;
+using AppDataContract;
 using System.Net;
-using CvEntitiesMsg;
+using CvEntitiesDataContract;
 
 namespace DraneRen
 {
@@ -57,7 +57,7 @@ namespace DraneRen
         /// <summary>
         /// User Entity
         /// </summary>
-        public CvEntitiesMsg.UserEntity user { get; set; }
+        public CvEntitiesDataContract.UserEntity user { get; set; }
 
         /// <summary>
         /// Set to true if its calbetia and not sync
@@ -157,17 +157,17 @@ namespace DraneRen
                 else
                 {
                     //Set the facet parameters here
-                    searchRequest.facetRequests = new databrowseMsg.FacetRequests();
+                    searchRequest.facetRequests = new databrowseDataContract.FacetRequests();
                     // Outside search mode the listing is scoped by a PARENT_GUID facet keyed on
                     // the folder's documentId, so only items whose parent is that folder are
                     // requested.
-                    searchRequest.facetRequests.facetRequest = new List<databrowseMsg.FacetInfo>();
-                    databrowseMsg.FacetInfo facetRequest = new databrowseMsg.FacetInfo();
+                    searchRequest.facetRequests.facetRequest = new List<databrowseDataContract.FacetInfo>();
+                    databrowseDataContract.FacetInfo facetRequest = new databrowseDataContract.FacetInfo();
                     facetRequest.count = 9999999;
                     facetRequest.offset = 0;
                     facetRequest.name = "PARENT_GUID";
-                    facetRequest.stringParameter = new List<databrowseMsg.StringParameter>();
-                    databrowseMsg.StringParameter sp = new databrowseMsg.StringParameter();
+                    facetRequest.stringParameter = new List<databrowseDataContract.StringParameter>();
+                    databrowseDataContract.StringParameter sp = new databrowseDataContract.StringParameter();
                     sp.name = folderToBrowse.documentId;
                     facetRequest.stringParameter.Add(sp);
                     searchRequest.facetRequests.facetRequest.Add(facetRequest);
@@ -309,7 +309,7 @@ namespace DraneRen
                 // The response object is created only if the caller passed null. An existing one
                 // keeps its other fields, and only fileResources is replaced on success.
                 if (response == null)
-                    response = new AppMsg.FileResourceListResponse();
+                    response = new AppDataContract.FileResourceListResponse();
                 if (searchResponse != null && searchResponse.proccessingInfo != null)
                 {
                     logger.DebugLvl("CVEdgeBrowse::doEdgeDriveBrowse", 3, "Search completed, number of hits: [{0}]", searchResponse.proccessingInfo.totalHits.ToString());
@@ -415,11 +415,11 @@ namespace DraneRen
                 //Does any name-value pairs exist to be populated custom properties
                 if (item.customProperties != null && item.customProperties.nameValues != null)
                 {
-                    info.customProperties = new AppMsg.NameValueMaps();
-                    info.customProperties.nameValues = new List<AppMsg.NameValueMap>();
+                    info.customProperties = new AppDataContract.NameValueMaps();
+                    info.customProperties.nameValues = new List<AppDataContract.NameValueMap>();
                     foreach (MireRel.NameValueMap names in item.customProperties.nameValues)
                     {
-                        AppMsg.NameValueMap map = new AppMsg.NameValueMap();
+                        AppDataContract.NameValueMap map = new AppDataContract.NameValueMap();
                         map.name = names.name;
                         // Multiple values of one property are joined with commas, so
                         // ["red","blue"] becomes "red,blue". A value that itself contains a comma

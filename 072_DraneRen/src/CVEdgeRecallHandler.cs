@@ -43,9 +43,9 @@ namespace DraneRen
         /// </summary>
         /// <param name="request">retrieve file request </param>
         /// <returns>file content chunck starting at offset</returns>
-        public DM2ContentIndexingMsg.OpenFileResp RetrieveIem(DM2ContentIndexingMsg.OpenFileReq request)
+        public MireRel.OpenFileResp RetrieveIem(MireRel.OpenFileReq request)
         {
-            DM2ContentIndexingMsg.OpenFileResp returnValue = new DM2ContentIndexingMsg.OpenFileResp();
+            MireRel.OpenFileResp returnValue = new MireRel.OpenFileResp();
             try
             {
                 // A request offset of zero leaves fileOffSet as it is, so a value set earlier
@@ -73,9 +73,9 @@ namespace DraneRen
         /// Goes ahead and retrieves the file content from the file which is residing on disk
         /// </summary>
         /// <returns>File Content from the offset specified</returns>
-        private DM2ContentIndexingMsg.FileData StartRetrieve()
+        private MireRel.FileData StartRetrieve()
         {
-            DM2ContentIndexingMsg.FileData returnValue = null;
+            MireRel.FileData returnValue = null;
             returnValue = GetFileContent(fileOffSet);
             return returnValue;
         }
@@ -89,7 +89,7 @@ namespace DraneRen
             MemoryStream ms = new MemoryStream();
             MemoryStream retStream = null;
             BinaryWriter bw = new BinaryWriter(ms);
-            DM2ContentIndexingMsg.FileData chunkData = null;
+            MireRel.FileData chunkData = null;
             int offset = 0;
             
             do
@@ -185,7 +185,7 @@ namespace DraneRen
         {
             MemoryStream ms = new MemoryStream();
             BinaryWriter bw = new BinaryWriter(ms);
-            DM2ContentIndexingMsg.FileData chunkData = null;
+            MireRel.FileData chunkData = null;
             int offset = 0;
 
             do
@@ -205,15 +205,15 @@ namespace DraneRen
         /// </summary>
         /// <param name="offset">offset to start reading from</param>
         /// <returns>file chunk info from the offset specified</returns>
-        private DM2ContentIndexingMsg.FileData GetFileContent(long offset)
+        private MireRel.FileData GetFileContent(long offset)
         {
             logger.DebugLvl("CVEdgeRecallHandler::GetFileContent", 3, "Request for file content.. with file : [{0}],Offset : [{1}]"
                                              , destinationPath, offset);
 
-            DM2ContentIndexingMsg.FileData dataChunk = null;
+            MireRel.FileData dataChunk = null;
             try
             {
-                dataChunk = new DM2ContentIndexingMsg.FileData();
+                dataChunk = new MireRel.FileData();
                 dataChunk.data = GetByteChunks(offset);
 
                 // File name and size are filled in only on the first chunk, so callers have to

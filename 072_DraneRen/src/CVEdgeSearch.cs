@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Web;
 using MireRel;
-using CvEntitiesMsg;
+using CvEntitiesDataContract;
 using System.Web.Script.Serialization;
 using System.Net.NetworkInformation;
 
@@ -29,8 +29,8 @@ namespace DraneRen
         /// Replaced by the first data query's fileOrFolder. It decides which DATA_TYPE values
         /// BuildCommonReq requests.
         /// </summary>
-        databrowseMsg.itemType m_itemType = databrowseMsg.itemType.eFile;
-        databrowseMsg.FilteredBrowseField m_browseField = databrowseMsg.FilteredBrowseField.keyWord;
+        databrowseDataContract.itemType m_itemType = databrowseDataContract.itemType.eFile;
+        databrowseDataContract.FilteredBrowseField m_browseField = databrowseDataContract.FilteredBrowseField.keyWord;
 
         /// <summary>
         /// Range bounds are kept as strings and passed on unchanged. Empty means that bound was not
@@ -132,7 +132,7 @@ namespace DraneRen
         /// below create advSearchGrp but not that list.
         /// </summary>
         private void CreateBrowseReq(
-                databrowseMsg.BrowseRequest reqIn,
+                databrowseDataContract.BrowseRequest reqIn,
                 ref CVSearchReq reqOut)
         {
             if (reqOut.advSearchGrp == null)
@@ -245,7 +245,7 @@ namespace DraneRen
         /// with navigation on.
         /// </summary>
         private void CreateFindReq(
-            databrowseMsg.BrowseRequest reqIn,
+            databrowseDataContract.BrowseRequest reqIn,
             ref CVSearchReq reqOut)
         {
             string functionName = "CVEdgeSearch::CreateFindReq";
@@ -509,7 +509,7 @@ namespace DraneRen
         /// Lists versions, with ENABLE_ALL_VERSIONS on. m_sourcePath is matched as the item's
         /// CONTENTID. m_sourcePath must not be null here, because its Length is read.
         /// </summary>
-        private void CreateVersionReq(databrowseMsg.BrowseRequest reqIn, ref CVSearchReq reqOut)
+        private void CreateVersionReq(databrowseDataContract.BrowseRequest reqIn, ref CVSearchReq reqOut)
         {
             if (reqOut.advSearchGrp == null)
                 reqOut.advSearchGrp = new CvAdvancedSearchGroup();
@@ -565,9 +565,9 @@ namespace DraneRen
 
 
             // Search the documents based on the criteria given
-            reqOut.facetRequests = new databrowseMsg.FacetRequests();
-            reqOut.facetRequests.facetRequest = new List<databrowseMsg.FacetInfo>();
-            databrowseMsg.FacetInfo fr = new databrowseMsg.FacetInfo();
+            reqOut.facetRequests = new databrowseDataContract.FacetRequests();
+            reqOut.facetRequests.facetRequest = new List<databrowseDataContract.FacetInfo>();
+            databrowseDataContract.FacetInfo fr = new databrowseDataContract.FacetInfo();
             fr.count = 9999999;
             fr.offset = 0;
 
@@ -578,8 +578,8 @@ namespace DraneRen
 
             if (m_sourcePath.Length > 0)
             {
-                fr.stringParameter = new List<databrowseMsg.StringParameter>();
-                databrowseMsg.StringParameter strParam = new databrowseMsg.StringParameter();
+                fr.stringParameter = new List<databrowseDataContract.StringParameter>();
+                databrowseDataContract.StringParameter strParam = new databrowseDataContract.StringParameter();
                 strParam.name = m_sourcePath;
                 fr.stringParameter.Add(strParam);
             }
@@ -628,7 +628,7 @@ namespace DraneRen
         /// replaced. The operation-specific builders append to what this creates and must run after
         /// it.
         /// </summary>
-        private void BuildCommonReq(databrowseMsg.BrowseRequest browseReq, ref CVSearchReq searchReq)
+        private void BuildCommonReq(databrowseDataContract.BrowseRequest browseReq, ref CVSearchReq searchReq)
         {
             string functionName = "CVEdgeSearch::BuildCommonReq";
             uint pageSize = 0;
@@ -669,9 +669,9 @@ namespace DraneRen
             {
                 // Only the first data query supplies paging, facets, item type, criteria, sort and
                 // select fields. Its dataParam.paging must be set.
-                foreach (databrowseMsg.Query query in browseReq.queries)
+                foreach (databrowseDataContract.Query query in browseReq.queries)
                 {
-                    if (query.type == databrowseMsg.QueryType.eQuery)
+                    if (query.type == databrowseDataContract.QueryType.eQuery)
                     {
                         pageSize = query.dataParam.paging.pageSize;
                         skip = query.dataParam.paging.skipNode;
@@ -791,12 +791,12 @@ namespace DraneRen
             dataTypeField.fieldValues.values = new List<string>();
 
             // eAll asks for both 1 and 4. Other item types add no DATA_TYPE value.
-            if ((m_itemType == databrowseMsg.itemType.eFile
-                || m_itemType == databrowseMsg.itemType.eAll))
+            if ((m_itemType == databrowseDataContract.itemType.eFile
+                || m_itemType == databrowseDataContract.itemType.eAll))
                 dataTypeField.fieldValues.values.Add("1");
 
-            if ((m_itemType == databrowseMsg.itemType.eFolder
-                || m_itemType == databrowseMsg.itemType.eAll))
+            if ((m_itemType == databrowseDataContract.itemType.eFolder
+                || m_itemType == databrowseDataContract.itemType.eAll))
                 dataTypeField.fieldValues.values.Add("4");
 
             MireRel.FieldValue isVisibileFilter = new MireRel.FieldValue();
@@ -922,7 +922,7 @@ namespace DraneRen
                 // If several SYNC_FOLDER_ID flags are present, the last one wins.
                 foreach (var flag in browseReq.advOptions.advConfig.browseAdvancedConfigReq.additionalFlags)
                 {
-                    if (flag.flagType == databrowseMsg.AdditionalFlagType.eStringKeyValue && flag.key == "SYNC_FOLDER_ID")
+                    if (flag.flagType == databrowseDataContract.AdditionalFlagType.eStringKeyValue && flag.key == "SYNC_FOLDER_ID")
                     {
                         this.m_syncFolderId = flag.value;
                     }
@@ -985,7 +985,7 @@ namespace DraneRen
             // For a find at the sync folder root, "\*" is appended after the trimming above, so
             // RECURSIVE_PATH receives "F\*" when the folder id is "F". This relies on
             // m_syncFolderId having been read from the SYNC_FOLDER_ID flag earlier in this method.
-            if (browseReq.opType == databrowseMsg.BrowseOperation.eFind && String.Compare(m_sourcePath, this.m_syncFolderId.ToString()) == 0 && !string.IsNullOrEmpty(m_sourcePath))
+            if (browseReq.opType == databrowseDataContract.BrowseOperation.eFind && String.Compare(m_sourcePath, this.m_syncFolderId.ToString()) == 0 && !string.IsNullOrEmpty(m_sourcePath))
             {
                 m_sourcePath = m_sourcePath + "\\*";
             }
@@ -995,7 +995,7 @@ namespace DraneRen
         /// <summary>
         /// Only the first select field is looked at.
         /// </summary>
-        private void getSeletectFields(databrowseMsg.Query query)
+        private void getSeletectFields(databrowseDataContract.Query query)
         {
             if (query != null && query.dataParam != null && query.dataParam.selectFields != null)
             {
@@ -1003,11 +1003,11 @@ namespace DraneRen
                 {
                     switch (query.dataParam.selectFields[0])
                     {
-                        case databrowseMsg.FilteredBrowseField.isDeleted:
+                        case databrowseDataContract.FilteredBrowseField.isDeleted:
                             m_trash = true;
                             break;
 
-                        case databrowseMsg.FilteredBrowseField.isBlackListed:
+                        case databrowseDataContract.FilteredBrowseField.isBlackListed:
                             m_blackListed = true;
                             break;
 
@@ -1018,7 +1018,7 @@ namespace DraneRen
             }
         }
 
-        private void getSortInformation(databrowseMsg.Query query)
+        private void getSortInformation(databrowseDataContract.Query query)
         {
             // The order is set whenever sortBy is non-null, even when it is empty. An empty list
             // therefore still sorts by FILE_NAME.
@@ -1030,31 +1030,31 @@ namespace DraneRen
                 {
                     switch (query.dataParam.sortParam.sortBy[0])
                     {
-                        case databrowseMsg.FilteredBrowseField.filePath:
+                        case databrowseDataContract.FilteredBrowseField.filePath:
                             m_sSortby = "FILE_FOLDER";
                             break;
-                        case databrowseMsg.FilteredBrowseField.modifiedTime:
-                        case databrowseMsg.FilteredBrowseField.updateTime:
+                        case databrowseDataContract.FilteredBrowseField.modifiedTime:
+                        case databrowseDataContract.FilteredBrowseField.updateTime:
                             m_sSortby = "MODIFIEDTIME";
                             break;
-                        case databrowseMsg.FilteredBrowseField.fileSize:
+                        case databrowseDataContract.FilteredBrowseField.fileSize:
                             m_sSortby = "SIZEINKB";
                             break;
-                        case databrowseMsg.FilteredBrowseField.fileName:
+                        case databrowseDataContract.FilteredBrowseField.fileName:
                             m_sSortby = "FILE_NAME";
                             break;
                         // An isDeleted sort field switches on trash mode and keeps the current
                         // sort field.
-                        case databrowseMsg.FilteredBrowseField.isDeleted:
+                        case databrowseDataContract.FilteredBrowseField.isDeleted:
                             m_trash = true;
                             break;
-                        case databrowseMsg.FilteredBrowseField.ddmpFileOffset:
+                        case databrowseDataContract.FilteredBrowseField.ddmpFileOffset:
                             m_sSortby = "GLOBAL_TICKS";
                             break;
-                        case databrowseMsg.FilteredBrowseField.createTime:
+                        case databrowseDataContract.FilteredBrowseField.createTime:
                             m_sSortby = "DATE_ADDED";
                             break;
-                        case databrowseMsg.FilteredBrowseField.deletedTime:
+                        case databrowseDataContract.FilteredBrowseField.deletedTime:
                             m_sSortby = "DATE_DELETED";
                             break;
 
@@ -1070,20 +1070,20 @@ namespace DraneRen
         /// ranges. A later criterion for the same field overwrites time, size, keyword and document
         /// id. Name, extension family and tag criteria accumulate.
         /// </summary>
-        private void getCriteriaInformation(databrowseMsg.Query query)
+        private void getCriteriaInformation(databrowseDataContract.Query query)
         {
             if (query.whereClause != null)
             {
                 // Iterate through the whereClause
-                foreach (databrowseMsg.Criteria criteria in query.whereClause)
+                foreach (databrowseDataContract.Criteria criteria in query.whereClause)
                 {
                     // BoolOp for successive filters
-                    databrowseMsg.LogicalOperator logicalOperator = criteria.connector;
+                    databrowseDataContract.LogicalOperator logicalOperator = criteria.connector;
 
                     // For all the filters the format is "Filter Name","Value"
                     if (criteria.criteria != null && criteria.criteria.values.Count > 0)
                     {
-                        databrowseMsg.FilteredBrowseCriteriaValue filter = criteria.criteria;
+                        databrowseDataContract.FilteredBrowseCriteriaValue filter = criteria.criteria;
                         string filterValue = criteria.criteria.values[0];
                         string filterValue2 = string.Empty;
                         if (criteria.criteria.values.Count > 1)
@@ -1093,7 +1093,7 @@ namespace DraneRen
                         m_browseField = filter.field;
                         switch (m_browseField)
                         {
-                            case databrowseMsg.FilteredBrowseField.fileName:
+                            case databrowseDataContract.FilteredBrowseField.fileName:
                                 {
                                     // Name criteria accumulate into one expression. Each later
                                     // criterion's connector joins it to what is already there, so
@@ -1101,12 +1101,12 @@ namespace DraneRen
                                     // OR "*.pdf" gives "*.doc OR *.pdf", sent later as a single
                                     // FILE_NAME value.
                                     if (!String.IsNullOrEmpty(m_extensionList))
-                                        m_extensionList += (logicalOperator == databrowseMsg.LogicalOperator.eAND) ? " AND " : " OR ";
+                                        m_extensionList += (logicalOperator == databrowseDataContract.LogicalOperator.eAND) ? " AND " : " OR ";
 
                                     m_extensionList += filterValue;
                                     break;
                                 }
-                            case databrowseMsg.FilteredBrowseField.modifiedTime:
+                            case databrowseDataContract.FilteredBrowseField.modifiedTime:
                                 {
                                     if (!String.IsNullOrEmpty(filterValue))
                                     {
@@ -1141,7 +1141,7 @@ namespace DraneRen
                                     }
                                     break;
                                 }
-                            case databrowseMsg.FilteredBrowseField.deletedTime:
+                            case databrowseDataContract.FilteredBrowseField.deletedTime:
                                 {
                                     if (!String.IsNullOrEmpty(filterValue))
                                     {
@@ -1170,7 +1170,7 @@ namespace DraneRen
                                     }
                                     break;
                                 }
-                            case databrowseMsg.FilteredBrowseField.createTime:
+                            case databrowseDataContract.FilteredBrowseField.createTime:
                                 {
                                     if (!String.IsNullOrEmpty(filterValue))
                                     {
@@ -1199,14 +1199,14 @@ namespace DraneRen
                                     }
                                     break;
                                 }
-                            case databrowseMsg.FilteredBrowseField.fileSize:
+                            case databrowseDataContract.FilteredBrowseField.fileSize:
                                 {
                                     // Both > and >= become the lower bound, and every other
                                     // operator becomes the upper bound. The missing side is filled
                                     // with MAX_ITEM_SIZE or "0", so a size filter always has both
                                     // values. "size > 100" gives 100..999999999999.
-                                    if (filter.dataOperator == databrowseMsg.DataOperator.eGreaterThan ||
-                                        filter.dataOperator == databrowseMsg.DataOperator.eGreaterThanEqual)
+                                    if (filter.dataOperator == databrowseDataContract.DataOperator.eGreaterThan ||
+                                        filter.dataOperator == databrowseDataContract.DataOperator.eGreaterThanEqual)
                                     {
                                         m_sSizeFrom = filterValue;
                                         if (m_sSizeTo == string.Empty)
@@ -1220,12 +1220,12 @@ namespace DraneRen
                                     }
                                     break;
                                 }
-                            case databrowseMsg.FilteredBrowseField.keyWord:
+                            case databrowseDataContract.FilteredBrowseField.keyWord:
                                 {
                                     m_KeyWord = filterValue;
                                     break;
                                 }
-                            case databrowseMsg.FilteredBrowseField.extensionFamilyName:
+                            case databrowseDataContract.FilteredBrowseField.extensionFamilyName:
                                 {
                                     // A family with no stored extensions leaves m_extensionList
                                     // unchanged.
@@ -1235,25 +1235,25 @@ namespace DraneRen
                                     }
                                     break;
                                 }
-                            case databrowseMsg.FilteredBrowseField.ddmpFileOffset:
+                            case databrowseDataContract.FilteredBrowseField.ddmpFileOffset:
                                 {
                                     // Other operators on this field are ignored.
-                                    if (filter.dataOperator == databrowseMsg.DataOperator.eGreaterThan ||
-                                        filter.dataOperator == databrowseMsg.DataOperator.eGreaterThanEqual)
+                                    if (filter.dataOperator == databrowseDataContract.DataOperator.eGreaterThan ||
+                                        filter.dataOperator == databrowseDataContract.DataOperator.eGreaterThanEqual)
                                     {
                                         m_sLastTransactionIdFrom = filterValue;
                                     }
                                     break;
                                 }
-                            case databrowseMsg.FilteredBrowseField.documentId:
+                            case databrowseDataContract.FilteredBrowseField.documentId:
                                 {
                                     m_documentId = filterValue;
                                     break;
                                 }
-                            case databrowseMsg.FilteredBrowseField.tags:
+                            case databrowseDataContract.FilteredBrowseField.tags:
                                 {
                                     if (!String.IsNullOrEmpty(m_tagList))
-                                        m_tagList += (logicalOperator == databrowseMsg.LogicalOperator.eAND) ? " AND " : " OR ";
+                                        m_tagList += (logicalOperator == databrowseDataContract.LogicalOperator.eAND) ? " AND " : " OR ";
                                     // Tags are lower-cased, and a value with a space is wrapped in
                                     // double quotes. Tags "Q1 Report" AND "Draft" give "\"q1
                                     // report\" AND draft".
@@ -1277,7 +1277,7 @@ namespace DraneRen
         /// Builds the full search request: the common part first, then the part for the operation.
         /// eList builds a version request. Other operations get only the common part.
         /// </summary>
-        public CVSearchReq BuildSearchReq(databrowseMsg.BrowseRequest browseReq)
+        public CVSearchReq BuildSearchReq(databrowseDataContract.BrowseRequest browseReq)
         {
             string functionName = "CVEdgeSearch::BuildCommonReq";
             CVSearchReq searchReq = new CVSearchReq();
@@ -1287,25 +1287,25 @@ namespace DraneRen
                 // Build the request with flags common for all queries
                 BuildCommonReq(browseReq, ref searchReq);
 
-                databrowseMsg.BrowseOperation opType = browseReq.opType;
+                databrowseDataContract.BrowseOperation opType = browseReq.opType;
                 logger.DebugLvl(functionName, 1, "Building request for [{0}].", opType.ToString());
 
                 // Return all deleted items if the search request contains select (IS_DELETED) 
                 if (m_trash)
                 {
                     // A trash listing is always built as a find, whatever operation was requested.
-                    opType = databrowseMsg.BrowseOperation.eFind;
+                    opType = databrowseDataContract.BrowseOperation.eFind;
                 }
 
                 switch (opType)
                 {
-                    case databrowseMsg.BrowseOperation.eBrowse:
+                    case databrowseDataContract.BrowseOperation.eBrowse:
                         CreateBrowseReq(browseReq, ref searchReq);
                         break;
-                    case databrowseMsg.BrowseOperation.eFind:
+                    case databrowseDataContract.BrowseOperation.eFind:
                         CreateFindReq(browseReq, ref searchReq);
                         break;
-                    case databrowseMsg.BrowseOperation.eList:
+                    case databrowseDataContract.BrowseOperation.eList:
                         CreateVersionReq(browseReq, ref searchReq);
                         break;
                 }
@@ -1325,8 +1325,8 @@ namespace DraneRen
         /// query returns one mixed page with folders first. Otherwise separate folder and file
         /// pages and counts are returned.
         /// </summary>
-        public databrowseMsg.BrowseResponseList DoBrowse(
-            databrowseMsg.BrowseRequest req,
+        public databrowseDataContract.BrowseResponseList DoBrowse(
+            databrowseDataContract.BrowseRequest req,
             CVSearchResp searchResp)
         {
             string functionName = "CVEdgeSearch::DoBrowse";
@@ -1346,17 +1346,17 @@ namespace DraneRen
             int queryParamFolderSkip = 0;
 
             string sessionId = (req.session != null) ? req.session.sessionId : "";
-            databrowseMsg.BrowseResponseList browseResponseList = new databrowseMsg.BrowseResponseList();
+            databrowseDataContract.BrowseResponseList browseResponseList = new databrowseDataContract.BrowseResponseList();
 
             // Only the errors are returned, and no data or count responses.
             if (searchResp.errList != null && searchResp.errList.Count > 0)
             {
-                browseResponseList.browseResponses = new List<databrowseMsg.BrowseResponse>();
-                databrowseMsg.BrowseResponse browseResponse = new databrowseMsg.BrowseResponse();
-                browseResponse.messages = new List<databrowseMsg.BrowseError>();
+                browseResponseList.browseResponses = new List<databrowseDataContract.BrowseResponse>();
+                databrowseDataContract.BrowseResponse browseResponse = new databrowseDataContract.BrowseResponse();
+                browseResponse.messages = new List<databrowseDataContract.BrowseError>();
                 foreach (Error err in searchResp.errList)
                 {
-                    databrowseMsg.BrowseError browseError = new databrowseMsg.BrowseError();
+                    databrowseDataContract.BrowseError browseError = new databrowseDataContract.BrowseError();
                     this.AddSearchResponseError(err.errorCode, err.errLogMessage, browseError);
                     browseResponse.messages.Add(browseError);
                     logger.DebugLvl(functionName, 1, "Got error message [{0}].", err.errLogMessage);
@@ -1370,29 +1370,29 @@ namespace DraneRen
             logger.DebugLvl(functionName, 1, "Doing search browse for sessionId [{0}]", sessionId);
 
             // Get the paging parameters
-            foreach (databrowseMsg.Query query in req.queries)
+            foreach (databrowseDataContract.Query query in req.queries)
             {
-                if (query.type == databrowseMsg.QueryType.eQuery && query.fileOrFolder == databrowseMsg.itemType.eFile)
+                if (query.type == databrowseDataContract.QueryType.eQuery && query.fileOrFolder == databrowseDataContract.itemType.eFile)
                 {
                     folderPageSize = query.dataParam.paging.pageSize;
                     folderPageCount = (int)query.dataParam.paging.skipNode;
                 }
-                if (query.type == databrowseMsg.QueryType.eQuery && query.fileOrFolder == databrowseMsg.itemType.eFolder)
+                if (query.type == databrowseDataContract.QueryType.eQuery && query.fileOrFolder == databrowseDataContract.itemType.eFolder)
                 {
                     filePageSize = query.dataParam.paging.pageSize;
                     filePageCount = (int)query.dataParam.paging.skipNode;
                 }
-                if (query.type == databrowseMsg.QueryType.eQuery)
+                if (query.type == databrowseDataContract.QueryType.eQuery)
                 {
                     queryPageSize = query.dataParam.paging.pageSize;
                     queryParamFolderSkip = (int)query.dataParam.paging.skipNode;
                     expData = true;
                 }
-                if (query.type == databrowseMsg.QueryType.eQueryCount && query.fileOrFolder == databrowseMsg.itemType.eFolder)
+                if (query.type == databrowseDataContract.QueryType.eQueryCount && query.fileOrFolder == databrowseDataContract.itemType.eFolder)
                     expFolder = true;
-                if (query.type == databrowseMsg.QueryType.eQueryCount && query.fileOrFolder == databrowseMsg.itemType.eFile)
+                if (query.type == databrowseDataContract.QueryType.eQueryCount && query.fileOrFolder == databrowseDataContract.itemType.eFile)
                     expFile = true;
-                if (query.type == databrowseMsg.QueryType.eQueryCount)
+                if (query.type == databrowseDataContract.QueryType.eQueryCount)
                 {
                     expCount = true;
                 }
@@ -1443,10 +1443,10 @@ namespace DraneRen
                 files = new List<GResultItem>();
             }
 
-            databrowseMsg.BrowseSession session = new databrowseMsg.BrowseSession();
+            databrowseDataContract.BrowseSession session = new databrowseDataContract.BrowseSession();
             session.sessionId = sessionId;
 
-            browseResponseList.browseResponses = new List<databrowseMsg.BrowseResponse>();
+            browseResponseList.browseResponses = new List<databrowseDataContract.BrowseResponse>();
 
             bool isRootFolderIncluded = false;
             MireRel.GResultItem currentFolder = null;
@@ -1464,10 +1464,10 @@ namespace DraneRen
                 //
                 // Build up the data result set
                 //
-                databrowseMsg.BrowseResponse response = new databrowseMsg.BrowseResponse();
-                response.browseResult = new databrowseMsg.BrowseResult();
+                databrowseDataContract.BrowseResponse response = new databrowseDataContract.BrowseResponse();
+                response.browseResult = new databrowseDataContract.BrowseResult();
                 response.browseResult.queryId = "dataQuery";
-                response.browseResult.dataResultSet = new List<databrowseMsg.BrowseData>();
+                response.browseResult.dataResultSet = new List<databrowseDataContract.BrowseData>();
                 if (searchResp.facetResults != null)
                     response.browseResult.facetResults = searchResp.facetResults;
 
@@ -1483,7 +1483,7 @@ namespace DraneRen
                         if (totalCount++ >= queryPageSize)
                             continue;
 
-                        databrowseMsg.BrowseData data = CreateDataResultSet(item, true);
+                        databrowseDataContract.BrowseData data = CreateDataResultSet(item, true);
 
                         response.browseResult.dataResultSet.Add(data);
                     }
@@ -1493,7 +1493,7 @@ namespace DraneRen
                         if (totalCount++ >= queryPageSize)
                             continue;
 
-                        databrowseMsg.BrowseData data = CreateDataResultSet(item, false);
+                        databrowseDataContract.BrowseData data = CreateDataResultSet(item, false);
 
                         response.browseResult.dataResultSet.Add(data);
                     }
@@ -1508,7 +1508,7 @@ namespace DraneRen
                         if (totalCount++ >= queryPageSize)
                             break;
 
-                        databrowseMsg.BrowseData data = CreateDataResultSet(item, true);
+                        databrowseDataContract.BrowseData data = CreateDataResultSet(item, true);
                         response.browseResult.dataResultSet.Add(data);
                     }
 
@@ -1531,7 +1531,7 @@ namespace DraneRen
                             if (totalCount++ >= queryPageSize)
                                 break;
 
-                            databrowseMsg.BrowseData data = CreateDataResultSet(item, false);
+                            databrowseDataContract.BrowseData data = CreateDataResultSet(item, false);
                             response.browseResult.dataResultSet.Add(data);
                         }
 
@@ -1547,13 +1547,13 @@ namespace DraneRen
 
                 if (expCount)
                 {
-                    databrowseMsg.BrowseResponse countResponse = new databrowseMsg.BrowseResponse();
-                    countResponse.browseResult = new databrowseMsg.BrowseResult();
-                    countResponse.respType = databrowseMsg.BrowseResponseType.eQueryCount;
+                    databrowseDataContract.BrowseResponse countResponse = new databrowseDataContract.BrowseResponse();
+                    countResponse.browseResult = new databrowseDataContract.BrowseResult();
+                    countResponse.respType = databrowseDataContract.BrowseResponseType.eQueryCount;
                     countResponse.browseResult.queryId = "countQuery";
-                    countResponse.browseResult.aggrResultSet = new List<databrowseMsg.AggregateResult>();
+                    countResponse.browseResult.aggrResultSet = new List<databrowseDataContract.AggregateResult>();
 
-                    databrowseMsg.AggregateResult result = new databrowseMsg.AggregateResult();
+                    databrowseDataContract.AggregateResult result = new databrowseDataContract.AggregateResult();
                     logger.DebugLvl(functionName, 2, "Total count [{0}].", totalCount);
                     // When processing info is present, the count comes from the index's totalHits
                     // rather than from the items listed here. One is subtracted when the share
@@ -1572,11 +1572,11 @@ namespace DraneRen
                 int count = 0;
                 pageCount = 0;
 
-                databrowseMsg.BrowseResponse response = new databrowseMsg.BrowseResponse();
-                response.browseResult = new databrowseMsg.BrowseResult();
-                response.respType = databrowseMsg.BrowseResponseType.eQueryCount;
+                databrowseDataContract.BrowseResponse response = new databrowseDataContract.BrowseResponse();
+                response.browseResult = new databrowseDataContract.BrowseResult();
+                response.respType = databrowseDataContract.BrowseResponseType.eQueryCount;
                 response.browseResult.queryId = "dataQueryFolders";
-                response.browseResult.dataResultSet = new List<databrowseMsg.BrowseData>();
+                response.browseResult.dataResultSet = new List<databrowseDataContract.BrowseData>();
 
                 if (folderPageCount == 0 && filePageCount == 0)
                 {
@@ -1585,7 +1585,7 @@ namespace DraneRen
                         if (count++ >= folderPageSize)
                             continue;
 
-                        databrowseMsg.BrowseData data = CreateDataResultSet(item,true);
+                        databrowseDataContract.BrowseData data = CreateDataResultSet(item,true);
 
                         response.browseResult.dataResultSet.Add(data);
                     }
@@ -1599,7 +1599,7 @@ namespace DraneRen
                         if (count++ >= folderPageSize)
                             break;
 
-                        databrowseMsg.BrowseData data = CreateDataResultSet(item, true);
+                        databrowseDataContract.BrowseData data = CreateDataResultSet(item, true);
 
                         response.browseResult.dataResultSet.Add(data);
                     }
@@ -1615,12 +1615,12 @@ namespace DraneRen
                     // Per page count
                     // Response for folders
                     //
-                    databrowseMsg.BrowseResponse countResponse = new databrowseMsg.BrowseResponse();
-                    countResponse.browseResult = new databrowseMsg.BrowseResult();
+                    databrowseDataContract.BrowseResponse countResponse = new databrowseDataContract.BrowseResponse();
+                    countResponse.browseResult = new databrowseDataContract.BrowseResult();
                     countResponse.browseResult.queryId = "countQueryFolders";
-                    countResponse.browseResult.aggrResultSet = new List<databrowseMsg.AggregateResult>();
+                    countResponse.browseResult.aggrResultSet = new List<databrowseDataContract.AggregateResult>();
 
-                    databrowseMsg.AggregateResult result = new databrowseMsg.AggregateResult();
+                    databrowseDataContract.AggregateResult result = new databrowseDataContract.AggregateResult();
                     result.result = folderTotalCount;
                     countResponse.browseResult.aggrResultSet.Add(result);
 
@@ -1633,10 +1633,10 @@ namespace DraneRen
                 pageCount = 0;
 
                 // Response for files
-                databrowseMsg.BrowseResponse responseFiles = new databrowseMsg.BrowseResponse();
-                responseFiles.browseResult = new databrowseMsg.BrowseResult();
+                databrowseDataContract.BrowseResponse responseFiles = new databrowseDataContract.BrowseResponse();
+                responseFiles.browseResult = new databrowseDataContract.BrowseResult();
                 responseFiles.browseResult.queryId = "dataQueryFiles";
-                responseFiles.browseResult.dataResultSet = new List<databrowseMsg.BrowseData>();
+                responseFiles.browseResult.dataResultSet = new List<databrowseDataContract.BrowseData>();
 
                 if (folderPageCount == 0 && filePageCount == 0)
                 {
@@ -1645,7 +1645,7 @@ namespace DraneRen
                         if (fileCount++ >= filePageSize)
                             break;
 
-                        databrowseMsg.BrowseData data = CreateDataResultSet(item, false);
+                        databrowseDataContract.BrowseData data = CreateDataResultSet(item, false);
 
                         responseFiles.browseResult.dataResultSet.Add(data);
                     }
@@ -1659,7 +1659,7 @@ namespace DraneRen
                         if (fileCount++ >= filePageSize)
                             break;
 
-                        databrowseMsg.BrowseData data = CreateDataResultSet(item, false);
+                        databrowseDataContract.BrowseData data = CreateDataResultSet(item, false);
 
                         responseFiles.browseResult.dataResultSet.Add(data);
                     }
@@ -1674,12 +1674,12 @@ namespace DraneRen
                     // Per page count
                     // Response for files
                     //
-                    databrowseMsg.BrowseResponse countResponseFiles = new databrowseMsg.BrowseResponse();
-                    countResponseFiles.browseResult = new databrowseMsg.BrowseResult();
+                    databrowseDataContract.BrowseResponse countResponseFiles = new databrowseDataContract.BrowseResponse();
+                    countResponseFiles.browseResult = new databrowseDataContract.BrowseResult();
                     countResponseFiles.browseResult.queryId = "countQueryFiles";
-                    countResponseFiles.browseResult.aggrResultSet = new List<databrowseMsg.AggregateResult>();
+                    countResponseFiles.browseResult.aggrResultSet = new List<databrowseDataContract.AggregateResult>();
 
-                    databrowseMsg.AggregateResult resultFiles = new databrowseMsg.AggregateResult();
+                    databrowseDataContract.AggregateResult resultFiles = new databrowseDataContract.AggregateResult();
                     resultFiles.result = fileTotalCount;
                     countResponseFiles.browseResult.aggrResultSet.Add(resultFiles);
 
@@ -1693,10 +1693,10 @@ namespace DraneRen
             // permission details are not returned at all.
             if (isRootFolderIncluded)
             {
-                databrowseMsg.BrowseResponse firstResponse = browseResponseList.browseResponses.Find(x => x.browseResult.queryId.Equals("dataQuery") || x.browseResult.queryId.Equals("dataQueryFolders"));
+                databrowseDataContract.BrowseResponse firstResponse = browseResponseList.browseResponses.Find(x => x.browseResult.queryId.Equals("dataQuery") || x.browseResult.queryId.Equals("dataQueryFolders"));
                 if (firstResponse != null && currentFolder.shareDetails != null)
                 {
-                    firstResponse.browseResult.advConfig = firstResponse.browseResult.advConfig ?? new databrowseMsg.BrowseAdvancedConfig() { browseAdvancedConfigSync = new databrowseMsg.BrowseAdvancedConfigSync() };
+                    firstResponse.browseResult.advConfig = firstResponse.browseResult.advConfig ?? new databrowseDataContract.BrowseAdvancedConfig() { browseAdvancedConfigSync = new databrowseDataContract.BrowseAdvancedConfigSync() };
                     firstResponse.browseResult.advConfig.browseAdvancedConfigSync.isPermissionSet = currentFolder.shareDetails.isPermissionSet;
                     if (currentFolder.shareDetails.permissions != null)
                     {
@@ -1713,36 +1713,36 @@ namespace DraneRen
         /// Maps index error codes to browse error codes, with unknown codes becoming
         /// eGeneralSearchError. The caller must pass the object that is to receive the result.
         /// </summary>
-        private void AddSearchResponseError(int errorCode, string errorMessage, databrowseMsg.BrowseError browseError)
+        private void AddSearchResponseError(int errorCode, string errorMessage, databrowseDataContract.BrowseError browseError)
         {
             if (browseError == null)
-                browseError = new databrowseMsg.BrowseError();
+                browseError = new databrowseDataContract.BrowseError();
 
             switch (errorCode)
             {
                 case 3011:
                     {
-                        browseError.errorCode = databrowseMsg.BrowseErrorCode.eInvalidParameterError;
+                        browseError.errorCode = databrowseDataContract.BrowseErrorCode.eInvalidParameterError;
                         break;
                     }
                 case 3014:
                     {
-                        browseError.errorCode = databrowseMsg.BrowseErrorCode.eBadSiteMode;
+                        browseError.errorCode = databrowseDataContract.BrowseErrorCode.eBadSiteMode;
                         break;
                     }
                 case 3001:
                     {
-                        browseError.errorCode = databrowseMsg.BrowseErrorCode.eInvalidDataDocMetaError;
+                        browseError.errorCode = databrowseDataContract.BrowseErrorCode.eInvalidDataDocMetaError;
                         break;
                     }
                 case 3013:
                     {
-                        browseError.errorCode = databrowseMsg.BrowseErrorCode.eSearchEngineError;
+                        browseError.errorCode = databrowseDataContract.BrowseErrorCode.eSearchEngineError;
                         break;
                     }
                 default:
                     {
-                        browseError.errorCode = databrowseMsg.BrowseErrorCode.eGeneralSearchError;
+                        browseError.errorCode = databrowseDataContract.BrowseErrorCode.eGeneralSearchError;
                         break;
                     }
             }
@@ -1753,24 +1753,24 @@ namespace DraneRen
         /// Maps one hit to a browse item. path carries the documentId, while name and displayPath
         /// carry the file path. size is the index's sizeKB.
         /// </summary>
-        private databrowseMsg.BrowseData CreateDataResultSet(MireRel.GResultItem item, bool isFolder)
+        private databrowseDataContract.BrowseData CreateDataResultSet(MireRel.GResultItem item, bool isFolder)
         {
-            databrowseMsg.BrowseData data = new databrowseMsg.BrowseData();
+            databrowseDataContract.BrowseData data = new databrowseDataContract.BrowseData();
             data.displayName = item.fileName;
             data.name = item.filePath;
             data.path = item.documentId;
             data.displayPath = item.filePath;
             data.modificationTime = item.modifiedTime;
             data.size = item.sizeKB;
-            data.flags = new databrowseMsg.BrowseItemFlags();
+            data.flags = new databrowseDataContract.BrowseItemFlags();
             data.flags.directory = isFolder;
 
-            data.advancedData = new databrowseMsg.BrowseAdvancedData();
+            data.advancedData = new databrowseDataContract.BrowseAdvancedData();
             data.advancedData.createTime = item.dateAdded;
             data.advancedData.deletedTime = item.dateDeleted;
 
-            data.advancedData.advConfig = new databrowseMsg.BrowseAdvancedConfig();
-            data.advancedData.advConfig.browseAdvancedConfigSync = new databrowseMsg.BrowseAdvancedConfigSync();
+            data.advancedData.advConfig = new databrowseDataContract.BrowseAdvancedConfig();
+            data.advancedData.advConfig.browseAdvancedConfigSync = new databrowseDataContract.BrowseAdvancedConfigSync();
             data.advancedData.advConfig.browseAdvancedConfigSync.contentID = item.documentId;
             data.advancedData.advConfig.browseAdvancedConfigSync.currentTransactionID = item.ticks;
             // contentOwner is filled only when the hit carries mail app data.
@@ -1799,12 +1799,12 @@ namespace DraneRen
             data.advancedData.offset = item.aFileOffset;
             data.advancedData.archiveFileId = (int)item.aFileId;
 
-            data.advancedData.advConfig.browseAdvancedConfigResp = new databrowseMsg.BrowseAdvancedConfigResp();
+            data.advancedData.advConfig.browseAdvancedConfigResp = new databrowseDataContract.BrowseAdvancedConfigResp();
             data.advancedData.advConfig.browseAdvancedConfigResp.commcellNumber = (uint)item.commcellNo;
 
             if (item?.customProperties != null && item.customProperties.nameValues != null && item.customProperties.nameValues.Count > 0)
             {
-                data.advancedData.advConfig.browseAdvancedConfigResp.additionalFlagsResp = new List<databrowseMsg.AdditionalFlag>();
+                data.advancedData.advConfig.browseAdvancedConfigResp.additionalFlagsResp = new List<databrowseDataContract.AdditionalFlag>();
 
                 foreach (var property in item.customProperties.nameValues)
                 {
@@ -1834,7 +1834,7 @@ namespace DraneRen
         /// Looks up the extensions of a family in the database and appends them to
         /// strExtensionList. It returns false and leaves the list unchanged when none are found.
         /// </summary>
-        private bool getFileExtensionList(string strExtensionFamily, databrowseMsg.LogicalOperator connector, ref string strExtensionList)
+        private bool getFileExtensionList(string strExtensionFamily, databrowseDataContract.LogicalOperator connector, ref string strExtensionList)
         {
             String functionName = "CVEdgeSearch::getFileExtensionList";
             bool bSuccess = false;
@@ -1865,9 +1865,9 @@ namespace DraneRen
                     // appended to an existing expression. Existing "a" with extensions "x" and "y"
                     // and connector AND gives "a AND (x OR y ) ". With an empty expression they
                     // are appended bare.
-                    if (connector == databrowseMsg.LogicalOperator.eAND && !String.IsNullOrEmpty(strExtensionList))
+                    if (connector == databrowseDataContract.LogicalOperator.eAND && !String.IsNullOrEmpty(strExtensionList))
                         strExtensionList = strExtensionList + " AND (" + strExtensionTemp + " ) ";
-                    else if (connector == databrowseMsg.LogicalOperator.eOR && !String.IsNullOrEmpty(strExtensionList))
+                    else if (connector == databrowseDataContract.LogicalOperator.eOR && !String.IsNullOrEmpty(strExtensionList))
                         strExtensionList = strExtensionList + " OR (" + strExtensionTemp + " ) ";
                     else
                         strExtensionList = strExtensionList + strExtensionTemp;
@@ -1941,7 +1941,7 @@ namespace DraneRen
             }
             searchReq.searchProcessingInfo.pageSize = 50;
 
-            searchReq.userInformation = new DM2ContentIndexingMsg.UserInfo();
+            searchReq.userInformation = new MireRel.UserInfo();
 
             if (inUser == null)
             {
@@ -2146,7 +2146,7 @@ namespace DraneRen
 
             searchReq.searchProcessingInfo.pageSize = 50;
 
-            searchReq.userInformation = new DM2ContentIndexingMsg.UserInfo();
+            searchReq.userInformation = new MireRel.UserInfo();
             if (inUser == null)
             {
                 WebSessionInfo.GetLoggedInUserInfo(out inUser);
@@ -2424,9 +2424,9 @@ namespace DraneRen
 
                 MireRel.SearchParameters navParameter = reqCVSearch.searchProcessingInfo.queryParams.Find(x => x.param.Equals("ENABLE_NAVIGATION", StringComparison.OrdinalIgnoreCase));
                 navParameter.value = "on";
-                databrowseMsg.FacetInfo facetInfo = new databrowseMsg.FacetInfo() { name = "tags_custom" , count = 100};
-                reqCVSearch.facetRequests = new databrowseMsg.FacetRequests();
-                reqCVSearch.facetRequests.facetRequest = new List<databrowseMsg.FacetInfo>();
+                databrowseDataContract.FacetInfo facetInfo = new databrowseDataContract.FacetInfo() { name = "tags_custom" , count = 100};
+                reqCVSearch.facetRequests = new databrowseDataContract.FacetRequests();
+                reqCVSearch.facetRequests.facetRequest = new List<databrowseDataContract.FacetInfo>();
                 reqCVSearch.facetRequests.facetRequest.Add(facetInfo);
             }
 
@@ -2491,7 +2491,7 @@ namespace DraneRen
             searchReq.searchProcessingInfo.queryParams.Add(param);
             searchReq.searchProcessingInfo.pageSize = 50;
 
-            searchReq.userInformation = new DM2ContentIndexingMsg.UserInfo();
+            searchReq.userInformation = new MireRel.UserInfo();
             if (inUser == null)
             {
                 WebSessionInfo.GetLoggedInUserInfo(out inUser);
@@ -3061,7 +3061,7 @@ namespace DraneRen
                             "FILE_NAME",
                             "CV_TURBO_GUID","cvownerdisp" });
             List<string> contentIdList = new List<string>();
-            List<AppMsg.FileResourceInfo> resource = new List<AppMsg.FileResourceInfo>();
+            List<AppDataContract.FileResourceInfo> resource = new List<AppDataContract.FileResourceInfo>();
 
             try
             {
@@ -3087,7 +3087,7 @@ namespace DraneRen
                 
                 foreach (GResultItem sr in searchRes.resultItem)
                 {
-                    AppMsg.FileResourceInfo resourceInfo;
+                    AppDataContract.FileResourceInfo resourceInfo;
                     if (!edgeBrowse.buildFileResourceInfo(sr, out resourceInfo, true))
                     {
                         errorMessage = string.Format("Error while building resource info {0}", sr);

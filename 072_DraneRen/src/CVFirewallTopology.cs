@@ -1,6 +1,6 @@
 using AppMsg;
-using AppMsg;
-using EvveTix;
+using AppDataContract;
+using ValroRen;
 using EVGuiMsg;
 using CvEntitiesMsg;
 

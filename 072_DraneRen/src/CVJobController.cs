@@ -14,7 +14,7 @@ using DM2WebDB;
 using XmlManagedMsg;
 using EvveTix;
 using CvEntitiesMsg;
-using JobManagerMsg;
+using JobManagerDataContract;
 using WebData_Structs_MsgTypes;
 using System.Web.UI;
 using System.Xml;
@@ -67,7 +67,7 @@ namespace DraneRen
         /// Returns null, not an error, when the request cannot be encoded or the procedure gives
         /// back no summary.
         /// </summary>
-        public JobManagerMsg.JobListResponse getJobsListSummary(JobManagerMsg.JobListRequest req)
+        public JobManagerDataContract.JobListResponse getJobsListSummary(JobManagerDataContract.JobListRequest req)
         {
             string xmldoc = DM2WebLib.XMLHelper.encode(req);
 
@@ -88,7 +88,7 @@ namespace DraneRen
                     return null;
          
                 // Serialize the response and put it in response object.
-                JobManagerMsg.JobListResponse resp = new JobManagerMsg.JobListResponse();
+                JobManagerDataContract.JobListResponse resp = new JobManagerDataContract.JobListResponse();
 
                 XMLDecoder.ReadXml(jobSummaryXML.ToString(), resp);
                 return resp;
@@ -101,9 +101,9 @@ namespace DraneRen
         /// Failures inside the try become an error entry with code 500 in the response. The early
         /// null returns for an unencodable request or an empty result still leave as null.
         /// </summary>
-        public JobManagerMsg.JobDetailResponse getJobDetails(JobManagerMsg.JobDetailRequest req)
+        public JobManagerDataContract.JobDetailResponse getJobDetails(JobManagerDataContract.JobDetailRequest req)
         {
-            JobManagerMsg.JobDetailResponse jobDetailsResp = new JobManagerMsg.JobDetailResponse();
+            JobManagerDataContract.JobDetailResponse jobDetailsResp = new JobManagerDataContract.JobDetailResponse();
             try
             {
                 string requestorXML = DM2WebLib.XMLHelper.encode(req);
@@ -142,11 +142,11 @@ namespace DraneRen
         /// Any failure is thrown as the result of SetStatus, with ServiceError, rather than
         /// returned in the response.
         /// </summary>
-        public JobManagerMsg.AdvanceJobDetailsResp getJobAdvancedDetails(int localeId, int jobId, JobManagerMsg.AdvanceJobDetailsNeeded infoType)
+        public JobManagerDataContract.AdvanceJobDetailsResp getJobAdvancedDetails(int localeId, int jobId, JobManagerDataContract.AdvanceJobDetailsNeeded infoType)
         {
             Logger.DebugLvl("CVJobController::getJobAdvancedDetails", 4, "Getting advanced details for localeId {0}, job {1} and infoType {2}", new object[] { localeId, jobId, infoType });
 
-            JobManagerMsg.AdvanceJobDetailsReq _req = new JobManagerMsg.AdvanceJobDetailsReq();
+            JobManagerDataContract.AdvanceJobDetailsReq _req = new JobManagerDataContract.AdvanceJobDetailsReq();
             _req.jobId = jobId;
             // The enum travels as its integer value in jobDetailsNeeded.
             _req.jobDetailsNeeded = (int)infoType;
@@ -160,7 +160,7 @@ namespace DraneRen
 			    if(ret ==0)
 			    {
 				    SetStatus(OperationStatus.Error.Success, string.Empty, xmlStr);
-				    JobManagerMsg.AdvanceJobDetailsResp _resp = new JobManagerMsg.AdvanceJobDetailsResp();
+				    JobManagerDataContract.AdvanceJobDetailsResp _resp = new JobManagerDataContract.AdvanceJobDetailsResp();
 				    XMLDecoder.ReadXml(xmlStr, _resp);
 				    return _resp;
 			    }
@@ -182,10 +182,10 @@ namespace DraneRen
         /// single GenericResp holding one Error, so success also comes back through the errors
         /// list.
         /// </summary>
-        public JobManagerMsg.PerformJobOperationResp performJobOperation(JobManagerMsg.PerformJobOperationReq req)
+        public JobManagerDataContract.PerformJobOperationResp performJobOperation(JobManagerDataContract.PerformJobOperationReq req)
         {
-            JobManagerMsg.PerformJobOperationResp performJobOperationResp = new JobManagerMsg.PerformJobOperationResp();
-            JobManagerMsg.PerformMultiCellJobOpResp multiCellResp = new JobManagerMsg.PerformMultiCellJobOpResp();
+            JobManagerDataContract.PerformJobOperationResp performJobOperationResp = new JobManagerDataContract.PerformJobOperationResp();
+            JobManagerDataContract.PerformMultiCellJobOpResp multiCellResp = new JobManagerDataContract.PerformMultiCellJobOpResp();
             if ( req == null )
             {
                 // A null request gets code 400 without touching the handler.
@@ -193,10 +193,10 @@ namespace DraneRen
                 return performJobOperationResp;
             }
 
-            JobManagerMsg.PerformMultiCellJobOpReq multiCellReq = new PerformMultiCellJobOpReq { 
+            JobManagerDataContract.PerformMultiCellJobOpReq multiCellReq = new PerformMultiCellJobOpReq { 
                 jobOpReq = req, 
-                jobType = JobManagerMsg.EJobType.JM_JOB_TYPE_RUNNING, 
-                message = JobManagerMsg.MessageType.CV_PERFORM_RUNNING_JOB_OPERATION, 
+                jobType = JobManagerDataContract.EJobType.JM_JOB_TYPE_RUNNING, 
+                message = JobManagerDataContract.MessageType.CV_PERFORM_RUNNING_JOB_OPERATION, 
                 operationDescription = "" };
 
             int errorcode = 0;
@@ -243,7 +243,7 @@ namespace DraneRen
         /// <summary>
         /// Returns null when the procedure produces no XML.
         /// </summary>
-        public JobManagerMsg.JobSummaryResp getJobsSummary(JobManagerMsg.JobSummaryReq req)
+        public JobManagerDataContract.JobSummaryResp getJobsSummary(JobManagerDataContract.JobSummaryReq req)
         {
             XElement reqXMl = null;
             XElement resultXml = null;
@@ -258,7 +258,7 @@ namespace DraneRen
             return null;
 
         // Serialize the response and put it in response object.
-        JobManagerMsg.JobSummaryResp resp = new JobManagerMsg.JobSummaryResp();
+        JobManagerDataContract.JobSummaryResp resp = new JobManagerDataContract.JobSummaryResp();
 
         XMLDecoder.ReadXml(resultXml.ToString(), resp);
         return resp;
@@ -267,7 +267,7 @@ namespace DraneRen
         /// <summary>
         /// Returns null when the procedure produces no XML.
         /// </summary>
-        public JobManagerMsg.TopMostJobErrorsResp getTopMostJobErrors(JobManagerMsg.TopMostJobErrorsReq req)
+        public JobManagerDataContract.TopMostJobErrorsResp getTopMostJobErrors(JobManagerDataContract.TopMostJobErrorsReq req)
         {
             XElement reqXMl = null;
             XElement resultXml = null;
@@ -282,7 +282,7 @@ namespace DraneRen
             return null;
 
         // Serialize the response and put it in response object.
-        JobManagerMsg.TopMostJobErrorsResp resp = new JobManagerMsg.TopMostJobErrorsResp();
+        JobManagerDataContract.TopMostJobErrorsResp resp = new JobManagerDataContract.TopMostJobErrorsResp();
 
         XMLDecoder.ReadXml(resultXml.ToString(), resp);
         return resp;
@@ -292,7 +292,7 @@ namespace DraneRen
         /// <summary>
         /// Returns null when the procedure produces no XML.
         /// </summary>
-        public JobManagerMsg.JobsSucessFailCountResp getJobSuccessFailCount(JobManagerMsg.JobsSucessFailCountReq req)
+        public JobManagerDataContract.JobsSucessFailCountResp getJobSuccessFailCount(JobManagerDataContract.JobsSucessFailCountReq req)
         {
             XElement reqXMl = null;
             XElement resultXml = null;
@@ -307,7 +307,7 @@ namespace DraneRen
                 return null;
 
             // Serialize the response and put it in response object.
-            JobManagerMsg.JobsSucessFailCountResp resp = new JobManagerMsg.JobsSucessFailCountResp();
+            JobManagerDataContract.JobsSucessFailCountResp resp = new JobManagerDataContract.JobsSucessFailCountResp();
 
             XMLDecoder.ReadXml(resultXml.ToString(), resp);
             return resp;
@@ -316,7 +316,7 @@ namespace DraneRen
         /// <summary>
         /// Unlike the other summary reads, no session user id is passed to this procedure.
         /// </summary>
-        public JobManagerMsg.LoadDetailResp getLoadDetail(JobManagerMsg.LoadDetailReq req)
+        public JobManagerDataContract.LoadDetailResp getLoadDetail(JobManagerDataContract.LoadDetailReq req)
         {
             XElement reqXMl = null;
             XElement resultXml = null;
@@ -331,7 +331,7 @@ namespace DraneRen
                 return null;
 
             // Serialize the response and put it in response object.
-            JobManagerMsg.LoadDetailResp resp = new JobManagerMsg.LoadDetailResp();
+            JobManagerDataContract.LoadDetailResp resp = new JobManagerDataContract.LoadDetailResp();
 
             XMLDecoder.ReadXml(resultXml.ToString(), resp);
             return resp;
@@ -341,7 +341,7 @@ namespace DraneRen
         /// Stores mobile job control settings. No user id is sent, and null is returned when
         /// encoding fails or there is no result XML.
         /// </summary>
-        public JobManagerMsg.SetJobControlSettingResp setJobControlSetting(JobManagerMsg.SetJobControlSettingReq req)
+        public JobManagerDataContract.SetJobControlSettingResp setJobControlSetting(JobManagerDataContract.SetJobControlSettingReq req)
         {
              string xmldoc = DM2WebLib.XMLHelper.encode(req);
 
@@ -361,7 +361,7 @@ namespace DraneRen
                 return null;
 
             // Serialize the response and put it in response object.
-            JobManagerMsg.SetJobControlSettingResp resp = new JobManagerMsg.SetJobControlSettingResp();
+            JobManagerDataContract.SetJobControlSettingResp resp = new JobManagerDataContract.SetJobControlSettingResp();
 
             XMLDecoder.ReadXml(resultXml.ToString(), resp);
             return resp;
@@ -371,7 +371,7 @@ namespace DraneRen
         /// Reads mobile job control settings. No user id is sent, and null is returned when
         /// encoding fails or there is no result XML.
         /// </summary>
-        public JobManagerMsg.GetJobControlSettingResp getJobControlSetting(JobManagerMsg.GetJobControlSettingReq req)
+        public JobManagerDataContract.GetJobControlSettingResp getJobControlSetting(JobManagerDataContract.GetJobControlSettingReq req)
         {
             string xmldoc = DM2WebLib.XMLHelper.encode(req);
 
@@ -390,7 +390,7 @@ namespace DraneRen
                 return null;
 
             // Serialize the response and put it in response object.
-            JobManagerMsg.GetJobControlSettingResp resp = new JobManagerMsg.GetJobControlSettingResp();
+            JobManagerDataContract.GetJobControlSettingResp resp = new JobManagerDataContract.GetJobControlSettingResp();
 
             XMLDecoder.ReadXml(resultXml.ToString(), resp);
             return resp;
@@ -400,7 +400,7 @@ namespace DraneRen
         /// <summary>
         /// Returns null when encoding fails or the procedure returns no XML.
         /// </summary>
-        public EvveTix.GetJobOptionResp getJobOptions(EvveTix.GetJobOptionReq req)
+        public ValroRen.GetJobOptionResp getJobOptions(ValroRen.GetJobOptionReq req)
         {
             string xmldoc = DM2WebLib.XMLHelper.encode(req);
 
@@ -419,7 +419,7 @@ namespace DraneRen
                 return null;
 
             // Serialize the response and put it in response object.
-            EvveTix.GetJobOptionResp resp = new EvveTix.GetJobOptionResp();
+            ValroRen.GetJobOptionResp resp = new ValroRen.GetJobOptionResp();
 
             XMLDecoder.ReadXml(resultXml.ToString(), resp);
             return resp;
@@ -429,15 +429,15 @@ namespace DraneRen
         /// Builds a request for exactly one job. Only jobId is set on the JobSummary, and the user
         /// is identified by GUID alone.
         /// </summary>
-        public JobManagerMsg.PerformJobOperationReq getPerformJobOperationReq(int jobId, string userGuid, JobManagerMsg.JobOperation jobOpeationType)
+        public JobManagerDataContract.PerformJobOperationReq getPerformJobOperationReq(int jobId, string userGuid, JobManagerDataContract.JobOperation jobOpeationType)
         {
-            JobManagerMsg.PerformJobOperationReq req = new JobManagerMsg.PerformJobOperationReq();
-            JobManagerMsg.JobSummary jobSummary = new JobManagerMsg.JobSummary();
+            JobManagerDataContract.PerformJobOperationReq req = new JobManagerDataContract.PerformJobOperationReq();
+            JobManagerDataContract.JobSummary jobSummary = new JobManagerDataContract.JobSummary();
             jobSummary.jobId = jobId;
-            List<JobManagerMsg.JobSummary> jobLists = new List<JobManagerMsg.JobSummary>();
+            List<JobManagerDataContract.JobSummary> jobLists = new List<JobManagerDataContract.JobSummary>();
             jobLists.Add(jobSummary);
             req.jobs = jobLists;
-            JobManagerMsg.UserInfo userInfo = new JobManagerMsg.UserInfo();
+            JobManagerDataContract.UserInfo userInfo = new JobManagerDataContract.UserInfo();
             userInfo.userGuid = userGuid;
             req.userInfo = userInfo;
             req.operationType = jobOpeationType;
@@ -448,15 +448,15 @@ namespace DraneRen
         /// Used for success as well. An errorcode of 0 still yields one GenericResp with one Error
         /// carrying the message.
         /// </summary>
-        public JobManagerMsg.PerformJobOperationResp GetPerformJobOperationErrorResp(int errorcode, string errorMessage)
+        public JobManagerDataContract.PerformJobOperationResp GetPerformJobOperationErrorResp(int errorcode, string errorMessage)
         {
 
-            JobManagerMsg.PerformJobOperationResp performJobOperationResp = new JobManagerMsg.PerformJobOperationResp();
-            performJobOperationResp.errors = new List<JobManagerMsg.GenericResp>();
+            JobManagerDataContract.PerformJobOperationResp performJobOperationResp = new JobManagerDataContract.PerformJobOperationResp();
+            performJobOperationResp.errors = new List<JobManagerDataContract.GenericResp>();
 
-            JobManagerMsg.GenericResp errorResp = new JobManagerMsg.GenericResp();
-            JobManagerMsg.Error error = new JobManagerMsg.Error();
-            errorResp.errList = new List<JobManagerMsg.Error>();
+            JobManagerDataContract.GenericResp errorResp = new JobManagerDataContract.GenericResp();
+            JobManagerDataContract.Error error = new JobManagerDataContract.Error();
+            errorResp.errList = new List<JobManagerDataContract.Error>();
 
             error.errorCode = errorcode;
             error.errLogMessage = errorMessage;

@@ -27,13 +27,13 @@ namespace DraneRen
                 return _logger;
             }
         }
-        public LogMonitoringMsg.GetCloudClientInfoListResp getLMCloudClientList(LogMonitoringMsg.GetCloudClientInfoListReq req)
+        public LogMonitoringDataContract.GetCloudClientInfoListResp getLMCloudClientList(LogMonitoringDataContract.GetCloudClientInfoListReq req)
         {
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
             // Any user on the incoming request is replaced, so the list is always scoped to the
             // session user's id.
-            req.userEntity = new CvEntitiesMsg.UserEntity();
+            req.userEntity = new CvEntitiesDataContract.UserEntity();
             req.userEntity.userId = user.userId;
 
             string xmlReq = DM2WebLib.XMLHelper.encode(req);
@@ -45,7 +45,7 @@ namespace DraneRen
             tmdc.GetLMCloudClientList(req1, ref resp1);
             if (resp1 == null) return null;
 
-            LogMonitoringMsg.GetCloudClientInfoListResp resp = new LogMonitoringMsg.GetCloudClientInfoListResp();
+            LogMonitoringDataContract.GetCloudClientInfoListResp resp = new LogMonitoringDataContract.GetCloudClientInfoListResp();
             // An empty reply still yields an empty response object rather than null.
             if (!String.IsNullOrEmpty(resp1.ToString()))
             {
@@ -54,7 +54,7 @@ namespace DraneRen
             return resp;
         }
 
-        public LogMonitoringMsg.GetDisplayNameForFieldNamesResp getLMNamesFromSolrFieldNames(LogMonitoringMsg.GetDisplayNameForFieldNamesReq req)
+        public LogMonitoringDataContract.GetDisplayNameForFieldNamesResp getLMNamesFromSolrFieldNames(LogMonitoringDataContract.GetDisplayNameForFieldNamesReq req)
         {
             string xmlReq = DM2WebLib.XMLHelper.encode(req);
             if (xmlReq == null) return null;
@@ -67,21 +67,21 @@ namespace DraneRen
             tmdc.GetLMNamesFromSolrFieldNames(req1, ref resp1);
             if (resp1 == null) return null;
 
-            LogMonitoringMsg.GetDisplayNameForFieldNamesResp resp = new LogMonitoringMsg.GetDisplayNameForFieldNamesResp();
+            LogMonitoringDataContract.GetDisplayNameForFieldNamesResp resp = new LogMonitoringDataContract.GetDisplayNameForFieldNamesResp();
             XmlManagedMsg.XMLDecoder.ReadXml(resp1.ToString(), resp);
 
             return resp;
         }
 
 
-        public LogMonitoringMsg.GetMonitoringPoliciesListResp LMGetMonitoringPolicyList(LogMonitoringMsg.GetMonitoringPoliciesListReq request)
+        public LogMonitoringDataContract.GetMonitoringPoliciesListResp LMGetMonitoringPolicyList(LogMonitoringDataContract.GetMonitoringPoliciesListReq request)
         {
-            LogMonitoringMsg.GetMonitoringPoliciesListResp resp = new LogMonitoringMsg.GetMonitoringPoliciesListResp();
+            LogMonitoringDataContract.GetMonitoringPoliciesListResp resp = new LogMonitoringDataContract.GetMonitoringPoliciesListResp();
 
             string xmlReq = DM2WebLib.XMLHelper.encode(request);
             if (xmlReq == null) return null;
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             XElement req = XElement.Parse(xmlReq);
@@ -103,7 +103,7 @@ namespace DraneRen
             string xmlReq = DM2WebLib.XMLHelper.encode(request);
             if (xmlReq == null) return null;
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             XElement req = XElement.Parse(xmlReq);
@@ -118,14 +118,14 @@ namespace DraneRen
             return resp;
         }
 
-        public object LMSearchOperations(LogMonitoringMsg.SearchOperationReq request)
+        public object LMSearchOperations(LogMonitoringDataContract.SearchOperationReq request)
         {
             object resp = null;
 
             string xmlReq = DM2WebLib.XMLHelper.encode(request);
             if (xmlReq == null) return null;
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             XElement req = XElement.Parse(xmlReq);
@@ -150,7 +150,7 @@ namespace DraneRen
             string xmlReq = XmlManagedMsg.XMLEncoder.encode(request);
             if (xmlReq == null) return null;
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             XElement req = XElement.Parse(xmlReq);
@@ -173,7 +173,7 @@ namespace DraneRen
             string xmlReq = XmlManagedMsg.XMLEncoder.encode(request);
             if (xmlReq == null) return null;
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             XElement req = XElement.Parse(xmlReq);
@@ -281,14 +281,14 @@ namespace DraneRen
         /**
        * This method performs various add,edit, delete  operations on the dashboards
        */
-        public object LMDashBoardOperations(LogMonitoringMsg.DashBoardOperationReq request)
+        public object LMDashBoardOperations(LogMonitoringDataContract.DashBoardOperationReq request)
         {
             object resp = null;
 
             string xmlReq = DM2WebLib.XMLHelper.encode(request);
             if (xmlReq == null) return null;
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             XElement req = XElement.Parse(xmlReq);
@@ -304,14 +304,14 @@ namespace DraneRen
             return resp;
         }
 
-         public LogMonitoringMsg.DashBoardListResp LMGetDashBoardList(LogMonitoringMsg.GetDashBoardListReq request)
+         public LogMonitoringDataContract.DashBoardListResp LMGetDashBoardList(LogMonitoringDataContract.GetDashBoardListReq request)
         {
-            LogMonitoringMsg.DashBoardListResp resp = new LogMonitoringMsg.DashBoardListResp();
+            LogMonitoringDataContract.DashBoardListResp resp = new LogMonitoringDataContract.DashBoardListResp();
 
             string xmlReq = DM2WebLib.XMLHelper.encode(request);
             if (xmlReq == null) return null;
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             XElement req = XElement.Parse(xmlReq);
@@ -326,13 +326,13 @@ namespace DraneRen
             return resp;
         }
 
-        public EvveTix.GenericResp LMRestoreToPrecookedDashboard()
+        public ValroRen.GenericResp LMRestoreToPrecookedDashboard()
         {
-            EvveTix.GenericResp resp = new EvveTix.GenericResp();
+            ValroRen.GenericResp resp = new ValroRen.GenericResp();
 
             XElement xmlResp = null;
             TMDBLinq.TMDataContext tmdc = new TMDBLinq.TMDataContext();
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
             // Takes no request; the dashboards to restore are chosen by the procedure from the
             // session user id alone.
@@ -345,14 +345,14 @@ namespace DraneRen
             return resp;
         }
 
-        public LogMonitoringMsg.SearchListResp LMGetSearchList(LogMonitoringMsg.GetSearchListReq request)
+        public LogMonitoringDataContract.SearchListResp LMGetSearchList(LogMonitoringDataContract.GetSearchListReq request)
         {
-            LogMonitoringMsg.SearchListResp resp = new LogMonitoringMsg.SearchListResp();
+            LogMonitoringDataContract.SearchListResp resp = new LogMonitoringDataContract.SearchListResp();
 
             string xmlReq = DM2WebLib.XMLHelper.encode(request);
             if (xmlReq == null) return null;
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             XElement req = XElement.Parse(xmlReq);
@@ -367,9 +367,9 @@ namespace DraneRen
             return resp;
         }
 
-        public LogMonitoringMsg.SearchInfo LMGetSearchInfoById(int searchId)
+        public LogMonitoringDataContract.SearchInfo LMGetSearchInfoById(int searchId)
         {
-            LogMonitoringMsg.SearchInfo resp = new LogMonitoringMsg.SearchInfo();
+            LogMonitoringDataContract.SearchInfo resp = new LogMonitoringDataContract.SearchInfo();
 
             XElement xmlResp = null;
             TMDBLinq.TMDataContext tmdc = new TMDBLinq.TMDataContext();
@@ -475,14 +475,14 @@ namespace DraneRen
 
 
 
-        public LogMonitoringMsg.GetListOfTemplatesResp getListOfTemplate(LogMonitoringMsg.GetListOfTemplatesByTemplateId request)
+        public LogMonitoringDataContract.GetListOfTemplatesResp getListOfTemplate(LogMonitoringDataContract.GetListOfTemplatesByTemplateId request)
         {
-            LogMonitoringMsg.GetListOfTemplatesResp resp = new LogMonitoringMsg.GetListOfTemplatesResp();
+            LogMonitoringDataContract.GetListOfTemplatesResp resp = new LogMonitoringDataContract.GetListOfTemplatesResp();
 
             string xmlReq = DM2WebLib.XMLHelper.encode(request);
             if (xmlReq == null) return null;
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             XElement req = XElement.Parse(xmlReq);
@@ -498,14 +498,14 @@ namespace DraneRen
             return resp;
         }
 
-        public LogMonitoringMsg.LMUploadedFileStatusResp GetLMUploadedFileStatus(LogMonitoringMsg.LMUploadedFileStatusReq request)
+        public LogMonitoringDataContract.LMUploadedFileStatusResp GetLMUploadedFileStatus(LogMonitoringDataContract.LMUploadedFileStatusReq request)
         {
-            LogMonitoringMsg.LMUploadedFileStatusResp resp = new LogMonitoringMsg.LMUploadedFileStatusResp();
+            LogMonitoringDataContract.LMUploadedFileStatusResp resp = new LogMonitoringDataContract.LMUploadedFileStatusResp();
 
             string xmlReq = DM2WebLib.XMLHelper.encode(request);
             if (xmlReq == null) return null;
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             XElement req = XElement.Parse(xmlReq);
@@ -524,22 +524,22 @@ namespace DraneRen
         /// Only the first subtask of each task is read and updated; later subtasks are never
         /// touched.
         /// </summary>
-        public void UpdateLMSubTaskOptions(EvveTix.GetTaskListResp resp, int monitoringAppType)
+        public void UpdateLMSubTaskOptions(ValroRen.GetTaskListResp resp, int monitoringAppType)
         {
             if (resp == null || resp.taskDetail == null || resp.taskDetail.Count == 0)
                 return;
 
-            LogMonitoringMsg.GetSearchListReq searchListReq = new LogMonitoringMsg.GetSearchListReq();
+            LogMonitoringDataContract.GetSearchListReq searchListReq = new LogMonitoringDataContract.GetSearchListReq();
             searchListReq.includeMySearchesOnly = false;
-            searchListReq.infoLevel = LogMonitoringMsg.InfoLevel.brief;
+            searchListReq.infoLevel = LogMonitoringDataContract.InfoLevel.brief;
             searchListReq.pageInfo = null;
          
 
             searchListReq.status = 2;
 
-            searchListReq.appType = (EvveTix.MonitoringApplicationType)monitoringAppType;
+            searchListReq.appType = (ValroRen.MonitoringApplicationType)monitoringAppType;
 
-            LogMonitoringMsg.SearchListResp searchListResp = LMGetSearchList(searchListReq);
+            LogMonitoringDataContract.SearchListResp searchListResp = LMGetSearchList(searchListReq);
 
             // With no searches returned, the method stops before the loop, so no task is filtered
             // or filled in.
@@ -548,7 +548,7 @@ namespace DraneRen
             
 
             //create dict of searchId vs searchInfo : 
-            Dictionary<ulong, LogMonitoringMsg.SearchInfo> searchIdVs_SearchName = new Dictionary<ulong, LogMonitoringMsg.SearchInfo>();
+            Dictionary<ulong, LogMonitoringDataContract.SearchInfo> searchIdVs_SearchName = new Dictionary<ulong, LogMonitoringDataContract.SearchInfo>();
             foreach (var searchInfo in searchListResp.searchInfoList)
             {
                 if(searchInfo == null)
@@ -573,35 +573,35 @@ namespace DraneRen
                 {                    
                     // The chain of option objects is created on demand so the app type check and
                     // the search fields below can be written without null checks.
-                    taskInfo.subTasks[0].options = new EvveTix.JobOption();
+                    taskInfo.subTasks[0].options = new ValroRen.JobOption();
                 }
 
                 if (taskInfo.subTasks[0].options.adminOpts == null)
                 {
-                    taskInfo.subTasks[0].options.adminOpts = new EvveTix.AdminOption();
+                    taskInfo.subTasks[0].options.adminOpts = new ValroRen.AdminOption();
                 }
 
                 if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption == null)
                 {
-                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption = new EvveTix.LogMonitoringSearchOption();
+                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption = new ValroRen.LogMonitoringSearchOption();
                 }
 
                 if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search == null)
                 {
-                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search = new EvveTix.SearchInfoOption();
+                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search = new ValroRen.SearchInfoOption();
                 }
 
 
                 // A task saved with no app type counts as events-and-logs. Such tasks survive the
                 // filter only when monitoringAppType is EVENTS_AND_LOGS.
-                if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType == EvveTix.MonitoringApplicationType.UNKNOWN)
+                if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType == ValroRen.MonitoringApplicationType.UNKNOWN)
                 {
-                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType = EvveTix.MonitoringApplicationType.EVENTS_AND_LOGS;
+                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType = ValroRen.MonitoringApplicationType.EVENTS_AND_LOGS;
                 }
 
                 // Tasks whose search app type differs from the requested one are removed from resp
                 // itself, so the caller's task list shrinks in place.
-                if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType != (EvveTix.MonitoringApplicationType)monitoringAppType)
+                if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType != (ValroRen.MonitoringApplicationType)monitoringAppType)
                 {
                     resp.taskDetail.RemoveAt(i);
                     // RemoveAt shifts the next task down into slot i; stepping i back keeps the
@@ -632,10 +632,10 @@ namespace DraneRen
             return;
         }
 
-        public LogMonitoringMsg.GetMonitoringPolicyResponse GetGlobalMonitoringPolicyList()
+        public LogMonitoringDataContract.GetMonitoringPolicyResponse GetGlobalMonitoringPolicyList()
         {
-            LogMonitoringMsg.GetMonitoringPolicyResponse resp = new LogMonitoringMsg.GetMonitoringPolicyResponse();
-            CvEntitiesMsg.UserEntity user = null;
+            LogMonitoringDataContract.GetMonitoringPolicyResponse resp = new LogMonitoringDataContract.GetMonitoringPolicyResponse();
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
             XElement xmlResp = null;
             // The data context is disposed before the reply is decoded; the reply XML is already
@@ -652,18 +652,18 @@ namespace DraneRen
 
 
 
-        public LogMonitoringMsg.LMAddDocumentsToCIResp ProcessMonitoringData(LogMonitoringMsg.LMAddDocumentBucketsToCIReq req)
+        public LogMonitoringDataContract.LMAddDocumentsToCIResp ProcessMonitoringData(LogMonitoringDataContract.LMAddDocumentBucketsToCIReq req)
         {
             string respXml = "";
-            LogMonitoringMsg.GetCloudClientInfoListReq cloudClientInfoListReq = new LogMonitoringMsg.GetCloudClientInfoListReq();
+            LogMonitoringDataContract.GetCloudClientInfoListReq cloudClientInfoListReq = new LogMonitoringDataContract.GetCloudClientInfoListReq();
             cloudClientInfoListReq.monitoringPolicyId = req.monitoringPolicyId;
             // The cloud list is fetched before the permission check, but it is used only after the
             // check passes.
-            LogMonitoringMsg.GetCloudClientInfoListResp cloudClientInfoListResp = getLMCloudClientList(cloudClientInfoListReq);
+            LogMonitoringDataContract.GetCloudClientInfoListResp cloudClientInfoListResp = getLMCloudClientList(cloudClientInfoListReq);
 
-            LogMonitoringMsg.LMAddDocumentsToCIResp resp = new LogMonitoringMsg.LMAddDocumentsToCIResp();
+            LogMonitoringDataContract.LMAddDocumentsToCIResp resp = new LogMonitoringDataContract.LMAddDocumentsToCIResp();
 
-            CvEntitiesMsg.UserEntity user = null;
+            CvEntitiesDataContract.UserEntity user = null;
             WebSessionInfo.GetLoggedInUserInfo(out user);
 
             CVSecurity CVSec = new CVSecurity(null, null, null);
@@ -706,7 +706,7 @@ namespace DraneRen
             return resp;
         }
     
-        public LogMonitoringMsg.GetDisplayNameForFieldNamesResp FieldsForMonitoringPolicy(LogMonitoringMsg.GetDisplayNameForFieldNamesReq req)
+        public LogMonitoringDataContract.GetDisplayNameForFieldNamesResp FieldsForMonitoringPolicy(LogMonitoringDataContract.GetDisplayNameForFieldNamesReq req)
     {
 
 
@@ -719,7 +719,7 @@ namespace DraneRen
         tmdc.AppFieldsForMonitoringPolicy(req1, ref resp1);
         if (resp1 == null) return null;
 
-        LogMonitoringMsg.GetDisplayNameForFieldNamesResp resp = new LogMonitoringMsg.GetDisplayNameForFieldNamesResp();
+        LogMonitoringDataContract.GetDisplayNameForFieldNamesResp resp = new LogMonitoringDataContract.GetDisplayNameForFieldNamesResp();
         XmlManagedMsg.XMLDecoder.ReadXml(resp1.ToString(), resp);
 
         return resp;
@@ -732,9 +732,9 @@ namespace DraneRen
     * web written data. The input is the raw data string and policy entity is sent as input. Based on the session and the current time,
     * We create a unique logfile name. We write the document into the logfile. 
     */
-    public EvveTix.GenericResp WebBasedFileIndexing(LogMonitoringMsg.WebBasedDataIndexing req)
+    public ValroRen.GenericResp WebBasedFileIndexing(LogMonitoringDataContract.WebBasedDataIndexing req)
         {
-            EvveTix.GenericResp resp = new EvveTix.GenericResp();
+            ValroRen.GenericResp resp = new ValroRen.GenericResp();
             string stagingDir = string.Empty;
             string clientName = string.Empty;
             string dataDoc = req.dataDoc;            
@@ -809,7 +809,7 @@ namespace DraneRen
     * This API is used to fetch data from solr for a specific policy
     * We pass the policy ID and the row count to the reports engine REST API and return its response.
     */
-    public string SolrData(LogMonitoringMsg.IndexedData req)
+    public string SolrData(LogMonitoringDataContract.IndexedData req)
         {
             string webReportUrl = string.Empty;
             string responseString = string.Empty;
@@ -929,9 +929,9 @@ namespace DraneRen
                 webReportUrl += ":80/CustomReportsEngine/rest/logmonitoringengine/sqlToSOLR?q=*";
             }
 
-            LogMonitoringMsg.GetMonitoringPoliciesListReq req = new LogMonitoringMsg.GetMonitoringPoliciesListReq();
-            req.monType = LogMonitoringMsg.MonitoringType.HYPERV;
-            LogMonitoringMsg.GetMonitoringPoliciesListResp hyperVPolicies = LMGetMonitoringPolicyList(req);
+            LogMonitoringDataContract.GetMonitoringPoliciesListReq req = new LogMonitoringDataContract.GetMonitoringPoliciesListReq();
+            req.monType = LogMonitoringDataContract.MonitoringType.HYPERV;
+            LogMonitoringDataContract.GetMonitoringPoliciesListResp hyperVPolicies = LMGetMonitoringPolicyList(req);
             if(hyperVPolicies.monitoringPolicies != null && hyperVPolicies.monitoringPolicies.Count > 0){
                 foreach(var policy in hyperVPolicies.monitoringPolicies){
                 // Every HyperV policy adds its own parameter: ids 3 and 7 give

@@ -17,9 +17,9 @@ namespace DraneRen
     using MireRel;
     using DM2WebBusiness;
     using DM2ContentIndexingMsg;
-    using AppMsg;
+    using AppDataContract;
     using VelraTro;
-    using EVGuiMsg;
+    using BelriTra;
     using CommservLinq;
     using DM2WebLib;
     using System.Net.NetworkInformation;
@@ -58,7 +58,7 @@ namespace DraneRen
             this.logger = logger;
         }
 
-        public LapTopClientLstResp getLapTopClientList(AppMsg.LapTopClientListReq req, string sUserGroupGuids = "")
+        public LapTopClientLstResp getLapTopClientList(AppDataContract.LapTopClientListReq req, string sUserGroupGuids = "")
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -122,7 +122,7 @@ namespace DraneRen
             }
         }
 
-        public LapTopClientLstResp getFLAClientList(AppMsg.LapTopClientListReq req)
+        public LapTopClientLstResp getFLAClientList(AppDataContract.LapTopClientListReq req)
         {
             string method = "CVLaptopController::getFLAClientList";
 
@@ -144,7 +144,7 @@ namespace DraneRen
             }
         }
 
-        public AppMsg.GenericResp setLapTopClientProperties(LapTopSetClientPropsReq req)
+        public AppDataContract.GenericResp setLapTopClientProperties(LapTopSetClientPropsReq req)
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -156,13 +156,13 @@ namespace DraneRen
             using (TMDataContext dc = new TMDataContext())
             {
                 dc.APPSetLaptopClientProps(ref xmlResp);
-                AppMsg.GenericResp resp = new AppMsg.GenericResp();
+                AppDataContract.GenericResp resp = new AppDataContract.GenericResp();
                 XMLDecoder.ReadXml(xmlResp.ToString(), resp);
                 return (resp);
             }
         }
 
-        public EvveTix.GetTaskDetailResp getTaskDetail(EvveTix.SvcGetTaskDetailReq req)
+        public ValroRen.GetTaskDetailResp getTaskDetail(ValroRen.SvcGetTaskDetailReq req)
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -180,13 +180,13 @@ namespace DraneRen
             using (TMDataContext dc = new TMDataContext())
             {
                 XElement xmlString = dc.TM_GetTaskDetail(req.taskReq.taskId, iUserId, iLocaleId).FirstOrDefault().o_xmlText;
-                EvveTix.GetTaskDetailResp resp = new EvveTix.GetTaskDetailResp();
+                ValroRen.GetTaskDetailResp resp = new ValroRen.GetTaskDetailResp();
                 XMLDecoder.ReadXml(xmlString.ToString(), resp);
                 return (resp);
             }
         }
 
-        public EvveTix.GenericResp modifyTask(EvveTix.SvcModifyTaskReq req)
+        public ValroRen.GenericResp modifyTask(ValroRen.SvcModifyTaskReq req)
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -201,7 +201,7 @@ namespace DraneRen
 
             string sErrorMessage = "";
 
-            EvveTix.GenericResp resp = new EvveTix.GenericResp();
+            ValroRen.GenericResp resp = new ValroRen.GenericResp();
 
             int iErrorCode = XMLHandler.HandleXMLReq((uint)req.user.userId,
                                                      (uint)iLocaleId,
@@ -227,9 +227,9 @@ namespace DraneRen
         /// </summary>
         /// <param name="req"></param>
         /// <returns></returns>
-        public AppMsg.MachineBrowseResp getDownloadPackages(AppMsg.GetDownloadPackagesReq req)
+        public AppDataContract.MachineBrowseResp getDownloadPackages(AppDataContract.GetDownloadPackagesReq req)
         {
-            AppMsg.MachineBrowseResp browseResp = new AppMsg.MachineBrowseResp();
+            AppDataContract.MachineBrowseResp browseResp = new AppDataContract.MachineBrowseResp();
 
             int commcellUserId = 0;
             string currentUserName = string.Empty;
@@ -315,7 +315,7 @@ namespace DraneRen
 
             DirectoryInfo currentDir = new DirectoryInfo(machineBrowseElement);
 
-            List<AppMsg.MachineBrowseItem> fileList = new List<AppMsg.MachineBrowseItem>();
+            List<AppDataContract.MachineBrowseItem> fileList = new List<AppDataContract.MachineBrowseItem>();
 
             browseResp.browseItems = fileList;
 
@@ -365,7 +365,7 @@ namespace DraneRen
                 }
 
 
-                AppMsg.MachineBrowseItem file = new AppMsg.MachineBrowseItem();
+                AppDataContract.MachineBrowseItem file = new AppDataContract.MachineBrowseItem();
                 file.name = package.Name;
                 file.fileSize = package.Length;
                 ulong seconds = (ulong)(package.LastWriteTimeUtc - 
@@ -439,7 +439,7 @@ namespace DraneRen
             return showPackage;
         }
 
-        public AppMsg.LapTopClientLstResp getClientSummary(AppMsg.LapTopClientListReq req)
+        public AppDataContract.LapTopClientLstResp getClientSummary(AppDataContract.LapTopClientListReq req)
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -453,7 +453,7 @@ namespace DraneRen
             {
                 dc.APPGetLaptopClientList(ref xmlResp, sUserGroupGuids);
 
-                AppMsg.LapTopClientLstResp resp = new AppMsg.LapTopClientLstResp();
+                AppDataContract.LapTopClientLstResp resp = new AppDataContract.LapTopClientLstResp();
 
                 XMLDecoder.ReadXml(xmlResp.ToString(), resp);
                 return (resp);
@@ -665,9 +665,9 @@ namespace DraneRen
                 return null;
             }
         }
-        public AppMsg.GenericEntityResponse LockClient(int userId, int clientId, int value, uint localeId = 0)
+        public AppDataContract.GenericEntityResponse LockClient(int userId, int clientId, int value, uint localeId = 0)
         {
-            AppMsg.GenericEntityResponse resp = null;
+            AppDataContract.GenericEntityResponse resp = null;
             int i_errorCode = 0;
             try
             {
@@ -677,7 +677,7 @@ namespace DraneRen
            
                     if(i_errorCode != 0)
                     {
-                        resp = new AppMsg.GenericEntityResponse();
+                        resp = new AppDataContract.GenericEntityResponse();
                         //CVAppMgr Managed object
                         SelreTix.EvEventManaged cVAppMgr = new SelreTix.EvEventManaged();
 
@@ -711,23 +711,23 @@ namespace DraneRen
             }
             catch(Exception ex)
             {
-                resp = new AppMsg.GenericEntityResponse();
+                resp = new AppDataContract.GenericEntityResponse();
                 resp.errorCode = -1;
                 resp.errorString = ex.Message;                
                 Trace.WriteLine(ex);
                 return resp;
             }
 
-            resp = new AppMsg.GenericEntityResponse();
+            resp = new AppDataContract.GenericEntityResponse();
             resp.errorCode = 0;
 
             return resp;
         }
 
-        public AppMsg.GenericResp SetEULAFlag(SetEULAFlagRequest req)
+        public AppDataContract.GenericResp SetEULAFlag(SetEULAFlagRequest req)
         {
 
-            AppMsg.GenericResp resp = null;
+            AppDataContract.GenericResp resp = null;
             try
             {
 
@@ -746,14 +746,14 @@ namespace DraneRen
             }
             catch (Exception ex)
             {
-                resp = new AppMsg.GenericResp();
+                resp = new AppDataContract.GenericResp();
                 resp.errorCode = -1;
                 resp.errorMessage = ex.Message;
                 Trace.WriteLine(ex);
                 return resp;
             }
 
-            resp = new AppMsg.GenericResp();
+            resp = new AppDataContract.GenericResp();
             resp.errorCode = 0;
             return resp;
         }
@@ -817,7 +817,7 @@ namespace DraneRen
 
         }
 
-        public string GetUserGroupGuids(CvEntitiesMsg.UserEntity user)
+        public string GetUserGroupGuids(CvEntitiesDataContract.UserEntity user)
         {
             string sUserGroupGuids = (null != user ? user.userGUID : null);
             if (null != user && (!string.IsNullOrEmpty(user.userName) || !string.IsNullOrEmpty(user.userGUID)))
@@ -926,11 +926,11 @@ namespace DraneRen
         {
             int? o_errorCode = 0;
             string o_errMessage = string.Empty;
-            AppMsg.LapTopClientListReq req = new AppMsg.LapTopClientListReq()
+            AppDataContract.LapTopClientListReq req = new AppDataContract.LapTopClientListReq()
             {
-                user = new CvEntitiesMsg.UserEntity { userId = i_userId },
-                client = new CvEntitiesMsg.ClientEntity { clientId = i_clientId },
-                filter = new AppMsg.LapTopClientListFilter { getFsLikeClients = true, getAllProperties = true, getContent = true, getSchedules = true }
+                user = new CvEntitiesDataContract.UserEntity { userId = i_userId },
+                client = new CvEntitiesDataContract.ClientEntity { clientId = i_clientId },
+                filter = new AppDataContract.LapTopClientListFilter { getFsLikeClients = true, getAllProperties = true, getContent = true, getSchedules = true }
             };
 
             string sxml = XMLHelper.encode(req);

@@ -10,7 +10,7 @@ using DM2WebLib;
 using AppMsg;
 using GalteRen;
 using System.Data.SqlClient;
-using EvveTix;
+using ValroRen;
 
 namespace DraneRen
 {
@@ -54,7 +54,7 @@ namespace DraneRen
         /*
          * Function to call  MDM_GetDeviceInfo stored procedure and get device info from CS
          */
-        public MDMMsg.GetDevicesListResponse GetDevices(MDMMsg.GetDevicesListRequest req)
+        public MDMDataContract.GetDevicesListResponse GetDevices(MDMDataContract.GetDevicesListRequest req)
         {
             // A request that cannot be encoded ends the call with null before any database work.
             string inputXml = XMLHelper.encode(req);
@@ -72,7 +72,7 @@ namespace DraneRen
             if (outXmlAsElement == null)
                 return null;
 
-            MDMMsg.GetDevicesListResponse devRes = new MDMMsg.GetDevicesListResponse();
+            MDMDataContract.GetDevicesListResponse devRes = new MDMDataContract.GetDevicesListResponse();
             // ReadXml fills devRes in place from the procedure's output.
             XmlManagedMsg.XMLDecoder.ReadXml(outXmlAsElement.ToString(), devRes);
 
@@ -83,7 +83,7 @@ namespace DraneRen
          * Function to call MDM_SetDeviceInfo stored procedure and set device info in CS. 
          * Operation type 1 or lower sets device info, 2 adds a pseudo client, 3 deletes the devices, 4 releases their licenses
          */
-        public MDMMsg.SetDeviceDetailsResponse SetDevices(MDMMsg.SetDeviceDetailsRequest req)
+        public MDMDataContract.SetDeviceDetailsResponse SetDevices(MDMDataContract.SetDeviceDetailsRequest req)
         {
             string inputXml = XMLHelper.encode(req);
             // The session user is read before the null check, so the lookup runs even when
@@ -94,7 +94,7 @@ namespace DraneRen
             XElement inputXmlAsElement = XElement.Parse(inputXml);
             TMDBLinq.TMDataContext _db = new TMDBLinq.TMDataContext();
             XElement outXmlAsElement = null;
-            MDMMsg.SetDeviceDetailsResponse setDevRes = new MDMMsg.SetDeviceDetailsResponse();
+            MDMDataContract.SetDeviceDetailsResponse setDevRes = new MDMDataContract.SetDeviceDetailsResponse();
             // Dispatch on operationType. 0 or 1 (or any negative value) sets device info. 4
             // releases licenses without calling the procedure. 3 runs the procedure and then
             // deletes the clients. 2 runs the procedure, creates a pseudo client and runs the
@@ -109,15 +109,15 @@ namespace DraneRen
             else if (req.operationType == 4)
             {
                 ReleaseLicenseReq releaseLicenseReol = new ReleaseLicenseReq();
-                releaseLicenseReol.clientEntity = new CvEntitiesMsg.ClientEntity();
+                releaseLicenseReol.clientEntity = new CvEntitiesDataContract.ClientEntity();
                 releaseLicenseReol.isClientLevelOperation = true;
-                releaseLicenseReol.clientEntity._type_ = CvEntitiesMsg.EntityType.client;
+                releaseLicenseReol.clientEntity._type_ = CvEntitiesDataContract.EntityType.client;
 
                 // One entry is added to the list per device, and the whole list goes out as a
                 // single request.
                 ReleaseMultiClientsLicenseReq releaseReq = new ReleaseMultiClientsLicenseReq();
                 releaseReq.releaseLicenseReqList = new List<ReleaseLicenseReq>();
-                foreach (MDMMsg.DeviceUserAssoc deviceEntity in req.deviceEntities)
+                foreach (MDMDataContract.DeviceUserAssoc deviceEntity in req.deviceEntities)
                 {
                     releaseLicenseReol.clientEntity.clientId = deviceEntity.device.deviceId;
                     releaseReq.releaseLicenseReqList.Add(releaseLicenseReol);
@@ -136,7 +136,7 @@ namespace DraneRen
 
                     // Only the success path sets an error block here. On failure the log is the
                     // only record, and the response goes back without one.
-                    setDevRes.error = new AppMsg.GenericEntityResponse();
+                    setDevRes.error = new AppDataContract.GenericEntityResponse();
                     setDevRes.error.errorCode = resp.errorInfo.errorCode;
                     setDevRes.error.errorString = resp.errorInfo.errorString;
                 }
@@ -155,15 +155,15 @@ namespace DraneRen
                     return null;
 
                 XmlManagedMsg.XMLDecoder.ReadXml(outXmlAsElement.ToString(), setDevRes);
-                AppMsg.DeleteClientRequest delReq = new AppMsg.DeleteClientRequest();
-                delReq.association = new AppMsg.Associations();
-                delReq.association.entity = new List<CvEntitiesMsg.GenericEntity>();
+                AppDataContract.DeleteClientRequest delReq = new AppDataContract.DeleteClientRequest();
+                delReq.association = new AppDataContract.Associations();
+                delReq.association.entity = new List<CvEntitiesDataContract.GenericEntity>();
                 // Each device is deleted in its own request. The entity is added, encoded and
                 // sent, then removed at the end of the loop. The RemoveAt(0) keeps the list at one
                 // entry, so later requests do not resend earlier devices.
-                foreach (MDMMsg.DeviceUserAssoc deviceEntity in req.deviceEntities)
+                foreach (MDMDataContract.DeviceUserAssoc deviceEntity in req.deviceEntities)
                 {
-                    CvEntitiesMsg.GenericEntity tmp = new CvEntitiesMsg.GenericEntity();
+                    CvEntitiesDataContract.GenericEntity tmp = new CvEntitiesDataContract.GenericEntity();
                     tmp.clientId = deviceEntity.device.deviceId;
                     logger.debug("client ID->" + tmp.clientId);
                     delReq.association.entity.Add(tmp);
@@ -173,9 +173,9 @@ namespace DraneRen
                     {
                         logger.Debug("XML request processing succedded. Response is : {0}", err);
 
-                        AppMsg.DeleteClientResponse resp = new AppMsg.DeleteClientResponse();
+                        AppDataContract.DeleteClientResponse resp = new AppDataContract.DeleteClientResponse();
                         XmlManagedMsg.XMLDecoder.ReadXml(xml, resp);
-                        setDevRes.error = new AppMsg.GenericEntityResponse();
+                        setDevRes.error = new AppDataContract.GenericEntityResponse();
                     }
                     else
                     {
@@ -203,20 +203,20 @@ namespace DraneRen
                     // Userid ends up as the user of the last garvator, or 0 if there are none. The
                     // pseudo-client request is sent as this user, not as the session user read
                     // above.
-                    foreach (MDMMsg.GarvaTor garvator in setDevRes.garvaTors)
+                    foreach (MDMDataContract.GarvaTor garvator in setDevRes.garvaTors)
                     {
                         Userid = (uint)garvator.device.mdmUser.user.userId;
                     }
                     // Step 2 -> Create pseudoclient 
 
-                    AppMsg.CreatePseudoClientRequest pseduoClient = new AppMsg.CreatePseudoClientRequest();
-                    pseduoClient.clientInfo = new AppMsg.PseudoClientsInfo();
-                    pseduoClient.clientInfo.clientType = AppMsg.ClientType.MobileDevice;
-                    pseduoClient.entity = new CvEntitiesMsg.GenericEntity();
+                    AppDataContract.CreatePseudoClientRequest pseduoClient = new AppDataContract.CreatePseudoClientRequest();
+                    pseduoClient.clientInfo = new AppDataContract.PseudoClientsInfo();
+                    pseduoClient.clientInfo.clientType = AppDataContract.ClientType.MobileDevice;
+                    pseduoClient.entity = new CvEntitiesDataContract.GenericEntity();
 
                     // Only one pseudo client is created per call. Its name is the last device's
                     // name.
-                    foreach (MDMMsg.DeviceUserAssoc deviceEntity in req.deviceEntities)
+                    foreach (MDMDataContract.DeviceUserAssoc deviceEntity in req.deviceEntities)
                     {
                         pseduoClient.entity.clientName = deviceEntity.device.deviceName;
                     }
@@ -234,7 +234,7 @@ namespace DraneRen
                         int policyId = 0;
                         // These writes change setDevRes, so the caller sees the new client id.
                         // policyId keeps the value from the last garvator.
-                        foreach (MDMMsg.GarvaTor garvator in setDevRes.garvaTors)
+                        foreach (MDMDataContract.GarvaTor garvator in setDevRes.garvaTors)
                         {
                             garvator.device.device.deviceId = Convert.ToInt32(ClientId);
                             policyId = garvator.device.policy.policyId;
@@ -243,10 +243,10 @@ namespace DraneRen
                         }
                         // Step 3  to call again the stored procedure for updating device table with client id and policy id-> 
                         req.operationType = 1;
-                        foreach (MDMMsg.DeviceUserAssoc deviceEntity in req.deviceEntities)
+                        foreach (MDMDataContract.DeviceUserAssoc deviceEntity in req.deviceEntities)
                         {
                             deviceEntity.device.deviceId = Convert.ToInt32(ClientId);
-                            deviceEntity.policy = new MDMMsg.PolicyInfo();
+                            deviceEntity.policy = new MDMDataContract.PolicyInfo();
                             deviceEntity.policy.policyId = policyId;
 
                         }
@@ -262,7 +262,7 @@ namespace DraneRen
                         _db.MDM_SetDeviceInfo(inputXmlAsElement, ref outXmlAsElement);
                         if (outXmlAsElement == null)
                             return null;
-                        MDMMsg.SetDeviceDetailsResponse setDevResPseudo = new MDMMsg.SetDeviceDetailsResponse();
+                        MDMDataContract.SetDeviceDetailsResponse setDevResPseudo = new MDMDataContract.SetDeviceDetailsResponse();
                         XmlManagedMsg.XMLDecoder.ReadXml(outXmlAsElement.ToString(), setDevResPseudo);
                         logger.Debug(inputXml, outXmlAsElement.ToString());
 
@@ -284,7 +284,7 @@ namespace DraneRen
         /*
          * Function to call MDM_GetActionsPerformed stored procedure and get actions performed across mobile devices
          */
-        public MDMMsg.GetActionsResponse GetActions(MDMMsg.GetActionsRequest req)
+        public MDMDataContract.GetActionsResponse GetActions(MDMDataContract.GetActionsRequest req)
         {
             string inputXml = XMLHelper.encode(req);
             if (inputXml == null)
@@ -300,7 +300,7 @@ namespace DraneRen
             if (outXmlAsElement == null)
                 return null;
 
-            MDMMsg.GetActionsResponse actRes = new MDMMsg.GetActionsResponse();
+            MDMDataContract.GetActionsResponse actRes = new MDMDataContract.GetActionsResponse();
             XmlManagedMsg.XMLDecoder.ReadXml(outXmlAsElement.ToString(), actRes);
 
             return (actRes);
@@ -309,7 +309,7 @@ namespace DraneRen
         /*
         * Function to call  MDM_SetActionsPerformed stored procedure and set actions performed on mobile devices
          */
-        public MDMMsg.SetActionsResponse SetActions(MDMMsg.SetActionsRequest req)
+        public MDMDataContract.SetActionsResponse SetActions(MDMDataContract.SetActionsRequest req)
         {
             string inputXml = XMLHelper.encode(req);
             if (inputXml == null)
@@ -322,7 +322,7 @@ namespace DraneRen
             if (outXmlAsElement == null)
                 return null;
 
-            MDMMsg.SetActionsResponse actRes = new MDMMsg.SetActionsResponse();
+            MDMDataContract.SetActionsResponse actRes = new MDMDataContract.SetActionsResponse();
             XmlManagedMsg.XMLDecoder.ReadXml(outXmlAsElement.ToString(), actRes);
             return (actRes);
         }
@@ -330,7 +330,7 @@ namespace DraneRen
         /*
          * Function to call  MDM_GetPolicy stored procedure and get device security policy
          */
-        public MDMMsg.GetPolicyResponse GetPolicy(MDMMsg.GetPolicyRequest req)
+        public MDMDataContract.GetPolicyResponse GetPolicy(MDMMsg.GetPolicyRequest req)
         {
             string inputXml = XMLHelper.encode(req);
             if (inputXml == null)
@@ -346,7 +346,7 @@ namespace DraneRen
             if (outXmlAsElement == null)
                 return null;
 
-            MDMMsg.GetPolicyResponse policyres = new MDMMsg.GetPolicyResponse();
+            MDMDataContract.GetPolicyResponse policyres = new MDMDataContract.GetPolicyResponse();
             XmlManagedMsg.XMLDecoder.ReadXml(outXmlAsElement.ToString(), policyres);
 
             return (policyres);
@@ -356,7 +356,7 @@ namespace DraneRen
         /*
          * Function to call  MDM_SetPolicy stored procedure and set device security policy
          */
-        public MDMMsg.SetPolicyResponse SetPolicy(MDMMsg.SetPolicyRequest req)
+        public MDMDataContract.SetPolicyResponse SetPolicy(MDMMsg.SetPolicyRequest req)
         {
             string inputXml = XMLHelper.encode(req);
             if (inputXml == null)
@@ -369,7 +369,7 @@ namespace DraneRen
             if (outXmlAsElement == null)
                 return null;
 
-            MDMMsg.SetPolicyResponse res = new MDMMsg.SetPolicyResponse();
+            MDMDataContract.SetPolicyResponse res = new MDMDataContract.SetPolicyResponse();
             XmlManagedMsg.XMLDecoder.ReadXml(outXmlAsElement.ToString(), res);
             return res;
         }

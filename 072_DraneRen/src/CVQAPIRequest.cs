@@ -1,4 +1,4 @@
-using AppMsg;
+using AppDataContract;
 using AppMsg;
 using CvEntitiesMsg;
 using System;
@@ -10,7 +10,7 @@ namespace DraneRen
     #region QApiRequest Main
     /// <summary>
     /// Static helpers that turn command words into numeric subcommand strings and build request
-    /// objects for the backup service. The AppMsg/CvEntitiesMsg family and the
+    /// objects for the backup service. The AppDataContract/CvEntitiesDataContract family and the
     /// AppMsg/CvEntitiesMsg family share method names, and the parameter types decide which family
     /// is built.
     /// </summary>
@@ -436,16 +436,16 @@ namespace DraneRen
             }
         }
         #region Client operations
-        static public AppMsg.GetClientPropertiesRequest GetClientPropertiesRequestObj(AppMsg.Associations association, AppMsg.ListPropertyLevels lstPropertyLevel)
+        static public AppDataContract.GetClientPropertiesRequest GetClientPropertiesRequestObj(AppDataContract.Associations association, AppDataContract.ListPropertyLevels lstPropertyLevel)
         {
-            AppMsg.GetClientPropertiesRequest clientRequestObj = new AppMsg.GetClientPropertiesRequest();
+            AppDataContract.GetClientPropertiesRequest clientRequestObj = new AppDataContract.GetClientPropertiesRequest();
             // A null association leaves the request's association at its default instead of
             // assigning null.
             if (association != null)
             {
                 clientRequestObj.association = association;
             }
-            AppMsg.ListOptions filterOptions = new AppMsg.ListOptions();
+            AppDataContract.ListOptions filterOptions = new AppDataContract.ListOptions();
             filterOptions.propertyLevel = lstPropertyLevel;
             clientRequestObj.filterOptions = filterOptions;
 
@@ -509,9 +509,9 @@ namespace DraneRen
             return clientRequestObj;
         }
 
-        static public AppMsg.DeleteClientRequest GetDeleteClientRequestObj(AppMsg.Associations association)
+        static public AppDataContract.DeleteClientRequest GetDeleteClientRequestObj(AppDataContract.Associations association)
         {
-            AppMsg.DeleteClientRequest obj = new AppMsg.DeleteClientRequest();
+            AppDataContract.DeleteClientRequest obj = new AppDataContract.DeleteClientRequest();
             if (association != null)
             {
                 obj.association = association;
@@ -558,13 +558,13 @@ namespace DraneRen
         /// <summary>
         /// The request carries only the client group id and the operation type.
         /// </summary>
-        static public AppMsg.PerformClientGroupReq GetClientGroupPropertiesRequestObj(int clientGroupId, AppMsg.ClientGroupOperationType opType)
+        static public AppDataContract.PerformClientGroupReq GetClientGroupPropertiesRequestObj(int clientGroupId, AppDataContract.ClientGroupOperationType opType)
         {
-            AppMsg.PerformClientGroupReq performClientgroupPropertiesReq = new AppMsg.PerformClientGroupReq();
+            AppDataContract.PerformClientGroupReq performClientgroupPropertiesReq = new AppDataContract.PerformClientGroupReq();
             performClientgroupPropertiesReq.clientGroupOperationType = opType;
-            CvEntitiesMsg.ClientGroupEntity clientGroupEntity = new CvEntitiesMsg.ClientGroupEntity();
+            CvEntitiesDataContract.ClientGroupEntity clientGroupEntity = new CvEntitiesDataContract.ClientGroupEntity();
             clientGroupEntity.clientGroupId = clientGroupId;
-            AppMsg.ClientGroupInfo clientGroupInfo = new AppMsg.ClientGroupInfo();
+            AppDataContract.ClientGroupInfo clientGroupInfo = new AppDataContract.ClientGroupInfo();
             clientGroupInfo.clientGroup = clientGroupEntity;
             performClientgroupPropertiesReq.clientGroupDetail = clientGroupInfo;
             return performClientgroupPropertiesReq;
@@ -573,23 +573,23 @@ namespace DraneRen
         #region SubClient operations
 
 
-        static public AppMsg.GetSubClientPropertiesRequest GetSubClientPropertiesRequestObj(AppMsg.Associations association, AppMsg.ListPropertyLevels lstPropertyLevel)
+        static public AppDataContract.GetSubClientPropertiesRequest GetSubClientPropertiesRequestObj(AppDataContract.Associations association, AppDataContract.ListPropertyLevels lstPropertyLevel)
         {
-            AppMsg.GetSubClientPropertiesRequest clientRequestObj = new AppMsg.GetSubClientPropertiesRequest();
+            AppDataContract.GetSubClientPropertiesRequest clientRequestObj = new AppDataContract.GetSubClientPropertiesRequest();
             if (association != null)
             {
                 clientRequestObj.association = association;
             }
-            AppMsg.ListOptions filterOptions = new AppMsg.ListOptions();
+            AppDataContract.ListOptions filterOptions = new AppDataContract.ListOptions();
             filterOptions.propertyLevel = lstPropertyLevel;
             clientRequestObj.filterOptions = filterOptions;
 
             return clientRequestObj;
         }
 
-        static public AppMsg.DeleteSubClientRequest GetDeleteSubclientRequestObj(AppMsg.Associations association)
+        static public AppDataContract.DeleteSubClientRequest GetDeleteSubclientRequestObj(AppDataContract.Associations association)
         {
-            AppMsg.DeleteSubClientRequest delSubClientRequestObj = new AppMsg.DeleteSubClientRequest();
+            AppDataContract.DeleteSubClientRequest delSubClientRequestObj = new AppDataContract.DeleteSubClientRequest();
             // association is assigned even when it is null, unlike GetDeleteClientRequestObj.
             delSubClientRequestObj.association = association;
             return delSubClientRequestObj;
@@ -598,14 +598,14 @@ namespace DraneRen
 
         #region Agent operations
 
-        static public AppMsg.GetAgentPropertiesRequest GetAgentPropertiesRequestObj(AppMsg.Associations association)
+        static public AppDataContract.GetAgentPropertiesRequest GetAgentPropertiesRequestObj(AppDataContract.Associations association)
         {
-            AppMsg.GetAgentPropertiesRequest agentRequestObj = new AppMsg.GetAgentPropertiesRequest();
+            AppDataContract.GetAgentPropertiesRequest agentRequestObj = new AppDataContract.GetAgentPropertiesRequest();
             agentRequestObj.association = association;
 
-            AppMsg.ListOptions filterOptions = new AppMsg.ListOptions();
+            AppDataContract.ListOptions filterOptions = new AppDataContract.ListOptions();
             // Always asks for PL_ALL, because this method has no property-level parameter.
-            filterOptions.propertyLevel = AppMsg.ListPropertyLevels.PL_ALL;
+            filterOptions.propertyLevel = AppDataContract.ListPropertyLevels.PL_ALL;
             agentRequestObj.filterOptions = filterOptions;
 
             return agentRequestObj;
@@ -613,20 +613,20 @@ namespace DraneRen
         }
         #endregion
         #region Backupset Operations
-        static public AppMsg.GetBackupsetPropertiesRequest GetBackupsetPropertiesRequestObj(AppMsg.Associations association, AppMsg.ListPropertyLevels lstPropertyLevel)
+        static public AppDataContract.GetBackupsetPropertiesRequest GetBackupsetPropertiesRequestObj(AppDataContract.Associations association, AppDataContract.ListPropertyLevels lstPropertyLevel)
         {
-            AppMsg.GetBackupsetPropertiesRequest backupSetObj = new AppMsg.GetBackupsetPropertiesRequest();
+            AppDataContract.GetBackupsetPropertiesRequest backupSetObj = new AppDataContract.GetBackupsetPropertiesRequest();
             backupSetObj.association = association;
-            AppMsg.ListOptions filterOptions = new AppMsg.ListOptions();
+            AppDataContract.ListOptions filterOptions = new AppDataContract.ListOptions();
             filterOptions.propertyLevel = lstPropertyLevel;
             backupSetObj.filterOptions = filterOptions;
 
             return backupSetObj;
         }
 
-        static public AppMsg.DeleteBackupsetsRequest GetDeleteBackupsetsRequestObj(AppMsg.Associations association)
+        static public AppDataContract.DeleteBackupsetsRequest GetDeleteBackupsetsRequestObj(AppDataContract.Associations association)
         {
-            AppMsg.DeleteBackupsetsRequest deleteBackupSetObj = new AppMsg.DeleteBackupsetsRequest();
+            AppDataContract.DeleteBackupsetsRequest deleteBackupSetObj = new AppDataContract.DeleteBackupsetsRequest();
             deleteBackupSetObj.association = association;
             return deleteBackupSetObj;
         }
@@ -638,23 +638,23 @@ namespace DraneRen
         /// request headers, not from parameters. Scope is always the current CommCell. When entity
         /// is not null, only that client's jobs are listed.
         /// </summary>
-        static public JobManagerMsg.JobListRequest GetJobListRequestObj(CvEntitiesMsg.ClientEntity entity, int jobId, string eJobType, string jobCategory, int completedJobLookupTime)
+        static public JobManagerDataContract.JobListRequest GetJobListRequestObj(CvEntitiesDataContract.ClientEntity entity, int jobId, string eJobType, string jobCategory, int completedJobLookupTime)
         {
-            JobManagerMsg.JobListRequest jmJobListReq = new JobManagerMsg.JobListRequest();
+            JobManagerDataContract.JobListRequest jmJobListReq = new JobManagerDataContract.JobListRequest();
             // Category matching ignores case. Null, empty and any unrecognised word all end up as
             // JMJOBTYPE_ALL, so a misspelt category lists every job instead of failing.
-            if (jobCategory == "") jmJobListReq.category = JobManagerMsg.JobListCategory.JMJOBTYPE_ALL;
-            else if (string.Equals(jobCategory, "active", StringComparison.OrdinalIgnoreCase)) jmJobListReq.category = JobManagerMsg.JobListCategory.JMJOBTYPE_ACTIVE;
-            else if (string.Equals(jobCategory, "finished", StringComparison.OrdinalIgnoreCase)) jmJobListReq.category = JobManagerMsg.JobListCategory.JMJOBTYPE_FINISHED;
-            else if (string.Equals(jobCategory, "all", StringComparison.OrdinalIgnoreCase)) jmJobListReq.category = JobManagerMsg.JobListCategory.JMJOBTYPE_ALL;
-            else jmJobListReq.category = JobManagerMsg.JobListCategory.JMJOBTYPE_ALL;
+            if (jobCategory == "") jmJobListReq.category = JobManagerDataContract.JobListCategory.JMJOBTYPE_ALL;
+            else if (string.Equals(jobCategory, "active", StringComparison.OrdinalIgnoreCase)) jmJobListReq.category = JobManagerDataContract.JobListCategory.JMJOBTYPE_ACTIVE;
+            else if (string.Equals(jobCategory, "finished", StringComparison.OrdinalIgnoreCase)) jmJobListReq.category = JobManagerDataContract.JobListCategory.JMJOBTYPE_FINISHED;
+            else if (string.Equals(jobCategory, "all", StringComparison.OrdinalIgnoreCase)) jmJobListReq.category = JobManagerDataContract.JobListCategory.JMJOBTYPE_ALL;
+            else jmJobListReq.category = JobManagerDataContract.JobListCategory.JMJOBTYPE_ALL;
 
-            JobManagerMsg.JobFilter jobFilter = new JobManagerMsg.JobFilter();
+            JobManagerDataContract.JobFilter jobFilter = new JobManagerDataContract.JobFilter();
             // jobTypeList stays unset when no job type text is given, so GetFilterEJobTypeList
             // only ever sees a non-empty string.
             if (!String.IsNullOrEmpty(eJobType))
             {
-                List<JobManagerMsg.EJobType> filterJobTypeList = new List<JobManagerMsg.EJobType>();
+                List<JobManagerDataContract.EJobType> filterJobTypeList = new List<JobManagerDataContract.EJobType>();
                 filterJobTypeList = GetFilterEJobTypeList(eJobType);
                 jobFilter.jobTypeList = filterJobTypeList;
             }
@@ -663,7 +663,7 @@ namespace DraneRen
             // passed through as is, including a negative one.
             if (completedJobLookupTime == 0)
             {
-                if (jmJobListReq.category == JobManagerMsg.JobListCategory.JMJOBTYPE_ACTIVE) jobFilter.completedJobLookupTime = 0;
+                if (jmJobListReq.category == JobManagerDataContract.JobListCategory.JMJOBTYPE_ACTIVE) jobFilter.completedJobLookupTime = 0;
                 else jobFilter.completedJobLookupTime = 31536000;
             }
             else
@@ -672,11 +672,11 @@ namespace DraneRen
             {
                 jobFilter.client = entity;
             }
-            JobManagerMsg.PagingConfig pConfig = new JobManagerMsg.PagingConfig();
+            JobManagerDataContract.PagingConfig pConfig = new JobManagerDataContract.PagingConfig();
             // Sorting on jobId descending puts the newest jobs first. Offset 0 with the default
             // limit returns the 100 highest job ids that match the filter.
             pConfig.sortField = "jobId";
-            pConfig.sortDirection = JobManagerMsg.SortDir.JM_DESC;
+            pConfig.sortDirection = JobManagerDataContract.SortDir.JM_DESC;
             string offset = RestUtil.GetWebRequestHeaderValue("offset");
             int offsetAsInt = 0;
             // A missing, empty or non-numeric offset header leaves the offset at 0, because
@@ -693,7 +693,7 @@ namespace DraneRen
             pConfig.limit = limitAsInt;
             jmJobListReq.pagingConfig = pConfig;
             jmJobListReq.jobFilter = jobFilter;
-            jmJobListReq.scope = JobManagerMsg.JobListScope.JM_CURRENT_COMMCELL;
+            jmJobListReq.scope = JobManagerDataContract.JobListScope.JM_CURRENT_COMMCELL;
             // A jobId of 0 means no job id filter. Any other value narrows the list to that single
             // job. jmJobListReq.jobFilter is the jobFilter built above, so this adds to the same
             // filter.
@@ -712,13 +712,13 @@ namespace DraneRen
         /// element, so a trailing comma fails the whole request. A numeric string is accepted as
         /// the enum value of that number.
         /// </summary>
-        private static List<JobManagerMsg.EJobType> GetFilterEJobTypeList(string jobFilter)
+        private static List<JobManagerDataContract.EJobType> GetFilterEJobTypeList(string jobFilter)
         {
-            List<JobManagerMsg.EJobType> lEJobType = new List<JobManagerMsg.EJobType>();
+            List<JobManagerDataContract.EJobType> lEJobType = new List<JobManagerDataContract.EJobType>();
             string[] s = jobFilter.Split(',');
             foreach (string ss in s)
             {
-                lEJobType.Add((JobManagerMsg.EJobType)Enum.Parse(typeof(JobManagerMsg.EJobType), ss, true));
+                lEJobType.Add((JobManagerDataContract.EJobType)Enum.Parse(typeof(JobManagerDataContract.EJobType), ss, true));
             }
             return lEJobType;
         }
@@ -860,10 +860,10 @@ namespace DraneRen
         /// Zero means "not given" here too, but the test is != 0, so negative ids are copied; the
         /// CvEntitiesMsg overload requires &gt; 0. A commcellId of 0 becomes DEFAULT_COMMCELL_ID.
         /// </summary>
-        static public CvEntitiesMsg.GenericEntity getGenericentity(int commcellId, int clientId, int iDataAgentId, int instanceId, int backupsetId, int subclientId, CvEntitiesMsg.EntityType entityType)
+        static public CvEntitiesDataContract.GenericEntity getGenericentity(int commcellId, int clientId, int iDataAgentId, int instanceId, int backupsetId, int subclientId, CvEntitiesDataContract.EntityType entityType)
         {
 
-            CvEntitiesMsg.GenericEntity en = new CvEntitiesMsg.GenericEntity();
+            CvEntitiesDataContract.GenericEntity en = new CvEntitiesDataContract.GenericEntity();
             if (commcellId == 0)
                 en.commCellId = DEFAULT_COMMCELL_ID;
             else
@@ -901,12 +901,12 @@ namespace DraneRen
         /// Only a SUBCLIENT type receives subclientId. For any other type the entity carries just
         /// its type, and the id is dropped.
         /// </summary>
-        static public CvEntitiesMsg.GenericEntity getGenericentity(int subclientId, CvEntitiesMsg.EntityType entityType)
+        static public CvEntitiesDataContract.GenericEntity getGenericentity(int subclientId, CvEntitiesDataContract.EntityType entityType)
         {
-            CvEntitiesMsg.GenericEntity en = new CvEntitiesMsg.GenericEntity();
+            CvEntitiesDataContract.GenericEntity en = new CvEntitiesDataContract.GenericEntity();
 
 
-            if (entityType == CvEntitiesMsg.EntityType.SUBCLIENT)
+            if (entityType == CvEntitiesDataContract.EntityType.SUBCLIENT)
                 en.subclientId = subclientId;
 
             en._type_ = entityType;
@@ -917,16 +917,16 @@ namespace DraneRen
         /// <summary>
         /// Returns a new one-element list. A null entity gives a list that holds null.
         /// </summary>
-        static public List<CvEntitiesMsg.GenericEntity> getGenericEntityList(CvEntitiesMsg.GenericEntity entity)
+        static public List<CvEntitiesDataContract.GenericEntity> getGenericEntityList(CvEntitiesDataContract.GenericEntity entity)
         {
-            List<CvEntitiesMsg.GenericEntity> lst = new List<CvEntitiesMsg.GenericEntity>();
+            List<CvEntitiesDataContract.GenericEntity> lst = new List<CvEntitiesDataContract.GenericEntity>();
 
             lst.Add(entity);
 
             return lst;
         }
         /// <summary>
-        /// Used by the CvEntitiesMsg overload of getGenericentity whenever commcellId is
+        /// Used by the CvEntitiesDataContract overload of getGenericentity whenever commcellId is
         /// 0.
         /// </summary>
         public const int DEFAULT_COMMCELL_ID = 2;
@@ -934,21 +934,21 @@ namespace DraneRen
         /// Wraps one entity from getGenericentity(id, entityType), so the id reaches the request
         /// only when entityType is SUBCLIENT.
         /// </summary>
-        static public AppMsg.Associations GetAssociationEntity(int id, CvEntitiesMsg.EntityType entityType)
+        static public AppDataContract.Associations GetAssociationEntity(int id, CvEntitiesDataContract.EntityType entityType)
         {
-            AppMsg.Associations association = new AppMsg.Associations();
-            List<CvEntitiesMsg.GenericEntity> enList = new List<CvEntitiesMsg.GenericEntity>();
-            CvEntitiesMsg.GenericEntity enGenericEntity = getGenericentity(id, entityType);
+            AppDataContract.Associations association = new AppDataContract.Associations();
+            List<CvEntitiesDataContract.GenericEntity> enList = new List<CvEntitiesDataContract.GenericEntity>();
+            CvEntitiesDataContract.GenericEntity enGenericEntity = getGenericentity(id, entityType);
             enList.Add(enGenericEntity);
             association.entity = enList;
 
             return association;
         }
-        static public AppMsg.Associations GetAssociationEntity(int commcell, int clientId, int iDataAgentId, int instanceId, int backupsetId, int subclientId, CvEntitiesMsg.EntityType entityType)
+        static public AppDataContract.Associations GetAssociationEntity(int commcell, int clientId, int iDataAgentId, int instanceId, int backupsetId, int subclientId, CvEntitiesDataContract.EntityType entityType)
         {
-            AppMsg.Associations association = new AppMsg.Associations();
-            List<CvEntitiesMsg.GenericEntity> enList = new List<CvEntitiesMsg.GenericEntity>();
-            CvEntitiesMsg.GenericEntity enGenericEntity = getGenericentity(commcell, clientId, iDataAgentId, instanceId, backupsetId, subclientId, entityType);
+            AppDataContract.Associations association = new AppDataContract.Associations();
+            List<CvEntitiesDataContract.GenericEntity> enList = new List<CvEntitiesDataContract.GenericEntity>();
+            CvEntitiesDataContract.GenericEntity enGenericEntity = getGenericentity(commcell, clientId, iDataAgentId, instanceId, backupsetId, subclientId, entityType);
             if (enGenericEntity != null)
                 enList.Add(enGenericEntity);
             else
@@ -974,11 +974,11 @@ namespace DraneRen
             return association;
         }
 
-        static public CvEntitiesMsg.ClientEntity GetClientEntity(int clientId)
+        static public CvEntitiesDataContract.ClientEntity GetClientEntity(int clientId)
         {
-            CvEntitiesMsg.ClientEntity clientEntityObj = new CvEntitiesMsg.ClientEntity();
+            CvEntitiesDataContract.ClientEntity clientEntityObj = new CvEntitiesDataContract.ClientEntity();
             clientEntityObj.clientId = clientId;
-            clientEntityObj._type_ = CvEntitiesMsg.EntityType.CLIENT;
+            clientEntityObj._type_ = CvEntitiesDataContract.EntityType.CLIENT;
             return clientEntityObj;
         }
 
@@ -993,33 +993,33 @@ namespace DraneRen
         /// Same as the two-argument overload called with PL_ALL, except that association is
         /// assigned even when it is null.
         /// </summary>
-        static public AppMsg.GetInstancePropertiesRequest GetInstancePropertiesRequestObj(AppMsg.Associations association)
+        static public AppDataContract.GetInstancePropertiesRequest GetInstancePropertiesRequestObj(AppDataContract.Associations association)
         {
-            AppMsg.GetInstancePropertiesRequest instanceRequestObj = new AppMsg.GetInstancePropertiesRequest();
+            AppDataContract.GetInstancePropertiesRequest instanceRequestObj = new AppDataContract.GetInstancePropertiesRequest();
             instanceRequestObj.association = association;
 
-            AppMsg.ListOptions filterOptions = new AppMsg.ListOptions();
-            filterOptions.propertyLevel = AppMsg.ListPropertyLevels.PL_ALL;
+            AppDataContract.ListOptions filterOptions = new AppDataContract.ListOptions();
+            filterOptions.propertyLevel = AppDataContract.ListPropertyLevels.PL_ALL;
 
             instanceRequestObj.filterOptions = filterOptions;
             return instanceRequestObj;
         }
 
-        static public AppMsg.DeleteInstanceRequest GetDeleteInstanceRequestObj(AppMsg.Associations association)
+        static public AppDataContract.DeleteInstanceRequest GetDeleteInstanceRequestObj(AppDataContract.Associations association)
         {
-            AppMsg.DeleteInstanceRequest delInstanceRequestObj = new AppMsg.DeleteInstanceRequest();
+            AppDataContract.DeleteInstanceRequest delInstanceRequestObj = new AppDataContract.DeleteInstanceRequest();
             delInstanceRequestObj.association = association;
             return delInstanceRequestObj;
         }
 
-        static public AppMsg.GetInstancePropertiesRequest GetInstancePropertiesRequestObj(AppMsg.Associations association, AppMsg.ListPropertyLevels lstPropertyLevel)
+        static public AppDataContract.GetInstancePropertiesRequest GetInstancePropertiesRequestObj(AppDataContract.Associations association, AppDataContract.ListPropertyLevels lstPropertyLevel)
         {
-            AppMsg.GetInstancePropertiesRequest instanceRequestObj = new AppMsg.GetInstancePropertiesRequest();
+            AppDataContract.GetInstancePropertiesRequest instanceRequestObj = new AppDataContract.GetInstancePropertiesRequest();
             if (association != null)
             {
                 instanceRequestObj.association = association;
             }
-            AppMsg.ListOptions filterOptions = new AppMsg.ListOptions();
+            AppDataContract.ListOptions filterOptions = new AppDataContract.ListOptions();
             filterOptions.propertyLevel = lstPropertyLevel;
             instanceRequestObj.filterOptions = filterOptions;
 
@@ -1032,7 +1032,7 @@ namespace DraneRen
         {
             try
             {
-                return (int)(ApiMsg.ActivityType)Enum.Parse(typeof(ApiMsg.ActivityType), activityType, true);
+                return (int)(ApiDataContract.ActivityType)Enum.Parse(typeof(ApiDataContract.ActivityType), activityType, true);
             }
             catch (Exception)
             {
@@ -1071,10 +1071,10 @@ namespace DraneRen
         /// <summary>
         /// The request's entity carries only the CommCell id.
         /// </summary>
-        static public AppMsg.ActivityControlAdvancedListReq GetCommCellActivityControlReq(int commCellId)
+        static public AppDataContract.ActivityControlAdvancedListReq GetCommCellActivityControlReq(int commCellId)
         {
-            AppMsg.ActivityControlAdvancedListReq activityCommCellreq = new AppMsg.ActivityControlAdvancedListReq();
-            activityCommCellreq.entity = new CvEntitiesMsg.GenericEntity();
+            AppDataContract.ActivityControlAdvancedListReq activityCommCellreq = new AppDataContract.ActivityControlAdvancedListReq();
+            activityCommCellreq.entity = new CvEntitiesDataContract.GenericEntity();
             activityCommCellreq.entity.commCellId = commCellId;
             return activityCommCellreq;
         }
@@ -1082,12 +1082,12 @@ namespace DraneRen
         /// <summary>
         /// The request always holds exactly one activity object, for the given CommCell.
         /// </summary>
-        static public AppMsg.ActivityControlAdvancedReq GetSetCommCellActivityControlReq(int commCellId, int activityType, bool disableActivity)
+        static public AppDataContract.ActivityControlAdvancedReq GetSetCommCellActivityControlReq(int commCellId, int activityType, bool disableActivity)
         {
-            AppMsg.ActivityControlAdvancedReq activeCtrlReq = new AppMsg.ActivityControlAdvancedReq();
-            activeCtrlReq.entity = new CvEntitiesMsg.GenericEntity();
+            AppDataContract.ActivityControlAdvancedReq activeCtrlReq = new AppDataContract.ActivityControlAdvancedReq();
+            activeCtrlReq.entity = new CvEntitiesDataContract.GenericEntity();
             activeCtrlReq.entity.commCellId = commCellId;
-            AppMsg.ActivityObject activityObj = new AppMsg.ActivityObject();
+            AppDataContract.ActivityObject activityObj = new AppDataContract.ActivityObject();
 
             activityObj.activityType = activityType;
             // The disableActivity argument is stored in enabled exactly as given; it is not
@@ -1096,7 +1096,7 @@ namespace DraneRen
             activityObj.noSchedEnable = true;
             activityObj.reEnableTime = 0;
             activityObj.reenableTimeZone = 0;
-            activeCtrlReq.acObjects = new List<AppMsg.ActivityObject>(1);
+            activeCtrlReq.acObjects = new List<AppDataContract.ActivityObject>(1);
             activeCtrlReq.acObjects.Add(activityObj);
 
             return activeCtrlReq;

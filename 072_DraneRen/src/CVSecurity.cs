@@ -5,6 +5,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using AppMsg = XmlManagedMsgApp;
+using CvEntitiesMsg = CVCentralAPIEntities;
 using EvGuiTaskMsg = XmlManagedMsgTaskMgr;
 using EvTaskClr = CVLib.Wrapper.EvTask;
 using JobMgrLib = CVLib.Wrapper.JobMgr;
@@ -16,7 +17,10 @@ using XmlManagedMsg;
 using pelvevel.utils;
 using System.Text;
 using System.Collections.Specialized;
+using EVGuiMsg = XmlManagedMsgTaskMgr;
+using SecurityMsg = IMWSDataContract;
 using System.Web;
+using ApiMsg = XmlManagedMsgApi;
 using System.Web.SessionState;
 using System.Security.Principal;
 

@@ -150,7 +150,7 @@ namespace DraneRen
             // only logs, and the method still returns true with shareInfo filled.
             try
             {
-                AppMsg.ShareBrowseInfo shareBrowseInfo = new AppMsg.ShareBrowseInfo();
+                AppDataContract.ShareBrowseInfo shareBrowseInfo = new AppDataContract.ShareBrowseInfo();
                 XmlManagedMsg.XMLDecoder.ReadXml(xmlConfig.ToString(), shareBrowseInfo);
                 if (shareBrowseInfo != null && shareBrowseInfo.password != null && shareBrowseInfo.password.password != null)
                 {
@@ -449,9 +449,9 @@ namespace DraneRen
         /// <summary>
         /// Gets the users who requested an invite for the share.
         /// </summary>
-        public List<ApiMsg.ShareInviteRequestor> GetShareInviteList(int shareId)
+        public List<ApiDataContract.ShareInviteRequestor> GetShareInviteList(int shareId)
         {
-            var requestors = new List<ApiMsg.ShareInviteRequestor>();
+            var requestors = new List<ApiDataContract.ShareInviteRequestor>();
             try
             {
                 // A non-positive shareId returns an empty list.
@@ -474,12 +474,12 @@ namespace DraneRen
 
                         foreach (var item in result)
                         {
-                            var requestor = new ApiMsg.ShareInviteRequestor();
+                            var requestor = new ApiDataContract.ShareInviteRequestor();
                             requestor.id = item.id;
                             // Falls back to the login when the user has no display name.
                             requestor.fullName = string.IsNullOrEmpty(item.name) ? item.login : item.name;
                             requestor.email = item.email;
-                            requestor.requested = new CvEntitiesMsg.CVDate();
+                            requestor.requested = new CvEntitiesDataContract.CVDate();
                             // created carries the Unix seconds stored by UpdateShareInviteDetails.
                             requestor.requested.time = item.created;
                             requestors.Add(requestor);

@@ -463,7 +463,7 @@ namespace DraneRen
                 // become 4294967295.
                 err = XMLHandler.HandleXMLReq((UInt32)currUserId, localeId, 676245025u, ref strWFResp, ref errorMsg);
 
-                AppMsg.GenericResp strWfResp = new AppMsg.GenericResp();
+                AppDataContract.GenericResp strWfResp = new AppDataContract.GenericResp();
                 XMLDecoder.ReadXml(strWFResp, strWfResp);
                 // The workflow returns the manage-LUN result as XML inside errorMessage. An empty
                 // or null errorMessage therefore means no result at all, and resp goes back empty.

@@ -17,12 +17,12 @@ namespace DraneRen
         public WebServerLogger logger { get { if (_logger == null) _logger = WebServerLogger.getLogger(null); return _logger; } }
         private WebServerLogger _logger = null;
 
-        public EVGuiMsg.GetAvailableClonesResp GetAvailableClones( EVGuiMsg.GetAvailableClonesReq req )
+        public BelriTra.GetAvailableClonesResp GetAvailableClones( BelriTra.GetAvailableClonesReq req )
         {
             int userId = WebSessionInfo.GetLoggedInUserId();
             // Any user already on the request is replaced by the logged-in user, so results are
             // always for the session user.
-            req.userId = new CvEntitiesMsg.UserEntity();
+            req.userId = new CvEntitiesDataContract.UserEntity();
             req.userId.userId = userId;
             string reqStr = XMLHelper.encode( req );
             if ( reqStr == null )
@@ -37,14 +37,14 @@ namespace DraneRen
                 // and the method then returns null.
                 db.MM_SMGetAvailableClones(xReq, ref xRsp );
                 if (xRsp == null) return null;
-                EVGuiMsg.GetAvailableClonesResp resp = new EVGuiMsg.GetAvailableClonesResp();
+                BelriTra.GetAvailableClonesResp resp = new BelriTra.GetAvailableClonesResp();
                 XmlManagedMsg.XMLDecoder.ReadXml( xRsp.ToString(), resp );
                 return resp;
             }
 
         }
 
-        public EVGuiMsg.GetClientInfoResp GetCloneSourceTarget( EVGuiMsg.GetClientInfoReq req )
+        public BelriTra.GetClientInfoResp GetCloneSourceTarget( BelriTra.GetClientInfoReq req )
         {
             string reqStr = XMLHelper.encode( req );
             if ( reqStr == null )
@@ -56,7 +56,7 @@ namespace DraneRen
                 XElement xRsp = null;
                 db.MM_SMGetCloneSourceTarget(xReq, userId, ref xRsp );
                 if (xRsp == null) return null;
-                EVGuiMsg.GetClientInfoResp resp = new EVGuiMsg.GetClientInfoResp();
+                BelriTra.GetClientInfoResp resp = new BelriTra.GetClientInfoResp();
                 XmlManagedMsg.XMLDecoder.ReadXml(xRsp.ToString(), resp );
                 return resp;
             }
@@ -67,12 +67,12 @@ namespace DraneRen
         /// With no rows, an empty response is returned. Each row's XML is decoded into the same
         /// response object.
         /// </summary>
-        public EVGuiMsg.GetVolumesOfSnapBackupResponse GetVolumesOfSnapBackup( EVGuiMsg.GetVolumesOfSnapBackupReq req )
+        public BelriTra.GetVolumesOfSnapBackupResponse GetVolumesOfSnapBackup( BelriTra.GetVolumesOfSnapBackupReq req )
         {
             string reqStr = XMLHelper.encode( req );
             if ( reqStr == null )
                     return null;
-            EVGuiMsg.GetVolumesOfSnapBackupResponse resp = new EVGuiMsg.GetVolumesOfSnapBackupResponse();
+            BelriTra.GetVolumesOfSnapBackupResponse resp = new BelriTra.GetVolumesOfSnapBackupResponse();
             XElement xReq = XElement.Parse(reqStr);
             int userId = WebSessionInfo.GetLoggedInUserId();
             using (TMDataContext db = new TMDataContext())
@@ -92,10 +92,10 @@ namespace DraneRen
         /// Unlike the EVGui readers, this method and SnapCloneOperation return an empty response,
         /// never null, when encoding fails or no result comes back.
         /// </summary>
-        public ApiMsg.GetVolumesOfSnapCloneResponse GetVolumesOfSnapClone(ApiMsg.GetVolumesOfSnapCloneRequest req)
+        public ApiDataContract.GetVolumesOfSnapCloneResponse GetVolumesOfSnapClone(ApiDataContract.GetVolumesOfSnapCloneRequest req)
         {
             string reqStr = XMLHelper.encode(req);
-            ApiMsg.GetVolumesOfSnapCloneResponse resp = new ApiMsg.GetVolumesOfSnapCloneResponse() ;
+            ApiDataContract.GetVolumesOfSnapCloneResponse resp = new ApiDataContract.GetVolumesOfSnapCloneResponse() ;
             if (reqStr == null)
                 return resp;
             XElement xReq = XElement.Parse(reqStr);
@@ -111,10 +111,10 @@ namespace DraneRen
                 return resp;
             }
         }
-        public ApiMsg.SnapCloneOperationResponse SnapCloneOperation(ApiMsg.SnapCloneOperationRequest req)
+        public ApiDataContract.SnapCloneOperationResponse SnapCloneOperation(ApiDataContract.SnapCloneOperationRequest req)
         {
             string reqStr = XMLHelper.encode(req);
-            ApiMsg.SnapCloneOperationResponse resp = new ApiMsg.SnapCloneOperationResponse();
+            ApiDataContract.SnapCloneOperationResponse resp = new ApiDataContract.SnapCloneOperationResponse();
             if (reqStr == null)
                 return resp;
             XElement xReq = XElement.Parse(reqStr);
@@ -134,7 +134,7 @@ namespace DraneRen
         /// There is no try block here, so an exception from building the workflow or from its
         /// client lookup reaches the caller.
         /// </summary>
-        public EVGuiMsg.CloneOperationResp CloneOperation( EVGuiMsg.CloneOperationReq req, uint localeId ) 
+        public BelriTra.CloneOperationResp CloneOperation( BelriTra.CloneOperationReq req, uint localeId ) 
         {
             string reqStr = XMLHelper.encode( req );
             if ( reqStr == null )
@@ -143,7 +143,7 @@ namespace DraneRen
             int userId = WebSessionInfo.GetLoggedInUserId();
             int adminUserId = WebSessionInfo.GetAdminUserId();
             CVWorkflowController cvWfCtrl = new CVWorkflowController();
-            EVGuiMsg.CloneOperationResp resp = new EVGuiMsg.CloneOperationResp() ;
+            BelriTra.CloneOperationResp resp = new BelriTra.CloneOperationResp() ;
             WorkflowDataContract.StartWorkflow startWorkflow = cvWfCtrl.createCloneOperationWorkflow(req, userId);
             String output = string.Empty ;
             int status = 0;
@@ -153,7 +153,7 @@ namespace DraneRen
             // The workflow's reply comes back in output through the ref parameter. It is decoded
             // as a GenericResp, and only its code and message are copied.
             status = XMLHandler.HandleXMLReq((uint)userId, localeId, (uint)aMsgType.wRestWfStartWorkflow, ref output, ref outerrorMsg);
-            AppMsg.GenericResp cloneResp = new AppMsg.GenericResp();
+            AppDataContract.GenericResp cloneResp = new AppDataContract.GenericResp();
             XmlManagedMsg.XMLDecoder.ReadXml(output,cloneResp);
             resp.errorCode = cloneResp.errorCode;
             resp.errorMsg = cloneResp.errorMessage;
@@ -165,11 +165,11 @@ namespace DraneRen
         /// on encoding failure or any exception. A failed check returns errorCode -1 with the
         /// checker's message.
         /// </summary>
-        public EVGuiMsg.CreateNewCloneResp createNewClone(EVGuiMsg.CreateNewCloneReq req, uint localeId)
+        public BelriTra.CreateNewCloneResp createNewClone(BelriTra.CreateNewCloneReq req, uint localeId)
         {
             bool checkResult = false;
            //Security check object 
-            EVGuiMsg.CreateNewCloneResp resp = new EVGuiMsg.CreateNewCloneResp();
+            BelriTra.CreateNewCloneResp resp = new BelriTra.CreateNewCloneResp();
             EvSecurityCheckManaged esc = new EvSecurityCheckManaged((long)localeId);
             try
             {
@@ -179,7 +179,7 @@ namespace DraneRen
                 int userId = WebSessionInfo.GetLoggedInUserId();
                 int adminUserId = WebSessionInfo.GetAdminUserId();
                 // For snap workflow, check if user has capability to Snap for the source client and the rights on the snap. 
-                if (req.creationType == (EVGuiMsg.CloneCreationSnapType)EVGuiMsg.CloneCreationSnapType.CloneOnly)
+                if (req.creationType == (BelriTra.CloneCreationSnapType)BelriTra.CloneCreationSnapType.CloneOnly)
                 {
                     // The backup check runs only for CloneOnly creation.
                     checkResult = esc.canBackup( userId, 2, req.sourceClient.clientId, req.appType.applicationId, (int)req.sourceInstance.instanceId, (int)0 , (int)req.subClient.subclientId );
@@ -209,7 +209,7 @@ namespace DraneRen
                 string outerrorMsg = "";
                 output = XMLHelper.encode(startWorkflow);
                 status = XMLHandler.HandleXMLReq((uint)userId, localeId, (uint)aMsgType.wRestWfStartWorkflow, ref output, ref outerrorMsg);
-                AppMsg.GenericResp cloneResp = new AppMsg.GenericResp();
+                AppDataContract.GenericResp cloneResp = new AppDataContract.GenericResp();
                 XmlManagedMsg.XMLDecoder.ReadXml( output, cloneResp);
                 if (cloneResp.errorMessage != null || cloneResp.errorMessage != "")
                 {
@@ -243,7 +243,7 @@ namespace DraneRen
             }
         }
 
-        public EVGuiMsg.GetDatabaseDetailsResp GetDatabaseDetails( EVGuiMsg.GetClientInfoReq req )
+        public BelriTra.GetDatabaseDetailsResp GetDatabaseDetails( BelriTra.GetClientInfoReq req )
         {
             string reqStr = XMLHelper.encode( req );
             if ( reqStr == null )
@@ -255,13 +255,13 @@ namespace DraneRen
                 XElement xRsp = null;
                 db.MM_SMGetDatabaseDetails(xReq, ref xRsp);
                 if (xRsp == null) return null;
-                EVGuiMsg.GetDatabaseDetailsResp resp = new EVGuiMsg.GetDatabaseDetailsResp();
+                BelriTra.GetDatabaseDetailsResp resp = new BelriTra.GetDatabaseDetailsResp();
                 XmlManagedMsg.XMLDecoder.ReadXml(xRsp.ToString(), resp );
                 return resp;
             }
         }
 
-        public EVGuiMsg.GetDatabaseClientsResp GetDatabaseClients( EVGuiMsg.GetClientInfoReq req )
+        public BelriTra.GetDatabaseClientsResp GetDatabaseClients( BelriTra.GetClientInfoReq req )
         {
             string reqStr = XMLHelper.encode( req );
             if ( reqStr == null )
@@ -274,7 +274,7 @@ namespace DraneRen
                 // Unlike GetDatabaseDetails, this procedure also receives the session user id.
                 db.MM_SMGetDatabaseClients(xReq, userId, ref xRsp );
                 if (xRsp == null) return null;
-                EVGuiMsg.GetDatabaseClientsResp resp = new EVGuiMsg.GetDatabaseClientsResp() ;
+                BelriTra.GetDatabaseClientsResp resp = new BelriTra.GetDatabaseClientsResp() ;
                 XmlManagedMsg.XMLDecoder.ReadXml(xRsp.ToString(), resp );
                 return resp;
             }

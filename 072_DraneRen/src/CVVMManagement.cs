@@ -12,20 +12,20 @@ using System.Text;
 using System.Web;
 using System.Xml.Linq;
 using ApiMsg;
+using AppDataContract;
 using AppMsg;
-using AppMsg;
+using CommonDataContract;
 using CommonMsg;
-using CommonMsg;
-using CvEntitiesMsg;
+using CvEntitiesDataContract;
 using CvEntitiesMsg;
 using CVSecurityNS;
 using DM2WebLib;
-using EVGuiMsg;
+using BelriTra;
 using EVGuiMsg;
 using Microsoft.Win32;
 using SearchObjDataContract;
 using TMDBLinq;
-using EvveTix;
+using ValroRen;
 using EvveTix;
 using VirtualServerMsg;
 using XmlManagedMsg;
@@ -141,7 +141,7 @@ namespace DraneRen
         /// <summary>
         /// Getting inventory for pseudo client
         /// </summary>
-        public EVGuiMsg.BrowseInventory getVSPseudoClientInventory(int pseudoCleintId, uint localeId)
+        public BelriTra.BrowseInventory getVSPseudoClientInventory(int pseudoCleintId, uint localeId)
         {
             string sendXML = string.Empty,
                    resultXML = string.Empty,
@@ -152,7 +152,7 @@ namespace DraneRen
             int? instanceId_out = 0,
                  instanceType = 0;
 
-            EVGuiMsg.BrowseInventory _browseInventoryInfoList = null;
+            BelriTra.BrowseInventory _browseInventoryInfoList = null;
 
             using (TMDataContext tmDataContext = new TMDataContext())
             {
@@ -162,8 +162,8 @@ namespace DraneRen
                                                                         ref instanceId_out, ref instanceType, ref hostName, ref login, ref password);
                 logger.Debug("CVVMManagement::getVSPseudoClientInventory", "Discovering content for pseudo client [{0}] of the [{1}] as [{2}]", pseudoCleintId, hostName, login);
             }
-            _browseInventoryInfoList = new EVGuiMsg.BrowseInventory();
-            _browseInventoryInfoList.inventoryInfo = new List<EVGuiMsg.VMInventoryInfo>();
+            _browseInventoryInfoList = new BelriTra.BrowseInventory();
+            _browseInventoryInfoList.inventoryInfo = new List<BelriTra.VMInventoryInfo>();
 
             EVGuiMsg.ManualDiscoverRequest request = new EVGuiMsg.ManualDiscoverRequest();
 
@@ -184,15 +184,15 @@ namespace DraneRen
             {
                 logger.Debug("CVVMManagement::getVSPseudoClientInventory", "XML request processing succedded. Response is : {0}", sendXML);
 
-                EVGuiMsg.ManualDiscoverResp discoverResp = new EVGuiMsg.ManualDiscoverResp();
+                BelriTra.ManualDiscoverResp discoverResp = new BelriTra.ManualDiscoverResp();
                 // On success the reply is in sendXML, not in resultXML.
                 XMLDecoder.ReadXml(sendXML, discoverResp);
 
                 // When guestHosts2 is missing, an empty list is returned, not null.
                 if (discoverResp.guestHosts2 != null)
-                    foreach (EVGuiMsg.VMEntitySubclientAssociation subclientAssociation in discoverResp.guestHosts2)
+                    foreach (BelriTra.VMEntitySubclientAssociation subclientAssociation in discoverResp.guestHosts2)
                     {
-                        EVGuiMsg.VMInventoryInfo _vmInventoryInfo = new EVGuiMsg.VMInventoryInfo();
+                        BelriTra.VMInventoryInfo _vmInventoryInfo = new BelriTra.VMInventoryInfo();
                         _vmInventoryInfo.name = subclientAssociation.name;
                         _vmInventoryInfo.strGUID = subclientAssociation.guid;
                         _vmInventoryInfo.type = subclientAssociation.vsobjType;
@@ -740,15 +740,15 @@ namespace DraneRen
         /// string. It carries two queries: a page of items (id "0") and a count of all items by
         /// name (id "1"). The request goes through CVBrowse.
         /// </summary>
-        private databrowseMsg.BrowseResponseList BrowseEntityContent(CvEntitiesMsg.GenericEntity entity, string path, IncomingWebRequestContext requestContext, int localeId)
+        private databrowseDataContract.BrowseResponseList BrowseEntityContent(CvEntitiesDataContract.GenericEntity entity, string path, IncomingWebRequestContext requestContext, int localeId)
         {
-            databrowseMsg.BrowseResponse resp = new databrowseMsg.BrowseResponse();
+            databrowseDataContract.BrowseResponse resp = new databrowseDataContract.BrowseResponse();
 
             // Request to browse
-            databrowseMsg.BrowseRequest request = new databrowseMsg.BrowseRequest();
-            request.opType = databrowseMsg.BrowseOperation.BrowseContent;
-            request.paths = new List<databrowseMsg.BrowsePath>();
-            databrowseMsg.BrowsePath pathInfo = new databrowseMsg.BrowsePath();
+            databrowseDataContract.BrowseRequest request = new databrowseDataContract.BrowseRequest();
+            request.opType = databrowseDataContract.BrowseOperation.BrowseContent;
+            request.paths = new List<databrowseDataContract.BrowsePath>();
+            databrowseDataContract.BrowsePath pathInfo = new databrowseDataContract.BrowsePath();
             pathInfo.path = path;
             request.paths.Add(pathInfo);
 
@@ -759,7 +759,7 @@ namespace DraneRen
             {
                 if (request.session == null)
                 {
-                    request.session = new databrowseMsg.BrowseSession();
+                    request.session = new databrowseDataContract.BrowseSession();
                 }
                 request.session.sessionId = requestContext.Headers["sessionId"];
                 logger.Debug("CVVMManagement::BrowseEntityContent", "Using browsing session {0} - custom header", request.session.sessionId);
@@ -769,7 +769,7 @@ namespace DraneRen
             {
                 if (request.session == null)
                 {
-                    request.session = new databrowseMsg.BrowseSession();
+                    request.session = new databrowseDataContract.BrowseSession();
                 }
                 request.session.sessionId = requestContext.UriTemplateMatch.QueryParameters["sessionId"];
                 logger.Debug("CVVMManagement::BrowseEntityContent", "Using browsing session {0} - parameter", request.session.sessionId);
@@ -780,7 +780,7 @@ namespace DraneRen
                 logger.Debug("CVVMManagement::BrowseEntityContent", "No browsing session specified. New session will be created");
             }
 
-            request.mode = new databrowseMsg.BrowseMode();
+            request.mode = new databrowseDataContract.BrowseMode();
             // The default mode is 4. applicationId 33 uses 3, 81 uses 2, and 106 uses 4 at the
             // root "\" (ignoring case) and 6 below it. A numeric "mode" query parameter overrides
             // all of these, and an unparsable one is ignored.
@@ -813,7 +813,7 @@ namespace DraneRen
             logger.Debug("CVVMManagement::BrowseEntityContent", "Browsing mode : {0}", request.mode.mode);
 
             // default time range is not set - browse all available backups
-            request.timeRange = new databrowseMsg.BrowseTimeRange();
+            request.timeRange = new databrowseDataContract.BrowseTimeRange();
             // The default range 0 to int.MaxValue covers every backup.
             request.timeRange.fromTime = 0;
             request.timeRange.toTime = int.MaxValue;
@@ -883,7 +883,7 @@ namespace DraneRen
             }
 
             // initialize browse options
-            request.options = new databrowseMsg.BrowseOptions();
+            request.options = new databrowseDataContract.BrowseOptions();
 
             // process browse options to query string parameters
             Type browseOptionType = request.options.GetType();
@@ -930,13 +930,13 @@ namespace DraneRen
             }
 
             // browse query
-            request.queries = new List<databrowseMsg.Query>();
-            databrowseMsg.Query query = new databrowseMsg.Query();
+            request.queries = new List<databrowseDataContract.Query>();
+            databrowseDataContract.Query query = new databrowseDataContract.Query();
 
             // first query is items iteration
-            query.type = databrowseMsg.QueryType.kTypeItems;
+            query.type = databrowseDataContract.QueryType.kTypeItems;
             query.queryId = "0";
-            query.dataParam = new databrowseMsg.DataParam();
+            query.dataParam = new databrowseDataContract.DataParam();
 
             // paging. initialize to default first
             uint pageNo = 0; // page 0 by default
@@ -986,7 +986,7 @@ namespace DraneRen
                     pagingStartPath = pagingInfoItems[2].Trim();
                 }
             }
-            query.dataParam.paging = new databrowseMsg.BrowsePaging();
+            query.dataParam.paging = new databrowseDataContract.BrowsePaging();
             query.dataParam.paging.firstNode = 0;
             // skipNode counts items to skip, not pages. pageNo 0 with pageSize 100 skips nothing,
             // and pageNo 4 with pageSize 25 skips 100. firstNode stays 0 in every case.
@@ -1011,7 +1011,7 @@ namespace DraneRen
                 // through to the default below.
                 if (sortingInfoItems.Length > 1)
                 {
-                    query.dataParam.sortParam = new databrowseMsg.SortParam();
+                    query.dataParam.sortParam = new databrowseDataContract.SortParam();
                     // Any first item that starts with "asc" in any case, such as "ASC" or
                     // "ascending", gives ascending order. Anything else gives descending.
                     query.dataParam.sortParam.ascending = sortingInfoItems[0].Trim().StartsWith("asc", StringComparison.InvariantCultureIgnoreCase);
@@ -1020,14 +1020,14 @@ namespace DraneRen
                     {
                         if (query.dataParam.sortParam.sortBy == null)
                         {
-                            query.dataParam.sortParam.sortBy = new List<databrowseMsg.FilteredBrowseField>();
+                            query.dataParam.sortParam.sortBy = new List<databrowseDataContract.FilteredBrowseField>();
                         }
-                        databrowseMsg.FilteredBrowseField column;
+                        databrowseDataContract.FilteredBrowseField column;
                         // One unknown column name discards the whole sort specification, including
                         // the columns already parsed, and the default below takes over. This
                         // Enum.TryParse overload is case-sensitive and also accepts numeric
                         // values.
-                        if (!Enum.TryParse<databrowseMsg.FilteredBrowseField>(sortingInfoItems[i].Trim(), out column))
+                        if (!Enum.TryParse<databrowseDataContract.FilteredBrowseField>(sortingInfoItems[i].Trim(), out column))
                         {
                             query.dataParam.sortParam = null;
                             logger.Error("CVVMManagement::BrowseEntityContent", "Unable to parse '{0}' into column index. Whole sorting info will be ignored", sortingInfoItems[i].Trim());
@@ -1043,23 +1043,23 @@ namespace DraneRen
             if (query.dataParam.sortParam == null)
             {
                 // default sorting
-                query.dataParam.sortParam = new databrowseMsg.SortParam();
+                query.dataParam.sortParam = new databrowseDataContract.SortParam();
                 query.dataParam.sortParam.ascending = true;
-                query.dataParam.sortParam.sortBy = new List<databrowseMsg.FilteredBrowseField>();
-                query.dataParam.sortParam.sortBy.Add(databrowseMsg.FilteredBrowseField.IsPopulated);
-                query.dataParam.sortParam.sortBy.Add(databrowseMsg.FilteredBrowseField.Name);
+                query.dataParam.sortParam.sortBy = new List<databrowseDataContract.FilteredBrowseField>();
+                query.dataParam.sortParam.sortBy.Add(databrowseDataContract.FilteredBrowseField.IsPopulated);
+                query.dataParam.sortParam.sortBy.Add(databrowseDataContract.FilteredBrowseField.Name);
             }
             logger.Debug("CVVMManagement::BrowseEntityContent", "Sorting: direction {0}, columns : {1}", query.dataParam.sortParam.ascending ? "ASC" : "DESC", query.dataParam.sortParam.sortBy.ToString());
 
             request.queries.Add(query);
 
             // second query is display page summary
-            query = new databrowseMsg.Query();
-            query.type = databrowseMsg.QueryType.kTypeAggregate;
+            query = new databrowseDataContract.Query();
+            query.type = databrowseDataContract.QueryType.kTypeAggregate;
             query.queryId = "1";
-            query.aggrParam = new databrowseMsg.AggregateParam();
-            query.aggrParam.aggrType = databrowseMsg.AggrType.eCountAll;
-            query.aggrParam.field = databrowseMsg.FilteredBrowseField.Name;
+            query.aggrParam = new databrowseDataContract.AggregateParam();
+            query.aggrParam.aggrType = databrowseDataContract.AggrType.eCountAll;
+            query.aggrParam.field = databrowseDataContract.FilteredBrowseField.Name;
 
             request.queries.Add(query);
 
@@ -1075,12 +1075,12 @@ namespace DraneRen
         /// </summary>
         public string BrowseSubclientContent(int subclientId, string path, IncomingWebRequestContext requestContext, int userId, int localeId)
         {
-            CvEntitiesMsg.GenericEntity entity = new CvEntitiesMsg.GenericEntity();
+            CvEntitiesDataContract.GenericEntity entity = new CvEntitiesDataContract.GenericEntity();
 
             string getSubclientPropsQuery = string.Format("DECLARE @clientId INT, @apptypeId INT, @instanceId INT, @backupsetId INT, @subclientId INT, @clientName VARCHAR(510), @hasCapabilities INT = 1\r\n\r\n                                                  SELECT @clientId        = SC.clientId, @apptypeId   = SC.appTypeId,\r\n                                                         @instanceId      = SC.instance, @backupsetId = SC.backupSet,   \r\n                                                         @subclientId     = SC.id,       @clientName  = CL.name\r\n                                                  FROM   APP_Application SC INNER JOIN APP_Client CL ON CL.id = SC.clientId\r\n                                                  WHERE  SC.id = {1}\r\n        \r\n                                                  SELECT  @clientName AS clientName, @apptypeId AS applicationId, @clientId AS clientId, ISNULL(@subclientId, 0) AS subclientId, @backupsetId AS backupsetId, \r\n                                                          @instanceId AS instanceId, @hasCapabilities AS tagId", userId, subclientId);
             using(var sql = new TMDataContext())
             {
-                var subclients = sql.ExecuteQuery<CvEntitiesMsg.GenericEntity>(getSubclientPropsQuery);
+                var subclients = sql.ExecuteQuery<CvEntitiesDataContract.GenericEntity>(getSubclientPropsQuery);
                 var subclientEntity = subclients.FirstOrDefault();
                         
                 if (subclientEntity.subclientId == 0) 
@@ -1100,7 +1100,7 @@ namespace DraneRen
 
             logger.Debug("CVVMManagement::BrowseSubclientContent", "full entity description : client '{0}' id={1}, appId={2}, instanceId={3}, backupsetId={4}, subclientId={5}", entity.clientName, entity.clientId, entity.applicationId, entity.instanceId, entity.backupsetId, entity.subclientId);
 
-            databrowseMsg.BrowseResponseList response = BrowseEntityContent
+            databrowseDataContract.BrowseResponseList response = BrowseEntityContent
                 (
                     entity,
                     path, 
@@ -1122,15 +1122,15 @@ namespace DraneRen
         /// <param name="localeId"></param>
         /// <returns></returns>
         /// 
-        public databrowseMsg.BrowseResponseList BrowseBackupsetContent(int backupsetId, string path, IncomingWebRequestContext requestContext, int localeId)
+        public databrowseDataContract.BrowseResponseList BrowseBackupsetContent(int backupsetId, string path, IncomingWebRequestContext requestContext, int localeId)
         {
             logger.Debug("CVVMManagement::BrowseBackupsetContent", "Processing browse request for backupset {0} path '{1}'", backupsetId, path);
-            CvEntitiesMsg.GenericEntity entity = new CvEntitiesMsg.GenericEntity();
+            CvEntitiesDataContract.GenericEntity entity = new CvEntitiesDataContract.GenericEntity();
 
             using(TMDataContext tmDataContext = new TMDataContext())
             {
                 string sendXML = String.Format("SELECT  DISTINCT \r\n                                                          CL.name       AS clientName, \r\n                                                          SC.appTypeId  AS applicationId, \r\n                                                          SC.clientId   AS clientId, \r\n                                                          -1            AS subclientId, \r\n                                                          SC.backupSet  AS backupsetId, \r\n                                                          SC.instance   AS instanceId\r\n                                                          FROM   APP_Application SC INNER JOIN APP_Client CL ON CL.id = SC.clientId\r\n                                                          WHERE  SC.backupSet = {0}", backupsetId);
-                var subclients = tmDataContext.ExecuteQuery<CvEntitiesMsg.GenericEntity>(sendXML);
+                var subclients = tmDataContext.ExecuteQuery<CvEntitiesDataContract.GenericEntity>(sendXML);
                 if (subclients != null)
                 {
                     var subclientEntity = subclients.FirstOrDefault();
@@ -1279,10 +1279,10 @@ namespace DraneRen
         /// APP_Client, then asks the backend to browse inside the guest. Server credentials are
         /// sent only when a server is given, and guest credentials are always sent.
         /// </summary>
-        public AppMsg.VirtualMachineBrowseResp browseVMGuestContent(int iPseudoClientId, string vmGuid, string vm_login, string vm_password, string server, string srv_login, string srv_password, string path, bool bFoldersOnly, int localeId)
+        public AppDataContract.VirtualMachineBrowseResp browseVMGuestContent(int iPseudoClientId, string vmGuid, string vm_login, string vm_password, string server, string srv_login, string srv_password, string path, bool bFoldersOnly, int localeId)
         {
             logger.Debug("CVVMManagement::browseVMGuestContent", "Processing request for browse virtual machine [{0}] on [{1}] for [{2}] for folders {3}", vmGuid, string.IsNullOrEmpty(server) ? iPseudoClientId.ToString() : string.Format("[{0}] via [{1}]", server, iPseudoClientId), path, bFoldersOnly ? "only." : "and files.");
-            AppMsg.VirtualMachineBrowseResp _VirtualMachineBrowseResp = null;
+            AppDataContract.VirtualMachineBrowseResp _VirtualMachineBrowseResp = null;
             string errMsg = string.Empty;
             string hostName = string.Empty,
                    login = string.Empty,
@@ -1335,7 +1335,7 @@ namespace DraneRen
                             int marker = vmPkValue.IndexOf(">");// end of first element
                             vmPkValue = vmPkValue.Substring(marker + 1);
                         }
-                        AppMsg.MemberServers memberServers = new AppMsg.MemberServers();
+                        AppDataContract.MemberServers memberServers = new AppDataContract.MemberServers();
                         XMLDecoder.ReadXml(vmPkValue, memberServers);
                         if (memberServers != null && memberServers.memberServers != null && memberServers.memberServers.Count > 0)
                         {
@@ -1430,7 +1430,7 @@ namespace DraneRen
                     throw new Exception(errResp.errorMessage);
                 }
 
-                _VirtualMachineBrowseResp = new AppMsg.VirtualMachineBrowseResp();
+                _VirtualMachineBrowseResp = new AppDataContract.VirtualMachineBrowseResp();
 
                 XMLDecoder.ReadXml(sendXml, _VirtualMachineBrowseResp);
                 
@@ -1456,7 +1456,7 @@ namespace DraneRen
         /// <summary>
         /// Getting all virtual server members used by this pseudo(virtual) server
         /// </summary>
-        public AppMsg.GetVSMemberServersResponse getVirtualServerMemebers(int pseudoClientId, int userId, int localeId, bool discoverAll, bool createClients)
+        public AppDataContract.GetVSMemberServersResponse getVirtualServerMemebers(int pseudoClientId, int userId, int localeId, bool discoverAll, bool createClients)
         {
             string resultXML = string.Empty,
                    hostName = string.Empty,
@@ -1537,7 +1537,7 @@ namespace DraneRen
                 }
             }
 
-            AppMsg.GetVSMemberServersResponse response = new AppMsg.GetVSMemberServersResponse();
+            AppDataContract.GetVSMemberServersResponse response = new AppDataContract.GetVSMemberServersResponse();
 
 
             return (response);
@@ -1548,12 +1548,12 @@ namespace DraneRen
         /// boolean filters reach the procedure as 1 or 0. A failure is logged, sets DatabaseError
         /// and returns whatever rows were converted before it.
         /// </summary>
-        public AppMsg.GetCommservEventsResp getEventsListFiltered(int userId, int localeId, long fromDate, long toDate, int clientId = -1, bool showInfo = false, bool showMinor = false,
+        public AppDataContract.GetCommservEventsResp getEventsListFiltered(int userId, int localeId, long fromDate, long toDate, int clientId = -1, bool showInfo = false, bool showMinor = false,
                                                            bool showMajor = true, bool showCritical = true, int pageNo = 0, int pageSize = -1, bool showGuiAudit = false, string orderByClause = "",
                                                            int jobId = 0)
         {
-            AppMsg.GetCommservEventsResp resp = new AppMsg.GetCommservEventsResp();
-            resp.commservEvents = new List<AppMsg.CommservEvent>();
+            AppDataContract.GetCommservEventsResp resp = new AppDataContract.GetCommservEventsResp();
+            resp.commservEvents = new List<AppDataContract.CommservEvent>();
             if (pageSize > 0)
                 resp.commservEvents.Capacity = pageSize;
             string sWhere = "getEventsListFiltered";
@@ -1582,8 +1582,8 @@ namespace DraneRen
                     {
                         foreach (var rowData in queryResult)
                         {
-                            AppMsg.CommservEvent commservEvent = new AppMsg.CommservEvent();
-                            commservEvent.clientEntity = new CvEntitiesMsg.ClientEntity();
+                            AppDataContract.CommservEvent commservEvent = new AppDataContract.CommservEvent();
+                            commservEvent.clientEntity = new CvEntitiesDataContract.ClientEntity();
 
                             commservEvent.acknowledge = rowData.acknowledge;
                             commservEvent.description = rowData.description;
@@ -1621,10 +1621,10 @@ namespace DraneRen
         /// <summary>
         /// Select details for certain event based on ID of this event
         /// </summary>
-        public AppMsg.GetCommservEventsResp getEventDetails(int userId, int localeId, int eventId)
+        public AppDataContract.GetCommservEventsResp getEventDetails(int userId, int localeId, int eventId)
         {
-            AppMsg.GetCommservEventsResp resp = new AppMsg.GetCommservEventsResp();
-            resp.commservEvents = new List<AppMsg.CommservEvent>();
+            AppDataContract.GetCommservEventsResp resp = new AppDataContract.GetCommservEventsResp();
+            resp.commservEvents = new List<AppDataContract.CommservEvent>();
 
             int? userId_i = userId;
             int? locale_i = localeId;
@@ -1649,8 +1649,8 @@ namespace DraneRen
                     var rowData = queryResult.FirstOrDefault();
                     if (rowData != null)
                     {
-                        AppMsg.CommservEvent commservEvent = new AppMsg.CommservEvent();
-                        commservEvent.clientEntity = new CvEntitiesMsg.ClientEntity();
+                        AppDataContract.CommservEvent commservEvent = new AppDataContract.CommservEvent();
+                        commservEvent.clientEntity = new CvEntitiesDataContract.ClientEntity();
 
                         commservEvent.acknowledge = rowData.ack;
                         commservEvent.description = rowData.description;
@@ -1676,7 +1676,7 @@ namespace DraneRen
             return resp;
         }
 
-        public EVGuiMsg.VirtualMachineDestination getVMDestinations(
+        public BelriTra.VirtualMachineDestination getVMDestinations(
                                                 int pseudoClientId,
                                                 EVGuiMsg.VMBrowseReqType requestType,
                                                 string entityName,
@@ -1769,7 +1769,7 @@ namespace DraneRen
                             int marker = vmPkValue.IndexOf(">");// end of first element
                             vmPkValue = vmPkValue.Substring(marker + 1);
                         }
-                        AppMsg.MemberServers memberServers = new AppMsg.MemberServers();
+                        AppDataContract.MemberServers memberServers = new AppDataContract.MemberServers();
                         XMLDecoder.ReadXml(vmPkValue, memberServers);
                         if (memberServers != null && memberServers.memberServers != null && memberServers.memberServers.Count > 0)
                         {
@@ -1860,7 +1860,7 @@ namespace DraneRen
                     throw this.SetStatus(OperationStatus.Error.NotFound, errResp.errorMessage, errResp);
                 }
 
-                EVGuiMsg.VirtualMachineDestination resp = XMLDecoder.ReadXml(resultXML, new EVGuiMsg.VirtualMachineDestination()) as EVGuiMsg.VirtualMachineDestination;
+                BelriTra.VirtualMachineDestination resp = XMLDecoder.ReadXml(resultXML, new BelriTra.VirtualMachineDestination()) as BelriTra.VirtualMachineDestination;
                 SetStatus(OperationStatus.Error.Success, string.Empty, resp);
             }
             else
@@ -1871,7 +1871,7 @@ namespace DraneRen
 
             // The result is read back from Status.OutputObject, which the SetStatus call above set
             // to the decoded reply.
-            return Status.OutputObject as EVGuiMsg.VirtualMachineDestination;
+            return Status.OutputObject as BelriTra.VirtualMachineDestination;
         }
 
         public string getVMDestinations2(
@@ -2023,7 +2023,7 @@ namespace DraneRen
             return xmlString;
         }
 
-        public EvveTix.GetClientsForPackage getVSAClientsList(CommonMsg.VSVendor filter, EvveTix.InstallOSType platform, int userId, int localeId)
+        public EvveTix.GetClientsForPackage getVSAClientsList(CommonDataContract.VSVendor filter, EvveTix.InstallOSType platform, int userId, int localeId)
         {
             EvveTix.GetClientsForPackage response = new EvveTix.GetClientsForPackage();
             string sendXML = string.Empty,
@@ -2097,7 +2097,7 @@ namespace DraneRen
             XMLEncoder xmlEncoder = new XMLEncoder();
             xmlEncoder.SetNoIndent();
 
-            AppMsg.MachineBrowseResp machineBrowseResp = new AppMsg.MachineBrowseResp();
+            AppDataContract.MachineBrowseResp machineBrowseResp = new AppDataContract.MachineBrowseResp();
 
             AppMsg.MachineBrowseReq machineBrowseReq = null;
             IEnumerable<__stub__ClientInfo> queryResult = null;
@@ -2224,7 +2224,7 @@ namespace DraneRen
         {
             string response = string.Empty;
 
-            CvEntitiesMsg.CommCellEntity _commCellEntity = new CvEntitiesMsg.CommCellEntity();
+            CvEntitiesDataContract.CommCellEntity _commCellEntity = new CvEntitiesDataContract.CommCellEntity();
 
             CommCellInfo commCellInfo = null;
 
@@ -2248,9 +2248,9 @@ namespace DraneRen
             return (response);
         }
 
-        public AppMsg.GetSubClientPropertiesResponse getAllSubclients(int clientId, AppMsg.ListPropertyLevels propertyLevel, int userId, int localeId)
+        public AppDataContract.GetSubClientPropertiesResponse getAllSubclients(int clientId, AppMsg.ListPropertyLevels propertyLevel, int userId, int localeId)
         {
-            AppMsg.GetSubClientPropertiesResponse response = new AppMsg.GetSubClientPropertiesResponse();
+            AppDataContract.GetSubClientPropertiesResponse response = new AppDataContract.GetSubClientPropertiesResponse();
 
             AppMsg.GetSubClientPropertiesRequest request = new AppMsg.GetSubClientPropertiesRequest();
             request.association = new AppMsg.Associations();
@@ -2328,9 +2328,9 @@ namespace DraneRen
         /// 2 are excluded. retentionPeriod is compared with retentionDays, so it is a count of
         /// days. The NOLOCK hints let the read see uncommitted rows.
         /// </summary>
-        public CvEntitiesMsg.StoragePolicyCopyEntity getStoragePolicyByLibAndRetention(int libraryId, long retentionPeriod)
+        public CvEntitiesDataContract.StoragePolicyCopyEntity getStoragePolicyByLibAndRetention(int libraryId, long retentionPeriod)
         {
-            CvEntitiesMsg.StoragePolicyCopyEntity response = null;
+            CvEntitiesDataContract.StoragePolicyCopyEntity response = null;
 
             using (TMDataContext tmDataContext = new TMDataContext())
             {
@@ -2354,7 +2354,7 @@ namespace DraneRen
                     var rowData = result.FirstOrDefault();
                     if (rowData != null)
                     {
-                        response = new CvEntitiesMsg.StoragePolicyCopyEntity();
+                        response = new CvEntitiesDataContract.StoragePolicyCopyEntity();
 
                         response.storagePolicyId = rowData.storagePolicyId;
                         response.storagePolicyName = rowData.storagePolicyName;
@@ -2479,9 +2479,9 @@ namespace DraneRen
         /// arguments and the returned object. A missing parameter leaves its ref argument unchanged
         /// and its field unset.
         /// </summary>
-        public CommonMsg.UserPassword getElteraImpersonationCredentials(ref string login, ref string password)
+        public CommonDataContract.UserPassword getElteraImpersonationCredentials(ref string login, ref string password)
         {
-            CommonMsg.UserPassword ret = new CommonMsg.UserPassword();
+            CommonDataContract.UserPassword ret = new CommonDataContract.UserPassword();
 
             using (TMDataContext sql = new TMDataContext())
             {
@@ -2623,10 +2623,10 @@ namespace DraneRen
             return response;
         }
 
-        public AppMsg.IdName GetVMSubclientId(string vmGuid)
+        public AppDataContract.IdName GetVMSubclientId(string vmGuid)
         {
             DataTable resultTable = new DataTable();
-            AppMsg.IdName ret = new AppMsg.IdName();
+            AppDataContract.IdName ret = new AppDataContract.IdName();
             using (TMDataContext sql = new TMDataContext())
             {
                 // Finds the subclient of the newest job, ordered by servEndDate, that backed up

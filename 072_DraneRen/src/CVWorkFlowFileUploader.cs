@@ -66,7 +66,7 @@ namespace DraneRen
             string xmlReq = string.Empty;
 
             GetWorkflowRequest workflowReq = new GetWorkflowRequest();
-            workflowReq.workflow = new ims.CvEntitiesMsg.WorkflowEntity();
+            workflowReq.workflow = new ims.CvEntitiesDataContract.WorkflowEntity();
             workflowReq.workflow.workflowId = (uint)m_workFlowId;
             xmlReq = DM2WebLib.XMLHelper.encode(workflowReq);
             logger.DebugLvl("CVWorkFlowFileUploader::LoadWorkFlowInfo", 1, "WorkflowReq : [{0}]", xmlReq);
@@ -82,7 +82,7 @@ namespace DraneRen
                     }
                     else if (TagType.GetHashCode() == EVGuiMessage.getTypeId("GenericResp"))
                     {
-                        ims.EVGuiMsg.GenericResp genericResp = new ims.EVGuiMsg.GenericResp();
+                        ims.BelriTra.GenericResp genericResp = new ims.BelriTra.GenericResp();
                         XMLDecoder.ReadXml(xmlReq, genericResp);
                         logAndThrowEx("CVWorkFlowFileUploader::LoadWorkFlowInfo", genericResp.errorCode, genericResp.errorMessage);
                     }

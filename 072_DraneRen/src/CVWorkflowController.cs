@@ -93,7 +93,7 @@ namespace DraneRen
         }
 
         #region data contract support
-        public CvEntitiesMsg.ClientEntity getClientForWorkflow(CvEntitiesMsg.WorkflowEntity workflow, int clientId, int userId)
+        public CvEntitiesDataContract.ClientEntity getClientForWorkflow(CvEntitiesDataContract.WorkflowEntity workflow, int clientId, int userId)
         {
             return getClientForWorkflow(workflow, clientId, userId, false);
         }
@@ -101,11 +101,11 @@ namespace DraneRen
         /// <summary>
         /// Same flow as the overload above, using the data-contract types.
         /// </summary>
-        public CvEntitiesMsg.ClientEntity getClientForWorkflow(CvEntitiesMsg.WorkflowEntity workflow, int clientId, int userId, bool alwaysReturnEngine)
+        public CvEntitiesDataContract.ClientEntity getClientForWorkflow(CvEntitiesDataContract.WorkflowEntity workflow, int clientId, int userId, bool alwaysReturnEngine)
         {
             WorkflowDataContract.GetClientForWorkflowReq req = new WorkflowDataContract.GetClientForWorkflowReq();
 
-            CvEntitiesMsg.ClientEntity defaultClient = new CvEntitiesMsg.ClientEntity();
+            CvEntitiesDataContract.ClientEntity defaultClient = new CvEntitiesDataContract.ClientEntity();
             defaultClient.clientId = clientId;
 
             req.defaultClient = defaultClient;
@@ -133,9 +133,9 @@ namespace DraneRen
         /// Builds the "New User Signup" start request for the CommServ client by filling an XML
         /// template from the user's fields, and waits for the workflow's response.
         /// </summary>
-        public WorkflowDataContract.StartWorkflow creatWorkFlow(AppMsg.CreateUserRequest req)              
+        public WorkflowDataContract.StartWorkflow creatWorkFlow(AppDataContract.CreateUserRequest req)              
         {
-            List<AppMsg.UserInfo> userInfolist = req.users;
+            List<AppDataContract.UserInfo> userInfolist = req.users;
 
             //Maintain a dictonary of workflow input, hardcoding keys since the hashtable doesn't have any. 
 
@@ -143,7 +143,7 @@ namespace DraneRen
 
             // Keys are fixed, so a second user in the list makes Dictionary.Add throw
             // ArgumentException; with no users the tokens stay unreplaced in the template.
-            foreach(AppMsg.UserInfo user in userInfolist)
+            foreach(AppDataContract.UserInfo user in userInfolist)
             {              
                 inputMap.Add("USER_NAME", user.userEntity.userName);
                 inputMap.Add("PASSWORD", System.Text.Encoding.Default.GetString(user.password));
@@ -190,14 +190,14 @@ namespace DraneRen
             }
 
             WorkflowDataContract.StartWorkflow startWorkflow = new WorkflowDataContract.StartWorkflow();
-            CvEntitiesMsg.ClientEntity client = new CvEntitiesMsg.ClientEntity();
+            CvEntitiesDataContract.ClientEntity client = new CvEntitiesDataContract.ClientEntity();
             client.clientName = dmConf.getCommServClientName();
             startWorkflow.client = client;
             startWorkflow.waitForResponse = true;
             startWorkflow.options = baseXml;
 
             // Points to the oottb create user workflow.
-            CvEntitiesMsg.WorkflowEntity workflowEntity = new CvEntitiesMsg.WorkflowEntity();
+            CvEntitiesDataContract.WorkflowEntity workflowEntity = new CvEntitiesDataContract.WorkflowEntity();
             workflowEntity.workflowName = "New User Signup";
             startWorkflow.workflow = workflowEntity;
 
@@ -210,13 +210,13 @@ namespace DraneRen
             // input goes into options unchanged, so the caller must pass a complete inputs
             // document that is already escaped.
             WorkflowDataContract.StartWorkflow startWorkflow = new WorkflowDataContract.StartWorkflow();
-            CvEntitiesMsg.ClientEntity client = new CvEntitiesMsg.ClientEntity();
+            CvEntitiesDataContract.ClientEntity client = new CvEntitiesDataContract.ClientEntity();
             client.clientName = dmConf.getCommServClientName();
             startWorkflow.client = client;
             startWorkflow.waitForResponse = true;
             startWorkflow.options = input;
 
-            CvEntitiesMsg.WorkflowEntity workflowEntity = new CvEntitiesMsg.WorkflowEntity();
+            CvEntitiesDataContract.WorkflowEntity workflowEntity = new CvEntitiesDataContract.WorkflowEntity();
             workflowEntity.workflowName = "Generate Auth Code";
             startWorkflow.workflow = workflowEntity;
 
@@ -227,7 +227,7 @@ namespace DraneRen
         /// The user id in the inputs comes from the session, while the userId argument is used only
         /// to pick the client.
         /// </summary>
-        public WorkflowDataContract.StartWorkflow createTestCloneWorkflow(EVGuiMsg.CreateNewCloneReq req, int userId)
+        public WorkflowDataContract.StartWorkflow createTestCloneWorkflow(BelriTra.CreateNewCloneReq req, int userId)
         {
             // Maintain a dictonary of workflow input, hardcoding keys since the hashtable doesn't have any.
             Dictionary<string, string> inputMap = new Dictionary<string, string>();
@@ -255,7 +255,7 @@ namespace DraneRen
 
             // 2 is passed as the default client id. The lookup below returns null when encoding
             // fails and throws when it reports an error.
-            CvEntitiesMsg.WorkflowEntity workflowEntity = new CvEntitiesMsg.WorkflowEntity();
+            CvEntitiesDataContract.WorkflowEntity workflowEntity = new CvEntitiesDataContract.WorkflowEntity();
             workflowEntity.workflowName = "Snap-CreateTestClone";
 
             //get client for workflow.
@@ -271,7 +271,7 @@ namespace DraneRen
         /// Same pattern as createTestCloneWorkflow, except that the user id comes from the
         /// argument, not the session.
         /// </summary>
-        public WorkflowDataContract.StartWorkflow createCloneOperationWorkflow(EVGuiMsg.CloneOperationReq req, int userId)
+        public WorkflowDataContract.StartWorkflow createCloneOperationWorkflow(BelriTra.CloneOperationReq req, int userId)
         {
             Dictionary<string, string> inputMap = new Dictionary<string, string>();
             inputMap.Add("INPUT_XML", XmlManagedMsg.XMLEncoder.encode(req));
@@ -298,7 +298,7 @@ namespace DraneRen
             {
                 baseXml = baseXml.Replace(var.Key, var.Value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;"));
             }
-            CvEntitiesMsg.WorkflowEntity workflowEntity = new CvEntitiesMsg.WorkflowEntity();
+            CvEntitiesDataContract.WorkflowEntity workflowEntity = new CvEntitiesDataContract.WorkflowEntity();
             workflowEntity.workflowName = "Snap-TestCloneOperations";
 
             WorkflowDataContract.StartWorkflow startWorkflow = new WorkflowDataContract.StartWorkflow();
@@ -315,16 +315,16 @@ namespace DraneRen
         /// Builds the "Social Sign In Account Registration" start request; the provider value is
         /// taken from the user entity's userName.
         /// </summary>
-        public WorkflowDataContract.StartWorkflow initiateSSIRegistrationWorkflow(AppMsg.CreateUserRequest req)
+        public WorkflowDataContract.StartWorkflow initiateSSIRegistrationWorkflow(AppDataContract.CreateUserRequest req)
         {
-            List<AppMsg.UserInfo> userInfolist = req.users;
+            List<AppDataContract.UserInfo> userInfolist = req.users;
 
             //Maintain a dictonary of workflow input, hardcoding keys since the hashtable doesn't have any.
             Dictionary<string, string> inputMap = new Dictionary<string, string>();
             string[] authCode = new string[2];
 
             // The keys are fixed here too, so a second user makes Dictionary.Add throw.
-            foreach (AppMsg.UserInfo user in userInfolist)
+            foreach (AppDataContract.UserInfo user in userInfolist)
             {
                 inputMap.Add("USER_EMAIL", user.email);
                 inputMap.Add("USER_FULL_NAME", user.fullName);
@@ -339,13 +339,13 @@ namespace DraneRen
             }
 
             WorkflowDataContract.StartWorkflow startWorkflow = new WorkflowDataContract.StartWorkflow();
-            CvEntitiesMsg.ClientEntity client = new CvEntitiesMsg.ClientEntity();
+            CvEntitiesDataContract.ClientEntity client = new CvEntitiesDataContract.ClientEntity();
             client.clientName = dmConf.getCommServClientName();
             startWorkflow.client = client;
             startWorkflow.waitForResponse = true;
             startWorkflow.options = baseXml;
 
-            CvEntitiesMsg.WorkflowEntity workflowEntity = new CvEntitiesMsg.WorkflowEntity();
+            CvEntitiesDataContract.WorkflowEntity workflowEntity = new CvEntitiesDataContract.WorkflowEntity();
             workflowEntity.workflowName = "Social Sign In Account Registration";
             startWorkflow.workflow = workflowEntity;
 
@@ -366,13 +366,13 @@ namespace DraneRen
                 baseXml = baseXml.Replace(var.Key, var.Value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;"));
             }
             WorkflowDataContract.StartWorkflow startWorkflow = new WorkflowDataContract.StartWorkflow();
-            CvEntitiesMsg.ClientEntity client = new CvEntitiesMsg.ClientEntity();
+            CvEntitiesDataContract.ClientEntity client = new CvEntitiesDataContract.ClientEntity();
             client.clientName = dmConf.getCommServClientName();
             startWorkflow.client = client;
             startWorkflow.waitForResponse = true;
             startWorkflow.options = baseXml;
 
-            CvEntitiesMsg.WorkflowEntity workflowEntity = new CvEntitiesMsg.WorkflowEntity();
+            CvEntitiesDataContract.WorkflowEntity workflowEntity = new CvEntitiesDataContract.WorkflowEntity();
             workflowEntity.workflowName = "Storage Provisioning";
             startWorkflow.workflow = workflowEntity;
 
@@ -390,7 +390,7 @@ namespace DraneRen
 
             WorkflowDataContract.StartWorkflow startWorkflow = new WorkflowDataContract.StartWorkflow();
 
-            CvEntitiesMsg.ClientEntity client = new CvEntitiesMsg.ClientEntity();
+            CvEntitiesDataContract.ClientEntity client = new CvEntitiesDataContract.ClientEntity();
             client.clientName = dmConf.getCommServClientName();
             startWorkflow.client = client;
             // The replication workflow starts without waiting for a response, unlike the other
@@ -398,7 +398,7 @@ namespace DraneRen
             startWorkflow.waitForResponse = false;
             startWorkflow.options = baseXml;
 
-            CvEntitiesMsg.WorkflowEntity workflowEntity = new CvEntitiesMsg.WorkflowEntity();
+            CvEntitiesDataContract.WorkflowEntity workflowEntity = new CvEntitiesDataContract.WorkflowEntity();
             workflowEntity.workflowName = "StorageReplicationFlow";
             startWorkflow.workflow = workflowEntity;
 
@@ -440,7 +440,7 @@ namespace DraneRen
             return Tuple.Create(exitCode, (object)output);
         }
 
-        public string DeleteWorkflow(CvEntitiesMsg.WorkflowEntity workflowEntity, int userId, int localeId)
+        public string DeleteWorkflow(CvEntitiesDataContract.WorkflowEntity workflowEntity, int userId, int localeId)
         {
             WorkflowMsg.DeleteWorkflow deleteWorkflow = new WorkflowMsg.DeleteWorkflow();
             deleteWorkflow.workflow = new CvEntitiesMsg.WorkflowEntity();

@@ -15,7 +15,7 @@ using DM2WebBusiness;
 using DM2WebDB;
 using DM2WebLib;
 using EvTaskCLR;
-using EvveTix;
+using ValroRen;
 using System;
 using System.Net;
 using System.ServiceModel.Web;
@@ -26,7 +26,7 @@ namespace DraneRen
 {
     public class EdgeDownloadManager : WebconsoleDownloadManager
     {
-        CvEntitiesMsg.UserEntity userForSearch;
+        CvEntitiesDataContract.UserEntity userForSearch;
         List<string> cachedItems = new List<string>();
 
         public EdgeDownloadManager()

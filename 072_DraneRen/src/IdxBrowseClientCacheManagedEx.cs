@@ -8,7 +8,7 @@ using System.Data.Linq.Mapping;
 using System.Data.Linq.SqlClient;
 using CVLibManaged;
 using SelreTix;
-using databrowseMsg;
+using databrowseDataContract;
 using tmConstants;
 using logmgr;
 using DM2WebLib;
@@ -114,7 +114,7 @@ namespace DraneRen
 
         /// <summary>
         /// Same flow for databrowseMsg types. In the shared-folder case, the stored procedure's
-        /// output is decoded into the databrowseMsg BrowseRequest and re-encoded from it
+        /// output is decoded into the databrowseDataContract BrowseRequest and re-encoded from it
         /// before sending.
         /// </summary>
         public int Browse(ref databrowseMsg.BrowseRequest browseRequest, ref databrowseMsg.BrowseResponseList browseResponseList)

@@ -4,8 +4,8 @@ using System.Web;
 using SelreTix;
 using CVAppMgrManaged.CPManaged;
 using CVLibManaged;
-using databrowseMsg;
-using CvEntitiesMsg;
+using databrowseDataContract;
+using CvEntitiesDataContract;
 using System.Xml.Linq;
 using System.Text;
 using TMDBLinq;
@@ -346,7 +346,7 @@ namespace DraneRen
                 BrowseRequest outputArgBrowserequest = new BrowseRequest();
                 int? userId = WebSessionInfo.GetLoggedInUserId();
                 // The paths are copied first because RemoveRange trims the request's own list.
-                var paths = browseRequest.paths.ToList<databrowseMsg.BrowsePath>();
+                var paths = browseRequest.paths.ToList<databrowseDataContract.BrowsePath>();
                 string tmpPath = "";
                 int pathCnt = browseRequest.paths.Count;
                 bool bMultiplePath = pathCnt > 1;
@@ -371,7 +371,7 @@ namespace DraneRen
                         // path "/img" becomes "/share/42/img".
                         tmpPath = browseRequest.paths[0].path.Replace(paths[0].path, "");
                         for (int idx = 1; idx < pathCnt; idx++)
-                            browseRequest.paths.Add(new databrowseMsg.BrowsePath { path = tmpPath + paths[idx].path });
+                            browseRequest.paths.Add(new databrowseDataContract.BrowsePath { path = tmpPath + paths[idx].path });
                     }
 
                     requestXml = XMLHelper.encode(browseRequest);

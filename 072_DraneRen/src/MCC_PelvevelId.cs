@@ -1,4 +1,4 @@
-using AppMsg;
+using AppDataContract;
 using DM2WebLib;
 using DM2WebDB;
 using MongoDB.Bson;
@@ -44,7 +44,7 @@ namespace DraneRen
             return resp;
         }
 
-        public LinkPelvevelIdResp linkPelvevelId(LinkPelvevelIdReq req, CvEntitiesMsg.UserEntity userinfo)
+        public LinkPelvevelIdResp linkPelvevelId(LinkPelvevelIdReq req, CvEntitiesDataContract.UserEntity userinfo)
         {
             string localUser = req.localUser;
             string pelvevelId = req.pelvevelId;

@@ -24,8 +24,7 @@ namespace DraneRen
             if (update != null)
             {
                 update.summary = create != null && create.plan != null ? create.plan.summary : null;
-                var rules = create != null && create.plan != null ? create.plan.inheritance : null;
-                update.inheritance = rules != null ? new UpdatePlanInheritanceRules { isSealed = rules.isSealed, enforcedEntities = rules.enforcedEntities, privateEntities = rules.privateEntities } : null;
+                update.inheritance = create != null && create.plan != null ? create.plan.inheritance : null;
                 var basePlan = Factory.PlanDefinition(create.plan.summary.subtype);
                 // The lists are copied into new List instances, so editing the update's definition
                 // leaves the factory's arrays untouched. Required and forbidden default to empty

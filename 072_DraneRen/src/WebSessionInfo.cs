@@ -576,10 +576,10 @@ namespace DraneRen
             return fullName;
         }
 
-        public static DM2ContentIndexingMsg.UserInfo getLoggedInUserInfoDC()
+        public static MireRel.UserInfo getLoggedInUserInfoDC()
         {
             DM2ContentIndexingMsg.UserInfo uiMsg = getLoggedInUserInfo();
-            DM2ContentIndexingMsg.UserInfo userInfo = GenericConverter.Convert(uiMsg, typeof(DM2ContentIndexingMsg.UserInfo), typeof(DM2ContentIndexingMsg.UserInfo)) as DM2ContentIndexingMsg.UserInfo;
+            MireRel.UserInfo userInfo = GenericConverter.Convert(uiMsg, typeof(DM2ContentIndexingMsg.UserInfo), typeof(MireRel.UserInfo)) as MireRel.UserInfo;
             return userInfo;
         }
 
@@ -786,6 +786,25 @@ namespace DraneRen
         /// Initializes both userID and user entity object.
         /// </summary>
         /// <param name="pi"></param>
+        public static void InitProcessingInfoForLoggedInUser(ref CvEntitiesDataContract.ProcessingInstructionInfo pi)
+        {
+            string userGUID = string.Empty;
+            int userId = 0;
+            string userName = string.Empty;
+
+            GetLoggedInUserInfo(out userGUID, out userId, out userName);
+            if (pi == null)
+                pi = new CvEntitiesDataContract.ProcessingInstructionInfo();
+
+            CvEntitiesDataContract.UserEntity user = null;
+            GetLoggedInUserInfo(out user);
+            pi.user = user;
+        }
+
+        /// <summary>
+        /// Same as the above, using CvEntitiesMsg.ProcessingInstructionInfo as the parameter type.
+        /// </summary>
+        /// <param name="pi"></param>
         public static void InitProcessingInfoForLoggedInUser(ref CvEntitiesMsg.ProcessingInstructionInfo pi)
         {
             string userGUID = string.Empty;
@@ -799,6 +818,19 @@ namespace DraneRen
             CvEntitiesMsg.UserEntity user = null;
             GetLoggedInUserInfo(out user);
             pi.user = user;
+        }
+
+        public static void GetLoggedInUserInfo(out CvEntitiesDataContract.UserEntity user)
+        {
+            user = new CvEntitiesDataContract.UserEntity();
+            string userGUID = string.Empty;
+            int userId = 0;
+            string userName = string.Empty;
+
+            LogInInfo.GetLoggedInUserInfo(ref userGUID, ref userId, ref userName);
+            user.userGUID = userGUID;
+            user.userId = userId;
+            user.userName = userName;
         }
 
         public static void GetLoggedInUserInfo(out CvEntitiesMsg.UserEntity user)

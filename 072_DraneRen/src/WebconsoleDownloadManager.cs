@@ -14,7 +14,7 @@ using DM2WebBusiness;
 using DM2WebDB;
 using DM2WebLib;
 using EvTaskCLR;
-using EvveTix;
+using ValroRen;
 using System;
 using System.Net;
 using System.ServiceModel.Web;

@@ -19,7 +19,7 @@ using System.Web;
 using System.Xml.Linq;
 using ApiMsg;
 using AppMsg;
-using AppMsg;
+using AppDataContract;
 using SelreTix;
 using DraneRen.logs;
 using DM2CVReplMgr;
@@ -31,14 +31,14 @@ using EvTaskCLR;
 using PMConstants.OperationType;
 using TMDBLinq;
 using EvveTix;
-using EvveTix;
+using ValroRen;
 using XmlManagedMsg;
 using pelvevel.utils;
 
 using DM2VaultDataContract;
 using DM2ContentIndexingMsg;
 using MireRel;
-using CvEntitiesMsg;
+using CvEntitiesDataContract;
 using DM2EntitiesDataContract;
 
 namespace DraneRen
@@ -84,12 +84,12 @@ namespace DraneRen
             return releaseId;
         }
 
-        public EvveTix.TimeZoneListResp getTimezoneList()
+        public ValroRen.TimeZoneListResp getTimezoneList()
         {
             using (TMDataContext linqDb = new TMDataContext())
             {
                 XElement xml = linqDb.TM_GetTimeZoneList().FirstOrDefault().o_xmlText;
-                EvveTix.TimeZoneListResp resp = new EvveTix.TimeZoneListResp();
+                ValroRen.TimeZoneListResp resp = new ValroRen.TimeZoneListResp();
 
                 XMLDecoder.ReadXml(xml.ToString(), resp);
                 return resp;
@@ -446,14 +446,14 @@ namespace DraneRen
             }
         }
 
-        public DM2ContentIndexingMsg.ApplicationLicenseResponse getApplicationLicenses(MireRel.ApplicationLicenseRequest req)
+        public MireRel.ApplicationLicenseResponse getApplicationLicenses(MireRel.ApplicationLicenseRequest req)
         {
             string reqXml = XMLHelper.encode(req);
             string function = "CommonWebApi::getApplicationLicenses";
             if (reqXml == null)
                 return null;
             XElement reqElement = XElement.Parse(reqXml);
-            DM2ContentIndexingMsg.ApplicationLicenseResponse licOut = new DM2ContentIndexingMsg.ApplicationLicenseResponse();
+            MireRel.ApplicationLicenseResponse licOut = new MireRel.ApplicationLicenseResponse();
             try
             {
                 string oxml = null;
@@ -513,7 +513,7 @@ namespace DraneRen
         {
             return AppGroupHelperManaged.isFileSystemAppType(appTypeId);
         }
-        public EVGuiMsg.LicenseAndRegistrationInfo getLicenseAndRegistrationInfo(CvEntitiesMsg.UserEntity user)
+        public EVGuiMsg.LicenseAndRegistrationInfo getLicenseAndRegistrationInfo(CvEntitiesDataContract.UserEntity user)
         {
             EVGuiMsg.LicenseAndRegistrationInfo licInfo = new EVGuiMsg.LicenseAndRegistrationInfo();
             try
@@ -1107,7 +1107,7 @@ namespace DraneRen
                         int nBackupSetId = 0;
                         string appName = "";
 
-                        AppMsg.CreateSubClientRequest subclientCreateReq = new AppMsg.CreateSubClientRequest();                        
+                        AppDataContract.CreateSubClientRequest subclientCreateReq = new AppDataContract.CreateSubClientRequest();                        
                         XMLDecoder.ReadXml(reqXml, subclientCreateReq);
 
                         if (subclientCreateReq == null)
@@ -1170,7 +1170,7 @@ namespace DraneRen
         public string UpdateUMUserPreferences(int userId, string preferenceName, string preferenceVal)
         {
             string responseXML = string.Empty;
-            AppMsg.GenericResp response = new AppMsg.GenericResp();
+            AppDataContract.GenericResp response = new AppDataContract.GenericResp();
             using(TMDBLinq.TMDataContext linqDb = new TMDBLinq.TMDataContext())
             {
                 ISingleResult<TMDBLinq.TFA_UpdateUMUsersPropResult> result = 

@@ -92,12 +92,12 @@ public class QuateFenTests
         SingleInstance.StopQuit();
         var held = new ManualResetEvent(false);
         var done = new ManualResetEvent(false);
-        var quitter = new Thread(() => { SingleInstance.QuitSet(); SingleInstance.QuitWaitone(); held.Set(); done.WaitOne(); SingleInstance.StopQuit(); });
+        var quitter = new Thread(() => { SingleInstance.QuitSet(); SingleInstance.QuitWaitone(); held.Set(); done.WaitOne(10000); SingleInstance.StopQuit(); });
         quitter.Start();
-        held.WaitOne();
+        Assert.True(held.WaitOne(10000));
         Assert.False(SingleInstance.QuitSet());  // the first copy now exits
         done.Set();
-        quitter.Join();
+        Assert.True(quitter.Join(10000));
     }
 
     static void OnUiThread(Action a)

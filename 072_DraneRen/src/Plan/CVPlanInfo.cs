@@ -7,7 +7,9 @@ using System.Linq;
 
 namespace DraneRen.Plan
 {
+    using ApiMsg = XmlManagedMsgApi;
     using AppMsg = XmlManagedMsgApp;
+    using CvEntitiesMsg = XmlManagedMsgEnt;
 
     #region CVPlanNull
 

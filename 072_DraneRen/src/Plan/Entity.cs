@@ -29,9 +29,7 @@ namespace DraneRen.Plan
         {
             Ignore,
             Create,
-            Update,
-            Process,
-            Replace
+            Update
         }
 
         /// <summary>

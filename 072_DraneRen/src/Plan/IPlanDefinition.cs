@@ -4,7 +4,9 @@ using System.Linq;
 
 namespace DraneRen.Plan
 {
+    using ApiMsg = XmlManagedMsgApi;
     using AppMsg = XmlManagedMsgApp;
+    using CvEntitiesMsg = XmlManagedMsgEnt;
 
     /// <summary>
     /// Describes a plan kind: its identity, the kind it derives from, and the entities it requires,

@@ -1,6 +1,8 @@
 namespace DraneRen.Plan
 {
+    using ApiMsg = XmlManagedMsgApi;
     using AppMsg = XmlManagedMsgApp;
+    using CvEntitiesMsg = XmlManagedMsgEnt;
 
     /// <summary>
     /// One plan attribute taking part in plan create and update.

@@ -14,16 +14,17 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Bson;
 using Newtonsoft.Json.Linq;
 using LocalesMsg = MCS.Cv.Messages.Locales;
+using AppMsg = MCS.Cv.Messages.AppMngr;
 using GenericInfo = IMWS.IMGenericInfo;
 using GDSMsg = MCS.Cv.Messages.Gds;
 using EvtMgrMsg = MCS.Cv.Messages.EvMgr;
 using DBEvt = MCS.Cv.Messages.EvMgr.DB;    // the database related subscription messages
-using CVTaskMgmtMsg = EvveTix;
+using CVTaskMgmtMsg = MCS.Cv.Messages.TaskMgr;
 using VSAMPMsg = MCS.Cv.Messages.VirtualServer.ArrMgr.Vsa;
 using VSACtrlMsg = MCS.Cv.Messages.CtrlJob.Vsa;
 using AlertsMsg = MCS.Cv.Messages.Alerts;
 using CvMerlinMsg = MCS.Cv.Messages.Merlin;
-using CvEntMsg = CvEntitiesMsg;
+using CvEntMsg = MCS.Cv.Messages.Entities;
 using CVVMMgmtMsg = MCS.Cv.Messages.Vm;
 
 using IMWSMngrPlan = MCS.Cv.WebServices.Mm.MmServiceImp;

@@ -7,6 +7,7 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 
+using CvEntitiesMsg = MCS.Cv.Messages.Entities;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Bson;
 using Newtonsoft.Json.Linq;
@@ -16,6 +17,8 @@ using MCS.Cv.Library.Core.DBConnector.TableModules;
 using MCS.Cv.Library.Core.DBConnector;
 using MCS.Cv.MsgManaged;
 using MCS.Cv.Library.Hbdb;
+using EvveTix = MCS.Cv.Messages.TaskMgr;
+using AppMsg = MCS.Cv.Messages.AppMngr;
 
 using System.Data;
 using System.Data.Sql;
@@ -71,7 +74,7 @@ namespace DraneRen.Plan
 
             // create structure if one does not exist
             if (update.replicationTargets == null)
-                update.replicationTargets = new ApiMsg.UpdatePlanReplicationTargets() { replicationTargetOperationType = DraveMex.ListOperationType.eAdd };
+                update.replicationTargets = new ApiMsg.UpdatePlanReplicationTargets() { replicationTargetOperationType = AppMsg.ListOperationType.eAdd };
 
             // inherit base properties
             update.definesReplicationTargets = update.definesReplicationTargets = sourceDefinesEntity ? MessageExtension.GetEntityProperty(create.plan, create.plan.summary, "definesReplicationTargets") : new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.ePlanEntity_Undefined };
@@ -524,8 +527,8 @@ namespace DraneRen.Plan
             if (replicationTargets != null
                     && replicationTargets.planReplicationTargets != null
                         && replicationTargets.planReplicationTargets.taskInfo != null
-                            && (replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eAdd
-                                    || replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eEdit))
+                            && (replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eAdd
+                                    || replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eEdit))
             {
                 _logger.DebugLvl(__function__, SCommon.DBG_EXT1, "[{0}]:[replicate]: creating {1} replication target schedules for user {2}.", plan.summary.plan.planId, replicationTargets.planReplicationTargets.taskInfo.Count, userId);
 
@@ -578,8 +581,8 @@ namespace DraneRen.Plan
             if (replicationTargets != null
                     && replicationTargets.planReplicationTargets != null
                         && replicationTargets.planReplicationTargets.taskInfo != null
-                            && (replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eAdd
-                                    || replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eEdit))
+                            && (replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eAdd
+                                    || replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eEdit))
             {
                 _logger.DebugLvl(__function__, SCommon.DBG_EXT1, "[{0}]:[replicate]: updating {1} replication target schedules for user {2}.", plan.summary.plan.planId, replicationTargets.planReplicationTargets.taskInfo.Count, userId);
 

@@ -7,8 +7,12 @@ using System.Linq;
 using System.Collections.Generic;
 using XE = global::XmlManagedMsg.XMLEncoder;
 using SMsg = global::XmlManagedMsg;
+using AppMsg = global::AppMsg;
+using CvEntitiesMsg = global::CvEntitiesMsg;
+using TMMsg = global::EvveTix;
 
-
+using ApiMsg = DraneRen.Plan;
+using TMDBLinq = MultiMediaServerControlCenterLinqToSQL.TaskManagement;
 
 namespace DraneRen.Plan
 {
@@ -152,8 +156,8 @@ namespace DraneRen.Plan
                 // returns true and logs the parameter as applied.
                 if (parameter.planEntity == ApiMsg.PlanEntities.ePlanEntitySchedule)
                 {
-                    if (create.plan.schedule == null) create.plan.schedule = new EvveTix.TaskInfo();
-                    if (create.plan.schedule.task == null) create.plan.schedule.task = new EvveTix.Task();
+                    if (create.plan.schedule == null) create.plan.schedule = new TMMsg.TaskInfo();
+                    if (create.plan.schedule.task == null) create.plan.schedule.task = new TMMsg.Task();
                     create.plan.schedule.task.taskId = (uint)iScheduleId;
                     // The entity is marked as defined so CopyDefinition later copies this schedule
                     // into the update request.
@@ -166,8 +170,8 @@ namespace DraneRen.Plan
                 else if (parameter.planEntity == ApiMsg.PlanEntities.ePlanEntityDataBackupSchedulePolicy)
                 {
                     if (create.plan.database == null) create.plan.database = new ApiMsg.PlanDBInfo();
-                    if (create.plan.database.scheduleLog == null) create.plan.database.scheduleLog = new EvveTix.TaskInfo();
-                    if (create.plan.database.scheduleLog.task == null) create.plan.database.scheduleLog.task = new EvveTix.Task();
+                    if (create.plan.database.scheduleLog == null) create.plan.database.scheduleLog = new TMMsg.TaskInfo();
+                    if (create.plan.database.scheduleLog.task == null) create.plan.database.scheduleLog.task = new TMMsg.Task();
                     create.plan.database.scheduleLog.task.taskId = (uint)iScheduleId;
                     create.plan.database.definesScheduleLog = new ApiMsg.EntityProperties()
                     {
@@ -197,7 +201,7 @@ namespace DraneRen.Plan
 
             if (update != null)
             {
-                EvveTix.TaskInfo schedule = null;
+                TMMsg.TaskInfo schedule = null;
                 if (Id == ApiMsg.PlanEntities.ePlanEntitySchedule)
                     schedule = update.schedule;
                 else if ((Id == ApiMsg.PlanEntities.ePlanEntityDataBackupSchedulePolicy) && (update.database != null))
@@ -225,7 +229,7 @@ namespace DraneRen.Plan
         public override ProcessingInfoBase GetDetails(ApiMsg.PlanInfo plan, RequestHandler handler, int userId, int localeId)
         {
             string __function__ = "::entity_details_Schedule";
-            EvveTix.TaskInfo schedule = null;
+            TMMsg.TaskInfo schedule = null;
             List<AppMsg.StoragePolicyCopyInfo> copies = null;
             try
             {
@@ -240,15 +244,15 @@ namespace DraneRen.Plan
                     copies = plan.storage == null ? null : plan.storage.copy;
 
                     string taskDetailNode = vmUtil.getSchedulePolicyProperties((int)plan.schedule.task.taskId, userId, localeId);
-                    EvveTix.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(taskDetailNode, new EvveTix.GetTaskDetailResp()) as EvveTix.GetTaskDetailResp;
+                    TMMsg.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(taskDetailNode, new TMMsg.GetTaskDetailResp()) as TMMsg.GetTaskDetailResp;
                     if (taskDetailResp != null)
                     {
                         // The fetched TaskInfo replaces the plan's schedule. The task is created
                         // if missing and its type forced to SCHEDULE_POLICY, so callers see a
                         // policy even when the response leaves the type unset.
                         plan.schedule = taskDetailResp.taskInfo;
-                        plan.schedule.task = plan.schedule.task ?? new EvveTix.Task();
-                        plan.schedule.task.taskType = EvveTix.TaskType.SCHEDULE_POLICY;
+                        plan.schedule.task = plan.schedule.task ?? new TMMsg.Task();
+                        plan.schedule.task.taskType = TMMsg.TaskType.SCHEDULE_POLICY;
                         _logger.DebugLvl(__function__, 2, "[{0}]:[schedule]: {1} ({2}) details details retrieved successfully.", plan.summary.plan.planId, Id, plan.schedule.task.taskId);
                     }
                     else
@@ -267,12 +271,12 @@ namespace DraneRen.Plan
                     copies = plan.database.storageLog == null ? null : plan.database.storageLog.copy;
 
                     string taskDetailNode = vmUtil.getSchedulePolicyProperties((int)plan.database.scheduleLog.task.taskId, userId, localeId);
-                    EvveTix.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(taskDetailNode, new EvveTix.GetTaskDetailResp()) as EvveTix.GetTaskDetailResp;
+                    TMMsg.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(taskDetailNode, new TMMsg.GetTaskDetailResp()) as TMMsg.GetTaskDetailResp;
                     if (taskDetailResp != null)
                     {
                         plan.database.scheduleLog = taskDetailResp.taskInfo;
-                        plan.database.scheduleLog.task = plan.database.scheduleLog.task ?? new EvveTix.Task();
-                        plan.database.scheduleLog.task.taskType = EvveTix.TaskType.SCHEDULE_POLICY;
+                        plan.database.scheduleLog.task = plan.database.scheduleLog.task ?? new TMMsg.Task();
+                        plan.database.scheduleLog.task.taskType = TMMsg.TaskType.SCHEDULE_POLICY;
                         _logger.DebugLvl(__function__, 2, "[{0}]:[schedule]: {1} ({2}) details details retrieved successfully.", plan.summary.plan.planId, Id, plan.database.scheduleLog.task.taskId);
                     }
                     else
@@ -291,12 +295,12 @@ namespace DraneRen.Plan
                     {
                         if (Id == ApiMsg.PlanEntities.ePlanEntitySchedule)
                         {
-                            plan.schedule = plan.schedule ?? new EvveTix.TaskInfo();
+                            plan.schedule = plan.schedule ?? new TMMsg.TaskInfo();
                             schedule = plan.schedule;
                         }
                         else
                         {
-                            plan.database.scheduleLog = plan.database.scheduleLog ?? new EvveTix.TaskInfo();
+                            plan.database.scheduleLog = plan.database.scheduleLog ?? new TMMsg.TaskInfo();
                             schedule = plan.database.scheduleLog;
                         }
                     }
@@ -314,16 +318,16 @@ namespace DraneRen.Plan
                                     // Non-positive task ids from the copy lookup are ignored.
                                     if (taskId > 0)
                                     {
-                                        if (schedule.subTasks == null) schedule.subTasks = new List<EvveTix.SubTaskInfo>();
-                                        EvveTix.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(vmUtil.getSchedulePolicyProperties(taskId, userId, localeId),
-                                            new EvveTix.GetTaskDetailResp()) as EvveTix.GetTaskDetailResp;
+                                        if (schedule.subTasks == null) schedule.subTasks = new List<TMMsg.SubTaskInfo>();
+                                        TMMsg.GetTaskDetailResp taskDetailResp = SMsg.XMLDecoder.ReadXml(vmUtil.getSchedulePolicyProperties(taskId, userId, localeId),
+                                            new TMMsg.GetTaskDetailResp()) as TMMsg.GetTaskDetailResp;
                                         if (taskDetailResp != null)
                                         {
                                             if (taskDetailResp.taskInfo != null && taskDetailResp.taskInfo.subTasks != null)
                                             {
-                                                foreach (EvveTix.SubTaskInfo subTasks in taskDetailResp.taskInfo.subTasks)
+                                                foreach (TMMsg.SubTaskInfo subTasks in taskDetailResp.taskInfo.subTasks)
                                                 {
-                                                    if (subTasks.subTask == null) subTasks.subTask = new EvveTix.SubTask();
+                                                    if (subTasks.subTask == null) subTasks.subTask = new TMMsg.SubTask();
                                                     if (subTasks.subTask.subTask == null) subTasks.subTask.subTask = new CvEntitiesMsg.SubtaskEntity();
                                                     // Each merged subtask is stamped with the id of the
                                                     // task it was read from, so the subtask still points
@@ -364,11 +368,11 @@ namespace DraneRen.Plan
         /// <returns>ProcessingInfoBase.</returns>
         public override ProcessingInfoBase GetDefintion(ApiMsg.PlanInfo plan, bool doNotReturnNull = true)
         {
-            EvveTix.TaskInfo schedule = Id == ApiMsg.PlanEntities.ePlanEntitySchedule ? plan.schedule :
+            TMMsg.TaskInfo schedule = Id == ApiMsg.PlanEntities.ePlanEntitySchedule ? plan.schedule :
                 (Id == ApiMsg.PlanEntities.ePlanEntityDataBackupSchedulePolicy && plan.database != null) ? plan.database.scheduleLog : null;
 
             // With doNotReturnNull set, an empty TaskInfo is returned in place of null.
-            return schedule ?? (doNotReturnNull ? new EvveTix.TaskInfo() : null);
+            return schedule ?? (doNotReturnNull ? new TMMsg.TaskInfo() : null);
         }
         /// <summary>
         /// Verifies the definition.
@@ -456,7 +460,7 @@ namespace DraneRen.Plan
         /// <param name="userId">The user identifier.</param>
         /// <param name="localeId">The locale identifier; 0 (default locale) is used if localeId is unknown or unspecified</param>
         /// <param name="__function__">tracing label.</param>
-        private void Create_implement(EvveTix.TaskInfo schedule, CvEntitiesMsg.StoragePolicyEntity storagePolicy, ApiMsg.PlanInfo plan, RequestHandler handler, int userId, int localeId, string __function__)
+        private void Create_implement(TMMsg.TaskInfo schedule, CvEntitiesMsg.StoragePolicyEntity storagePolicy, ApiMsg.PlanInfo plan, RequestHandler handler, int userId, int localeId, string __function__)
         {
             // The main schedule policy is created from backup subtasks only. Aux-copy and
             // snap-copy subtasks are then sent as separate SCHEDULE tasks on the given storage
@@ -470,10 +474,10 @@ namespace DraneRen.Plan
             // restored after the main request. Every entry must have subTask set, because the
             // filters read subTask.operationType. Subtasks of any other operation type go into
             // none of the requests.
-            List<EvveTix.SubTaskInfo> originarlSubtaskList = schedule.subTasks;
-            List<EvveTix.SubTaskInfo> dataBackupSubTasks = schedule.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(schedule.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_BACKUP_SUBTASK; }));
-            List<EvveTix.SubTaskInfo> auxCopySubTasks = schedule.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(schedule.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_AUX_COPY_SUBTASK; }));
-            List<EvveTix.SubTaskInfo> snapCopySubTasks = schedule.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(schedule.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_SNAP_COPY_SUBTASK; }));
+            List<TMMsg.SubTaskInfo> originarlSubtaskList = schedule.subTasks;
+            List<TMMsg.SubTaskInfo> dataBackupSubTasks = schedule.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(schedule.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_BACKUP_SUBTASK; }));
+            List<TMMsg.SubTaskInfo> auxCopySubTasks = schedule.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(schedule.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_AUX_COPY_SUBTASK; }));
+            List<TMMsg.SubTaskInfo> snapCopySubTasks = schedule.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(schedule.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_SNAP_COPY_SUBTASK; }));
             // Only backup subtasks go into the main schedule policy request. Aux-copy and
             // snap-copy subtasks are sent below as their own SCHEDULE tasks bound to the storage
             // policy.
@@ -498,10 +502,10 @@ namespace DraneRen.Plan
                 // A zero result from Process covers only the call itself. The task manager can
                 // still report a failure inside the response document, so that document is read as
                 // GenericResp and its errorCode and errorMessage replace diag and output.
-                int diag = handler.Process(new EvveTix.CreateTaskReq() { taskInfo = schedule }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml:false);
+                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = schedule }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml:false);
                 if (diag == 0)
                 {
-                    EvveTix.GenericResp errorResp = new EvveTix.GenericResp();
+                    TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
                     SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, errorResp);
                     if (errorResp.errorCode != 0)
                     {
@@ -510,10 +514,10 @@ namespace DraneRen.Plan
                     }
                 }
 
-                schedule.task = schedule.task ?? new EvveTix.Task();
+                schedule.task = schedule.task ?? new TMMsg.Task();
                 if (diag == 0)
                 {
-                    EvveTix.CreateTaskResp createTaskResp = new EvveTix.CreateTaskResp();
+                    TMMsg.CreateTaskResp createTaskResp = new TMMsg.CreateTaskResp();
                     SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, createTaskResp);
                     schedule.task.taskId = (uint)createTaskResp.taskId;
                     _logger.DebugLvl(__function__, 2, "[{0}]:[schedule ]: schedule policy creation succeeded. Entity [{1}:{2}].",
@@ -541,7 +545,7 @@ namespace DraneRen.Plan
             {
                 auxCopySubTasks.ForEach(t =>
                 {
-                    if (t.subTask == null) t.subTask = new EvveTix.SubTask() { subTaskId = 0 };
+                    if (t.subTask == null) t.subTask = new TMMsg.SubTask() { subTaskId = 0 };
                     if (t.subTask.subTaskId != 0) _logger.DebugLvl(__function__, 2, "Processing existing aux copy schedule subtask [{0}:{1}]", t.subTask.subTaskId, t.subTask.subTaskName);
                     // Each aux-copy subtask is renamed to a unique name derived from the main task
                     // name. This happens even when it already has a nonzero subTaskId; that case
@@ -550,13 +554,13 @@ namespace DraneRen.Plan
                 });
                 // storagePolicy must be non-null whenever aux-copy or snap-copy subtasks exist,
                 // because its id and name are read here. The association is at CommCell level.
-                EvveTix.TaskInfo auxCopySch = new EvveTix.TaskInfo()
+                TMMsg.TaskInfo auxCopySch = new TMMsg.TaskInfo()
                 {
-                    task = new EvveTix.Task()
+                    task = new TMMsg.Task()
                     {
-                        policyType = EvveTix.PolicyType.STORE_POLICY,
-                        taskFlags = new EvveTix.TaskFlags() { disabled = false, isEdgeDrive = false },
-                        taskType = EvveTix.TaskType.SCHEDULE
+                        policyType = TMMsg.PolicyType.STORE_POLICY,
+                        taskFlags = new TMMsg.TaskFlags() { disabled = false, isEdgeDrive = false },
+                        taskType = TMMsg.TaskType.SCHEDULE
                     },
                     associations = new List<CvEntitiesMsg.GenericEntity>()
                     {
@@ -576,10 +580,10 @@ namespace DraneRen.Plan
                 outputDocumentSchedule = string.Empty;
                 _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending aux copy schedule creation request : [{1}].",
                     plan.summary.plan.planId, xmle.write(auxCopySch, false, true));
-                int diag = handler.Process(new EvveTix.CreateTaskReq() { taskInfo = auxCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml: false);
+                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = auxCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml: false);
                 if (diag == 0)
                 {
-                    EvveTix.GenericResp errorResp = new EvveTix.GenericResp();
+                    TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
                     SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, errorResp);
                     if (errorResp.errorCode != 0)
                     {
@@ -589,7 +593,7 @@ namespace DraneRen.Plan
                 }
                 if (diag == 0)
                 {
-                    EvveTix.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, new EvveTix.CreateTaskResp()) as EvveTix.CreateTaskResp;
+                    TMMsg.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, new TMMsg.CreateTaskResp()) as TMMsg.CreateTaskResp;
                     _logger.DebugLvl(__function__, 2, "[{0}]:[schedule ]: aux copy schedule creation request succeeded. Schedule id [{1}].",
                         plan.summary.plan.planId, createTaskResp.taskId);
                 }
@@ -606,20 +610,20 @@ namespace DraneRen.Plan
             {
                 snapCopySubTasks.ForEach(t =>
                 {
-                    if (t.subTask == null) t.subTask = new EvveTix.SubTask() { subTaskId = 0 };
+                    if (t.subTask == null) t.subTask = new TMMsg.SubTask() { subTaskId = 0 };
                     if (t.subTask.subTaskId != 0) _logger.DebugLvl(__function__, 2, "Processing existing snap copy schedule subtask [{0}:{1}]", t.subTask.subTaskId, t.subTask.subTaskName);
                     t.subTask.subTaskName = GetUniqueNameForEntity(string.Format("{0} snap copy", schedule.task.taskName), CvEntitiesMsg.EntityType.eSchedulePolicySubTask);
                 });
                 // Unlike the aux-copy task, this task is named "<main task name> snap copy" and
                 // uses the SNAP_PROTECTION policy type.
-                EvveTix.TaskInfo snapCopySch = new EvveTix.TaskInfo()
+                TMMsg.TaskInfo snapCopySch = new TMMsg.TaskInfo()
                 {
-                    task = new EvveTix.Task()
+                    task = new TMMsg.Task()
                     {
                         taskName = string.Format("{0} snap copy", schedule.task.taskName),
-                        policyType = EvveTix.PolicyType.SNAP_PROTECTION,
-                        taskFlags = new EvveTix.TaskFlags() { disabled = false, isEdgeDrive = false },
-                        taskType = EvveTix.TaskType.SCHEDULE
+                        policyType = TMMsg.PolicyType.SNAP_PROTECTION,
+                        taskFlags = new TMMsg.TaskFlags() { disabled = false, isEdgeDrive = false },
+                        taskType = TMMsg.TaskType.SCHEDULE
                     },
                     associations = new List<CvEntitiesMsg.GenericEntity>()
                     {
@@ -637,10 +641,10 @@ namespace DraneRen.Plan
                 outputDocumentSchedule = string.Empty;
                 _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending snap copy schedule creation request : [{1}].",
                     plan.summary.plan.planId, xmle.write(snapCopySch, false, true));
-                int diag = handler.Process(new EvveTix.CreateTaskReq() { taskInfo = snapCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml: false);
+                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = snapCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml: false);
                 if (diag == 0)
                 {
-                    EvveTix.GenericResp errorResp = new EvveTix.GenericResp();
+                    TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
                     SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, errorResp);
                     if (errorResp.errorCode != 0)
                     {
@@ -650,7 +654,7 @@ namespace DraneRen.Plan
                 }
                 if (diag == 0)
                 {
-                    EvveTix.CreateTaskResp createTaskResp = new EvveTix.CreateTaskResp();
+                    TMMsg.CreateTaskResp createTaskResp = new TMMsg.CreateTaskResp();
                     SMsg.XMLDecoder.ReadXml(outputDocumentSchedule, createTaskResp);
                     _logger.DebugLvl(__function__, 2, "[{0}]:[schedule ]: snap copy schedule creation request succeeded. Schedule id [{1}].",
                         plan.summary.plan.planId, createTaskResp.taskId);
@@ -681,7 +685,7 @@ namespace DraneRen.Plan
                 "[{0}]:[schedule]: creating {1} schedule policy for user {2}.", plan.summary.plan.planId, Id, userId);
             if (update != null)
             {
-                EvveTix.TaskInfo schedule = null;
+                TMMsg.TaskInfo schedule = null;
                 CvEntitiesMsg.StoragePolicyEntity storagePolicy = null;
                 if (Id == ApiMsg.PlanEntities.ePlanEntitySchedule)
                 {
@@ -719,7 +723,7 @@ namespace DraneRen.Plan
         /// <param name="localeId">The locale identifier; 0 (default locale) is used if localeId is unknown or unspecified</param>
         /// <param name="__function__">tracing label.</param>
         /// <returns>System.Boolean.</returns>
-        private bool Update_implement(EvveTix.TaskInfo t, CvEntitiesMsg.StoragePolicyEntity storagePolicy, ApiMsg.PlanInfo plan, Entity.OperationFlag options, RequestHandler handler, int userId, int localeId, string __function__)
+        private bool Update_implement(TMMsg.TaskInfo t, CvEntitiesMsg.StoragePolicyEntity storagePolicy, ApiMsg.PlanInfo plan, Entity.OperationFlag options, RequestHandler handler, int userId, int localeId, string __function__)
         {
             // The existing policy is modified with backup subtasks. Each aux-copy or snap-copy
             // group is then created or modified as its own task, depending on whether a task
@@ -734,27 +738,27 @@ namespace DraneRen.Plan
             if (t != null && t.task != null && t.task.taskId != 0)
             {
                 // for schedule update
-                List<EvveTix.SubTaskInfo> originarlSubtaskList = t.subTasks;
+                List<TMMsg.SubTaskInfo> originarlSubtaskList = t.subTasks;
                 // The same split as in Create_implement applies: the modify request carries only
                 // backup subtasks, and aux/snap subtasks go to their own tasks.
-                List<EvveTix.SubTaskInfo> dataBackupSubTasks = t.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(t.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_BACKUP_SUBTASK; }));
-                List<EvveTix.SubTaskInfo> auxCopySubTasks = t.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(t.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_AUX_COPY_SUBTASK; }));
-                List<EvveTix.SubTaskInfo> snapCopySubTasks = t.subTasks == null ? new List<EvveTix.SubTaskInfo>() : new List<EvveTix.SubTaskInfo>(t.subTasks.Where<EvveTix.SubTaskInfo>(s => { return s.subTask.operationType == EvveTix.TaskOperationType.TASK_SNAP_COPY_SUBTASK; }));
+                List<TMMsg.SubTaskInfo> dataBackupSubTasks = t.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(t.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_BACKUP_SUBTASK; }));
+                List<TMMsg.SubTaskInfo> auxCopySubTasks = t.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(t.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_AUX_COPY_SUBTASK; }));
+                List<TMMsg.SubTaskInfo> snapCopySubTasks = t.subTasks == null ? new List<TMMsg.SubTaskInfo>() : new List<TMMsg.SubTaskInfo>(t.subTasks.Where<TMMsg.SubTaskInfo>(s => { return s.subTask.operationType == TMMsg.TaskOperationType.TASK_SNAP_COPY_SUBTASK; }));
                 t.subTasks = dataBackupSubTasks;
-                EvveTix.ModifyTaskReq modTaskMsg = new EvveTix.ModifyTaskReq { taskInfo = t };
+                TMMsg.ModifyTaskReq modTaskMsg = new TMMsg.ModifyTaskReq { taskInfo = t };
                 _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending schedule policy update request : [{1}].",
                       plan.summary.plan.planId, xmle.write(modTaskMsg, false, true));
                 int diag = handler.Process(modTaskMsg, ref processOut, out output, userId, localeId, null, consolidateXml: false);
-                var gResp = new EvveTix.GenericResp() { errorCode = diag, errorMessage = output };
+                var gResp = new TMMsg.GenericResp() { errorCode = diag, errorMessage = output };
                 if (gResp.errorCode == 0)
                 {
-                    EvveTix.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new EvveTix.CreateTaskResp()) as EvveTix.CreateTaskResp;
+                    TMMsg.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new TMMsg.CreateTaskResp()) as TMMsg.CreateTaskResp;
                     // modified is true only when the response echoes the same taskId. On any other
                     // id the document is read again as GenericResp, so the logged error comes from
                     // the task manager's own errorCode and errorMessage.
                     if (!(modified = (createTaskResp.taskId == t.task.taskId)))
                     {
-                        gResp = (SMsg.XMLDecoder.ReadXml(processOut, new EvveTix.GenericResp()) as EvveTix.GenericResp);
+                        gResp = (SMsg.XMLDecoder.ReadXml(processOut, new TMMsg.GenericResp()) as TMMsg.GenericResp);
                     }
                 }
                 if (gResp.errorCode != 0)
@@ -776,14 +780,14 @@ namespace DraneRen.Plan
                         for (int i = 0; taskId == 0 && i < auxCopySubTasks.Count; i++)
                             taskId = (uint)LinqQueryUtil.GetTaskIdForSubtask(context, auxCopySubTasks[i].subTask.subTaskId);
 
-                        EvveTix.TaskInfo auxCopySch = new EvveTix.TaskInfo()
+                        TMMsg.TaskInfo auxCopySch = new TMMsg.TaskInfo()
                         {
-                            task = new EvveTix.Task()
+                            task = new TMMsg.Task()
                             {
                                 taskId = taskId,
-                                policyType = EvveTix.PolicyType.STORE_POLICY,
-                                taskFlags = new EvveTix.TaskFlags() { disabled = false, isEdgeDrive = false },
-                                taskType = EvveTix.TaskType.SCHEDULE
+                                policyType = TMMsg.PolicyType.STORE_POLICY,
+                                taskFlags = new TMMsg.TaskFlags() { disabled = false, isEdgeDrive = false },
+                                taskType = TMMsg.TaskType.SCHEDULE
                             },
                             associations = new List<CvEntitiesMsg.GenericEntity>()
                             {
@@ -809,17 +813,17 @@ namespace DraneRen.Plan
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending aux copy schedule creation request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(auxCopySch, false, true));
-                            diag = handler.Process(new EvveTix.CreateTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
                         }
                         else
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending aux copy schedule update request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(auxCopySch, false, true));
-                            diag = handler.Process(new EvveTix.ModifyTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new TMMsg.ModifyTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
                         }
                         if (diag == 0)
                         {
-                            EvveTix.GenericResp errorResp = new EvveTix.GenericResp();
+                            TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
                             SMsg.XMLDecoder.ReadXml(processOut, errorResp);
                             if (errorResp.errorCode != 0)
                             {
@@ -829,7 +833,7 @@ namespace DraneRen.Plan
                         }
                         if (diag == 0)
                         {
-                            EvveTix.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new EvveTix.CreateTaskResp()) as EvveTix.CreateTaskResp;
+                            TMMsg.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new TMMsg.CreateTaskResp()) as TMMsg.CreateTaskResp;
                             _logger.DebugLvl(__function__, 2, "[{0}]:[schedule ]: aux copy schedule {1} request succeeded. Schedule id [{2}].",
                                 plan.summary.plan.planId, (taskId == 0) ? "creation" : "update", createTaskResp.taskId);
                         }
@@ -847,14 +851,14 @@ namespace DraneRen.Plan
                         for (int i = 0; taskId == 0 && i < snapCopySubTasks.Count; i++)
                             taskId = (uint)LinqQueryUtil.GetTaskIdForSubtask(context, snapCopySubTasks[i].subTask.subTaskId);
 
-                        EvveTix.TaskInfo snapCopySch = new EvveTix.TaskInfo()
+                        TMMsg.TaskInfo snapCopySch = new TMMsg.TaskInfo()
                         {
-                            task = new EvveTix.Task()
+                            task = new TMMsg.Task()
                             {
                                 taskId = taskId,
-                                policyType = EvveTix.PolicyType.SNAP_PROTECTION,
-                                taskFlags = new EvveTix.TaskFlags() { disabled = false, isEdgeDrive = false },
-                                taskType = EvveTix.TaskType.SCHEDULE
+                                policyType = TMMsg.PolicyType.SNAP_PROTECTION,
+                                taskFlags = new TMMsg.TaskFlags() { disabled = false, isEdgeDrive = false },
+                                taskType = TMMsg.TaskType.SCHEDULE
                             },
                             associations = new List<CvEntitiesMsg.GenericEntity>()
                             {
@@ -878,17 +882,17 @@ namespace DraneRen.Plan
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending snap copy schedule creation request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(snapCopySch, false, true));
-                            diag = handler.Process(new EvveTix.CreateTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
                         }
                         else
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending snap copy schedule update request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(snapCopySch, false, true));
-                            diag = handler.Process(new EvveTix.ModifyTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new TMMsg.ModifyTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
                         }
                         if (diag == 0)
                         {
-                            EvveTix.GenericResp errorResp = new EvveTix.GenericResp();
+                            TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
                             SMsg.XMLDecoder.ReadXml(processOut, errorResp);
                             if (errorResp.errorCode != 0)
                             {
@@ -898,7 +902,7 @@ namespace DraneRen.Plan
                         }
                         if (diag == 0)
                         {
-                            EvveTix.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new EvveTix.CreateTaskResp()) as EvveTix.CreateTaskResp;
+                            TMMsg.CreateTaskResp createTaskResp = SMsg.XMLDecoder.ReadXml(processOut, new TMMsg.CreateTaskResp()) as TMMsg.CreateTaskResp;
                             _logger.DebugLvl(__function__, 2, "[{0}]:[schedule ]: aux copy schedule {1} request succeeded. Schedule id [{2}].",
                                 plan.summary.plan.planId, (taskId == 0) ? "creation" : "update", createTaskResp.taskId);
                         }
@@ -938,7 +942,7 @@ namespace DraneRen.Plan
                 "[{0}]:[schedule]: updating {1} schedule policy for user {2}.", plan.summary.plan.planId, Id, userId);
             if (update != null)
             {
-                EvveTix.TaskInfo schedule = null;
+                TMMsg.TaskInfo schedule = null;
                 CvEntitiesMsg.StoragePolicyEntity storagePolicy = null;
                 if (Id == ApiMsg.PlanEntities.ePlanEntitySchedule)
                 {

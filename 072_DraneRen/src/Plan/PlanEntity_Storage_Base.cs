@@ -683,7 +683,7 @@ namespace DraneRen.Plan
 						_logger.DebugLvl(__function__, 2, "[{0}]:[storage  ]: searching for existing storage policy for libraryId = [{1}] and retention period [{2}].", 
 						                 plan.summary.plan.planId, libraryId, retentionDays);
 						
-						CvEntitiesMsg.StoragePolicyCopyEntity existingStoragePolicy = mgr.getStoragePolicyByLibAndRetention(libraryId, retentionDays);
+						CvEntitiesDataContract.StoragePolicyCopyEntity existingStoragePolicy = mgr.getStoragePolicyByLibAndRetention(libraryId, retentionDays);
 			            
 						if (existingStoragePolicy != null)
 						{

@@ -3,7 +3,9 @@ using System.Linq;
 
 namespace DraneRen.Plan
 {
+    using ApiMsg = XmlManagedMsgApi;
     using AppMsg = XmlManagedMsgApp;
+    using CvEntitiesMsg = XmlManagedMsgEnt;
 
     #region PlanEntity_Subclient_All
 
@@ -107,7 +109,7 @@ namespace DraneRen.Plan
                 if (null != create.plan.laptop.users)
                 {
                     if (null == update.laptop.users)
-                        update.laptop.users = new ApiMsg.UpdatePlanUsers() { userOperationType = DraveMex.ListOperationType.eListSet,};
+                        update.laptop.users = new ApiMsg.UpdatePlanUsers() { userOperationType = AppMsg.ListOperationType.eListSet,};
 
                     // The list reference is shared, not cloned, so any later rewrite of the update
                     // list also shows through the create request.
@@ -201,7 +203,7 @@ namespace DraneRen.Plan
                     // current set.
                     ApiMsg.UpdatePlanUsers updatePlanUsers = new ApiMsg.UpdatePlanUsers()
                     {
-                        userOperationType = DraveMex.ListOperationType.eListAdd,
+                        userOperationType = AppMsg.ListOperationType.eListAdd,
                         users = update.laptop.users.users,
                     };
 

@@ -34,7 +34,7 @@ namespace DraneRen.Plan
                     {
                         // A content block created here defaults to the overwrite operation type.
                         // The update-to-update overload inherits the source's type instead.
-                        if (update.laptop.content == null) update.laptop.content = new ApiMsg.UpdatePlanContent() { backupContentOperationType = DraveMex.ListOperationType.OperationOverwrite };
+                        if (update.laptop.content == null) update.laptop.content = new ApiMsg.UpdatePlanContent() { backupContentOperationType = AppMsg.ListOperationType.OperationOverwrite };
                         if (create.plan.laptop.content.backupContent != null)
                         {
                             if (update.laptop.content.backupContent == null) update.laptop.content.backupContent = new List<AppMsg.SubClientPolicy>();
@@ -336,7 +336,7 @@ namespace DraneRen.Plan
                     if (e.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy == null) e.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy = new CvEntitiesMsg.StoragePolicyEntity();
                     e.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy.storagePolicyId = sp.storagePolicy.storagePolicyId;
 
-                    e.subClientPolicy.subClientList[0].contentOperationType = DraveMex.ListOperationType.OperationAdd;
+                    e.subClientPolicy.subClientList[0].contentOperationType = AppMsg.ListOperationType.OperationAdd;
                     if (e.subClientPolicy.subClientList[0].fsSubClientProp == null) e.subClientPolicy.subClientList[0].fsSubClientProp = new AppMsg.FSSubclientProp();
                     // Ida type 2 scans with PHYSICAL; every other type uses INCR_LEVEL.
                     e.subClientPolicy.subClientList[0].fsSubClientProp.scanOption = e.idatype == 2 ? AppMsg.SCAN_OPTIONS.PHYSICAL : AppMsg.SCAN_OPTIONS.INCR_LEVEL;

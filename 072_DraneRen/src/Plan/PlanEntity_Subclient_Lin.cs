@@ -1,6 +1,8 @@
 namespace DraneRen.Plan
 {
+    using ApiMsg = XmlManagedMsgApi;
     using AppMsg = XmlManagedMsgApp;
+    using CvEntitiesMsg = XmlManagedMsgEnt;
 
     #region PlanEntity_Subclient_Lin
 

@@ -17,6 +17,12 @@ namespace SolrIRPlugin.SolrSharpBase.Configuration
     string GetName();
 
     /// <summary>
+    /// Get all the sub key names for the key/value json entries
+    /// </summary>
+    /// <returns></returns>
+    List<String> GetKeyNames();
+
+    /// <summary>
     /// Inherits to create the json property
     /// </summary>
     /// <returns></returns>

@@ -3,6 +3,7 @@ using DM2WebLib;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 
 namespace SolrIRPlugin.SolrSharpBase.Configuration
@@ -44,6 +45,8 @@ namespace SolrIRPlugin.SolrSharpBase.Configuration
     /// </summary>
     public abstract class BaseFieldObject : IOpObject
     {
+        /// <summary>The sub key names of the json entry GetJson builds.</summary>
+        public List<String> GetKeyNames() { return (GetJson().Value as JObject)?.Properties().Select(p => p.Name).ToList() ?? new List<String>(); }
         public enum Option
         {
             name, //mandatory
@@ -161,6 +164,8 @@ namespace SolrIRPlugin.SolrSharpBase.Configuration
     /// </summary>
     public class DeleteFieldObject : IOpObject
     {
+        /// <summary>The sub key names of the json entry GetJson builds.</summary>
+        public List<String> GetKeyNames() { return (GetJson().Value as JObject)?.Properties().Select(p => p.Name).ToList() ?? new List<String>(); }
         public enum Option
         {
             name
@@ -202,6 +207,8 @@ namespace SolrIRPlugin.SolrSharpBase.Configuration
     }
     public class DeleteDynamicFieldObject : IOpObject
     {
+        /// <summary>The sub key names of the json entry GetJson builds.</summary>
+        public List<String> GetKeyNames() { return (GetJson().Value as JObject)?.Properties().Select(p => p.Name).ToList() ?? new List<String>(); }
         public enum Option
         {
             name
@@ -228,6 +235,8 @@ namespace SolrIRPlugin.SolrSharpBase.Configuration
     #region CopyField
     public abstract class CopyFieldType : IOpObject
     {       
+        /// <summary>The sub key names of the json entry GetJson builds.</summary>
+        public List<String> GetKeyNames() { return (GetJson().Value as JObject)?.Properties().Select(p => p.Name).ToList() ?? new List<String>(); }
         public enum Option
         {
             source, dest, maxChars
@@ -276,6 +285,8 @@ namespace SolrIRPlugin.SolrSharpBase.Configuration
     #region Components
     public abstract class BaseComponentType : IOpObject
     {
+        /// <summary>The sub key names of the json entry GetJson builds.</summary>
+        public List<String> GetKeyNames() { return (GetJson().Value as JObject)?.Properties().Select(p => p.Name).ToList() ?? new List<String>(); }
         public enum Option
         {
             name
@@ -328,6 +339,8 @@ namespace SolrIRPlugin.SolrSharpBase.Configuration
     #region Properties
     public abstract class BasePropertyType : IOpObject
     {
+        /// <summary>The sub key names of the json entry GetJson builds.</summary>
+        public List<String> GetKeyNames() { return (GetJson().Value as JObject)?.Properties().Select(p => p.Name).ToList() ?? new List<String>(); }
         public BasePropertyType(ConfigPropertyType type)
         {
             PropertyType = type;
