@@ -1,7 +1,6 @@
 using System;
 using com.pelvevel.biz.indexing.schema;
 using com.pelvevel.biz.indexing.datacontract;
-using com.pelvevel.biz.indexing.role;
 
 namespace com.pelvevel.biz.indexing.schema
 {

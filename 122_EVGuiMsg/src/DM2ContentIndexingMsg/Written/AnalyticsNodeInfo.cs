@@ -399,7 +399,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("AnalyticsNodeInfo", "DM2ContentIndexingMsg", 311577364);
+			return new XmlManagedMsg.Cdef("AnalyticsNodeInfo", "DM2ContentIndexingMsg", 245894998);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -965,7 +965,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311577364);
+				return new XmlManagedMsg.ProtoClass(245894998);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -141,7 +141,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("AssignedUser", "DM2ContentIndexingMsg", 301145119);
+			return new XmlManagedMsg.Cdef("AssignedUser", "DM2ContentIndexingMsg", 242232025);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -425,7 +425,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(301145119);
+				return new XmlManagedMsg.ProtoClass(242232025);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

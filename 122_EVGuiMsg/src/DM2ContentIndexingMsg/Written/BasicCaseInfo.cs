@@ -217,7 +217,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("BasicCaseInfo", "DM2ContentIndexingMsg", 316541742);
+			return new XmlManagedMsg.Cdef("BasicCaseInfo", "DM2ContentIndexingMsg", 243570220);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -569,7 +569,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(316541742);
+				return new XmlManagedMsg.ProtoClass(243570220);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

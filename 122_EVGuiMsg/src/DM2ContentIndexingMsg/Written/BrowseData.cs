@@ -114,7 +114,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("BrowseData", "DM2ContentIndexingMsg", 309167046);
+			return new XmlManagedMsg.Cdef("BrowseData", "DM2ContentIndexingMsg", 251498868);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -348,7 +348,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309167046);
+				return new XmlManagedMsg.ProtoClass(251498868);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

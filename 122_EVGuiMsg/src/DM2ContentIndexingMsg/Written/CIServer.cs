@@ -607,7 +607,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CIServer", "DM2ContentIndexingMsg", 306668631);
+			return new XmlManagedMsg.Cdef("CIServer", "DM2ContentIndexingMsg", 251445065);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -1429,7 +1429,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(306668631);
+				return new XmlManagedMsg.ProtoClass(251445065);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

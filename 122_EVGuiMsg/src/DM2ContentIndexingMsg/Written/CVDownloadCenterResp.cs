@@ -113,7 +113,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVDownloadCenterResp", "DM2ContentIndexingMsg", 315169654);
+			return new XmlManagedMsg.Cdef("CVDownloadCenterResp", "DM2ContentIndexingMsg", 237941312);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -346,7 +346,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315169654);
+				return new XmlManagedMsg.ProtoClass(237941312);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

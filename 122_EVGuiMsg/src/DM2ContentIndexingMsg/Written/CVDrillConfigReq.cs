@@ -139,7 +139,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVDrillConfigReq", "DM2ContentIndexingMsg", 309719828);
+			return new XmlManagedMsg.Cdef("CVDrillConfigReq", "DM2ContentIndexingMsg", 251145012);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -386,7 +386,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309719828);
+				return new XmlManagedMsg.ProtoClass(251145012);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -35,7 +35,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVImportIndexReq", "DM2ContentIndexingMsg", 301510948);
+			return new XmlManagedMsg.Cdef("CVImportIndexReq", "DM2ContentIndexingMsg", 236093572);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -147,7 +147,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(301510948);
+				return new XmlManagedMsg.ProtoClass(236093572);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -88,7 +88,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVIndexOperationResp", "DM2ContentIndexingMsg", 304520478);
+			return new XmlManagedMsg.Cdef("CVIndexOperationResp", "DM2ContentIndexingMsg", 248165368);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -295,7 +295,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(304520478);
+				return new XmlManagedMsg.ProtoClass(248165368);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -88,7 +88,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVSearchFilter", "DM2ContentIndexingMsg", 305298871);
+			return new XmlManagedMsg.Cdef("CVSearchFilter", "DM2ContentIndexingMsg", 238716755);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -290,7 +290,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305298871);
+				return new XmlManagedMsg.ProtoClass(238716755);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

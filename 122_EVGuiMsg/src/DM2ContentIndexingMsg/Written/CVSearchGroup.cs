@@ -140,7 +140,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVSearchGroup", "DM2ContentIndexingMsg", 304320460);
+			return new XmlManagedMsg.Cdef("CVSearchGroup", "DM2ContentIndexingMsg", 250270532);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -410,7 +410,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(304320460);
+				return new XmlManagedMsg.ProtoClass(250270532);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

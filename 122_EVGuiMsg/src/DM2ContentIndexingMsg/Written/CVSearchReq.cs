@@ -192,7 +192,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVSearchReq", "DM2ContentIndexingMsg", 310167603);
+			return new XmlManagedMsg.Cdef("CVSearchReq", "DM2ContentIndexingMsg", 251003555);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -541,7 +541,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(310167603);
+				return new XmlManagedMsg.ProtoClass(251003555);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -193,7 +193,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVSearchResp", "DM2ContentIndexingMsg", 302788747);
+			return new XmlManagedMsg.Cdef("CVSearchResp", "DM2ContentIndexingMsg", 248140395);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -558,7 +558,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302788747);
+				return new XmlManagedMsg.ProtoClass(248140395);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

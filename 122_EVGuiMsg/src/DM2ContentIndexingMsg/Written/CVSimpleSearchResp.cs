@@ -62,7 +62,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVSimpleSearchResp", "DM2ContentIndexingMsg", 316303401);
+			return new XmlManagedMsg.Cdef("CVSimpleSearchResp", "DM2ContentIndexingMsg", 250494845);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -222,7 +222,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(316303401);
+				return new XmlManagedMsg.ProtoClass(250494845);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

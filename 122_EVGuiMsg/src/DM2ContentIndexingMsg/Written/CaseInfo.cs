@@ -87,7 +87,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CaseInfo", "DM2ContentIndexingMsg", 309716372);
+			return new XmlManagedMsg.Cdef("CaseInfo", "DM2ContentIndexingMsg", 236625950);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -273,7 +273,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309716372);
+				return new XmlManagedMsg.ProtoClass(236625950);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

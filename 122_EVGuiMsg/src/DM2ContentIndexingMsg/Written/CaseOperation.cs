@@ -89,7 +89,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CaseOperation", "DM2ContentIndexingMsg", 316104209);
+			return new XmlManagedMsg.Cdef("CaseOperation", "DM2ContentIndexingMsg", 249380855);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -299,7 +299,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(316104209);
+				return new XmlManagedMsg.ProtoClass(249380855);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

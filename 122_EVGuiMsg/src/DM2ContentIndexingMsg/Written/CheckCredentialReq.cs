@@ -269,7 +269,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CheckCredentialReq", "DM2ContentIndexingMsg", 301169979);
+			return new XmlManagedMsg.Cdef("CheckCredentialReq", "DM2ContentIndexingMsg", 241522879);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -708,7 +708,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(301169979);
+				return new XmlManagedMsg.ProtoClass(241522879);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

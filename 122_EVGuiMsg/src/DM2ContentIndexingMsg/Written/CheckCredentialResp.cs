@@ -192,7 +192,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CheckCredentialResp", "DM2ContentIndexingMsg", 311367107);
+			return new XmlManagedMsg.Cdef("CheckCredentialResp", "DM2ContentIndexingMsg", 239452111);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -529,7 +529,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311367107);
+				return new XmlManagedMsg.ProtoClass(239452111);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -321,7 +321,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ComplianceDirector", "DM2ContentIndexingMsg", 306745067);
+			return new XmlManagedMsg.Cdef("ComplianceDirector", "DM2ContentIndexingMsg", 247322855);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -797,7 +797,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(306745067);
+				return new XmlManagedMsg.ProtoClass(247322855);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -269,7 +269,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("Container", "DM2ContentIndexingMsg", 307003867);
+			return new XmlManagedMsg.Cdef("Container", "DM2ContentIndexingMsg", 250834017);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -698,7 +698,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(307003867);
+				return new XmlManagedMsg.ProtoClass(250834017);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -169,7 +169,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CvAdvancedSearchGroup", "DM2ContentIndexingMsg", 316842254);
+			return new XmlManagedMsg.Cdef("CvAdvancedSearchGroup", "DM2ContentIndexingMsg", 243726498);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -521,7 +521,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(316842254);
+				return new XmlManagedMsg.ProtoClass(243726498);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

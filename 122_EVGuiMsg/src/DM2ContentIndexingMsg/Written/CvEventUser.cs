@@ -113,7 +113,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CvEventUser", "DM2ContentIndexingMsg", 308694832);
+			return new XmlManagedMsg.Cdef("CvEventUser", "DM2ContentIndexingMsg", 235340338);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -331,7 +331,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(308694832);
+				return new XmlManagedMsg.ProtoClass(235340338);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DM2CmdDetail", "DM2ContentIndexingMsg", 306045452);
+			return new XmlManagedMsg.Cdef("DM2CmdDetail", "DM2ContentIndexingMsg", 249109346);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -205,7 +205,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(306045452);
+				return new XmlManagedMsg.ProtoClass(249109346);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

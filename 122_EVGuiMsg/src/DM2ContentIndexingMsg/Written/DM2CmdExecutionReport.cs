@@ -166,7 +166,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DM2CmdExecutionReport", "DM2ContentIndexingMsg", 316144691);
+			return new XmlManagedMsg.Cdef("DM2CmdExecutionReport", "DM2ContentIndexingMsg", 246446715);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -466,7 +466,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(316144691);
+				return new XmlManagedMsg.ProtoClass(246446715);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -115,7 +115,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DM2CmdsToUser", "DM2ContentIndexingMsg", 309221852);
+			return new XmlManagedMsg.Cdef("DM2CmdsToUser", "DM2ContentIndexingMsg", 239143528);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -362,7 +362,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309221852);
+				return new XmlManagedMsg.ProtoClass(239143528);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

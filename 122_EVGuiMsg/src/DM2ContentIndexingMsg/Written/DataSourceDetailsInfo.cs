@@ -659,7 +659,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DataSourceDetailsInfo", "DM2ContentIndexingMsg", 316290665);
+			return new XmlManagedMsg.Cdef("DataSourceDetailsInfo", "DM2ContentIndexingMsg", 248263755);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -1523,7 +1523,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(316290665);
+				return new XmlManagedMsg.ProtoClass(248263755);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

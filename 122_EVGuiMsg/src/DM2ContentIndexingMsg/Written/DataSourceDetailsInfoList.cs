@@ -36,7 +36,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DataSourceDetailsInfoList", "DM2ContentIndexingMsg", 306669077);
+			return new XmlManagedMsg.Cdef("DataSourceDetailsInfoList", "DM2ContentIndexingMsg", 248986505);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -159,7 +159,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(306669077);
+				return new XmlManagedMsg.ProtoClass(248986505);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

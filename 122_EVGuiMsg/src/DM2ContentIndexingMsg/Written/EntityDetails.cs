@@ -191,7 +191,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("EntityDetails", "DM2ContentIndexingMsg", 310261959);
+			return new XmlManagedMsg.Cdef("EntityDetails", "DM2ContentIndexingMsg", 250101951);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -504,7 +504,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(310261959);
+				return new XmlManagedMsg.ProtoClass(250101951);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -88,7 +88,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("EntityDetailsResp", "DM2ContentIndexingMsg", 307704805);
+			return new XmlManagedMsg.Cdef("EntityDetailsResp", "DM2ContentIndexingMsg", 242391343);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -295,7 +295,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(307704805);
+				return new XmlManagedMsg.ProtoClass(242391343);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -165,7 +165,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("FieldValue", "DM2ContentIndexingMsg", 304204761);
+			return new XmlManagedMsg.Cdef("FieldValue", "DM2ContentIndexingMsg", 246180023);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -459,7 +459,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(304204761);
+				return new XmlManagedMsg.ProtoClass(246180023);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

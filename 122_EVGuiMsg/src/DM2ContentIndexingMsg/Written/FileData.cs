@@ -165,7 +165,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("FileData", "DM2ContentIndexingMsg", 311396818);
+			return new XmlManagedMsg.Cdef("FileData", "DM2ContentIndexingMsg", 251371366);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -449,7 +449,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311396818);
+				return new XmlManagedMsg.ProtoClass(251371366);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

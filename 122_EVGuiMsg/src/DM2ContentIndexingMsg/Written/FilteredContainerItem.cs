@@ -61,7 +61,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("FilteredContainerItem", "DM2ContentIndexingMsg", 304479609);
+			return new XmlManagedMsg.Cdef("FilteredContainerItem", "DM2ContentIndexingMsg", 238294589);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -215,7 +215,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(304479609);
+				return new XmlManagedMsg.ProtoClass(238294589);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -1153,7 +1153,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GEMailResult", "DM2ContentIndexingMsg", 309459186);
+			return new XmlManagedMsg.Cdef("GEMailResult", "DM2ContentIndexingMsg", 234881136);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -2579,7 +2579,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309459186);
+				return new XmlManagedMsg.ProtoClass(234881136);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

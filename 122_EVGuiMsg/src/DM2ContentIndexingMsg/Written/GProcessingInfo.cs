@@ -269,7 +269,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GProcessingInfo", "DM2ContentIndexingMsg", 302019778);
+			return new XmlManagedMsg.Cdef("GProcessingInfo", "DM2ContentIndexingMsg", 234881135);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -685,7 +685,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302019778);
+				return new XmlManagedMsg.ProtoClass(234881135);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

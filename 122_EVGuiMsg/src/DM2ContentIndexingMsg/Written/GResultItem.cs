@@ -1309,7 +1309,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GResultItem", "DM2ContentIndexingMsg", 311543927);
+			return new XmlManagedMsg.Cdef("GResultItem", "DM2ContentIndexingMsg", 234881139);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -2929,7 +2929,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311543927);
+				return new XmlManagedMsg.ProtoClass(234881139);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -139,7 +139,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GenericActivateSummary", "DM2ContentIndexingMsg", 311042348);
+			return new XmlManagedMsg.Cdef("GenericActivateSummary", "DM2ContentIndexingMsg", 243995772);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -386,7 +386,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311042348);
+				return new XmlManagedMsg.ProtoClass(243995772);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -9,7 +9,7 @@ namespace DM2ContentIndexingMsg
 	{
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetAllUserAndGroupListResp", "DM2ContentIndexingMsg", 313162066);
+			return new XmlManagedMsg.Cdef("GetAllUserAndGroupListResp", "DM2ContentIndexingMsg", 237758892);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -79,7 +79,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313162066);
+				return new XmlManagedMsg.ProtoClass(237758892);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

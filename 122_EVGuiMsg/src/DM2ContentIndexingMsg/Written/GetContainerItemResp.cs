@@ -87,7 +87,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetContainerItemResp", "DM2ContentIndexingMsg", 313405930);
+			return new XmlManagedMsg.Cdef("GetContainerItemResp", "DM2ContentIndexingMsg", 250864782);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -273,7 +273,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313405930);
+				return new XmlManagedMsg.ProtoClass(250864782);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

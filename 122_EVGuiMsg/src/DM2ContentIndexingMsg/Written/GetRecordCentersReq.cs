@@ -35,7 +35,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetRecordCentersReq", "DM2ContentIndexingMsg", 316233907);
+			return new XmlManagedMsg.Cdef("GetRecordCentersReq", "DM2ContentIndexingMsg", 238692231);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -142,7 +142,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(316233907);
+				return new XmlManagedMsg.ProtoClass(238692231);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

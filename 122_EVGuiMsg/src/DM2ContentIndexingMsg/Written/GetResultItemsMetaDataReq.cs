@@ -139,7 +139,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetResultItemsMetaDataReq", "DM2ContentIndexingMsg", 305574182);
+			return new XmlManagedMsg.Cdef("GetResultItemsMetaDataReq", "DM2ContentIndexingMsg", 238177282);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -399,7 +399,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305574182);
+				return new XmlManagedMsg.ProtoClass(238177282);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

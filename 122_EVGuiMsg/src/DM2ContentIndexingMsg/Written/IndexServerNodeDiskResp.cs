@@ -9,7 +9,7 @@ namespace DM2ContentIndexingMsg
 	{
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("IndexServerNodeDiskResp", "DM2ContentIndexingMsg", 309288748);
+			return new XmlManagedMsg.Cdef("IndexServerNodeDiskResp", "DM2ContentIndexingMsg", 248797796);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -79,7 +79,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309288748);
+				return new XmlManagedMsg.ProtoClass(248797796);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("LHContainerItem", "DM2ContentIndexingMsg", 306695360);
+			return new XmlManagedMsg.Cdef("LHContainerItem", "DM2ContentIndexingMsg", 240878360);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -275,7 +275,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(306695360);
+				return new XmlManagedMsg.ProtoClass(240878360);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

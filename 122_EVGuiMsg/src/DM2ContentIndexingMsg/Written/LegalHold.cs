@@ -139,7 +139,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("LegalHold", "DM2ContentIndexingMsg", 307468512);
+			return new XmlManagedMsg.Cdef("LegalHold", "DM2ContentIndexingMsg", 241428216);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -386,7 +386,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(307468512);
+				return new XmlManagedMsg.ProtoClass(241428216);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -9,7 +9,7 @@ namespace DM2ContentIndexingMsg
 	{
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("LegalHoldAction", "DM2ContentIndexingMsg", 302581626);
+			return new XmlManagedMsg.Cdef("LegalHoldAction", "DM2ContentIndexingMsg", 251475790);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -79,7 +79,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302581626);
+				return new XmlManagedMsg.ProtoClass(251475790);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

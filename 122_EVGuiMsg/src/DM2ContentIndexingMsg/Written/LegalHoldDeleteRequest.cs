@@ -88,7 +88,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("LegalHoldDeleteRequest", "DM2ContentIndexingMsg", 315336868);
+			return new XmlManagedMsg.Cdef("LegalHoldDeleteRequest", "DM2ContentIndexingMsg", 238467660);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -285,7 +285,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315336868);
+				return new XmlManagedMsg.ProtoClass(238467660);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

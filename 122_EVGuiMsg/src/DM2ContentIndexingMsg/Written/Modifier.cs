@@ -87,7 +87,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("Modifier", "DM2ContentIndexingMsg", 312265573);
+			return new XmlManagedMsg.Cdef("Modifier", "DM2ContentIndexingMsg", 237659895);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -268,7 +268,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(312265573);
+				return new XmlManagedMsg.ProtoClass(237659895);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("OpenFileReq", "DM2ContentIndexingMsg", 310738618);
+			return new XmlManagedMsg.Cdef("OpenFileReq", "DM2ContentIndexingMsg", 246930360);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -205,7 +205,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(310738618);
+				return new XmlManagedMsg.ProtoClass(246930360);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

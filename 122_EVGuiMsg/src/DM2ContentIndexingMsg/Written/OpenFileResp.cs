@@ -62,7 +62,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("OpenFileResp", "DM2ContentIndexingMsg", 302856172);
+			return new XmlManagedMsg.Cdef("OpenFileResp", "DM2ContentIndexingMsg", 239311862);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -227,7 +227,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302856172);
+				return new XmlManagedMsg.ProtoClass(239311862);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

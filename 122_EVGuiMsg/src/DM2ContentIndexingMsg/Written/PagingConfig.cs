@@ -113,7 +113,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("PagingConfig", "DM2ContentIndexingMsg", 313487734);
+			return new XmlManagedMsg.Cdef("PagingConfig", "DM2ContentIndexingMsg", 248578574);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -323,7 +323,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313487734);
+				return new XmlManagedMsg.ProtoClass(248578574);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("RetrieveToClientReq", "DM2ContentIndexingMsg", 307192346);
+			return new XmlManagedMsg.Cdef("RetrieveToClientReq", "DM2ContentIndexingMsg", 249549468);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -265,7 +265,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(307192346);
+				return new XmlManagedMsg.ProtoClass(249549468);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

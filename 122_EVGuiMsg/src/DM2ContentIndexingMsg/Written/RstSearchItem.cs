@@ -191,7 +191,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("RstSearchItem", "DM2ContentIndexingMsg", 311037986);
+			return new XmlManagedMsg.Cdef("RstSearchItem", "DM2ContentIndexingMsg", 249199470);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -496,7 +496,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311037986);
+				return new XmlManagedMsg.ProtoClass(249199470);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

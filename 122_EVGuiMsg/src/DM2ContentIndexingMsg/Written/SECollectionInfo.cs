@@ -243,7 +243,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SECollectionInfo", "DM2ContentIndexingMsg", 313137184);
+			return new XmlManagedMsg.Cdef("SECollectionInfo", "DM2ContentIndexingMsg", 238643038);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -614,7 +614,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313137184);
+				return new XmlManagedMsg.ProtoClass(238643038);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

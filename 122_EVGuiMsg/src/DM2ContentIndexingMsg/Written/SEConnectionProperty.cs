@@ -243,7 +243,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SEConnectionProperty", "DM2ContentIndexingMsg", 303484993);
+			return new XmlManagedMsg.Cdef("SEConnectionProperty", "DM2ContentIndexingMsg", 244291781);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -630,7 +630,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303484993);
+				return new XmlManagedMsg.ProtoClass(244291781);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

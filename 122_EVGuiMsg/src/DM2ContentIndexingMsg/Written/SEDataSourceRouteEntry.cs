@@ -61,7 +61,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SEDataSourceRouteEntry", "DM2ContentIndexingMsg", 304326446);
+			return new XmlManagedMsg.Cdef("SEDataSourceRouteEntry", "DM2ContentIndexingMsg", 242420576);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -202,7 +202,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(304326446);
+				return new XmlManagedMsg.ProtoClass(242420576);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -114,7 +114,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SaveTagReq", "DM2ContentIndexingMsg", 303559965);
+			return new XmlManagedMsg.Cdef("SaveTagReq", "DM2ContentIndexingMsg", 238803617);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -358,7 +358,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303559965);
+				return new XmlManagedMsg.ProtoClass(238803617);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

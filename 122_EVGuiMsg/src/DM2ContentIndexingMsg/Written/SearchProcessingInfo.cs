@@ -141,7 +141,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SearchProcessingInfo", "DM2ContentIndexingMsg", 312080063);
+			return new XmlManagedMsg.Cdef("SearchProcessingInfo", "DM2ContentIndexingMsg", 236496457);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -425,7 +425,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(312080063);
+				return new XmlManagedMsg.ProtoClass(236496457);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -139,7 +139,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("StartLegalHoldRestoreReq", "DM2ContentIndexingMsg", 303894182);
+			return new XmlManagedMsg.Cdef("StartLegalHoldRestoreReq", "DM2ContentIndexingMsg", 247601350);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -394,7 +394,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303894182);
+				return new XmlManagedMsg.ProtoClass(247601350);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -166,7 +166,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("TagItem", "DM2ContentIndexingMsg", 305533235);
+			return new XmlManagedMsg.Cdef("TagItem", "DM2ContentIndexingMsg", 249555373);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -458,7 +458,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305533235);
+				return new XmlManagedMsg.ProtoClass(249555373);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

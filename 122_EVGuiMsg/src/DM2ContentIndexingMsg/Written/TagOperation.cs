@@ -61,7 +61,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("TagOperation", "DM2ContentIndexingMsg", 312624709);
+			return new XmlManagedMsg.Cdef("TagOperation", "DM2ContentIndexingMsg", 235632397);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -197,7 +197,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(312624709);
+				return new XmlManagedMsg.ProtoClass(235632397);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

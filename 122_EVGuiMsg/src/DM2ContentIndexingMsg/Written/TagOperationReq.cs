@@ -9,7 +9,7 @@ namespace DM2ContentIndexingMsg
 	{
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("TagOperationReq", "DM2ContentIndexingMsg", 305287699);
+			return new XmlManagedMsg.Cdef("TagOperationReq", "DM2ContentIndexingMsg", 238309969);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -79,7 +79,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305287699);
+				return new XmlManagedMsg.ProtoClass(238309969);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -62,7 +62,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("TimeZoneList", "DM2ContentIndexingMsg", 311257567);
+			return new XmlManagedMsg.Cdef("TimeZoneList", "DM2ContentIndexingMsg", 247627895);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -222,7 +222,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311257567);
+				return new XmlManagedMsg.ProtoClass(247627895);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -113,7 +113,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("UploadFileResp", "DM2ContentIndexingMsg", 316138889);
+			return new XmlManagedMsg.Cdef("UploadFileResp", "DM2ContentIndexingMsg", 245585069);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -323,7 +323,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(316138889);
+				return new XmlManagedMsg.ProtoClass(245585069);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("UserCommentInfo", "DM2ContentIndexingMsg", 305090380);
+			return new XmlManagedMsg.Cdef("UserCommentInfo", "DM2ContentIndexingMsg", 235878082);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -215,7 +215,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305090380);
+				return new XmlManagedMsg.ProtoClass(235878082);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -217,7 +217,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("UserSessionDetail", "DM2ContentIndexingMsg", 302933072);
+			return new XmlManagedMsg.Cdef("UserSessionDetail", "DM2ContentIndexingMsg", 251528284);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -567,7 +567,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302933072);
+				return new XmlManagedMsg.ProtoClass(251528284);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -217,7 +217,7 @@ namespace DM2ContentIndexingMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ViewFilterCriteria", "DM2ContentIndexingMsg", 303492514);
+			return new XmlManagedMsg.Cdef("ViewFilterCriteria", "DM2ContentIndexingMsg", 248894748);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -572,7 +572,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303492514);
+				return new XmlManagedMsg.ProtoClass(248894748);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("AppId", "EVGuiMsg", 311321258);
+			return new XmlManagedMsg.Cdef("AppId", "EVGuiMsg", 218105425);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -260,7 +260,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311321258);
+				return new XmlManagedMsg.ProtoClass(218105425);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -36,7 +36,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("BrowseInventory", "EVGuiMsg", 311570770);
+			return new XmlManagedMsg.Cdef("BrowseInventory", "EVGuiMsg", 225510866);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -159,7 +159,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311570770);
+				return new XmlManagedMsg.ProtoClass(225510866);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

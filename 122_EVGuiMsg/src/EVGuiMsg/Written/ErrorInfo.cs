@@ -87,7 +87,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ErrorInfo", "EVGuiMsg", 313969722);
+			return new XmlManagedMsg.Cdef("ErrorInfo", "EVGuiMsg", 218103810);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -268,7 +268,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313969722);
+				return new XmlManagedMsg.ProtoClass(218103810);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("Header", "EVGuiMsg", 305340593);
+			return new XmlManagedMsg.Cdef("Header", "EVGuiMsg", 218103809);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -205,7 +205,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(305340593);
+				return new XmlManagedMsg.ProtoClass(218103809);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

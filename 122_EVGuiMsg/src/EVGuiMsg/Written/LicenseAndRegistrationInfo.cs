@@ -87,7 +87,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("LicenseAndRegistrationInfo", "EVGuiMsg", 315357281);
+			return new XmlManagedMsg.Cdef("LicenseAndRegistrationInfo", "EVGuiMsg", 221821725);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -260,7 +260,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315357281);
+				return new XmlManagedMsg.ProtoClass(221821725);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ManualDiscoverRequest", "EVGuiMsg", 309075282);
+			return new XmlManagedMsg.Cdef("ManualDiscoverRequest", "EVGuiMsg", 230483360);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -278,7 +278,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309075282);
+				return new XmlManagedMsg.ProtoClass(230483360);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -35,7 +35,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ParallelDedupConfig", "EVGuiMsg", 309657747);
+			return new XmlManagedMsg.Cdef("ParallelDedupConfig", "EVGuiMsg", 233879065);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -142,7 +142,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309657747);
+				return new XmlManagedMsg.ProtoClass(233879065);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -217,7 +217,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ParallelDedupConfigReq", "EVGuiMsg", 315509897);
+			return new XmlManagedMsg.Cdef("ParallelDedupConfigReq", "EVGuiMsg", 232269765);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -569,7 +569,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315509897);
+				return new XmlManagedMsg.ProtoClass(232269765);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -217,7 +217,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("RegistrationInformation", "EVGuiMsg", 314705861);
+			return new XmlManagedMsg.Cdef("RegistrationInformation", "EVGuiMsg", 224956051);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -559,7 +559,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(314705861);
+				return new XmlManagedMsg.ProtoClass(224956051);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -139,7 +139,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SetSnapOpPropsReq", "EVGuiMsg", 310492201);
+			return new XmlManagedMsg.Cdef("SetSnapOpPropsReq", "EVGuiMsg", 233262683);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -409,7 +409,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(310492201);
+				return new XmlManagedMsg.ProtoClass(233262683);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -321,7 +321,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SharePointItem", "EVGuiMsg", 311418016);
+			return new XmlManagedMsg.Cdef("SharePointItem", "EVGuiMsg", 233964484);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -811,7 +811,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311418016);
+				return new XmlManagedMsg.ProtoClass(233964484);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

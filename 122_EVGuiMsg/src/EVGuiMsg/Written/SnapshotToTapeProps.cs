@@ -113,7 +113,7 @@ namespace EVGuiMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SnapshotToTapeProps", "EVGuiMsg", 301606293);
+			return new XmlManagedMsg.Cdef("SnapshotToTapeProps", "EVGuiMsg", 225299631);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -323,7 +323,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(301606293);
+				return new XmlManagedMsg.ProtoClass(225299631);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

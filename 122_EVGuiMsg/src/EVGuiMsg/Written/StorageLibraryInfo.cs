@@ -9,7 +9,7 @@ namespace EVGuiMsg
 	{
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("StorageLibraryInfo", "EVGuiMsg", 304131652);
+			return new XmlManagedMsg.Cdef("StorageLibraryInfo", "EVGuiMsg", 220102318);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -79,7 +79,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(304131652);
+				return new XmlManagedMsg.ProtoClass(220102318);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

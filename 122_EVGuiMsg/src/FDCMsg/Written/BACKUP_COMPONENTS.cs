@@ -192,7 +192,7 @@ namespace FDCMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("BACKUP_COMPONENTS", "FDCMsg", 304416240);
+			return new XmlManagedMsg.Cdef("BACKUP_COMPONENTS", "FDCMsg", 542969267);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -521,7 +521,7 @@ namespace FDCMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(304416240);
+				return new XmlManagedMsg.ProtoClass(542969267);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -556,7 +556,7 @@ namespace FDCMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SQLDBBackupInfo", "FDCMsg", 311551107);
+			return new XmlManagedMsg.Cdef("SQLDBBackupInfo", "FDCMsg", 545040732);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -1331,7 +1331,7 @@ namespace FDCMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311551107);
+				return new XmlManagedMsg.ProtoClass(545040732);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

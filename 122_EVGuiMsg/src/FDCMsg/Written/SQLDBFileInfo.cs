@@ -139,7 +139,7 @@ namespace FDCMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SQLDBFileInfo", "FDCMsg", 308607583);
+			return new XmlManagedMsg.Cdef("SQLDBFileInfo", "FDCMsg", 549076758);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -378,7 +378,7 @@ namespace FDCMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(308607583);
+				return new XmlManagedMsg.ProtoClass(549076758);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

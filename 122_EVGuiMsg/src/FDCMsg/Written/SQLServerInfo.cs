@@ -165,7 +165,7 @@ namespace FDCMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("SQLServerInfo", "FDCMsg", 304037220);
+			return new XmlManagedMsg.Cdef("SQLServerInfo", "FDCMsg", 546114271);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -449,7 +449,7 @@ namespace FDCMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(304037220);
+				return new XmlManagedMsg.ProtoClass(546114271);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

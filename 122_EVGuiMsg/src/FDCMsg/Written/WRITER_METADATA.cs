@@ -167,7 +167,7 @@ namespace FDCMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("WRITER_METADATA", "FDCMsg", 308000078);
+			return new XmlManagedMsg.Cdef("WRITER_METADATA", "FDCMsg", 547739003);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -480,7 +480,7 @@ namespace FDCMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(308000078);
+				return new XmlManagedMsg.ProtoClass(547739003);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

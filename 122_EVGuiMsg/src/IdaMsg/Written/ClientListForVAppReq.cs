@@ -62,7 +62,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ClientListForVAppReq", "IdaMsg", 308909571);
+			return new XmlManagedMsg.Cdef("ClientListForVAppReq", "IdaMsg", 383540691);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -222,7 +222,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(308909571);
+				return new XmlManagedMsg.ProtoClass(383540691);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

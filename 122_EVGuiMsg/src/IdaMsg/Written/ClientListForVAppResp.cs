@@ -35,7 +35,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ClientListForVAppResp", "IdaMsg", 313043739);
+			return new XmlManagedMsg.Cdef("ClientListForVAppResp", "IdaMsg", 380591419);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -142,7 +142,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313043739);
+				return new XmlManagedMsg.ProtoClass(380591419);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ConfigurationPolicy", "IdaMsg", 309361998);
+			return new XmlManagedMsg.Cdef("ConfigurationPolicy", "IdaMsg", 378518952);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -283,7 +283,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(309361998);
+				return new XmlManagedMsg.ProtoClass(378518952);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

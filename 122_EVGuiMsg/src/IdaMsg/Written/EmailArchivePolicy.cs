@@ -87,7 +87,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("EmailArchivePolicy", "IdaMsg", 303910650);
+			return new XmlManagedMsg.Cdef("EmailArchivePolicy", "IdaMsg", 379958904);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -268,7 +268,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303910650);
+				return new XmlManagedMsg.ProtoClass(379958904);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

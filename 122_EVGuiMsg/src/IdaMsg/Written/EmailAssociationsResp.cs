@@ -35,7 +35,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("EmailAssociationsResp", "IdaMsg", 308729140);
+			return new XmlManagedMsg.Cdef("EmailAssociationsResp", "IdaMsg", 384979614);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -147,7 +147,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(308729140);
+				return new XmlManagedMsg.ProtoClass(384979614);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("EmailCleanupAdditionalSettings", "IdaMsg", 312272730);
+			return new XmlManagedMsg.Cdef("EmailCleanupAdditionalSettings", "IdaMsg", 376232722);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -265,7 +265,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(312272730);
+				return new XmlManagedMsg.ProtoClass(376232722);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

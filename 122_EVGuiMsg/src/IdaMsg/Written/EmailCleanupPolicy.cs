@@ -347,7 +347,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("EmailCleanupPolicy", "IdaMsg", 314113524);
+			return new XmlManagedMsg.Cdef("EmailCleanupPolicy", "IdaMsg", 379763418);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -868,7 +868,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(314113524);
+				return new XmlManagedMsg.ProtoClass(379763418);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GenericResp", "IdaMsg", 301117021);
+			return new XmlManagedMsg.Cdef("GenericResp", "IdaMsg", 385007143);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -205,7 +205,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(301117021);
+				return new XmlManagedMsg.ProtoClass(385007143);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -61,7 +61,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetConfigurationPolicyReq", "IdaMsg", 312355738);
+			return new XmlManagedMsg.Cdef("GetConfigurationPolicyReq", "IdaMsg", 382004364);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -215,7 +215,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(312355738);
+				return new XmlManagedMsg.ProtoClass(382004364);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -36,7 +36,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetConfigurationPolicyResp", "IdaMsg", 301200716);
+			return new XmlManagedMsg.Cdef("GetConfigurationPolicyResp", "IdaMsg", 383296930);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -159,7 +159,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(301200716);
+				return new XmlManagedMsg.ProtoClass(383296930);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -9,7 +9,7 @@ namespace IdaMsg
 	{
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("VMOptionValue", "IdaMsg", 313822467);
+			return new XmlManagedMsg.Cdef("VMOptionValue", "IdaMsg", 385330885);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -79,7 +79,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(313822467);
+				return new XmlManagedMsg.ProtoClass(385330885);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

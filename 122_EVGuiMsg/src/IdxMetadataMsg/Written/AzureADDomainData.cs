@@ -9,7 +9,7 @@ namespace IdxMetadataMsg
 	{
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("AzureADDomainData", "IdxMetadataMsg", 315231490);
+			return new XmlManagedMsg.Cdef("AzureADDomainData", "IdxMetadataMsg", 1709346560);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -79,7 +79,7 @@ namespace IdxMetadataMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(315231490);
+				return new XmlManagedMsg.ProtoClass(1709346560);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

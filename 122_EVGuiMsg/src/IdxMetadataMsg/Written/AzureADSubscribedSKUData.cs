@@ -9,7 +9,7 @@ namespace IdxMetadataMsg
 	{
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("AzureADSubscribedSKUData", "IdxMetadataMsg", 311935919);
+			return new XmlManagedMsg.Cdef("AzureADSubscribedSKUData", "IdxMetadataMsg", 1704197115);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -79,7 +79,7 @@ namespace IdxMetadataMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(311935919);
+				return new XmlManagedMsg.ProtoClass(1704197115);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

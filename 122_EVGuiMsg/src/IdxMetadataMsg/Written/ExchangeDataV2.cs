@@ -87,7 +87,7 @@ namespace IdxMetadataMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ExchangeDataV2", "IdxMetadataMsg", 310623501);
+			return new XmlManagedMsg.Cdef("ExchangeDataV2", "IdxMetadataMsg", 1695455209);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -260,7 +260,7 @@ namespace IdxMetadataMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(310623501);
+				return new XmlManagedMsg.ProtoClass(1695455209);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -87,7 +87,7 @@ namespace IdxMetadataMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("IdxMetaData", "IdxMetadataMsg", 302290870);
+			return new XmlManagedMsg.Cdef("IdxMetaData", "IdxMetadataMsg", 1710523660);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -275,7 +275,7 @@ namespace IdxMetadataMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302290870);
+				return new XmlManagedMsg.ProtoClass(1710523660);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

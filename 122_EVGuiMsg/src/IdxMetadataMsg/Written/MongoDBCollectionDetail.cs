@@ -9,7 +9,7 @@ namespace IdxMetadataMsg
 	{
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("MongoDBCollectionDetail", "IdxMetadataMsg", 302825591);
+			return new XmlManagedMsg.Cdef("MongoDBCollectionDetail", "IdxMetadataMsg", 1703966977);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -79,7 +79,7 @@ namespace IdxMetadataMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(302825591);
+				return new XmlManagedMsg.ProtoClass(1703966977);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

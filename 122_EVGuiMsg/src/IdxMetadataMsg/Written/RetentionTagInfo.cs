@@ -35,7 +35,7 @@ namespace IdxMetadataMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("RetentionTagInfo", "IdxMetadataMsg", 303541454);
+			return new XmlManagedMsg.Cdef("RetentionTagInfo", "IdxMetadataMsg", 1709021834);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -147,7 +147,7 @@ namespace IdxMetadataMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(303541454);
+				return new XmlManagedMsg.ProtoClass(1709021834);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -8,16 +8,15 @@ using System.Xml.Serialization;
 
 using DM2WebLib;
 using DM2WebLib.Utils;
+using DM2Cache = DM2WebLib.DM2Cache;
 
 using ContentIndexingLibMsg = DM2ContentIndexingMsg;
 using AppMsg;
+using NameValueMaps = AppMsg.NameValueMaps;
+using NameValueMap = AppMsg.NameValueMap;
 using AppMsgConst = AppMsg.AppMsgConstant;
-using databrowseMsg = Pelvevel.Web.GenericMsg.DataBrowseMsg;
 using Pelvevel.Messaging.Common;
 using Pelvevel.InfoRetrieval;
-using Pelvevel.InfoRetrieval.security;
-using Pelvevel.InfoRetrieval.search;
-using Pelvevel.FileInfo;
 
 using Pelvevel.Utils;
 using DM2ContentIndexingMsg;
@@ -220,7 +219,7 @@ namespace com.pelvevel.biz.com.pelvevel.biz.ExchangeIndex.Retention
             // The same update is applied for every tag: hide, stamp the expiry time and record the
             // retention type. The time is taken once, so every tag in a run gets the same stamp.
             atomicUpdateExpressions.Add(QueryLayer.BuildAtomicUpdateQuery("IS_VISIBLE", "FALSE", string.Empty, false));
-            atomicUpdateExpressions.Add(QueryLayer.BuildAtomicUpdateQuery("EXCH_EXPIRED_TIME", Helpers.DateTimeToUnixTimeAsString(System.DateTime.Now), string.Empty, false));
+            atomicUpdateExpressions.Add(QueryLayer.BuildAtomicUpdateQuery("EXCH_EXPIRED_TIME", Helpers.DateTimeToUnixTime(System.DateTime.Now).ToString(), string.Empty, false));
             atomicUpdateExpressions.Add(QueryLayer.BuildAtomicUpdateQuery("EXCH_RETENTION_TYPE", ((int)AdvacnedRetentionType.EXCHANGE_RETENTION_TAGS).ToString(), string.Empty, false));
 
             validRetentionTags = GetRetentionTagsFromIndex(mbxGUIDQueries, apid.ToString());
@@ -263,7 +262,7 @@ namespace com.pelvevel.biz.com.pelvevel.biz.ExchangeIndex.Retention
                 // The cutoff is now minus the tag's days: a 30-day tag run now matches messages
                 // received up to 30 days ago, and a 0-day tag matches every tagged message up to
                 // now.
-                string deletedTimeStr = Helpers.DateTimeToUnixTimeAsString(System.DateTime.Now.AddDays(days*(-1)));
+                string deletedTimeStr = Helpers.DateTimeToUnixTime(System.DateTime.Now.AddDays(days*(-1))).ToString();
                 final_retentionTagQueries.Add(QueryLayer.BuildRangeQuery("EMAIL_RECEIVED_TIME", string.Empty, GetFormattedTime(deletedTimeStr,false,false), false, false));
 
                 final_atomicUpdateQueries.Add (QueryLayer.BuildAtomicUpdateQuery(atomicUpdateExpressions,

@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AppMsg;
+using com.pelvevel.biz.com.pelvevel.biz.ExchangeIndex.Retention;
+using com.pelvevel.biz.indexing.datacontract;
+using com.pelvevel.biz.indexing.schema;
+using com.pelvevel.biz.sea;
+using com.pelvevel.biz.search;
+using DM2ContentIndexingMsg;
+using DM2WebLib.DM2Cache;
+using Xunit;
+
+public class BizTests
+{
+    static CVImportIndexReq Import(int cloudId, string backupSetType) =>
+        new CVImportIndexReq { searchReq = new CVSearchReq { listOfCIServer = new List<CIServer> { new CIServer { cloudID = cloudId, backupSetType = backupSetType } } } };
+
+    static string Param(ExchangeImportIndexHandler h, string name) =>
+        string.Join(";", h.GetImportParameters().Where(p => p.Key == name).Select(p => p.Value));
+
+    [Fact]
+    public void ComplianceCriteriaInAccessOnlyModeKeepOnlyTheAccessClause()
+    {
+        var c = new ExchangeIdxComplianceSearchCriteria { AppIds = { "5", "7" }, AppTypes = { "137" }, ClientIds = { "2" } };
+        Assert.Equal("APPID:(5 OR 7)", c.GetDiscoveryCriteriaQuery());
+    }
+
+    [Fact]
+    public void CaseManagerImportKeysContentIdByClientAndOwnerForAUserMailbox()
+    {
+        var h = new ExchangeCaseMgrImportIndexHandler(Import(0, "USER_MAILBOXES"), false);
+        Assert.Equal("CvLiteral,transformfieldnames", Param(h, "processor"));
+        Assert.Equal("PARENT_GUID,EXCH_DATA_GUID", Param(h, "skipMergeFields"));
+        Assert.Equal("CONTENTID:CLIENTID,CVOWNER,CONTENTID", Param(h, "customMergeField"));
+        Assert.Equal("CONTENTID:CLIENTID,CONTENTID", Param(new ExchangeCaseMgrImportIndexHandler(Import(4, "USER_MAILBOXES"), false), "customMergeField"));
+    }
+
+    [Fact]
+    public void ClassicImportSkipsTheMergeFromACloudSourceInCloudModeOrForAUserMailbox()
+    {
+        Assert.Equal("false", Param(new ExchangeClassicCaseManagerImportIndexHandler(Import(4, "JOURNAL"), true), "mergeAllFields"));
+        Assert.Equal("true", Param(new ExchangeClassicCaseManagerImportIndexHandler(Import(4, "JOURNAL"), false), "mergeAllFields"));
+        var user = new ExchangeClassicCaseManagerImportIndexHandler(Import(0, "USER_MAILBOXES"), false);
+        Assert.Equal("false", Param(user, "mergeAllFields"));
+        Assert.Equal("transformfieldnames", Param(user, "processor"));
+    }
+
+    [Fact]
+    public void RetentionTagsHideAgedMessagesOfTaggedMailboxesExceptInfiniteTags()
+    {
+        CacheImpl.AddWithExpiry("ExchangeRetentionTags", new Dictionary<string, int> { { "TAG30", 30 }, { "KEEP", 1000000 } }, CacheImpl.CacheEntity.EXCH_RETEN_RULES_CACHE, 0, 3600);
+        CacheImpl.Add("ExchangeRetentionTagDetails", new Dictionary<string, RetentionTagInfo> { { "TAG30", new RetentionTagInfo { tagName = "Thirty" } } }, CacheImpl.CacheEntity.UserContext);
+        var rec = new RecordingLayer { Updated = 4, Facets = { { "tag30", 5 }, { "keep", 2 }, { "gone", 0 } } };
+        var retention = new ExchangeRetentionWithRetentionTags(12, new List<CIServer>()) { QueryLayer = rec.Layer };
+        var item = new CVExchangeIndexItem { customProperties = new AppMsg.NameValueMaps { nameValues = new List<AppMsg.NameValueMap> { new AppMsg.NameValueMap { name = "EX_IDX_MAILBOX_GUID", value = "mbx1" } } } };
+
+        retention.ApplyRetention(new CVExchangeIndexItemReq { indexItems = new List<CVExchangeIndexItem> { item } });
+
+        string update = Assert.Single(rec.Calls, c => c.StartsWith("UpdateDocuments("));
+        Assert.Contains("BuildQuery(EXCH_RETENTION_TAGS|[TAG30]|AND)", update);
+        Assert.Contains("BuildQuery(APPID|[12]|AND)", update);
+        Assert.Contains("IS_VISIBLE|FALSE", update);
+        Assert.Contains("BuildRangeQuery(EMAIL_RECEIVED_TIME||" + DateTime.UtcNow.AddDays(-30).ToString("yyyy-MM-dd"), update);
+        Assert.Contains("RemoveFacet(EXCH_RETENTION_TAGS)", rec.Calls);
+
+        item.customProperties.nameValues[0].name = "OTHER";
+        Assert.Equal("No mailboxes specified.", Assert.Throws<ArgumentException>(() => retention.ApplyRetention(new CVExchangeIndexItemReq { indexItems = new List<CVExchangeIndexItem> { item } })).Message);
+    }
+
+    [Fact]
+    public void VirtualServerSecurityFilterAlsoAllowsVsaSubclients()
+    {
+        var rec = new RecordingLayer();
+        var helper = new VirtualServerDataCubeSearchHelper { queryLayer = rec.Layer };
+        helper.securityData.AdminSearchSubClients.Add("1");
+        helper.securityData.AdminSearchVsaSubClients.Add("9");
+        helper.ApplySecurityFilter(false);
+        Assert.Equal("BuildQueryFilter(BuildQuery([BuildQuery(APPID|[1]|OR),BuildQuery(VSAApplicationId|[9]|OR)]|OR))", rec.Calls.Last());
+    }
+
+    [Fact]
+    public void ExchangeMetaInfoSchemaListsItsFiveFields()
+    {
+        CalbeTiaSchemaReq req = new CalbeTiaExchMetaInfoAttributes(new CalbeTiaSchemaReq()).BuildSchema();
+        Assert.Equal("CalbeTiaExchMetaInfoAttributes", req.typeName);
+        Assert.Equal("ApplicationGUID:String:00000000-0000-0000-0000-000000000000,BackupSetGUID:String:00000000-0000-0000-0000-000000000000,CompletedJobId:Long:0,LogAfileCtime:Long:0,DBPropertyXML:LongString:",
+            string.Join(",", req.fields.Select(f => f.name + ":" + f.dataType + ":" + f.defaultValue)));
+    }
+
+    [Fact]
+    public void DataSourceDetailsGiveASolrIndexServer()
+    {
+        CIServer s = new com.pelvevel.biz.common.DataSourceDetailsInfo { CloudId = 3, Url = "http://127.0.0.1:20000", ClientName = "idx", BasePort = 20000 }.GetAsCIServer();
+        Assert.Equal(new object[] { 3, "http://127.0.0.1:20000", "idx", 20000, SearchProvider.SOLR, CloudServerType.IDX }, new object[] { s.cloudID, s.cIServerURL, s.clientName, s.basePort, s.type, s.serverType });
+    }
+}
