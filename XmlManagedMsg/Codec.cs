@@ -160,16 +160,21 @@ namespace XmlManagedMsg
         };
 
         private static Dictionary<int, Cdef> classes;
+        private static int classesFromAssemblies;
 
-        /// <summary>Every Cdef of every loaded type named hashClass that holds a classHash field.</summary>
+        /// <summary>Every Cdef of every loaded type named hashClass that holds a classHash field (gathered
+        /// again when more assemblies have been loaded since).</summary>
         public static Dictionary<int, Cdef> classHash
         {
             get
             {
-                if (classes != null)
+                Assembly[] loaded = AppDomain.CurrentDomain.GetAssemblies();
+                lock (typeof(Initializer))
+                {
+                if (classes != null && classesFromAssemblies == loaded.Length)
                     return classes;
                 Dictionary<int, Cdef> all = new Dictionary<int, Cdef>();
-                foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+                foreach (Assembly assembly in loaded)
                 {
                     Type[] types;
                     try { types = assembly.GetTypes(); }
@@ -183,7 +188,9 @@ namespace XmlManagedMsg
                             all[entry.Key] = entry.Value;
                     }
                 }
+                classesFromAssemblies = loaded.Length;
                 return classes = all;
+                }
             }
         }
     }
