@@ -2,12 +2,23 @@ using System;
 using System.IO;
 using System.Reflection;
 
+// The console a program prints to is one for the whole process, and Mono's test hosts have crashed with
+// many tests running side by side: each test assembly runs its tests one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Backend.Tests
 {
     /// <summary>Starts a program's own Main, as its command line would, and keeps what it prints.</summary>
     public static class ProgramRunner
     {
+        static readonly object console = new object();
+
         public static int Run(Assembly program, out string output, params string[] args)
+        {
+            lock (console) return RunLocked(program, out output, args);
+        }
+
+        static int RunLocked(Assembly program, out string output, string[] args)
         {
             var old = Console.Out;
             var sw = new StringWriter();
