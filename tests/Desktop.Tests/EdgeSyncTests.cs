@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using Xunit;
 
 // Mono's X11 back end crashes when two threads open windows at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // The uploader signed in and syncing one shared folder, against a local drive service that keeps files in memory.
 public class EdgeAgent : IDisposable

@@ -5,6 +5,7 @@ using ManagedLogging;
 using Xunit;
 
 // The log folder is process-wide (ManagedLogger.LogDirectory), so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class LoggerTests
 {

@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>An HttpListener on 127.0.0.1 answering each request with the (status, JSON) its handler gives; keeps what came in.</summary>
 sealed class Responder : IDisposable

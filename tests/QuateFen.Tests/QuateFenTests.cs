@@ -10,6 +10,7 @@ using QuateFen;
 using Xunit;
 
 // Mono's X11 back end crashes when two threads open windows at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class QuateFenTests
 {

@@ -2,15 +2,12 @@ using System;
 using System.IO;
 using System.Reflection;
 
-// The console a program prints to is one for the whole process, and Mono's test hosts have crashed with
-// many tests running side by side: each test assembly runs its tests one at a time.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Backend.Tests
 {
     /// <summary>Starts a program's own Main, as its command line would, and keeps what it prints.</summary>
     public static class ProgramRunner
     {
+        // The console is one for the whole process: one program runs at a time.
         static readonly object console = new object();
 
         public static int Run(Assembly program, out string output, params string[] args)

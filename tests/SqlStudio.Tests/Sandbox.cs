@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using Microsoft.Win32;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 // Both programs keep static state (option table, log stream) that one run closes, so each run is
 // its own process started with the README's command; HKLM lives in a temp MONO_REGISTRY_PATH.

@@ -5,6 +5,7 @@ using System.Xml.Linq;
 using Backend.Tests;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // Both programs run on a fresh copy of the sample inventory that the Vim25Api stand-in serves.
 public class VSphereTests : IDisposable
