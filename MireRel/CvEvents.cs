@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 
 namespace MireRel
 {
-    [DataContract] public class UserInfo { [DataMember] public string userGuid; }
+    [DataContract] public class UserInfo { [DataMember] public string userGuid, userName; }
 
     [DataContract]
     public class GenericResp
@@ -133,5 +133,22 @@ namespace MireRel
         [DataMember] public string containerGuid;
         [DataMember] public string containerName;
         [DataMember] public UserInfo ownerInfo;
+        [DataMember] public DM2EntityType containerType;
+        [DataMember] public string description;
+        [DataMember] public LegalHold legalHold;
+    }
+
+    [DataContract] public enum DM2EntityType { [EnumMember] DEnt_ReviewSet = 1, [EnumMember] DM2EntityType_USERDEFINEDDATA = 10, [EnumMember] DEnt_LegalHold = 11 }
+
+    [DataContract] public enum DM2GetEntityOptions { [EnumMember] DM2_GETENTITYOPTIONS_GETONLINE }
+
+    /// <summary>The containers of a user asked of DM2GetContainerList: which kind, which of them and which attributes.</summary>
+    [DataContract]
+    public class GetContainersReq
+    {
+        [DataMember] public DM2ContentIndexingMsg.AttributeFlag attribute;
+        [DataMember] public DM2GetEntityOptions getContainerOptions;
+        [DataMember] public string userGuid;
+        [DataMember] public DM2EntityType entityType;
     }
 }

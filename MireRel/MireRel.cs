@@ -27,12 +27,14 @@ namespace MireRel
     public class CvAdvancedSearchGroup
     {
         [DataMember] public ComplianceSearchMode searchMode;
+        [DataMember] public CvSearchKeyword cvSearchKeyword;
     }
 
     [DataContract]
     public class CVSearchReq
     {
         [DataMember] public CvAdvancedSearchGroup advSearchGrp;
+        [DataMember] public SearchProcessingInfo searchProcessingInfo;
     }
 
     /// <summary>One item of a search result.</summary>

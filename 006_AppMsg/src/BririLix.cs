@@ -2128,6 +2128,9 @@ EDISCOVERY = 6,
         /// </summary>
         [XmlManagedMsg.StringValueAttribute("File Store")]
 FILESTORE = 7,
+elegacy = 8,
+DRIVE_FIXED = 9,
+DRIVE_REMOTE = 10,
     }
 
     /// <remarks/>

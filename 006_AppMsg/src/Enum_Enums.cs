@@ -719,7 +719,8 @@ namespace AppMsg
         [StringValue("Sharepoint Azure Storage")] SHAREPOINT_AZURE_STORAGE = 52,
         [StringValue("Azure AD")] AZURE_AD = 61,
         [StringValue("Dynamics 365")] DYNAMICS_365 = 71,
-        [StringValue("Microsoft Teams")] MS_Teams = 81
+        [StringValue("Microsoft Teams")] MS_Teams = 81,
+        PowerShell = 5
 
     }
     [XmlType]

@@ -104,7 +104,7 @@ namespace CVSearchAndDBWrapper
         public void CreateSearchObject()
         {
             searchFactory = new CVSearchServiceFactory();
-            searchServiceInst = searchFactory.searchServiceInstance();
+            searchServiceInst = searchFactory.searchServiceInstance(getQueryServerURL());
             piNode = new ProccessingInformation();
         }
 
@@ -290,7 +290,7 @@ namespace CVSearchAndDBWrapper
                 Logger.instance().DebugLvl(methodName, Constants.DEVELOPER_DBG_LEVEL2, (ulong)m_Params.JobID, stb.ToString());
                 stb = null;
 
-                m_Params.XMLString = sXmlString;
+                m_searchRequestStr = m_Params.XMLString = sXmlString;
 
                 bStatus = prepareSearchFromXMLQuery();
             }
@@ -333,7 +333,7 @@ namespace CVSearchAndDBWrapper
                 GenericReq request = new GenericReq();
                 SearchRequest search = new SearchRequest();
                 
-                XmlManagedMsgBase.XMLBase baseObj = XmlManagedMsg.XMLDecoder.ReadXml(m_searchRequestStr, search);
+                object baseObj = search = (SearchRequest)XmlManagedMsg.XMLDecoder.ReadXml(m_searchRequestStr, search);
                 if (baseObj == null)
                 {
                     Logger.instance().DebugLvl(methodName, Constants.DEVELOPER_DBG_LEVEL0,
@@ -361,7 +361,7 @@ namespace CVSearchAndDBWrapper
                 // errList is created before decoding so that Count can be read even when the
                 // response carries no error list.
                 response.errList = new List<Error>();
-                XmlManagedMsg.XMLDecoder.ReadXml(responseString, response);
+                response = (GenericResp)XmlManagedMsg.XMLDecoder.ReadXml(responseString, response);
 
                 if (response.errList.Count > 0)
                 {
@@ -376,7 +376,7 @@ namespace CVSearchAndDBWrapper
                 else
                 {
                     searchResponse = new CVSearchResp();
-                    XmlManagedMsg.XMLDecoder.ReadXml(response.genericRespObject, searchResponse);
+                    searchResponse = (CVSearchResp)XmlManagedMsg.XMLDecoder.ReadXml(response.genericRespObject, searchResponse);
 
                     if (searchResponse.errList != null && searchResponse.errList.Count > 0)
                     {
@@ -453,7 +453,7 @@ namespace CVSearchAndDBWrapper
 
             CVSearchReq searchReq = new CVSearchReq();
 
-            XmlManagedMsgBase.XMLBase baseObj = XmlManagedMsg.XMLDecoder.ReadXml(m_searchRequestStr, searchReq);
+            searchReq = (CVSearchReq)XmlManagedMsg.XMLDecoder.ReadXml(m_searchRequestStr, searchReq);
             // The stored request is reused for every page, and only the offset and page size are
             // overwritten.
             searchReq.searchProcessingInfo.resultOffset =(long) offset;
@@ -470,7 +470,7 @@ namespace CVSearchAndDBWrapper
             String responseString = searchServiceInst.processMessage(requestString);
 
             GenericResp response = new GenericResp();
-            XmlManagedMsg.XMLDecoder.ReadXml(responseString, response);
+            response = (GenericResp)XmlManagedMsg.XMLDecoder.ReadXml(responseString, response);
 
             if (response.errList.Count > 0)
             {
@@ -485,7 +485,7 @@ namespace CVSearchAndDBWrapper
             else
             {
                 searchResponse = new CVSearchResp();
-                XmlManagedMsg.XMLDecoder.ReadXml(response.genericRespObject, searchResponse);
+                searchResponse = (CVSearchResp)XmlManagedMsg.XMLDecoder.ReadXml(response.genericRespObject, searchResponse);
 
                 if (searchResponse.errList.Count > 0)
                 {
@@ -721,10 +721,10 @@ namespace CVSearchAndDBWrapper
             if (basicOpt != null)
             {
                 basicOpt.IsRawQuery = false;
-                basicOpt.QuerySource = FastRequestSource.FRS_BROWSER;
+                basicOpt.QuerySource = FastRequestSource.web;
 
                 basicOpt.QueryId = Guid.NewGuid();
-                basicOpt.SearchDataOn = SearchDataResidingOn.SDR_ALL;
+                basicOpt.SearchDataOn = SearchDataResidingOn.both;
 
                 basicOpt.StartOffset = 0;
                 basicOpt.PageSize = 1000;
@@ -732,7 +732,7 @@ namespace CVSearchAndDBWrapper
                 basicOpt.MinumumFileSize = 0;
                 basicOpt.MaximumFileSize = 1073741824;
 
-                basicOpt.Query_Type = QueryType.QT_SIMPLE;
+                basicOpt.Query_Type = QueryType.All;
                 basicOpt.SearchHintIsRequired = true;
 
                 basicOpt.SearchFiles = true;
@@ -870,7 +870,7 @@ namespace CVSearchAndDBWrapper
 
             SearchRequest search = new SearchRequest();
 
-            XmlManagedMsgBase.XMLBase baseObj = XmlManagedMsg.XMLDecoder.ReadXml(m_searchRequestStr, search);
+            object baseObj = search = (SearchRequest)XmlManagedMsg.XMLDecoder.ReadXml(m_searchRequestStr, search);
             if (baseObj == null)
             {
                 Logger.instance().DebugLvl(methodName, Constants.DEVELOPER_DBG_LEVEL0,
@@ -1157,7 +1157,7 @@ namespace CVSearchAndDBWrapper
 
 
             // GetNode for Tags must return a node. Only the tag list itself is checked for null.
-            IdmResultSetBase[] tagArr = eachItem.GetNode(typeof(Tags).ToString()).GetNodeList(typeof(Tag).ToString());
+            IdmResultSetBase[] tagArr = ((dmResultBase)eachItem.GetNode(typeof(Tags).ToString())).GetNodeList(typeof(Tag).ToString());
 
             if (tagArr != null)
             {
@@ -1308,8 +1308,8 @@ namespace CVSearchAndDBWrapper
             // Only the first list is submitted to the scheduler.
             if (!isPSTRestore && !isLegalHold && !isERM)
             {
-                if (rstItem.status != (int)dmResultSet.ERestoreStatus.PATH_SUBMITTED &&
-                   rstItem.status != (int)dmResultSet.ERestoreStatus.RESTORED)
+                if (rstItem.status != (int)dmResultSet.ERestoreStatus.Submitted_for_Restore &&
+                   rstItem.status != (int)dmResultSet.ERestoreStatus.Restore_completed)
                 {
                     rstSearchItemList.AddRestoreItem(rstItem);
                     toBeViewedTotalSizeInKB = toBeViewedTotalSizeInKB + eachItem.SizeinKB;
@@ -1350,8 +1350,8 @@ namespace CVSearchAndDBWrapper
                 resultItemList = new ArrayList();
                 foreach (DataRow row in dt.Rows)
                 {
-                    string strPI = row[dmRestoreBinItem.Columns.Protocol_Info.ToString()].ToString();
-                    string resultItemID = row[dmRestoreBinItem.Columns.RestoreBinId.ToString()].ToString();
+                    string strPI = row[dmRestoreBinItem.Columns.ResultSet.ToString()].ToString();
+                    string resultItemID = row[dmRestoreBinItem.Columns.ResultSetID.ToString()].ToString();
                     int attr = Convert.ToInt32(row[dmRestoreBinItem.Columns.Attribute.ToString()]);
                     dmResultSet.ERestoreStatus restoreStatus = (dmResultSet.ERestoreStatus)row[dmRestoreBinItem.Columns.RestoreStatus.ToString()];
                     ResultItem resultItem = new ResultItem();
@@ -1422,7 +1422,7 @@ namespace CVSearchAndDBWrapper
                     if (
                           new dmLegalHold().Insert(hName, "Compliance Policy Created", lhRetentionDateTime,
                                                    storagePolicy, m_Params.LHDestClientID, m_Params.UserGUID,
-                                                   "", dmLegalHold.DM2CompliancePolicy_Flags.None, ref compPolicyId,
+                                                   "", 0, ref compPolicyId,
                                                    ref backUpSetId) &&
                         backUpSetId > 0
                       )
@@ -1585,7 +1585,7 @@ namespace CVSearchAndDBWrapper
                 {
                     req.operationOn = ContainerItemOpOn.ObjectOperation;
                     SearchRequest search = new SearchRequest();
-                    XmlManagedMsgBase.XMLBase baseObj = XmlManagedMsg.XMLDecoder.ReadXml(m_searchRequestStr, search);
+                    object baseObj = search = (SearchRequest)XmlManagedMsg.XMLDecoder.ReadXml(m_searchRequestStr, search);
                     if (baseObj == null)
                     {
                         Logger.instance().DebugLvl(methodName, Constants.DEVELOPER_DBG_LEVEL0,
@@ -1681,7 +1681,7 @@ namespace CVSearchAndDBWrapper
                     string compName = row[dmLegalHold.Columns.CompPolicyName.ToString()].ToString();
                     if (legalHoldName == compName)
                     {
-                        compPolicyID = row[dmLegalHold.Columns.CompPolicyId.ToString()].ToString();
+                        compPolicyID = row[dmLegalHold.Columns.CompPolicyID.ToString()].ToString();
                         break;
                     }
                 }
@@ -1713,7 +1713,7 @@ namespace CVSearchAndDBWrapper
                     {
                         // If parsing fails, TryParse sets backUpID to 0, and callers treat that as
                         // "not found" through their <= 0 check.
-                        int.TryParse(row[dmLegalHold.Columns.BackupSetId.ToString()].ToString(), out backUpID);
+                        int.TryParse(row[dmLegalHold.Columns.BackupsetId.ToString()].ToString(), out backUpID);
                         break;
                     }
                 }
@@ -1906,11 +1906,11 @@ namespace CVSearchAndDBWrapper
                 tagDict.TryGetValue(tagID, out tagName);
                 if(String.IsNullOrEmpty(tagName))
                 {
-                    tagTable = new dmTagging().getTagInfo(tagID,0, EDMEnabledDisabledTag.Dont_care);
+                    tagTable = new dmTagging().getTagInfo(tagID,0, EDMEnabledDisabledTag.ALL);
 
                     foreach(DataRow row in tagTable.Rows)
                     {
-                        tagName=row[dmTagging.Columns.TagName.ToString()].ToString();
+                        tagName=row[dmTagging.Columns.name.ToString()].ToString();
                         tagDict.Add(tagID,tagName);
                     }
                 }

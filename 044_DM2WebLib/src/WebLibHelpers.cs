@@ -84,6 +84,25 @@ namespace DM2WebLib
 
         public static bool isSharePointTypeIDA(int appType) { return sharePointTypes.Contains((CvAppType)appType); }
 
+        /// <summary>True for the Exchange compliance archiver (journal) agents, whose restored items are kept as they are.</summary>
+        public static bool isComplianceArchiverApptype(this int appType)
+        {
+            return appType == (int)CvAppType.APP_TYPE_MS_EXCHANGE_ARCHIVER || appType == (int)CvAppType.APP_TYPE_MS_EXCHANGE_ARCHIVER_55;
+        }
+
+        /// <summary>True for the Lotus Notes agents (Notes databases and documents).</summary>
+        public static bool isLotusNotesTypeIDA(int appType) { return GetAppTypeDescription(appType).Contains("NOTES"); }
+
+        /// <summary>True for the file system agents (APP_TYPE_*FILESYSTEM, APP_TYPE_*_FS).</summary>
+        public static bool isFileSystemTypeIDA(int appType)
+        {
+            string name = GetAppTypeDescription(appType);
+            return name.EndsWith("FILESYSTEM") || name.EndsWith("_FS");
+        }
+
+        /// <summary>The agent's name as CvAppType names it; the number when it names none.</summary>
+        public static string GetAppTypeDescription(int appType) { return ((CvAppType)appType).ToString(); }
+
         /// <summary>True when running inside an ASP.NET request.</summary>
         public static bool isWebContext() { return System.Web.HttpContext.Current != null; }
 

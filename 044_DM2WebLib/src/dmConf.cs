@@ -3513,6 +3513,15 @@ namespace DM2WebLib
 
         public static string GetLGDBConnectionString() { return GetLGDBConnectionString(null); }
 
+        /// <summary>The HistoryDB database stands on the CommServ's SQL instance, reached with its credential.</summary>
+        public static string GetHistoryDBConnectionString(string instanceName)
+        {
+            string csdb = GetCommServDBConnectionString(instanceName);
+            if (string.IsNullOrEmpty(csdb))
+                return csdb;
+            return new SqlConnectionStringBuilder(csdb) { InitialCatalog = "HistoryDB" }.ConnectionString;
+        }
+
         public static string GetCloudDBConnectionString(string instanceName)
         {
             string userid = string.Empty;

@@ -6,14 +6,14 @@ using System.IO;
 using DM2WebLib;
 using MireRel;
 using XmlManagedMsg;
-using AppDataContract;
+using AppMsg;
 using AppMsg;
 
 using SelreTix;
 using TMDBLinq;
 
 
-using databrowseDataContract;
+using databrowseMsg;
 using com.pelvevel.biz.browse;
 
 

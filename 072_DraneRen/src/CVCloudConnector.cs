@@ -12,7 +12,7 @@ using CauseEvent;
 using SelreTix;
 using VelraTro;
 using System.Xml.Linq;
-using AppDataContract;
+using AppMsg;
 using AppMsg;
 using System.ServiceModel.Web;
 

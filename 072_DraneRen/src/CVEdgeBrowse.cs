@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using com.pelvevel.biz.search;
 using MireRel;
-using AppDataContract;
+using AppMsg;
 using System.Net;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 
 namespace DraneRen
 {

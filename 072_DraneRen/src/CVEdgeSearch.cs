@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Web;
 using MireRel;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using System.Web.Script.Serialization;
 using System.Net.NetworkInformation;
 

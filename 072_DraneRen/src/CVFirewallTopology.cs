@@ -1,5 +1,5 @@
 using AppMsg;
-using AppDataContract;
+using AppMsg;
 using ValroRen;
 using EVGuiMsg;
 using CvEntitiesMsg;

@@ -14,7 +14,7 @@ using DM2WebDB;
 using XmlManagedMsg;
 using EvveTix;
 using CvEntitiesMsg;
-using JobManagerDataContract;
+using JobManagerMsg;
 using WebData_Structs_MsgTypes;
 using System.Web.UI;
 using System.Xml;

@@ -17,9 +17,9 @@ namespace DraneRen
     using MireRel;
     using DM2WebBusiness;
     using DM2ContentIndexingMsg;
-    using AppDataContract;
+    using AppMsg;
     using VelraTro;
-    using BelriTra;
+    using EVGuiMsg;
     using CommservLinq;
     using DM2WebLib;
     using System.Net.NetworkInformation;

@@ -14,6 +14,7 @@ using MireRel;
 using System.ServiceModel;
 using XmlManagedMsg;
 using EvveTix;
+using GenericResp = EvveTix.GenericResp;
 
 namespace DraneRen
 {

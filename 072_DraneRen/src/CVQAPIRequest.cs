@@ -1,4 +1,4 @@
-using AppDataContract;
+using AppMsg;
 using AppMsg;
 using CvEntitiesMsg;
 using System;

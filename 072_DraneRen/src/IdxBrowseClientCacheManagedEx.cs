@@ -8,7 +8,7 @@ using System.Data.Linq.Mapping;
 using System.Data.Linq.SqlClient;
 using CVLibManaged;
 using SelreTix;
-using databrowseDataContract;
+using databrowseMsg;
 using tmConstants;
 using logmgr;
 using DM2WebLib;

@@ -1,4 +1,4 @@
-using AppDataContract;
+using AppMsg;
 using DM2WebLib;
 using DM2WebDB;
 using MongoDB.Bson;

@@ -1,5 +1,15 @@
 // Namespaces the handlers import without taking a type from them (their libraries are not in the tree):
 // each holds an internal marker so that the import resolves.
+// The *DataContract names the handlers qualify types with are other names of the message namespaces.
+global using AppDataContract = AppMsg;
+global using ApiDataContract = ApiMsg;
+global using CvEntitiesDataContract = CvEntitiesMsg;
+global using databrowseDataContract = databrowseMsg;
+global using JobManagerDataContract = JobManagerMsg;
+global using LogMonitoringDataContract = LogMonitoringMsg;
+global using MDMDataContract = MDMMsg;
+global using BelriTra = EVGuiMsg;
+global using DM2Cache = DM2WebLib.DM2Cache;
 namespace ARMsg { internal static class Marker { } }
 namespace ApiMsgUtils { internal static class Marker { } }
 namespace ApiProtocolActions { internal static class Marker { } }
@@ -149,7 +159,7 @@ namespace com.pelvevel.biz.post { internal static class Marker { } }
 namespace com.pelvevel.biz.query { internal static class Marker { } }
 namespace com.pelvevel.biz.queue { internal static class Marker { } }
 namespace com.pelvevel.biz.restore { internal static class Marker { } }
-namespace com.pelvevel.biz.security { internal static class Marker { } }
+namespace com.pelvevel.biz.search { internal static class Marker { } }
 namespace gEncryptDecrypt { internal static class Marker { } }
 namespace ims.CvEntitiesMsg { internal static class Marker { } }
 namespace ims.DM2ContentIndexingMsg { internal static class Marker { } }
@@ -167,3 +177,7 @@ namespace qCVAppMgrManaged { internal static class Marker { } }
 namespace qCVLibManaged { internal static class Marker { } }
 namespace tmConstants { internal static class Marker { } }
 namespace MongoDB.Driver.Builders { internal static class Marker { } }
+namespace ValroRen { internal static class Marker { } }
+namespace DraneRen.Plan { internal static class Marker { } }
+namespace com.pelvevel.biz.common { internal static class Marker { } }
+namespace com.pelvevel.biz.security { internal static class Marker { } }

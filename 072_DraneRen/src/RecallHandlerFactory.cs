@@ -2,7 +2,7 @@ using System;
 using System.Web;
 using com.pelvevel.biz.restore;
 using com.pelvevel.biz.legacy;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using System.Collections.Specialized;
 
 namespace DraneRen

@@ -26,6 +26,10 @@ namespace DraneRen
             }
         }
 
+        /// <summary>Debug levels read from the logger.</summary>
+        public int DBG3 { get { return 3; } }
+        public int DBG10 { get { return 10; } }
+
         /// <summary>Whether messages of level 10 are written.</summary>
         public bool IsLOG_10 { get { return LogLevel >= 10; } }
 
@@ -53,6 +57,9 @@ namespace DraneRen
 {
     /// <summary>Log levels handlers pass by name (a lower level is logged more readily).</summary>
     public enum LogDetailLevel { CV_DLOG_LEVEL_NONE = 0, CV_DLOG_LEVEL_ERROR = 1, CV_DLOG_LEVEL_VERBOSE = 10 }
+
+    /// <summary>Log levels the upload and eDiscovery handlers pass by name.</summary>
+    public static class MascotLog { public static class LogLevel { public const int ERR = 1, INFO = 1, DBG2 = 2, DBG5 = 5, DBG10 = 10; } }
 
     /// <summary>Return values of the CommServ stored procedures.</summary>
     public enum CVExitCode { eSuccess = 0, eFailure = 1 }

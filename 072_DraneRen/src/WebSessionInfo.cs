@@ -28,6 +28,7 @@ namespace DraneRen
     using com.pelvevel.biz.common;
     using System.Security.Cryptography;
     using System.Text;
+    using SearchUtils = com.pelvevel.biz.search.SearchUtils;
 
     public class WebSessionInfo
     {
@@ -689,7 +690,7 @@ namespace DraneRen
             {
                 string session = GetSessionIdFromToken(token);
                 string qsdktoken = string.Empty;
-                QSDKSessionHelper.GetTokenForSession(session, ref qsdktoken);
+                QSDKSessionHelper.GetTokenForSession(session, out qsdktoken);
                 return qsdktoken;
             }
         }
@@ -786,7 +787,7 @@ namespace DraneRen
         /// Initializes both userID and user entity object.
         /// </summary>
         /// <param name="pi"></param>
-        public static void InitProcessingInfoForLoggedInUser(ref CvEntitiesDataContract.ProcessingInstructionInfo pi)
+        public static void InitProcessingInfoForLoggedInUser(ref DorreTo.ProcessingInstructionInfo pi)
         {
             string userGUID = string.Empty;
             int userId = 0;
@@ -794,9 +795,9 @@ namespace DraneRen
 
             GetLoggedInUserInfo(out userGUID, out userId, out userName);
             if (pi == null)
-                pi = new CvEntitiesDataContract.ProcessingInstructionInfo();
+                pi = new DorreTo.ProcessingInstructionInfo();
 
-            CvEntitiesDataContract.UserEntity user = null;
+            DorreTo.UserEntity user = null;
             GetLoggedInUserInfo(out user);
             pi.user = user;
         }
@@ -820,9 +821,9 @@ namespace DraneRen
             pi.user = user;
         }
 
-        public static void GetLoggedInUserInfo(out CvEntitiesDataContract.UserEntity user)
+        public static void GetLoggedInUserInfo(out DorreTo.UserEntity user)
         {
-            user = new CvEntitiesDataContract.UserEntity();
+            user = new DorreTo.UserEntity();
             string userGUID = string.Empty;
             int userId = 0;
             string userName = string.Empty;
@@ -1147,7 +1148,7 @@ select @userMail as userMail, @commcellNumber as commcellNumber";
                         while (result.Read())
                         {
                             ApiMsg.SessionAudit sadata = new ApiMsg.SessionAudit();
-                            sadata.user = new CvEntitiesMsg.UserEntity();
+                            sadata.user = new DorreTo.UserEntity();
                             sadata.user.userId = result.GetInt32(0);
                             sadata.user.userName = result.GetString(1);
                             sadata.sessionId = result.GetString(2);
@@ -1188,7 +1189,7 @@ select @userMail as userMail, @commcellNumber as commcellNumber";
             }
             catch (Exception ex)
             {
-                ret.error = new GenericResp();
+                ret.error = new ApiMsg.GenericResp();
                 ret.error.errorCode = 1;
                 ret.error.errorMessage = ex.Message;
             }
@@ -1219,7 +1220,7 @@ select @userMail as userMail, @commcellNumber as commcellNumber";
                 {
 
                     WebServerLogger.getLogger(null).DebugLvl("WebSessionInfo::ValidateSamlandReturnQsdk", 10, "User Id from Validated Saml token {0}", p);
-                    if (QSDKSessionHelper.GetTokenAndUsernameForSession(NTlMtoken, ref sharedQsdkToken, ref userName))
+                    if (QSDKSessionHelper.GetTokenAndUsernameForSession(NTlMtoken, out sharedQsdkToken, out userName))
                     {
                         return true;
                     }
@@ -1314,7 +1315,7 @@ select @userMail as userMail, @commcellNumber as commcellNumber";
                         WebServerLogger.getLogger(null).DebugLvl("WebSessionInfo::ValidateFileTokenAndGetAuthToken", 1, "Wrong file token passed for fileId [{0}]", fileId);
                         return false;
                     }
-                    if (!QSDKSessionHelper.GetTokenForSession(sessionId, ref authToken))
+                    if (!QSDKSessionHelper.GetTokenForSession(sessionId, out authToken))
                     {
                         WebServerLogger.getLogger(null).DebugLvl("WebSessionInfo::ValidateFileTokenAndGetAuthToken", 1, "Failed to construct token for session [{0}] fileId [{1}].", sessionId, fileId);
                         return false;

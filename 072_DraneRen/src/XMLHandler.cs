@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using IdaDataContract;
+using IdaMsg;
 using XmlManagedMsg;
 using System.Xml.Linq;
 using DraneRen.Plan;

@@ -19,7 +19,7 @@ using System.Web;
 using System.Xml.Linq;
 using ApiMsg;
 using AppMsg;
-using AppDataContract;
+using AppMsg;
 using SelreTix;
 using DraneRen.logs;
 using DM2CVReplMgr;
@@ -38,7 +38,7 @@ using pelvevel.utils;
 using DM2VaultDataContract;
 using DM2ContentIndexingMsg;
 using MireRel;
-using CvEntitiesDataContract;
+using CvEntitiesMsg;
 using DM2EntitiesDataContract;
 
 namespace DraneRen

@@ -301,6 +301,7 @@ namespace DM2WebDB
         Mark_deleted = 4,
         Mark_Legally_Held = 8,
         Mark_Legal_Restored_Item = 16,
+        Encrypted = 32,
         EdgeDrive_Download_Cache = 128,
         Stub = 256,
         IsFolder = 512,

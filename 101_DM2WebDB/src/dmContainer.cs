@@ -13,6 +13,9 @@ using XmlManagedMsg;
 using DM2WebDB.SQL2005;
 using DM2WebDB.dmInterface;
 using DM2WebLib.DM2Cache;
+using DM2EntityType = DM2ContentIndexingMsg.DM2EntityType;
+using SiteMode = DM2ContentIndexingMsg.SiteMode;
+using GResultItem = MireRel.GResultItem;
 
 namespace DM2WebDB
 {
@@ -695,6 +698,11 @@ namespace DM2WebDB
         public DM2ContentIndexingMsg.Container GetContainer(string containerGuid)
         {
             return new csContainer().GetContainer(containerGuid);
+        }
+
+        public DM2ContentIndexingMsg.Container GetContainer(int containerId, string containerGuid)
+        {
+            return new csContainer().GetContainer(containerId, containerGuid);
         }
 
         /// <summary>

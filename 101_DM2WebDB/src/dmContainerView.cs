@@ -12,6 +12,7 @@ namespace DM2WebDB
     using System.Data.Linq;
     using System.Linq;
     using System.Linq.Expressions;
+    using GetContainersResp = DM2ContentIndexingMsg.GetContainersResp;
 
     public class dmContainerView : dmBase
     {

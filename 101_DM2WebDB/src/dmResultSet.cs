@@ -562,7 +562,7 @@ namespace DM2WebDB
         #region Bulk Update Result
         
         public static bool BulkUpdateRestoreJobID(string userGUID,int restoreJobID,
-            InsertPowerRstSearchPathReq prsItem)
+            VelraTro.InsertPowerRstSearchPathReq prsItem)
         {
             return (new sqlResultSet()).BulkUpdateRestoreJobID(userGUID, restoreJobID,prsItem);
         }
@@ -575,11 +575,11 @@ namespace DM2WebDB
         {
             long resultID = 0;
             sqlResultSet sqlRSet = new sqlResultSet();
-            return sqlRSet.GetDestinationPath(resultSetId, ref destPath, ref resultID,documentID);
+            return sqlRSet.GetDestinationPath(resultSetId, ref destPath, ref resultID,documentID)?.metaData.destinationPath != null;
         }
         public static bool GetDestinationPath(string resultSetId, ref string destPath, ref long resultID,string documentID = "")
         {
-            return  new sqlResultSet().GetDestinationPath(resultSetId, ref destPath, ref resultID,documentID);
+            return  new sqlResultSet().GetDestinationPath(resultSetId, ref destPath, ref resultID,documentID)?.metaData.destinationPath != null;
         }
 
         public static bool GetStatusAndDestinationPath(string resultSetId, ref string destPath, ref int status,string documentID = "")

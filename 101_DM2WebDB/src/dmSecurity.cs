@@ -18,7 +18,7 @@ using AppMsg;
 using ApiMsg;
 using EntityType = CvEntitiesMsg.EntityType;
 using NameValueMaps = AppMsg.NameValueMaps;
-using GenericResp = AppMsg.GenericResp;
+using GenericResp = ApiMsg.GenericResp;
 
 namespace DM2WebDB
 {
@@ -346,7 +346,7 @@ namespace DM2WebDB
             var permissionId = inputList.GetValue<int>(DbHelper.DbInOutParam.PermissionId);
             var inherit = 0;
             // When the caller gives no inherit value it defaults to EV_SCHEDULE_ADMIN (1).
-            if (!inputList.TryGetValue<int>(DbHelper.DbInOutParam.InheritPermission, ref inherit))
+            if (!inputList.TryGetValue<int>(DbHelper.DbInOutParam.InheritPermission, out inherit))
             {
                 inherit = (int)dmSecurity.UsersCapability.EV_SCHEDULE_ADMIN;
             }
@@ -750,7 +750,7 @@ namespace DM2WebDB
                     {
                         oldServer = string.Empty;
                         //If no proxy is configured we add it in cache
-                        if (!ADConnectionHelper.isDomainHasFirewallProxy(hostName, ref oldServer))
+                        if (!ADConnectionHelper.isDomainHasFirewallProxy(hostName, out oldServer))
                         {
                             LogUtil.getLogger(appName).DebugLvl(
                                 "dmSecurity::GetProviders", 3,

@@ -57,8 +57,8 @@ namespace DM2WebDB
         }
 
         /// <summary>
-        /// Returns null for dmDownload and dmUserComment, and for any value outside the enum, such
-        /// as a cast integer, because those reach no constructor. Callers must check the result
+        /// Returns null for any value outside the enum, such as a cast integer, because those
+        /// reach no constructor. Callers must check the result
         /// before use. dbParamInput is passed on without checks.
         /// </summary>
         public static dbBase createDBClassInstance(dbParam dbParamInput, dmClassName className)
@@ -132,8 +132,8 @@ namespace DM2WebDB
                 case dmClassName.dmContainer:
                     dbObj = new dmContainer(dbParamInput);
                     break;
-                // No object is created here, so the result stays null.
                 case dmClassName.dmDownload:
+                    dbObj = new dmDownload(dbParamInput, null);
                     break;
                 case dmClassName.dmJob:
                     dbObj = new dmJob(dbParamInput);
@@ -153,8 +153,8 @@ namespace DM2WebDB
                 case dmClassName.dmSetting:
                      dbObj = new dmSetting(dbParamInput);
                     break;
-                // No object is created here either, so the result stays null.
                 case dmClassName.dmUserComment:
+                    dbObj = new dmUserComment(dbParamInput, null, null);
                     break;
                 case dmClassName.dmUserPref:
                     dbObj = new dmUserPref(dbParamInput);

@@ -2,7 +2,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using DM2WebLib.CustomGen;
 using DM2WebLib.Utils;
-using Msg = DM2ContentIndexingMsg;
+using CIMsg = DM2ContentIndexingMsg;
 using Xunit;
 
 public class WebLibExtensionsTests
@@ -10,7 +10,7 @@ public class WebLibExtensionsTests
     [Fact]
     public void SearchRequestFileFilterIsBuiltFoundAndRemoved()
     {
-        var req = new Msg.CVSearchReq();
+        var req = new CIMsg.CVSearchReq();
         req.AddFieldToFileFilter("FileName", new List<string> { "a.txt", "b.txt" });
         Assert.True(req.IsFilterPresent("FileName"));
         Assert.False(req.IsFilterPresent("Size"));
@@ -37,7 +37,7 @@ public class WebLibExtensionsTests
     [Fact]
     public void IndexServerCollectionAndSchemaChecks()
     {
-        var solr = new List<Msg.CIServer> { new Msg.CIServer { cIServerURL = "http://h:8983/solr/coll1" } };
+        var solr = new List<CIMsg.CIServer> { new CIMsg.CIServer { cIServerURL = "http://h:8983/solr/coll1" } };
         Assert.True(solr.HasCollectionName());
         solr[0].cIServerURL = "http://h:8983/solr/";
         Assert.False(solr.HasCollectionName());
@@ -51,10 +51,10 @@ public class WebLibExtensionsTests
     [Fact]
     public void IndexOperationResponsesAreSummed()
     {
-        var d = new ConcurrentDictionary<string, Msg.CVIndexOperationResp>();
-        d["a"] = new Msg.CVIndexOperationResp { processingInfo = new Msg.GProcessingInfo { updatedRows = 5 }, jobIds = new List<long> { 1 } };
+        var d = new ConcurrentDictionary<string, CIMsg.CVIndexOperationResp>();
+        d["a"] = new CIMsg.CVIndexOperationResp { processingInfo = new CIMsg.GProcessingInfo { updatedRows = 5 }, jobIds = new List<long> { 1 } };
         d["b"] = null;
-        d["c"] = new Msg.CVIndexOperationResp { processingInfo = new Msg.GProcessingInfo { updatedRows = 7 }, jobIds = new List<long> { 2 } };
+        d["c"] = new CIMsg.CVIndexOperationResp { processingInfo = new CIMsg.GProcessingInfo { updatedRows = 7 }, jobIds = new List<long> { 2 } };
         var r = d.CombineResponse();
         Assert.Equal(12, r.processingInfo.updatedRows);
         Assert.Equal(2, r.jobIds.Count);
@@ -63,17 +63,17 @@ public class WebLibExtensionsTests
     [Fact]
     public void MessageValidationNeedsEveryPartByProvider()
     {
-        var user = new Msg.UserInfo { userName = "u", userGuid = "g", domain = new Msg.DomainInfo { domainName = "d", serviceUserName = "s", servicePassword = "p", serviceType = 0 } };
+        var user = new CIMsg.UserInfo { userName = "u", userGuid = "g", domain = new CIMsg.DomainInfo { domainName = "d", serviceUserName = "s", servicePassword = "p", serviceType = 0 } };
         Assert.True(MessageValidationUtil.isUserInfoSupplied(user));
         Assert.False(MessageValidationUtil.isFullUserInfoSupplied(user));
         user.domain.serviceType = 1;
         Assert.True(MessageValidationUtil.isFullUserInfoSupplied(user));
         Assert.False(MessageValidationUtil.isUserInfoSupplied("not a user"));
-        var ci = new Msg.CIServer { type = Msg.SearchProvider.ONCLOUD, clientName = "c", cIServerURL = "u" };
+        var ci = new CIMsg.CIServer { type = CIMsg.SearchProvider.ONCLOUD, clientName = "c", cIServerURL = "u" };
         Assert.False(MessageValidationUtil.isFullCIServerInfoSupplied(ci));
         ci.cloudID = 3;
         Assert.True(MessageValidationUtil.isFullCIServerInfoSupplied(ci));
-        ci.type = Msg.SearchProvider.ONsite;
+        ci.type = CIMsg.SearchProvider.ONsite;
         Assert.False(MessageValidationUtil.isFullCIServerInfoSupplied(ci));
     }
 }

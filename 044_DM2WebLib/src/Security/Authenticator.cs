@@ -493,6 +493,17 @@ namespace DM2WebLib.Security
             }
         }
 
+        public ADAuthenticator ADAuthenticatorObj
+        {
+            get { return _adAuthenticator; }
+        }
+
+        /// <summary>The userPrincipalName of the searched user (SearchUserName).</summary>
+        public string UPN
+        {
+            get { return _adAuthenticator.GetCustomAttribute(ADAuthenticatorWin.USERPRINCIPALNAME, _adAuthenticator.SearchUserName); }
+        }
+
         /// <summary>
         /// Starts with no authenticator and the user type unset. Nothing works until ADServerName
         /// is assigned.

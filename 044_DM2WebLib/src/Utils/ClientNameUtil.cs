@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 
 namespace DM2WebLib.Utils
@@ -62,9 +65,20 @@ namespace DM2WebLib.Utils
             return tag == null ? null : tag.fullName;
         }
 
+        /// <summary>The GUIDs of the known tags whose full name matches the like pattern ('%' or '*' any text,
+        /// '_' or '?' one character; without them the name need only contain the pattern), ignoring case.</summary>
+        public static List<string> findTags(string pattern)
+        {
+            string regex = Regex.Escape(pattern ?? string.Empty).Replace("%", ".*").Replace(@"\*", ".*").Replace("_", ".").Replace(@"\?", ".");
+            return TagNames.Tags.Where(t => t.Value.fullName != null && Regex.IsMatch(t.Value.fullName, regex, RegexOptions.IgnoreCase | RegexOptions.Singleline))
+                .Select(t => t.Key).ToList();
+        }
+
         public class TagCollection
         {
             readonly ConcurrentDictionary<string, DM2ContentIndexingMsg.Tag> tags = new ConcurrentDictionary<string, DM2ContentIndexingMsg.Tag>(StringComparer.OrdinalIgnoreCase);
+
+            internal IEnumerable<KeyValuePair<string, DM2ContentIndexingMsg.Tag>> Tags { get { return tags; } }
 
             public DM2ContentIndexingMsg.Tag this[string tagGuid]
             {

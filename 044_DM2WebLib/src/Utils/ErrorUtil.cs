@@ -75,6 +75,13 @@ namespace DM2WebLib.Utils
             return dmError;
         }
 
+        /// <summary>The same error for a CVGui (VelraTro) response, as a DM2ContentIndexing error.</summary>
+        public static Msg.Error GetDM2ErrorObject(VelraTro.GenericResp genericResp)
+        {
+            DataContract.Error error = GetDM2ErrorObject(genericResp == null ? null : new GalteRen.GenericResp { errorCode = genericResp.errorCode, errorMessage = genericResp.errorMessage });
+            return new Msg.Error { errorCode = error.errorCode, errLogMessage = error.errLogMessage };
+        }
+
         #region API Helpers
 
         public static ApiDataContract.GenericResp GetApiGenericResp(string function, int errorCode, string message, params object[] args)

@@ -37,5 +37,7 @@ namespace AppMsg {
 		/// <remarks/>
 		[XmlManagedMsg.StringValueAttribute("Language")]
 		LANGUAGE,
+		i_dataDirectory,
+		languages,
 	}
 }

@@ -373,7 +373,8 @@ namespace DM2WebDB.CommServ
         public static DM2ContentIndexingMsg.ProviderServiceType GetProviderType(int userId, ref int providerId, ref string providerName,
                                                                                                                ref int ownerProviderId, ref string ownerProviderName)
         {
-            return new csSecurity().GetProviderTypeForUser(userId, ref providerId, ref providerName,ref ownerProviderId, ref ownerProviderName);
+            string providerGuid = null, ownerProviderGuid = null;
+            return new csSecurity().GetProviderTypeForUser(userId, ref providerId, ref providerName,ref ownerProviderId, ref ownerProviderName, ref providerGuid, ref ownerProviderGuid);
         }
    
         /// <summary>

@@ -248,7 +248,7 @@ namespace DM2WebDB.CommServ
                 InfoMgmtOption infoMgmtOption = adminOption.infoMgmtOption = new InfoMgmtOption();
                 ServerOptions serverOption = jobOption.serverOptions = new ServerOptions();
                 serverOption.jobId = compDirectorReq.searchId;
-                adminOption.infoMgmtOption.complianceId = compDirectorReq.complianceId;
+                adminOption.infoMgmtOption.complianceId = (int)compDirectorReq.complianceId;
 
                 // If this ia a bulk operation (Export, Export and delete) coming from the WebUI then set RunSearch at the begining of the job.
                 if (compDirectorReq.isBulkJobFromWebUI)

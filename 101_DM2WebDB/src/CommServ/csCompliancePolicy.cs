@@ -85,7 +85,7 @@ namespace DM2WebDB.CommServ
                     // This call goes out with startJob set to START_JOB. The taskOperationType
                     // picked above is what tells the scheduler whether this is a reference copy.
                     if (new csSchedule(this).SubmitRestoreToScheduler
-                        (compDirectorReq, compOptions, out resp, taskOperationType, EvveTix.SubTaskType.eRestoreToComplianceResultSet, null, false, userGuid, false))
+                        (compDirectorReq, compOptions, out resp, taskOperationType, EvveTix.SubTaskType.eRestoreToComplianceResultSet, null, false, userGuid, false, 0))
                     {
                         debug.DebugLvl(fname, 1, "Job Submitted Successfully to Scheduler for MOSS Compliance director");
                     }
@@ -392,7 +392,7 @@ namespace DM2WebDB.CommServ
                         // resp is overwritten by the scheduler's response. compOptions is passed
                         // as null.
                         if (new csSchedule(this).SubmitRestoreToScheduler
-                                (compDirectorReq, null, out resp, EvveTix.TaskOperationType.JOBTYPE_COMPLIANCE, EvveTix.SubTaskType.eRestoreToComplianceResultSet, null, false, compDirectorReq.userId, false))
+                                (compDirectorReq, null, out resp, EvveTix.TaskOperationType.JOBTYPE_COMPLIANCE, EvveTix.SubTaskType.eRestoreToComplianceResultSet, null, false, compDirectorReq.userId, false, 0))
                         {
                             debug.DebugLvl(fname, 2, "Job Submitted Successfully to Scheduler for Compliance director");
                         }

@@ -410,7 +410,7 @@ namespace DM2WebDB.CommServ
                                             resp.errorCode = (uint)taskResp.errorCode;
                                             resp.errorString = taskResp.errorMessage;
                                         }
-                                        else if (tagType.GetHashCode() == (int)AppMsg.TagType.GENERICRESPTAG)
+                                        else if (tagType.GetHashCode() == (int)AppMsg.TagType.Tag_GenericResp)
                                         {
                                             AppMsg.GenericResp taskResp = new AppMsg.GenericResp();
                                             _log.DebugLvl(FnName, 1,
@@ -420,7 +420,7 @@ namespace DM2WebDB.CommServ
                                             resp.errorCode = (uint)taskResp.errorCode;
                                             resp.errorString = taskResp.errorMessage;
                                         }
-                                        else if (tagType.GetHashCode() == (int)AppMsg.TagType.GENERICRESPONSETAG)
+                                        else if (tagType.GetHashCode() == (int)AppMsg.TagType.Tag_GenericResponse)
                                         {
                                             AppMsg.GenericResponse taskResp = new AppMsg.GenericResponse();
                                             _log.DebugLvl(FnName, 1,

@@ -11,6 +11,7 @@ using QSDKApiCsWrapper;
 using QSDKApiCsWrapper.QSDKApi;
 using DM2WebLib;
 using XmlManagedMsg;
+using JalreRen;
 
 namespace DM2WebDB.CommServ
 {

@@ -336,7 +336,7 @@ namespace DM2WebDB.CommServ
 
 
 
-        public static bool isValidADUser(string ADServer, DM2ContentIndexingMsg.DM2ClientType clientType, string username, string password, string domain, bool useSecureLDAP, out csSecurity security, ref int errorCode, ref string errorString, CommonMsg.IAuthCore authCore, ref Authenticator auth, AppMsg.UMDSProvider userDomainInfo, ref int userId, ref bool isTFAPinValidationFailure)
+        public static bool isValidADUser(string ADServer, DM2ContentIndexingMsg.DM2ClientType clientType, string username, string password, string domain, bool useSecureLDAP, out csSecurity security, ref int errorCode, ref string errorString, IAuthCore authCore, ref Authenticator auth, AppMsg.UMDSProvider userDomainInfo, ref int userId, ref bool isTFAPinValidationFailure)
 
 
 
@@ -408,7 +408,7 @@ namespace DM2WebDB.CommServ
 
 
 
-        public static bool isValidADUser(string ADServer, DM2ContentIndexingMsg.DM2ClientType clientType, string username, string password, string domain, bool useSecureLDAP, ref int errorCode, ref string errorString, CommonMsg.IAuthCore authCore, ref Authenticator authAD, AppMsg.UMDSProvider userDomainInfo, ref int userId, ref bool isTFAPinValidationFailure)
+        public static bool isValidADUser(string ADServer, DM2ContentIndexingMsg.DM2ClientType clientType, string username, string password, string domain, bool useSecureLDAP, ref int errorCode, ref string errorString, IAuthCore authCore, ref Authenticator authAD, AppMsg.UMDSProvider userDomainInfo, ref int userId, ref bool isTFAPinValidationFailure)
 
 
 
@@ -444,7 +444,7 @@ namespace DM2WebDB.CommServ
 
             // Office 365, Google Workspace, IBM LDAP, Generic and any unlisted service type are
             // never authenticated here, so they always return false.
-            switch (userDomainInfo.serviceType)
+            switch ((DM2ContentIndexingMsg.ProviderServiceType)userDomainInfo.serviceType)
 
 
 
@@ -2640,7 +2640,7 @@ namespace DM2WebDB.CommServ
 
 
 
-        public bool TFA_AuthenticateUserAgainstAD(string ADServer, DM2ContentIndexingMsg.DM2ClientType clientType, ref int id, string login, string mailTo, string userAlias, string pwd, string domain, bool bUseSecureLDAP, ref int errorCode, ref string errorString, ref Authenticator auth, CommonMsg.IAuthCore authCore, AppMsg.UMDSProvider userDomainInfo, ref bool isTFAPinValidationFailure)
+        public bool TFA_AuthenticateUserAgainstAD(string ADServer, DM2ContentIndexingMsg.DM2ClientType clientType, ref int id, string login, string mailTo, string userAlias, string pwd, string domain, bool bUseSecureLDAP, ref int errorCode, ref string errorString, ref Authenticator auth, IAuthCore authCore, AppMsg.UMDSProvider userDomainInfo, ref bool isTFAPinValidationFailure)
 
 
 
@@ -2986,7 +2986,7 @@ namespace DM2WebDB.CommServ
 
 
 
-                        GetADUserLogin(userAlias, domain, groupNames, userIdTemp, isODBC, ref guid, auth.ADAuthenticatorObj.ADUserGUID, mailTo, ref id, false, ref errorCode, ref errorString, out oOperationType, false, true, auth.ADAuthenticatorObj.UserDisplayName, userDomainInfo.provider.providerId, null, false, userPrincipalName);
+                        GetADUserLogin(userAlias, domain, groupNames, userIdTemp, isODBC, ref guid, auth.ADAuthenticatorObj.ADUserGUID, mailTo, ref id, false, ref errorCode, ref errorString, out oOperationType, false, true, auth.ADAuthenticatorObj.UserDisplayName, (int)userDomainInfo.shortName.id, null, false, userPrincipalName);
 
 
 
@@ -3336,7 +3336,7 @@ namespace DM2WebDB.CommServ
 
 
 
-        public bool AuthenticateUserAgainstAD(string ADServer, DM2ContentIndexingMsg.DM2ClientType clientType, string userAlias, string pwd, string domain, bool bUseSecureLDAP, ref int errorCode, ref string errorString, CommonMsg.IAuthCore authCore, Authenticator auth, AppMsg.UMDSProvider userDomainInfo, ref int id, ref bool isTFAPinValidationFailure)
+        public bool AuthenticateUserAgainstAD(string ADServer, DM2ContentIndexingMsg.DM2ClientType clientType, string userAlias, string pwd, string domain, bool bUseSecureLDAP, ref int errorCode, ref string errorString, IAuthCore authCore, Authenticator auth, AppMsg.UMDSProvider userDomainInfo, ref int id, ref bool isTFAPinValidationFailure)
 
 
 
@@ -3590,7 +3590,7 @@ namespace DM2WebDB.CommServ
 
                 // A user with no enabled database row may still need TFA. The cache decides this
                 // for the provider, and mailTo is taken from the same lookup.
-                bool bTfaEnabledForNewUser = authCore.GetTFAStatusForNewUser(userLogin, userDomainInfo.provider.providerId, out mailTo);
+                bool bTfaEnabledForNewUser = authCore.GetTFAStatusForNewUser(userLogin, (int)userDomainInfo.shortName.id, out mailTo);
 
 
 

@@ -213,7 +213,7 @@ namespace DM2WebDB.CommServ
                 DataRow item = oTable.Rows[0];
 
                 ApiMsg.SessionAudit session = new ApiMsg.SessionAudit();
-                session.user = new CvEntitiesMsg.UserEntity();
+                session.user = new DorreTo.UserEntity();
 
                 object val = null;
 

@@ -222,7 +222,7 @@ namespace DM2WebDB.CommServ
             if (success)
             {
                 sessinAudit = new ApiMsg.SessionAudit();
-                sessinAudit.user = new CvEntitiesMsg.UserEntity();
+                sessinAudit.user = new DorreTo.UserEntity();
                 sessinAudit.location = resultSessInfo.Location;
                 sessinAudit.user.userId = resultSessInfo.UserId;
                 sessinAudit.user.userName = resultSessInfo.UserName;

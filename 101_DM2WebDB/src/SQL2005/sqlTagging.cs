@@ -5,6 +5,7 @@ using System.Data.Common;
 using DM2WebLib;
 using DM2WebLib.Utils;
 using System.IO;
+using System.Collections.Generic;
 
 
 namespace DM2WebDB.SQL2005
@@ -433,5 +434,80 @@ namespace DM2WebDB.SQL2005
             return true;
         }
 
+        /// <summary>
+        /// The documents carrying tagID that are not yet migrated to the CommServ, with their container and the
+        /// user who tagged them, sorted by container and then user. Null for an empty id or on failure.
+        /// </summary>
+        internal DataTable getDocumentsWithTag(string tagID)
+        {
+            EvDebugDM2Wrapper logger = LogUtil.getLogger();
+            if (string.IsNullOrEmpty(tagID))
+            {
+                logger.Error("sqlTagging::getDocumentsWithTag", "TagID not valid [{0}]", tagID);
+                return null;
+            }
+            try
+            {
+                SqlCommand cmd = new SqlCommand("sp_dm2_GetTagDocumentsToMigrate");
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.AddWithValue("@i_TagID", tagID);
+                return doSelectCommand(cmd);
+            }
+            catch (Exception e)
+            {
+                logger.logException("sqlTagging::getDocumentsWithTag", e);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The ids of the tags whose documents are not all migrated to the CommServ yet; empty on failure.
+        /// </summary>
+        internal List<string> getMigrationPendingTags()
+        {
+            List<string> tags = new List<string>();
+            try
+            {
+                SqlCommand cmd = new SqlCommand("sp_dm2_GetTagsPendingMigration");
+                cmd.CommandType = CommandType.StoredProcedure;
+                DataTable dt = doSelectCommand(cmd);
+                if (dt != null)
+                    foreach (DataRow row in dt.Rows)
+                        tags.Add(Convert.ToString(row[dmTagging.Columns.TagID.ToString()]));
+            }
+            catch (Exception e)
+            {
+                LogUtil.getLogger().logException("sqlTagging::getMigrationPendingTags", e);
+            }
+            return tags;
+        }
+
+        /// <summary>
+        /// With createTableOnly, sets tagItemInfo to the empty table of migrated documents the database
+        /// defines; otherwise marks the documents in tagItemInfo as migrated for tagID. False on failure.
+        /// </summary>
+        internal bool TagMigrationStatusHelper(string tagID, ref DataTable tagItemInfo, bool createTableOnly)
+        {
+            try
+            {
+                if (createTableOnly)
+                {
+                    SqlCommand createCmd = new SqlCommand("sp_dm2_CreateTagMigrationItemsTbl");
+                    createCmd.CommandType = CommandType.StoredProcedure;
+                    tagItemInfo = doSelectCommand(createCmd);
+                    return tagItemInfo != null;
+                }
+                SqlCommand cmd = new SqlCommand("sp_dm2_UpdateTagMigrationStatus");
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.AddWithValue("@i_TagID", tagID);
+                cmd.Parameters.AddWithValue("@i_TagItems", tagItemInfo).SqlDbType = SqlDbType.Structured;
+                return doCommand(cmd);
+            }
+            catch (Exception e)
+            {
+                LogUtil.getLogger().logException("sqlTagging::TagMigrationStatusHelper", e);
+                return false;
+            }
+        }
     }
 }

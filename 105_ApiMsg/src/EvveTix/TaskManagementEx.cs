@@ -518,7 +518,8 @@ namespace EvveTix
         [StringValue("Get subnet")]
         GET_SUBNET,
         [StringValue("Get Best VM Size")]
-        GET_BEST_VM_SIZE
+        GET_BEST_VM_SIZE,
+        VMOperationBackupSnapshots
     }
     [System.Xml.Serialization.XmlType]
     public enum VMResourceKind

@@ -9,7 +9,7 @@ namespace DM2ContentIndexingMsg {
 	[XmlManagedMsg.ProtoClass(249337925L)]
 	[System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AnalyticsRolesInfo", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
-	public class AnalyticsRolesInfo : ProcessingInfoBase {
+	public partial class AnalyticsRolesInfo : ProcessingInfoBase {
 		private System.Collections.Generic.List<AnalyticsRoleInfo> rolesInfoField;
 		[System.Xml.Serialization.XmlElementAttribute("rolesInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.AnalyticsRoleInfo")]

@@ -16,7 +16,7 @@ namespace DM2ContentIndexingMsg
     [ProtoContract]
     [ProtoClass(234881155l)]
     [XmlRootAttribute("DM2ContentIndexing_GResultItemMetaData", Namespace = "", IsNullable = false)]
-    public class GResultItemMetaData : ProcessingInfoBase 
+    public partial class GResultItemMetaData : ProcessingInfoBase 
     {
 
         #region Fields

@@ -170,6 +170,27 @@ namespace DM2WebLib.Security.utils
             }
             return false;
         }
+
+        /// <summary>Domain host to its firewall proxy URLs, beside FirewallDomainProxyMapping and under its lock.</summary>
+        static Dictionary<string, DM2ContentIndexingMsg.CommonProxyInfo> FirewallDomainProxyURLsMapping = new Dictionary<string, DM2ContentIndexingMsg.CommonProxyInfo>();
+
+        public static void AddProxyURLsMap(string domainHost, DM2ContentIndexingMsg.CommonProxyInfo proxyURLs)
+        {
+            using (ReadWriterLockMgr updateProxyMapTppmConfig = new ReadWriterLockMgr(lockObjFirewallDomainProxyMapping))
+            {
+                updateProxyMapTppmConfig.WriteLock();
+                FirewallDomainProxyURLsMapping[domainHost] = proxyURLs;
+            }
+        }
+
+        public static bool isDomainHasFirewallProxyURLs(string domainHost, ref DM2ContentIndexingMsg.CommonProxyInfo proxyURLs)
+        {
+            using (ReadWriterLockMgr getProxyMaptppmConfig = new ReadWriterLockMgr(lockObjFirewallDomainProxyMapping))
+            {
+                getProxyMaptppmConfig.ReadLock();
+                return FirewallDomainProxyURLsMapping.TryGetValue(domainHost, out proxyURLs);
+            }
+        }
         #endregion public funtions
     }
 }

@@ -7,14 +7,52 @@ namespace AppMsg
 	[System.SerializableAttribute]
 	public class ClientGroupInfo : ProcessingInfoBase
 	{
+		private bool clientGroupFieldSpecified = false;
+		private CvEntitiesMsg.ClientGroupEntity clientGroupField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 5421428L  )]
+		public CvEntitiesMsg.ClientGroupEntity clientGroup
+		{
+			get
+			{
+				return this.clientGroupField;
+			}
+			set
+			{
+				this.clientGroupField = value;
+				clientGroupFieldSpecified = true;
+			}
+		}
+		public bool isclientGroupSet
+		{
+			get
+			{
+				return clientGroupFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ClientGroupInfo", "AppMsg", 510029858);
+			return new XmlManagedMsg.Cdef("ClientGroupInfo", "AppMsg", 316793213);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 5421428)
+				{
+					if (clientGroup == null)
+					{
+						fieldValue = new CvEntitiesMsg.ClientGroupEntity();
+						return false;
+					}
+					fieldValue = clientGroup;
+					return clientGroupFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +60,13 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 5421428)
+				{
+					clientGroup = (CvEntitiesMsg.ClientGroupEntity) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +94,8 @@ namespace AppMsg
 		{
 			switch(fieldName)
 			{
+			case "clientGroup":
+				return 5421428;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +104,39 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 5421428)
+				{
+					return new XmlManagedMsg.Fdef( "clientGroup", XmlManagedMsg.PrimitiveType.class_, 5421428u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "clientGroup", XmlManagedMsg.PrimitiveType.class_, 5421428u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 5421428)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(5421428);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}
@@ -79,7 +147,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(510029858);
+				return new XmlManagedMsg.ProtoClass(316793213);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -10,7 +10,7 @@ namespace AppMsg
 		private bool customScriptDescriptionFieldSpecified = false;
 		private CustomScriptDescription customScriptDescriptionField;
 		private bool extraPropertiesFieldSpecified = false;
-		private System.Collections.Generic.List<string> extraPropertiesField;
+		private System.Collections.Generic.List<DCArgNameValue> extraPropertiesField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 15923185L  )]
 		public CustomScriptDescription customScriptDescription
@@ -36,8 +36,9 @@ namespace AppMsg
 			}
 		}
 		[System.Xml.Serialization.XmlElement( "extraProperties", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "AppMsg.DCArgNameValue" )]
 		[XmlManagedMsg.ProtoMember( 7379568L  )]
-		public System.Collections.Generic.List<string> extraProperties
+		public System.Collections.Generic.List<DCArgNameValue> extraProperties
 		{
 			get
 			{
@@ -84,7 +85,7 @@ namespace AppMsg
 				{
 					if (extraProperties == null)
 					{
-						fieldValue = new System.Collections.Generic.List<string>();
+						fieldValue = new System.Collections.Generic.List<DCArgNameValue>();
 						return false;
 					}
 					fieldValue = extraProperties;
@@ -108,7 +109,7 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 7379568)
 				{
-					extraProperties = (System.Collections.Generic.List<string>) fieldValue;
+					extraProperties = (System.Collections.Generic.List<DCArgNameValue>) fieldValue;
 					return ;
 				}
 				break;
@@ -123,6 +124,15 @@ namespace AppMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 8:
+				if (fieldId == 7379568)
+				{
+					return new DCArgNameValue();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -160,7 +170,7 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 7379568)
 				{
-					return new XmlManagedMsg.Fdef( "extraProperties", XmlManagedMsg.PrimitiveType.string_, 7379568u, true, false);
+					return new XmlManagedMsg.Fdef( "extraProperties", XmlManagedMsg.PrimitiveType.class_, 7379568u, true, false);
 				}
 				break;
 			}
@@ -170,7 +180,7 @@ namespace AppMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "customScriptDescription", XmlManagedMsg.PrimitiveType.class_, 15923185u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "extraProperties", XmlManagedMsg.PrimitiveType.string_, 7379568u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "extraProperties", XmlManagedMsg.PrimitiveType.class_, 7379568u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -198,6 +208,8 @@ namespace AppMsg
 					{
 					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 						return new System.Xml.Serialization.XmlElementAttribute("extraProperties"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("AppMsg.DCArgNameValue");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(7379568);
 					default:

@@ -8,10 +8,10 @@ namespace AppMsg
 	public class ExchangeOnePassProperties : ProcessingInfoBase
 	{
 		private bool onePassPropFieldSpecified = false;
-		private string onePassPropField;
-		[System.Xml.Serialization.XmlAttribute]
+		private ExchangeOnePassIdaProp onePassPropField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 14608187L  )]
-		public string onePassProp
+		public ExchangeOnePassIdaProp onePassProp
 		{
 			get
 			{
@@ -44,6 +44,11 @@ namespace AppMsg
 			case 7:
 				if (fieldId == 14608187)
 				{
+					if (onePassProp == null)
+					{
+						fieldValue = new ExchangeOnePassIdaProp();
+						return false;
+					}
 					fieldValue = onePassProp;
 					return onePassPropFieldSpecified;
 				}
@@ -58,7 +63,7 @@ namespace AppMsg
 			case 7:
 				if (fieldId == 14608187)
 				{
-					onePassProp = (string) fieldValue;
+					onePassProp = (ExchangeOnePassIdaProp) fieldValue;
 					return ;
 				}
 				break;
@@ -102,7 +107,7 @@ namespace AppMsg
 			case 7:
 				if (fieldId == 14608187)
 				{
-					return new XmlManagedMsg.Fdef( "onePassProp", XmlManagedMsg.PrimitiveType.string_, 14608187u, false, false);
+					return new XmlManagedMsg.Fdef( "onePassProp", XmlManagedMsg.PrimitiveType.class_, 14608187u, false, false);
 				}
 				break;
 			}
@@ -111,7 +116,7 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "onePassProp", XmlManagedMsg.PrimitiveType.string_, 14608187u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "onePassProp", XmlManagedMsg.PrimitiveType.class_, 14608187u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -123,8 +128,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(14608187);
 					default:

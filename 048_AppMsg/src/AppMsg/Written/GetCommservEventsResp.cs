@@ -11,6 +11,8 @@ namespace AppMsg
 		private int errorCodeField;
 		private bool errorMessageFieldSpecified = false;
 		private string errorMessageField;
+		private bool commservEventsFieldSpecified = false;
+		private System.Collections.Generic.List<CommservEvent> commservEventsField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10268693L  )]
 		public int errorCode
@@ -59,6 +61,31 @@ namespace AppMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( "commservEvents", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "AppMsg.CommservEvent" )]
+		[XmlManagedMsg.ProtoMember( 13727372L  )]
+		public System.Collections.Generic.List<CommservEvent> commservEvents
+		{
+			get
+			{
+				return this.commservEventsField;
+			}
+			set
+			{
+				this.commservEventsField = value;
+				commservEventsFieldSpecified = true;
+			}
+		}
+		public bool iscommservEventsSet
+		{
+			get
+			{
+				return commservEventsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GetCommservEventsResp", "AppMsg", 507027745);
@@ -67,6 +94,18 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 13727372)
+				{
+					if (commservEvents == null)
+					{
+						fieldValue = new System.Collections.Generic.List<CommservEvent>();
+						return false;
+					}
+					fieldValue = commservEvents;
+					return commservEventsFieldSpecified;
+				}
+				break;
 			case 3:
 				if (fieldId == 10268693)
 				{
@@ -88,6 +127,13 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 13727372)
+				{
+					commservEvents = (System.Collections.Generic.List<CommservEvent>) fieldValue;
+					return ;
+				}
+				break;
 			case 3:
 				if (fieldId == 10268693)
 				{
@@ -113,6 +159,15 @@ namespace AppMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 2:
+				if (fieldId == 13727372)
+				{
+					return new CommservEvent();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -133,6 +188,8 @@ namespace AppMsg
 				return 10268693;
 			case "errorMessage":
 				return 12053727;
+			case "commservEvents":
+				return 13727372;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -141,6 +198,12 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 13727372)
+				{
+					return new XmlManagedMsg.Fdef( "commservEvents", XmlManagedMsg.PrimitiveType.class_, 13727372u, true, false);
+				}
+				break;
 			case 3:
 				if (fieldId == 10268693)
 				{
@@ -161,12 +224,29 @@ namespace AppMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "errorMessage", XmlManagedMsg.PrimitiveType.string_, 12053727u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "commservEvents", XmlManagedMsg.PrimitiveType.class_, 13727372u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 13727372)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("commservEvents"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("AppMsg.CommservEvent");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(13727372);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 3:
 				if (fieldId == 10268693)
 				{

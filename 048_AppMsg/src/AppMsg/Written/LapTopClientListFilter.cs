@@ -13,6 +13,14 @@ namespace AppMsg
 		private global::CvEntitiesMsg.UserEntity userFilterField;
 		private bool providerFieldSpecified = false;
 		private global::CvEntitiesMsg.ProviderEntity providerField;
+		private bool getFsLikeClientsFieldSpecified = false;
+		private bool getFsLikeClientsField;
+		private bool getAllPropertiesFieldSpecified = false;
+		private bool getAllPropertiesField;
+		private bool getContentFieldSpecified = false;
+		private bool getContentField;
+		private bool getSchedulesFieldSpecified = false;
+		private bool getSchedulesField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 4844298L  )]
 		public ClientListType clientListType
@@ -85,14 +93,131 @@ namespace AppMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 14415893L  )]
+		public bool getFsLikeClients
+		{
+			get
+			{
+				return this.getFsLikeClientsField;
+			}
+			set
+			{
+				this.getFsLikeClientsField = value;
+				getFsLikeClientsFieldSpecified = true;
+			}
+		}
+		public bool isgetFsLikeClientsSet
+		{
+			get
+			{
+				return getFsLikeClientsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 14566271L  )]
+		public bool getAllProperties
+		{
+			get
+			{
+				return this.getAllPropertiesField;
+			}
+			set
+			{
+				this.getAllPropertiesField = value;
+				getAllPropertiesFieldSpecified = true;
+			}
+		}
+		public bool isgetAllPropertiesSet
+		{
+			get
+			{
+				return getAllPropertiesFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 7341664L  )]
+		public bool getContent
+		{
+			get
+			{
+				return this.getContentField;
+			}
+			set
+			{
+				this.getContentField = value;
+				getContentFieldSpecified = true;
+			}
+		}
+		public bool isgetContentSet
+		{
+			get
+			{
+				return getContentFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 1311999L  )]
+		public bool getSchedules
+		{
+			get
+			{
+				return this.getSchedulesField;
+			}
+			set
+			{
+				this.getSchedulesField = value;
+				getSchedulesFieldSpecified = true;
+			}
+		}
+		public bool isgetSchedulesSet
+		{
+			get
+			{
+				return getSchedulesFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("LapTopClientListFilter", "AppMsg", 504660443);
+			return new XmlManagedMsg.Cdef("LapTopClientListFilter", "AppMsg", 303133360);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 14566271)
+				{
+					fieldValue = getAllProperties;
+					return getAllPropertiesFieldSpecified;
+				}
+				break;
+			case 3:
+				if (fieldId == 14415893)
+				{
+					fieldValue = getFsLikeClients;
+					return getFsLikeClientsFieldSpecified;
+				}
+				break;
+			case 4:
+				if (fieldId == 7341664)
+				{
+					fieldValue = getContent;
+					return getContentFieldSpecified;
+				}
+				break;
 			case 5:
 				if (fieldId == 1662755)
 				{
@@ -129,6 +254,13 @@ namespace AppMsg
 					return clientListTypeFieldSpecified;
 				}
 				break;
+			case 9:
+				if (fieldId == 1311999)
+				{
+					fieldValue = getSchedules;
+					return getSchedulesFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -136,6 +268,27 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 14566271)
+				{
+					getAllProperties = (bool) fieldValue;
+					return ;
+				}
+				break;
+			case 3:
+				if (fieldId == 14415893)
+				{
+					getFsLikeClients = (bool) fieldValue;
+					return ;
+				}
+				break;
+			case 4:
+				if (fieldId == 7341664)
+				{
+					getContent = (bool) fieldValue;
+					return ;
+				}
+				break;
 			case 5:
 				if (fieldId == 1662755)
 				{
@@ -154,6 +307,13 @@ namespace AppMsg
 				if (fieldId == 4844298)
 				{
 					clientListType = (ClientListType) fieldValue;
+					return ;
+				}
+				break;
+			case 9:
+				if (fieldId == 1311999)
+				{
+					getSchedules = (bool) fieldValue;
 					return ;
 				}
 				break;
@@ -190,6 +350,14 @@ namespace AppMsg
 				return 1662755;
 			case "provider":
 				return 2360817;
+			case "getFsLikeClients":
+				return 14415893;
+			case "getAllProperties":
+				return 14566271;
+			case "getContent":
+				return 7341664;
+			case "getSchedules":
+				return 1311999;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -198,6 +366,24 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 14566271)
+				{
+					return new XmlManagedMsg.Fdef( "getAllProperties", XmlManagedMsg.PrimitiveType.boolean_, 14566271u, false, false);
+				}
+				break;
+			case 3:
+				if (fieldId == 14415893)
+				{
+					return new XmlManagedMsg.Fdef( "getFsLikeClients", XmlManagedMsg.PrimitiveType.boolean_, 14415893u, false, false);
+				}
+				break;
+			case 4:
+				if (fieldId == 7341664)
+				{
+					return new XmlManagedMsg.Fdef( "getContent", XmlManagedMsg.PrimitiveType.boolean_, 7341664u, false, false);
+				}
+				break;
 			case 5:
 				if (fieldId == 1662755)
 				{
@@ -216,6 +402,12 @@ namespace AppMsg
 					return new XmlManagedMsg.Fdef( "clientListType", XmlManagedMsg.PrimitiveType.class_, 4844298u, false, false);
 				}
 				break;
+			case 9:
+				if (fieldId == 1311999)
+				{
+					return new XmlManagedMsg.Fdef( "getSchedules", XmlManagedMsg.PrimitiveType.boolean_, 1311999u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -225,12 +417,58 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "clientListType", XmlManagedMsg.PrimitiveType.class_, 4844298u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "userFilter", XmlManagedMsg.PrimitiveType.class_, 1662755u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "provider", XmlManagedMsg.PrimitiveType.class_, 2360817u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "getFsLikeClients", XmlManagedMsg.PrimitiveType.boolean_, 14415893u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "getAllProperties", XmlManagedMsg.PrimitiveType.boolean_, 14566271u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "getContent", XmlManagedMsg.PrimitiveType.boolean_, 7341664u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "getSchedules", XmlManagedMsg.PrimitiveType.boolean_, 1311999u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 14566271)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(14566271);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 3:
+				if (fieldId == 14415893)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(14415893);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 4:
+				if (fieldId == 7341664)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7341664);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 5:
 				if (fieldId == 1662755)
 				{
@@ -273,6 +511,20 @@ namespace AppMsg
 					}
 				}
 				break;
+			case 9:
+				if (fieldId == 1311999)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1311999);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}
@@ -283,7 +535,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(504660443);
+				return new XmlManagedMsg.ProtoClass(303133360);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

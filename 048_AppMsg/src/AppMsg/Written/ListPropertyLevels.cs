@@ -21,5 +21,10 @@ namespace AppMsg
 		ListPropLevel_High = 14,
 		LEVEL_20 = 15,
 		LEVEL_30 = 16,
+		PL_ALL = 17,
+		LIST_BASIC_LEVEL = 18,
+		LIST_LEVEL = 19,
+		ROLES_PROPERTY = 20,
+		COMMUNITY_DATA_PROTECT_PROPERTY = 21,
 	}
 }

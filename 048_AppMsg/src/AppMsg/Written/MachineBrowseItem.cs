@@ -7,16 +7,18 @@ namespace AppMsg
 	[System.SerializableAttribute]
 	public class MachineBrowseItem : ProcessingInfoBase
 	{
-		private bool fileTypeFieldSpecified = false;
+		public bool fileTypeFieldSpecified = false;
 		private int fileTypeField;
-		private bool fileSystemTypeFieldSpecified = false;
+		public bool fileSystemTypeFieldSpecified = false;
 		private int fileSystemTypeField;
 		private bool nameFieldSpecified = false;
 		private string nameField;
 		private bool utimeFieldSpecified = false;
-		private string utimeField;
+		private ulong utimeField;
 		private bool fileSizeFieldSpecified = false;
-		private string fileSizeField;
+		private long fileSizeField;
+		private bool descriptionFieldSpecified = false;
+		private string descriptionField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 2677462L  )]
 		public int fileType
@@ -91,7 +93,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 7066345L  )]
-		public string utime
+		public ulong utime
 		{
 			get
 			{
@@ -115,7 +117,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 2632605L  )]
-		public string fileSize
+		public long fileSize
 		{
 			get
 			{
@@ -137,9 +139,33 @@ namespace AppMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3507196L  )]
+		public string description
+		{
+			get
+			{
+				return this.descriptionField;
+			}
+			set
+			{
+				this.descriptionField = value;
+				descriptionFieldSpecified = true;
+			}
+		}
+		public bool isdescriptionSet
+		{
+			get
+			{
+				return descriptionFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("MachineBrowseItem", "AppMsg", 513684548);
+			return new XmlManagedMsg.Cdef("MachineBrowseItem", "AppMsg", 314041511);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -169,6 +195,13 @@ namespace AppMsg
 				{
 					fieldValue = fileSize;
 					return fileSizeFieldSpecified;
+				}
+				break;
+			case 6:
+				if (fieldId == 3507196)
+				{
+					fieldValue = description;
+					return descriptionFieldSpecified;
 				}
 				break;
 			case 7:
@@ -202,12 +235,19 @@ namespace AppMsg
 			case 5:
 				if (fieldId == 7066345)
 				{
-					utime = (string) fieldValue;
+					utime = (ulong) fieldValue;
 					return ;
 				}
 				if (fieldId == 2632605)
 				{
-					fileSize = (string) fieldValue;
+					fileSize = (long) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 3507196)
+				{
+					description = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -255,6 +295,8 @@ namespace AppMsg
 				return 7066345;
 			case "fileSize":
 				return 2632605;
+			case "description":
+				return 3507196;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -278,11 +320,17 @@ namespace AppMsg
 			case 5:
 				if (fieldId == 7066345)
 				{
-					return new XmlManagedMsg.Fdef( "utime", XmlManagedMsg.PrimitiveType.string_, 7066345u, false, false);
+					return new XmlManagedMsg.Fdef( "utime", XmlManagedMsg.PrimitiveType.ulong_, 7066345u, false, false);
 				}
 				if (fieldId == 2632605)
 				{
-					return new XmlManagedMsg.Fdef( "fileSize", XmlManagedMsg.PrimitiveType.string_, 2632605u, false, false);
+					return new XmlManagedMsg.Fdef( "fileSize", XmlManagedMsg.PrimitiveType.longlong_, 2632605u, false, false);
+				}
+				break;
+			case 6:
+				if (fieldId == 3507196)
+				{
+					return new XmlManagedMsg.Fdef( "description", XmlManagedMsg.PrimitiveType.string_, 3507196u, false, false);
 				}
 				break;
 			case 7:
@@ -300,8 +348,9 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "fileType", XmlManagedMsg.PrimitiveType.int_, 2677462u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "fileSystemType", XmlManagedMsg.PrimitiveType.int_, 5038954u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "utime", XmlManagedMsg.PrimitiveType.string_, 7066345u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "fileSize", XmlManagedMsg.PrimitiveType.string_, 2632605u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "utime", XmlManagedMsg.PrimitiveType.ulong_, 7066345u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "fileSize", XmlManagedMsg.PrimitiveType.longlong_, 2632605u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "description", XmlManagedMsg.PrimitiveType.string_, 3507196u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -362,6 +411,20 @@ namespace AppMsg
 					}
 				}
 				break;
+			case 6:
+				if (fieldId == 3507196)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3507196);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 7:
 				if (fieldId == 3373707)
 				{
@@ -386,7 +449,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(513684548);
+				return new XmlManagedMsg.ProtoClass(314041511);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

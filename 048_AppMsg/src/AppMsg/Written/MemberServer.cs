@@ -7,14 +7,52 @@ namespace AppMsg
 	[System.SerializableAttribute]
 	public class MemberServer : ProcessingInfoBase
 	{
+		private bool clientFieldSpecified = false;
+		private CvEntitiesMsg.ClientEntity clientField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 1242059L  )]
+		public CvEntitiesMsg.ClientEntity client
+		{
+			get
+			{
+				return this.clientField;
+			}
+			set
+			{
+				this.clientField = value;
+				clientFieldSpecified = true;
+			}
+		}
+		public bool isclientSet
+		{
+			get
+			{
+				return clientFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("MemberServer", "AppMsg", 518332061);
+			return new XmlManagedMsg.Cdef("MemberServer", "AppMsg", 303529028);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
 			switch (fieldId % 10)
 			{
+			case 9:
+				if (fieldId == 1242059)
+				{
+					if (client == null)
+					{
+						fieldValue = new CvEntitiesMsg.ClientEntity();
+						return false;
+					}
+					fieldValue = client;
+					return clientFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +60,13 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 9:
+				if (fieldId == 1242059)
+				{
+					client = (CvEntitiesMsg.ClientEntity) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +94,8 @@ namespace AppMsg
 		{
 			switch(fieldName)
 			{
+			case "client":
+				return 1242059;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +104,39 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 9:
+				if (fieldId == 1242059)
+				{
+					return new XmlManagedMsg.Fdef( "client", XmlManagedMsg.PrimitiveType.class_, 1242059u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "client", XmlManagedMsg.PrimitiveType.class_, 1242059u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 9:
+				if (fieldId == 1242059)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1242059);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}
@@ -79,7 +147,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(518332061);
+				return new XmlManagedMsg.ProtoClass(303529028);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -7,14 +7,111 @@ namespace AppMsg
 	[System.SerializableAttribute]
 	public class PageConfig : ProcessingInfoBase
 	{
+		private bool sortFieldFieldSpecified = false;
+		private string sortFieldField;
+		private bool offsetFieldSpecified = false;
+		private int offsetField;
+		private bool limitFieldSpecified = false;
+		private int limitField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 14978556L  )]
+		public string sortField
+		{
+			get
+			{
+				return this.sortFieldField;
+			}
+			set
+			{
+				this.sortFieldField = value;
+				sortFieldFieldSpecified = true;
+			}
+		}
+		public bool issortFieldSet
+		{
+			get
+			{
+				return sortFieldFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3630227L  )]
+		public int offset
+		{
+			get
+			{
+				return this.offsetField;
+			}
+			set
+			{
+				this.offsetField = value;
+				offsetFieldSpecified = true;
+			}
+		}
+		public bool isoffsetSet
+		{
+			get
+			{
+				return offsetFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 2313147L  )]
+		public int limit
+		{
+			get
+			{
+				return this.limitField;
+			}
+			set
+			{
+				this.limitField = value;
+				limitFieldSpecified = true;
+			}
+		}
+		public bool islimitSet
+		{
+			get
+			{
+				return limitFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("PageConfig", "AppMsg", 519325393);
+			return new XmlManagedMsg.Cdef("PageConfig", "AppMsg", 305152764);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 14978556)
+				{
+					fieldValue = sortField;
+					return sortFieldFieldSpecified;
+				}
+				break;
+			case 7:
+				if (fieldId == 3630227)
+				{
+					fieldValue = offset;
+					return offsetFieldSpecified;
+				}
+				if (fieldId == 2313147)
+				{
+					fieldValue = limit;
+					return limitFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +119,25 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 14978556)
+				{
+					sortField = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 7:
+				if (fieldId == 3630227)
+				{
+					offset = (int) fieldValue;
+					return ;
+				}
+				if (fieldId == 2313147)
+				{
+					limit = (int) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +165,12 @@ namespace AppMsg
 		{
 			switch(fieldName)
 			{
+			case "sortField":
+				return 14978556;
+			case "offset":
+				return 3630227;
+			case "limit":
+				return 2313147;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +179,77 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 14978556)
+				{
+					return new XmlManagedMsg.Fdef( "sortField", XmlManagedMsg.PrimitiveType.string_, 14978556u, false, false);
+				}
+				break;
+			case 7:
+				if (fieldId == 3630227)
+				{
+					return new XmlManagedMsg.Fdef( "offset", XmlManagedMsg.PrimitiveType.int_, 3630227u, false, false);
+				}
+				if (fieldId == 2313147)
+				{
+					return new XmlManagedMsg.Fdef( "limit", XmlManagedMsg.PrimitiveType.int_, 2313147u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "sortField", XmlManagedMsg.PrimitiveType.string_, 14978556u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "offset", XmlManagedMsg.PrimitiveType.int_, 3630227u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "limit", XmlManagedMsg.PrimitiveType.int_, 2313147u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 6:
+				if (fieldId == 14978556)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(14978556);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 7:
+				if (fieldId == 3630227)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3630227);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 2313147)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2313147);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}
@@ -79,7 +260,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(519325393);
+				return new XmlManagedMsg.ProtoClass(305152764);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

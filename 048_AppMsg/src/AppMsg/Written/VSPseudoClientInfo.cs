@@ -8,12 +8,12 @@ namespace AppMsg
 	public class VSPseudoClientInfo : ProcessingInfoBase
 	{
 		private bool clientFieldSpecified = false;
-		private string clientField;
+		private global::CvEntitiesMsg.ClientEntity clientField;
 		private bool VSInstanceTypeFieldSpecified = false;
 		private global::CommonMsg.VSVendor VSInstanceTypeField;
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 1242059L  )]
-		public string client
+		public global::CvEntitiesMsg.ClientEntity client
 		{
 			get
 			{
@@ -61,7 +61,7 @@ namespace AppMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("VSPseudoClientInfo", "AppMsg", 514747476);
+			return new XmlManagedMsg.Cdef("VSPseudoClientInfo", "AppMsg", 305443499);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -77,6 +77,11 @@ namespace AppMsg
 			case 9:
 				if (fieldId == 1242059)
 				{
+					if (client == null)
+					{
+						fieldValue = new global::CvEntitiesMsg.ClientEntity();
+						return false;
+					}
 					fieldValue = client;
 					return clientFieldSpecified;
 				}
@@ -98,7 +103,7 @@ namespace AppMsg
 			case 9:
 				if (fieldId == 1242059)
 				{
-					client = (string) fieldValue;
+					client = (global::CvEntitiesMsg.ClientEntity) fieldValue;
 					return ;
 				}
 				break;
@@ -150,7 +155,7 @@ namespace AppMsg
 			case 9:
 				if (fieldId == 1242059)
 				{
-					return new XmlManagedMsg.Fdef( "client", XmlManagedMsg.PrimitiveType.string_, 1242059u, false, false);
+					return new XmlManagedMsg.Fdef( "client", XmlManagedMsg.PrimitiveType.class_, 1242059u, false, false);
 				}
 				break;
 			}
@@ -159,7 +164,7 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "client", XmlManagedMsg.PrimitiveType.string_, 1242059u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "client", XmlManagedMsg.PrimitiveType.class_, 1242059u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "VSInstanceType", XmlManagedMsg.PrimitiveType.enum_, 2417681u, false, true) );
 			return allFields;
 		}
@@ -186,8 +191,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(1242059);
 					default:
@@ -205,7 +210,7 @@ namespace AppMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(514747476);
+				return new XmlManagedMsg.ProtoClass(305443499);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

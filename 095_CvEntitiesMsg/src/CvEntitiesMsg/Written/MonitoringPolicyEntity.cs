@@ -7,6 +7,58 @@ namespace CvEntitiesMsg
 	[System.SerializableAttribute]
 	public class MonitoringPolicyEntity : ProcessingInfoBase
 	{
+		private bool policyNameFieldSpecified = false;
+		private string policyNameField;
+		private bool policyIdFieldSpecified = false;
+		private int policyIdField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 16296669L  )]
+		public string policyName
+		{
+			get
+			{
+				return this.policyNameField;
+			}
+			set
+			{
+				this.policyNameField = value;
+				policyNameFieldSpecified = true;
+			}
+		}
+		public bool ispolicyNameSet
+		{
+			get
+			{
+				return policyNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 10037741L  )]
+		public int policyId
+		{
+			get
+			{
+				return this.policyIdField;
+			}
+			set
+			{
+				this.policyIdField = value;
+				policyIdFieldSpecified = true;
+			}
+		}
+		public bool ispolicyIdSet
+		{
+			get
+			{
+				return policyIdFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("MonitoringPolicyEntity", "CvEntitiesMsg", 307544125);
@@ -15,6 +67,20 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 10037741)
+				{
+					fieldValue = policyId;
+					return policyIdFieldSpecified;
+				}
+				break;
+			case 9:
+				if (fieldId == 16296669)
+				{
+					fieldValue = policyName;
+					return policyNameFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +88,20 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 10037741)
+				{
+					policyId = (int) fieldValue;
+					return ;
+				}
+				break;
+			case 9:
+				if (fieldId == 16296669)
+				{
+					policyName = (string) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +129,10 @@ namespace CvEntitiesMsg
 		{
 			switch(fieldName)
 			{
+			case "policyName":
+				return 16296669;
+			case "policyId":
+				return 10037741;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +141,60 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 10037741)
+				{
+					return new XmlManagedMsg.Fdef( "policyId", XmlManagedMsg.PrimitiveType.int_, 10037741u, false, false);
+				}
+				break;
+			case 9:
+				if (fieldId == 16296669)
+				{
+					return new XmlManagedMsg.Fdef( "policyName", XmlManagedMsg.PrimitiveType.string_, 16296669u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "policyName", XmlManagedMsg.PrimitiveType.string_, 16296669u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "policyId", XmlManagedMsg.PrimitiveType.int_, 10037741u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 10037741)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10037741);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 9:
+				if (fieldId == 16296669)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(16296669);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

@@ -31,6 +31,8 @@ namespace CvEntitiesMsg
 		private string instanceNameField;
 		private bool displayNameFieldSpecified = false;
 		private string displayNameField;
+		private bool appNameFieldSpecified = false;
+		private string appNameField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10794118L  )]
 		public int subclientId
@@ -319,6 +321,30 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 11169868L  )]
+		public string appName
+		{
+			get
+			{
+				return this.appNameField;
+			}
+			set
+			{
+				this.appNameField = value;
+				appNameFieldSpecified = true;
+			}
+		}
+		public bool isappNameSet
+		{
+			get
+			{
+				return appNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("SubClientEntity", "CvEntitiesMsg", 316205518);
@@ -401,6 +427,11 @@ namespace CvEntitiesMsg
 				{
 					fieldValue = instanceId;
 					return instanceIdFieldSpecified;
+				}
+				if (fieldId == 11169868)
+				{
+					fieldValue = appName;
+					return appNameFieldSpecified;
 				}
 				break;
 			}
@@ -485,6 +516,11 @@ namespace CvEntitiesMsg
 					instanceId = (int) fieldValue;
 					return ;
 				}
+				if (fieldId == 11169868)
+				{
+					appName = (string) fieldValue;
+					return ;
+				}
 				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
@@ -537,6 +573,8 @@ namespace CvEntitiesMsg
 				return 340160;
 			case "displayName":
 				return 2872941;
+			case "appName":
+				return 11169868;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -608,6 +646,10 @@ namespace CvEntitiesMsg
 				{
 					return new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsg.PrimitiveType.int_, 12831888u, false, false);
 				}
+				if (fieldId == 11169868)
+				{
+					return new XmlManagedMsg.Fdef( "appName", XmlManagedMsg.PrimitiveType.string_, 11169868u, false, false);
+				}
 				break;
 			}
 			return base.getFieldDef( fieldId );
@@ -627,6 +669,7 @@ namespace CvEntitiesMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "clientName", XmlManagedMsg.PrimitiveType.string_, 11732214u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "instanceName", XmlManagedMsg.PrimitiveType.string_, 340160u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "appName", XmlManagedMsg.PrimitiveType.string_, 11169868u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -788,6 +831,18 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12831888);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 11169868)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(11169868);
 					default:
 						return null;
 					}

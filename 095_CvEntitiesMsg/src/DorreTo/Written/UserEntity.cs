@@ -11,6 +11,8 @@ namespace DorreTo
 		private int userIdField;
 		private bool userNameFieldSpecified = false;
 		private string userNameField;
+		private bool userGUIDFieldSpecified = false;
+		private string userGUIDField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 2829894L  )]
 		public int userId
@@ -59,6 +61,30 @@ namespace DorreTo
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 1547476L  )]
+		public string userGUID
+		{
+			get
+			{
+				return this.userGUIDField;
+			}
+			set
+			{
+				this.userGUIDField = value;
+				userGUIDFieldSpecified = true;
+			}
+		}
+		public bool isuserGUIDSet
+		{
+			get
+			{
+				return userGUIDFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("UserEntity", "CvEntitiesMsg", 310399918);
@@ -79,6 +105,13 @@ namespace DorreTo
 					return userNameFieldSpecified;
 				}
 				break;
+			case 6:
+				if (fieldId == 1547476)
+				{
+					fieldValue = userGUID;
+					return userGUIDFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -95,6 +128,13 @@ namespace DorreTo
 				if (fieldId == 1768694)
 				{
 					userName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 1547476)
+				{
+					userGUID = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -129,6 +169,8 @@ namespace DorreTo
 				return 2829894;
 			case "userName":
 				return 1768694;
+			case "userGUID":
+				return 1547476;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -147,6 +189,12 @@ namespace DorreTo
 					return new XmlManagedMsg.Fdef( "userName", XmlManagedMsg.PrimitiveType.string_, 1768694u, false, false);
 				}
 				break;
+			case 6:
+				if (fieldId == 1547476)
+				{
+					return new XmlManagedMsg.Fdef( "userGUID", XmlManagedMsg.PrimitiveType.string_, 1547476u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -155,6 +203,7 @@ namespace DorreTo
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "userId", XmlManagedMsg.PrimitiveType.int_, 2829894u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "userName", XmlManagedMsg.PrimitiveType.string_, 1768694u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "userGUID", XmlManagedMsg.PrimitiveType.string_, 1547476u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -182,6 +231,20 @@ namespace DorreTo
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(1768694);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 6:
+				if (fieldId == 1547476)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1547476);
 					default:
 						return null;
 					}

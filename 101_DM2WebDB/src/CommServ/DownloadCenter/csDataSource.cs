@@ -390,6 +390,34 @@ namespace DM2WebDB.CommServ.DownloadCenter
             return catIdNameMap;
         }
 
+        internal Dictionary<int, string> GetPlatformMap()
+        {
+            Dictionary<int, string> platformIdNameMap = null;
+            EvDebugDM2Wrapper debugger = LogUtil.getLogger();
+
+            try
+            {
+                SqlCommand command = new SqlCommand("select PlatformId, PlatformName from DCPlatform with(NOLOCK)");
+                DataTable dt = doSelectCommand(command);
+                if (dt != null && dt.Rows != null && dt.Rows.Count > 0)
+                {
+                    platformIdNameMap = new Dictionary<int, string>();
+                    foreach (DataRow dr in dt.Rows)
+                        platformIdNameMap.Add(Convert.ToInt32(dr["PlatformId"]), Convert.ToString(dr["PlatformName"]));
+                }
+                else
+                {
+                    debugger.DebugLvl("csDataSource::GetPlatformMap", 1, "Could not find any Platforms in database");
+                }
+            }
+            catch (Exception ex)
+            {
+                debugger.logException("csDataSource::GetPlatformMap", ex);
+            }
+
+            return platformIdNameMap;
+        }
+
         internal GenericResp SaveEntityProperties(object objXML)
         {
             GenericResp errorResp = new GenericResp();

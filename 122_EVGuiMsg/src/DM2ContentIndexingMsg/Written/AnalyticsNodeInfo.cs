@@ -8,11 +8,11 @@ namespace DM2ContentIndexingMsg
 	public class AnalyticsNodeInfo : ProcessingInfoBase
 	{
 		private bool cloudIDFieldSpecified = false;
-		private string cloudIDField;
+		private int cloudIDField;
 		private bool engineNameFieldSpecified = false;
 		private string engineNameField;
 		private bool serverTypeFieldSpecified = false;
-		private string serverTypeField;
+		private global::AppMsg.CloudServerType serverTypeField;
 		private bool indexServerClientIdFieldSpecified = false;
 		private int indexServerClientIdField;
 		private bool internalCloudNameFieldSpecified = false;
@@ -30,16 +30,16 @@ namespace DM2ContentIndexingMsg
 		private bool basePortFieldSpecified = false;
 		private int basePortField;
 		private bool indexSrvPoolClientIdFieldSpecified = false;
-		private string indexSrvPoolClientIdField;
+		private int indexSrvPoolClientIdField;
 		private bool cloudStatusFieldSpecified = false;
-		private string cloudStatusField;
+		private global::AppMsg.OperationStatus cloudStatusField;
 		private bool nodeStatusFieldSpecified = false;
-		private string nodeStatusField;
+		private global::AppMsg.OperationStatus nodeStatusField;
 		private bool rolesInfoFieldSpecified = false;
 		private System.Collections.Generic.List<int> rolesInfoField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 4917827L  )]
-		public string cloudID
+		public int cloudID
 		{
 			get
 			{
@@ -87,7 +87,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 2808093L  )]
-		public string serverType
+		public global::AppMsg.CloudServerType serverType
 		{
 			get
 			{
@@ -303,7 +303,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 2934112L  )]
-		public string indexSrvPoolClientId
+		public int indexSrvPoolClientId
 		{
 			get
 			{
@@ -327,7 +327,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 1879424L  )]
-		public string cloudStatus
+		public global::AppMsg.OperationStatus cloudStatus
 		{
 			get
 			{
@@ -351,7 +351,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 9839063L  )]
-		public string nodeStatus
+		public global::AppMsg.OperationStatus nodeStatus
 		{
 			get
 			{
@@ -509,7 +509,7 @@ namespace DM2ContentIndexingMsg
 			case 2:
 				if (fieldId == 2934112)
 				{
-					indexSrvPoolClientId = (string) fieldValue;
+					indexSrvPoolClientId = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -521,12 +521,12 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 2808093)
 				{
-					serverType = (string) fieldValue;
+					serverType = (global::AppMsg.CloudServerType) fieldValue;
 					return ;
 				}
 				if (fieldId == 9839063)
 				{
-					nodeStatus = (string) fieldValue;
+					nodeStatus = (global::AppMsg.OperationStatus) fieldValue;
 					return ;
 				}
 				break;
@@ -538,7 +538,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 1879424)
 				{
-					cloudStatus = (string) fieldValue;
+					cloudStatus = (global::AppMsg.OperationStatus) fieldValue;
 					return ;
 				}
 				break;
@@ -557,7 +557,7 @@ namespace DM2ContentIndexingMsg
 			case 7:
 				if (fieldId == 4917827)
 				{
-					cloudID = (string) fieldValue;
+					cloudID = (int) fieldValue;
 					return ;
 				}
 				if (fieldId == 2240227)
@@ -663,7 +663,7 @@ namespace DM2ContentIndexingMsg
 			case 2:
 				if (fieldId == 2934112)
 				{
-					return new XmlManagedMsg.Fdef( "indexSrvPoolClientId", XmlManagedMsg.PrimitiveType.string_, 2934112u, false, false);
+					return new XmlManagedMsg.Fdef( "indexSrvPoolClientId", XmlManagedMsg.PrimitiveType.int_, 2934112u, false, false);
 				}
 				break;
 			case 3:
@@ -673,11 +673,11 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 2808093)
 				{
-					return new XmlManagedMsg.Fdef( "serverType", XmlManagedMsg.PrimitiveType.string_, 2808093u, false, false);
+					return new XmlManagedMsg.Fdef( "serverType", XmlManagedMsg.PrimitiveType.enum_, 2808093u, false, true);
 				}
 				if (fieldId == 9839063)
 				{
-					return new XmlManagedMsg.Fdef( "nodeStatus", XmlManagedMsg.PrimitiveType.string_, 9839063u, false, false);
+					return new XmlManagedMsg.Fdef( "nodeStatus", XmlManagedMsg.PrimitiveType.enum_, 9839063u, false, true);
 				}
 				break;
 			case 4:
@@ -687,7 +687,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 1879424)
 				{
-					return new XmlManagedMsg.Fdef( "cloudStatus", XmlManagedMsg.PrimitiveType.string_, 1879424u, false, false);
+					return new XmlManagedMsg.Fdef( "cloudStatus", XmlManagedMsg.PrimitiveType.enum_, 1879424u, false, true);
 				}
 				break;
 			case 6:
@@ -703,7 +703,7 @@ namespace DM2ContentIndexingMsg
 			case 7:
 				if (fieldId == 4917827)
 				{
-					return new XmlManagedMsg.Fdef( "cloudID", XmlManagedMsg.PrimitiveType.string_, 4917827u, false, false);
+					return new XmlManagedMsg.Fdef( "cloudID", XmlManagedMsg.PrimitiveType.int_, 4917827u, false, false);
 				}
 				if (fieldId == 2240227)
 				{
@@ -740,9 +740,9 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "cloudID", XmlManagedMsg.PrimitiveType.string_, 4917827u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "cloudID", XmlManagedMsg.PrimitiveType.int_, 4917827u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "engineName", XmlManagedMsg.PrimitiveType.string_, 13760493u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "serverType", XmlManagedMsg.PrimitiveType.string_, 2808093u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "serverType", XmlManagedMsg.PrimitiveType.enum_, 2808093u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "indexServerClientId", XmlManagedMsg.PrimitiveType.int_, 15004699u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "internalCloudName", XmlManagedMsg.PrimitiveType.string_, 14837258u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "cIServerURL", XmlManagedMsg.PrimitiveType.string_, 6434039u, false, false) );
@@ -751,9 +751,9 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "clientMangledName", XmlManagedMsg.PrimitiveType.string_, 2240227u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "hostName", XmlManagedMsg.PrimitiveType.string_, 1232979u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "basePort", XmlManagedMsg.PrimitiveType.int_, 6439666u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "indexSrvPoolClientId", XmlManagedMsg.PrimitiveType.string_, 2934112u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "cloudStatus", XmlManagedMsg.PrimitiveType.string_, 1879424u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "nodeStatus", XmlManagedMsg.PrimitiveType.string_, 9839063u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "indexSrvPoolClientId", XmlManagedMsg.PrimitiveType.int_, 2934112u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "cloudStatus", XmlManagedMsg.PrimitiveType.enum_, 1879424u, false, true) );
+			allFields.Add( new XmlManagedMsg.Fdef( "nodeStatus", XmlManagedMsg.PrimitiveType.enum_, 9839063u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "rolesInfo", XmlManagedMsg.PrimitiveType.int_, 901387u, true, false) );
 			return allFields;
 		}

@@ -8,7 +8,7 @@ namespace DM2ContentIndexingMsg
 	public class CVDrillConfigReq : ProcessingInfoBase
 	{
 		private bool opTypeFieldSpecified = false;
-		private string opTypeField;
+		private int opTypeField;
 		private bool maClientIdFieldSpecified = false;
 		private string maClientIdField;
 		private bool coreIdFieldSpecified = false;
@@ -19,7 +19,7 @@ namespace DM2ContentIndexingMsg
 		private string zkPortField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 12335291L  )]
-		public string opType
+		public int opType
 		{
 			get
 			{
@@ -195,7 +195,7 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 12335291)
 				{
-					opType = (string) fieldValue;
+					opType = (int) fieldValue;
 					return ;
 				}
 				if (fieldId == 13053661)
@@ -272,7 +272,7 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 12335291)
 				{
-					return new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.string_, 12335291u, false, false);
+					return new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.int_, 12335291u, false, false);
 				}
 				if (fieldId == 13053661)
 				{
@@ -297,7 +297,7 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.string_, 12335291u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.int_, 12335291u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "maClientId", XmlManagedMsg.PrimitiveType.string_, 9907153u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "coreId", XmlManagedMsg.PrimitiveType.int_, 4279578u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "dataSourceId", XmlManagedMsg.PrimitiveType.int_, 3334240u, false, false) );

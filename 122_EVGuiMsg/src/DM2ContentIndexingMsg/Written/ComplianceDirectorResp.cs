@@ -8,20 +8,20 @@ namespace DM2ContentIndexingMsg
 	public class ComplianceDirectorResp : ProcessingInfoBase
 	{
 		private bool jobIdFieldSpecified = false;
-		private int jobIdField;
+		private uint jobIdField;
 		private bool errorStringFieldSpecified = false;
 		private string errorStringField;
 		private bool errorCodeFieldSpecified = false;
 		private uint errorCodeField;
 		private bool complianceIdFieldSpecified = false;
-		private int complianceIdField;
+		private uint complianceIdField;
 		private bool searchIdFieldSpecified = false;
 		private uint searchIdField;
 		private bool taskIdFieldSpecified = false;
 		private int taskIdField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 633272L  )]
-		public int jobId
+		public uint jobId
 		{
 			get
 			{
@@ -93,7 +93,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 4333206L  )]
-		public int complianceId
+		public uint complianceId
 		{
 			get
 			{
@@ -228,7 +228,7 @@ namespace DM2ContentIndexingMsg
 			case 2:
 				if (fieldId == 633272)
 				{
-					jobId = (int) fieldValue;
+					jobId = (uint) fieldValue;
 					return ;
 				}
 				break;
@@ -254,7 +254,7 @@ namespace DM2ContentIndexingMsg
 			case 6:
 				if (fieldId == 4333206)
 				{
-					complianceId = (int) fieldValue;
+					complianceId = (uint) fieldValue;
 					return ;
 				}
 				break;
@@ -314,7 +314,7 @@ namespace DM2ContentIndexingMsg
 			case 2:
 				if (fieldId == 633272)
 				{
-					return new XmlManagedMsg.Fdef( "jobId", XmlManagedMsg.PrimitiveType.int_, 633272u, false, false);
+					return new XmlManagedMsg.Fdef( "jobId", XmlManagedMsg.PrimitiveType.uint_, 633272u, false, false);
 				}
 				break;
 			case 3:
@@ -336,7 +336,7 @@ namespace DM2ContentIndexingMsg
 			case 6:
 				if (fieldId == 4333206)
 				{
-					return new XmlManagedMsg.Fdef( "complianceId", XmlManagedMsg.PrimitiveType.int_, 4333206u, false, false);
+					return new XmlManagedMsg.Fdef( "complianceId", XmlManagedMsg.PrimitiveType.uint_, 4333206u, false, false);
 				}
 				break;
 			}
@@ -345,10 +345,10 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "jobId", XmlManagedMsg.PrimitiveType.int_, 633272u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "jobId", XmlManagedMsg.PrimitiveType.uint_, 633272u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "errorString", XmlManagedMsg.PrimitiveType.string_, 13334585u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.uint_, 10268693u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "complianceId", XmlManagedMsg.PrimitiveType.int_, 4333206u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "complianceId", XmlManagedMsg.PrimitiveType.uint_, 4333206u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "searchId", XmlManagedMsg.PrimitiveType.uint_, 16229603u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "taskId", XmlManagedMsg.PrimitiveType.int_, 8319360u, false, false) );
 			return allFields;

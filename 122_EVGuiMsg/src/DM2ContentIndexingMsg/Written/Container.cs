@@ -26,7 +26,7 @@ namespace DM2ContentIndexingMsg
 		private bool containerOwnerTypeFieldSpecified = false;
 		private DM2OwnerType containerOwnerTypeField;
 		private bool legalHoldFieldSpecified = false;
-		private bool legalHoldField;
+		private LegalHold legalHoldField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 3950901L  )]
 		public string containerGuid
@@ -243,9 +243,9 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 15845144L  )]
-		public bool legalHold
+		public LegalHold legalHold
 		{
 			get
 			{
@@ -311,6 +311,11 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 15845144)
 				{
+					if (legalHold == null)
+					{
+						fieldValue = new LegalHold();
+						return false;
+					}
 					fieldValue = legalHold;
 					return legalHoldFieldSpecified;
 				}
@@ -389,7 +394,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 15845144)
 				{
-					legalHold = (bool) fieldValue;
+					legalHold = (LegalHold) fieldValue;
 					return ;
 				}
 				break;
@@ -505,7 +510,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 15845144)
 				{
-					return new XmlManagedMsg.Fdef( "legalHold", XmlManagedMsg.PrimitiveType.boolean_, 15845144u, false, false);
+					return new XmlManagedMsg.Fdef( "legalHold", XmlManagedMsg.PrimitiveType.class_, 15845144u, false, false);
 				}
 				break;
 			case 6:
@@ -545,7 +550,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "cloudId", XmlManagedMsg.PrimitiveType.int_, 10956336u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "comment", XmlManagedMsg.PrimitiveType.string_, 10874463u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "containerOwnerType", XmlManagedMsg.PrimitiveType.enum_, 7711127u, false, true) );
-			allFields.Add( new XmlManagedMsg.Fdef( "legalHold", XmlManagedMsg.PrimitiveType.boolean_, 15845144u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "legalHold", XmlManagedMsg.PrimitiveType.class_, 15845144u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -625,8 +630,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(15845144);
 					default:

@@ -14,7 +14,7 @@ namespace DM2ContentIndexingMsg
 		private bool userGuidFieldSpecified = false;
 		private string userGuidField;
 		private bool allSmtpAddressesFieldSpecified = false;
-		private string allSmtpAddressesField;
+		private EmailAppRecipientsList allSmtpAddressesField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 5740734L  )]
 		public string smtpAddress
@@ -87,9 +87,9 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 16656408L  )]
-		public string allSmtpAddresses
+		public EmailAppRecipientsList allSmtpAddresses
 		{
 			get
 			{
@@ -143,6 +143,11 @@ namespace DM2ContentIndexingMsg
 			case 8:
 				if (fieldId == 16656408)
 				{
+					if (allSmtpAddresses == null)
+					{
+						fieldValue = new EmailAppRecipientsList();
+						return false;
+					}
 					fieldValue = allSmtpAddresses;
 					return allSmtpAddressesFieldSpecified;
 				}
@@ -178,7 +183,7 @@ namespace DM2ContentIndexingMsg
 			case 8:
 				if (fieldId == 16656408)
 				{
-					allSmtpAddresses = (string) fieldValue;
+					allSmtpAddresses = (EmailAppRecipientsList) fieldValue;
 					return ;
 				}
 				break;
@@ -246,7 +251,7 @@ namespace DM2ContentIndexingMsg
 			case 8:
 				if (fieldId == 16656408)
 				{
-					return new XmlManagedMsg.Fdef( "allSmtpAddresses", XmlManagedMsg.PrimitiveType.string_, 16656408u, false, false);
+					return new XmlManagedMsg.Fdef( "allSmtpAddresses", XmlManagedMsg.PrimitiveType.class_, 16656408u, false, false);
 				}
 				break;
 			}
@@ -258,7 +263,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "smtpAddress", XmlManagedMsg.PrimitiveType.string_, 5740734u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "userGuid", XmlManagedMsg.PrimitiveType.string_, 1579252u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "allSmtpAddresses", XmlManagedMsg.PrimitiveType.string_, 16656408u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "allSmtpAddresses", XmlManagedMsg.PrimitiveType.class_, 16656408u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -312,8 +317,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(16656408);
 					default:

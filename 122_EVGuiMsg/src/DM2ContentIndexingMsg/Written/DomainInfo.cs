@@ -19,6 +19,8 @@ namespace DM2ContentIndexingMsg
 		private bool secureLDAPField;
 		private bool serviceTypeFieldSpecified = false;
 		private int serviceTypeField;
+		private bool isCSFieldSpecified = false;
+		private bool isCSField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 14205295L  )]
 		public string domainName
@@ -163,9 +165,33 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 5319523L  )]
+		public bool isCS
+		{
+			get
+			{
+				return this.isCSField;
+			}
+			set
+			{
+				this.isCSField = value;
+				isCSFieldSpecified = true;
+			}
+		}
+		public bool isisCSSet
+		{
+			get
+			{
+				return isCSFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DomainInfo", "DM2ContentIndexingMsg", 245925810);
+			return new XmlManagedMsg.Cdef("DomainInfo", "DM2ContentIndexingMsg", 302738620);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -190,6 +216,11 @@ namespace DM2ContentIndexingMsg
 				{
 					fieldValue = secureLDAP;
 					return secureLDAPFieldSpecified;
+				}
+				if (fieldId == 5319523)
+				{
+					fieldValue = isCS;
+					return isCSFieldSpecified;
 				}
 				break;
 			case 5:
@@ -236,6 +267,11 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 1545033)
 				{
 					secureLDAP = (bool) fieldValue;
+					return ;
+				}
+				if (fieldId == 5319523)
+				{
+					isCS = (bool) fieldValue;
 					return ;
 				}
 				break;
@@ -297,6 +333,8 @@ namespace DM2ContentIndexingMsg
 				return 1545033;
 			case "serviceType":
 				return 1009551;
+			case "isCS":
+				return 5319523;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -321,6 +359,10 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 1545033)
 				{
 					return new XmlManagedMsg.Fdef( "secureLDAP", XmlManagedMsg.PrimitiveType.boolean_, 1545033u, false, false);
+				}
+				if (fieldId == 5319523)
+				{
+					return new XmlManagedMsg.Fdef( "isCS", XmlManagedMsg.PrimitiveType.boolean_, 5319523u, false, false);
 				}
 				break;
 			case 5:
@@ -351,6 +393,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "servicePassword", XmlManagedMsg.PrimitiveType.string_, 16031749u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "secureLDAP", XmlManagedMsg.PrimitiveType.boolean_, 1545033u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "serviceType", XmlManagedMsg.PrimitiveType.int_, 1009551u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "isCS", XmlManagedMsg.PrimitiveType.boolean_, 5319523u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -394,6 +437,18 @@ namespace DM2ContentIndexingMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(1545033);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 5319523)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(5319523);
 					default:
 						return null;
 					}
@@ -449,7 +504,7 @@ namespace DM2ContentIndexingMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(245925810);
+				return new XmlManagedMsg.ProtoClass(302738620);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
 		private bool entityKeyFieldSpecified = false;
 		private string entityKeyField;
 		private bool entityXMLFieldSpecified = false;
-		private string entityXMLField;
+		private EntityDetailsXml entityXMLField;
 		private bool regularExpressionFieldSpecified = false;
 		private string regularExpressionField;
 		private bool entityTypeFieldSpecified = false;
@@ -45,9 +45,9 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 12192199L  )]
-		public string entityXML
+		public EntityDetailsXml entityXML
 		{
 			get
 			{
@@ -233,6 +233,11 @@ namespace DM2ContentIndexingMsg
 			case 9:
 				if (fieldId == 12192199)
 				{
+					if (entityXML == null)
+					{
+						fieldValue = new EntityDetailsXml();
+						return false;
+					}
 					fieldValue = entityXML;
 					return entityXMLFieldSpecified;
 				}
@@ -285,7 +290,7 @@ namespace DM2ContentIndexingMsg
 			case 9:
 				if (fieldId == 12192199)
 				{
-					entityXML = (string) fieldValue;
+					entityXML = (EntityDetailsXml) fieldValue;
 					return ;
 				}
 				if (fieldId == 4078169)
@@ -374,7 +379,7 @@ namespace DM2ContentIndexingMsg
 			case 9:
 				if (fieldId == 12192199)
 				{
-					return new XmlManagedMsg.Fdef( "entityXML", XmlManagedMsg.PrimitiveType.string_, 12192199u, false, false);
+					return new XmlManagedMsg.Fdef( "entityXML", XmlManagedMsg.PrimitiveType.class_, 12192199u, false, false);
 				}
 				if (fieldId == 4078169)
 				{
@@ -388,7 +393,7 @@ namespace DM2ContentIndexingMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "entityKey", XmlManagedMsg.PrimitiveType.string_, 10271601u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "entityXML", XmlManagedMsg.PrimitiveType.string_, 12192199u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "entityXML", XmlManagedMsg.PrimitiveType.class_, 12192199u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "regularExpression", XmlManagedMsg.PrimitiveType.string_, 4078169u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "entityType", XmlManagedMsg.PrimitiveType.enum_, 10173885u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "parentEntityId", XmlManagedMsg.PrimitiveType.int_, 1356367u, false, false) );
@@ -473,8 +478,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12192199);
 					default:

@@ -14,7 +14,7 @@ namespace DM2ContentIndexingMsg
 		private bool entityNameFieldSpecified = false;
 		private string entityNameField;
 		private bool statusFieldSpecified = false;
-		private string statusField;
+		private int statusField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10173885L  )]
 		public int entityType
@@ -89,7 +89,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 13488114L  )]
-		public string status
+		public int status
 		{
 			get
 			{
@@ -171,7 +171,7 @@ namespace DM2ContentIndexingMsg
 			case 4:
 				if (fieldId == 13488114)
 				{
-					status = (string) fieldValue;
+					status = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -240,7 +240,7 @@ namespace DM2ContentIndexingMsg
 			case 4:
 				if (fieldId == 13488114)
 				{
-					return new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.string_, 13488114u, false, false);
+					return new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.int_, 13488114u, false, false);
 				}
 				break;
 			case 5:
@@ -258,7 +258,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "entityType", XmlManagedMsg.PrimitiveType.int_, 10173885u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "hashInfo", XmlManagedMsg.PrimitiveType.string_, 14989961u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "entityName", XmlManagedMsg.PrimitiveType.string_, 9971982u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.string_, 13488114u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.int_, 13488114u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 

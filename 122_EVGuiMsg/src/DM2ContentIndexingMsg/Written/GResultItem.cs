@@ -105,8 +105,6 @@ namespace DM2ContentIndexingMsg
 		private int restoreStatusField;
 		private bool ResultItemIDFieldSpecified = false;
 		private string ResultItemIDField;
-		private bool setIdFieldSpecified = false;
-		private string setIdField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10956336L  )]
 		public int cloudId
@@ -1283,30 +1281,6 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember( 10106414L  )]
-		public string setId
-		{
-			get
-			{
-				return this.setIdField;
-			}
-			set
-			{
-				this.setIdField = value;
-				setIdFieldSpecified = true;
-			}
-		}
-		public bool issetIdSet
-		{
-			get
-			{
-				return setIdFieldSpecified;
-			}
-			set
-			{
-			}
-		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GResultItem", "DM2ContentIndexingMsg", 234881139);
@@ -1478,11 +1452,6 @@ namespace DM2ContentIndexingMsg
 				{
 					fieldValue = clientName;
 					return clientNameFieldSpecified;
-				}
-				if (fieldId == 10106414)
-				{
-					fieldValue = setId;
-					return setIdFieldSpecified;
 				}
 				break;
 			case 5:
@@ -1756,11 +1725,6 @@ namespace DM2ContentIndexingMsg
 					clientName = (string) fieldValue;
 					return ;
 				}
-				if (fieldId == 10106414)
-				{
-					setId = (string) fieldValue;
-					return ;
-				}
 				break;
 			case 5:
 				if (fieldId == 10685875)
@@ -2007,8 +1971,6 @@ namespace DM2ContentIndexingMsg
 				return 7138336;
 			case "ResultItemID":
 				return 12002678;
-			case "setId":
-				return 10106414;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -2133,10 +2095,6 @@ namespace DM2ContentIndexingMsg
 				if (fieldId == 11732214)
 				{
 					return new XmlManagedMsg.Fdef( "clientName", XmlManagedMsg.PrimitiveType.string_, 11732214u, false, false);
-				}
-				if (fieldId == 10106414)
-				{
-					return new XmlManagedMsg.Fdef( "setId", XmlManagedMsg.PrimitiveType.string_, 10106414u, false, false);
 				}
 				break;
 			case 5:
@@ -2292,7 +2250,6 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "metaData", XmlManagedMsg.PrimitiveType.class_, 2027343u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "restoreStatus", XmlManagedMsg.PrimitiveType.int_, 7138336u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "ResultItemID", XmlManagedMsg.PrimitiveType.string_, 12002678u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "setId", XmlManagedMsg.PrimitiveType.string_, 10106414u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -2628,18 +2585,6 @@ namespace DM2ContentIndexingMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(11732214);
-					default:
-						return null;
-					}
-				}
-				if (fieldId == 10106414)
-				{
-					switch (attributeName)
-					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new XmlManagedMsg.ProtoMember(10106414);
 					default:
 						return null;
 					}

@@ -16,7 +16,7 @@ namespace DM2ContentIndexingMsg
 		private bool totalEntitiesCountFieldSpecified = false;
 		private long totalEntitiesCountField;
 		private bool totalUsersFieldSpecified = false;
-		private int totalUsersField;
+		private long totalUsersField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 6811691L  )]
 		public int totalCount
@@ -115,7 +115,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 6761764L  )]
-		public int totalUsers
+		public long totalUsers
 		{
 			get
 			{
@@ -195,7 +195,7 @@ namespace DM2ContentIndexingMsg
 			case 4:
 				if (fieldId == 6761764)
 				{
-					totalUsers = (int) fieldValue;
+					totalUsers = (long) fieldValue;
 					return ;
 				}
 				break;
@@ -272,7 +272,7 @@ namespace DM2ContentIndexingMsg
 			case 4:
 				if (fieldId == 6761764)
 				{
-					return new XmlManagedMsg.Fdef( "totalUsers", XmlManagedMsg.PrimitiveType.int_, 6761764u, false, false);
+					return new XmlManagedMsg.Fdef( "totalUsers", XmlManagedMsg.PrimitiveType.longlong_, 6761764u, false, false);
 				}
 				break;
 			case 7:
@@ -301,7 +301,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "totalDocs", XmlManagedMsg.PrimitiveType.longlong_, 6433818u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "totalSizeOfFiles", XmlManagedMsg.PrimitiveType.longlong_, 13444688u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "totalEntitiesCount", XmlManagedMsg.PrimitiveType.longlong_, 11110617u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "totalUsers", XmlManagedMsg.PrimitiveType.int_, 6761764u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "totalUsers", XmlManagedMsg.PrimitiveType.longlong_, 6761764u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
 		private bool dataSourceIdFieldSpecified = false;
 		private int dataSourceIdField;
 		private bool statusFieldSpecified = false;
-		private string statusField;
+		private IndexServerNodeShardStatus statusField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 3334240L  )]
 		public int dataSourceId
@@ -37,7 +37,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 13488114L  )]
-		public string status
+		public IndexServerNodeShardStatus status
 		{
 			get
 			{
@@ -98,7 +98,7 @@ namespace DM2ContentIndexingMsg
 			case 4:
 				if (fieldId == 13488114)
 				{
-					status = (string) fieldValue;
+					status = (IndexServerNodeShardStatus) fieldValue;
 					return ;
 				}
 				break;
@@ -150,7 +150,7 @@ namespace DM2ContentIndexingMsg
 			case 4:
 				if (fieldId == 13488114)
 				{
-					return new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.string_, 13488114u, false, false);
+					return new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true);
 				}
 				break;
 			}
@@ -160,7 +160,7 @@ namespace DM2ContentIndexingMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "dataSourceId", XmlManagedMsg.PrimitiveType.int_, 3334240u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.string_, 13488114u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 

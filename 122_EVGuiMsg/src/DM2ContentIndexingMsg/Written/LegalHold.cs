@@ -12,7 +12,7 @@ namespace DM2ContentIndexingMsg
 		private bool nameFieldSpecified = false;
 		private string nameField;
 		private bool legalHoldIdFieldSpecified = false;
-		private string legalHoldIdField;
+		private int legalHoldIdField;
 		private bool userIdFieldSpecified = false;
 		private string userIdField;
 		private bool backupsetIdFieldSpecified = false;
@@ -67,7 +67,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 2636766L  )]
-		public string legalHoldId
+		public int legalHoldId
 		{
 			get
 			{
@@ -202,7 +202,7 @@ namespace DM2ContentIndexingMsg
 			case 6:
 				if (fieldId == 2636766)
 				{
-					legalHoldId = (string) fieldValue;
+					legalHoldId = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -278,7 +278,7 @@ namespace DM2ContentIndexingMsg
 			case 6:
 				if (fieldId == 2636766)
 				{
-					return new XmlManagedMsg.Fdef( "legalHoldId", XmlManagedMsg.PrimitiveType.string_, 2636766u, false, false);
+					return new XmlManagedMsg.Fdef( "legalHoldId", XmlManagedMsg.PrimitiveType.int_, 2636766u, false, false);
 				}
 				break;
 			case 7:
@@ -299,7 +299,7 @@ namespace DM2ContentIndexingMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "id", XmlManagedMsg.PrimitiveType.string_, 3355u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "legalHoldId", XmlManagedMsg.PrimitiveType.string_, 2636766u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "legalHoldId", XmlManagedMsg.PrimitiveType.int_, 2636766u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "userId", XmlManagedMsg.PrimitiveType.string_, 2829894u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "backupsetId", XmlManagedMsg.PrimitiveType.uint_, 13699227u, false, false) );
 			return allFields;

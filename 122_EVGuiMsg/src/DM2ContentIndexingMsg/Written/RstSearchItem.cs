@@ -18,7 +18,7 @@ namespace DM2ContentIndexingMsg
 		private bool fileNameFieldSpecified = false;
 		private string fileNameField;
 		private bool appTypeFieldSpecified = false;
-		private string appTypeField;
+		private int appTypeField;
 		private bool exchLinkNameFieldSpecified = false;
 		private string exchLinkNameField;
 		[System.Xml.Serialization.XmlAttribute]
@@ -143,7 +143,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 11371771L  )]
-		public string appType
+		public int appType
 		{
 			get
 			{
@@ -272,7 +272,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 11371771)
 				{
-					appType = (string) fieldValue;
+					appType = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -360,7 +360,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 11371771)
 				{
-					return new XmlManagedMsg.Fdef( "appType", XmlManagedMsg.PrimitiveType.string_, 11371771u, false, false);
+					return new XmlManagedMsg.Fdef( "appType", XmlManagedMsg.PrimitiveType.int_, 11371771u, false, false);
 				}
 				break;
 			case 4:
@@ -386,7 +386,7 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "archiveFileId", XmlManagedMsg.PrimitiveType.ulong_, 2573081u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "ccId", XmlManagedMsg.PrimitiveType.int_, 3046811u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "fileName", XmlManagedMsg.PrimitiveType.string_, 2475559u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "appType", XmlManagedMsg.PrimitiveType.string_, 11371771u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "appType", XmlManagedMsg.PrimitiveType.int_, 11371771u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "exchLinkName", XmlManagedMsg.PrimitiveType.string_, 1550620u, false, false) );
 			return allFields;
 		}

@@ -16,9 +16,9 @@ namespace DM2ContentIndexingMsg
 		private bool attributeFieldSpecified = false;
 		private int attributeField;
 		private bool ownerUserIdFieldSpecified = false;
-		private string ownerUserIdField;
+		private int ownerUserIdField;
 		private bool createUTCTimeFieldSpecified = false;
-		private int createUTCTimeField;
+		private long createUTCTimeField;
 		private bool coreNameFieldSpecified = false;
 		private string coreNameField;
 		private bool computedCoreNameFieldSpecified = false;
@@ -123,7 +123,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 7516410L  )]
-		public string ownerUserId
+		public int ownerUserId
 		{
 			get
 			{
@@ -147,7 +147,7 @@ namespace DM2ContentIndexingMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 5192181L  )]
-		public int createUTCTime
+		public long createUTCTime
 		{
 			get
 			{
@@ -319,7 +319,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 7516410)
 				{
-					ownerUserId = (string) fieldValue;
+					ownerUserId = (int) fieldValue;
 					return ;
 				}
 				if (fieldId == 2406090)
@@ -331,7 +331,7 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 5192181)
 				{
-					createUTCTime = (int) fieldValue;
+					createUTCTime = (long) fieldValue;
 					return ;
 				}
 				break;
@@ -426,7 +426,7 @@ namespace DM2ContentIndexingMsg
 				}
 				if (fieldId == 7516410)
 				{
-					return new XmlManagedMsg.Fdef( "ownerUserId", XmlManagedMsg.PrimitiveType.string_, 7516410u, false, false);
+					return new XmlManagedMsg.Fdef( "ownerUserId", XmlManagedMsg.PrimitiveType.int_, 7516410u, false, false);
 				}
 				if (fieldId == 2406090)
 				{
@@ -436,7 +436,7 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 5192181)
 				{
-					return new XmlManagedMsg.Fdef( "createUTCTime", XmlManagedMsg.PrimitiveType.int_, 5192181u, false, false);
+					return new XmlManagedMsg.Fdef( "createUTCTime", XmlManagedMsg.PrimitiveType.longlong_, 5192181u, false, false);
 				}
 				break;
 			case 4:
@@ -475,8 +475,8 @@ namespace DM2ContentIndexingMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "cloudId", XmlManagedMsg.PrimitiveType.int_, 10956336u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "clientId", XmlManagedMsg.PrimitiveType.int_, 2438726u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "attribute", XmlManagedMsg.PrimitiveType.int_, 13085340u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "ownerUserId", XmlManagedMsg.PrimitiveType.string_, 7516410u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "createUTCTime", XmlManagedMsg.PrimitiveType.int_, 5192181u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "ownerUserId", XmlManagedMsg.PrimitiveType.int_, 7516410u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "createUTCTime", XmlManagedMsg.PrimitiveType.longlong_, 5192181u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "coreName", XmlManagedMsg.PrimitiveType.string_, 2406090u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "computedCoreName", XmlManagedMsg.PrimitiveType.string_, 3848414u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "schemaType", XmlManagedMsg.PrimitiveType.string_, 14924646u, false, false) );

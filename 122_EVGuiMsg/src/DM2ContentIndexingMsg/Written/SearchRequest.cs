@@ -7,6 +7,58 @@ namespace DM2ContentIndexingMsg
 	[System.SerializableAttribute]
 	public class SearchRequest : ProcessingInfoBase
 	{
+		private bool searchReq90FieldSpecified = false;
+		private CVSearchReq searchReq90Field;
+		private bool cFieldsAllUsersFieldSpecified = false;
+		private CommonFieldsAllUsers cFieldsAllUsersField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 9057182L  )]
+		public CVSearchReq searchReq90
+		{
+			get
+			{
+				return this.searchReq90Field;
+			}
+			set
+			{
+				this.searchReq90Field = value;
+				searchReq90FieldSpecified = true;
+			}
+		}
+		public bool issearchReq90Set
+		{
+			get
+			{
+				return searchReq90FieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 7393466L  )]
+		public CommonFieldsAllUsers cFieldsAllUsers
+		{
+			get
+			{
+				return this.cFieldsAllUsersField;
+			}
+			set
+			{
+				this.cFieldsAllUsersField = value;
+				cFieldsAllUsersFieldSpecified = true;
+			}
+		}
+		public bool iscFieldsAllUsersSet
+		{
+			get
+			{
+				return cFieldsAllUsersFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("SearchRequest", "DM2ContentIndexingMsg", 234881134);
@@ -15,6 +67,30 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 9057182)
+				{
+					if (searchReq90 == null)
+					{
+						fieldValue = new CVSearchReq();
+						return false;
+					}
+					fieldValue = searchReq90;
+					return searchReq90FieldSpecified;
+				}
+				break;
+			case 6:
+				if (fieldId == 7393466)
+				{
+					if (cFieldsAllUsers == null)
+					{
+						fieldValue = new CommonFieldsAllUsers();
+						return false;
+					}
+					fieldValue = cFieldsAllUsers;
+					return cFieldsAllUsersFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +98,20 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 9057182)
+				{
+					searchReq90 = (CVSearchReq) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 7393466)
+				{
+					cFieldsAllUsers = (CommonFieldsAllUsers) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +139,10 @@ namespace DM2ContentIndexingMsg
 		{
 			switch(fieldName)
 			{
+			case "searchReq90":
+				return 9057182;
+			case "cFieldsAllUsers":
+				return 7393466;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +151,60 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 9057182)
+				{
+					return new XmlManagedMsg.Fdef( "searchReq90", XmlManagedMsg.PrimitiveType.class_, 9057182u, false, false);
+				}
+				break;
+			case 6:
+				if (fieldId == 7393466)
+				{
+					return new XmlManagedMsg.Fdef( "cFieldsAllUsers", XmlManagedMsg.PrimitiveType.class_, 7393466u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "searchReq90", XmlManagedMsg.PrimitiveType.class_, 9057182u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "cFieldsAllUsers", XmlManagedMsg.PrimitiveType.class_, 7393466u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 9057182)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(9057182);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 6:
+				if (fieldId == 7393466)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7393466);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

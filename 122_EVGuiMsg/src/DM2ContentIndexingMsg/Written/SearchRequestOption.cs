@@ -8,10 +8,10 @@ namespace DM2ContentIndexingMsg
 	public class SearchRequestOption : ProcessingInfoBase
 	{
 		private bool searchRequestFieldSpecified = false;
-		private string searchRequestField;
-		[System.Xml.Serialization.XmlAttribute]
+		private SearchRequest searchRequestField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 13039559L  )]
-		public string searchRequest
+		public SearchRequest searchRequest
 		{
 			get
 			{
@@ -44,6 +44,11 @@ namespace DM2ContentIndexingMsg
 			case 9:
 				if (fieldId == 13039559)
 				{
+					if (searchRequest == null)
+					{
+						fieldValue = new SearchRequest();
+						return false;
+					}
 					fieldValue = searchRequest;
 					return searchRequestFieldSpecified;
 				}
@@ -58,7 +63,7 @@ namespace DM2ContentIndexingMsg
 			case 9:
 				if (fieldId == 13039559)
 				{
-					searchRequest = (string) fieldValue;
+					searchRequest = (SearchRequest) fieldValue;
 					return ;
 				}
 				break;
@@ -102,7 +107,7 @@ namespace DM2ContentIndexingMsg
 			case 9:
 				if (fieldId == 13039559)
 				{
-					return new XmlManagedMsg.Fdef( "searchRequest", XmlManagedMsg.PrimitiveType.string_, 13039559u, false, false);
+					return new XmlManagedMsg.Fdef( "searchRequest", XmlManagedMsg.PrimitiveType.class_, 13039559u, false, false);
 				}
 				break;
 			}
@@ -111,7 +116,7 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "searchRequest", XmlManagedMsg.PrimitiveType.string_, 13039559u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "searchRequest", XmlManagedMsg.PrimitiveType.class_, 13039559u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -123,8 +128,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(13039559);
 					default:

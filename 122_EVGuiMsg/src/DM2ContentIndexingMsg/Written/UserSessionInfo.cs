@@ -8,12 +8,12 @@ namespace DM2ContentIndexingMsg
 	public class UserSessionInfo : ProcessingInfoBase
 	{
 		private bool sessionDetailFieldSpecified = false;
-		private string sessionDetailField;
+		private UserSessionDetail sessionDetailField;
 		private bool userInformationFieldSpecified = false;
 		private UserInfo userInformationField;
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 5181270L  )]
-		public string sessionDetail
+		public UserSessionDetail sessionDetail
 		{
 			get
 			{
@@ -70,6 +70,11 @@ namespace DM2ContentIndexingMsg
 			case 0:
 				if (fieldId == 5181270)
 				{
+					if (sessionDetail == null)
+					{
+						fieldValue = new UserSessionDetail();
+						return false;
+					}
 					fieldValue = sessionDetail;
 					return sessionDetailFieldSpecified;
 				}
@@ -96,7 +101,7 @@ namespace DM2ContentIndexingMsg
 			case 0:
 				if (fieldId == 5181270)
 				{
-					sessionDetail = (string) fieldValue;
+					sessionDetail = (UserSessionDetail) fieldValue;
 					return ;
 				}
 				break;
@@ -149,7 +154,7 @@ namespace DM2ContentIndexingMsg
 			case 0:
 				if (fieldId == 5181270)
 				{
-					return new XmlManagedMsg.Fdef( "sessionDetail", XmlManagedMsg.PrimitiveType.string_, 5181270u, false, false);
+					return new XmlManagedMsg.Fdef( "sessionDetail", XmlManagedMsg.PrimitiveType.class_, 5181270u, false, false);
 				}
 				break;
 			case 1:
@@ -164,7 +169,7 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "sessionDetail", XmlManagedMsg.PrimitiveType.string_, 5181270u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "sessionDetail", XmlManagedMsg.PrimitiveType.class_, 5181270u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "userInformation", XmlManagedMsg.PrimitiveType.class_, 7763041u, false, false) );
 			return allFields;
 		}

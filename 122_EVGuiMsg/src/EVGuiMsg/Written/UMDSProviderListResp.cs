@@ -7,14 +7,53 @@ namespace EVGuiMsg
 	[System.SerializableAttribute]
 	public class UMDSProviderListResp : ProcessingInfoBase
 	{
+		private bool providersFieldSpecified = false;
+		private System.Collections.Generic.List<global::AppMsg.UMDSProvider> providersField;
+		[System.Xml.Serialization.XmlElement( "providers", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "AppMsg.UMDSProvider" )]
+		[XmlManagedMsg.ProtoMember( 6076578L  )]
+		public System.Collections.Generic.List<global::AppMsg.UMDSProvider> providers
+		{
+			get
+			{
+				return this.providersField;
+			}
+			set
+			{
+				this.providersField = value;
+				providersFieldSpecified = true;
+			}
+		}
+		public bool isprovidersSet
+		{
+			get
+			{
+				return providersFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("UMDSProviderListResp", "EVGuiMsg", 218105360);
+			return new XmlManagedMsg.Cdef("UMDSProviderListResp", "EVGuiMsg", 310012072);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 6076578)
+				{
+					if (providers == null)
+					{
+						fieldValue = new System.Collections.Generic.List<global::AppMsg.UMDSProvider>();
+						return false;
+					}
+					fieldValue = providers;
+					return providersFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +61,13 @@ namespace EVGuiMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 6076578)
+				{
+					providers = (System.Collections.Generic.List<global::AppMsg.UMDSProvider>) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -33,6 +79,15 @@ namespace EVGuiMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 8:
+				if (fieldId == 6076578)
+				{
+					return new global::AppMsg.UMDSProvider();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -49,6 +104,8 @@ namespace EVGuiMsg
 		{
 			switch(fieldName)
 			{
+			case "providers":
+				return 6076578;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +114,41 @@ namespace EVGuiMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 6076578)
+				{
+					return new XmlManagedMsg.Fdef( "providers", XmlManagedMsg.PrimitiveType.class_, 6076578u, true, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "providers", XmlManagedMsg.PrimitiveType.class_, 6076578u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 6076578)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("providers"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("AppMsg.UMDSProvider");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(6076578);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}
@@ -79,7 +159,7 @@ namespace EVGuiMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(218105360);
+				return new XmlManagedMsg.ProtoClass(310012072);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -8,10 +8,10 @@ namespace IdaMsg
 	public class ClientListForVAppResp : ProcessingInfoBase
 	{
 		private bool respFieldSpecified = false;
-		private string respField;
-		[System.Xml.Serialization.XmlAttribute]
+		private GenericResp respField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 3496912L  )]
-		public string resp
+		public GenericResp resp
 		{
 			get
 			{
@@ -35,7 +35,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("ClientListForVAppResp", "IdaMsg", 380591419);
+			return new XmlManagedMsg.Cdef("ClientListForVAppResp", "IdaMsg", 313043739);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -44,6 +44,11 @@ namespace IdaMsg
 			case 2:
 				if (fieldId == 3496912)
 				{
+					if (resp == null)
+					{
+						fieldValue = new GenericResp();
+						return false;
+					}
 					fieldValue = resp;
 					return respFieldSpecified;
 				}
@@ -58,7 +63,7 @@ namespace IdaMsg
 			case 2:
 				if (fieldId == 3496912)
 				{
-					resp = (string) fieldValue;
+					resp = (GenericResp) fieldValue;
 					return ;
 				}
 				break;
@@ -102,7 +107,7 @@ namespace IdaMsg
 			case 2:
 				if (fieldId == 3496912)
 				{
-					return new XmlManagedMsg.Fdef( "resp", XmlManagedMsg.PrimitiveType.string_, 3496912u, false, false);
+					return new XmlManagedMsg.Fdef( "resp", XmlManagedMsg.PrimitiveType.class_, 3496912u, false, false);
 				}
 				break;
 			}
@@ -111,7 +116,7 @@ namespace IdaMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "resp", XmlManagedMsg.PrimitiveType.string_, 3496912u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "resp", XmlManagedMsg.PrimitiveType.class_, 3496912u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -123,8 +128,8 @@ namespace IdaMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(3496912);
 					default:
@@ -142,7 +147,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(380591419);
+				return new XmlManagedMsg.ProtoClass(313043739);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -8,10 +8,10 @@ namespace IdaMsg
 	public class DAGDBResp : ProcessingInfoBase
 	{
 		private bool clientEntityFieldSpecified = false;
-		private string clientEntityField;
-		[System.Xml.Serialization.XmlAttribute]
+		private global::CvEntitiesMsg.ClientEntity clientEntityField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 6586254L  )]
-		public string clientEntity
+		public global::CvEntitiesMsg.ClientEntity clientEntity
 		{
 			get
 			{
@@ -35,7 +35,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("DAGDBResp", "IdaMsg", 369539416);
+			return new XmlManagedMsg.Cdef("DAGDBResp", "IdaMsg", 313161478);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -44,6 +44,11 @@ namespace IdaMsg
 			case 4:
 				if (fieldId == 6586254)
 				{
+					if (clientEntity == null)
+					{
+						fieldValue = new global::CvEntitiesMsg.ClientEntity();
+						return false;
+					}
 					fieldValue = clientEntity;
 					return clientEntityFieldSpecified;
 				}
@@ -58,7 +63,7 @@ namespace IdaMsg
 			case 4:
 				if (fieldId == 6586254)
 				{
-					clientEntity = (string) fieldValue;
+					clientEntity = (global::CvEntitiesMsg.ClientEntity) fieldValue;
 					return ;
 				}
 				break;
@@ -102,7 +107,7 @@ namespace IdaMsg
 			case 4:
 				if (fieldId == 6586254)
 				{
-					return new XmlManagedMsg.Fdef( "clientEntity", XmlManagedMsg.PrimitiveType.string_, 6586254u, false, false);
+					return new XmlManagedMsg.Fdef( "clientEntity", XmlManagedMsg.PrimitiveType.class_, 6586254u, false, false);
 				}
 				break;
 			}
@@ -111,7 +116,7 @@ namespace IdaMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "clientEntity", XmlManagedMsg.PrimitiveType.string_, 6586254u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "clientEntity", XmlManagedMsg.PrimitiveType.class_, 6586254u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -123,8 +128,8 @@ namespace IdaMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(6586254);
 					default:
@@ -142,7 +147,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(369539416);
+				return new XmlManagedMsg.ProtoClass(313161478);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -8,10 +8,10 @@ namespace IdaMsg
 	public class GetLiveBrowseRecoveryPointsResp : ProcessingInfoBase
 	{
 		private bool responseFieldSpecified = false;
-		private string responseField;
-		[System.Xml.Serialization.XmlAttribute]
+		private GenericResp responseField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 11998273L  )]
-		public string response
+		public GenericResp response
 		{
 			get
 			{
@@ -35,7 +35,7 @@ namespace IdaMsg
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("GetLiveBrowseRecoveryPointsResp", "IdaMsg", 380365908);
+			return new XmlManagedMsg.Cdef("GetLiveBrowseRecoveryPointsResp", "IdaMsg", 313695080);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
@@ -44,6 +44,11 @@ namespace IdaMsg
 			case 3:
 				if (fieldId == 11998273)
 				{
+					if (response == null)
+					{
+						fieldValue = new GenericResp();
+						return false;
+					}
 					fieldValue = response;
 					return responseFieldSpecified;
 				}
@@ -58,7 +63,7 @@ namespace IdaMsg
 			case 3:
 				if (fieldId == 11998273)
 				{
-					response = (string) fieldValue;
+					response = (GenericResp) fieldValue;
 					return ;
 				}
 				break;
@@ -102,7 +107,7 @@ namespace IdaMsg
 			case 3:
 				if (fieldId == 11998273)
 				{
-					return new XmlManagedMsg.Fdef( "response", XmlManagedMsg.PrimitiveType.string_, 11998273u, false, false);
+					return new XmlManagedMsg.Fdef( "response", XmlManagedMsg.PrimitiveType.class_, 11998273u, false, false);
 				}
 				break;
 			}
@@ -111,7 +116,7 @@ namespace IdaMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "response", XmlManagedMsg.PrimitiveType.string_, 11998273u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "response", XmlManagedMsg.PrimitiveType.class_, 11998273u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -123,8 +128,8 @@ namespace IdaMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(11998273);
 					default:
@@ -142,7 +147,7 @@ namespace IdaMsg
 			case XmlManagedMsg.AttributeEnum.ProtoContract:
 				return new XmlManagedMsg.ProtoContract();
 			case XmlManagedMsg.AttributeEnum.ProtoClass:
-				return new XmlManagedMsg.ProtoClass(380365908);
+				return new XmlManagedMsg.ProtoClass(313695080);
 			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -12,7 +12,7 @@ namespace MediaManagerMsg
 		private bool errorStringFieldSpecified = false;
 		private string errorStringField;
 		private bool subClientListFieldSpecified = false;
-		private string subClientListField;
+		private System.Collections.Generic.List<SubClientWORMInfo> subClientListField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10268693L  )]
 		public int errorCode
@@ -61,9 +61,10 @@ namespace MediaManagerMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( "subClientList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "MediaManagerMsg.SubClientWORMInfo" )]
 		[XmlManagedMsg.ProtoMember( 1901929L  )]
-		public string subClientList
+		public System.Collections.Generic.List<SubClientWORMInfo> subClientList
 		{
 			get
 			{
@@ -110,6 +111,11 @@ namespace MediaManagerMsg
 			case 9:
 				if (fieldId == 1901929)
 				{
+					if (subClientList == null)
+					{
+						fieldValue = new System.Collections.Generic.List<SubClientWORMInfo>();
+						return false;
+					}
 					fieldValue = subClientList;
 					return subClientListFieldSpecified;
 				}
@@ -138,7 +144,7 @@ namespace MediaManagerMsg
 			case 9:
 				if (fieldId == 1901929)
 				{
-					subClientList = (string) fieldValue;
+					subClientList = (System.Collections.Generic.List<SubClientWORMInfo>) fieldValue;
 					return ;
 				}
 				break;
@@ -153,6 +159,15 @@ namespace MediaManagerMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 9:
+				if (fieldId == 1901929)
+				{
+					return new SubClientWORMInfo();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -198,7 +213,7 @@ namespace MediaManagerMsg
 			case 9:
 				if (fieldId == 1901929)
 				{
-					return new XmlManagedMsg.Fdef( "subClientList", XmlManagedMsg.PrimitiveType.string_, 1901929u, false, false);
+					return new XmlManagedMsg.Fdef( "subClientList", XmlManagedMsg.PrimitiveType.class_, 1901929u, true, false);
 				}
 				break;
 			}
@@ -209,7 +224,7 @@ namespace MediaManagerMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "errorString", XmlManagedMsg.PrimitiveType.string_, 13334585u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "subClientList", XmlManagedMsg.PrimitiveType.string_, 1901929u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "subClientList", XmlManagedMsg.PrimitiveType.class_, 1901929u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -249,8 +264,10 @@ namespace MediaManagerMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("subClientList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("MediaManagerMsg.SubClientWORMInfo");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(1901929);
 					default:

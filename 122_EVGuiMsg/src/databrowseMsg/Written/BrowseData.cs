@@ -15,6 +15,12 @@ namespace databrowseMsg
 		private string displayNameField;
 		private bool pathFieldSpecified = false;
 		private string pathField;
+		private bool modificationTimeFieldSpecified = false;
+		private int modificationTimeField;
+		private bool sizeFieldSpecified = false;
+		private long sizeField;
+		private bool flagsFieldSpecified = false;
+		private BrowseItemFlags flagsField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 4727075L  )]
 		public BrowseAdvancedData advancedData
@@ -111,6 +117,78 @@ namespace databrowseMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 10447497L  )]
+		public int modificationTime
+		{
+			get
+			{
+				return this.modificationTimeField;
+			}
+			set
+			{
+				this.modificationTimeField = value;
+				modificationTimeFieldSpecified = true;
+			}
+		}
+		public bool ismodificationTimeSet
+		{
+			get
+			{
+				return modificationTimeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3530753L  )]
+		public long size
+		{
+			get
+			{
+				return this.sizeField;
+			}
+			set
+			{
+				this.sizeField = value;
+				sizeFieldSpecified = true;
+			}
+		}
+		public bool issizeSet
+		{
+			get
+			{
+				return sizeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 13627015L  )]
+		public BrowseItemFlags flags
+		{
+			get
+			{
+				return this.flagsField;
+			}
+			set
+			{
+				this.flagsField = value;
+				flagsFieldSpecified = true;
+			}
+		}
+		public bool isflagsSet
+		{
+			get
+			{
+				return flagsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("BrowseData", "databrowseMsg", 307971136);
@@ -126,6 +204,13 @@ namespace databrowseMsg
 					return displayNameFieldSpecified;
 				}
 				break;
+			case 3:
+				if (fieldId == 3530753)
+				{
+					fieldValue = size;
+					return sizeFieldSpecified;
+				}
+				break;
 			case 5:
 				if (fieldId == 4727075)
 				{
@@ -137,12 +222,27 @@ namespace databrowseMsg
 					fieldValue = advancedData;
 					return advancedDataFieldSpecified;
 				}
+				if (fieldId == 13627015)
+				{
+					if (flags == null)
+					{
+						fieldValue = new BrowseItemFlags();
+						return false;
+					}
+					fieldValue = flags;
+					return flagsFieldSpecified;
+				}
 				break;
 			case 7:
 				if (fieldId == 3373707)
 				{
 					fieldValue = name;
 					return nameFieldSpecified;
+				}
+				if (fieldId == 10447497)
+				{
+					fieldValue = modificationTime;
+					return modificationTimeFieldSpecified;
 				}
 				break;
 			case 9:
@@ -166,10 +266,22 @@ namespace databrowseMsg
 					return ;
 				}
 				break;
+			case 3:
+				if (fieldId == 3530753)
+				{
+					size = (long) fieldValue;
+					return ;
+				}
+				break;
 			case 5:
 				if (fieldId == 4727075)
 				{
 					advancedData = (BrowseAdvancedData) fieldValue;
+					return ;
+				}
+				if (fieldId == 13627015)
+				{
+					flags = (BrowseItemFlags) fieldValue;
 					return ;
 				}
 				break;
@@ -177,6 +289,11 @@ namespace databrowseMsg
 				if (fieldId == 3373707)
 				{
 					name = (string) fieldValue;
+					return ;
+				}
+				if (fieldId == 10447497)
+				{
+					modificationTime = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -222,6 +339,12 @@ namespace databrowseMsg
 				return 2872941;
 			case "path":
 				return 3433509;
+			case "modificationTime":
+				return 10447497;
+			case "size":
+				return 3530753;
+			case "flags":
+				return 13627015;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -236,16 +359,30 @@ namespace databrowseMsg
 					return new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false);
 				}
 				break;
+			case 3:
+				if (fieldId == 3530753)
+				{
+					return new XmlManagedMsg.Fdef( "size", XmlManagedMsg.PrimitiveType.longlong_, 3530753u, false, false);
+				}
+				break;
 			case 5:
 				if (fieldId == 4727075)
 				{
 					return new XmlManagedMsg.Fdef( "advancedData", XmlManagedMsg.PrimitiveType.class_, 4727075u, false, false);
+				}
+				if (fieldId == 13627015)
+				{
+					return new XmlManagedMsg.Fdef( "flags", XmlManagedMsg.PrimitiveType.class_, 13627015u, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 3373707)
 				{
 					return new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false);
+				}
+				if (fieldId == 10447497)
+				{
+					return new XmlManagedMsg.Fdef( "modificationTime", XmlManagedMsg.PrimitiveType.int_, 10447497u, false, false);
 				}
 				break;
 			case 9:
@@ -264,6 +401,9 @@ namespace databrowseMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "modificationTime", XmlManagedMsg.PrimitiveType.int_, 10447497u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "size", XmlManagedMsg.PrimitiveType.longlong_, 3530753u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "flags", XmlManagedMsg.PrimitiveType.class_, 13627015u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -284,6 +424,20 @@ namespace databrowseMsg
 					}
 				}
 				break;
+			case 3:
+				if (fieldId == 3530753)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3530753);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 5:
 				if (fieldId == 4727075)
 				{
@@ -293,6 +447,18 @@ namespace databrowseMsg
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(4727075);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 13627015)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(13627015);
 					default:
 						return null;
 					}
@@ -307,6 +473,18 @@ namespace databrowseMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(3373707);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 10447497)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10447497);
 					default:
 						return null;
 					}

@@ -7,6 +7,58 @@ namespace databrowseMsg
 	[System.SerializableAttribute]
 	public class BrowseError : ProcessingInfoBase
 	{
+		private bool errorCodeFieldSpecified = false;
+		private BrowseErrorCode errorCodeField;
+		private bool errorMessageFieldSpecified = false;
+		private string errorMessageField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 10268693L  )]
+		public BrowseErrorCode errorCode
+		{
+			get
+			{
+				return this.errorCodeField;
+			}
+			set
+			{
+				this.errorCodeField = value;
+				errorCodeFieldSpecified = true;
+			}
+		}
+		public bool iserrorCodeSet
+		{
+			get
+			{
+				return errorCodeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 12053727L  )]
+		public string errorMessage
+		{
+			get
+			{
+				return this.errorMessageField;
+			}
+			set
+			{
+				this.errorMessageField = value;
+				errorMessageFieldSpecified = true;
+			}
+		}
+		public bool iserrorMessageSet
+		{
+			get
+			{
+				return errorMessageFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("BrowseError", "databrowseMsg", 316701278);
@@ -15,6 +67,20 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					fieldValue = errorCode;
+					return errorCodeFieldSpecified;
+				}
+				break;
+			case 7:
+				if (fieldId == 12053727)
+				{
+					fieldValue = errorMessage;
+					return errorMessageFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +88,20 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					errorCode = (BrowseErrorCode) fieldValue;
+					return ;
+				}
+				break;
+			case 7:
+				if (fieldId == 12053727)
+				{
+					errorMessage = (string) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +129,10 @@ namespace databrowseMsg
 		{
 			switch(fieldName)
 			{
+			case "errorCode":
+				return 10268693;
+			case "errorMessage":
+				return 12053727;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +141,60 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					return new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.enum_, 10268693u, false, true);
+				}
+				break;
+			case 7:
+				if (fieldId == 12053727)
+				{
+					return new XmlManagedMsg.Fdef( "errorMessage", XmlManagedMsg.PrimitiveType.string_, 12053727u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.enum_, 10268693u, false, true) );
+			allFields.Add( new XmlManagedMsg.Fdef( "errorMessage", XmlManagedMsg.PrimitiveType.string_, 12053727u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 10268693)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10268693);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 7:
+				if (fieldId == 12053727)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(12053727);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

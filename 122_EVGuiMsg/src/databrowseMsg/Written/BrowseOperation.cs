@@ -4,5 +4,8 @@ namespace databrowseMsg
 	[System.Xml.Serialization.XmlTypeAttribute()]
 	public enum BrowseOperation
 	{
+		BrowseContent = 0,
+		BROWSE_OP_TYPE_LIST = 1,
+		BROWSE_OP_TYPE_FIND = 2,
 	}
 }

@@ -7,6 +7,32 @@ namespace databrowseMsg
 	[System.SerializableAttribute]
 	public class BrowsePath : ProcessingInfoBase
 	{
+		private bool pathFieldSpecified = false;
+		private string pathField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3433509L  )]
+		public string path
+		{
+			get
+			{
+				return this.pathField;
+			}
+			set
+			{
+				this.pathField = value;
+				pathFieldSpecified = true;
+			}
+		}
+		public bool ispathSet
+		{
+			get
+			{
+				return pathFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("BrowsePath", "databrowseMsg", 311298063);
@@ -15,6 +41,13 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 9:
+				if (fieldId == 3433509)
+				{
+					fieldValue = path;
+					return pathFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +55,13 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 9:
+				if (fieldId == 3433509)
+				{
+					path = (string) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +89,8 @@ namespace databrowseMsg
 		{
 			switch(fieldName)
 			{
+			case "path":
+				return 3433509;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +99,39 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 9:
+				if (fieldId == 3433509)
+				{
+					return new XmlManagedMsg.Fdef( "path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 9:
+				if (fieldId == 3433509)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3433509);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

@@ -4,5 +4,7 @@ namespace databrowseMsg
 	[System.Xml.Serialization.XmlTypeAttribute()]
 	public enum BrowseResponseType
 	{
+		BROWSE_RESPONSE_TYPE_DATA = 0,
+		BROWSE_RESPONSE_TYPE_ERROR = 1,
 	}
 }

@@ -7,6 +7,110 @@ namespace databrowseMsg
 	[System.SerializableAttribute]
 	public class Query : ProcessingInfoBase
 	{
+		private bool typeFieldSpecified = false;
+		private QueryType typeField;
+		private bool queryIdFieldSpecified = false;
+		private string queryIdField;
+		private bool aggrParamFieldSpecified = false;
+		private AggregateParam aggrParamField;
+		private bool dataParamFieldSpecified = false;
+		private DataParam dataParamField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3575610L  )]
+		public QueryType type
+		{
+			get
+			{
+				return this.typeField;
+			}
+			set
+			{
+				this.typeField = value;
+				typeFieldSpecified = true;
+			}
+		}
+		public bool istypeSet
+		{
+			get
+			{
+				return typeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 790531L  )]
+		public string queryId
+		{
+			get
+			{
+				return this.queryIdField;
+			}
+			set
+			{
+				this.queryIdField = value;
+				queryIdFieldSpecified = true;
+			}
+		}
+		public bool isqueryIdSet
+		{
+			get
+			{
+				return queryIdFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 7102785L  )]
+		public AggregateParam aggrParam
+		{
+			get
+			{
+				return this.aggrParamField;
+			}
+			set
+			{
+				this.aggrParamField = value;
+				aggrParamFieldSpecified = true;
+			}
+		}
+		public bool isaggrParamSet
+		{
+			get
+			{
+				return aggrParamFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 14795314L  )]
+		public DataParam dataParam
+		{
+			get
+			{
+				return this.dataParamField;
+			}
+			set
+			{
+				this.dataParamField = value;
+				dataParamFieldSpecified = true;
+			}
+		}
+		public bool isdataParamSet
+		{
+			get
+			{
+				return dataParamFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("Query", "databrowseMsg", 306242598);
@@ -15,6 +119,44 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 3575610)
+				{
+					fieldValue = type;
+					return typeFieldSpecified;
+				}
+				break;
+			case 1:
+				if (fieldId == 790531)
+				{
+					fieldValue = queryId;
+					return queryIdFieldSpecified;
+				}
+				break;
+			case 4:
+				if (fieldId == 14795314)
+				{
+					if (dataParam == null)
+					{
+						fieldValue = new DataParam();
+						return false;
+					}
+					fieldValue = dataParam;
+					return dataParamFieldSpecified;
+				}
+				break;
+			case 5:
+				if (fieldId == 7102785)
+				{
+					if (aggrParam == null)
+					{
+						fieldValue = new AggregateParam();
+						return false;
+					}
+					fieldValue = aggrParam;
+					return aggrParamFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +164,34 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 3575610)
+				{
+					type = (QueryType) fieldValue;
+					return ;
+				}
+				break;
+			case 1:
+				if (fieldId == 790531)
+				{
+					queryId = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 4:
+				if (fieldId == 14795314)
+				{
+					dataParam = (DataParam) fieldValue;
+					return ;
+				}
+				break;
+			case 5:
+				if (fieldId == 7102785)
+				{
+					aggrParam = (AggregateParam) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +219,14 @@ namespace databrowseMsg
 		{
 			switch(fieldName)
 			{
+			case "type":
+				return 3575610;
+			case "queryId":
+				return 790531;
+			case "aggrParam":
+				return 7102785;
+			case "dataParam":
+				return 14795314;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +235,102 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 3575610)
+				{
+					return new XmlManagedMsg.Fdef( "type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, false, true);
+				}
+				break;
+			case 1:
+				if (fieldId == 790531)
+				{
+					return new XmlManagedMsg.Fdef( "queryId", XmlManagedMsg.PrimitiveType.string_, 790531u, false, false);
+				}
+				break;
+			case 4:
+				if (fieldId == 14795314)
+				{
+					return new XmlManagedMsg.Fdef( "dataParam", XmlManagedMsg.PrimitiveType.class_, 14795314u, false, false);
+				}
+				break;
+			case 5:
+				if (fieldId == 7102785)
+				{
+					return new XmlManagedMsg.Fdef( "aggrParam", XmlManagedMsg.PrimitiveType.class_, 7102785u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, false, true) );
+			allFields.Add( new XmlManagedMsg.Fdef( "queryId", XmlManagedMsg.PrimitiveType.string_, 790531u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "aggrParam", XmlManagedMsg.PrimitiveType.class_, 7102785u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "dataParam", XmlManagedMsg.PrimitiveType.class_, 14795314u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 3575610)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3575610);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 1:
+				if (fieldId == 790531)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(790531);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 4:
+				if (fieldId == 14795314)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(14795314);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 5:
+				if (fieldId == 7102785)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7102785);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

@@ -1,0 +1,9 @@
+namespace databrowseMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum BrowseErrorCode
+	{
+		INVALID_PARAM = 0,
+	}
+}

@@ -1,0 +1,10 @@
+namespace databrowseMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum FilteredBrowseField
+	{
+		Name = 0,
+		IsPopulated = 1,
+	}
+}

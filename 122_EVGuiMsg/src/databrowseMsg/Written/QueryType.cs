@@ -1,0 +1,10 @@
+namespace databrowseMsg
+{
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute()]
+	public enum QueryType
+	{
+		kTypeItems = 0,
+		kTypeAggregate = 1,
+	}
+}
