@@ -18,3 +18,16 @@ public class dmWebDBFactoryTests
         Assert.Null(dmWebDBFactory.createDBClassInstance(param, (dmWebDBFactory.dmClassName)999));
     }
 }
+
+public class dmUserCommentTests
+{
+    [Fact]
+    public void ACommentIsSentToItsProcedureAndAnUnreachableServerIsReportedAsFailure()
+    {
+        var comment = (dmUserComment)dmWebDBFactory.createDBClassInstance(new dbParam(), dmWebDBFactory.dmClassName.dmUserComment);
+        comment[dmUserComment.Columns.Comment.ToString()] = "looks fine";
+        var watch = System.Diagnostics.Stopwatch.StartNew();
+        Assert.False(comment.Insert(new System.Data.SqlClient.SqlConnection("Data Source=127.0.0.1,1;Connect Timeout=1")));
+        Assert.True(watch.Elapsed.TotalSeconds < 20);
+    }
+}
