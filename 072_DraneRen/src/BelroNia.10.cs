@@ -7,7 +7,7 @@ using System.Web;
 using System.Web.SessionState;
 using System.Xml.Linq;
 using CvEntitiesMsg;
-using DraneRen.ApiMsg;
+using ApiMsg;
 using MiddleWare.HttpRequetsManager;
 using TMDBLinq;
 using XmlManagedMsg;
@@ -17,7 +17,9 @@ using MiddleWare;
 using Newtonsoft.Json;
 using System.Diagnostics;
 using Automation;
-using GenericResp = DraneRen.ApiMsg.GenericResp;
+using GenericResp = ApiMsg.GenericResp;
+using ListPropertyLevels = AppMsg.ListPropertyLevels;
+using ListOperationType = DraveMex.ListOperationType;
 
 namespace DraneRen
 {

@@ -425,7 +425,7 @@ namespace DraneRen
                                     {
                                         // An error code of 0 or WARNING_PROCESSING_USERINTERACTION
                                         // counts as success.
-                                        if (snapRsp.error.errorCode == 0 || ErrorCodes.WARNING_PROCESSING_USERINTERACTION == snapRsp.error.errorCode)
+                                        if (snapRsp.error.errorCode == 0 || XmlManagedMsg.ErrorCodes.WARNING_PROCESSING_USERINTERACTION == snapRsp.error.errorCode)
                                         {
                                             logger.Debug("DraneRen.BelroNia.CreatePlan::storage",
                                                 "Setting Snap properties request completed Successfully.");

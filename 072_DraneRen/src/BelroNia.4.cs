@@ -8,11 +8,8 @@ using System.Web.Security;
 using System.Xml.Linq;
 using System.Data.SqlClient;
 using System.Data;
-using ApiMsg = DraneRen.GenCvApiMsg;
-using EvveTix = DraneRen.EvveTixClassObj;
 using TMMsgEnum = CVXmlJSONUtil.TMMsgEnum;
-using AppMsg = DraneRen.AppServicesMsgClassObj;
-using CVEntitiesMsg = DraneRen.GenCVEntitiesMsg;
+using CVEntitiesMsg = CvEntitiesMsg;
 using CVActivityMsg = DraneRen.GenCVActivityMsg;
 using TMDBLinq;
 

@@ -32,6 +32,7 @@ using CvDb;
 using TMDBLinq;
 using EvTaskWrapper;
 using CommservLinq;
+using GenericResp = ApiMsg.GenericResp;
 
 namespace DraneRen
 {
@@ -163,7 +164,7 @@ namespace DraneRen
             {
                 // Dedupe applies only when the subtype equals DEDUPE_DATABASE exactly, not when it
                 // merely includes that value among other bits.
-                bool dedupe = (int)PlanSubType.DEDUPE_DATABASE == (int)request.plan.summary.subtype;
+                bool dedupe = (int)PlanSubtype.DEDUPE_DATABASE == (int)request.plan.summary.subtype;
                 // The default storage policy object is chosen by the DATA_COPY_2 bit of the
                 // subtype: PRIMARY when the bit is clear, SECONDARY when it is set. The log
                 // storage at 239 uses the same rule.
@@ -256,7 +257,7 @@ namespace DraneRen
             // Roles are handled only when features or access policies were supplied.
             if (0 < roleList.Count)
             {
-                roleResult = planop_handleRoles(roleList, prependPlanNameToEntity ? request.plan.summary.plan.planName : string.Empty, userId, localeId, AppMsg.ListOperationType.ADD_MODIFY);
+                roleResult = planop_handleRoles(roleList, prependPlanNameToEntity ? request.plan.summary.plan.planName : string.Empty, userId, localeId, DraveMex.ListOperationType.ADD_MODIFY);
             }
             #endregion
 
@@ -492,7 +493,7 @@ namespace DraneRen
             {
                 var updatePlanUsersReq = new ApiMsg.UpdatePlanUsers()
                 {
-                    userOperationType = (AppMsg.ListOperationType)AppMsg.ListOperationType.ADD_MODIFY,
+                    userOperationType = (DraveMex.ListOperationType)DraveMex.ListOperationType.ADD_MODIFY,
                     users = request.plan.laptop.users.users
 
                 };
@@ -559,7 +560,7 @@ namespace DraneRen
                 // The save counts as a success when there is no error list, or when the list has
                 // exactly one PLAN entry with error code 0.
                 if ((null == planErrors.error) ||
-                    ((1 == planErrors.error.Count) && ((int)SubTask.EntityType.PLAN == (int)planErrors.error[0].entity._type_) && (0 == planErrors.error[0].status.errorCode)))
+                    ((1 == planErrors.error.Count) && ((int)EntityType.PLAN == (int)planErrors.error[0].entity._type_) && (0 == planErrors.error[0].status.errorCode)))
                 {
                     logger.Error(_className, "Plan [{0}] creation request succeeded. New plan id is [{1}]", request.plan.summary.plan.planName, planId);
                 }

@@ -123,19 +123,19 @@ namespace DraneRen
                 // the request.
                 switch (request.laptop.content.backupContentOperationType)
                 {
-                    case AppMsg.ListOperationType.remove:
+                    case DraveMex.ListOperationType.remove:
                         {
                             logger.debug("DraneRen.BelroNia.UpdatePlan",
                                 "Subclient policies for all ida types will be removed from plan {0} definition.", request.summary.plan.planId);
                             break;
                         }
-                    case AppMsg.ListOperationType.removeFromList:
+                    case DraveMex.ListOperationType.removeFromList:
                         {
                             logger.debug("DraneRen.BelroNia.UpdatePlan",
                                  "Subclient policies with specified ids will be removed from plan {0} definition.", request.summary.plan.planId);
                             break;
                         }
-                    case AppMsg.ListOperationType.update:
+                    case DraveMex.ListOperationType.update:
                         {
                             Int32 checkedStorageId = 0;
 
@@ -214,7 +214,7 @@ namespace DraneRen
                     (prependPlanNameToEntity) ? currentPlanInfo.summary.plan.planName : String.Empty, 
                     userId, 
                     localeId, 
-                    AppMsg.ListOperationType.update);
+                    DraveMex.ListOperationType.update);
             }
 
             planop_Result backupStorageResult = null;
@@ -343,7 +343,7 @@ namespace DraneRen
             // update.
             if (null != subclientPolicySetResult)
             {
-                if ((AppMsg.ListOperationType.update == request.laptop.content.backupContentOperationType)
+                if ((DraveMex.ListOperationType.update == request.laptop.content.backupContentOperationType)
                     && null != subclientPolicySetResult)
                 {
                     if (null != request.laptop.content && null != request.laptop.content.backupContent)
@@ -418,7 +418,7 @@ namespace DraneRen
 
             //Fix replication target Id for PATCH Uri after plan data update
             if (null != request.replicationTargets && null != request.replicationTargets.planReplicationTargets && null != request.replicationTargets.planReplicationTargets.taskInfo &&
-                AppMsg.ListOperationType.removeFromList != request.replicationTargets.replicationTargetOperationType &&
+                DraveMex.ListOperationType.removeFromList != request.replicationTargets.replicationTargetOperationType &&
                 0 < request.replicationTargets.planReplicationTargets.taskInfo.Count())
             {
                 uint taskIdInPlan = 0;

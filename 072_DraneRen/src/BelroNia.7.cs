@@ -13,6 +13,8 @@ using System.Xml.Linq;
 using CvEntitiesMsg;
 using ApiMsg;
 using AppMsg;
+using ListPropertyLevels = AppMsg.ListPropertyLevels;
+using Features = AppMsg.Features;
 using VelraTro;
 using System.DirectoryServices;
 using CvManagedLogger;
@@ -260,7 +262,7 @@ namespace DraneRen
         {
             string xmlReply = string.Empty;
             ApiMsg.GenericResp resp;
-            resp = new ApiMsg.GenericResp { errorCode = (long)Error.ApiSucess };
+            resp = new ApiMsg.GenericResp { errorCode = (int)Error.ApiSucess };
             //Mark plan for deletion 
             logger.Debug("DraneRen.BelroNia.DeletePlan", "Setting 'scheduled for deletion' flag for plan {0}...", planId);
             // Deletion is two steps. The scheduled-for-deletion flag must be set first, and the
@@ -294,7 +296,7 @@ namespace DraneRen
         {
             logger.Debug("DraneRen.BelroNia.SchedulePlanDeletion", "Attempting to set 'scheduled for deletion' flag for plan {0}...", planId);
             XElement Msg = null;
-            ApiMsg.GenericResp resp = new ApiMsg.GenericResp { errorCode = (long)Error.ApiSucess };
+            ApiMsg.GenericResp resp = new ApiMsg.GenericResp { errorCode = (int)Error.ApiSucess };
             using (var context = new TMDataContext())
             {
                 Msg = new XElement("Api_GenericResp");
@@ -333,7 +335,7 @@ namespace DraneRen
                     planStatusFlag = planStatus
                 }
             };
-            resp.errorCode = (long)Error.ApiSucess;
+            resp.errorCode = (int)Error.ApiSucess;
             resp.errorMessage = "Operation succeeded";
             ApiMsg.UpdatePlanResp pResp = new ApiMsg.UpdatePlanResp();
             // Only the plan id and status flag are set, so the update carries just the status

@@ -13,7 +13,6 @@ using System.DirectoryServices;
 using Newtonsoft.Json;
 using System.Diagnostics;
 using System.Collections.Specialized;
-using AppMsg = DraneRen.AppMgmtMsg;
 using CvmSystemUtils;
 using CvmUtility.Lib;
 using CvEntitiesMsg;
@@ -22,7 +21,9 @@ using CVHttpMsg = XmlManagedMsg;
 using System.Data.Linq;
 using TMDBLinq;
 using SecurityMsg;
-using CvLogger;
+using static CvLogger;
+using XmlManagedMsg;
+using AppMgmtMsg = AppMsg;
 //MongoDB stuff
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization;
@@ -440,7 +441,7 @@ namespace DraneRen
                                 {
                                     subclients.Add(new AppMgmtMsg.SubClientInfo()
                                     {
-                                        contentOperationType = AppMgmtMsg.ListOperationType.eLIST_ADD,
+                                        contentOperationType = DraveMex.ListOperationType.eLIST_ADD,
                                         content = set.subClientList[j].content
                                     });
                                 }

@@ -261,13 +261,13 @@ namespace DraneRen
             // Each component has its own bit in the restriction mask: 1 storage, 2 schedule, 8
             // features, 16 users, 64 access policies, 256/512/1024 subclient kinds, 4096 edge
             // drive. A restriction bit matters only when the subtype bit is present. Otherwise the
-            // result is Ignore.
-            return (type & PlanSubtype.STORAGE_POLICY) != 0 ? ((restrictions & 1L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Ignore;
+            // result is Optional.
+            return (type & PlanSubtype.STORAGE_POLICY) != 0 ? ((restrictions & 1L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Optional;
         }
 
         private static EntityOperation planop_checkrequire_SchedulePolicy(PlanSubtype type, long restrictions, EvveTix.TaskInfo e)
         {
-            return (type & PlanSubtype.SCHEDULE_POLICY) != 0 ? ((restrictions & 2L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Ignore;
+            return (type & PlanSubtype.SCHEDULE_POLICY) != 0 ? ((restrictions & 2L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Optional;
         }
 
         private static EntityOperation planop_checkrequire_Subclient(PlanSubtype type, long restrictions, AppMsg.SubClientPolicy e)
@@ -282,39 +282,39 @@ namespace DraneRen
                 {
                     // Example: type has SUBCLIENT and restrictions is 256. idatype 2 gives
                     // Restricted, while idatype 3 under the same values gives Required.
-                    operation = ((type & PlanSubtype.SUBCLIENT) != 0 || (type & PlanSubtype.EDGE_DRIVER_SUBCLIENT) != 0) ? ((restrictions & 256L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Ignore;
+                    operation = ((type & PlanSubtype.SUBCLIENT) != 0 || (type & PlanSubtype.EDGE_DRIVER_SUBCLIENT) != 0) ? ((restrictions & 256L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Optional;
                 }
                 else if (e.idatype == 3)
                 {
-                    operation = ((type & PlanSubtype.SUBCLIENT) != 0 || (type & PlanSubtype.BACKUPSET_NON_EDGEDRIVE_SUBCLIENT) != 0) ? ((restrictions & 512L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Ignore;
+                    operation = ((type & PlanSubtype.SUBCLIENT) != 0 || (type & PlanSubtype.BACKUPSET_NON_EDGEDRIVE_SUBCLIENT) != 0) ? ((restrictions & 512L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Optional;
                 }
                 else if (e.idatype == 4)
                 {
-                    operation = ((type & PlanSubtype.SUBCLIENT) != 0 || (type & PlanSubtype.DA_ARCHIVE_SUBCLIENT) != 0) ? ((restrictions & 1024L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Ignore;
+                    operation = ((type & PlanSubtype.SUBCLIENT) != 0 || (type & PlanSubtype.DA_ARCHIVE_SUBCLIENT) != 0) ? ((restrictions & 1024L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Optional;
                 }
             }
             return operation;
         }
         private static EntityOperation planop_checkrequire_Features(PlanSubtype type, long restrictions, SecurityMsg.Role e)
         {
-            return (type & PlanSubtype.FEATURES) != 0 ? ((restrictions & 8L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Ignore;
+            return (type & PlanSubtype.FEATURES) != 0 ? ((restrictions & 8L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Optional;
         }
 
         private static EntityOperation planop_checkrequire_AccessPolicy(PlanSubtype type, long restrictions, SecurityMsg.Role e)
         {
-            return (type & PlanSubtype.ACCESS_POLICIES) != 0 ? ((restrictions & 64L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Ignore;
+            return (type & PlanSubtype.ACCESS_POLICIES) != 0 ? ((restrictions & 64L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Optional;
         }
 
         private static EntityOperation planop_checkrequire_Users(PlanSubtype type, long restrictions, ApiMsg.PlanUsers e)
         {
-            return (type & PlanSubtype.USERS) != 0 ? ((restrictions & 16L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Ignore;
+            return (type & PlanSubtype.USERS) != 0 ? ((restrictions & 16L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Optional;
         }
 
         private static EntityOperation planop_checkrequire_EdgeDrive(PlanSubtype type, long restrictions, SecurityMsg.Role e)
         {
-            // Edge drive sits under features. Without FEATURES the result is Ignore. With bit 8
+            // Edge drive sits under features. Without FEATURES the result is Optional. With bit 8
             // set it is Restricted before EDGEDRIVE or bit 4096 are looked at.
-            return (type & PlanSubtype.FEATURES) != 0 ? ((restrictions & 8L) != 0 ? EntityOperation.Restricted : ((type & PlanSubtype.EDGEDRIVE) != 0 ? ((restrictions & 4096L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Ignore)) : EntityOperation.Ignore;
+            return (type & PlanSubtype.FEATURES) != 0 ? ((restrictions & 8L) != 0 ? EntityOperation.Restricted : ((type & PlanSubtype.EDGEDRIVE) != 0 ? ((restrictions & 4096L) != 0 ? EntityOperation.Restricted : EntityOperation.Required) : EntityOperation.Optional)) : EntityOperation.Optional;
         }
         private int plandata_SchedulePolicy_ScheduleForCopy(String __function__, int copyId)
         {

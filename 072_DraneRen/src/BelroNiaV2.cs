@@ -17,7 +17,7 @@ using System.Linq;
 using DM2WebLib;
 using System.Collections.Specialized;
 using DraneRen.Plan;
-using DraneRen.Plan.Entity;
+using static DraneRen.Plan.Entity;
 
 using DM2WebBusiness.CommandCenter.InstanceObjects;
 using DraneRen.ArchiveIndex;
@@ -43,6 +43,8 @@ namespace DraneRen
     using TMDB_SDK;
     using EvveTix;
     using GenericResp = ApiMsg.GenericResp;
+    using Features = AppMsg.Features;
+    using ProcessingInfoBase = global::ProcessingInfoBase;
 
     /// <summary>
     /// Web handler for plan operations. Most methods return an XML-encoded message. On failure they
@@ -1012,7 +1014,7 @@ namespace DraneRen
 
                     // Storage and snap properties are updated first. If that fails, the method
                     // returns before any schedule or association row is touched.
-                    string updateResponse = UpdateSubClientForStorageAndSnapAssociation(planId, subclientId.ToString(), ownerId, localeId, planInfo, true, null, null, AppMsg.ListOperationType.OVERWRITE);
+                    string updateResponse = UpdateSubClientForStorageAndSnapAssociation(planId, subclientId.ToString(), ownerId, localeId, planInfo, true, null, null, DraveMex.ListOperationType.OVERWRITE);
                     if (!string.IsNullOrEmpty(updateResponse))
                     {
                         XMLDecoder.ReadXml(updateResponse, responseObject);
@@ -1150,7 +1152,7 @@ namespace DraneRen
 
                 // The previous associations are handed over so the helper does not query them
                 // again.
-                updateResponse = UpdateSubClientForStorageAndSnapAssociation(planId, subclientIds, userId, localeId, planInfo, true, resultSetSubClient, arrayId, AppMsg.ListOperationType.OVERWRITE);
+                updateResponse = UpdateSubClientForStorageAndSnapAssociation(planId, subclientIds, userId, localeId, planInfo, true, resultSetSubClient, arrayId, DraveMex.ListOperationType.OVERWRITE);
                 if (!string.IsNullOrEmpty(updateResponse))
                 {
                     XMLDecoder.ReadXml(updateResponse, responseObject);
@@ -1273,7 +1275,7 @@ namespace DraneRen
         /// <param name="resultSetSubClient">subclient list before stored procedure call, if null need not be passed</param>
         /// <param name="arrayId">arrayId, if set will update plan's array id to client</param>
         /// <returns></returns>
-        public string UpdateSubClientForStorageAndSnapAssociation(int planId, string subClientIds, int userId, int localeId, PlanInfo planInfo = null, bool fUpdateStorgaePolicy = true, List<__PlanAssociation> resultSetSubClient = null, string arrayId = null, AppMsg.ListOperationType operationType = AppMsg.ListOperationType.OVERWRITE)
+        public string UpdateSubClientForStorageAndSnapAssociation(int planId, string subClientIds, int userId, int localeId, PlanInfo planInfo = null, bool fUpdateStorgaePolicy = true, List<__PlanAssociation> resultSetSubClient = null, string arrayId = null, DraveMex.ListOperationType operationType = DraveMex.ListOperationType.OVERWRITE)
         {
             // Returns error 5 when the caller lacks SUBCLIENT_EDIT on the listed subclients, 100
             // when the plan status forbids assignment, and 2000 when the processor or a subclient
@@ -1328,7 +1330,7 @@ namespace DraneRen
             }
 
             // A plan whose status flag is not NONE blocks assignment but not REMOVE operations.
-            if (responseObject.errorCode == 0 && planInfo != null && planInfo.summary.planStatusFlag != PlanStatus.NONE && operationType != AppMsg.ListOperationType.REMOVE)
+            if (responseObject.errorCode == 0 && planInfo != null && planInfo.summary.planStatusFlag != PlanStatus.NONE && operationType != DraveMex.ListOperationType.REMOVE)
             {
                 responseObject.errorCode = 100;
                 responseObject.errorMessage = string.Format("Plan [{0}] cannot be assigned to subclients [{1}]. Plan status is [{2}]", planId, subClientIds, planInfo.summary.planStatusFlag);
@@ -1346,7 +1348,7 @@ namespace DraneRen
                 }
 
                 
-                if ((resultSetSubClient != null && resultSetSubClient.Where(ci => ci.PlanId != planId) != null) || (operationType == AppMsg.ListOperationType.REMOVE && planId == 0))
+                if ((resultSetSubClient != null && resultSetSubClient.Where(ci => ci.PlanId != planId) != null) || (operationType == DraveMex.ListOperationType.REMOVE && planId == 0))
                 {
                     AppMsg.UpdateSubClientPropertiesRequest subclientupdate = new AppMsg.UpdateSubClientPropertiesRequest();
 
@@ -1362,7 +1364,7 @@ namespace DraneRen
                         subclientupdate.subClientProperties.fileSystemSubClient = new FileSystemSubclient { subclientPolicy = new SubclientPolicyEntity { subclientPolicyId = 0 } };
                     }
                     // Initially try to associate information with snap engine and storage policy
-                    if (operationType != AppMsg.ListOperationType.REMOVE && planInfo.summary.type == PlanType.DATA_PROTECTION)
+                    if (operationType != DraveMex.ListOperationType.REMOVE && planInfo.summary.type == PlanType.DATA_PROTECTION)
                     {
                         // Data protection plans get a snap engine. REMOVE operations and other
                         // plan types clear snap settings in the else branch.
@@ -1451,7 +1453,7 @@ namespace DraneRen
                         subclientupdate.subClientProperties.commonProperties.snapCopyInfo.isSnapBackupEnabled = false;
 
                         string[] subIdArr = subClientIds.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                        for (int i = 0; i < subIdArr.Length && (AppMsg.ListOperationType.REMOVE == operationType || (resultSetSubClient != null && resultSetSubClient.Where(ci => (ci.PlanType == (int)PlanType.DATA_PROTECTION) && ci.SubClientId == Convert.ToInt32(subIdArr[i])) != null)); i++)
+                        for (int i = 0; i < subIdArr.Length && (DraveMex.ListOperationType.REMOVE == operationType || (resultSetSubClient != null && resultSetSubClient.Where(ci => (ci.PlanType == (int)PlanType.DATA_PROTECTION) && ci.SubClientId == Convert.ToInt32(subIdArr[i])) != null)); i++)
                         {
                             subclientupdate.association.entity.Add(new GenericEntity { subclientId = Convert.ToInt32(subIdArr[i]) });
                         }
@@ -2136,7 +2138,7 @@ namespace DraneRen
                         {
                             content = new UpdatePlanContent
                             {
-                                backupContentOperationType = AppMsg.ListOperationType.OVERWRITE,
+                                backupContentOperationType = DraveMex.ListOperationType.OVERWRITE,
                                 backupContent = new List<SubClientPolicy> { updateMessage }
                             }
                         }
@@ -2297,7 +2299,7 @@ namespace DraneRen
                             {
                                 users = new UpdatePlanUsers
                                 {
-                                    userOperationType = AppMsg.ListOperationType.REMOVE,
+                                    userOperationType = DraveMex.ListOperationType.REMOVE,
                                     users = new List<PlanUser> { new PlanUser { user = new UserEntity { userId = requestedUserId } } }
                                 }
                             }
@@ -2330,7 +2332,7 @@ namespace DraneRen
                             {
                                 users = new UpdatePlanUsers
                                 {
-                                    userOperationType = AppMsg.ListOperationType.ADD,
+                                    userOperationType = DraveMex.ListOperationType.ADD,
                                     users = new List<PlanUser> { new PlanUser { user = new UserEntity { userId = requestedUserId } } }
                                 }
                             }
@@ -2557,7 +2559,7 @@ namespace DraneRen
                     var response = XMLDecoder.ReadXml(processorResponse, new AppMsg.GenericResp()) as AppMsg.GenericResp;
 
                     // The message says "de-association" for REMOVE and DELETE operations.
-                    throw SetStatus(OperationStatus.Error.InvalidParameter, response.errorMessage, response, string.Format("Plan to {0} client(s) {1}association request failed. Error : [{2}:{3}].", request.clients.Count, (request.clientOperationType == AppMsg.ListOperationType.REMOVE || request.clientOperationType == AppMsg.ListOperationType.DELETE) ? "de-" : string.Empty, response.errorCode, response.errorMessage));
+                    throw SetStatus(OperationStatus.Error.InvalidParameter, response.errorMessage, response, string.Format("Plan to {0} client(s) {1}association request failed. Error : [{2}:{3}].", request.clients.Count, (request.clientOperationType == DraveMex.ListOperationType.REMOVE || request.clientOperationType == DraveMex.ListOperationType.DELETE) ? "de-" : string.Empty, response.errorCode, response.errorMessage));
                 }
                 var result = XMLDecoder.ReadXml(processorResponse, new AssociateEntityToPlanResp()) as AssociateEntityToPlanResp;
                 XMLDecoder.ReadXml(processorResponse, result);
@@ -2752,7 +2754,7 @@ namespace DraneRen
                 {
                     var response = XMLDecoder.ReadXml(processorResponse, new ApiMsg.GenericResp()) as ApiMsg.GenericResp;
 
-                    throw SetStatus(OperationStatus.Error.InvalidParameter, response.errorMessage, response, string.Format("Plan to {0} subclient(s) {1}association request failed. Error : [{2}:{3}].", request.subclients.Count, (request.subclientsOperationType == AppMsg.ListOperationType.REMOVE || request.subclientsOperationType == AppMsg.ListOperationType.DELETE) ? "de-" : string.Empty, response.errorCode, response.errorMessage));
+                    throw SetStatus(OperationStatus.Error.InvalidParameter, response.errorMessage, response, string.Format("Plan to {0} subclient(s) {1}association request failed. Error : [{2}:{3}].", request.subclients.Count, (request.subclientsOperationType == DraveMex.ListOperationType.REMOVE || request.subclientsOperationType == DraveMex.ListOperationType.DELETE) ? "de-" : string.Empty, response.errorCode, response.errorMessage));
                 }
                 var result = XMLDecoder.ReadXml(processorResponse, new AssociateEntityToPlanResp()) as AssociateEntityToPlanResp;
                 XMLDecoder.ReadXml(processorResponse, result);

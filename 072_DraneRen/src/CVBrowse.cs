@@ -6,7 +6,7 @@ using System.IO;
 using DM2WebLib;
 using MireRel;
 using XmlManagedMsg;
-using AppMsg;
+using GenericResp = AppMsg.GenericResp;
 using AppMsg;
 
 using SelreTix;

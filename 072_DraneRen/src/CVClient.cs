@@ -13,14 +13,7 @@ using System.Data.Linq;
 using System.Security.Principal;
 
 using DM2WebLib;
-using ApiMsg = ApiDataContract;
-using AppMsg = AppDataContract;
-using CommonMsg = CommonDataContract;
-using VelraTro = CVDataContract;
-using EVGuiMsg = EVDataContract;
 using CcGuiMsg = CommcellDataContract;
-using CvEntitiesMsg = CvEntitiesDataContract;
-using EvveTix = TaskMgrDataContract;
 using XmlTag = DM2WebLib.DraneRenConstants.XmlTag;
 
 
@@ -133,7 +126,7 @@ namespace DraneRen
             validateReq.vsInstanceType = createReq.clientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType;
 
             // These two vendor types share the evtetoVendor fields for host name and credentials.
-            if ((validateReq.vsInstanceType == CommonMsg.VSVendor.TYPE_VSAVEMAN) || (validateReq.vsInstanceType == CommonMsg.VSVendor.TYPE_WELROTRA))
+            if ((validateReq.vsInstanceType == CommonMsg.VSVendor.VELLATRO) || (validateReq.vsInstanceType == CommonMsg.VSVendor.WELROTRA))
             {
                 if ((createReq.clientInfo.virtualServerClientProperties.virtualServerInstanceInfo.evtetoVendor == null) 
                         || (createReq.clientInfo.virtualServerClientProperties.virtualServerInstanceInfo.evtetoVendor.vcenterHostName == null))
@@ -154,7 +147,7 @@ namespace DraneRen
 
                 validateReq.userPassword = createReq.clientInfo.virtualServerClientProperties.virtualServerInstanceInfo.evtetoVendor.virtualCenter;
             }
-            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.TYPE_HYPERV)
+            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.MICROSOFT)
             {
                 // The entity's client name must be present for this type even though it is never
                 // copied into the validation request; it only gates the check.
@@ -183,7 +176,7 @@ namespace DraneRen
 
                 validateReq.userPassword = createReq.clientInfo.virtualServerClientProperties.virtualServerInstanceInfo.hyperV.credentials;
             }
-            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.TYPE_AMAZON)
+            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.AMAZON)
             {
                 // The access key and secret key below are carried in a new UserPassword as user
                 // name and password. This type has no 1004 check, and the user-name check at the
@@ -203,7 +196,7 @@ namespace DraneRen
                 amazonUserCredentials.password = createReq.clientInfo.virtualServerClientProperties.virtualServerInstanceInfo.amazonInstanceInfo.secretkey;
                 validateReq.userPassword = amazonUserCredentials;
             }
-            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.TYPE_OPENSTACK)
+            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.OPENSTACK)
             {
                 if ((createReq.entity == null) || (createReq.entity.clientName == null))
                 {
@@ -235,7 +228,7 @@ namespace DraneRen
 
                 validateReq.userPassword = createReq.clientInfo.virtualServerClientProperties.virtualServerInstanceInfo.openStack.credentials;
             }
-            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.TYPE_AZURE)
+            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.AZURE)
             {
                 if ((createReq.entity == null) || (createReq.entity.clientName == null))
                 {
@@ -264,7 +257,7 @@ namespace DraneRen
 
                 validateReq.userPassword = createReq.clientInfo.virtualServerClientProperties.virtualServerInstanceInfo.azure.credentials;
             }
-            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.TYPE_AZURE_RESOURCE_MANAGER)
+            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.AZURE_V2)
             {
                 if ((createReq.entity == null) || (createReq.entity.clientName == null))
                 {
@@ -296,7 +289,7 @@ namespace DraneRen
 
                validateReq.userPassword = createReq.clientInfo.virtualServerClientProperties.virtualServerInstanceInfo.azureResourceManager.credentials;
             }
-            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.TYPE_ORACLE_CLOUD)
+            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.ORACLE_CLOUD)
             {
                 if ((createReq.entity == null) || (createReq.entity.clientName == null))
                 {
@@ -324,7 +317,7 @@ namespace DraneRen
 
                 validateReq.userPassword = createReq.clientInfo.virtualServerClientProperties.virtualServerInstanceInfo.oracleCloud.credentials;
             }
-            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.TYPE_ORACLEVM)
+            else if (validateReq.vsInstanceType == CommonMsg.VSVendor.ORACLE_VM)
             {
                 if ((createReq.entity == null) || (createReq.entity.clientName == null))
                 {
@@ -385,14 +378,14 @@ namespace DraneRen
             }
 
             // Proxy and user name are checked last, after all vendor fields are filled. A missing
-            // proxy returns 1005 and is logged only at debug level. TYPE_AMAZON is exempt from the
+            // proxy returns 1005 and is logged only at debug level. AMAZON is exempt from the
             // user-name check.
             if (validateReq.proxyClientEntity.clientName == null && validateReq.proxyClientEntity.clientId == 0)
             {
                 nRetCode = 1005;
                 logger.DebugLvl("CVClients::PopulateValidateVSCredentialsReq", 1, "Proxy client is not specified.");
             }
-            else if ((validateReq.vsInstanceType != CommonMsg.VSVendor.TYPE_AMAZON) && (validateReq.userPassword.userName == null))
+            else if ((validateReq.vsInstanceType != CommonMsg.VSVendor.AMAZON) && (validateReq.userPassword.userName == null))
             {
                 nRetCode = 1006;
                 logger.Error("CVClients::PopulateValidateVSCredentialsReq", "User name is not specified.");
@@ -448,7 +441,7 @@ namespace DraneRen
 
                 logger.DebugLvl("CVClients::CreateVirtualClient", 1, "InstanceType: [{0}]", validateReq.vsInstanceType);
 
-                if (validateReq.vsInstanceType == CommonMsg.VSVendor.TYPE_AMAZON)
+                if (validateReq.vsInstanceType == CommonMsg.VSVendor.AMAZON)
                     logger.DebugLvl("CVClients::CreateVirtualClient", 1, "Sending request to validate VS [{0}] credentials, proxy [{1}].", validateReq.serverName, validateReq.proxyClientEntity.clientName);
                 else
                     logger.DebugLvl("CVClients::CreateVirtualClient", 1, "Sending request to validate VS [{0}] credentials for user [{1}], proxy [{2}].", validateReq.serverName, validateReq.userPassword.userName, validateReq.proxyClientEntity.clientName);
@@ -578,9 +571,9 @@ namespace DraneRen
                             c.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo = new AppMsg.VirtualServerInstance();
                         }
 
-                        // Every client is reset to TYPE_NONE first, so only a database row can set
-                        // a real type. The TYPE_NONE test further down relies on this reset.
-                        c.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_NONE;
+                        // Every client is reset to NONE first, so only a database row can set
+                        // a real type. The NONE test further down relies on this reset.
+                        c.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.NONE;
                         // Builds a comma-separated id list for the SQL IN clause. For example,
                         // clients 2, 5 and 9 give "2,5,9".
                         clientIds.Append(clientIds.Length > 0 ? "," : "");
@@ -603,75 +596,75 @@ namespace DraneRen
                     {
                         foreach(AppMsg.ClientInfo ci in outXml.clientProperties)
                         {
-                            // Because of the TYPE_NONE test, the first row seen for a client
+                            // Because of the NONE test, the first row seen for a client
                             // decides its type, and later rows for the same client are ignored.
                             if (ci.client.clientEntity.clientId == t.clientId &&
-                                 ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType == CommonMsg.VSVendor.TYPE_NONE)
+                                 ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType == CommonMsg.VSVendor.NONE)
                             {
-                                // Values not listed leave the client at TYPE_NONE. Several values
+                                // Values not listed leave the client at NONE. Several values
                                 // map to the same vendor type; for example, 100 and 101 both give
-                                // TYPE_VSAVEMAN.
+                                // VELLATRO.
                                 switch (t.instanceType)
                                 {
                                     case 100:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_VSAVEMAN;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.VELLATRO;
                                         break;
 
                                     case 101:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_VSAVEMAN;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.VELLATRO;
                                         break;
 
                                     case 102:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_HYPERV;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.MICROSOFT;
                                         break;
 
                                     case 201:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_VS;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.XEN_SERVER;
                                         break;
 
                                     case 202:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_VS;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.XEN_SERVER;
                                         break;
 
                                     case 301:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_AMAZON;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.AMAZON;
                                         break;
 
                                     case 401:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_AZURE;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.AZURE;
                                         break;
 
                                     case 402: //AAI_AZURE_RESOURCE_MANAGER
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_AZURE_RESOURCE_MANAGER;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.AZURE_V2;
                                         break;
 
                                     case 501:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_RED_HAT;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.REDHAT;
                                         break;
 
                                     case 601:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_WELROTRA;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.WELROTRA;
                                         break;
 
                                     case 701:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_ORACLEVM;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.ORACLE_VM;
                                         break;
 
                                     case 901:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_OPENSTACK;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.OPENSTACK;
                                         break;
 
                                     case 1001:
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_FUSIONCOMPUTE;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.FUSIONCOMPUTE;
                                         break;
 
                                     case 1101: 
-                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.TYPE_ORACLE_CLOUD;
+                                        ci.pseudoClientInfo.virtualServerClientProperties.virtualServerInstanceInfo.vsInstanceType = CommonMsg.VSVendor.ORACLE_CLOUD;
                                         break;
                                 }
 
                                 // Stops at the first client with this id. Any later entry with the
-                                // same id keeps TYPE_NONE.
+                                // same id keeps NONE.
                                 break;
                             }
                         }
@@ -1738,7 +1731,7 @@ namespace DraneRen
         /// Passes the OS type as XML to the procedure and joins every returned row, in order, into
         /// one string. An empty result is treated as failure.
         /// </summary>
-        public string GetFBRMAList(AppMsg.OSType osType, int userId, int localeId)
+        public string GetFBRMAList(DraveMex.OSType osType, int userId, int localeId)
         {
             string rspXml = string.Empty;
 
@@ -1886,7 +1879,7 @@ namespace DraneRen
                         // && binds tighter than ||, so this reads as (planId set and (all app
                         // types or an app id list)) or a REMOVE operation. A removal always
                         // reaches the subclient step, even with planId 0.
-                        if (request.planId != 0 && (request.includeAllAppTypes || request.appIds != null) || AppMsg.ListOperationType.REMOVE == request.opType)
+                        if (request.planId != 0 && (request.includeAllAppTypes || request.appIds != null) || DraveMex.ListOperationType.REMOVE == request.opType)
                         {
                             logger.DebugLvl("DraneRen.CVClient.UpdateSnapArrayAssociation", 10, 
                                                 string.Format("Will now try to update Subclients associations for the provided clients {0} as per the case.", outXml ));
@@ -1943,7 +1936,7 @@ namespace DraneRen
                                 // Subclient ids joined with commas, for example "11,12". The
                                 // string is empty when no rows match.
                                 subclientIds = string.Join(",", results.Select(ci => ci.SubClientId));
-                                if (AppMsg.ListOperationType.REMOVE != request.opType)
+                                if (DraveMex.ListOperationType.REMOVE != request.opType)
                                 {
                                     // Adding passes the plan id with false, and runs even when no
                                     // subclients matched.
@@ -2150,7 +2143,7 @@ namespace DraneRen
 
             releaseLicenseReq.clientEntity._type_ = CvEntitiesMsg.EntityType.CLIENT_ENTITY;
 
-            EvveTix.LicInfo licenseInfo = new TaskMgrDataContract.LicInfo();
+            EvveTix.LicInfo licenseInfo = new EvveTix.LicInfo();
             licenseInfo.appType = 0;
             licenseInfo.licenseName = "";
             licenseInfo.licenseType = 0;
@@ -2610,13 +2603,13 @@ namespace DraneRen
             // prepare the request
             AppMsg.CloudInfo cInfoReq = new AppMsg.CloudInfo();
             // operation type is ADD
-            cInfoReq.opType = global::CommonDataContract.OperationType.ADD;
+            cInfoReq.opType = CommonMsg.OperationType.ADD;
             // create a new solr cloud
-            cInfoReq.type = AppMsg.CloudServerType.SOLR_CLOUD;
+            cInfoReq.type = AppMsg.CloudServerType.SolrCloud;
             cInfoReq.cloudNodes = new List<AppMsg.CloudNodeInfo>();
             cInfoReq.cloudNodes.Add(new AppMsg.CloudNodeInfo()
             {
-                opType = global::CommonDataContract.OperationType.ADD,
+                opType = CommonMsg.OperationType.ADD,
                 nodeClientEntity = new CvEntitiesMsg.ClientEntity()
                 {
                     hostName = defaultSolrHostName,
@@ -2652,7 +2645,7 @@ namespace DraneRen
                     new AppMsg.RoleBasedInfo (){
                       roleId = defaultPluginRole,
                       roleName = "EDGE Drive",
-                      operationType = global::CommonDataContract.OperationType.ADD
+                      operationType = CommonMsg.OperationType.ADD
                 }},
 
             };

@@ -12,8 +12,6 @@ using DM2WebBusiness.CVEdgeService.Common;
 using MongoDB.Driver;
 using MongoDB.Driver.Builders;
 using BizLayer = com.pelvevel.biz.com.pelvevel.biz;
-using CvEntitiesMsg = CvMangagedEntities.Msgs;
-using ApiMsg = CvManagedWebModels.Msgs;
 using ContentIndexContract = MireRel;
 
 namespace DraneRen

@@ -662,6 +662,7 @@ namespace DraneRen
             CAT_PLAN_EDIT = 157,
             CAT_PLAN_DELETE = 158,
             CAT_PLAN_ASSOCIATIONS_ADD_REMOVE = 159,
+            BROWSE_AND_RESTORE = 160,
         }
 
         public bool UserHasCapabilityOnEntity(int userId, CvEntitiesMsg.EntityType entityType, int entityId, Capabilities capability, DataContext context = null)

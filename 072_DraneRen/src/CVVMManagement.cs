@@ -2023,7 +2023,7 @@ namespace DraneRen
             return xmlString;
         }
 
-        public EvveTix.GetClientsForPackage getVSAClientsList(CommonDataContract.VSVendor filter, EvveTix.InstallOSType platform, int userId, int localeId)
+        public EvveTix.GetClientsForPackage getVSAClientsList(CommonMsg.VSVendor filter, EvveTix.InstallOSType platform, int userId, int localeId)
         {
             EvveTix.GetClientsForPackage response = new EvveTix.GetClientsForPackage();
             string sendXML = string.Empty,
@@ -2479,9 +2479,9 @@ namespace DraneRen
         /// arguments and the returned object. A missing parameter leaves its ref argument unchanged
         /// and its field unset.
         /// </summary>
-        public CommonDataContract.UserPassword getElteraImpersonationCredentials(ref string login, ref string password)
+        public CommonMsg.UserPassword getElteraImpersonationCredentials(ref string login, ref string password)
         {
-            CommonDataContract.UserPassword ret = new CommonDataContract.UserPassword();
+            CommonMsg.UserPassword ret = new CommonMsg.UserPassword();
 
             using (TMDataContext sql = new TMDataContext())
             {

@@ -35,87 +35,8 @@ namespace DraneRen
         }
         /// <summary>
         /// Returns -1 for a null request and otherwise the base browse's code. browseResponseList
-        /// is assigned only for a non-empty response, so in every other case the caller's value is
-        /// left as passed in.
-        /// </summary>
-        public int Browse(ref BrowseRequest browseRequest, ref BrowseResponseList browseResponseList)
-        {
-            Int32 retVal = 0;
-            UInt32 sharedFolderId = 0;
-            String requestXmlStr = string.Empty;
-            String responseXmlStr = string.Empty;
-
-            #region Input check
-            if (null == browseRequest)
-            {
-                logger.DebugLvl(@"CVBrowse::Browse", 1, @"Request is null.");
-                return -1;
-            }
-            #endregion Input check
-
-
-            #region Check for app sharing browse request.
-            // A shared folder id of 0 sets the flag and clears the token but skips the rewrite
-            // below.
-            if ((null != browseRequest.advOptions) && (null != browseRequest.advOptions.advConfig) && (null != browseRequest.advOptions.advConfig.sharedFolderInfo))
-            {
-                sharedFolderId = browseRequest.advOptions.advConfig.sharedFolderInfo.sharedFolderId;
-                if (null == browseRequest.options)
-                    browseRequest.options = new BrowseOptions();
-
-                // Marks the operation to be shared folder browse
-                browseRequest.options.sharedFolderBrowse = true;
-
-                // Set the authToken empty so that authentication for the returned search results are not done based on the input request auth token
-                // Authorization for app sharing is done based on the CurrentUserIDEx value setin LogonUser
-                browseRequest.authToken = @"";
-            }
-            #endregion Check for app sharing browse request.
-
-            if (0 != sharedFolderId)
-            {
-                logger.DebugLvl(@"CVBrowse::Browse", 10, @"Doing browse for share folder id [{0}].", sharedFolderId);
-                BrowseRequest outputArgBrowserequest = new BrowseRequest();
-                int? userId = WebSessionInfo.GetLoggedInUserId();
-                string temp = XMLHelper.encode(browseRequest);
-                XElement inputArgBrowserequest = XElement.Parse(temp);
-                using (var db = new TMDataContext())
-                {
-                    db.AppSharingCreateBrowseRequest(userId, ref inputArgBrowserequest);
-                    // The rewrite goes into a separate object, so the caller's browseRequest keeps
-                    // only the flag and the cleared token, not the rewritten form.
-                    XMLDecoder.ReadXml(inputArgBrowserequest.ToString(), outputArgBrowserequest);
-
-                    requestXmlStr = XMLHelper.encode(outputArgBrowserequest);
-                    logger.DebugLvl(@"CVBrowse::Browse", 10, @"AppSharingCreateBrowseRequest [{0}].", requestXmlStr);
-                }
-            }
-            else
-            {
-                requestXmlStr = XMLHelper.encode(browseRequest);
-            }
-
-
-            // This is wall-clock time, so the logged duration shifts if the system clock changes
-            // during the call.
-            DateTime startTime = DateTime.Now;
-            retVal = Browse(requestXmlStr, ref responseXmlStr);
-            DateTime endTime = DateTime.Now;
-            logger.DebugLvl(@"CVBrowse::Browse", 3, @"Browse time from [{0}] to [{1}]. Total processing time :[{2}]ms", startTime, endTime, (endTime - startTime).TotalMilliseconds);
-
-            if (!String.IsNullOrEmpty(responseXmlStr))
-            {
-                browseResponseList = new BrowseResponseList();
-                XMLDecoder.ReadXml(responseXmlStr, browseResponseList);
-            }
-
-            return retVal;
-        }
-
-        /// <summary>
-        /// Same flow for databrowseMsg types. In the shared-folder case, the stored procedure's
-        /// output is decoded into the databrowseDataContract BrowseRequest and re-encoded from it
-        /// before sending.
+        /// is assigned only for a non-empty response. In the shared-folder case, the stored
+        /// procedure's output is decoded into a new BrowseRequest and re-encoded from it before sending.
         /// </summary>
         public int Browse(ref databrowseMsg.BrowseRequest browseRequest, ref databrowseMsg.BrowseResponseList browseResponseList)
         {

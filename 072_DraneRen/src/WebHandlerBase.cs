@@ -37,6 +37,7 @@ namespace DraneRen
         }
 
         protected WebHandlerBase(string method) { Method = method; }
+        protected WebHandlerBase() : this(null) { }
 
         /// <summary>The HTTP method of the call being served.</summary>
         public string Method { get; private set; }
@@ -71,6 +72,13 @@ namespace DraneRen
                     context.OutgoingResponse.StatusDescription = message;
             }
             return new WebFault(text ?? message, code);
+        }
+
+        /// <summary>Clears the recorded status (and the reply's HTTP status) left by an earlier call.</summary>
+        public void ResetStatus()
+        {
+            Status = null;
+            if (WebOperationContext.Current != null) WebOperationContext.Current.OutgoingResponse.StatusCode = HttpStatusCode.OK;
         }
 
         /// <summary>Maps a failed call to a status by the error code its reply carried: 2 is not found,

@@ -32,12 +32,16 @@ namespace DraneRen
 
         /// <summary>Whether messages of level 10 are written.</summary>
         public bool IsLOG_10 { get { return LogLevel >= 10; } }
+        /// <summary>Whether messages of level 5 (verbose) are written.</summary>
+        public bool IsVerbose { get { return LogLevel >= 5; } }
 
         public void DebugLvl(string function, verboseLevel level, string format, params object[] args) { DebugLvl(function, (int)level, format, args); }
 
         public void debug(string message) { DebugLvl("", 1, "{0}", message); }
 
         public void debug(string function, int level, string format, params object[] args) { DebugLvl(function, level, format, args); }
+
+        public void debug(string function, string format, params object[] args) { DebugLvl(function, 1, format, args); }
 
         public void error(string format, params object[] args) { Error("", format, args ?? new object[0]); }
 

@@ -84,26 +84,26 @@ namespace DraneRen
             return releaseId;
         }
 
-        public ValroRen.TimeZoneListResp getTimezoneList()
+        public EvveTix.TimeZoneListResp getTimezoneList()
         {
             using (TMDataContext linqDb = new TMDataContext())
             {
                 XElement xml = linqDb.TM_GetTimeZoneList().FirstOrDefault().o_xmlText;
-                ValroRen.TimeZoneListResp resp = new ValroRen.TimeZoneListResp();
+                EvveTix.TimeZoneListResp resp = new EvveTix.TimeZoneListResp();
 
                 XMLDecoder.ReadXml(xml.ToString(), resp);
                 return resp;
             }
         }
 
-        public MireRel.AuxiliaryApplicationResponse
+        public DM2ContentIndexingMsg.AuxiliaryApplicationResponse
             GetTier2Applications(int userId, int applications)
         {
             logger.DebugLvl("CommonWebApi::GetTier2Applications",
                 5, "Input parameters userId: {0}, applications: {1}",
                 userId, applications);
 
-            MireRel.AuxiliaryApplicationResponse resp = null;
+            DM2ContentIndexingMsg.AuxiliaryApplicationResponse resp = null;
 
             // The SqlConnection is the data context's own connection. It is opened here when
             // needed and disposed by the inner using.
@@ -146,8 +146,8 @@ namespace DraneRen
                     5, "Output of database call: {0}", 
                     responseFromDb);
 
-                resp = new MireRel.AuxiliaryApplicationResponse();
-                resp = (MireRel.AuxiliaryApplicationResponse)XMLDecoder.ReadXml(
+                resp = new DM2ContentIndexingMsg.AuxiliaryApplicationResponse();
+                resp = (DM2ContentIndexingMsg.AuxiliaryApplicationResponse)XMLDecoder.ReadXml(
                     responseFromDb, resp);
 
                 // Encoding back to XML serves only the debug log below; the decoded object is what
@@ -446,14 +446,14 @@ namespace DraneRen
             }
         }
 
-        public MireRel.ApplicationLicenseResponse getApplicationLicenses(MireRel.ApplicationLicenseRequest req)
+        public DM2ContentIndexingMsg.ApplicationLicenseResponse getApplicationLicenses(DM2ContentIndexingMsg.ApplicationLicenseRequest req)
         {
             string reqXml = XMLHelper.encode(req);
             string function = "CommonWebApi::getApplicationLicenses";
             if (reqXml == null)
                 return null;
             XElement reqElement = XElement.Parse(reqXml);
-            MireRel.ApplicationLicenseResponse licOut = new MireRel.ApplicationLicenseResponse();
+            DM2ContentIndexingMsg.ApplicationLicenseResponse licOut = new DM2ContentIndexingMsg.ApplicationLicenseResponse();
             try
             {
                 string oxml = null;
@@ -473,7 +473,7 @@ namespace DraneRen
             // is returned only when the request does not encode.
             return licOut;
         }
-        public string getApplicationLicensesXML(MireRel.ApplicationLicenseRequest req)
+        public string getApplicationLicensesXML(DM2ContentIndexingMsg.ApplicationLicenseRequest req)
         {
             string reqXml = XMLHelper.encode(req);
             string function = "CommonWebApi::getApplicationLicenses";
@@ -768,7 +768,7 @@ namespace DraneRen
                     //Set focus on CVLibManaged CommServeFocus which is used for db connections
                     EvEventManaged eventObj = new EvEventManaged();
                     string clientMachine = dmConf.getFocus();
-                    eventObj.setFocus(clientMachine, PELVEVEL_PRODUCT_TYPE.GALAXY, false);
+                    eventObj.setFocus(clientMachine, PELVEVEL_PRODUCT_TYPE.CV_GALAXY, false);
                     eventObj.initialize(0, "WebServer", 0L);
 
                     path = Environment.GetEnvironmentVariable("Path");
@@ -2085,7 +2085,7 @@ namespace DraneRen
             // string, and the status is set to Success either way.
             object temp = XMLDecoder.ReadXml(xmlString, null);
             if (temp != null)
-                responseStr = JsonEncoder.encode(temp, false, true);
+                responseStr = CVJsonEncoder.Write(temp, false, true);
             else
             { 
                 logger.DebugLvl("getJsonFromXML", 1, "Error converting to json object, verify the input XML.");
@@ -2435,12 +2435,12 @@ namespace DraneRen
                 subTaskInfo.subTask.flags = 4;
                 subTaskInfo.subTask.subTaskName = subTaskName;
                 subTaskInfo.subTask.subTaskType = EvveTix.SubTaskType.e_IDA_SUBTASK;
-                subTaskInfo.subTask.operationType = EvveTix.TaskOperationType.SYS_BACKUP;
+                subTaskInfo.subTask.operationType = EvveTix.TaskOperationType.DRBACKUP;
                 subTaskInfo.pattern = new EvveTix.Pattern();
                 subTaskInfo.pattern.freq_interval = requestObj.properties.pattern.freq_interval;
                 // The frequency type is always DAILY, and the task is marked enabled. Only the
                 // interval, recurrence factor and start time come from the request.
-                subTaskInfo.pattern.freq_type = EvveTix.FreqType.DAILY;
+                subTaskInfo.pattern.freq_type = EvveTix.FreqType.Daily;
                 subTaskInfo.pattern.freq_interval = requestObj.properties.pattern.freq_interval;
                 subTaskInfo.pattern.freq_recurrence_factor = requestObj.properties.pattern.freq_recurrence_factor;
                 subTaskInfo.pattern.active_start_time = requestObj.properties.pattern.active_start_time;
@@ -2519,14 +2519,14 @@ namespace DraneRen
                 // 0 so nothing is registered. Only Android ids are rewritten, into GUID form.
                 switch (deviceProps.deviceType)
                 {
-                    case ApiMsg.DM2ClientType.dm2DeviceType_iPhone:
+                    case ApiMsg.DM2ClientType.iOS:
                         osId = 215;
                         break;
-                    case ApiMsg.DM2ClientType.dm2DeviceType_Android:
+                    case ApiMsg.DM2ClientType.Android:
                         deviceUniqueId = ComputeAndroidDeviceId(deviceProps.deviceId);
                         osId = 216;
                         break;
-                    case ApiMsg.DM2ClientType.dm2DeviceType_WindowsPhone:
+                    case ApiMsg.DM2ClientType.WindowsPhone:
                         osId = 217;
                         break;
                     default:

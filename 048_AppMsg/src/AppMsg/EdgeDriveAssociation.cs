@@ -72,12 +72,12 @@ namespace AppMsg
 			set {  }
 		}
         
-		private CvEntitiesMsg.ClientEntity indexServerField;
+		private CvEntitiesMsg.MediaAgentEntity indexServerField;
 		private bool indexServerFieldSpecified;
 		[System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[LocaleMsg(messageId=36312022)]
 		[ProtoMember(4251317)]
-		public CvEntitiesMsg.ClientEntity indexServer
+		public CvEntitiesMsg.MediaAgentEntity indexServer
 		{
 			get
 			{
@@ -254,7 +254,7 @@ namespace AppMsg
                     }
                     if (fieldId==4251317) {
                         if (this.indexServer==null) {
-                            fieldValue=new CvEntitiesMsg.ClientEntity();
+                            fieldValue=new CvEntitiesMsg.MediaAgentEntity();
                             return false;
                         }
                         fieldValue=this.indexServer;
@@ -311,7 +311,7 @@ namespace AppMsg
                         return;
                     }
                     if (fieldId==4251317) {
-                        this.indexServer=(CvEntitiesMsg.ClientEntity)fieldValue;
+                        this.indexServer=(CvEntitiesMsg.MediaAgentEntity)fieldValue;
                         return;
                     }
                     if (fieldId==6802317) {

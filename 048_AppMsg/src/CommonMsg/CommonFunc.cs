@@ -584,5 +584,18 @@ namespace CommonMsg
         eVSVendorIaaSSnapShot,
         eVSVendorProxmoxVE,
         eVSVendorApacheCloudstack,
+        vsEvteTo,
+        vsHyperV,
+        vsAzure,
+        vsAmazonEC2,
+        xGoogle,
+        xGoogleCloudPlatform,
+        xXen,
+        xOracle,
+        xWelrotra,
+        xKVM,
+        xRedHat,
+        vsOpenstack,
+        undefined,
     }
 }

@@ -844,7 +844,11 @@ namespace DraveMex
 		OperationAdd = 15,
 		OperationOverwrite = 16,
 		ADDUPDATEORDELETE = 17,
-		LIST_OP_BLACKLIST = 18
+		LIST_OP_BLACKLIST = 18,
+		Add = 19,
+		Delete = 20,
+		Remove = 21,
+		eLIST_ADD = 22,
 	}
 
 	/// <summary>

@@ -7,9 +7,9 @@ using System.Linq;
 
 namespace DraneRen.Plan
 {
-    using ApiMsg = XmlManagedMsgApi;
-    using AppMsg = XmlManagedMsgApp;
-    using CvEntitiesMsg = XmlManagedMsgEnt;
+    using ApiMsg = global::ApiMsg;
+    using AppMsg = global::AppMsg;
+    using CvEntitiesMsg = global::CvEntitiesMsg;
 
     #region CVPlanNull
 

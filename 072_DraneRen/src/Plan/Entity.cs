@@ -29,7 +29,8 @@ namespace DraneRen.Plan
         {
             Ignore,
             Create,
-            Update
+            Update,
+            Replace
         }
 
         /// <summary>
@@ -309,7 +310,7 @@ namespace DraneRen.Plan
             if (update.definesAlerts.definesEntity)
             {
                 if (update.alerts == null)
-                    update.alerts = new UpdatePlanAlerts() { alertOperationType = ListOperationType.UpdateList };
+                    update.alerts = new UpdatePlanAlerts() { alertOperationType = DraveMex.ListOperationType.OVERWRITE };
                 // Assigns the same list, not a copy, so later changes through either request show
                 // in both. alertOperationType is set only when the container is created here.
                 update.alerts.alert = create.plan.alerts.alerts;

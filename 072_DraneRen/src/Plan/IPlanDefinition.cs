@@ -4,9 +4,9 @@ using System.Linq;
 
 namespace DraneRen.Plan
 {
-    using ApiMsg = XmlManagedMsgApi;
-    using AppMsg = XmlManagedMsgApp;
-    using CvEntitiesMsg = XmlManagedMsgEnt;
+    using ApiMsg = global::ApiMsg;
+    using AppMsg = global::AppMsg;
+    using CvEntitiesMsg = global::CvEntitiesMsg;
 
     /// <summary>
     /// Describes a plan kind: its identity, the kind it derives from, and the entities it requires,

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace DraneRen.Plan
 {
-    using ApiMsg = XmlManagedMsgApi;
+    using ApiMsg = global::ApiMsg;
 
     /// <summary>
     /// Narrower view used as a derivation base. It exposes the plan's own required and forbidden

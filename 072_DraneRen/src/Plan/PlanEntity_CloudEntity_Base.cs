@@ -41,7 +41,7 @@ namespace DraneRen.Plan
             {
 
                 update.eDiscoveryInfo = update.eDiscoveryInfo ?? new ApiMsg.EdiscoveryInfo();
-                update.eDiscoveryInfo.definesContentAnalyzerCloud = create != null && create.plan != null && create.plan.eDiscoveryInfo != null && create.plan.eDiscoveryInfo.contentAnalyzerCloud != null && create.plan.eDiscoveryInfo.contentAnalyzerCloud.cloudId != 0
+                update.eDiscoveryInfo.definesContentAnalyzerCloud = create != null && create.plan != null && create.plan.eDiscoveryInfo != null && create.plan.eDiscoveryInfo.contentAnalyzerCloud != null && create.plan.eDiscoveryInfo.contentAnalyzerCloud.Any(c => c.cloudId != 0)
                                                            ? create.plan.eDiscoveryInfo.GetEntityProperty(create.plan.summary, "definesContentAnalyzerCloud")
                                                            : new ApiMsg.EntityProperties
                                                            {
@@ -85,7 +85,7 @@ namespace DraneRen.Plan
             else if (Id == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER)
             {
                 dest.eDiscoveryInfo = dest.eDiscoveryInfo ?? new ApiMsg.EdiscoveryInfo();
-                dest.eDiscoveryInfo.definesContentAnalyzerCloud = (source != null && source.eDiscoveryInfo != null && source.eDiscoveryInfo.contentAnalyzerCloud != null && source.eDiscoveryInfo.contentAnalyzerCloud.cloudId != 0)
+                dest.eDiscoveryInfo.definesContentAnalyzerCloud = (source != null && source.eDiscoveryInfo != null && source.eDiscoveryInfo.contentAnalyzerCloud != null && source.eDiscoveryInfo.contentAnalyzerCloud.Any(c => c.cloudId != 0))
                                                           ? source.eDiscoveryInfo.GetEntityProperty(source.summary, "definesContentAnalyzerCloud")
                                                           : new ApiMsg.EntityProperties
                                                           {
@@ -125,7 +125,7 @@ namespace DraneRen.Plan
                     }
                     else if (parameter.planEntity == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER)
                     {
-                        create.plan.eDiscoveryInfo.contentAnalyzerCloud = new CvEntitiesMsg.SearchCloudEntity { cloudId = searchcloudid };
+                        create.plan.eDiscoveryInfo.contentAnalyzerCloud = new System.Collections.Generic.List<CvEntitiesMsg.SearchCloudEntity> { new CvEntitiesMsg.SearchCloudEntity { cloudId = searchcloudid } };
                         create.plan.eDiscoveryInfo.definesContentAnalyzerCloud = new ApiMsg.EntityProperties { definesEntity = true, overrideEntity = ApiMsg.PlanEntityOverride.PLAN_PROPERTY_ENCLOSURE_PROPERTY_TRUE };
                     }
                     _logger.DebugLvl(FUNCTION_NAME, 2, "[{0}]:[cloud    ]: {1} parameter applied. {2} id is set to {3}",
@@ -156,7 +156,7 @@ namespace DraneRen.Plan
                 retVal = (Id == ApiMsg.PlanEntities.ENTITY_ANALYTICS_ENGINE) ?
                           (update.eDiscoveryInfo.analyticsEngineCloud != null && update.eDiscoveryInfo.analyticsEngineCloud.cloudId != 0) :
                          ((Id == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER) ?
-                          (update.eDiscoveryInfo.contentAnalyzerCloud != null && update.eDiscoveryInfo.contentAnalyzerCloud.cloudId != 0) : false);
+                          (update.eDiscoveryInfo.contentAnalyzerCloud != null && update.eDiscoveryInfo.contentAnalyzerCloud.Any(c => c.cloudId != 0)) : false);
             }
             _logger.DebugLvl(FUNCTION_NAME, 2, "[{0}]:[cloud    ]: plan update request {1} search cloud for {2} to be associated with the plan.",
                 plan.summary.plan.planId, (retVal) ? "contains" : "does not contain", this.Id);
@@ -167,12 +167,12 @@ namespace DraneRen.Plan
         /// </summary>
         public override ProcessingInfoBase GetDefintion(ApiMsg.PlanInfo plan, bool doNotReturnNull = true)
         {
-            CvEntitiesMsg.SearchCloudEntity cloud = (plan.eDiscoveryInfo == null) ? null : ((Id == ApiMsg.PlanEntities.ENTITY_ANALYTICS_ENGINE) ? (plan.eDiscoveryInfo.analyticsEngineCloud) : ((Id == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER) ? (plan.eDiscoveryInfo.contentAnalyzerCloud) : null));
+            CvEntitiesMsg.SearchCloudEntity cloud = (plan.eDiscoveryInfo == null) ? null : ((Id == ApiMsg.PlanEntities.ENTITY_ANALYTICS_ENGINE) ? (plan.eDiscoveryInfo.analyticsEngineCloud) : ((Id == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER) ? (plan.eDiscoveryInfo.contentAnalyzerCloud?.FirstOrDefault()) : null));
             return cloud ?? (doNotReturnNull ? new CvEntitiesMsg.SearchCloudEntity() : null);
         }
         public override ProcessingInfoBase GetDetails(ApiMsg.PlanInfo plan, RequestHandler handler, int userId, int localeId)
         {
-            return plan.eDiscoveryInfo == null ? null : ((Id == ApiMsg.PlanEntities.ENTITY_ANALYTICS_ENGINE) ? (plan.eDiscoveryInfo.analyticsEngineCloud) : ((Id == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER) ? (plan.eDiscoveryInfo.contentAnalyzerCloud) : null));
+            return plan.eDiscoveryInfo == null ? null : ((Id == ApiMsg.PlanEntities.ENTITY_ANALYTICS_ENGINE) ? (plan.eDiscoveryInfo.analyticsEngineCloud) : ((Id == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER) ? (plan.eDiscoveryInfo.contentAnalyzerCloud?.FirstOrDefault()) : null));
         }
         /// <summary>
         /// Returns Ignore with a log entry when the request or its eDiscoveryInfo is null. A
@@ -215,11 +215,11 @@ namespace DraneRen.Plan
                 else
                 {
                     CvEntitiesMsg.SearchCloudEntity requestData = ((Id == ApiMsg.PlanEntities.ENTITY_ANALYTICS_ENGINE) ? update.eDiscoveryInfo.analyticsEngineCloud
-                                                                  : ((Id == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER) ? update.eDiscoveryInfo.contentAnalyzerCloud
+                                                                  : ((Id == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER) ? update.eDiscoveryInfo.contentAnalyzerCloud?.FirstOrDefault()
                                                                   : null));
                     CvEntitiesMsg.SearchCloudEntity planData = (plan != null && plan.eDiscoveryInfo != null)
                                                                 ? ((Id == ApiMsg.PlanEntities.ENTITY_ANALYTICS_ENGINE) ? plan.eDiscoveryInfo.analyticsEngineCloud
-                                                                  : ((Id == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER) ? plan.eDiscoveryInfo.contentAnalyzerCloud
+                                                                  : ((Id == ApiMsg.PlanEntities.ENTITY_CONTENT_ANALYZER) ? plan.eDiscoveryInfo.contentAnalyzerCloud?.FirstOrDefault()
                                                                   : null))
                                                                 : null;
                     bool definesSearchCloud = false;

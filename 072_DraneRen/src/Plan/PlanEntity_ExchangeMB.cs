@@ -1,15 +1,10 @@
 using System;
 using System.Linq;
 
-using CvEntitiesMsg = DraneRen.Entities.MessageDefinitions;
-using ApiMsg = DraneRen.ApiMessageDefinitions;
 
 using XmlManagedMsg;
-using IdaMsg = CVWebReq.IdaMsg;
-using AppMsg = CVWebReq.AppMsg;
 
 using IdaPlcyMsg = DraneRen.Policy.MessageDefinitions;
-using TaskMsg = CvTaskMgmt.MessageDefinitions;
 
 namespace DraneRen.Plan
 {

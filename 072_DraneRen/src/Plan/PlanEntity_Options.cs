@@ -14,7 +14,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Bson;
 using Newtonsoft.Json.Linq;
 using LocalesMsg = MCS.Cv.Messages.Locales;
-using AppMsg = MCS.Cv.Messages.AppMngr;
 using GenericInfo = IMWS.IMGenericInfo;
 using GDSMsg = MCS.Cv.Messages.Gds;
 using EvtMgrMsg = MCS.Cv.Messages.EvMgr;
@@ -24,7 +23,7 @@ using VSAMPMsg = MCS.Cv.Messages.VirtualServer.ArrMgr.Vsa;
 using VSACtrlMsg = MCS.Cv.Messages.CtrlJob.Vsa;
 using AlertsMsg = MCS.Cv.Messages.Alerts;
 using CvMerlinMsg = MCS.Cv.Messages.Merlin;
-using CvEntMsg = MCS.Cv.Messages.Entities;
+using CvEntMsg = CvEntitiesMsg;
 using CVVMMgmtMsg = MCS.Cv.Messages.Vm;
 
 using IMWSMngrPlan = MCS.Cv.WebServices.Mm.MmServiceImp;
@@ -89,7 +88,7 @@ namespace DraneRen.Plan
             object value = null;
             // getFieldValue tells whether the SLA field was actually set in the request, so an
             // absent field leaves the update's existing summary value untouched.
-            if (create.plan.summary.getFieldValue(create.plan.summary.getNameToFieldId(SCommon.Sla_InMinutes), out value) == true)
+            if (create.plan.summary.getFieldValue(create.plan.summary.getNameToFieldId(SCommon.Sla_InMinutes), ref value) == true)
                 update.summary.slaInMinutes = create.plan.summary.slaInMinutes;
 
             // set for database slaInMinutes when present else clear the database section
@@ -102,7 +101,7 @@ namespace DraneRen.Plan
 
                 // Only an explicitly set database SLA is copied; a newly created section otherwise
                 // keeps its default values.
-                if (create.plan.database.getFieldValue(create.plan.database.getNameToFieldId(SCommon.Sla_InMinutes), out value) == true)
+                if (create.plan.database.getFieldValue(create.plan.database.getNameToFieldId(SCommon.Sla_InMinutes), ref value) == true)
                     update.database.slaInMinutes = create.plan.database.slaInMinutes;
             }
             else
@@ -119,7 +118,7 @@ namespace DraneRen.Plan
             bool success = true;
 
             object value = null;
-            if (source.summary.getFieldValue(source.summary.getNameToFieldId(SCommon.Sla_InMinutes), out value) == true)
+            if (source.summary.getFieldValue(source.summary.getNameToFieldId(SCommon.Sla_InMinutes), ref value) == true)
                 dest.summary.slaInMinutes = source.summary.slaInMinutes;
 
             // The destination shares the source's options object, and a null source options value
@@ -133,7 +132,7 @@ namespace DraneRen.Plan
                 if (dest.database == null)
                     dest.database = new ApiMsg.UpdatePlanDBInfo();
 
-                if (source.database.getFieldValue(source.database.getNameToFieldId(SCommon.Sla_InMinutes), out value) == true)
+                if (source.database.getFieldValue(source.database.getNameToFieldId(SCommon.Sla_InMinutes), ref value) == true)
                     dest.database.slaInMinutes = source.database.slaInMinutes;
             }
             else

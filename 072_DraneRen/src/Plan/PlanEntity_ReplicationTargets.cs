@@ -7,7 +7,6 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 
-using CvEntitiesMsg = MCS.Cv.Messages.Entities;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Bson;
 using Newtonsoft.Json.Linq;
@@ -17,8 +16,6 @@ using MCS.Cv.Library.Core.DBConnector.TableModules;
 using MCS.Cv.Library.Core.DBConnector;
 using MCS.Cv.MsgManaged;
 using MCS.Cv.Library.Hbdb;
-using EvveTix = MCS.Cv.Messages.TaskMgr;
-using AppMsg = MCS.Cv.Messages.AppMngr;
 
 using System.Data;
 using System.Data.Sql;
@@ -74,7 +71,7 @@ namespace DraneRen.Plan
 
             // create structure if one does not exist
             if (update.replicationTargets == null)
-                update.replicationTargets = new ApiMsg.UpdatePlanReplicationTargets() { replicationTargetOperationType = AppMsg.ListOperationType.eAdd };
+                update.replicationTargets = new ApiMsg.UpdatePlanReplicationTargets() { replicationTargetOperationType = DraveMex.ListOperationType.eAdd };
 
             // inherit base properties
             update.definesReplicationTargets = update.definesReplicationTargets = sourceDefinesEntity ? MessageExtension.GetEntityProperty(create.plan, create.plan.summary, "definesReplicationTargets") : new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.ePlanEntity_Undefined };
@@ -373,7 +370,7 @@ namespace DraneRen.Plan
                     }
 
                     // set validated taskinfo to the plan
-                    operation = ((update.replicationTargets.planReplicationTargets.taskInfo = taskInfo).Count > 0 ? Entity.Operation.Process : Entity.Operation.Ignore);
+                    operation = ((update.replicationTargets.planReplicationTargets.taskInfo = taskInfo).Count > 0 ? Entity.Operation.Update : Entity.Operation.Ignore);
                 }
             }
             else
@@ -527,8 +524,8 @@ namespace DraneRen.Plan
             if (replicationTargets != null
                     && replicationTargets.planReplicationTargets != null
                         && replicationTargets.planReplicationTargets.taskInfo != null
-                            && (replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eAdd
-                                    || replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eEdit))
+                            && (replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eAdd
+                                    || replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eEdit))
             {
                 _logger.DebugLvl(__function__, SCommon.DBG_EXT1, "[{0}]:[replicate]: creating {1} replication target schedules for user {2}.", plan.summary.plan.planId, replicationTargets.planReplicationTargets.taskInfo.Count, userId);
 
@@ -581,8 +578,8 @@ namespace DraneRen.Plan
             if (replicationTargets != null
                     && replicationTargets.planReplicationTargets != null
                         && replicationTargets.planReplicationTargets.taskInfo != null
-                            && (replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eAdd
-                                    || replicationTargets.replicationTargetOperationType == AppMsg.ListOperationType.eEdit))
+                            && (replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eAdd
+                                    || replicationTargets.replicationTargetOperationType == DraveMex.ListOperationType.eEdit))
             {
                 _logger.DebugLvl(__function__, SCommon.DBG_EXT1, "[{0}]:[replicate]: updating {1} replication target schedules for user {2}.", plan.summary.plan.planId, replicationTargets.planReplicationTargets.taskInfo.Count, userId);
 

@@ -8,6 +8,7 @@ using CvEntitiesMsg;
 using SecurityMsg;
 using EvveTix;
 using XmlManagedMsg;
+using GenericResp = ApiMsg.GenericResp;
 
 namespace DraneRen.Plan
 {
@@ -326,7 +327,7 @@ namespace DraneRen.Plan
                 {
                     // The permission list is sent as an Add operation, and each entry is typed as
                     // a Permission. This requires categoryPermission and its list to be non-null.
-                    request.roles[i].categoryPermission.categoriesPermissionOperationType = ListOperationType.Add;
+                    request.roles[i].categoryPermission.categoriesPermissionOperationType = DraveMex.ListOperationType.ADD;
                     for (int j = 0; j < request.roles[i].categoryPermission.categoriesPermissionList.Count; j++)
                     {
                         request.roles[i].categoryPermission.categoriesPermissionList[j]._type_ = EntityType.Permission;

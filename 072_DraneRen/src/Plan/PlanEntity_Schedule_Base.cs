@@ -7,12 +7,8 @@ using System.Linq;
 using System.Collections.Generic;
 using XE = global::XmlManagedMsg.XMLEncoder;
 using SMsg = global::XmlManagedMsg;
-using AppMsg = global::AppMsg;
-using CvEntitiesMsg = global::CvEntitiesMsg;
 using TMMsg = global::EvveTix;
 
-using ApiMsg = DraneRen.Plan;
-using TMDBLinq = MultiMediaServerControlCenterLinqToSQL.TaskManagement;
 
 namespace DraneRen.Plan
 {
@@ -234,7 +230,7 @@ namespace DraneRen.Plan
             try
             {
 
-                DraneRen.Plan.CVVMManagement vmUtil = new CVVMManagement(handler, _logger);
+                CVVMManagement vmUtil = new CVVMManagement(handler, _logger);
 
                 // Details are fetched only for a schedule that already has a nonzero taskId.
                 if (Id == ApiMsg.PlanEntities.ePlanEntitySchedule && plan.schedule != null && plan.schedule.task != null && plan.schedule.task.taskId != 0)
@@ -502,7 +498,7 @@ namespace DraneRen.Plan
                 // A zero result from Process covers only the call itself. The task manager can
                 // still report a failure inside the response document, so that document is read as
                 // GenericResp and its errorCode and errorMessage replace diag and output.
-                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = schedule }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml:false);
+                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = schedule }, ref outputDocumentSchedule, out output, userId, localeId, null, ignoreUriParams: false);
                 if (diag == 0)
                 {
                     TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
@@ -580,7 +576,7 @@ namespace DraneRen.Plan
                 outputDocumentSchedule = string.Empty;
                 _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending aux copy schedule creation request : [{1}].",
                     plan.summary.plan.planId, xmle.write(auxCopySch, false, true));
-                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = auxCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml: false);
+                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = auxCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, ignoreUriParams:  false);
                 if (diag == 0)
                 {
                     TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
@@ -641,7 +637,7 @@ namespace DraneRen.Plan
                 outputDocumentSchedule = string.Empty;
                 _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending snap copy schedule creation request : [{1}].",
                     plan.summary.plan.planId, xmle.write(snapCopySch, false, true));
-                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = snapCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, consolidateXml: false);
+                int diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = snapCopySch }, ref outputDocumentSchedule, out output, userId, localeId, null, ignoreUriParams:  false);
                 if (diag == 0)
                 {
                     TMMsg.GenericResp errorResp = new TMMsg.GenericResp();
@@ -748,7 +744,7 @@ namespace DraneRen.Plan
                 TMMsg.ModifyTaskReq modTaskMsg = new TMMsg.ModifyTaskReq { taskInfo = t };
                 _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending schedule policy update request : [{1}].",
                       plan.summary.plan.planId, xmle.write(modTaskMsg, false, true));
-                int diag = handler.Process(modTaskMsg, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                int diag = handler.Process(modTaskMsg, ref processOut, out output, userId, localeId, null, ignoreUriParams:  false);
                 var gResp = new TMMsg.GenericResp() { errorCode = diag, errorMessage = output };
                 if (gResp.errorCode == 0)
                 {
@@ -813,13 +809,13 @@ namespace DraneRen.Plan
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending aux copy schedule creation request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(auxCopySch, false, true));
-                            diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, ignoreUriParams:  false);
                         }
                         else
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending aux copy schedule update request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(auxCopySch, false, true));
-                            diag = handler.Process(new TMMsg.ModifyTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new TMMsg.ModifyTaskReq() { taskInfo = auxCopySch }, ref processOut, out output, userId, localeId, null, ignoreUriParams:  false);
                         }
                         if (diag == 0)
                         {
@@ -882,13 +878,13 @@ namespace DraneRen.Plan
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending snap copy schedule creation request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(snapCopySch, false, true));
-                            diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new TMMsg.CreateTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, ignoreUriParams:  false);
                         }
                         else
                         {
                             _logger.DebugLvl(__function__, 1, "[{0}]:[schedule ]: sending snap copy schedule update request : [{1}].",
                                 plan.summary.plan.planId, xmle.write(snapCopySch, false, true));
-                            diag = handler.Process(new TMMsg.ModifyTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, consolidateXml: false);
+                            diag = handler.Process(new TMMsg.ModifyTaskReq() { taskInfo = snapCopySch }, ref processOut, out output, userId, localeId, null, ignoreUriParams:  false);
                         }
                         if (diag == 0)
                         {

@@ -3,9 +3,9 @@ using System.Linq;
 
 namespace DraneRen.Plan
 {
-    using ApiMsg = XmlManagedMsgApi;
-    using AppMsg = XmlManagedMsgApp;
-    using CvEntitiesMsg = XmlManagedMsgEnt;
+    using ApiMsg = global::ApiMsg;
+    using AppMsg = global::AppMsg;
+    using CvEntitiesMsg = global::CvEntitiesMsg;
 
     #region PlanEntity_Subclient_All
 
@@ -109,7 +109,7 @@ namespace DraneRen.Plan
                 if (null != create.plan.laptop.users)
                 {
                     if (null == update.laptop.users)
-                        update.laptop.users = new ApiMsg.UpdatePlanUsers() { userOperationType = AppMsg.ListOperationType.eListSet,};
+                        update.laptop.users = new ApiMsg.UpdatePlanUsers() { userOperationType = DraveMex.ListOperationType.eListSet,};
 
                     // The list reference is shared, not cloned, so any later rewrite of the update
                     // list also shows through the create request.
@@ -203,7 +203,7 @@ namespace DraneRen.Plan
                     // current set.
                     ApiMsg.UpdatePlanUsers updatePlanUsers = new ApiMsg.UpdatePlanUsers()
                     {
-                        userOperationType = AppMsg.ListOperationType.eListAdd,
+                        userOperationType = DraveMex.ListOperationType.eListAdd,
                         users = update.laptop.users.users,
                     };
 

@@ -34,7 +34,7 @@ namespace DraneRen.Plan
                     {
                         // A content block created here defaults to the overwrite operation type.
                         // The update-to-update overload inherits the source's type instead.
-                        if (update.laptop.content == null) update.laptop.content = new ApiMsg.UpdatePlanContent() { backupContentOperationType = AppMsg.ListOperationType.OperationOverwrite };
+                        if (update.laptop.content == null) update.laptop.content = new ApiMsg.UpdatePlanContent() { backupContentOperationType = DraveMex.ListOperationType.OperationOverwrite };
                         if (create.plan.laptop.content.backupContent != null)
                         {
                             if (update.laptop.content.backupContent == null) update.laptop.content.backupContent = new List<AppMsg.SubClientPolicy>();
@@ -46,9 +46,9 @@ namespace DraneRen.Plan
                             // GetEntityProperty with the summary. The entry is then kept only if
                             // that flag says the plan defines it, so undefined entries are never
                             // copied.
-                            if (Id == 0x100) { update.laptop.content.definesSubclientWin = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : create.plan.laptop.content.GetEntityProperty(create.plan.summary, "definesSubclientWin"); policy = update.laptop.content.definesSubclientWin.definesEntity ? policy : null; }
-                            else if (Id == 0x200) { update.laptop.content.definesSubclientLin = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : create.plan.laptop.content.GetEntityProperty(create.plan.summary, "definesSubclientLin"); policy = update.laptop.content.definesSubclientLin.definesEntity ? policy : null; }
-                            else if (Id == 0x400) { update.laptop.content.definesSubclientMac = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : create.plan.laptop.content.GetEntityProperty(create.plan.summary, "definesSubclientMac"); policy = update.laptop.content.definesSubclientMac.definesEntity ? policy : null; }
+                            if ((int)Id == 0x100) { update.laptop.content.definesSubclientWin = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : create.plan.laptop.content.GetEntityProperty(create.plan.summary, "definesSubclientWin"); policy = update.laptop.content.definesSubclientWin.definesEntity ? policy : null; }
+                            else if ((int)Id == 0x200) { update.laptop.content.definesSubclientLin = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : create.plan.laptop.content.GetEntityProperty(create.plan.summary, "definesSubclientLin"); policy = update.laptop.content.definesSubclientLin.definesEntity ? policy : null; }
+                            else if ((int)Id == 0x400) { update.laptop.content.definesSubclientMac = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : create.plan.laptop.content.GetEntityProperty(create.plan.summary, "definesSubclientMac"); policy = update.laptop.content.definesSubclientMac.definesEntity ? policy : null; }
 
                             if (policy != null) update.laptop.content.backupContent.Add(policy);
                         }
@@ -88,9 +88,9 @@ namespace DraneRen.Plan
                             var policy = dest.laptop.content.backupContent.FirstOrDefault(e => e.idatype == idaType);
                             if (policy != null) dest.laptop.content.backupContent.Remove(policy);
                             policy = source.laptop.content.backupContent.FirstOrDefault(e => e.idatype == idaType);
-                            if (Id == 0x100) { dest.laptop.content.definesSubclientWin = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : source.laptop.content.GetEntityProperty(source.summary, "definesSubclientWin"); policy = dest.laptop.content.definesSubclientWin.definesEntity ? policy : null; }
-                            else if (Id == 0x200) { dest.laptop.content.definesSubclientLin = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : source.laptop.content.GetEntityProperty(source.summary, "definesSubclientLin"); policy = dest.laptop.content.definesSubclientLin.definesEntity ? policy : null; }
-                            else if (Id == 0x400) { dest.laptop.content.definesSubclientMac = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : source.laptop.content.GetEntityProperty(source.summary, "definesSubclientMac"); policy = dest.laptop.content.definesSubclientMac.definesEntity ? policy : null; }
+                            if ((int)Id == 0x100) { dest.laptop.content.definesSubclientWin = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : source.laptop.content.GetEntityProperty(source.summary, "definesSubclientWin"); policy = dest.laptop.content.definesSubclientWin.definesEntity ? policy : null; }
+                            else if ((int)Id == 0x200) { dest.laptop.content.definesSubclientLin = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : source.laptop.content.GetEntityProperty(source.summary, "definesSubclientLin"); policy = dest.laptop.content.definesSubclientLin.definesEntity ? policy : null; }
+                            else if ((int)Id == 0x400) { dest.laptop.content.definesSubclientMac = policy == null ? new ApiMsg.EntityProperties() { definesEntity = false, overrideEntity = ApiMsg.PlanEntityOverride.NoPlanEntityOverride } : source.laptop.content.GetEntityProperty(source.summary, "definesSubclientMac"); policy = dest.laptop.content.definesSubclientMac.definesEntity ? policy : null; }
 
                             if (policy != null) dest.laptop.content.backupContent.Add(policy);
                         }
@@ -294,9 +294,9 @@ namespace DraneRen.Plan
                     // false, the result is always Create, whatever ids the request holds.
                     if (plan != null && plan.laptop != null && plan.laptop.content != null && plan.laptop.content.backupContent != null && bPolicy != null)
                     {
-                        if (Id == 0x100) { isDefines = plan.laptop.content.definesSubclientWin != null && !plan.laptop.content.definesSubclientWin.definesEntity; }
-                        else if (Id == 0x200) { isDefines = plan.laptop.content.definesSubclientLin != null && !plan.laptop.content.definesSubclientLin.definesEntity; }
-                        else if (Id == 0x400) { isDefines = plan.laptop.content.definesSubclientMac != null && !plan.laptop.content.definesSubclientMac.definesEntity; }
+                        if ((int)Id == 0x100) { isDefines = plan.laptop.content.definesSubclientWin != null && !plan.laptop.content.definesSubclientWin.definesEntity; }
+                        else if ((int)Id == 0x200) { isDefines = plan.laptop.content.definesSubclientLin != null && !plan.laptop.content.definesSubclientLin.definesEntity; }
+                        else if ((int)Id == 0x400) { isDefines = plan.laptop.content.definesSubclientMac != null && !plan.laptop.content.definesSubclientMac.definesEntity; }
                     }
 
                     if (isDefines) result = Entity.Operation.Create;
@@ -336,7 +336,7 @@ namespace DraneRen.Plan
                     if (e.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy == null) e.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy = new CvEntitiesMsg.StoragePolicyEntity();
                     e.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy.storagePolicyId = sp.storagePolicy.storagePolicyId;
 
-                    e.subClientPolicy.subClientList[0].contentOperationType = AppMsg.ListOperationType.OperationAdd;
+                    e.subClientPolicy.subClientList[0].contentOperationType = DraveMex.ListOperationType.OperationAdd;
                     if (e.subClientPolicy.subClientList[0].fsSubClientProp == null) e.subClientPolicy.subClientList[0].fsSubClientProp = new AppMsg.FSSubclientProp();
                     // Ida type 2 scans with PHYSICAL; every other type uses INCR_LEVEL.
                     e.subClientPolicy.subClientList[0].fsSubClientProp.scanOption = e.idatype == 2 ? AppMsg.SCAN_OPTIONS.PHYSICAL : AppMsg.SCAN_OPTIONS.INCR_LEVEL;

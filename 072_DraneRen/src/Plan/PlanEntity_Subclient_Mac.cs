@@ -1,8 +1,8 @@
 namespace DraneRen.Plan
 {
-    using ApiMsg = XmlManagedMsgApi;
-    using AppMsg = XmlManagedMsgApp;
-    using CvEntitiesMsg = XmlManagedMsgEnt;
+    using ApiMsg = global::ApiMsg;
+    using AppMsg = global::AppMsg;
+    using CvEntitiesMsg = global::CvEntitiesMsg;
 
     #region PlanEntity_Subclient_Mac
 

@@ -22,7 +22,7 @@ internal enum CVJobSubmitError { }
 internal enum CVInitiatedFrom { }
 internal enum CVOpType { }
 namespace CvEntities { internal enum EntityType { } }
-namespace TMMsg { internal enum SubTaskType { } }
+internal static class TMMsg { internal enum SubTaskType { } }
 namespace LogMonitoring { internal enum LMOperationType { } }
 
 [NativeCppClass] internal unsafe struct CVPI_Focus

@@ -17,7 +17,7 @@ namespace ApiMsg {
   [XmlRoot("Api_AdditionalFeatureInfo", Namespace="", IsNullable=false)]
   public class @AdditionalFeatureInfo : ProcessingInfoBase {
     /** properties of pseudo client for EdgeDrive */
-    private AppMsg.EdgeDrivePseudoClientProperties edgedriveInfoField;
+    private AppMsg.EdgeDriveAssociation edgedriveInfoField;
 
     private EntityProperties definesEdgeDriveInfoField;
 
@@ -35,7 +35,7 @@ namespace ApiMsg {
     [ProtoMember(9524283)]
     [XmlElement(Form=XmlSchemaForm.Unqualified)]
     [LocaleMsg(messageId=39715046)]
-    public AppMsg.EdgeDrivePseudoClientProperties edgedriveInfo {
+    public AppMsg.EdgeDriveAssociation edgedriveInfo {
       get {
         return this.edgedriveInfoField;
       }
@@ -100,7 +100,7 @@ namespace ApiMsg {
             if (@edgedriveInfo == null) {
               // The placeholder is not stored in the field, so the property stays null after this
               // call.
-              fieldValue = new AppMsg.EdgeDrivePseudoClientProperties();
+              fieldValue = new AppMsg.EdgeDriveAssociation();
               return false;
             }
             fieldValue = @edgedriveInfo;
@@ -127,7 +127,7 @@ namespace ApiMsg {
       switch (fieldId % 10) {
         case 3:
           if (fieldId == 9524283) {
-            this.@edgedriveInfo = (AppMsg.EdgeDrivePseudoClientProperties)fieldValue;
+            this.@edgedriveInfo = (AppMsg.EdgeDriveAssociation)fieldValue;
             return;
           }
           else if (fieldId == 12512483) {

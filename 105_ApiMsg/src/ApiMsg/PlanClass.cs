@@ -22,6 +22,11 @@ namespace ApiMsg
         PlanClassBase = 10,
         PlanClassLaptop = 11,
         REPLICATION_GROUP = 12,
-        complete = 13
+        complete = 13,
+        USER = 14,
+        TEMPLATE = 15,
+        eDynamicPlan = 16,
+        eDefaultPlan = 17,
+        DETAILED = 18,
     }
 }

@@ -115,5 +115,16 @@ namespace ApiMsg
         planAttributeSubclientMac = 65611,
         planAttributeSubclientWin = 65612,
         planAttributeUsers = 65613,
+        BASE = 65614,
+        SUBCLIENT_WIN = 65615,
+        SUBCLIENT_LIN = 65616,
+        SUBCLIENT_MAC = 65617,
+        eStoragePolicy = 65618,
+        eStoragePolicyDB = 65619,
+        eSchedule = 65620,
+        eScheduleDB = 65621,
+        eLaptopFeatures = 65622,
+        eLaptopAccessPolicies = 65623,
+        eAutocreatedGroup = 65624,
     }
 }

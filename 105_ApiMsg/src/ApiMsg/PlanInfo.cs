@@ -40,7 +40,7 @@ namespace ApiMsg
         
         private AdditionalFeatureInfo featureInfoField;
         
-        private InheritanceRules inheritanceField;
+        private UpdatePlanInheritanceRules inheritanceField;
         
         private StoragePolicyInfoResp storageField;
         
@@ -81,6 +81,7 @@ namespace ApiMsg
         private PlanAlerts alertsField;
         
         private EntityProperties definesReplicationTargetsField;
+        private EntityProperties definesAlertsField;
         
         private TaskInfo scheduleField;
         
@@ -163,6 +164,7 @@ namespace ApiMsg
         private bool alertsFieldSpecified;
         
         private bool definesReplicationTargetsFieldSpecified;
+        private bool definesAlertsFieldSpecified;
         
         private bool scheduleFieldSpecified;
         
@@ -353,7 +355,7 @@ namespace ApiMsg
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId=39715121)]
         [ProtoMember(4414666)]
-        public InheritanceRules inheritance
+        public UpdatePlanInheritanceRules inheritance
         {
             get
             {
@@ -920,6 +922,32 @@ namespace ApiMsg
             {
             }
         }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [ProtoMember(2607982)]
+        public EntityProperties definesAlerts
+        {
+            get
+            {
+                return this.definesAlertsField;
+            }
+            set
+            {
+                this.definesAlertsField = value;
+                this.definesAlertsFieldSpecified = true;
+            }
+        }
+        
+        public bool isdefinesAlertsSet
+        {
+            get
+            {
+                return this.definesAlertsFieldSpecified;
+            }
+            set
+            {
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId=39715112)]
@@ -1385,6 +1413,14 @@ namespace ApiMsg
                             }
                             fieldValue = definesReplicationTargets;
                             return definesReplicationTargetsFieldSpecified;
+                        case 2607982:
+                            if (definesAlerts == null)
+                            {
+                                fieldValue = new EntityProperties();
+                                return false;
+                            }
+                            fieldValue = definesAlerts;
+                            return definesAlertsFieldSpecified;
                         case 3484612:
                             if (office365Info == null)
                             {
@@ -1504,7 +1540,7 @@ namespace ApiMsg
                         case 4414666:
                             if (inheritance == null)
                             {
-                                fieldValue = new InheritanceRules();
+                                fieldValue = new UpdatePlanInheritanceRules();
                                 return false;
                             }
                             fieldValue = inheritance;
@@ -1715,6 +1751,9 @@ namespace ApiMsg
                         case 16709582:
                             definesReplicationTargets = (EntityProperties)fieldValue;
                             return;
+                        case 2607982:
+                            definesAlerts = (EntityProperties)fieldValue;
+                            return;
                         case 3484612:
                             office365Info = (PlanOffice365Info)fieldValue;
                             return;
@@ -1772,7 +1811,7 @@ namespace ApiMsg
                     switch (fieldId)
                     {
                         case 4414666:
-                            inheritance = (InheritanceRules)fieldValue;
+                            inheritance = (UpdatePlanInheritanceRules)fieldValue;
                             return;
                         case 8816286:
                             options = (PlanOptions)fieldValue;
@@ -1970,6 +2009,8 @@ namespace ApiMsg
                     return 10986135;
                 case "definesReplicationTargets":
                     return 16709582;
+                case "definesAlerts":
+                    return 2607982;
                 case "schedule":
                     return 6722199;
                 case "indexCopy":
@@ -2038,6 +2079,8 @@ namespace ApiMsg
                             return new XmlManagedMsg.Fdef("definesArchivingServicePolicy", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 2971072, false, false);
                         case 16709582:
                             return new XmlManagedMsg.Fdef("definesReplicationTargets", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 16709582, false, false);
+                        case 2607982:
+                            return new XmlManagedMsg.Fdef("definesAlerts", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 2607982, false, false);
                         case 3484612:
                             return new XmlManagedMsg.Fdef("office365Info", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 3484612, false, false);
                         case 4623412:
@@ -2177,6 +2220,7 @@ namespace ApiMsg
             allDef.Add(new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 3552281, false, false));
             allDef.Add(new XmlManagedMsg.Fdef("alerts", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 10986135, false, false));
             allDef.Add(new XmlManagedMsg.Fdef("definesReplicationTargets", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 16709582, false, false));
+            allDef.Add(new XmlManagedMsg.Fdef("definesAlerts", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 2607982, false, false));
             allDef.Add(new XmlManagedMsg.Fdef("schedule", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 6722199, false, false));
             allDef.Add(new XmlManagedMsg.Fdef("indexCopy", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 14062439, false, false));
             allDef.Add(new XmlManagedMsg.Fdef("office365Info", XmlManagedMsg.PrimitiveType.FtypeEntityProperties, 3484612, false, false));
@@ -2346,6 +2390,18 @@ namespace ApiMsg
                                     return new LocaleMsgAttribute { messageId = 39715126 };
                                 case XmlManagedMsg.AttributeEnum.AaProtoMember:
                                     return new ProtoMember(16709582);
+                                default:
+                                    return null;
+                            }
+                        case 2607982:
+                            switch (attributeName)
+                            {
+                                case XmlManagedMsg.AttributeEnum.AaElement:
+                                    System.Xml.Serialization.XmlElementAttribute xmlElemAttrdefinesAlerts = new System.Xml.Serialization.XmlElementAttribute();
+                                    xmlElemAttrdefinesAlerts.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
+                                    return xmlElemAttrdefinesAlerts;
+                                case XmlManagedMsg.AttributeEnum.AaProtoMember:
+                                    return new ProtoMember(2607982);
                                 default:
                                     return null;
                             }

@@ -13,6 +13,8 @@ namespace ApiMsg
         Incomplete = 0x02,
         Hidden = 0x20,
         Backup_Disabled = 0x40,
-        Global_Config_Template = 0x80
+        Global_Config_Template = 0x80,
+        NONE = 0x100,
+        eIncompleteStatus = 0x200,
     }
 }

@@ -105,6 +105,16 @@ namespace ApiMsg
         sqlOnline = 184549404,
         standardLaptop = 184549405,
         unknown = 184549406,
+        NONE = 184549407,
+        LAPTOP = 184549408,
+        WIN_FILE_SYSTEM = 184549409,
+        LIN_FILE_SYSTEM = 184549410,
+        eFileServer = 184549412,
+        eLaptopGeneric = 184549413,
+        eLaptopLite = 184549414,
+        ePlanSubtype_Unknown = 184549415,
+        DEDUPE_DATABASE = 184549416,
+        DEFAULT = 184549417,
 
     }
 }

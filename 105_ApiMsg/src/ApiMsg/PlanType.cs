@@ -22,6 +22,12 @@ namespace ApiMsg
         RA = 11,
         All = 12,
         laptop = 13,
-        Unknown = 14
+        Unknown = 14,
+        NONE = 15,
+        DATA_PROTECTION = 16,
+        eServer = 17,
+        eLaptop = 18,
+        ePlan_Unknown = 19,
+        DATA = 20,
     }
 }

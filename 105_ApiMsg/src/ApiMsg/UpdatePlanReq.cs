@@ -103,8 +103,10 @@ namespace ApiMsg
         private bool alertsFieldSpecified = false;
         
         private EntityProperties definesReplicationTargetsField;
+        private EntityProperties definesAlertsField;
         
         private bool definesReplicationTargetsFieldSpecified = false;
+        private bool definesAlertsFieldSpecified = false;
         
         private EvveTix.TaskInfo scheduleField;
         
@@ -648,6 +650,28 @@ namespace ApiMsg
 
             }
         }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [ProtoMember(2607982L)]
+        public EntityProperties definesAlerts {
+            get {
+                return this.definesAlertsField;
+            }
+            set {
+                this.definesAlertsField = value;
+                this.definesAlertsFieldSpecified = true;
+            }
+        }
+
+        public bool isdefinesAlertsSet {
+            get {
+                return this.definesAlertsFieldSpecified;
+            }
+            set {
+
+
+            }
+        }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 39715274L)]
@@ -977,6 +1001,16 @@ namespace ApiMsg
                         fieldValue = this.definesReplicationTargets;
                         return this.definesReplicationTargetsFieldSpecified;
                     }
+                    if (fieldId == 2607982)
+                    {
+                        if (definesAlerts == null)
+                        {
+                            fieldValue = new EntityProperties();
+                            return false;
+                        }
+                        fieldValue = this.definesAlerts;
+                        return this.definesAlertsFieldSpecified;
+                    }
                     if (fieldId == 3484612)
                     {
                         if (office365Info == null)
@@ -1282,6 +1316,11 @@ namespace ApiMsg
                         this.definesReplicationTargets = (EntityProperties)fieldValue;
                         return;
                     }
+                    if (fieldId == 2607982)
+                    {
+                        this.definesAlerts = (EntityProperties)fieldValue;
+                        return;
+                    }
                     if (fieldId == 3484612)
                     {
                         this.office365Info = (UpdatePlanOffice365Info)fieldValue;
@@ -1523,6 +1562,8 @@ namespace ApiMsg
                     return 10986135;
                 case "definesReplicationTargets":
                     return 16709582;
+                case "definesAlerts":
+                    return 2607982;
                 case "schedule":
                     return 6722199;
                 case "indexCopy":
@@ -1599,6 +1640,10 @@ namespace ApiMsg
                     if (fieldId == 16709582)
                     {
                         return new Fdef("definesReplicationTargets", PrimitiveType.TYPE_MESSAGE, 16709582, false, false);
+                    }
+                    if (fieldId == 2607982)
+                    {
+                        return new Fdef("definesAlerts", PrimitiveType.TYPE_MESSAGE, 2607982, false, false);
                     }
                     if (fieldId == 3484612)
                     {
@@ -1737,6 +1782,7 @@ namespace ApiMsg
             r.Add(new Fdef("tags", PrimitiveType.TYPE_MESSAGE, 3552281, false, false));
             r.Add(new Fdef("alerts", PrimitiveType.TYPE_MESSAGE, 10986135, false, false));
             r.Add(new Fdef("definesReplicationTargets", PrimitiveType.TYPE_MESSAGE, 16709582, false, false));
+            r.Add(new Fdef("definesAlerts", PrimitiveType.TYPE_MESSAGE, 2607982, false, false));
             r.Add(new Fdef("schedule", PrimitiveType.TYPE_MESSAGE, 6722199, false, false));
             r.Add(new Fdef("indexCopy", PrimitiveType.TYPE_MESSAGE, 14062439, false, false));
             r.Add(new Fdef("office365Info", PrimitiveType.TYPE_MESSAGE, 3484612, false, false));
@@ -1874,6 +1920,16 @@ namespace ApiMsg
                                 return new LocaleMsgAttribute { messageId = 39715286L };
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new ProtoMember(16709582L);
+                            default:
+                                return null; } 
+                    }
+                    if (fieldId == 2607982)
+                    {
+                        switch(attributeName) {
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
+                                return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.ProtoMember:
+                                return new ProtoMember(2607982L);
                             default:
                                 return null; } 
                     }

@@ -10,6 +10,9 @@ namespace ApiMsg
     {
         CREATE = 0,
         EDIT = 1,
-        DELETE = 2
+        DELETE = 2,
+        createVApp = 3,
+        modifyVApp = 4,
+        deleteVApp = 5
     }
 }

@@ -1318,6 +1318,7 @@ namespace ApiMsg
 			// constructor will throw when it reaches the duplicate Add.
 			classHash.Add(1989199420, new Cdef("LogDumpHistory","ApiMsg",1989199420));
 			classHash.Add(303783478, new Cdef("PlanReplicationLocation","ApiMsg",303783478));
+			classHash.Add(304573118, new Cdef("EntityModel","ApiMsg",304573118));
 		}
 
 		/// <summary>

@@ -16,6 +16,13 @@ namespace EvveTix
         /// property setter. The flags let a message tell an omitted field apart from one set to its
         /// default, such as 0 or null.
         /// </summary>
+        private System.Collections.Generic.List<SubTaskDetail> taskDetailField;
+        private bool taskDetailFieldSpecified = false;
+        [System.Xml.Serialization.XmlElementAttribute("taskDetail", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(6701622L)]
+        public System.Collections.Generic.List<SubTaskDetail> taskDetail { get { return this.taskDetailField; } set { this.taskDetailField = value; this.taskDetailFieldSpecified = true; } }
+        public bool istaskDetailSet { get { return this.taskDetailFieldSpecified; } set { } }
+
         private int relativeTimeField;
         private bool relativeTimeFieldSpecified = false;
         private int nextScheduleTimeField;
@@ -360,6 +367,7 @@ namespace EvveTix
 			
 			// Ids that don't belong to this class go to ProcessingInfoBase, so inherited fields
 			// stay reachable through the same entry point.
+			if (fieldId == 6701622) { if (this.taskDetail == null) { fieldValue = new System.Collections.Generic.List<SubTaskDetail>(); return false; } fieldValue = this.taskDetail; return this.taskDetailFieldSpecified; }
 			return base.getFieldValue(fieldId, ref fieldValue);
 		}
 		public override void setFieldValue(int fieldId, System.Object fieldValue)
@@ -417,6 +425,8 @@ namespace EvveTix
 				break;
 			}
 			
+			if (fieldId == 6701622) { this.taskDetail = ((System.Collections.Generic.List<SubTaskDetail>)(fieldValue)); return; }
+			
 			base.setFieldValue(fieldId, fieldValue);
 		}
 		public override void addMapEntryInField(int fieldId, System.Object fieldKeyContent, System.Object fieldValueContent)
@@ -430,6 +440,7 @@ namespace EvveTix
 		/// </summary>
 		public override System.Object getElementInstance(int fieldId)
 		{
+			if (fieldId == 6701622) return new SubTaskDetail();
 			const uint mask = 10;
 			switch (fieldId % mask) {
 			case 1:
@@ -478,6 +489,7 @@ namespace EvveTix
 			case "subTaskOperation":
 				return 16695042;
 			}
+			if (fieldName == "taskDetail") return 6701622;
 			return base.getNameToFieldId(fieldName);
 		}
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
@@ -525,6 +537,8 @@ namespace EvveTix
 				break;
 			}
 			
+			if (fieldId == 6701622) return new XmlManagedMsg.Fdef("taskDetail", XmlManagedMsg.PrimitiveType.Message, 6701622, true, false);
+			
 			return base.getFieldDef(fieldId);
 		}
 		/// <summary>
@@ -535,6 +549,7 @@ namespace EvveTix
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
+			fieldList.Add(new XmlManagedMsg.Fdef("taskDetail", XmlManagedMsg.PrimitiveType.Message, 6701622, true, false));
 			
 			fieldList.Add(new XmlManagedMsg.Fdef("relativeTime", XmlManagedMsg.PrimitiveType.INTEGER, 13204409U, false, false));
 			fieldList.Add(new XmlManagedMsg.Fdef("nextScheduleTime", XmlManagedMsg.PrimitiveType.INTEGER, 10764439U, false, false));
@@ -695,6 +710,10 @@ namespace EvveTix
 				}
 				break;
 			}
+			
+			if (fieldId == 6701622 && attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+			
+			if (fieldId == 6701622 && attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new XmlManagedMsg.ProtoMember(6701622);
 			
 			return base.getFieldAttribute(fieldId, attributeName);
 		}

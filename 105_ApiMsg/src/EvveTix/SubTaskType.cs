@@ -28,6 +28,7 @@ namespace EvveTix
         kRTask = 6,
 		eRestoreToComplianceResultSet,
 		E_WEMC_COMPLIANCE,
+		e_IDA_SUBTASK,
 	
 }
 }

@@ -1231,7 +1231,10 @@ namespace EvveTix
 
         /// <remarks/>
         [StringValueAttribute(@"IBM i")]
-        IBM_I = 3
+        IBM_I = 3,
+		kWindows,
+		kUnix,
+		kLinux
 	}
 
 	[System.Xml.Serialization.XmlTypeAttribute()]

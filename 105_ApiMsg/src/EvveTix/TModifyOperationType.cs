@@ -30,5 +30,6 @@ namespace EvveTix
         MODIFY_COMMANDCENTER = 7,
 
         KCREATE = 8,
+        UPDATE = 9,
     }
 }

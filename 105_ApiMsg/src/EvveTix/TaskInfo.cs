@@ -208,6 +208,20 @@ namespace EvveTix {
             set {
             }
         }
+        private TaskReplOperationType operationTypeField;
+        private bool operationTypeFieldSpecified = false;
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [XmlManagedMsg.ProtoMember(8113473L)]
+        public TaskReplOperationType operationType { get { return this.operationTypeField; } set { this.operationTypeField = value; this.operationTypeFieldSpecified = true; } }
+        public bool isoperationTypeSet { get { return this.operationTypeFieldSpecified; } set { } }
+        private TaskReplicationTargets replicationTargetsField;
+        private bool replicationTargetsFieldSpecified = false;
+        [System.Xml.Serialization.XmlElementAttribute("replicationTargets", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ProtoMember(406422L)]
+        public TaskReplicationTargets replicationTargets { get { return this.replicationTargetsField; } set { this.replicationTargetsField = value; this.replicationTargetsFieldSpecified = true; } }
+        public bool isreplicationTargetsSet { get { return this.replicationTargetsFieldSpecified; } set { } }
+
+
 
         private System.Collections.Generic.List<workflowAssociation> workflowsField;
 
@@ -366,6 +380,8 @@ namespace EvveTix {
             }
             // Ids not declared on this class, including any inherited from ProcessingInfoBase, are
             // resolved by the base class.
+            if (fieldId == 8113473) { fieldValue = this.operationType; return this.operationTypeFieldSpecified; }
+            if (fieldId == 406422) { if (this.replicationTargets == null) { fieldValue = new TaskReplicationTargets(); return false; } fieldValue = this.replicationTargets; return this.replicationTargetsFieldSpecified; }
             return base.getFieldValue(fieldId, ref fieldValue);
         }
 
@@ -430,6 +446,8 @@ namespace EvveTix {
             }
             // Unknown ids are passed to the base class rather than ignored, so a misspelled id
             // reaches the base implementation.
+            if (fieldId == 8113473) { this.operationType = ((TaskReplOperationType)(fieldValue)); return; }
+            if (fieldId == 406422) { this.replicationTargets = ((TaskReplicationTargets)(fieldValue)); return; }
             base.setFieldValue(fieldId, fieldValue);
         }
 
@@ -512,6 +530,8 @@ namespace EvveTix {
             default:
                 break;
             }
+            if (fieldName == "operationType") return 8113473;
+            if (fieldName == "replicationTargets") return 406422;
             return base.getNameToFieldId(fieldName);
         }
 
@@ -562,6 +582,8 @@ namespace EvveTix {
                 }
                 break;
             }
+            if (fieldId == 8113473) return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true);
+            if (fieldId == 406422) return new XmlManagedMsg.Fdef("replicationTargets", XmlManagedMsg.PrimitiveType.Message, 406422, false, false);
             return base.getFieldDef(fieldId);
         }
 
@@ -572,6 +594,8 @@ namespace EvveTix {
         /// </summary>
         public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> objc = base.getAllFields();
+            objc.Add(new XmlManagedMsg.Fdef("replicationTargets", XmlManagedMsg.PrimitiveType.Message, 406422, false, false));
+            objc.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.Enum, 8113473, false, true));
             objc.Add(new XmlManagedMsg.Fdef("taskOperation", XmlManagedMsg.PrimitiveType.Enum, 11150690, false, true));
             objc.Add(new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.Message, 5420050, true, false));
             objc.Add(new XmlManagedMsg.Fdef("task", XmlManagedMsg.PrimitiveType.Message, 3552645, false, false));
@@ -772,6 +796,10 @@ namespace EvveTix {
                 }
                 break;
             }
+            if (fieldId == 8113473 && attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute();
+            if (fieldId == 8113473 && attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new XmlManagedMsg.ProtoMember(8113473);
+            if (fieldId == 406422 && attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+            if (fieldId == 406422 && attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new XmlManagedMsg.ProtoMember(406422);
             return base.getFieldAttribute(fieldId, attributeName);
         }
 

@@ -309,7 +309,8 @@ namespace EvveTix
         AGENTLESS_SRM,
         kAdminTask,
         SCHEDULE_TASK = 10,
-        TASK_TYPE_SCHEDULE = 11
+        TASK_TYPE_SCHEDULE = 11,
+        DATA_PROTECTION
     }
     [System.Xml.Serialization.XmlType]
     public enum TimeType

@@ -701,6 +701,13 @@ namespace EvveTix
 			classHash.Add(214368210, new Cdef("VMBackupExtData", "EvveTix", 214368210));
 			classHash.Add(310251981, new Cdef("AnalyticsSolrImportReq","EvveTix",310251981));
 			classHash.Add(310395122, new Cdef("CloudResourceDiscoveryTarget","EvveTix",310395122));
+			classHash.Add(302766288, new Cdef("SubTaskDetail","EvveTix",302766288));
+			classHash.Add(302738474, new Cdef("OperationSequence","EvveTix",302738474));
+			classHash.Add(313730285, new Cdef("AlertOperation","EvveTix",313730285));
+			classHash.Add(304055997, new Cdef("AlertSubscription","EvveTix",304055997));
+			classHash.Add(304686226, new Cdef("AlertSubscriber","EvveTix",304686226));
+			classHash.Add(311228007, new Cdef("TaskReplicationTargets","EvveTix",311228007));
+			classHash.Add(303583291, new Cdef("ReplicationEntity","EvveTix",303583291));
 		}
 		/// <summary>
 		/// Returns the live dictionary built in the constructor, not a copy. Every call on the same

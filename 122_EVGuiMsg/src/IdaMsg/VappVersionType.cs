@@ -22,5 +22,9 @@ namespace IdaMsg
 
 		/// <remarks/>
 		V_ORIGINAL=4,
+
+		eVappVersion2=5,
+
+		eVappVersion3=6,
 	}
 }

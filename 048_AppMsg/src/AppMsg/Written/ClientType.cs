@@ -7,5 +7,6 @@ namespace AppMsg
 		CLIENT_TYPE_EDGEDRIVE_ENTITY = 0,
 		IDA_EDGE_DRIVE = 1,
 		MobileDevice = 2,
+		TYPE_PSEUDO_CLOUDAPPS = 3,
 	}
 }

@@ -13,6 +13,8 @@ namespace AppMsg
 		private global::CommonMsg.OperationType opTypeField;
 		private bool statusFieldSpecified = false;
 		private OperationStatus statusField;
+		private bool nodeMetaInfosFieldSpecified = false;
+		private System.Collections.Generic.List<NameValueMap> nodeMetaInfosField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 10138021L  )]
 		public global::CvEntitiesMsg.ClientEntity nodeClientEntity
@@ -85,6 +87,31 @@ namespace AppMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( "nodeMetaInfos", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "AppMsg.NameValueMap" )]
+		[XmlManagedMsg.ProtoMember( 2112158L  )]
+		public System.Collections.Generic.List<NameValueMap> nodeMetaInfos
+		{
+			get
+			{
+				return this.nodeMetaInfosField;
+			}
+			set
+			{
+				this.nodeMetaInfosField = value;
+				nodeMetaInfosFieldSpecified = true;
+			}
+		}
+		public bool isnodeMetaInfosSet
+		{
+			get
+			{
+				return nodeMetaInfosFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("CloudNodeInfo", "AppMsg", 511189765);
@@ -117,6 +144,18 @@ namespace AppMsg
 					return statusFieldSpecified;
 				}
 				break;
+			case 8:
+				if (fieldId == 2112158)
+				{
+					if (nodeMetaInfos == null)
+					{
+						fieldValue = new System.Collections.Generic.List<NameValueMap>();
+						return false;
+					}
+					fieldValue = nodeMetaInfos;
+					return nodeMetaInfosFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -143,6 +182,13 @@ namespace AppMsg
 					return ;
 				}
 				break;
+			case 8:
+				if (fieldId == 2112158)
+				{
+					nodeMetaInfos = (System.Collections.Generic.List<NameValueMap>) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -154,6 +200,15 @@ namespace AppMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 8:
+				if (fieldId == 2112158)
+				{
+					return new NameValueMap();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -176,6 +231,8 @@ namespace AppMsg
 				return 12335291;
 			case "status":
 				return 13488114;
+			case "nodeMetaInfos":
+				return 2112158;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -200,6 +257,12 @@ namespace AppMsg
 					return new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true);
 				}
 				break;
+			case 8:
+				if (fieldId == 2112158)
+				{
+					return new XmlManagedMsg.Fdef( "nodeMetaInfos", XmlManagedMsg.PrimitiveType.class_, 2112158u, true, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -209,6 +272,7 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "nodeClientEntity", XmlManagedMsg.PrimitiveType.class_, 10138021u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "opType", XmlManagedMsg.PrimitiveType.enum_, 12335291u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true) );
+			allFields.Add( new XmlManagedMsg.Fdef( "nodeMetaInfos", XmlManagedMsg.PrimitiveType.class_, 2112158u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -250,6 +314,22 @@ namespace AppMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(13488114);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 8:
+				if (fieldId == 2112158)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("nodeMetaInfos"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("AppMsg.NameValueMap");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(2112158);
 					default:
 						return null;
 					}

@@ -10,9 +10,9 @@ namespace AppMsg
 		private bool responseTypeFieldSpecified = false;
 		private ResponseType responseTypeField;
 		private bool errorFieldSpecified = false;
-		private string errorField;
+		private GenericResp errorField;
 		private bool archiveGroupCopyFieldSpecified = false;
-		private string archiveGroupCopyField;
+		private global::CvEntitiesMsg.StoragePolicyCopyEntity archiveGroupCopyField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 16161406L  )]
 		public ResponseType responseType
@@ -37,9 +37,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 12898824L  )]
-		public string error
+		public GenericResp error
 		{
 			get
 			{
@@ -61,9 +61,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 4242418L  )]
-		public string archiveGroupCopy
+		public global::CvEntitiesMsg.StoragePolicyCopyEntity archiveGroupCopy
 		{
 			get
 			{
@@ -96,6 +96,11 @@ namespace AppMsg
 			case 4:
 				if (fieldId == 12898824)
 				{
+					if (error == null)
+					{
+						fieldValue = new GenericResp();
+						return false;
+					}
 					fieldValue = error;
 					return errorFieldSpecified;
 				}
@@ -110,6 +115,11 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 4242418)
 				{
+					if (archiveGroupCopy == null)
+					{
+						fieldValue = new global::CvEntitiesMsg.StoragePolicyCopyEntity();
+						return false;
+					}
 					fieldValue = archiveGroupCopy;
 					return archiveGroupCopyFieldSpecified;
 				}
@@ -124,7 +134,7 @@ namespace AppMsg
 			case 4:
 				if (fieldId == 12898824)
 				{
-					error = (string) fieldValue;
+					error = (GenericResp) fieldValue;
 					return ;
 				}
 				break;
@@ -138,7 +148,7 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 4242418)
 				{
-					archiveGroupCopy = (string) fieldValue;
+					archiveGroupCopy = (global::CvEntitiesMsg.StoragePolicyCopyEntity) fieldValue;
 					return ;
 				}
 				break;
@@ -186,7 +196,7 @@ namespace AppMsg
 			case 4:
 				if (fieldId == 12898824)
 				{
-					return new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.string_, 12898824u, false, false);
+					return new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false);
 				}
 				break;
 			case 6:
@@ -198,7 +208,7 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 4242418)
 				{
-					return new XmlManagedMsg.Fdef( "archiveGroupCopy", XmlManagedMsg.PrimitiveType.string_, 4242418u, false, false);
+					return new XmlManagedMsg.Fdef( "archiveGroupCopy", XmlManagedMsg.PrimitiveType.class_, 4242418u, false, false);
 				}
 				break;
 			}
@@ -208,8 +218,8 @@ namespace AppMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "responseType", XmlManagedMsg.PrimitiveType.enum_, 16161406u, false, true) );
-			allFields.Add( new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.string_, 12898824u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "archiveGroupCopy", XmlManagedMsg.PrimitiveType.string_, 4242418u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "archiveGroupCopy", XmlManagedMsg.PrimitiveType.class_, 4242418u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -221,8 +231,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12898824);
 					default:
@@ -249,8 +259,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(4242418);
 					default:

@@ -10,7 +10,7 @@ namespace AppMsg
 		private bool enableFieldSpecified = false;
 		private bool enableField;
 		private bool featureTypeFieldSpecified = false;
-		private string featureTypeField;
+		private Features featureTypeField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 9774467L  )]
 		public bool enable
@@ -37,7 +37,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 12089781L  )]
-		public string featureType
+		public Features featureType
 		{
 			get
 			{
@@ -91,7 +91,7 @@ namespace AppMsg
 			case 1:
 				if (fieldId == 12089781)
 				{
-					featureType = (string) fieldValue;
+					featureType = (Features) fieldValue;
 					return ;
 				}
 				break;
@@ -144,7 +144,7 @@ namespace AppMsg
 			case 1:
 				if (fieldId == 12089781)
 				{
-					return new XmlManagedMsg.Fdef( "featureType", XmlManagedMsg.PrimitiveType.string_, 12089781u, false, false);
+					return new XmlManagedMsg.Fdef( "featureType", XmlManagedMsg.PrimitiveType.enum_, 12089781u, false, true);
 				}
 				break;
 			case 7:
@@ -160,7 +160,7 @@ namespace AppMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "enable", XmlManagedMsg.PrimitiveType.boolean_, 9774467u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "featureType", XmlManagedMsg.PrimitiveType.string_, 12089781u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "featureType", XmlManagedMsg.PrimitiveType.enum_, 12089781u, false, true) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 

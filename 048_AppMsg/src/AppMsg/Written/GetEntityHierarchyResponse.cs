@@ -7,6 +7,32 @@ namespace AppMsg
 	[System.SerializableAttribute]
 	public class GetEntityHierarchyResponse : ProcessingInfoBase
 	{
+		private bool errorFieldSpecified = false;
+		private GenericResp errorField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 12898824L  )]
+		public GenericResp error
+		{
+			get
+			{
+				return this.errorField;
+			}
+			set
+			{
+				this.errorField = value;
+				errorFieldSpecified = true;
+			}
+		}
+		public bool iserrorSet
+		{
+			get
+			{
+				return errorFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GetEntityHierarchyResponse", "AppMsg", 513230813);
@@ -15,6 +41,18 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 12898824)
+				{
+					if (error == null)
+					{
+						fieldValue = new GenericResp();
+						return false;
+					}
+					fieldValue = error;
+					return errorFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +60,13 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 12898824)
+				{
+					error = (GenericResp) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +94,8 @@ namespace AppMsg
 		{
 			switch(fieldName)
 			{
+			case "error":
+				return 12898824;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +104,39 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 12898824)
+				{
+					return new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 4:
+				if (fieldId == 12898824)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(12898824);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

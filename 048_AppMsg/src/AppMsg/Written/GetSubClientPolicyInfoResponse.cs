@@ -8,14 +8,14 @@ namespace AppMsg
 	public class GetSubClientPolicyInfoResponse : ProcessingInfoBase
 	{
 		private bool subClientPoliciesInfoFieldSpecified = false;
-		private string subClientPoliciesInfoField;
+		private SubClientPolicy subClientPoliciesInfoField;
 		private bool idatypeFieldSpecified = false;
 		private int idatypeField;
 		private bool errorFieldSpecified = false;
 		private GenericResp errorField;
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 12542232L  )]
-		public string subClientPoliciesInfo
+		public SubClientPolicy subClientPoliciesInfo
 		{
 			get
 			{
@@ -96,6 +96,11 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 12542232)
 				{
+					if (subClientPoliciesInfo == null)
+					{
+						fieldValue = new SubClientPolicy();
+						return false;
+					}
 					fieldValue = subClientPoliciesInfo;
 					return subClientPoliciesInfoFieldSpecified;
 				}
@@ -129,7 +134,7 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 12542232)
 				{
-					subClientPoliciesInfo = (string) fieldValue;
+					subClientPoliciesInfo = (SubClientPolicy) fieldValue;
 					return ;
 				}
 				break;
@@ -191,7 +196,7 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 12542232)
 				{
-					return new XmlManagedMsg.Fdef( "subClientPoliciesInfo", XmlManagedMsg.PrimitiveType.string_, 12542232u, false, false);
+					return new XmlManagedMsg.Fdef( "subClientPoliciesInfo", XmlManagedMsg.PrimitiveType.class_, 12542232u, false, false);
 				}
 				break;
 			case 4:
@@ -212,7 +217,7 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "subClientPoliciesInfo", XmlManagedMsg.PrimitiveType.string_, 12542232u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "subClientPoliciesInfo", XmlManagedMsg.PrimitiveType.class_, 12542232u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "idatype", XmlManagedMsg.PrimitiveType.int_, 10591787u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false) );
 			return allFields;
@@ -226,8 +231,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12542232);
 					default:

@@ -17,6 +17,8 @@ namespace AppMsg
 		private global::CvEntitiesMsg.GenericEntity parentField;
 		private bool userFieldSpecified = false;
 		private global::CvEntitiesMsg.UserEntity userField;
+		private bool forModificationFieldSpecified = false;
+		private bool forModificationField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 2202500L  )]
 		public ListPropertyLevels level
@@ -137,6 +139,30 @@ namespace AppMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 15518981L  )]
+		public bool forModification
+		{
+			get
+			{
+				return this.forModificationField;
+			}
+			set
+			{
+				this.forModificationField = value;
+				forModificationFieldSpecified = true;
+			}
+		}
+		public bool isforModificationSet
+		{
+			get
+			{
+				return forModificationFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GetUserPropertiesRequest", "AppMsg", 515262395);
@@ -150,6 +176,13 @@ namespace AppMsg
 				{
 					fieldValue = level;
 					return levelFieldSpecified;
+				}
+				break;
+			case 1:
+				if (fieldId == 15518981)
+				{
+					fieldValue = forModification;
+					return forModificationFieldSpecified;
 				}
 				break;
 			case 4:
@@ -204,6 +237,13 @@ namespace AppMsg
 				if (fieldId == 2202500)
 				{
 					level = (ListPropertyLevels) fieldValue;
+					return ;
+				}
+				break;
+			case 1:
+				if (fieldId == 15518981)
+				{
+					forModification = (bool) fieldValue;
 					return ;
 				}
 				break;
@@ -270,6 +310,8 @@ namespace AppMsg
 				return 11208874;
 			case "user":
 				return 3599307;
+			case "forModification":
+				return 15518981;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -282,6 +324,12 @@ namespace AppMsg
 				if (fieldId == 2202500)
 				{
 					return new XmlManagedMsg.Fdef( "level", XmlManagedMsg.PrimitiveType.enum_, 2202500u, false, true);
+				}
+				break;
+			case 1:
+				if (fieldId == 15518981)
+				{
+					return new XmlManagedMsg.Fdef( "forModification", XmlManagedMsg.PrimitiveType.boolean_, 15518981u, false, false);
 				}
 				break;
 			case 4:
@@ -317,6 +365,7 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "pageConfig", XmlManagedMsg.PrimitiveType.class_, 2255537u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "parent", XmlManagedMsg.PrimitiveType.class_, 11208874u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "user", XmlManagedMsg.PrimitiveType.class_, 3599307u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "forModification", XmlManagedMsg.PrimitiveType.boolean_, 15518981u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -332,6 +381,20 @@ namespace AppMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(2202500);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 1:
+				if (fieldId == 15518981)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(15518981);
 					default:
 						return null;
 					}

@@ -26,5 +26,12 @@ namespace AppMsg
 		LIST_LEVEL = 19,
 		ROLES_PROPERTY = 20,
 		COMMUNITY_DATA_PROTECT_PROPERTY = 21,
+		DETAIL = 22,
+		NAME = 23,
+		None = 24,
+		Req = 25,
+		Schedule = 26,
+		Copies = 27,
+		ePropertyLevel_Max = 28,
 	}
 }

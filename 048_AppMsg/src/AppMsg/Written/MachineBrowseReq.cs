@@ -14,7 +14,7 @@ namespace AppMsg
 		private bool getDrivesFieldSpecified = false;
 		private bool getDrivesField;
 		private bool requestedDriveTypesFieldSpecified = false;
-		private string requestedDriveTypesField;
+		private ulong requestedDriveTypesField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 3433509L  )]
 		public string path
@@ -89,7 +89,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 9080646L  )]
-		public string requestedDriveTypes
+		public ulong requestedDriveTypes
 		{
 			get
 			{
@@ -176,7 +176,7 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 9080646)
 				{
-					requestedDriveTypes = (string) fieldValue;
+					requestedDriveTypes = (ulong) fieldValue;
 					return ;
 				}
 				break;
@@ -245,7 +245,7 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 9080646)
 				{
-					return new XmlManagedMsg.Fdef( "requestedDriveTypes", XmlManagedMsg.PrimitiveType.string_, 9080646u, false, false);
+					return new XmlManagedMsg.Fdef( "requestedDriveTypes", XmlManagedMsg.PrimitiveType.ulong_, 9080646u, false, false);
 				}
 				break;
 			case 9:
@@ -263,7 +263,7 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "clientEntity", XmlManagedMsg.PrimitiveType.class_, 6586254u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "getDrives", XmlManagedMsg.PrimitiveType.boolean_, 9319370u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "requestedDriveTypes", XmlManagedMsg.PrimitiveType.string_, 9080646u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "requestedDriveTypes", XmlManagedMsg.PrimitiveType.ulong_, 9080646u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 

@@ -13,6 +13,8 @@ namespace AppMsg
 		private int offsetField;
 		private bool limitFieldSpecified = false;
 		private int limitField;
+		private bool sortDirectionFieldSpecified = false;
+		private SortDirection sortDirectionField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 14978556L  )]
 		public string sortField
@@ -85,6 +87,30 @@ namespace AppMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 1287041L  )]
+		public SortDirection sortDirection
+		{
+			get
+			{
+				return this.sortDirectionField;
+			}
+			set
+			{
+				this.sortDirectionField = value;
+				sortDirectionFieldSpecified = true;
+			}
+		}
+		public bool issortDirectionSet
+		{
+			get
+			{
+				return sortDirectionFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("PageConfig", "AppMsg", 305152764);
@@ -93,6 +119,13 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 1287041)
+				{
+					fieldValue = sortDirection;
+					return sortDirectionFieldSpecified;
+				}
+				break;
 			case 6:
 				if (fieldId == 14978556)
 				{
@@ -119,6 +152,13 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 1287041)
+				{
+					sortDirection = (SortDirection) fieldValue;
+					return ;
+				}
+				break;
 			case 6:
 				if (fieldId == 14978556)
 				{
@@ -171,6 +211,8 @@ namespace AppMsg
 				return 3630227;
 			case "limit":
 				return 2313147;
+			case "sortDirection":
+				return 1287041;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -179,6 +221,12 @@ namespace AppMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 1287041)
+				{
+					return new XmlManagedMsg.Fdef( "sortDirection", XmlManagedMsg.PrimitiveType.enum_, 1287041u, false, true);
+				}
+				break;
 			case 6:
 				if (fieldId == 14978556)
 				{
@@ -204,12 +252,27 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "sortField", XmlManagedMsg.PrimitiveType.string_, 14978556u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "offset", XmlManagedMsg.PrimitiveType.int_, 3630227u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "limit", XmlManagedMsg.PrimitiveType.int_, 2313147u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "sortDirection", XmlManagedMsg.PrimitiveType.enum_, 1287041u, false, true) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 1287041)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1287041);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 6:
 				if (fieldId == 14978556)
 				{

@@ -10,7 +10,7 @@ namespace AppMsg
 		private bool retainBackupDataForDaysFieldSpecified = false;
 		private long retainBackupDataForDaysField;
 		private bool retainBackupDataForCyclesFieldSpecified = false;
-		private int retainBackupDataForCyclesField;
+		private long retainBackupDataForCyclesField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 5367518L  )]
 		public long retainBackupDataForDays
@@ -37,7 +37,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 11197618L  )]
-		public int retainBackupDataForCycles
+		public long retainBackupDataForCycles
 		{
 			get
 			{
@@ -94,7 +94,7 @@ namespace AppMsg
 				}
 				if (fieldId == 11197618)
 				{
-					retainBackupDataForCycles = (int) fieldValue;
+					retainBackupDataForCycles = (long) fieldValue;
 					return ;
 				}
 				break;
@@ -144,7 +144,7 @@ namespace AppMsg
 				}
 				if (fieldId == 11197618)
 				{
-					return new XmlManagedMsg.Fdef( "retainBackupDataForCycles", XmlManagedMsg.PrimitiveType.int_, 11197618u, false, false);
+					return new XmlManagedMsg.Fdef( "retainBackupDataForCycles", XmlManagedMsg.PrimitiveType.longlong_, 11197618u, false, false);
 				}
 				break;
 			}
@@ -154,7 +154,7 @@ namespace AppMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "retainBackupDataForDays", XmlManagedMsg.PrimitiveType.longlong_, 5367518u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "retainBackupDataForCycles", XmlManagedMsg.PrimitiveType.int_, 11197618u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "retainBackupDataForCycles", XmlManagedMsg.PrimitiveType.longlong_, 11197618u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 

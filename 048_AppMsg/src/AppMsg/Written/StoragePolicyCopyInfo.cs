@@ -24,15 +24,15 @@ namespace AppMsg
 		private bool activeFieldSpecified = false;
 		private FlagEnum activeField;
 		private bool copyTypeFieldSpecified = false;
-		private string copyTypeField;
+		private CopyType copyTypeField;
 		private bool StoragePolicyCopyFieldSpecified = false;
 		private global::CvEntitiesMsg.StoragePolicyCopyEntity StoragePolicyCopyField;
 		private bool dataPathPropertiesFieldSpecified = false;
 		private System.Collections.Generic.List<DataPathProperties> dataPathPropertiesField;
 		private bool extendedFlagsFieldSpecified = false;
-		private string extendedFlagsField;
+		private StoragePolicyCopyExtendedFlags extendedFlagsField;
 		private bool sourceCopyFieldSpecified = false;
-		private string sourceCopyField;
+		private global::CvEntitiesMsg.StoragePolicyCopyEntity sourceCopyField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 6175865L  )]
 		public RetentionRules retentionRules
@@ -227,7 +227,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 14151759L  )]
-		public string copyType
+		public CopyType copyType
 		{
 			get
 			{
@@ -298,9 +298,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 3576339L  )]
-		public string extendedFlags
+		public StoragePolicyCopyExtendedFlags extendedFlags
 		{
 			get
 			{
@@ -322,9 +322,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 12125744L  )]
-		public string sourceCopy
+		public global::CvEntitiesMsg.StoragePolicyCopyEntity sourceCopy
 		{
 			get
 			{
@@ -396,6 +396,11 @@ namespace AppMsg
 				}
 				if (fieldId == 12125744)
 				{
+					if (sourceCopy == null)
+					{
+						fieldValue = new global::CvEntitiesMsg.StoragePolicyCopyEntity();
+						return false;
+					}
 					fieldValue = sourceCopy;
 					return sourceCopyFieldSpecified;
 				}
@@ -467,6 +472,11 @@ namespace AppMsg
 				}
 				if (fieldId == 3576339)
 				{
+					if (extendedFlags == null)
+					{
+						fieldValue = new StoragePolicyCopyExtendedFlags();
+						return false;
+					}
 					fieldValue = extendedFlags;
 					return extendedFlagsFieldSpecified;
 				}
@@ -505,7 +515,7 @@ namespace AppMsg
 				}
 				if (fieldId == 12125744)
 				{
-					sourceCopy = (string) fieldValue;
+					sourceCopy = (global::CvEntitiesMsg.StoragePolicyCopyEntity) fieldValue;
 					return ;
 				}
 				break;
@@ -546,12 +556,12 @@ namespace AppMsg
 				}
 				if (fieldId == 14151759)
 				{
-					copyType = (string) fieldValue;
+					copyType = (CopyType) fieldValue;
 					return ;
 				}
 				if (fieldId == 3576339)
 				{
-					extendedFlags = (string) fieldValue;
+					extendedFlags = (StoragePolicyCopyExtendedFlags) fieldValue;
 					return ;
 				}
 				break;
@@ -648,7 +658,7 @@ namespace AppMsg
 				}
 				if (fieldId == 12125744)
 				{
-					return new XmlManagedMsg.Fdef( "sourceCopy", XmlManagedMsg.PrimitiveType.string_, 12125744u, false, false);
+					return new XmlManagedMsg.Fdef( "sourceCopy", XmlManagedMsg.PrimitiveType.class_, 12125744u, false, false);
 				}
 				break;
 			case 5:
@@ -682,11 +692,11 @@ namespace AppMsg
 				}
 				if (fieldId == 14151759)
 				{
-					return new XmlManagedMsg.Fdef( "copyType", XmlManagedMsg.PrimitiveType.string_, 14151759u, false, false);
+					return new XmlManagedMsg.Fdef( "copyType", XmlManagedMsg.PrimitiveType.enum_, 14151759u, false, true);
 				}
 				if (fieldId == 3576339)
 				{
-					return new XmlManagedMsg.Fdef( "extendedFlags", XmlManagedMsg.PrimitiveType.string_, 3576339u, false, false);
+					return new XmlManagedMsg.Fdef( "extendedFlags", XmlManagedMsg.PrimitiveType.class_, 3576339u, false, false);
 				}
 				break;
 			}
@@ -703,11 +713,11 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "storagePolicyFlags", XmlManagedMsg.PrimitiveType.class_, 11315419u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "isDefault", XmlManagedMsg.PrimitiveType.enum_, 8723895u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "active", XmlManagedMsg.PrimitiveType.enum_, 3112710u, false, true) );
-			allFields.Add( new XmlManagedMsg.Fdef( "copyType", XmlManagedMsg.PrimitiveType.string_, 14151759u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "copyType", XmlManagedMsg.PrimitiveType.enum_, 14151759u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "StoragePolicyCopy", XmlManagedMsg.PrimitiveType.class_, 3252354u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "dataPathProperties", XmlManagedMsg.PrimitiveType.class_, 1532707u, true, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "extendedFlags", XmlManagedMsg.PrimitiveType.string_, 3576339u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "sourceCopy", XmlManagedMsg.PrimitiveType.string_, 12125744u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "extendedFlags", XmlManagedMsg.PrimitiveType.class_, 3576339u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "sourceCopy", XmlManagedMsg.PrimitiveType.class_, 12125744u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -771,8 +781,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12125744);
 					default:
@@ -875,8 +885,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(3576339);
 					default:

@@ -8,10 +8,10 @@ namespace AppMsg
 	public class UpdateSubclientPolicyResp : ProcessingInfoBase
 	{
 		private bool errorFieldSpecified = false;
-		private string errorField;
-		[System.Xml.Serialization.XmlAttribute]
+		private GenericResp errorField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 12898824L  )]
-		public string error
+		public GenericResp error
 		{
 			get
 			{
@@ -44,6 +44,11 @@ namespace AppMsg
 			case 4:
 				if (fieldId == 12898824)
 				{
+					if (error == null)
+					{
+						fieldValue = new GenericResp();
+						return false;
+					}
 					fieldValue = error;
 					return errorFieldSpecified;
 				}
@@ -58,7 +63,7 @@ namespace AppMsg
 			case 4:
 				if (fieldId == 12898824)
 				{
-					error = (string) fieldValue;
+					error = (GenericResp) fieldValue;
 					return ;
 				}
 				break;
@@ -102,7 +107,7 @@ namespace AppMsg
 			case 4:
 				if (fieldId == 12898824)
 				{
-					return new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.string_, 12898824u, false, false);
+					return new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false);
 				}
 				break;
 			}
@@ -111,7 +116,7 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.string_, 12898824u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -123,8 +128,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12898824);
 					default:

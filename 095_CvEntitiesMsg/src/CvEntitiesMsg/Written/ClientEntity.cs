@@ -19,6 +19,8 @@ namespace CvEntitiesMsg
 		private string GUIDField;
 		private bool displayNameFieldSpecified = false;
 		private string displayNameField;
+		private bool _type_FieldSpecified = false;
+		private EntityType _type_Field;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 11732214L  )]
 		public string clientName
@@ -163,6 +165,30 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 12041062L  )]
+		public EntityType _type_
+		{
+			get
+			{
+				return this._type_Field;
+			}
+			set
+			{
+				this._type_Field = value;
+				_type_FieldSpecified = true;
+			}
+		}
+		public bool is_type_Set
+		{
+			get
+			{
+				return _type_FieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("ClientEntity", "CvEntitiesMsg", 305124270);
@@ -176,6 +202,13 @@ namespace CvEntitiesMsg
 				{
 					fieldValue = displayName;
 					return displayNameFieldSpecified;
+				}
+				break;
+			case 2:
+				if (fieldId == 12041062)
+				{
+					fieldValue = _type_;
+					return _type_FieldSpecified;
 				}
 				break;
 			case 4:
@@ -222,6 +255,13 @@ namespace CvEntitiesMsg
 				if (fieldId == 2872941)
 				{
 					displayName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 2:
+				if (fieldId == 12041062)
+				{
+					_type_ = (EntityType) fieldValue;
 					return ;
 				}
 				break;
@@ -297,6 +337,8 @@ namespace CvEntitiesMsg
 				return 2199177;
 			case "displayName":
 				return 2872941;
+			case "_type_":
+				return 12041062;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -309,6 +351,12 @@ namespace CvEntitiesMsg
 				if (fieldId == 2872941)
 				{
 					return new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false);
+				}
+				break;
+			case 2:
+				if (fieldId == 12041062)
+				{
+					return new XmlManagedMsg.Fdef( "_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062u, false, true);
 				}
 				break;
 			case 4:
@@ -351,6 +399,7 @@ namespace CvEntitiesMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "clientGUID", XmlManagedMsg.PrimitiveType.string_, 11510996u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "GUID", XmlManagedMsg.PrimitiveType.string_, 2199177u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "_type_", XmlManagedMsg.PrimitiveType.enum_, 12041062u, false, true) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -366,6 +415,20 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(2872941);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 2:
+				if (fieldId == 12041062)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(12041062);
 					default:
 						return null;
 					}

@@ -85,5 +85,6 @@ namespace CvEntitiesMsg
 		eSchedulePolicySubTask = 78,
 		INSTANCE = 79,
 		APPLICATION = 80,
+		CLIENT_ENTITY = 81,
 	}
 }

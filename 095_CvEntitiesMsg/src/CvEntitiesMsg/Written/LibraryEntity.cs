@@ -11,6 +11,8 @@ namespace CvEntitiesMsg
 		private int libraryIdField;
 		private bool libraryNameFieldSpecified = false;
 		private string libraryNameField;
+		private bool descriptionFieldSpecified = false;
+		private string descriptionField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 7465782L  )]
 		public int libraryId
@@ -59,6 +61,30 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3507196L  )]
+		public string description
+		{
+			get
+			{
+				return this.descriptionField;
+			}
+			set
+			{
+				this.descriptionField = value;
+				descriptionFieldSpecified = true;
+			}
+		}
+		public bool isdescriptionSet
+		{
+			get
+			{
+				return descriptionFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("LibraryEntity", "CvEntitiesMsg", 302804062);
@@ -79,6 +105,13 @@ namespace CvEntitiesMsg
 					return libraryNameFieldSpecified;
 				}
 				break;
+			case 6:
+				if (fieldId == 3507196)
+				{
+					fieldValue = description;
+					return descriptionFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -95,6 +128,13 @@ namespace CvEntitiesMsg
 				if (fieldId == 10894822)
 				{
 					libraryName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 3507196)
+				{
+					description = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -129,6 +169,8 @@ namespace CvEntitiesMsg
 				return 7465782;
 			case "libraryName":
 				return 10894822;
+			case "description":
+				return 3507196;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -147,6 +189,12 @@ namespace CvEntitiesMsg
 					return new XmlManagedMsg.Fdef( "libraryName", XmlManagedMsg.PrimitiveType.string_, 10894822u, false, false);
 				}
 				break;
+			case 6:
+				if (fieldId == 3507196)
+				{
+					return new XmlManagedMsg.Fdef( "description", XmlManagedMsg.PrimitiveType.string_, 3507196u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -155,6 +203,7 @@ namespace CvEntitiesMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "libraryId", XmlManagedMsg.PrimitiveType.int_, 7465782u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "libraryName", XmlManagedMsg.PrimitiveType.string_, 10894822u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "description", XmlManagedMsg.PrimitiveType.string_, 3507196u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -182,6 +231,20 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(10894822);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 6:
+				if (fieldId == 3507196)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3507196);
 					default:
 						return null;
 					}

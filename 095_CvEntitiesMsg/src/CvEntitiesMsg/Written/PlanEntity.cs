@@ -12,7 +12,7 @@ namespace CvEntitiesMsg
 		private bool planNameFieldSpecified = false;
 		private string planNameField;
 		private bool planSubtypeFieldSpecified = false;
-		private string planSubtypeField;
+		private int planSubtypeField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 4091428L  )]
 		public int planId
@@ -63,7 +63,7 @@ namespace CvEntitiesMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10553873L  )]
-		public string planSubtype
+		public int planSubtype
 		{
 			get
 			{
@@ -124,7 +124,7 @@ namespace CvEntitiesMsg
 			case 3:
 				if (fieldId == 10553873)
 				{
-					planSubtype = (string) fieldValue;
+					planSubtype = (int) fieldValue;
 					return ;
 				}
 				break;
@@ -186,7 +186,7 @@ namespace CvEntitiesMsg
 			case 3:
 				if (fieldId == 10553873)
 				{
-					return new XmlManagedMsg.Fdef( "planSubtype", XmlManagedMsg.PrimitiveType.string_, 10553873u, false, false);
+					return new XmlManagedMsg.Fdef( "planSubtype", XmlManagedMsg.PrimitiveType.int_, 10553873u, false, false);
 				}
 				break;
 			case 6:
@@ -209,7 +209,7 @@ namespace CvEntitiesMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "planId", XmlManagedMsg.PrimitiveType.int_, 4091428u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "planName", XmlManagedMsg.PrimitiveType.string_, 6143316u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "planSubtype", XmlManagedMsg.PrimitiveType.string_, 10553873u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "planSubtype", XmlManagedMsg.PrimitiveType.int_, 10553873u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 

@@ -8,12 +8,12 @@ namespace CvEntitiesMsg
 	public class RoleEntity : ProcessingInfoBase
 	{
 		private bool roleIdFieldSpecified = false;
-		private int roleIdField;
+		private uint roleIdField;
 		private bool roleNameFieldSpecified = false;
 		private string roleNameField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 14107697L  )]
-		public int roleId
+		public uint roleId
 		{
 			get
 			{
@@ -98,7 +98,7 @@ namespace CvEntitiesMsg
 			case 7:
 				if (fieldId == 14107697)
 				{
-					roleId = (int) fieldValue;
+					roleId = (uint) fieldValue;
 					return ;
 				}
 				break;
@@ -150,7 +150,7 @@ namespace CvEntitiesMsg
 			case 7:
 				if (fieldId == 14107697)
 				{
-					return new XmlManagedMsg.Fdef( "roleId", XmlManagedMsg.PrimitiveType.int_, 14107697u, false, false);
+					return new XmlManagedMsg.Fdef( "roleId", XmlManagedMsg.PrimitiveType.uint_, 14107697u, false, false);
 				}
 				break;
 			}
@@ -159,7 +159,7 @@ namespace CvEntitiesMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "roleId", XmlManagedMsg.PrimitiveType.int_, 14107697u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "roleId", XmlManagedMsg.PrimitiveType.uint_, 14107697u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "roleName", XmlManagedMsg.PrimitiveType.string_, 1655841u, false, false) );
 			return allFields;
 		}

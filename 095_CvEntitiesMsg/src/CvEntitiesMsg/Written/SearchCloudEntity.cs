@@ -9,6 +9,10 @@ namespace CvEntitiesMsg
 	{
 		private bool cloudIdFieldSpecified = false;
 		private int cloudIdField;
+		private bool cloudNameFieldSpecified = false;
+		private string cloudNameField;
+		private bool cloudDisplayNameFieldSpecified = false;
+		private string cloudDisplayNameField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 10956336L  )]
 		public int cloudId
@@ -33,6 +37,54 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 9874016L  )]
+		public string cloudName
+		{
+			get
+			{
+				return this.cloudNameField;
+			}
+			set
+			{
+				this.cloudNameField = value;
+				cloudNameFieldSpecified = true;
+			}
+		}
+		public bool iscloudNameSet
+		{
+			get
+			{
+				return cloudNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 9149863L  )]
+		public string cloudDisplayName
+		{
+			get
+			{
+				return this.cloudDisplayNameField;
+			}
+			set
+			{
+				this.cloudDisplayNameField = value;
+				cloudDisplayNameFieldSpecified = true;
+			}
+		}
+		public bool iscloudDisplayNameSet
+		{
+			get
+			{
+				return cloudDisplayNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("SearchCloudEntity", "CvEntitiesMsg", 314268560);
@@ -41,11 +93,23 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 9149863)
+				{
+					fieldValue = cloudDisplayName;
+					return cloudDisplayNameFieldSpecified;
+				}
+				break;
 			case 6:
 				if (fieldId == 10956336)
 				{
 					fieldValue = cloudId;
 					return cloudIdFieldSpecified;
+				}
+				if (fieldId == 9874016)
+				{
+					fieldValue = cloudName;
+					return cloudNameFieldSpecified;
 				}
 				break;
 			}
@@ -55,10 +119,22 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 9149863)
+				{
+					cloudDisplayName = (string) fieldValue;
+					return ;
+				}
+				break;
 			case 6:
 				if (fieldId == 10956336)
 				{
 					cloudId = (int) fieldValue;
+					return ;
+				}
+				if (fieldId == 9874016)
+				{
+					cloudName = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -91,6 +167,10 @@ namespace CvEntitiesMsg
 			{
 			case "cloudId":
 				return 10956336;
+			case "cloudName":
+				return 9874016;
+			case "cloudDisplayName":
+				return 9149863;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -99,10 +179,20 @@ namespace CvEntitiesMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 9149863)
+				{
+					return new XmlManagedMsg.Fdef( "cloudDisplayName", XmlManagedMsg.PrimitiveType.string_, 9149863u, false, false);
+				}
+				break;
 			case 6:
 				if (fieldId == 10956336)
 				{
 					return new XmlManagedMsg.Fdef( "cloudId", XmlManagedMsg.PrimitiveType.int_, 10956336u, false, false);
+				}
+				if (fieldId == 9874016)
+				{
+					return new XmlManagedMsg.Fdef( "cloudName", XmlManagedMsg.PrimitiveType.string_, 9874016u, false, false);
 				}
 				break;
 			}
@@ -112,12 +202,28 @@ namespace CvEntitiesMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "cloudId", XmlManagedMsg.PrimitiveType.int_, 10956336u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "cloudName", XmlManagedMsg.PrimitiveType.string_, 9874016u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "cloudDisplayName", XmlManagedMsg.PrimitiveType.string_, 9149863u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 9149863)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(9149863);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 6:
 				if (fieldId == 10956336)
 				{
@@ -127,6 +233,18 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(10956336);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 9874016)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(9874016);
 					default:
 						return null;
 					}

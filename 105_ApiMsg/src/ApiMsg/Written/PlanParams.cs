@@ -1,9 +1,9 @@
 namespace ApiMsg
 {
-	[System.SerializableAttribute()]
-	[System.Xml.Serialization.XmlTypeAttribute()]
-	public enum PlanParams
+	// Plan naming constants: the masked name a new replication target task gets, built from the plan's first
+	// replication task id (BelroNia.UpdatePlan).
+	public static class PlanParams
 	{
-		replMaskedTaskName = 0,
+		public const string replMaskedTaskName = "Replication task {0}";
 	}
 }

@@ -10,7 +10,7 @@ namespace ApiMsg
 		private bool nameFieldSpecified = false;
 		private string nameField;
 		private bool commserverFieldSpecified = false;
-		private string commserverField;
+		private EntityModel commserverField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 3373707L  )]
 		public string name
@@ -35,9 +35,9 @@ namespace ApiMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 11875118L  )]
-		public string commserver
+		public EntityModel commserver
 		{
 			get
 			{
@@ -77,6 +77,11 @@ namespace ApiMsg
 			case 8:
 				if (fieldId == 11875118)
 				{
+					if (commserver == null)
+					{
+						fieldValue = new EntityModel();
+						return false;
+					}
 					fieldValue = commserver;
 					return commserverFieldSpecified;
 				}
@@ -98,7 +103,7 @@ namespace ApiMsg
 			case 8:
 				if (fieldId == 11875118)
 				{
-					commserver = (string) fieldValue;
+					commserver = (EntityModel) fieldValue;
 					return ;
 				}
 				break;
@@ -150,7 +155,7 @@ namespace ApiMsg
 			case 8:
 				if (fieldId == 11875118)
 				{
-					return new XmlManagedMsg.Fdef( "commserver", XmlManagedMsg.PrimitiveType.string_, 11875118u, false, false);
+					return new XmlManagedMsg.Fdef( "commserver", XmlManagedMsg.PrimitiveType.class_, 11875118u, false, false);
 				}
 				break;
 			}
@@ -160,7 +165,7 @@ namespace ApiMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "commserver", XmlManagedMsg.PrimitiveType.string_, 11875118u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "commserver", XmlManagedMsg.PrimitiveType.class_, 11875118u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -186,8 +191,8 @@ namespace ApiMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(11875118);
 					default:

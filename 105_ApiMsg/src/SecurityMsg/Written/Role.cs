@@ -8,12 +8,12 @@ namespace SecurityMsg
 	public class Role : ProcessingInfoBase
 	{
 		private bool categoryPermissionFieldSpecified = false;
-		private string categoryPermissionField;
+		private AppMsg.RoleCategoryPermission categoryPermissionField;
 		private bool roleFieldSpecified = false;
 		private global::CvEntitiesMsg.RoleEntity roleField;
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 11057517L  )]
-		public string categoryPermission
+		public AppMsg.RoleCategoryPermission categoryPermission
 		{
 			get
 			{
@@ -82,6 +82,11 @@ namespace SecurityMsg
 			case 7:
 				if (fieldId == 11057517)
 				{
+					if (categoryPermission == null)
+					{
+						fieldValue = new AppMsg.RoleCategoryPermission();
+						return false;
+					}
 					fieldValue = categoryPermission;
 					return categoryPermissionFieldSpecified;
 				}
@@ -103,7 +108,7 @@ namespace SecurityMsg
 			case 7:
 				if (fieldId == 11057517)
 				{
-					categoryPermission = (string) fieldValue;
+					categoryPermission = (AppMsg.RoleCategoryPermission) fieldValue;
 					return ;
 				}
 				break;
@@ -155,7 +160,7 @@ namespace SecurityMsg
 			case 7:
 				if (fieldId == 11057517)
 				{
-					return new XmlManagedMsg.Fdef( "categoryPermission", XmlManagedMsg.PrimitiveType.string_, 11057517u, false, false);
+					return new XmlManagedMsg.Fdef( "categoryPermission", XmlManagedMsg.PrimitiveType.class_, 11057517u, false, false);
 				}
 				break;
 			}
@@ -164,7 +169,7 @@ namespace SecurityMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "categoryPermission", XmlManagedMsg.PrimitiveType.string_, 11057517u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "categoryPermission", XmlManagedMsg.PrimitiveType.class_, 11057517u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "role", XmlManagedMsg.PrimitiveType.class_, 3506294u, false, false) );
 			return allFields;
 		}
@@ -191,8 +196,8 @@ namespace SecurityMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(11057517);
 					default:

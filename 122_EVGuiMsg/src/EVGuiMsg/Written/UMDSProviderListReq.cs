@@ -7,6 +7,58 @@ namespace EVGuiMsg
 	[System.SerializableAttribute]
 	public class UMDSProviderListReq : ProcessingInfoBase
 	{
+		private bool headerFieldSpecified = false;
+		private Header headerField;
+		private bool filterFlagsFieldSpecified = false;
+		private int filterFlagsField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 3465869L  )]
+		public Header header
+		{
+			get
+			{
+				return this.headerField;
+			}
+			set
+			{
+				this.headerField = value;
+				headerFieldSpecified = true;
+			}
+		}
+		public bool isheaderSet
+		{
+			get
+			{
+				return headerFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 9477615L  )]
+		public int filterFlags
+		{
+			get
+			{
+				return this.filterFlagsField;
+			}
+			set
+			{
+				this.filterFlagsField = value;
+				filterFlagsFieldSpecified = true;
+			}
+		}
+		public bool isfilterFlagsSet
+		{
+			get
+			{
+				return filterFlagsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("UMDSProviderListReq", "EVGuiMsg", 218105359);
@@ -15,6 +67,25 @@ namespace EVGuiMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 5:
+				if (fieldId == 9477615)
+				{
+					fieldValue = filterFlags;
+					return filterFlagsFieldSpecified;
+				}
+				break;
+			case 9:
+				if (fieldId == 3465869)
+				{
+					if (header == null)
+					{
+						fieldValue = new Header();
+						return false;
+					}
+					fieldValue = header;
+					return headerFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +93,20 @@ namespace EVGuiMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 5:
+				if (fieldId == 9477615)
+				{
+					filterFlags = (int) fieldValue;
+					return ;
+				}
+				break;
+			case 9:
+				if (fieldId == 3465869)
+				{
+					header = (Header) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +134,10 @@ namespace EVGuiMsg
 		{
 			switch(fieldName)
 			{
+			case "header":
+				return 3465869;
+			case "filterFlags":
+				return 9477615;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +146,60 @@ namespace EVGuiMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 5:
+				if (fieldId == 9477615)
+				{
+					return new XmlManagedMsg.Fdef( "filterFlags", XmlManagedMsg.PrimitiveType.int_, 9477615u, false, false);
+				}
+				break;
+			case 9:
+				if (fieldId == 3465869)
+				{
+					return new XmlManagedMsg.Fdef( "header", XmlManagedMsg.PrimitiveType.class_, 3465869u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "header", XmlManagedMsg.PrimitiveType.class_, 3465869u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "filterFlags", XmlManagedMsg.PrimitiveType.int_, 9477615u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 5:
+				if (fieldId == 9477615)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(9477615);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 9:
+				if (fieldId == 3465869)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3465869);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

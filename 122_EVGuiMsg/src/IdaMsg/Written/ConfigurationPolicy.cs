@@ -13,6 +13,12 @@ namespace IdaMsg
 		private ConfigurationPolicyType policyTypeField;
 		private bool detailFieldSpecified = false;
 		private ConfigurationPolicyDetail detailField;
+		private bool agentTypeFieldSpecified = false;
+		private AgentType agentTypeField;
+		private bool associationsFieldSpecified = false;
+		private System.Collections.Generic.List<global::CvEntitiesMsg.GenericEntity> associationsField;
+		private bool flagsFieldSpecified = false;
+		private int flagsField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 14174133L  )]
 		public global::CvEntitiesMsg.ConfigurationPolicyEntity policyEntity
@@ -85,6 +91,79 @@ namespace IdaMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 10238943L  )]
+		public AgentType agentType
+		{
+			get
+			{
+				return this.agentTypeField;
+			}
+			set
+			{
+				this.agentTypeField = value;
+				agentTypeFieldSpecified = true;
+			}
+		}
+		public bool isagentTypeSet
+		{
+			get
+			{
+				return agentTypeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( "associations", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "CvEntitiesMsg.GenericEntity" )]
+		[XmlManagedMsg.ProtoMember( 5420050L  )]
+		public System.Collections.Generic.List<global::CvEntitiesMsg.GenericEntity> associations
+		{
+			get
+			{
+				return this.associationsField;
+			}
+			set
+			{
+				this.associationsField = value;
+				associationsFieldSpecified = true;
+			}
+		}
+		public bool isassociationsSet
+		{
+			get
+			{
+				return associationsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 13627015L  )]
+		public int flags
+		{
+			get
+			{
+				return this.flagsField;
+			}
+			set
+			{
+				this.flagsField = value;
+				flagsFieldSpecified = true;
+			}
+		}
+		public bool isflagsSet
+		{
+			get
+			{
+				return flagsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("ConfigurationPolicy", "IdaMsg", 378518952);
@@ -93,6 +172,18 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 5420050)
+				{
+					if (associations == null)
+					{
+						fieldValue = new System.Collections.Generic.List<global::CvEntitiesMsg.GenericEntity>();
+						return false;
+					}
+					fieldValue = associations;
+					return associationsFieldSpecified;
+				}
+				break;
 			case 1:
 				if (fieldId == 6953041)
 				{
@@ -128,6 +219,18 @@ namespace IdaMsg
 					fieldValue = policyEntity;
 					return policyEntityFieldSpecified;
 				}
+				if (fieldId == 10238943)
+				{
+					fieldValue = agentType;
+					return agentTypeFieldSpecified;
+				}
+				break;
+			case 5:
+				if (fieldId == 13627015)
+				{
+					fieldValue = flags;
+					return flagsFieldSpecified;
+				}
 				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
@@ -136,6 +239,13 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 5420050)
+				{
+					associations = (System.Collections.Generic.List<global::CvEntitiesMsg.GenericEntity>) fieldValue;
+					return ;
+				}
+				break;
 			case 1:
 				if (fieldId == 6953041)
 				{
@@ -156,6 +266,18 @@ namespace IdaMsg
 					policyEntity = (global::CvEntitiesMsg.ConfigurationPolicyEntity) fieldValue;
 					return ;
 				}
+				if (fieldId == 10238943)
+				{
+					agentType = (AgentType) fieldValue;
+					return ;
+				}
+				break;
+			case 5:
+				if (fieldId == 13627015)
+				{
+					flags = (int) fieldValue;
+					return ;
+				}
 				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
@@ -168,6 +290,15 @@ namespace IdaMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 0:
+				if (fieldId == 5420050)
+				{
+					return new global::CvEntitiesMsg.GenericEntity();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -190,6 +321,12 @@ namespace IdaMsg
 				return 16498572;
 			case "detail":
 				return 6953041;
+			case "agentType":
+				return 10238943;
+			case "associations":
+				return 5420050;
+			case "flags":
+				return 13627015;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -198,6 +335,12 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 5420050)
+				{
+					return new XmlManagedMsg.Fdef( "associations", XmlManagedMsg.PrimitiveType.class_, 5420050u, true, false);
+				}
+				break;
 			case 1:
 				if (fieldId == 6953041)
 				{
@@ -215,6 +358,16 @@ namespace IdaMsg
 				{
 					return new XmlManagedMsg.Fdef( "policyEntity", XmlManagedMsg.PrimitiveType.class_, 14174133u, false, false);
 				}
+				if (fieldId == 10238943)
+				{
+					return new XmlManagedMsg.Fdef( "agentType", XmlManagedMsg.PrimitiveType.enum_, 10238943u, false, true);
+				}
+				break;
+			case 5:
+				if (fieldId == 13627015)
+				{
+					return new XmlManagedMsg.Fdef( "flags", XmlManagedMsg.PrimitiveType.int_, 13627015u, false, false);
+				}
 				break;
 			}
 			return base.getFieldDef( fieldId );
@@ -225,12 +378,31 @@ namespace IdaMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "policyEntity", XmlManagedMsg.PrimitiveType.class_, 14174133u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "policyType", XmlManagedMsg.PrimitiveType.class_, 16498572u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "detail", XmlManagedMsg.PrimitiveType.class_, 6953041u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "agentType", XmlManagedMsg.PrimitiveType.enum_, 10238943u, false, true) );
+			allFields.Add( new XmlManagedMsg.Fdef( "associations", XmlManagedMsg.PrimitiveType.class_, 5420050u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "flags", XmlManagedMsg.PrimitiveType.int_, 13627015u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 5420050)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("associations"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(5420050);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 1:
 				if (fieldId == 6953041)
 				{
@@ -268,6 +440,32 @@ namespace IdaMsg
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(14174133);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 10238943)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10238943);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 5:
+				if (fieldId == 13627015)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(13627015);
 					default:
 						return null;
 					}

@@ -7,6 +7,32 @@ namespace IdaMsg
 	[System.SerializableAttribute]
 	public class EmailPolicyDetail : ProcessingInfoBase
 	{
+		private bool emailPolicyTypeFieldSpecified = false;
+		private EmailPolicyType emailPolicyTypeField;
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 9743473L  )]
+		public EmailPolicyType emailPolicyType
+		{
+			get
+			{
+				return this.emailPolicyTypeField;
+			}
+			set
+			{
+				this.emailPolicyTypeField = value;
+				emailPolicyTypeFieldSpecified = true;
+			}
+		}
+		public bool isemailPolicyTypeSet
+		{
+			get
+			{
+				return emailPolicyTypeFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("EmailPolicyDetail", "IdaMsg", 381014463);
@@ -15,6 +41,13 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 9743473)
+				{
+					fieldValue = emailPolicyType;
+					return emailPolicyTypeFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +55,13 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 9743473)
+				{
+					emailPolicyType = (EmailPolicyType) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +89,8 @@ namespace IdaMsg
 		{
 			switch(fieldName)
 			{
+			case "emailPolicyType":
+				return 9743473;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +99,39 @@ namespace IdaMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 9743473)
+				{
+					return new XmlManagedMsg.Fdef( "emailPolicyType", XmlManagedMsg.PrimitiveType.enum_, 9743473u, false, true);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "emailPolicyType", XmlManagedMsg.PrimitiveType.enum_, 9743473u, false, true) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 3:
+				if (fieldId == 9743473)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(9743473);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

@@ -5,5 +5,7 @@ namespace databrowseMsg
 	public enum AggrType
 	{
 		eCountAll = 0,
+		SUM = 1,
+		COUNT = 2,
 	}
 }

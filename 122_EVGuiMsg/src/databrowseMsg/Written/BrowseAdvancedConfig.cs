@@ -7,6 +7,32 @@ namespace databrowseMsg
 	[System.SerializableAttribute]
 	public class BrowseAdvancedConfig : ProcessingInfoBase
 	{
+		private bool sharedFolderInfoFieldSpecified = false;
+		private BrowseAdvancedConfigSharedFolder sharedFolderInfoField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 5381020L  )]
+		public BrowseAdvancedConfigSharedFolder sharedFolderInfo
+		{
+			get
+			{
+				return this.sharedFolderInfoField;
+			}
+			set
+			{
+				this.sharedFolderInfoField = value;
+				sharedFolderInfoFieldSpecified = true;
+			}
+		}
+		public bool issharedFolderInfoSet
+		{
+			get
+			{
+				return sharedFolderInfoFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("BrowseAdvancedConfig", "databrowseMsg", 306129668);
@@ -15,6 +41,18 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 5381020)
+				{
+					if (sharedFolderInfo == null)
+					{
+						fieldValue = new BrowseAdvancedConfigSharedFolder();
+						return false;
+					}
+					fieldValue = sharedFolderInfo;
+					return sharedFolderInfoFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +60,13 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 5381020)
+				{
+					sharedFolderInfo = (BrowseAdvancedConfigSharedFolder) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +94,8 @@ namespace databrowseMsg
 		{
 			switch(fieldName)
 			{
+			case "sharedFolderInfo":
+				return 5381020;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +104,39 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 5381020)
+				{
+					return new XmlManagedMsg.Fdef( "sharedFolderInfo", XmlManagedMsg.PrimitiveType.class_, 5381020u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "sharedFolderInfo", XmlManagedMsg.PrimitiveType.class_, 5381020u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 0:
+				if (fieldId == 5381020)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(5381020);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

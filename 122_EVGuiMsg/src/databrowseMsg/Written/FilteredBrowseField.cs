@@ -6,5 +6,7 @@ namespace databrowseMsg
 	{
 		Name = 0,
 		IsPopulated = 1,
+		BLOCK_SIZE = 2,
+		CT_TIME = 3,
 	}
 }

@@ -6,5 +6,7 @@ namespace databrowseMsg
 	{
 		kTypeItems = 0,
 		kTypeAggregate = 1,
+		AGGREGATE = 2,
+		DATA = 3,
 	}
 }
