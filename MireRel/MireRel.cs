@@ -2,6 +2,7 @@
 // callers), with the generic responses of the GalteRen and ApiDataContract contract sets. Written from their
 // callers in DM2WebLib; only the members those read or set.
 using System;
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 namespace MireRel
@@ -27,7 +28,9 @@ namespace MireRel
     public class CvAdvancedSearchGroup
     {
         [DataMember] public ComplianceSearchMode searchMode;
-        [DataMember] public CvSearchKeyword cvSearchKeyword;
+        [DataMember] public CVSearchKeyword cvSearchKeyword;
+        [DataMember] public List<CVSearchGroup> fileFilter, commonFilter;
+        [DataMember] public List<ZaltaTiaSecurityGroup> galaxyFilter;
     }
 
     [DataContract]
@@ -35,6 +38,10 @@ namespace MireRel
     {
         [DataMember] public CvAdvancedSearchGroup advSearchGrp;
         [DataMember] public SearchProcessingInfo searchProcessingInfo;
+        [DataMember] public UserInfo userInformation;
+        [DataMember] public SiteMode mode;
+        [DataMember] public List<CIServer> listOfCIServer;
+        public databrowseMsg.FacetRequests facetRequests; // a message class: not a data member
     }
 
     /// <summary>One item of a search result.</summary>
@@ -43,13 +50,21 @@ namespace MireRel
     {
         [DataMember] public string fileName;
         [DataMember] public string folderPath;
-        [DataMember] public long modifiedTime;
+        [DataMember] public int modifiedTime;
         [DataMember] public long sizeKB;
         [DataMember] public string turboGuid;
         [DataMember] public int appId;
         [DataMember] public string documentId;
         [DataMember] public long aFileId;
         [DataMember] public long aFileOffset;
+        [DataMember] public string filePath, parentGuid;
+        [DataMember] public int dataType, tranClientID, commcellNo, cloudId, appType, clientId;
+        [DataMember] public string ResultItemID;
+        [DataMember] public long ticks;
+        [DataMember] public int dateAdded, dateDeleted;
+        [DataMember] public ShareDetails shareDetails;
+        [DataMember] public AppSpecificResult appSpecific;
+        [DataMember] public NameValueMaps customProperties;
     }
 }
 

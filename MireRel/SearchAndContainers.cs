@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 
 namespace MireRel
 {
-    [DataContract] public enum SiteMode { [EnumMember] SM_REST = 0 }
+    [DataContract] public enum SiteMode { [EnumMember] SM_REST = 0, [EnumMember] eEdge, [EnumMember] SiteMode_ConvertPath, [EnumMember] WEBCONSOLE }
 
     [DataContract] public enum ERetrieveAllContext { [EnumMember] ERA_REVIEWSET = 0 }
 
@@ -29,13 +29,14 @@ namespace MireRel
         [DataMember] public long retentionPeriod;
     }
 
-    [DataContract] public class CvSearchKeyword { [DataMember] public string keyword; }
+    [DataContract] public class CVSearchKeyword { [DataMember] public string keyword; [DataMember] public IRBooleanOperator keywordIntraOperator; }
 
     [DataContract]
     public class SearchProcessingInfo
     {
         [DataMember] public long resultOffset;
         [DataMember] public uint pageSize;
+        [DataMember] public List<SearchParameters> queryParams;
     }
 
     [DataContract, XmlRoot("DM2ContentIndexing_SearchRequest")]
@@ -48,6 +49,8 @@ namespace MireRel
     {
         [DataMember] public List<Error> errList;
         [DataMember] public GProcessingInfo proccessingInfo;
+        [DataMember] public GResultItems searchResult;
+        public databrowseMsg.FacetResults facetResults; // a message class: not a data member
     }
 
     [DataContract]

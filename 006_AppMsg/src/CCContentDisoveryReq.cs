@@ -5,6 +5,7 @@ using XmlManagedMsg;
 
 using DorreTo;
 using AppMsg;
+using SubClientEntity = CvEntitiesMsg.SubClientEntity;
   
   namespace AppMsg
 {

@@ -491,7 +491,13 @@ namespace AppMsg
         /// <summary>
         /// To disable the group
         /// </summary>
-        DISABLE
+        DISABLE,
+
+        kNone,
+
+        kPause,
+
+        Invalid
     }
 
     [XmlType]
@@ -728,7 +734,10 @@ namespace AppMsg
     {
         NONE = 0,
         VIEW = 1,
-        EDIT = 2
+        EDIT = 2,
+        none = 3,
+        view = 4,
+        edit = 5,
     }
 
     [XmlType]
@@ -834,7 +843,11 @@ namespace AppMsg
         EMAIL = 2,
         COMMCELL_GROUP = 3,
         EXTERNAL_GROUP = 4,
-        PROVIDER = 61
+        PROVIDER = 61,
+        user = USER,
+        email = EMAIL,
+        ActiveDirectoryGroup = EXTERNAL_GROUP,
+        shareCommitee = COMMCELL_GROUP,
     }
 
     [XmlType]

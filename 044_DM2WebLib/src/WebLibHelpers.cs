@@ -22,12 +22,12 @@ namespace DM2WebLib
         public static DateTime UnixTimeToDateTime(long unixTime) { return epoch.AddSeconds(unixTime); }
 
         /// <summary>Seconds since 1970-01-01 UTC; local times are converted to UTC first, times before 1970 give 0.</summary>
-        public static ulong DateTimeToUnixTime(DateTime time)
+        public static int DateTimeToUnixTime(DateTime time)
         {
             if (time.Kind == DateTimeKind.Local)
                 time = time.ToUniversalTime();
             double seconds = (time - epoch).TotalSeconds;
-            return seconds > 0 ? (ulong)seconds : 0;
+            return seconds > 0 ? (int)seconds : 0;
         }
 
         /// <summary>Text escaped for an XML attribute value.</summary>
@@ -160,6 +160,7 @@ namespace DM2WebLib
         /// <summary>The object as XML text, for the logs.</summary>
         public static string encode(object obj)
         {
+            if (obj is CSMessageBase) return XmlManagedMsg.XMLEncoder.encode(obj); // a message: its own encoder
             var serializer = new XmlSerializer(obj.GetType());
             using (var writer = new StringWriter())
             {

@@ -269,7 +269,7 @@ namespace DraneRen
                         if (booster)
                         {
                             /// clear all the message from cache
-                            DM2Cache.CacheImpl.Remove("EdgeClientCIMessageList", DM2Cache.CacheImpl.CacheEntity.EDGE_CLILST_CACHE);
+                            DM2Cache.CacheImpl.Remove("EdgeClientCIMessageList", DM2Cache.CacheImpl.CacheEntity.CIServer);
                         }
 
                         // The worker is woken only after a successful add.

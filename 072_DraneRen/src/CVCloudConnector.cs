@@ -24,6 +24,7 @@ using System.Net.Http.Headers;
 
 namespace DraneRen
 {
+    using GenericResp = EVGuiMsg.GenericResp;
     #region "CloudCommcellHandler"
 
     /// <summary>

@@ -89,7 +89,7 @@ namespace DraneRen
                     new ApiMsg.EdgeActivity()
                     {
                         isFolder = false,
-                        type = ApiMsg.EdgeActivityType.Preview,
+                        type = ApiMsg.EdgeActivityType.PreviewFile,
                         itemGuid = itemGuid,
                         fileName = fileName,
                         appId = appId,
@@ -211,7 +211,7 @@ namespace DraneRen
                         // The folder flag also selects the activity type. sizeInBytes stays 0
                         // unless the caller passes it.
                         isFolder = isFolder,
-                        type = isFolder ? ApiMsg.EdgeActivityType.Activity_FolderDownload : ApiMsg.EdgeActivityType.Activity_FileDownload,
+                        type = isFolder ? ApiMsg.EdgeActivityType.DownloadFolder : ApiMsg.EdgeActivityType.DownloadFile,
                         itemGuid = itemGuid,
                         fileName = fileName,
                         appId = appId,

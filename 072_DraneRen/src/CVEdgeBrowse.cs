@@ -140,11 +140,11 @@ namespace DraneRen
                     // for example, \Docs\Reports becomes "\Docs\Reports" with the quotes included.
                     CVSearchFilter sf = new CVSearchFilter();
                     sf.filters = new List<FieldValue>();
-                    sf.interFilterOP = IRBooleanOperator.FTAnd;
+                    sf.interFilterOP = IRBooleanOperator.eFTAnd;
                     string referenceFolderPath = "\"" + folderToBrowse.filePath + "\"";
                     FieldValue fv = new FieldValue();
                     fv.intraFieldOpStr = "FTAnd";
-                    fv.intraFieldOp = IRBooleanOperator.FTAnd;
+                    fv.intraFieldOp = IRBooleanOperator.eFTAnd;
                     fv.field = "FILE_FOLDER";
                     fv.fieldValues = new Value();
                     fv.fieldValues.values = new List<string>(1);
@@ -208,13 +208,13 @@ namespace DraneRen
                 }
 
                 //Set up the search group to true
-                mySearchGroup.interGroupOP = IRBooleanOperator.FTAnd;
+                mySearchGroup.interGroupOP = IRBooleanOperator.eFTAnd;
                 mySearchGroup.oldCriteria = true;
                 mySearchGroup.interGroupOPStr = "None";
 
                 myFilter = mySearchGroup.filter;
                 //Set up the filter to an AND
-                myFilter.interFilterOP = IRBooleanOperator.FTAnd;
+                myFilter.interFilterOP = IRBooleanOperator.eFTAnd;
                 myFilter.interFilterOPStr = "None";
 
 
@@ -235,9 +235,9 @@ namespace DraneRen
                     foreach (FieldValue fValue in myFilter.filters)
                     {
                         if (fValue.field.Equals("MODIFIEDTIME"))
-                            fValue.intraFieldOp = IRBooleanOperator.FTAnd;
+                            fValue.intraFieldOp = IRBooleanOperator.eFTAnd;
                         else
-                            fValue.intraFieldOp = IRBooleanOperator.None;
+                            fValue.intraFieldOp = IRBooleanOperator.eFTNone;
                         fValue.intraFieldOpStr = "None";
                     }
                 }
@@ -246,7 +246,7 @@ namespace DraneRen
                 // IS_VISIBLE and DATA_TYPE are appended after the rewrite above, so it does not
                 // touch them, and interFilterOP ANDs them with the caller's filters.
                 isvisiblefilter.intraFieldOpStr = "None";
-                isvisiblefilter.intraFieldOp = IRBooleanOperator.None;
+                isvisiblefilter.intraFieldOp = IRBooleanOperator.eFTNone;
                 isvisiblefilter.field = "IS_VISIBLE";
                 isvisiblefilter.fieldValues = new Value();
                 isvisiblefilter.fieldValues.values = new List<string>(1);
@@ -256,7 +256,7 @@ namespace DraneRen
                 //Set up the data_type to be File or file version
                 FieldValue datatypefilter = new FieldValue();
                 datatypefilter.intraFieldOpStr = "None";
-                datatypefilter.intraFieldOp = IRBooleanOperator.None;
+                datatypefilter.intraFieldOp = IRBooleanOperator.eFTNone;
                 datatypefilter.field = "DATA_TYPE";
                 datatypefilter.fieldValues = new Value();
                 datatypefilter.fieldValues.values = new List<string>(2);
@@ -280,11 +280,11 @@ namespace DraneRen
                     // existing keyword keeps its text and only its operator is forced to AND.
                     searchRequest.advSearchGrp.cvSearchKeyword = new CVSearchKeyword();
                     searchRequest.advSearchGrp.cvSearchKeyword.keyword = "*";
-                    searchRequest.advSearchGrp.cvSearchKeyword.keywordIntraOperator = IRBooleanOperator.FTAnd;
+                    searchRequest.advSearchGrp.cvSearchKeyword.keywordIntraOperator = IRBooleanOperator.eFTAnd;
                 }
                 else
                 {
-                    searchRequest.advSearchGrp.cvSearchKeyword.keywordIntraOperator = IRBooleanOperator.FTAnd;
+                    searchRequest.advSearchGrp.cvSearchKeyword.keywordIntraOperator = IRBooleanOperator.eFTAnd;
                 }
 
                 //Setting up the paging parameters

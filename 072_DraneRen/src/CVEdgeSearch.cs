@@ -2213,16 +2213,16 @@ namespace DraneRen
                     //To list only folders
                     dataTypeField1.fieldValues.values.Add("4");
 
-                    MireRel.FieldValue field1 = new MireRel.FieldValue();
-                    field1.intraFieldOpStr = "None";
-                    field1.intraFieldOp = IRBooleanOperator.eFTAnd;
-                    field1.field = "FILE_FOLDER_SORT";
-                    field1.fieldValues = new Value();
-                    field1.fieldValues.values = new List<string>();
-                    field1.fieldValues.values.Add(pathQuoted);
+                    MireRel.FieldValue pathField = new MireRel.FieldValue();
+                    pathField.intraFieldOpStr = "None";
+                    pathField.intraFieldOp = IRBooleanOperator.eFTAnd;
+                    pathField.field = "FILE_FOLDER_SORT";
+                    pathField.fieldValues = new Value();
+                    pathField.fieldValues.values = new List<string>();
+                    pathField.fieldValues.values.Add(pathQuoted);
 
                     searchGroup.filter.filters.Add(dataTypeField1);
-                    searchGroup.filter.filters.Add(field1);
+                    searchGroup.filter.filters.Add(pathField);
                 }
                 else
                 {
@@ -2249,13 +2249,13 @@ namespace DraneRen
                     string pathnameQuoted = "\"" + pathname + "\"";
                     string folderPathQuoted = "\"" + folderPath + "\"";
 
-                    MireRel.FieldValue field1 = new MireRel.FieldValue();
-                    field1.intraFieldOpStr = "None";
-                    field1.intraFieldOp = IRBooleanOperator.eFTAnd;
-                    field1.field = "FILE_FOLDER_SORT";
-                    field1.fieldValues = new Value();
-                    field1.fieldValues.values = new List<string>();
-                    field1.fieldValues.values.Add(folderPathQuoted);
+                    MireRel.FieldValue pathField = new MireRel.FieldValue();
+                    pathField.intraFieldOpStr = "None";
+                    pathField.intraFieldOp = IRBooleanOperator.eFTAnd;
+                    pathField.field = "FILE_FOLDER_SORT";
+                    pathField.fieldValues = new Value();
+                    pathField.fieldValues.values = new List<string>();
+                    pathField.fieldValues.values.Add(folderPathQuoted);
 
                     MireRel.FieldValue fieldName1 = new MireRel.FieldValue();
                     fieldName1.intraFieldOpStr = "None";
@@ -2266,7 +2266,7 @@ namespace DraneRen
                     fieldName1.fieldValues.values.Add(pathnameQuoted);
 
                     searchGroup.filter.filters.Add(dataTypeField1);
-                    searchGroup.filter.filters.Add(field1);
+                    searchGroup.filter.filters.Add(pathField);
                     searchGroup.filter.filters.Add(fieldName1);
 
                     // OR should be mutually exclusive, hence creating a new search group and add the criteria to look for containing folder here

@@ -25,6 +25,7 @@ using DM2WebBusiness;
 
 namespace DraneRen
 {
+    using GenericResp = JobManagerMsg.GenericResp;
     /// <summary>
     /// Web-facing job manager operations. Read calls go through stored procedures on TMDataContext,
     /// and commands go through TMMsgReqHandler.XMLHandler or the RequestHandler passed in. Most
@@ -400,7 +401,7 @@ namespace DraneRen
         /// <summary>
         /// Returns null when encoding fails or the procedure returns no XML.
         /// </summary>
-        public ValroRen.GetJobOptionResp getJobOptions(ValroRen.GetJobOptionReq req)
+        public EvveTix.GetJobOptionResp getJobOptions(EvveTix.GetJobOptionReq req)
         {
             string xmldoc = DM2WebLib.XMLHelper.encode(req);
 
@@ -419,7 +420,7 @@ namespace DraneRen
                 return null;
 
             // Serialize the response and put it in response object.
-            ValroRen.GetJobOptionResp resp = new ValroRen.GetJobOptionResp();
+            EvveTix.GetJobOptionResp resp = new EvveTix.GetJobOptionResp();
 
             XMLDecoder.ReadXml(resultXml.ToString(), resp);
             return resp;
@@ -503,7 +504,7 @@ namespace DraneRen
             string resultMessage = string.Empty;
             string resultString = string.Empty;
             if ( (requestHandler == null) ||
-                (requestHandler.Process ( req, ref resultMessage, out resultString, localeId: localeId, userId : userId, raw : false ) != 0))
+                (requestHandler.Process ( req, ref resultMessage, out resultString, localeId: localeId, userId : userId ) != 0))
             {
                 // The error text is taken from resultString when a handler exists, or says the
                 // handler is not set.
@@ -521,7 +522,7 @@ namespace DraneRen
             string resultString = string.Empty;
             // message is both input and output: on success it holds the handler's reply.
             if ((requestHandler == null) ||
-                (requestHandler.Process(req, ref message, out resultString, localeId: localeId, userId: userId, raw: false) != 0))
+                (requestHandler.Process(req, ref message, out resultString, localeId: localeId, userId: userId) != 0))
             {
                 message = string.Format("Failure : request processing failed. Error is : {0}", ((requestHandler == null) ? "handler is not set" : resultString));
                 Logger.Debug("DraneRen.CVJobController.PerformSendLogFiles", message);
@@ -547,7 +548,7 @@ namespace DraneRen
             AppMsg.GetJobLogsResponse response = new AppMsg.GetJobLogsResponse();
 
             if ((requestHandler == null) ||
-                (requestHandler.Process(req, ref message, out resultString, localeId: localeId, userId: userId, raw: false) != 0))
+                (requestHandler.Process(req, ref message, out resultString, localeId: localeId, userId: userId) != 0))
             {
                 message = string.Format("Failure : AppMsg.GetJobLogsRequest request processing failed. Error is : {0}", ((requestHandler == null) ? "handler is not set" : resultString));
                 Logger.Debug("DraneRen.CVJobController.GetLogfile", message);

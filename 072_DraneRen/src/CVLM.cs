@@ -326,9 +326,9 @@ namespace DraneRen
             return resp;
         }
 
-        public ValroRen.GenericResp LMRestoreToPrecookedDashboard()
+        public EvveTix.GenericResp LMRestoreToPrecookedDashboard()
         {
-            ValroRen.GenericResp resp = new ValroRen.GenericResp();
+            EvveTix.GenericResp resp = new EvveTix.GenericResp();
 
             XElement xmlResp = null;
             TMDBLinq.TMDataContext tmdc = new TMDBLinq.TMDataContext();
@@ -524,7 +524,7 @@ namespace DraneRen
         /// Only the first subtask of each task is read and updated; later subtasks are never
         /// touched.
         /// </summary>
-        public void UpdateLMSubTaskOptions(ValroRen.GetTaskListResp resp, int monitoringAppType)
+        public void UpdateLMSubTaskOptions(EvveTix.GetTaskListResp resp, int monitoringAppType)
         {
             if (resp == null || resp.taskDetail == null || resp.taskDetail.Count == 0)
                 return;
@@ -537,7 +537,7 @@ namespace DraneRen
 
             searchListReq.status = 2;
 
-            searchListReq.appType = (ValroRen.MonitoringApplicationType)monitoringAppType;
+            searchListReq.appType = (EvveTix.MonitoringApplicationType)monitoringAppType;
 
             LogMonitoringDataContract.SearchListResp searchListResp = LMGetSearchList(searchListReq);
 
@@ -573,35 +573,35 @@ namespace DraneRen
                 {                    
                     // The chain of option objects is created on demand so the app type check and
                     // the search fields below can be written without null checks.
-                    taskInfo.subTasks[0].options = new ValroRen.JobOption();
+                    taskInfo.subTasks[0].options = new EvveTix.JobOption();
                 }
 
                 if (taskInfo.subTasks[0].options.adminOpts == null)
                 {
-                    taskInfo.subTasks[0].options.adminOpts = new ValroRen.AdminOption();
+                    taskInfo.subTasks[0].options.adminOpts = new EvveTix.AdminOption();
                 }
 
                 if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption == null)
                 {
-                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption = new ValroRen.LogMonitoringSearchOption();
+                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption = new EvveTix.LogMonitoringSearchOption();
                 }
 
                 if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search == null)
                 {
-                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search = new ValroRen.SearchInfoOption();
+                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search = new EvveTix.SearchInfoOption();
                 }
 
 
                 // A task saved with no app type counts as events-and-logs. Such tasks survive the
                 // filter only when monitoringAppType is EVENTS_AND_LOGS.
-                if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType == ValroRen.MonitoringApplicationType.UNKNOWN)
+                if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType == EvveTix.MonitoringApplicationType.UNKNOWN)
                 {
-                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType = ValroRen.MonitoringApplicationType.EVENTS_AND_LOGS;
+                    taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType = EvveTix.MonitoringApplicationType.EVENTS_AND_LOGS;
                 }
 
                 // Tasks whose search app type differs from the requested one are removed from resp
                 // itself, so the caller's task list shrinks in place.
-                if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType != (ValroRen.MonitoringApplicationType)monitoringAppType)
+                if (taskInfo.subTasks[0].options.adminOpts.logMonitoringSearchOption.search.appType != (EvveTix.MonitoringApplicationType)monitoringAppType)
                 {
                     resp.taskDetail.RemoveAt(i);
                     // RemoveAt shifts the next task down into slot i; stepping i back keeps the
@@ -732,9 +732,9 @@ namespace DraneRen
     * web written data. The input is the raw data string and policy entity is sent as input. Based on the session and the current time,
     * We create a unique logfile name. We write the document into the logfile. 
     */
-    public ValroRen.GenericResp WebBasedFileIndexing(LogMonitoringDataContract.WebBasedDataIndexing req)
+    public EvveTix.GenericResp WebBasedFileIndexing(LogMonitoringDataContract.WebBasedDataIndexing req)
         {
-            ValroRen.GenericResp resp = new ValroRen.GenericResp();
+            EvveTix.GenericResp resp = new EvveTix.GenericResp();
             string stagingDir = string.Empty;
             string clientName = string.Empty;
             string dataDoc = req.dataDoc;            

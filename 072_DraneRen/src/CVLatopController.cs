@@ -27,6 +27,8 @@ namespace DraneRen
     using QSDKApiCsWrapper;
     using CVAppMgrManaged;
     using SelreTix;
+    using IdName = AppMsg.IdName;
+    using UserInfo = DM2ContentIndexingMsg.UserInfo;
 
     public class CVLatopController : WebHandlerBase
     {
@@ -162,7 +164,7 @@ namespace DraneRen
             }
         }
 
-        public ValroRen.GetTaskDetailResp getTaskDetail(ValroRen.SvcGetTaskDetailReq req)
+        public EvveTix.GetTaskDetailResp getTaskDetail(EvveTix.SvcGetTaskDetailReq req)
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -180,13 +182,13 @@ namespace DraneRen
             using (TMDataContext dc = new TMDataContext())
             {
                 XElement xmlString = dc.TM_GetTaskDetail(req.taskReq.taskId, iUserId, iLocaleId).FirstOrDefault().o_xmlText;
-                ValroRen.GetTaskDetailResp resp = new ValroRen.GetTaskDetailResp();
+                EvveTix.GetTaskDetailResp resp = new EvveTix.GetTaskDetailResp();
                 XMLDecoder.ReadXml(xmlString.ToString(), resp);
                 return (resp);
             }
         }
 
-        public ValroRen.GenericResp modifyTask(ValroRen.SvcModifyTaskReq req)
+        public EvveTix.GenericResp modifyTask(EvveTix.SvcModifyTaskReq req)
         {
             string xmlReq = XMLHelper.encode(req);
 
@@ -201,7 +203,7 @@ namespace DraneRen
 
             string sErrorMessage = "";
 
-            ValroRen.GenericResp resp = new ValroRen.GenericResp();
+            EvveTix.GenericResp resp = new EvveTix.GenericResp();
 
             int iErrorCode = XMLHandler.HandleXMLReq((uint)req.user.userId,
                                                      (uint)iLocaleId,
@@ -1026,7 +1028,7 @@ namespace DraneRen
             XMLEncoder _encoder = new XMLEncoder();
             xmlReq = _encoder.encodeObject(req);
 
-            AlarmResponse resp = alert.PerformAlarmAndAlertOperation(userId, xmlReq);
+            AlarmResponse resp = alert.PerformAlarmAndAlertOperation(userId, xmlReq, 0);
             if (null == resp)
                 resp = new AlarmResponse();
 

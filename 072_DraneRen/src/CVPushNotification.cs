@@ -208,7 +208,7 @@ namespace DraneRen
             }
             catch(Exception ex)
             {
-                this.SetStatus(OperationStatus.Error.Success, string.Format("Error in adding subscription for userId:[{0}], type:[{1}], subType:[{2}], QClientId:[{3}]",
+                this.SetStatus(OperationStatus.Error.ServiceError, string.Format("Error in adding subscription for userId:[{0}], type:[{1}], subType:[{2}], QClientId:[{3}]",
                 subscription.userId, subscription.type, subscription.filter.subType, subscription.qClientId), ex.StackTrace);
             }
             return 0;

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 using System.Web;
 namespace DraneRen
 {
+    using ApiDataContract = ApiMsg;
     #region QApiRequest Main
     /// <summary>
     /// Static helpers that turn command words into numeric subcommand strings and build request

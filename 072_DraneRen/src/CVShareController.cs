@@ -1,5 +1,6 @@
 namespace DraneRen
 {
+    using ApiDataContract = ApiMsg;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -696,6 +697,21 @@ namespace DraneRen
             else return null;
         }
 
+
+        /// <summary>
+        /// The shares of the sync paths that are shared to the user (as a user entry, not deleted).
+        /// </summary>
+        public List<ShareInfo> GetSharesForTheUserByFileGuids(List<string> syncPaths, int userId)
+        {
+            using (var tmdb = new TMDataContext())
+            {
+                return (from syncCloud in tmdb.App_SyncCloudConfigs
+                        where syncPaths.Contains(syncCloud.syncPath)
+                        join su in tmdb.App_SharingUserInfos on syncCloud.syncWebFolderId equals su.shareId
+                        where su.deleted == 0 && su.userType == (int)AppMsg.ShareUserType.user && su.sharedTo == userId.ToString()
+                        select su.shareId).Distinct().ToList().Select(id => new ShareInfo { shareId = id }).ToList();
+            }
+        }
 
         /// <summary>
         /// To get the client id for the edge clients.

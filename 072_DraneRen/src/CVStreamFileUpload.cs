@@ -230,7 +230,7 @@ namespace DraneRen
 
             // A non-empty cache directory means a row for this request id already exists, so the
             // upload is rejected with 2002.
-            dmSyncUploadInfo.GetCacheInfoPath(requestId, out cacheDirectory, out state, out size, out totalAttempted);
+            dmSyncUploadInfo.GetCacheInfoPath(requestId, ref cacheDirectory, ref state, ref size, ref totalAttempted);
 
             if (!String.IsNullOrEmpty(cacheDirectory))
             {

@@ -92,10 +92,10 @@ namespace DraneRen
         /// Unlike the EVGui readers, this method and SnapCloneOperation return an empty response,
         /// never null, when encoding fails or no result comes back.
         /// </summary>
-        public ApiDataContract.GetVolumesOfSnapCloneResponse GetVolumesOfSnapClone(ApiDataContract.GetVolumesOfSnapCloneRequest req)
+        public ApiMsg.GetVolumesOfSnapCloneResponse GetVolumesOfSnapClone(ApiMsg.GetVolumesOfSnapCloneRequest req)
         {
             string reqStr = XMLHelper.encode(req);
-            ApiDataContract.GetVolumesOfSnapCloneResponse resp = new ApiDataContract.GetVolumesOfSnapCloneResponse() ;
+            ApiMsg.GetVolumesOfSnapCloneResponse resp = new ApiMsg.GetVolumesOfSnapCloneResponse() ;
             if (reqStr == null)
                 return resp;
             XElement xReq = XElement.Parse(reqStr);
@@ -111,10 +111,10 @@ namespace DraneRen
                 return resp;
             }
         }
-        public ApiDataContract.SnapCloneOperationResponse SnapCloneOperation(ApiDataContract.SnapCloneOperationRequest req)
+        public ApiMsg.SnapCloneOperationResponse SnapCloneOperation(ApiMsg.SnapCloneOperationRequest req)
         {
             string reqStr = XMLHelper.encode(req);
-            ApiDataContract.SnapCloneOperationResponse resp = new ApiDataContract.SnapCloneOperationResponse();
+            ApiMsg.SnapCloneOperationResponse resp = new ApiMsg.SnapCloneOperationResponse();
             if (reqStr == null)
                 return resp;
             XElement xReq = XElement.Parse(reqStr);

@@ -21,6 +21,7 @@ using Pelvevel.CvSerialization;
 using Pelvevel.ContentIndexing;
 using DMWebService;
 using EvTask;
+using EvTaskCLR;
 using DM2WebLib;
 using DM2WebDB;
 using System.Xml;

@@ -10,6 +10,8 @@ using System.Net.NetworkInformation;
 using ims.IdaDataContract;
 using System.ServiceModel;
 using ims.XmlManagedMsg;
+using IdaMsg;
+using XmlManagedMsg;
 using System.Data.Linq;
 
 namespace DraneRen
@@ -29,7 +31,7 @@ namespace DraneRen
             {
 
                 XElement getVirtualMachinesResp = null;
-                dc.VMP_GetAvailableVMs(getVirtualMachinesReq, userID, cacheClientID, out getVirtualMachinesResp);
+                dc.VMP_GetAvailableVMs(getVirtualMachinesReq, userID, cacheClientID, ref getVirtualMachinesResp);
 
                 if (getVirtualMachinesResp == null)
                     return null;
@@ -52,7 +54,7 @@ namespace DraneRen
             using (TMDBLinq.TMDataContext dc = new TMDBLinq.TMDataContext())
             {                
                 XElement getSnapShotsResp = null;
-                dc.VMP_GetSnapShots(getSnapShotsReq, userID, cacheClientID, out getSnapShotsResp);
+                dc.VMP_GetSnapShots(getSnapShotsReq, userID, cacheClientID, ref getSnapShotsResp);
 
                 if (getSnapShotsResp == null)
                     return null;

@@ -6,7 +6,7 @@ using System.Web;
 using System.Web.Security;
 using System.DirectoryServices;
 
-using ims.DM2ContentIndexingMsg;
+using DM2ContentIndexingMsg;
 using ims.XmlManagedMsgApp;
 using System.Web.SessionState;
 using MongoDB.Bson;
@@ -14,13 +14,13 @@ using MongoDB.Driver;
 using DMHelper;
 using CommservLinq;
 using DM2WebDB;
-using ims.XmlManagedMsg;
+using XmlManagedMsg;
 using ims.DraneRenMsg;
 using ims.DM2WebBusiness;
-using ims.EvTaskCLR;
-using ims.EvGuiMsg;
-using ims.CvEntitiesMsg;
-using ims.WorkflowDataContract;
+using EvTaskCLR;
+using EVGuiMsg;
+using CvEntitiesMsg;
+using WorkflowMsg;
 
 namespace DraneRen
 {
@@ -66,7 +66,7 @@ namespace DraneRen
             string xmlReq = string.Empty;
 
             GetWorkflowRequest workflowReq = new GetWorkflowRequest();
-            workflowReq.workflow = new ims.CvEntitiesDataContract.WorkflowEntity();
+            workflowReq.workflow = new CvEntitiesDataContract.WorkflowEntity();
             workflowReq.workflow.workflowId = (uint)m_workFlowId;
             xmlReq = DM2WebLib.XMLHelper.encode(workflowReq);
             logger.DebugLvl("CVWorkFlowFileUploader::LoadWorkFlowInfo", 1, "WorkflowReq : [{0}]", xmlReq);
@@ -82,7 +82,7 @@ namespace DraneRen
                     }
                     else if (TagType.GetHashCode() == EVGuiMessage.getTypeId("GenericResp"))
                     {
-                        ims.BelriTra.GenericResp genericResp = new ims.BelriTra.GenericResp();
+                        BelriTra.GenericResp genericResp = new BelriTra.GenericResp();
                         XMLDecoder.ReadXml(xmlReq, genericResp);
                         logAndThrowEx("CVWorkFlowFileUploader::LoadWorkFlowInfo", genericResp.errorCode, genericResp.errorMessage);
                     }
@@ -108,8 +108,8 @@ namespace DraneRen
             m_WFClient = wfUploadFileReq.wfEngineClientId;
             m_WFJobId = wfUploadFileReq.jobId;
             m_FolderName = wfUploadFileReq.folderName;
-            uploadFileReq.destEntity = new ims.CvEntitiesMsg.GenericEntity();
-            uploadFileReq.destEntity._type_ = EntityType.eClientType;
+            uploadFileReq.destEntity = new CvEntitiesMsg.GenericEntity();
+            uploadFileReq.destEntity._type_ = EntityType.ENTITY_CLIENT;
             uploadFileReq.destEntity.clientId = m_WFClient;
             uploadFileReq.destFilePath = getDestinationDirectoryPath() + m_FolderName;
             logger.DebugLvl(functionName, 5, " dest client ID  =  [{0}] dest path  = [{1}]", uploadFileReq.destEntity.clientId, uploadFileReq.destFilePath);

@@ -92,43 +92,6 @@ namespace DraneRen
             return resp.client;
         }
 
-        #region data contract support
-        public CvEntitiesDataContract.ClientEntity getClientForWorkflow(CvEntitiesDataContract.WorkflowEntity workflow, int clientId, int userId)
-        {
-            return getClientForWorkflow(workflow, clientId, userId, false);
-        }
-
-        /// <summary>
-        /// Same flow as the overload above, using the data-contract types.
-        /// </summary>
-        public CvEntitiesDataContract.ClientEntity getClientForWorkflow(CvEntitiesDataContract.WorkflowEntity workflow, int clientId, int userId, bool alwaysReturnEngine)
-        {
-            WorkflowDataContract.GetClientForWorkflowReq req = new WorkflowDataContract.GetClientForWorkflowReq();
-
-            CvEntitiesDataContract.ClientEntity defaultClient = new CvEntitiesDataContract.ClientEntity();
-            defaultClient.clientId = clientId;
-
-            req.defaultClient = defaultClient;
-            req.workflow = workflow;
-            req.alwaysReturnEngine = alwaysReturnEngine;
-
-            string reqStr = XMLHelper.encode(req);
-            if (reqStr == null) return null;
-
-            XElement xReq = XElement.Parse(reqStr);
-            TMDataContext db = new TMDataContext();
-            XElement xRSP = db.WFGetWorkflowClient(xReq, userId).FirstOrDefault().o_xmlText;
-            if (xRSP == null) return null;
-
-            WorkflowDataContract.GetClientForWorkflowResp resp = new WorkflowDataContract.GetClientForWorkflowResp();
-            XmlManagedMsg.XMLDecoder.ReadXml(xRSP.ToString(), resp);
-            if (resp.errorCode != 0)
-            {
-                throw new ApplicationException(resp.errorMessage);
-            }
-            return resp.client;
-        }
-        #endregion
         /// <summary>
         /// Builds the "New User Signup" start request for the CommServ client by filling an XML
         /// template from the user's fields, and waits for the workflow's response.

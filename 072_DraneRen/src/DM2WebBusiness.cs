@@ -173,7 +173,7 @@ namespace DraneRen
 
 namespace com.pelvevel.biz.search
 {
-    public static class SearchUtils
+    public static partial class SearchUtils
     {
         /// <summary>The user info cached for a session (null when none is).</summary>
         public static UserInfo GetUserInfo(string sessionId)

@@ -21,6 +21,7 @@ using System.Net;
 using System.ServiceModel.Web;
 using pelvevel.utils;
 using gEncryptDecrypt;
+using EvveTix;
 
 namespace DraneRen
 {

@@ -135,7 +135,7 @@ namespace DraneRen
                 // Assuming bUploadedDocAvailable => bSourceExists    
                 // Path retrieved from DB is the path of the original file if derived.
                 string existingFilePath = null;
-                dmResultSet.GetDestinationPath(null, out existingFilePath, documentId);   // Hardcoded null, since dir not known upfront
+                dmResultSet.GetDestinationPath(null, ref existingFilePath, documentId);   // Hardcoded null, since dir not known upfront
                 logger.DebugLvl("EdgeRecallHandler:OnDownloaded", 5, "UploadedDocAvailable..DestPath returned {0}", existingFilePath);
                 // The recall is completed from the existing copy, so the base download handling is
                 // skipped entirely.

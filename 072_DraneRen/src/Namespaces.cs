@@ -9,6 +9,7 @@ global using JobManagerDataContract = JobManagerMsg;
 global using LogMonitoringDataContract = LogMonitoringMsg;
 global using MDMDataContract = MDMMsg;
 global using BelriTra = EVGuiMsg;
+global using WorkflowDataContract = WorkflowMsg;
 global using DM2Cache = DM2WebLib.DM2Cache;
 namespace ARMsg { internal static class Marker { } }
 namespace ApiMsgUtils { internal static class Marker { } }

@@ -45,14 +45,14 @@ namespace DraneRen
 
         public void error(string format, params object[] args) { Error("", format, args ?? new object[0]); }
 
-        public void logRequest(string function, string operation, string param, int level)
+        public void logRequest(string function, string operation, System.Collections.Generic.IDictionary<string, string> param, int level)
         {
-            DebugLvl(function, level, "Request [{0}] {1}", operation, param);
+            DebugLvl(function, level, "Request [{0}] {1}", operation, (param == null ? "" : string.Join(" ", param)));
         }
 
-        public void logResponse(string function, string operation, string param, string errorCode, string errorString, int level)
+        public void logResponse(string function, string operation, System.Collections.Generic.IDictionary<string, string> param, string errorCode, string errorString, int level)
         {
-            DebugLvl(function, level, "Response [{0}] {1} error [{2}] {3}", operation, param, errorCode, errorString);
+            DebugLvl(function, level, "Response [{0}] {1} error [{2}] {3}", operation, (param == null ? "" : string.Join(" ", param)), errorCode, errorString);
         }
     }
 }

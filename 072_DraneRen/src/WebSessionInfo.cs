@@ -847,6 +847,9 @@ namespace DraneRen
             user.userName = userName;
         }
 
+        /// <summary>The caching client serving the user: users are spread over the cached clients; 0 when there is none.</summary>
+        public static int GetCachingClient(int userId, List<int> cachedClients) { return cachedClients == null || cachedClients.Count == 0 ? 0 : cachedClients[Math.Abs(userId % cachedClients.Count)]; }
+
         public static int GetLoggedInUserId()
         {
             string userGUID = string.Empty;

@@ -13,6 +13,7 @@ namespace DM2WebDB
     using System.Linq;
     using System.Linq.Expressions;
     using GetContainersResp = DM2ContentIndexingMsg.GetContainersResp;
+    using IRBooleanOperator = DM2ContentIndexingMsg.IRBooleanOperator;
 
     public class dmContainerView : dmBase
     {

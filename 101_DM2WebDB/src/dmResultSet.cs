@@ -14,6 +14,8 @@ using DM2WebDB.SQL2005;
 
 using VelraTro;
 using GResultItem = DM2ContentIndexingMsg.GResultItem;
+using GResultItems = DM2ContentIndexingMsg.GResultItems;
+using GetResultItemsMetaDataReq = DM2ContentIndexingMsg.GetResultItemsMetaDataReq;
 
 
 namespace DM2WebDB

@@ -15,6 +15,9 @@ static class Program
         { "CreateConfigurationPolicy", (p, xml, u, l) => new CVConfigurationPolicies(p, null, "POST").CreateConfigurationPolicy(xml, u, l) },
         { "SetEmailPolicyAssociation", (p, xml, u, l) => new ExchangePoliciesAssociation(p, null, "POST").SetEmailPolicyAssociation(xml, u, l) },
         { "UpdateEmailPolicyAssociation", (p, xml, u, l) => new ExchangePoliciesAssociation(p, null, "PUT").UpdateEmailPolicyAssociation(xml, u, l) },
+        { "CreateSubclient", (p, xml, u, l) => new CVClient(p, null, "POST").CreateSubclient(xml, u, l) },
+        { "CreateUser", (p, xml, u, l) => new CVSecurity(p, null, "POST").CreateUser(xml, u, l) },
+        { "UpdatePlanSubclientPolicy", (p, xml, u, l) => new BelroNiaV2(p, null, "PUT").UpdatePlanSubclientPolicy(0, (AppMsg.UpdateSubclientPolicyReq)XmlManagedMsg.XMLDecoder.ReadXml(xml, new AppMsg.UpdateSubclientPolicyReq()), u, l) },
     };
 
     static int Main(string[] args)

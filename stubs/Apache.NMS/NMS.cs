@@ -1,8 +1,12 @@
 // Stands in for Apache.NMS (the .NET messaging client for ActiveMQ), which no registry serves.
 // A plain in-process stand-in: a connection keeps its sessions, a session its consumers on
 // named destinations; a consumer hands messages given to it to its Listener once the connection is started.
+// Queues: messages sent to a queue stay in memory per broker address until a consumer receives them
+// (a selector "JMSCorrelationID = 'id'" picks by correlation id); a browser lists them without removing.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Apache.NMS
 {
@@ -16,11 +20,21 @@ namespace Apache.NMS
         event MessageListener Listener;
         IDestination Destination { get; }
         void Deliver(IMessage message);
+        IMessage ReceiveNoWait();
     }
+
+    public interface IQueue : IDestination { }
+    public interface IMessageProducer : IDisposable { void Send(IMessage message); }
+    public interface IQueueBrowser : IEnumerable, IDisposable { }
 
     public interface ISession : IDisposable
     {
         IMessageConsumer CreateConsumer(IDestination destination);
+        IMessageConsumer CreateConsumer(IDestination destination, string selector);
+        IQueue GetQueue(string name);
+        IMessageProducer CreateProducer(IDestination destination);
+        IQueueBrowser CreateBrowser(IQueue queue);
+        ITextMessage CreateTextMessage(string text);
         IConnection Connection { get; }
     }
 
@@ -41,7 +55,7 @@ namespace Apache.NMS
         public IConnection CreateConnection() => new Connection(uri);
     }
 
-    class Destination : IDestination
+    class Destination : IQueue
     {
         public Destination(string name) { Name = name; }
         public string Name { get; }
@@ -63,19 +77,85 @@ namespace Apache.NMS
         readonly List<Consumer> consumers = new List<Consumer>();
         public Session(IConnection c) { Connection = c; }
         public IConnection Connection { get; }
-        public IMessageConsumer CreateConsumer(IDestination d) { Consumer c = new Consumer(this, d); consumers.Add(c); return c; }
+        public IMessageConsumer CreateConsumer(IDestination d) { return CreateConsumer(d, null); }
+        public IMessageConsumer CreateConsumer(IDestination d, string selector) { Consumer c = new Consumer(this, d, selector); consumers.Add(c); return c; }
+        public IQueue GetQueue(string name) { return new Destination(name); }
+        public IMessageProducer CreateProducer(IDestination d) { return new Producer(Broker.Queue(Connection, d)); }
+        public IQueueBrowser CreateBrowser(IQueue queue) { return new Browser(Broker.Queue(Connection, queue)); }
+        public ITextMessage CreateTextMessage(string text) { return new ActiveMQ.Commands.ActiveMQTextMessage(text); }
         public void Dispose() { consumers.Clear(); }
     }
 
     class Consumer : IMessageConsumer
     {
         readonly Session session;
-        public Consumer(Session s, IDestination d) { session = s; Destination = d; }
+        readonly string correlationId;
+        public Consumer(Session s, IDestination d, string selector)
+        {
+            session = s; Destination = d;
+            if (!string.IsNullOrEmpty(selector))
+                correlationId = selector.Substring(selector.IndexOf('\'') + 1).TrimEnd().TrimEnd('\'');
+        }
         public event MessageListener Listener;
         public IDestination Destination { get; }
         /// <summary>Messages reach the listener only while the connection is started.</summary>
         public void Deliver(IMessage message) { if (session.Connection.IsStarted) Listener?.Invoke(message); }
         public void Dispose() { Listener = null; }
+
+        /// <summary>Takes the first queued message the selector matches off the queue (null when none).</summary>
+        public IMessage ReceiveNoWait()
+        {
+            List<IMessage> queue = Broker.Queue(session.Connection, Destination);
+            lock (queue)
+            {
+                IMessage m = queue.FirstOrDefault(x => correlationId == null || (x as ActiveMQ.Commands.ActiveMQTextMessage)?.NMSCorrelationID == correlationId);
+                queue.Remove(m);
+                return m;
+            }
+        }
+    }
+
+    static class Broker
+    {
+        static readonly Dictionary<string, List<IMessage>> queues = new Dictionary<string, List<IMessage>>();
+
+        public static List<IMessage> Queue(IConnection c, IDestination d)
+        {
+            string key = c.BrokerUri + "|" + d.Name;
+            lock (queues)
+            {
+                List<IMessage> q;
+                if (!queues.TryGetValue(key, out q))
+                    queues[key] = q = new List<IMessage>();
+                return q;
+            }
+        }
+    }
+
+    class Producer : IMessageProducer
+    {
+        readonly List<IMessage> queue;
+        public Producer(List<IMessage> q) { queue = q; }
+        public void Send(IMessage message) { lock (queue) queue.Add(message); }
+        public void Dispose() { }
+    }
+
+    class Browser : IQueueBrowser
+    {
+        readonly List<IMessage> queue;
+        public Browser(List<IMessage> q) { queue = q; }
+        public IEnumerator GetEnumerator() { lock (queue) return queue.ToList().GetEnumerator(); }
+        public void Dispose() { }
+    }
+}
+
+namespace Apache.NMS.ActiveMQ.Commands
+{
+    public class ActiveMQTextMessage : ITextMessage
+    {
+        public ActiveMQTextMessage(string text) { Text = text; }
+        public string Text { get; set; }
+        public string NMSCorrelationID { get; set; }
     }
 }
 

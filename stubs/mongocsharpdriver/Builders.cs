@@ -3,6 +3,7 @@
 // BSON element; updates change the stored BSON document.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
 using MongoDB.Bson;
@@ -15,6 +16,14 @@ namespace MongoDB.Driver.Builders
         readonly Func<BsonDocument, bool> match;
         internal MongoQuery(Func<BsonDocument, bool> match) { this.match = match; }
         internal bool Matches(BsonDocument document) { return match(document); }
+
+        internal static Func<BsonDocument, bool> Matcher(IMongoQuery query)
+        {
+            var document = query as QueryDocument;
+            if (document == null)
+                return ((MongoQuery)query).Matches;
+            return d => document.Elements.All(e => d.Contains(e.Name) && d[e.Name].Equals(e.Value));
+        }
     }
 
     internal interface IApplyUpdate
@@ -27,6 +36,11 @@ namespace MongoDB.Driver.Builders
         public static IMongoQuery EQ(string name, BsonValue value)
         {
             return new MongoQuery(d => d.Contains(name) && d[name].Equals(value));
+        }
+
+        public static IMongoQuery And(params IMongoQuery[] queries)
+        {
+            return new MongoQuery(d => queries.All(q => MongoQuery.Matcher(q)(d)));
         }
     }
 
@@ -51,6 +65,11 @@ namespace MongoDB.Driver.Builders
         {
             return new UpdateBuilder().Inc(name, value);
         }
+
+        public static UpdateBuilder Set(string name, BsonValue value)
+        {
+            return new UpdateBuilder().Set(name, value);
+        }
     }
 
     public class UpdateBuilder : IMongoUpdate, IApplyUpdate
@@ -63,12 +82,24 @@ namespace MongoDB.Driver.Builders
             return this;
         }
 
+        public UpdateBuilder Set(string name, BsonValue value)
+        {
+            operations.Add(d => d[name] = value);
+            return this;
+        }
+
         BsonDocument IApplyUpdate.Apply(BsonDocument document)
         {
             foreach (var operation in operations)
                 operation(document);
             return document;
         }
+    }
+
+    public class SortBy : IMongoSortBy
+    {
+        /// <summary>No sort: documents are taken in stored order.</summary>
+        public static readonly IMongoSortBy Null = new SortBy();
     }
 
     public static class Update<TDocument>

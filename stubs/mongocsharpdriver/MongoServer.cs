@@ -56,6 +56,8 @@ namespace MongoDB.Driver
                 return new MongoCollection<T>(documents);
             }
         }
+
+        public GridFS.MongoGridFS GridFS { get { return new GridFS.MongoGridFS(this); } }
     }
 
     public class MongoCollection<T>
@@ -67,7 +69,32 @@ namespace MongoDB.Driver
         public IEnumerable<T> Find(IMongoQuery query)
         {
             lock (documents)
-                return documents.Where(((Builders.MongoQuery)query).Matches).Select(d => BsonSerializer.Deserialize<T>(d)).ToList();
+                return documents.Where(Builders.MongoQuery.Matcher(query)).Select(d => BsonSerializer.Deserialize<T>(d)).ToList();
+        }
+
+        public IEnumerable<T> FindAll()
+        {
+            lock (documents)
+                return documents.Select(d => BsonSerializer.Deserialize<T>(d)).ToList();
+        }
+
+        public T FindOne(IMongoQuery query)
+        {
+            return Find(query).FirstOrDefault();
+        }
+
+        /// <summary>Updates the first matching document (in SortBy order) and returns it as asked by VersionReturned.</summary>
+        public T FindAndModify(FindAndModifyArgs args)
+        {
+            lock (documents)
+            {
+                int i = documents.FindIndex(Builders.MongoQuery.Matcher(args.Query).Invoke);
+                if (i < 0)
+                    return default(T);
+                var original = documents[i];
+                documents[i] = ((Builders.IApplyUpdate)args.Update).Apply((BsonDocument)original.DeepClone());
+                return BsonSerializer.Deserialize<T>(args.VersionReturned == FindAndModifyDocumentVersion.Modified ? documents[i] : original);
+            }
         }
 
         public WriteConcernResult Insert(T document)
@@ -87,7 +114,7 @@ namespace MongoDB.Driver
         {
             lock (documents)
             {
-                int i = documents.FindIndex(((Builders.MongoQuery)query).Matches);
+                int i = documents.FindIndex(Builders.MongoQuery.Matcher(query).Invoke);
                 if (i < 0)
                     return Result(0);
                 documents[i] = ((Builders.IApplyUpdate)update).Apply(documents[i]);
@@ -98,13 +125,31 @@ namespace MongoDB.Driver
         public WriteConcernResult Remove(IMongoQuery query)
         {
             lock (documents)
-                return Result(documents.RemoveAll(((Builders.MongoQuery)query).Matches));
+                return Result(documents.RemoveAll(Builders.MongoQuery.Matcher(query).Invoke));
         }
 
         static WriteConcernResult Result(int n) { return new WriteConcernResult(new BsonDocument { { "ok", 1 }, { "n", n } }); }
     }
 
     public interface IMongoQuery { }
+
+    public interface IMongoSortBy { }
+
+    /// <summary>A query written as a document: every element must equal the stored document's element.</summary>
+    public class QueryDocument : BsonDocument, IMongoQuery
+    {
+        public QueryDocument(string name, BsonValue value) : base(name, value) { }
+    }
+
+    public enum FindAndModifyDocumentVersion { Original, Modified }
+
+    public class FindAndModifyArgs
+    {
+        public IMongoQuery Query { get; set; }
+        public IMongoUpdate Update { get; set; }
+        public IMongoSortBy SortBy { get; set; }
+        public FindAndModifyDocumentVersion VersionReturned { get; set; }
+    }
 
     public interface IMongoUpdate { }
 }

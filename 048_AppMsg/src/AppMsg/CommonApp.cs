@@ -1,4 +1,3 @@
-using ActivityControlOptions = CVModelsMsg.ActivityControlOptions;
 using System;
 using System.Collections.Generic;
 using System.Xml; // This is for serializer info.

@@ -30,5 +30,14 @@ namespace EvTaskCLR
 
             GC.SuppressFinalize(this);
         }
+
+        [DllImport("EvTaskCLR", EntryPoint = "WorkQueueRequest__SendWorkQueueMessage", CharSet = CharSet.Ansi)]
+        private static extern int SendWorkQueueMessage(string xml, int clientId, int destPath);
+
+        /// <summary>Queues the work request XML for the client (native work queue); true when it was queued.</summary>
+        public bool SendWorkQueueMessageManaged(string xml, int clientId, int destPath)
+        {
+            return SendWorkQueueMessage(xml, clientId, destPath) == 0;
+        }
     }
 }

@@ -29,6 +29,8 @@ namespace EvveTix
 		eRestoreToComplianceResultSet,
 		E_WEMC_COMPLIANCE,
 		e_IDA_SUBTASK,
+		ADMIN_TASK,
+		ROUTINE,
 	
 }
 }

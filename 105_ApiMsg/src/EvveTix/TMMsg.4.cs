@@ -1111,7 +1111,8 @@ namespace EvveTix
 		
 		/// <remarks/>
 		[StringValueAttribute(@"After Synthetic Full")]
-		AFTER_SYNTH = 2
+		AFTER_SYNTH = 2,
+		AUTO_DETECTED = 3,
 	}
 	
     [System.Xml.Serialization.XmlTypeAttribute()]
@@ -1204,6 +1205,8 @@ namespace EvveTix
 
         /// <remarks/>
         REPORTS,
+        INIT_FROM_API_CALL,
+        USER_INITIATED,
 	}
 
 	/// <summary>
@@ -1270,7 +1273,8 @@ namespace EvveTix
         
         CLIENTGROUP,
 
-        PSEUDOCLIENT
+        PSEUDOCLIENT,
+        cvfClient,
     }
 
 	[System.Xml.Serialization.XmlTypeAttribute()]

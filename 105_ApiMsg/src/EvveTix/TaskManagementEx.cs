@@ -271,6 +271,7 @@ namespace EvveTix
         E_RUN_NOW,
         CON_UNIT_ENGINE_MARK_FOR_REMOVE_SEARCH_ENTITIES,
         COMPLIANCE_RESTORE,
+        DATA_AGING_TASK,
     
 }
     [System.Xml.Serialization.XmlType]
@@ -310,7 +311,9 @@ namespace EvveTix
         kAdminTask,
         SCHEDULE_TASK = 10,
         TASK_TYPE_SCHEDULE = 11,
-        DATA_PROTECTION
+        DATA_PROTECTION,
+        ONDEMAND_TASK,
+        ON_DEMAND,
     }
     [System.Xml.Serialization.XmlType]
     public enum TimeType

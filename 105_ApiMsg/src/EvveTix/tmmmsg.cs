@@ -111,7 +111,9 @@ namespace EvveTix
         /// Starts at 1, so 0 matches no application type.
         /// </summary>
         LOG_MONITORING = 1,
-        SYSTEM_MONITORING = 2
+        SYSTEM_MONITORING = 2,
+        UNKNOWN = 3,
+        EVENTS_AND_LOGS = 4,
     }
     /***********************************************************************************/
     [XmlType]
@@ -418,6 +420,7 @@ namespace EvveTix
         SNAP_COPY_TASK_POLICY = 18,
         SNAP_PROTECTION = 19,
         STORE_POLICY = 20,
+        NONE = 21,
     }
     /***********************************************************************************/
     [XmlType]

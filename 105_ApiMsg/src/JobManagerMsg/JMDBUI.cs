@@ -23,7 +23,8 @@ namespace JobManagerMsg
     {
         MOBILE = 0,
         WEBCONSOLE = 1,
-        ADMINCONSOLECALENDAR = 2
+        ADMINCONSOLECALENDAR = 2,
+        JM_CURRENT_COMMCELL = 3,
     }
     #endregion
 
@@ -53,6 +54,7 @@ namespace JobManagerMsg
         ALL_JOBS_FOR_SELECTED_STORAGEPOLICY = 6,
         ALL_JOBS_FOR_SELECTED_STORAGEPOOL = 7,
         ALL_JOBS_FOR_SELECTED_OPTYPE = 8,
+        CV_PERFORM_RUNNING_JOB_OPERATION = 9,
     }
 
     #endregion

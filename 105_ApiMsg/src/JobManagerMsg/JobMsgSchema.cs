@@ -528,7 +528,8 @@ namespace JobManagerMsg
 			/// <summary>
 			/// This is a bound, not a job type; do not send it as a job's type.
 			/// </summary>
-			EJobType_MAX = 216
+			EJobType_MAX = 216,
+			JM_JOB_TYPE_RUNNING = 217
 		}
 
 		[XmlType]
@@ -536,7 +537,10 @@ namespace JobManagerMsg
 		{
 			ALL = 0,
 			ACTIVE = 1,
-			FINISHED = 2
+			FINISHED = 2,
+			JMJOBTYPE_ALL = 3,
+			JMJOBTYPE_ACTIVE = 4,
+			JMJOBTYPE_FINISHED = 5,
 		}
 
 		[XmlType]

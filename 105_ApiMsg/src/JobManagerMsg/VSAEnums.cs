@@ -350,6 +350,7 @@ namespace JobManagerMsg
     {
         ASCENDING = 0,
         DESCENDING = 1,
+        JM_DESC = 2,
     }
 
     // Very Specific change in SQL context use only when you know what you are doing.

@@ -225,6 +225,7 @@ namespace LogMonitoringMsg
         SEARCH = 2,
         SHARE = 3,
         SHARED_DASH_SEARCHES = 4,
+        brief = 5,
     };
 
     /// <summary>
@@ -440,6 +441,7 @@ namespace LogMonitoringMsg
         DATACUBE_ALERT = 12,
         [StringValueAttribute("EdgeAudit")]
         EDGEAUDIT = 13,
+        HYPERV = 14,
     };
 
     /// <summary>

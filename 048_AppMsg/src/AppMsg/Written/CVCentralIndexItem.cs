@@ -9,6 +9,8 @@ namespace AppMsg
 	{
 		private bool customPropertiesFieldSpecified = false;
 		private NameValueMaps customPropertiesField;
+		private bool guidFieldSpecified = false;
+		private string guidField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 12000132L  )]
 		public NameValueMaps customProperties
@@ -28,6 +30,30 @@ namespace AppMsg
 			get
 			{
 				return customPropertiesFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 3184265L  )]
+		public string guid
+		{
+			get
+			{
+				return this.guidField;
+			}
+			set
+			{
+				this.guidField = value;
+				guidFieldSpecified = true;
+			}
+		}
+		public bool isguidSet
+		{
+			get
+			{
+				return guidFieldSpecified;
 			}
 			set
 			{
@@ -53,6 +79,13 @@ namespace AppMsg
 					return customPropertiesFieldSpecified;
 				}
 				break;
+			case 5:
+				if (fieldId == 3184265)
+				{
+					fieldValue = guid;
+					return guidFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -64,6 +97,13 @@ namespace AppMsg
 				if (fieldId == 12000132)
 				{
 					customProperties = (NameValueMaps) fieldValue;
+					return ;
+				}
+				break;
+			case 5:
+				if (fieldId == 3184265)
+				{
+					guid = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -96,6 +136,8 @@ namespace AppMsg
 			{
 			case "customProperties":
 				return 12000132;
+			case "guid":
+				return 3184265;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -110,6 +152,12 @@ namespace AppMsg
 					return new XmlManagedMsg.Fdef( "customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false);
 				}
 				break;
+			case 5:
+				if (fieldId == 3184265)
+				{
+					return new XmlManagedMsg.Fdef( "guid", XmlManagedMsg.PrimitiveType.string_, 3184265u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -117,6 +165,7 @@ namespace AppMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "guid", XmlManagedMsg.PrimitiveType.string_, 3184265u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -132,6 +181,20 @@ namespace AppMsg
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12000132);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 5:
+				if (fieldId == 3184265)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(3184265);
 					default:
 						return null;
 					}

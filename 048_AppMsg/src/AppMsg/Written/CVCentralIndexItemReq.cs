@@ -8,10 +8,11 @@ namespace AppMsg
 	public class CVCentralIndexItemReq : ProcessingInfoBase
 	{
 		private bool indexItemsFieldSpecified = false;
-		private string indexItemsField;
-		[System.Xml.Serialization.XmlAttribute]
+		private System.Collections.Generic.List<CVCentralIndexItem> indexItemsField;
+		[System.Xml.Serialization.XmlElement( "indexItems", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "AppMsg.CVCentralIndexItem" )]
 		[XmlManagedMsg.ProtoMember( 5407246L  )]
-		public string indexItems
+		public System.Collections.Generic.List<CVCentralIndexItem> indexItems
 		{
 			get
 			{
@@ -44,6 +45,11 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 5407246)
 				{
+					if (indexItems == null)
+					{
+						fieldValue = new System.Collections.Generic.List<CVCentralIndexItem>();
+						return false;
+					}
 					fieldValue = indexItems;
 					return indexItemsFieldSpecified;
 				}
@@ -58,7 +64,7 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 5407246)
 				{
-					indexItems = (string) fieldValue;
+					indexItems = (System.Collections.Generic.List<CVCentralIndexItem>) fieldValue;
 					return ;
 				}
 				break;
@@ -73,6 +79,15 @@ namespace AppMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 6:
+				if (fieldId == 5407246)
+				{
+					return new CVCentralIndexItem();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -102,7 +117,7 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 5407246)
 				{
-					return new XmlManagedMsg.Fdef( "indexItems", XmlManagedMsg.PrimitiveType.string_, 5407246u, false, false);
+					return new XmlManagedMsg.Fdef( "indexItems", XmlManagedMsg.PrimitiveType.class_, 5407246u, true, false);
 				}
 				break;
 			}
@@ -111,7 +126,7 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "indexItems", XmlManagedMsg.PrimitiveType.string_, 5407246u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "indexItems", XmlManagedMsg.PrimitiveType.class_, 5407246u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -123,8 +138,10 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("indexItems"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("AppMsg.CVCentralIndexItem");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(5407246);
 					default:

@@ -12,11 +12,11 @@ namespace AppMsg
 		private bool visibleToAllFieldSpecified = false;
 		private bool visibleToAllField;
 		private bool visibleToUsersFieldSpecified = false;
-		private string visibleToUsersField;
+		private System.Collections.Generic.List<global::CvEntitiesMsg.UserEntity> visibleToUsersField;
 		private bool visibleToGroupsFieldSpecified = false;
-		private string visibleToGroupsField;
+		private System.Collections.Generic.List<global::CvEntitiesMsg.UserGroupEntity> visibleToGroupsField;
 		private bool visibleToExternalGroupsFieldSpecified = false;
-		private string visibleToExternalGroupsField;
+		private System.Collections.Generic.List<global::CvEntitiesMsg.ExternalGroupEntity> visibleToExternalGroupsField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 8454489L  )]
 		public string readMeFile
@@ -65,9 +65,10 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( "visibleToUsers", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "CvEntitiesMsg.UserEntity" )]
 		[XmlManagedMsg.ProtoMember( 5441392L  )]
-		public string visibleToUsers
+		public System.Collections.Generic.List<global::CvEntitiesMsg.UserEntity> visibleToUsers
 		{
 			get
 			{
@@ -89,9 +90,10 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( "visibleToGroups", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "CvEntitiesMsg.UserGroupEntity" )]
 		[XmlManagedMsg.ProtoMember( 13119696L  )]
-		public string visibleToGroups
+		public System.Collections.Generic.List<global::CvEntitiesMsg.UserGroupEntity> visibleToGroups
 		{
 			get
 			{
@@ -113,9 +115,10 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( "visibleToExternalGroups", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "CvEntitiesMsg.ExternalGroupEntity" )]
 		[XmlManagedMsg.ProtoMember( 12732167L  )]
-		public string visibleToExternalGroups
+		public System.Collections.Generic.List<global::CvEntitiesMsg.ExternalGroupEntity> visibleToExternalGroups
 		{
 			get
 			{
@@ -148,6 +151,11 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 5441392)
 				{
+					if (visibleToUsers == null)
+					{
+						fieldValue = new System.Collections.Generic.List<global::CvEntitiesMsg.UserEntity>();
+						return false;
+					}
 					fieldValue = visibleToUsers;
 					return visibleToUsersFieldSpecified;
 				}
@@ -162,6 +170,11 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 13119696)
 				{
+					if (visibleToGroups == null)
+					{
+						fieldValue = new System.Collections.Generic.List<global::CvEntitiesMsg.UserGroupEntity>();
+						return false;
+					}
 					fieldValue = visibleToGroups;
 					return visibleToGroupsFieldSpecified;
 				}
@@ -169,6 +182,11 @@ namespace AppMsg
 			case 7:
 				if (fieldId == 12732167)
 				{
+					if (visibleToExternalGroups == null)
+					{
+						fieldValue = new System.Collections.Generic.List<global::CvEntitiesMsg.ExternalGroupEntity>();
+						return false;
+					}
 					fieldValue = visibleToExternalGroups;
 					return visibleToExternalGroupsFieldSpecified;
 				}
@@ -190,7 +208,7 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 5441392)
 				{
-					visibleToUsers = (string) fieldValue;
+					visibleToUsers = (System.Collections.Generic.List<global::CvEntitiesMsg.UserEntity>) fieldValue;
 					return ;
 				}
 				break;
@@ -204,14 +222,14 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 13119696)
 				{
-					visibleToGroups = (string) fieldValue;
+					visibleToGroups = (System.Collections.Generic.List<global::CvEntitiesMsg.UserGroupEntity>) fieldValue;
 					return ;
 				}
 				break;
 			case 7:
 				if (fieldId == 12732167)
 				{
-					visibleToExternalGroups = (string) fieldValue;
+					visibleToExternalGroups = (System.Collections.Generic.List<global::CvEntitiesMsg.ExternalGroupEntity>) fieldValue;
 					return ;
 				}
 				break;
@@ -233,6 +251,12 @@ namespace AppMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			if (fieldId == 12732167)
+				return new global::CvEntitiesMsg.ExternalGroupEntity();
+			if (fieldId == 13119696)
+				return new global::CvEntitiesMsg.UserGroupEntity();
+			if (fieldId == 5441392)
+				return new global::CvEntitiesMsg.UserEntity();
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -270,7 +294,7 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 5441392)
 				{
-					return new XmlManagedMsg.Fdef( "visibleToUsers", XmlManagedMsg.PrimitiveType.string_, 5441392u, false, false);
+					return new XmlManagedMsg.Fdef( "visibleToUsers", XmlManagedMsg.PrimitiveType.class_, 5441392u, true, false);
 				}
 				break;
 			case 4:
@@ -282,13 +306,13 @@ namespace AppMsg
 			case 6:
 				if (fieldId == 13119696)
 				{
-					return new XmlManagedMsg.Fdef( "visibleToGroups", XmlManagedMsg.PrimitiveType.string_, 13119696u, false, false);
+					return new XmlManagedMsg.Fdef( "visibleToGroups", XmlManagedMsg.PrimitiveType.class_, 13119696u, true, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 12732167)
 				{
-					return new XmlManagedMsg.Fdef( "visibleToExternalGroups", XmlManagedMsg.PrimitiveType.string_, 12732167u, false, false);
+					return new XmlManagedMsg.Fdef( "visibleToExternalGroups", XmlManagedMsg.PrimitiveType.class_, 12732167u, true, false);
 				}
 				break;
 			case 9:
@@ -305,9 +329,9 @@ namespace AppMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "readMeFile", XmlManagedMsg.PrimitiveType.string_, 8454489u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "visibleToAll", XmlManagedMsg.PrimitiveType.boolean_, 4174804u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "visibleToUsers", XmlManagedMsg.PrimitiveType.string_, 5441392u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "visibleToGroups", XmlManagedMsg.PrimitiveType.string_, 13119696u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "visibleToExternalGroups", XmlManagedMsg.PrimitiveType.string_, 12732167u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "visibleToUsers", XmlManagedMsg.PrimitiveType.class_, 5441392u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "visibleToGroups", XmlManagedMsg.PrimitiveType.class_, 13119696u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "visibleToExternalGroups", XmlManagedMsg.PrimitiveType.class_, 12732167u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -319,8 +343,10 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("visibleToUsers"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.UserEntity");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(5441392);
 					default:
@@ -347,8 +373,10 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("visibleToGroups"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.UserGroupEntity");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(13119696);
 					default:
@@ -361,8 +389,10 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("visibleToExternalGroups"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ExternalGroupEntity");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(12732167);
 					default:

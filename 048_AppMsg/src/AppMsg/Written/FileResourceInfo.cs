@@ -16,7 +16,7 @@ namespace AppMsg
 		private bool modifiedTimeFieldSpecified = false;
 		private ulong modifiedTimeField;
 		private bool sizeinBytesFieldSpecified = false;
-		private string sizeinBytesField;
+		private long sizeinBytesField;
 		private bool nameFieldSpecified = false;
 		private string nameField;
 		private bool versionGUIDFieldSpecified = false;
@@ -33,6 +33,8 @@ namespace AppMsg
 		private string previewUrlField;
 		private bool ownerFieldSpecified = false;
 		private string ownerField;
+		private bool customPropertiesFieldSpecified = false;
+		private NameValueMaps customPropertiesField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 2199177L  )]
 		public string GUID
@@ -131,7 +133,7 @@ namespace AppMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 13602662L  )]
-		public string sizeinBytes
+		public long sizeinBytes
 		{
 			get
 			{
@@ -345,6 +347,30 @@ namespace AppMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 12000132L  )]
+		public NameValueMaps customProperties
+		{
+			get
+			{
+				return this.customPropertiesField;
+			}
+			set
+			{
+				this.customPropertiesField = value;
+				customPropertiesFieldSpecified = true;
+			}
+		}
+		public bool iscustomPropertiesSet
+		{
+			get
+			{
+				return customPropertiesFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("FileResourceInfo", "AppMsg", 503388568);
@@ -377,6 +403,16 @@ namespace AppMsg
 				{
 					fieldValue = sizeinBytes;
 					return sizeinBytesFieldSpecified;
+				}
+				if (fieldId == 12000132)
+				{
+					if (customProperties == null)
+					{
+						fieldValue = new NameValueMaps();
+						return false;
+					}
+					fieldValue = customProperties;
+					return customPropertiesFieldSpecified;
 				}
 				break;
 			case 6:
@@ -461,7 +497,12 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 13602662)
 				{
-					sizeinBytes = (string) fieldValue;
+					sizeinBytes = (long) fieldValue;
+					return ;
+				}
+				if (fieldId == 12000132)
+				{
+					customProperties = (NameValueMaps) fieldValue;
 					return ;
 				}
 				break;
@@ -571,6 +612,8 @@ namespace AppMsg
 				return 16166960;
 			case "owner":
 				return 5501619;
+			case "customProperties":
+				return 12000132;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -598,7 +641,11 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 13602662)
 				{
-					return new XmlManagedMsg.Fdef( "sizeinBytes", XmlManagedMsg.PrimitiveType.string_, 13602662u, false, false);
+					return new XmlManagedMsg.Fdef( "sizeinBytes", XmlManagedMsg.PrimitiveType.longlong_, 13602662u, false, false);
+				}
+				if (fieldId == 12000132)
+				{
+					return new XmlManagedMsg.Fdef( "customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false);
 				}
 				break;
 			case 6:
@@ -655,7 +702,7 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "directory", XmlManagedMsg.PrimitiveType.boolean_, 10493549u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "modifiedTime", XmlManagedMsg.PrimitiveType.ulong_, 12008758u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "sizeinBytes", XmlManagedMsg.PrimitiveType.string_, 13602662u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "sizeinBytes", XmlManagedMsg.PrimitiveType.longlong_, 13602662u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "name", XmlManagedMsg.PrimitiveType.string_, 3373707u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "versionGUID", XmlManagedMsg.PrimitiveType.string_, 819041u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "downloadUrl", XmlManagedMsg.PrimitiveType.string_, 8010218u, false, false) );
@@ -664,6 +711,7 @@ namespace AppMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "parentPath", XmlManagedMsg.PrimitiveType.string_, 6847471u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "previewUrl", XmlManagedMsg.PrimitiveType.string_, 16166960u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "owner", XmlManagedMsg.PrimitiveType.string_, 5501619u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -719,6 +767,18 @@ namespace AppMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(13602662);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 12000132)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(12000132);
 					default:
 						return null;
 					}

@@ -8,14 +8,14 @@ namespace AppMsg
 	public class GetStorageReplicationEntityDetailsResp : ProcessingInfoBase
 	{
 		private bool storageRepFieldSpecified = false;
-		private string storageRepField;
+		private StorageReplicationEntity storageRepField;
 		private bool workflowDeployedClientFieldSpecified = false;
-		private string workflowDeployedClientField;
+		private global::CvEntitiesMsg.ClientEntity workflowDeployedClientField;
 		private bool workflowIdFieldSpecified = false;
 		private uint workflowIdField;
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 15671377L  )]
-		public string storageRep
+		public StorageReplicationEntity storageRep
 		{
 			get
 			{
@@ -37,9 +37,9 @@ namespace AppMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 14697433L  )]
-		public string workflowDeployedClient
+		public global::CvEntitiesMsg.ClientEntity workflowDeployedClient
 		{
 			get
 			{
@@ -131,14 +131,14 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 14697433)
 				{
-					workflowDeployedClient = (string) fieldValue;
+					workflowDeployedClient = (global::CvEntitiesMsg.ClientEntity) fieldValue;
 					return ;
 				}
 				break;
 			case 7:
 				if (fieldId == 15671377)
 				{
-					storageRep = (string) fieldValue;
+					storageRep = (StorageReplicationEntity) fieldValue;
 					return ;
 				}
 				break;
@@ -192,13 +192,13 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 14697433)
 				{
-					return new XmlManagedMsg.Fdef( "workflowDeployedClient", XmlManagedMsg.PrimitiveType.string_, 14697433u, false, false);
+					return new XmlManagedMsg.Fdef( "workflowDeployedClient", XmlManagedMsg.PrimitiveType.class_, 14697433u, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 15671377)
 				{
-					return new XmlManagedMsg.Fdef( "storageRep", XmlManagedMsg.PrimitiveType.string_, 15671377u, false, false);
+					return new XmlManagedMsg.Fdef( "storageRep", XmlManagedMsg.PrimitiveType.class_, 15671377u, false, false);
 				}
 				break;
 			}
@@ -207,8 +207,8 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "storageRep", XmlManagedMsg.PrimitiveType.string_, 15671377u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "workflowDeployedClient", XmlManagedMsg.PrimitiveType.string_, 14697433u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "storageRep", XmlManagedMsg.PrimitiveType.class_, 15671377u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "workflowDeployedClient", XmlManagedMsg.PrimitiveType.class_, 14697433u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "workflowId", XmlManagedMsg.PrimitiveType.uint_, 8711482u, false, false) );
 			return allFields;
 		}
@@ -235,8 +235,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(14697433);
 					default:
@@ -249,8 +249,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(15671377);
 					default:

@@ -21,7 +21,7 @@ namespace AppMsg
 		private bool getContentField;
 		private bool getSchedulesFieldSpecified = false;
 		private bool getSchedulesField;
-		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 4844298L  )]
 		public ClientListType clientListType
 		{
@@ -245,11 +245,6 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 4844298)
 				{
-					if (clientListType == null)
-					{
-						fieldValue = new ClientListType();
-						return false;
-					}
 					fieldValue = clientListType;
 					return clientListTypeFieldSpecified;
 				}
@@ -399,7 +394,7 @@ namespace AppMsg
 			case 8:
 				if (fieldId == 4844298)
 				{
-					return new XmlManagedMsg.Fdef( "clientListType", XmlManagedMsg.PrimitiveType.class_, 4844298u, false, false);
+					return new XmlManagedMsg.Fdef( "clientListType", XmlManagedMsg.PrimitiveType.enum_, 4844298u, false, true);
 				}
 				break;
 			case 9:
@@ -414,7 +409,7 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "clientListType", XmlManagedMsg.PrimitiveType.class_, 4844298u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "clientListType", XmlManagedMsg.PrimitiveType.enum_, 4844298u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "userFilter", XmlManagedMsg.PrimitiveType.class_, 1662755u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "provider", XmlManagedMsg.PrimitiveType.class_, 2360817u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "getFsLikeClients", XmlManagedMsg.PrimitiveType.boolean_, 14415893u, false, false) );
@@ -502,8 +497,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
-						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(4844298);
 					default:

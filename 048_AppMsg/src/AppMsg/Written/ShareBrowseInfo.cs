@@ -8,10 +8,10 @@ namespace AppMsg
 	public class ShareBrowseInfo : ProcessingInfoBase
 	{
 		private bool passwordFieldSpecified = false;
-		private string passwordField;
-		[System.Xml.Serialization.XmlAttribute]
+		private ShareBrowsePassword passwordField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 9026203L  )]
-		public string password
+		public ShareBrowsePassword password
 		{
 			get
 			{
@@ -44,6 +44,11 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 9026203)
 				{
+					if (password == null)
+					{
+						fieldValue = new ShareBrowsePassword();
+						return false;
+					}
 					fieldValue = password;
 					return passwordFieldSpecified;
 				}
@@ -58,7 +63,7 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 9026203)
 				{
-					password = (string) fieldValue;
+					password = (ShareBrowsePassword) fieldValue;
 					return ;
 				}
 				break;
@@ -73,6 +78,8 @@ namespace AppMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			if (fieldId == 9026203)
+				return new ShareBrowsePassword();
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -102,7 +109,7 @@ namespace AppMsg
 			case 3:
 				if (fieldId == 9026203)
 				{
-					return new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.string_, 9026203u, false, false);
+					return new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.class_, 9026203u, false, false);
 				}
 				break;
 			}
@@ -111,7 +118,7 @@ namespace AppMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.string_, 9026203u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.class_, 9026203u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -123,8 +130,8 @@ namespace AppMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(9026203);
 					default:

@@ -11,7 +11,7 @@ namespace CvEntitiesMsg
 		private string clientNameField;
 		private bool hostNameFieldSpecified = false;
 		private string hostNameField;
-		private bool clientIdFieldSpecified = false;
+		public bool clientIdFieldSpecified = false;
 		private int clientIdField;
 		private bool clientGUIDFieldSpecified = false;
 		private string clientGUIDField;

@@ -7,7 +7,7 @@ namespace CvEntitiesMsg
 	[System.SerializableAttribute]
 	public class LibraryEntity : ProcessingInfoBase
 	{
-		private bool libraryIdFieldSpecified = false;
+		public bool libraryIdFieldSpecified = false;
 		private int libraryIdField;
 		private bool libraryNameFieldSpecified = false;
 		private string libraryNameField;

@@ -9,6 +9,8 @@ namespace CvEntitiesMsg
 	{
 		private bool workflowNameFieldSpecified = false;
 		private string workflowNameField;
+		private bool workflowIdFieldSpecified = false;
+		private uint workflowIdField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 52970L  )]
 		public string workflowName
@@ -33,6 +35,30 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 8711482L  )]
+		public uint workflowId
+		{
+			get
+			{
+				return this.workflowIdField;
+			}
+			set
+			{
+				this.workflowIdField = value;
+				workflowIdFieldSpecified = true;
+			}
+		}
+		public bool isworkflowIdSet
+		{
+			get
+			{
+				return workflowIdFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("WorkflowEntity", "CvEntitiesMsg", 313419938);
@@ -48,6 +74,13 @@ namespace CvEntitiesMsg
 					return workflowNameFieldSpecified;
 				}
 				break;
+			case 2:
+				if (fieldId == 8711482)
+				{
+					fieldValue = workflowId;
+					return workflowIdFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -59,6 +92,13 @@ namespace CvEntitiesMsg
 				if (fieldId == 52970)
 				{
 					workflowName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 2:
+				if (fieldId == 8711482)
+				{
+					workflowId = (uint) fieldValue;
 					return ;
 				}
 				break;
@@ -91,6 +131,8 @@ namespace CvEntitiesMsg
 			{
 			case "workflowName":
 				return 52970;
+			case "workflowId":
+				return 8711482;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -105,6 +147,12 @@ namespace CvEntitiesMsg
 					return new XmlManagedMsg.Fdef( "workflowName", XmlManagedMsg.PrimitiveType.string_, 52970u, false, false);
 				}
 				break;
+			case 2:
+				if (fieldId == 8711482)
+				{
+					return new XmlManagedMsg.Fdef( "workflowId", XmlManagedMsg.PrimitiveType.uint_, 8711482u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -112,6 +160,7 @@ namespace CvEntitiesMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "workflowName", XmlManagedMsg.PrimitiveType.string_, 52970u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "workflowId", XmlManagedMsg.PrimitiveType.uint_, 8711482u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -127,6 +176,20 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(52970);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 2:
+				if (fieldId == 8711482)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(8711482);
 					default:
 						return null;
 					}

@@ -8,14 +8,16 @@ namespace DM2ContentIndexingMsg
 	public class UploadFileReq : ProcessingInfoBase
 	{
 		private bool fileContentFieldSpecified = false;
-		private string fileContentField;
+		private FileData fileContentField;
 		private bool destFilePathFieldSpecified = false;
 		private string destFilePathField;
 		private bool destEntityFieldSpecified = false;
-		private string destEntityField;
-		[System.Xml.Serialization.XmlAttribute]
+		private global::CvEntitiesMsg.GenericEntity destEntityField;
+		private bool fileMetaDataFieldSpecified = false;
+		private global::AppMsg.FileMetaData fileMetaDataField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 5648004L  )]
-		public string fileContent
+		public FileData fileContent
 		{
 			get
 			{
@@ -61,9 +63,9 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 2936101L  )]
-		public string destEntity
+		public global::CvEntitiesMsg.GenericEntity destEntity
 		{
 			get
 			{
@@ -85,6 +87,30 @@ namespace DM2ContentIndexingMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 16233086L  )]
+		public global::AppMsg.FileMetaData fileMetaData
+		{
+			get
+			{
+				return this.fileMetaDataField;
+			}
+			set
+			{
+				this.fileMetaDataField = value;
+				fileMetaDataFieldSpecified = true;
+			}
+		}
+		public bool isfileMetaDataSet
+		{
+			get
+			{
+				return fileMetaDataFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("UploadFileReq", "DM2ContentIndexingMsg", 246591521);
@@ -96,6 +122,11 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 2936101)
 				{
+					if (destEntity == null)
+					{
+						fieldValue = new global::CvEntitiesMsg.GenericEntity();
+						return false;
+					}
 					fieldValue = destEntity;
 					return destEntityFieldSpecified;
 				}
@@ -110,8 +141,25 @@ namespace DM2ContentIndexingMsg
 			case 4:
 				if (fieldId == 5648004)
 				{
+					if (fileContent == null)
+					{
+						fieldValue = new FileData();
+						return false;
+					}
 					fieldValue = fileContent;
 					return fileContentFieldSpecified;
+				}
+				break;
+			case 6:
+				if (fieldId == 16233086)
+				{
+					if (fileMetaData == null)
+					{
+						fieldValue = new global::AppMsg.FileMetaData();
+						return false;
+					}
+					fieldValue = fileMetaData;
+					return fileMetaDataFieldSpecified;
 				}
 				break;
 			}
@@ -124,7 +172,7 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 2936101)
 				{
-					destEntity = (string) fieldValue;
+					destEntity = (global::CvEntitiesMsg.GenericEntity) fieldValue;
 					return ;
 				}
 				break;
@@ -138,7 +186,14 @@ namespace DM2ContentIndexingMsg
 			case 4:
 				if (fieldId == 5648004)
 				{
-					fileContent = (string) fieldValue;
+					fileContent = (FileData) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 16233086)
+				{
+					fileMetaData = (global::AppMsg.FileMetaData) fieldValue;
 					return ;
 				}
 				break;
@@ -175,6 +230,8 @@ namespace DM2ContentIndexingMsg
 				return 16841652;
 			case "destEntity":
 				return 2936101;
+			case "fileMetaData":
+				return 16233086;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -186,7 +243,7 @@ namespace DM2ContentIndexingMsg
 			case 1:
 				if (fieldId == 2936101)
 				{
-					return new XmlManagedMsg.Fdef( "destEntity", XmlManagedMsg.PrimitiveType.string_, 2936101u, false, false);
+					return new XmlManagedMsg.Fdef( "destEntity", XmlManagedMsg.PrimitiveType.class_, 2936101u, false, false);
 				}
 				break;
 			case 2:
@@ -198,7 +255,13 @@ namespace DM2ContentIndexingMsg
 			case 4:
 				if (fieldId == 5648004)
 				{
-					return new XmlManagedMsg.Fdef( "fileContent", XmlManagedMsg.PrimitiveType.string_, 5648004u, false, false);
+					return new XmlManagedMsg.Fdef( "fileContent", XmlManagedMsg.PrimitiveType.class_, 5648004u, false, false);
+				}
+				break;
+			case 6:
+				if (fieldId == 16233086)
+				{
+					return new XmlManagedMsg.Fdef( "fileMetaData", XmlManagedMsg.PrimitiveType.class_, 16233086u, false, false);
 				}
 				break;
 			}
@@ -207,9 +270,10 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "fileContent", XmlManagedMsg.PrimitiveType.string_, 5648004u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "fileContent", XmlManagedMsg.PrimitiveType.class_, 5648004u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "destFilePath", XmlManagedMsg.PrimitiveType.string_, 16841652u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "destEntity", XmlManagedMsg.PrimitiveType.string_, 2936101u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "destEntity", XmlManagedMsg.PrimitiveType.class_, 2936101u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "fileMetaData", XmlManagedMsg.PrimitiveType.class_, 16233086u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -221,8 +285,8 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(2936101);
 					default:
@@ -249,10 +313,24 @@ namespace DM2ContentIndexingMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(5648004);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 6:
+				if (fieldId == 16233086)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(16233086);
 					default:
 						return null;
 					}

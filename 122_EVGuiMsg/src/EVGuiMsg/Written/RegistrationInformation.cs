@@ -15,9 +15,9 @@ namespace EVGuiMsg
 		private uint majorbrandidField;
 		private bool minibrandidFieldSpecified = false;
 		private uint minibrandidField;
-		private bool passwordFieldSpecified = false;
-		private string passwordField;
-		private bool emailAddressFieldSpecified = false;
+		public bool passwordFieldSpecified = false;
+		private byte[] passwordField;
+		public bool emailAddressFieldSpecified = false;
 		private string emailAddressField;
 		private bool isRegisteredFieldSpecified = false;
 		private bool isRegisteredField;
@@ -121,7 +121,7 @@ namespace EVGuiMsg
 		}
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 9026203L  )]
-		public string password
+		public byte[] password
 		{
 			get
 			{
@@ -319,7 +319,7 @@ namespace EVGuiMsg
 			case 3:
 				if (fieldId == 9026203)
 				{
-					password = (string) fieldValue;
+					password = (byte[]) fieldValue;
 					return ;
 				}
 				break;
@@ -414,7 +414,7 @@ namespace EVGuiMsg
 			case 3:
 				if (fieldId == 9026203)
 				{
-					return new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.string_, 9026203u, false, false);
+					return new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.bstring_, 9026203u, false, false);
 				}
 				break;
 			case 6:
@@ -433,7 +433,7 @@ namespace EVGuiMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "ccinstalltime", XmlManagedMsg.PrimitiveType.uint_, 6991571u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "majorbrandid", XmlManagedMsg.PrimitiveType.uint_, 16274482u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "minibrandid", XmlManagedMsg.PrimitiveType.uint_, 9550682u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.string_, 9026203u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "password", XmlManagedMsg.PrimitiveType.bstring_, 9026203u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "emailAddress", XmlManagedMsg.PrimitiveType.string_, 2810040u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "isRegistered", XmlManagedMsg.PrimitiveType.boolean_, 13063601u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "activationCode", XmlManagedMsg.PrimitiveType.string_, 15656252u, false, false) );

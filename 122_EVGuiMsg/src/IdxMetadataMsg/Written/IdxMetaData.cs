@@ -13,6 +13,10 @@ namespace IdxMetadataMsg
 		private RetentionTagInfo retentionTagInfoField;
 		private bool edgeClientDataFieldSpecified = false;
 		private EdgeSyncData edgeClientDataField;
+		private bool clientIDMetaDataFieldSpecified = false;
+		private ClientID clientIDMetaDataField;
+		private bool dmStubDataFieldSpecified = false;
+		private GranularAgingData dmStubDataField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 2026215L  )]
 		public ExchangeDataV2 exchDataV2
@@ -85,6 +89,54 @@ namespace IdxMetadataMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 14398942L  )]
+		public ClientID clientIDMetaData
+		{
+			get
+			{
+				return this.clientIDMetaDataField;
+			}
+			set
+			{
+				this.clientIDMetaDataField = value;
+				clientIDMetaDataFieldSpecified = true;
+			}
+		}
+		public bool isclientIDMetaDataSet
+		{
+			get
+			{
+				return clientIDMetaDataFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 10911582L  )]
+		public GranularAgingData dmStubData
+		{
+			get
+			{
+				return this.dmStubDataField;
+			}
+			set
+			{
+				this.dmStubDataField = value;
+				dmStubDataFieldSpecified = true;
+			}
+		}
+		public bool isdmStubDataSet
+		{
+			get
+			{
+				return dmStubDataFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("IdxMetaData", "IdxMetadataMsg", 1710523660);
@@ -93,6 +145,28 @@ namespace IdxMetadataMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 14398942)
+				{
+					if (clientIDMetaData == null)
+					{
+						fieldValue = new ClientID();
+						return false;
+					}
+					fieldValue = clientIDMetaData;
+					return clientIDMetaDataFieldSpecified;
+				}
+				if (fieldId == 10911582)
+				{
+					if (dmStubData == null)
+					{
+						fieldValue = new GranularAgingData();
+						return false;
+					}
+					fieldValue = dmStubData;
+					return dmStubDataFieldSpecified;
+				}
+				break;
 			case 5:
 				if (fieldId == 2026215)
 				{
@@ -134,6 +208,18 @@ namespace IdxMetadataMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 14398942)
+				{
+					clientIDMetaData = (ClientID) fieldValue;
+					return ;
+				}
+				if (fieldId == 10911582)
+				{
+					dmStubData = (GranularAgingData) fieldValue;
+					return ;
+				}
+				break;
 			case 5:
 				if (fieldId == 2026215)
 				{
@@ -186,6 +272,10 @@ namespace IdxMetadataMsg
 				return 6007299;
 			case "edgeClientData":
 				return 3507395;
+			case "clientIDMetaData":
+				return 14398942;
+			case "dmStubData":
+				return 10911582;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -194,6 +284,16 @@ namespace IdxMetadataMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 14398942)
+				{
+					return new XmlManagedMsg.Fdef( "clientIDMetaData", XmlManagedMsg.PrimitiveType.class_, 14398942u, false, false);
+				}
+				if (fieldId == 10911582)
+				{
+					return new XmlManagedMsg.Fdef( "dmStubData", XmlManagedMsg.PrimitiveType.class_, 10911582u, false, false);
+				}
+				break;
 			case 5:
 				if (fieldId == 2026215)
 				{
@@ -219,12 +319,40 @@ namespace IdxMetadataMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "exchDataV2", XmlManagedMsg.PrimitiveType.class_, 2026215u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "retentionTagInfo", XmlManagedMsg.PrimitiveType.class_, 6007299u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "edgeClientData", XmlManagedMsg.PrimitiveType.class_, 3507395u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "clientIDMetaData", XmlManagedMsg.PrimitiveType.class_, 14398942u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "dmStubData", XmlManagedMsg.PrimitiveType.class_, 10911582u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 2:
+				if (fieldId == 14398942)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(14398942);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 10911582)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10911582);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 5:
 				if (fieldId == 2026215)
 				{

@@ -7,6 +7,32 @@ namespace MDMMsg
 	[System.SerializableAttribute]
 	public class GarvaTor : ProcessingInfoBase
 	{
+		private bool deviceFieldSpecified = false;
+		private DeviceUserAssoc deviceField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 7020118L  )]
+		public DeviceUserAssoc device
+		{
+			get
+			{
+				return this.deviceField;
+			}
+			set
+			{
+				this.deviceField = value;
+				deviceFieldSpecified = true;
+			}
+		}
+		public bool isdeviceSet
+		{
+			get
+			{
+				return deviceFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GarvaTor", "MDMMsg", 307340058);
@@ -15,6 +41,18 @@ namespace MDMMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 7020118)
+				{
+					if (device == null)
+					{
+						fieldValue = new DeviceUserAssoc();
+						return false;
+					}
+					fieldValue = device;
+					return deviceFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +60,13 @@ namespace MDMMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 7020118)
+				{
+					device = (DeviceUserAssoc) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +94,8 @@ namespace MDMMsg
 		{
 			switch(fieldName)
 			{
+			case "device":
+				return 7020118;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +104,39 @@ namespace MDMMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 7020118)
+				{
+					return new XmlManagedMsg.Fdef( "device", XmlManagedMsg.PrimitiveType.class_, 7020118u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "device", XmlManagedMsg.PrimitiveType.class_, 7020118u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 8:
+				if (fieldId == 7020118)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7020118);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

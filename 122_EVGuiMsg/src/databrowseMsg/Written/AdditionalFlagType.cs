@@ -4,5 +4,6 @@ namespace databrowseMsg
 	[System.Xml.Serialization.XmlTypeAttribute()]
 	public enum AdditionalFlagType
 	{
+		eStringKeyValue = 0,
 	}
 }

@@ -9,6 +9,12 @@ namespace databrowseMsg
 	{
 		private bool sharedFolderInfoFieldSpecified = false;
 		private BrowseAdvancedConfigSharedFolder sharedFolderInfoField;
+		private bool browseAdvancedConfigSyncFieldSpecified = false;
+		private BrowseAdvancedConfigSync browseAdvancedConfigSyncField;
+		private bool browseAdvancedConfigReqFieldSpecified = false;
+		private BrowseAdvancedConfigReq browseAdvancedConfigReqField;
+		private bool browseAdvancedConfigRespFieldSpecified = false;
+		private BrowseAdvancedConfigResp browseAdvancedConfigRespField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 5381020L  )]
 		public BrowseAdvancedConfigSharedFolder sharedFolderInfo
@@ -28,6 +34,78 @@ namespace databrowseMsg
 			get
 			{
 				return sharedFolderInfoFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 7630972L  )]
+		public BrowseAdvancedConfigSync browseAdvancedConfigSync
+		{
+			get
+			{
+				return this.browseAdvancedConfigSyncField;
+			}
+			set
+			{
+				this.browseAdvancedConfigSyncField = value;
+				browseAdvancedConfigSyncFieldSpecified = true;
+			}
+		}
+		public bool isbrowseAdvancedConfigSyncSet
+		{
+			get
+			{
+				return browseAdvancedConfigSyncFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 1879729L  )]
+		public BrowseAdvancedConfigReq browseAdvancedConfigReq
+		{
+			get
+			{
+				return this.browseAdvancedConfigReqField;
+			}
+			set
+			{
+				this.browseAdvancedConfigReqField = value;
+				browseAdvancedConfigReqFieldSpecified = true;
+			}
+		}
+		public bool isbrowseAdvancedConfigReqSet
+		{
+			get
+			{
+				return browseAdvancedConfigReqFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 8781345L  )]
+		public BrowseAdvancedConfigResp browseAdvancedConfigResp
+		{
+			get
+			{
+				return this.browseAdvancedConfigRespField;
+			}
+			set
+			{
+				this.browseAdvancedConfigRespField = value;
+				browseAdvancedConfigRespFieldSpecified = true;
+			}
+		}
+		public bool isbrowseAdvancedConfigRespSet
+		{
+			get
+			{
+				return browseAdvancedConfigRespFieldSpecified;
 			}
 			set
 			{
@@ -53,6 +131,42 @@ namespace databrowseMsg
 					return sharedFolderInfoFieldSpecified;
 				}
 				break;
+			case 2:
+				if (fieldId == 7630972)
+				{
+					if (browseAdvancedConfigSync == null)
+					{
+						fieldValue = new BrowseAdvancedConfigSync();
+						return false;
+					}
+					fieldValue = browseAdvancedConfigSync;
+					return browseAdvancedConfigSyncFieldSpecified;
+				}
+				break;
+			case 5:
+				if (fieldId == 8781345)
+				{
+					if (browseAdvancedConfigResp == null)
+					{
+						fieldValue = new BrowseAdvancedConfigResp();
+						return false;
+					}
+					fieldValue = browseAdvancedConfigResp;
+					return browseAdvancedConfigRespFieldSpecified;
+				}
+				break;
+			case 9:
+				if (fieldId == 1879729)
+				{
+					if (browseAdvancedConfigReq == null)
+					{
+						fieldValue = new BrowseAdvancedConfigReq();
+						return false;
+					}
+					fieldValue = browseAdvancedConfigReq;
+					return browseAdvancedConfigReqFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -64,6 +178,27 @@ namespace databrowseMsg
 				if (fieldId == 5381020)
 				{
 					sharedFolderInfo = (BrowseAdvancedConfigSharedFolder) fieldValue;
+					return ;
+				}
+				break;
+			case 2:
+				if (fieldId == 7630972)
+				{
+					browseAdvancedConfigSync = (BrowseAdvancedConfigSync) fieldValue;
+					return ;
+				}
+				break;
+			case 5:
+				if (fieldId == 8781345)
+				{
+					browseAdvancedConfigResp = (BrowseAdvancedConfigResp) fieldValue;
+					return ;
+				}
+				break;
+			case 9:
+				if (fieldId == 1879729)
+				{
+					browseAdvancedConfigReq = (BrowseAdvancedConfigReq) fieldValue;
 					return ;
 				}
 				break;
@@ -96,6 +231,12 @@ namespace databrowseMsg
 			{
 			case "sharedFolderInfo":
 				return 5381020;
+			case "browseAdvancedConfigSync":
+				return 7630972;
+			case "browseAdvancedConfigReq":
+				return 1879729;
+			case "browseAdvancedConfigResp":
+				return 8781345;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -110,6 +251,24 @@ namespace databrowseMsg
 					return new XmlManagedMsg.Fdef( "sharedFolderInfo", XmlManagedMsg.PrimitiveType.class_, 5381020u, false, false);
 				}
 				break;
+			case 2:
+				if (fieldId == 7630972)
+				{
+					return new XmlManagedMsg.Fdef( "browseAdvancedConfigSync", XmlManagedMsg.PrimitiveType.class_, 7630972u, false, false);
+				}
+				break;
+			case 5:
+				if (fieldId == 8781345)
+				{
+					return new XmlManagedMsg.Fdef( "browseAdvancedConfigResp", XmlManagedMsg.PrimitiveType.class_, 8781345u, false, false);
+				}
+				break;
+			case 9:
+				if (fieldId == 1879729)
+				{
+					return new XmlManagedMsg.Fdef( "browseAdvancedConfigReq", XmlManagedMsg.PrimitiveType.class_, 1879729u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -117,6 +276,9 @@ namespace databrowseMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "sharedFolderInfo", XmlManagedMsg.PrimitiveType.class_, 5381020u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "browseAdvancedConfigSync", XmlManagedMsg.PrimitiveType.class_, 7630972u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "browseAdvancedConfigReq", XmlManagedMsg.PrimitiveType.class_, 1879729u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "browseAdvancedConfigResp", XmlManagedMsg.PrimitiveType.class_, 8781345u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -132,6 +294,48 @@ namespace databrowseMsg
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(5381020);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 2:
+				if (fieldId == 7630972)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(7630972);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 5:
+				if (fieldId == 8781345)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(8781345);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 9:
+				if (fieldId == 1879729)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(1879729);
 					default:
 						return null;
 					}

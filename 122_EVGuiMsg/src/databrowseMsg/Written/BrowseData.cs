@@ -21,6 +21,8 @@ namespace databrowseMsg
 		private long sizeField;
 		private bool flagsFieldSpecified = false;
 		private BrowseItemFlags flagsField;
+		private bool displayPathFieldSpecified = false;
+		private string displayPathField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 4727075L  )]
 		public BrowseAdvancedData advancedData
@@ -189,6 +191,30 @@ namespace databrowseMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 14148582L  )]
+		public string displayPath
+		{
+			get
+			{
+				return this.displayPathField;
+			}
+			set
+			{
+				this.displayPathField = value;
+				displayPathFieldSpecified = true;
+			}
+		}
+		public bool isdisplayPathSet
+		{
+			get
+			{
+				return displayPathFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("BrowseData", "databrowseMsg", 307971136);
@@ -202,6 +228,13 @@ namespace databrowseMsg
 				{
 					fieldValue = displayName;
 					return displayNameFieldSpecified;
+				}
+				break;
+			case 2:
+				if (fieldId == 14148582)
+				{
+					fieldValue = displayPath;
+					return displayPathFieldSpecified;
 				}
 				break;
 			case 3:
@@ -263,6 +296,13 @@ namespace databrowseMsg
 				if (fieldId == 2872941)
 				{
 					displayName = (string) fieldValue;
+					return ;
+				}
+				break;
+			case 2:
+				if (fieldId == 14148582)
+				{
+					displayPath = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -345,6 +385,8 @@ namespace databrowseMsg
 				return 3530753;
 			case "flags":
 				return 13627015;
+			case "displayPath":
+				return 14148582;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -357,6 +399,12 @@ namespace databrowseMsg
 				if (fieldId == 2872941)
 				{
 					return new XmlManagedMsg.Fdef( "displayName", XmlManagedMsg.PrimitiveType.string_, 2872941u, false, false);
+				}
+				break;
+			case 2:
+				if (fieldId == 14148582)
+				{
+					return new XmlManagedMsg.Fdef( "displayPath", XmlManagedMsg.PrimitiveType.string_, 14148582u, false, false);
 				}
 				break;
 			case 3:
@@ -404,6 +452,7 @@ namespace databrowseMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "modificationTime", XmlManagedMsg.PrimitiveType.int_, 10447497u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "size", XmlManagedMsg.PrimitiveType.longlong_, 3530753u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "flags", XmlManagedMsg.PrimitiveType.class_, 13627015u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "displayPath", XmlManagedMsg.PrimitiveType.string_, 14148582u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -419,6 +468,20 @@ namespace databrowseMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(2872941);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 2:
+				if (fieldId == 14148582)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(14148582);
 					default:
 						return null;
 					}

@@ -5,5 +5,10 @@ namespace databrowseMsg
 	public enum BrowseErrorCode
 	{
 		INVALID_PARAM = 0,
+		eInvalidParameterError = 1,
+		eBadSiteMode = 2,
+		eInvalidDataDocMetaError = 3,
+		eSearchEngineError = 4,
+		eGeneralSearchError = 5,
 	}
 }

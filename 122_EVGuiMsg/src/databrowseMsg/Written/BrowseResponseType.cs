@@ -6,5 +6,6 @@ namespace databrowseMsg
 	{
 		BROWSE_RESPONSE_TYPE_DATA = 0,
 		BROWSE_RESPONSE_TYPE_ERROR = 1,
+		eQueryCount = 2,
 	}
 }

@@ -11,6 +11,8 @@ namespace databrowseMsg
 		private BrowsePaging pagingField;
 		private bool sortParamFieldSpecified = false;
 		private SortParam sortParamField;
+		private bool selectFieldsFieldSpecified = false;
+		private System.Collections.Generic.List<FilteredBrowseField> selectFieldsField;
 		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
 		[XmlManagedMsg.ProtoMember( 10885004L  )]
 		public BrowsePaging paging
@@ -59,6 +61,30 @@ namespace databrowseMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlElement( "selectFields", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 11468164L  )]
+		public System.Collections.Generic.List<FilteredBrowseField> selectFields
+		{
+			get
+			{
+				return this.selectFieldsField;
+			}
+			set
+			{
+				this.selectFieldsField = value;
+				selectFieldsFieldSpecified = true;
+			}
+		}
+		public bool isselectFieldsSet
+		{
+			get
+			{
+				return selectFieldsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("DataParam", "databrowseMsg", 302663131);
@@ -90,6 +116,16 @@ namespace databrowseMsg
 					fieldValue = paging;
 					return pagingFieldSpecified;
 				}
+				if (fieldId == 11468164)
+				{
+					if (selectFields == null)
+					{
+						fieldValue = new System.Collections.Generic.List<FilteredBrowseField>();
+						return false;
+					}
+					fieldValue = selectFields;
+					return selectFieldsFieldSpecified;
+				}
 				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
@@ -109,6 +145,11 @@ namespace databrowseMsg
 				if (fieldId == 10885004)
 				{
 					paging = (BrowsePaging) fieldValue;
+					return ;
+				}
+				if (fieldId == 11468164)
+				{
+					selectFields = (System.Collections.Generic.List<FilteredBrowseField>) fieldValue;
 					return ;
 				}
 				break;
@@ -143,6 +184,8 @@ namespace databrowseMsg
 				return 10885004;
 			case "sortParam":
 				return 11712270;
+			case "selectFields":
+				return 11468164;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -162,6 +205,10 @@ namespace databrowseMsg
 				{
 					return new XmlManagedMsg.Fdef( "paging", XmlManagedMsg.PrimitiveType.class_, 10885004u, false, false);
 				}
+				if (fieldId == 11468164)
+				{
+					return new XmlManagedMsg.Fdef( "selectFields", XmlManagedMsg.PrimitiveType.enum_, 11468164u, true, true);
+				}
 				break;
 			}
 			return base.getFieldDef( fieldId );
@@ -171,6 +218,7 @@ namespace databrowseMsg
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "paging", XmlManagedMsg.PrimitiveType.class_, 10885004u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "sortParam", XmlManagedMsg.PrimitiveType.class_, 11712270u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "selectFields", XmlManagedMsg.PrimitiveType.enum_, 11468164u, true, true) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -200,6 +248,18 @@ namespace databrowseMsg
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(10885004);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 11468164)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("selectFields"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(11468164);
 					default:
 						return null;
 					}

@@ -7,6 +7,32 @@ namespace databrowseMsg
 	[System.SerializableAttribute]
 	public class EntityWithFilters : ProcessingInfoBase
 	{
+		private bool entityFieldSpecified = false;
+		private global::CvEntitiesMsg.GenericEntity entityField;
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 10347491L  )]
+		public global::CvEntitiesMsg.GenericEntity entity
+		{
+			get
+			{
+				return this.entityField;
+			}
+			set
+			{
+				this.entityField = value;
+				entityFieldSpecified = true;
+			}
+		}
+		public bool isentitySet
+		{
+			get
+			{
+				return entityFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("EntityWithFilters", "databrowseMsg", 310263636);
@@ -15,6 +41,18 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 10347491)
+				{
+					if (entity == null)
+					{
+						fieldValue = new global::CvEntitiesMsg.GenericEntity();
+						return false;
+					}
+					fieldValue = entity;
+					return entityFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -22,6 +60,13 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 10347491)
+				{
+					entity = (global::CvEntitiesMsg.GenericEntity) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -49,6 +94,8 @@ namespace databrowseMsg
 		{
 			switch(fieldName)
 			{
+			case "entity":
+				return 10347491;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -57,18 +104,39 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 10347491)
+				{
+					return new XmlManagedMsg.Fdef( "entity", XmlManagedMsg.PrimitiveType.class_, 10347491u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
+			allFields.Add( new XmlManagedMsg.Fdef( "entity", XmlManagedMsg.PrimitiveType.class_, 10347491u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
+			case 1:
+				if (fieldId == 10347491)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10347491);
+					default:
+						return null;
+					}
+				}
+				break;
 			}
 			return base.getFieldAttribute( fieldId, attributeName );
 		}

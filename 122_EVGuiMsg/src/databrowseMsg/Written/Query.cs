@@ -15,6 +15,14 @@ namespace databrowseMsg
 		private AggregateParam aggrParamField;
 		private bool dataParamFieldSpecified = false;
 		private DataParam dataParamField;
+		private bool fileOrFolderFieldSpecified = false;
+		private itemType fileOrFolderField;
+		private bool whereClauseFieldSpecified = false;
+		private System.Collections.Generic.List<Criteria> whereClauseField;
+		private bool isFacetFieldSpecified = false;
+		private int isFacetField;
+		private bool facetRequestsFieldSpecified = false;
+		private FacetRequests facetRequestsField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 3575610L  )]
 		public QueryType type
@@ -111,6 +119,103 @@ namespace databrowseMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 9232778L  )]
+		public itemType fileOrFolder
+		{
+			get
+			{
+				return this.fileOrFolderField;
+			}
+			set
+			{
+				this.fileOrFolderField = value;
+				fileOrFolderFieldSpecified = true;
+			}
+		}
+		public bool isfileOrFolderSet
+		{
+			get
+			{
+				return fileOrFolderFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( "whereClause", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "databrowseMsg.Criteria" )]
+		[XmlManagedMsg.ProtoMember( 11840822L  )]
+		public System.Collections.Generic.List<Criteria> whereClause
+		{
+			get
+			{
+				return this.whereClauseField;
+			}
+			set
+			{
+				this.whereClauseField = value;
+				whereClauseFieldSpecified = true;
+			}
+		}
+		public bool iswhereClauseSet
+		{
+			get
+			{
+				return whereClauseFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 11772589L  )]
+		public int isFacet
+		{
+			get
+			{
+				return this.isFacetField;
+			}
+			set
+			{
+				this.isFacetField = value;
+				isFacetFieldSpecified = true;
+			}
+		}
+		public bool isisFacetSet
+		{
+			get
+			{
+				return isFacetFieldSpecified;
+			}
+			set
+			{
+			}
+		}
+		[System.Xml.Serialization.XmlElement( Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.ProtoMember( 15939278L  )]
+		public FacetRequests facetRequests
+		{
+			get
+			{
+				return this.facetRequestsField;
+			}
+			set
+			{
+				this.facetRequestsField = value;
+				facetRequestsFieldSpecified = true;
+			}
+		}
+		public bool isfacetRequestsSet
+		{
+			get
+			{
+				return facetRequestsFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("Query", "databrowseMsg", 306242598);
@@ -131,6 +236,18 @@ namespace databrowseMsg
 				{
 					fieldValue = queryId;
 					return queryIdFieldSpecified;
+				}
+				break;
+			case 2:
+				if (fieldId == 11840822)
+				{
+					if (whereClause == null)
+					{
+						fieldValue = new System.Collections.Generic.List<Criteria>();
+						return false;
+					}
+					fieldValue = whereClause;
+					return whereClauseFieldSpecified;
 				}
 				break;
 			case 4:
@@ -157,6 +274,30 @@ namespace databrowseMsg
 					return aggrParamFieldSpecified;
 				}
 				break;
+			case 8:
+				if (fieldId == 9232778)
+				{
+					fieldValue = fileOrFolder;
+					return fileOrFolderFieldSpecified;
+				}
+				if (fieldId == 15939278)
+				{
+					if (facetRequests == null)
+					{
+						fieldValue = new FacetRequests();
+						return false;
+					}
+					fieldValue = facetRequests;
+					return facetRequestsFieldSpecified;
+				}
+				break;
+			case 9:
+				if (fieldId == 11772589)
+				{
+					fieldValue = isFacet;
+					return isFacetFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -178,6 +319,13 @@ namespace databrowseMsg
 					return ;
 				}
 				break;
+			case 2:
+				if (fieldId == 11840822)
+				{
+					whereClause = (System.Collections.Generic.List<Criteria>) fieldValue;
+					return ;
+				}
+				break;
 			case 4:
 				if (fieldId == 14795314)
 				{
@@ -192,6 +340,25 @@ namespace databrowseMsg
 					return ;
 				}
 				break;
+			case 8:
+				if (fieldId == 9232778)
+				{
+					fileOrFolder = (itemType) fieldValue;
+					return ;
+				}
+				if (fieldId == 15939278)
+				{
+					facetRequests = (FacetRequests) fieldValue;
+					return ;
+				}
+				break;
+			case 9:
+				if (fieldId == 11772589)
+				{
+					isFacet = (int) fieldValue;
+					return ;
+				}
+				break;
 			}
 			base.setFieldValue( fieldId, fieldValue );
 		}
@@ -203,6 +370,15 @@ namespace databrowseMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 2:
+				if (fieldId == 11840822)
+				{
+					return new Criteria();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -227,6 +403,14 @@ namespace databrowseMsg
 				return 7102785;
 			case "dataParam":
 				return 14795314;
+			case "fileOrFolder":
+				return 9232778;
+			case "whereClause":
+				return 11840822;
+			case "isFacet":
+				return 11772589;
+			case "facetRequests":
+				return 15939278;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -247,6 +431,12 @@ namespace databrowseMsg
 					return new XmlManagedMsg.Fdef( "queryId", XmlManagedMsg.PrimitiveType.string_, 790531u, false, false);
 				}
 				break;
+			case 2:
+				if (fieldId == 11840822)
+				{
+					return new XmlManagedMsg.Fdef( "whereClause", XmlManagedMsg.PrimitiveType.class_, 11840822u, true, false);
+				}
+				break;
 			case 4:
 				if (fieldId == 14795314)
 				{
@@ -259,6 +449,22 @@ namespace databrowseMsg
 					return new XmlManagedMsg.Fdef( "aggrParam", XmlManagedMsg.PrimitiveType.class_, 7102785u, false, false);
 				}
 				break;
+			case 8:
+				if (fieldId == 9232778)
+				{
+					return new XmlManagedMsg.Fdef( "fileOrFolder", XmlManagedMsg.PrimitiveType.enum_, 9232778u, false, true);
+				}
+				if (fieldId == 15939278)
+				{
+					return new XmlManagedMsg.Fdef( "facetRequests", XmlManagedMsg.PrimitiveType.class_, 15939278u, false, false);
+				}
+				break;
+			case 9:
+				if (fieldId == 11772589)
+				{
+					return new XmlManagedMsg.Fdef( "isFacet", XmlManagedMsg.PrimitiveType.int_, 11772589u, false, false);
+				}
+				break;
 			}
 			return base.getFieldDef( fieldId );
 		}
@@ -269,6 +475,10 @@ namespace databrowseMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "queryId", XmlManagedMsg.PrimitiveType.string_, 790531u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "aggrParam", XmlManagedMsg.PrimitiveType.class_, 7102785u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "dataParam", XmlManagedMsg.PrimitiveType.class_, 14795314u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "fileOrFolder", XmlManagedMsg.PrimitiveType.enum_, 9232778u, false, true) );
+			allFields.Add( new XmlManagedMsg.Fdef( "whereClause", XmlManagedMsg.PrimitiveType.class_, 11840822u, true, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "isFacet", XmlManagedMsg.PrimitiveType.int_, 11772589u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "facetRequests", XmlManagedMsg.PrimitiveType.class_, 15939278u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -303,6 +513,22 @@ namespace databrowseMsg
 					}
 				}
 				break;
+			case 2:
+				if (fieldId == 11840822)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("whereClause"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("databrowseMsg.Criteria");
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(11840822);
+					default:
+						return null;
+					}
+				}
+				break;
 			case 4:
 				if (fieldId == 14795314)
 				{
@@ -326,6 +552,46 @@ namespace databrowseMsg
 						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(7102785);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 8:
+				if (fieldId == 9232778)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(9232778);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 15939278)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(15939278);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 9:
+				if (fieldId == 11772589)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(11772589);
 					default:
 						return null;
 					}

@@ -8,5 +8,7 @@ namespace databrowseMsg
 		kTypeAggregate = 1,
 		AGGREGATE = 2,
 		DATA = 3,
+		eQuery = 4,
+		eQueryCount = 5,
 	}
 }

@@ -4,5 +4,8 @@ namespace databrowseMsg
 	[System.Xml.Serialization.XmlTypeAttribute()]
 	public enum itemType
 	{
+		eFile = 0,
+		eFolder = 1,
+		eAll = 2,
 	}
 }

@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using DraneRen;
+using Xunit;
+using Err = DraneRen.WebHandlerBase.OperationStatus.Error;
+
+// Handlers that forward a request they build to the CommServe and read its reply (the responder stands in for it).
+public class ClientHandlerTests
+{
+    static CommServeRequestHandler To(CommServeResponder cs) { return new CommServeRequestHandler(cs.Url); }
+
+    [Fact]
+    public void Client_DeleteSubclient_ReportsTheFirstErrorOfTheReply()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<App_DeleteSubClientResponse/>")
+            .Reply(500, "<App_DeleteSubClientResponse><response errorCode=\"2\" errorString=\"no such subclient\"/></App_DeleteSubClientResponse>"))
+        {
+            var client = new CVClient(To(cs));
+            var assoc = new AppMsg.Associations { entity = new List<CvEntitiesMsg.GenericEntity> { new CvEntitiesMsg.GenericEntity() } };
+            client.DeleteSubclient(assoc, 1, 0);
+            Assert.Equal(Err.Success, client.Status.Code);
+            Assert.Contains("<App_DeleteSubClientRequest>", cs.Requests[0]);
+            var fault = Assert.Throws<WebFault>(() => client.DeleteSubclient(assoc, 1, 0));
+            Assert.Equal(System.Net.HttpStatusCode.NotFound, fault.StatusCode);
+            Assert.Equal("no such subclient", fault.Detail);
+        }
+    }
+
+    [Fact]
+    public void Security_DeleteUsers_SendsAllUsersInOneRequest()
+    {
+        using (var cs = new CommServeResponder().Reply(500, "<App_DeleteUserResponse><response errorCode=\"5\" errorString=\"not allowed\"/></App_DeleteUserResponse>"))
+        {
+            var users = new List<CvEntitiesMsg.UserEntity> { new CvEntitiesMsg.UserEntity { userName = "ann" }, new CvEntitiesMsg.UserEntity { userName = "bob" } };
+            var fault = Assert.Throws<WebFault>(() => new CVSecurity(To(cs)).DeleteUsers(users, 1, 0));
+            Assert.Equal(System.Net.HttpStatusCode.Unauthorized, fault.StatusCode);
+            Assert.Equal("not allowed", fault.Detail);
+            Assert.Contains("ann", cs.Requests[0]);
+            Assert.Contains("bob", cs.Requests[0]);
+        }
+    }
+
+    [Fact]
+    public void VMManagement_DeleteDRGroup_MapsTheReplyCode()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<Api_VirtualAppResp><resp errorCode=\"0\"/></Api_VirtualAppResp>").Reply(200, "<Api_VirtualAppResp><resp errorCode=\"2\"/></Api_VirtualAppResp>"))
+        {
+            var vm = new CVVMManagement(To(cs));
+            vm.DeleteDRGroup(8, 1, 0);
+            Assert.Equal(Err.Success, vm.Status.Code);
+            Assert.Contains("vAppId=\"8\"", cs.Requests[0]);
+            Assert.Contains("action=\"" + (int)ApiMsg.VirtualAppAction.deleteVApp + "\"", cs.Requests[0]);
+            Assert.Throws<WebFault>(() => vm.DeleteDRGroup(8, 1, 0));
+            Assert.Equal(Err.NotFound, vm.Status.Code);
+        }
+    }
+
+    [Fact]
+    public void CommonWebApi_EnableDisableUser_ActsAsTheAuthor_AndConvertsXmlToJson()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<App_GenericResp/>"))
+        {
+            var api = new CommonWebApi(To(cs));
+            Assert.Equal("<App_GenericResp/>", api.EnableDisableUser(3, 44, false, 0));
+            Assert.Contains("userId=\"44\"", cs.Requests[0]);
+            Assert.Contains("enableUser=\"0\"", cs.Requests[0]);
+            Assert.Equal("3", cs.Users[0]);
+            Assert.Contains("\"userId\"", api.getJsonFromXML("<App_UpdateUserPropertiesRequest><users><userEntity userId=\"9\"/></users></App_UpdateUserPropertiesRequest>"));
+        }
+    }
+
+    [Fact]
+    public void Storage_GetMediaAgents_AsksWithTheFilter_EnterpriseAppsAndExchangeFailWithTheReplyMessage()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<App_GetMediaAgentsResponse/>")
+            .Reply(500, "<Ida_EnterpriseAppsReqResp><error errorCode=\"4\" errorMessage=\"no app\"/></Ida_EnterpriseAppsReqResp>")
+            .Reply(500, "<App_CreatePseudoClientResponse><response errorCode=\"5\" errorString=\"no rights\"/></App_CreatePseudoClientResponse>"))
+        {
+            Assert.Equal("<App_GetMediaAgentsResponse/>", new CVStorage(To(cs)).GetMediaAgents(0, AppMsg.MediaAgentFilterType.NONE));
+            Assert.Contains("App_GetMediaAgentsRequest", cs.Requests[0]);
+            Assert.Equal("no app", Assert.Throws<WebFault>(() => new CVEnterpriseApps(To(cs)).ProcessEnterpriseAppsReq(new IdaMsg.EnterpriseAppsReqResp(), 0)).Detail);
+            var fault = Assert.Throws<WebFault>(() => new CVExchange(To(cs)).CreateDAGClient(new AppMsg.CreatePseudoClientRequest(), 0));
+            Assert.Equal(System.Net.HttpStatusCode.Unauthorized, fault.StatusCode);
+            Assert.Equal("no rights", fault.Detail);
+        }
+    }
+
+    [Fact]
+    public void FirewallTopology_Push_FetchesTheTopologyThenPushesIt()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<App_GetFirewallTopologyDetailsResp><topologyInfo/></App_GetFirewallTopologyDetailsResp>").Reply(200, "<EVGui_GenericResp/>"))
+        {
+            var fw = new CVFirewallTopology(To(cs));
+            Assert.Equal("<EVGui_GenericResp/>", fw.PushFirewallTopology(7));
+            Assert.Contains("topologyId=\"7\"", cs.Requests[0]);
+            Assert.Contains("EVGui_PushFirewallReq", cs.Requests[1]);
+            Assert.Contains("topoInfo", cs.Requests[1]);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using DraneRen;
+using Xunit;
+
+// Tests that reach the CommServe database (absent here) share its setting, so they run one at a time.
+[Collection("CommServ database")]
+public class PlanHandlerTests
+{
+    public const string NoDatabase = "Data Source=127.0.0.1,1;Connect Timeout=1";
+
+    [Fact]
+    public void UpdatePlanSubclientPolicy_ReturnsTheErrorOfTheReply_AndFailsWhenTheCommServeDoes()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<App_UpdateSubclientPolicyResp><error errorCode=\"3\" errorMessage=\"bad content\"/></App_UpdateSubclientPolicyResp>").Reply(500, "<x/>"))
+        {
+            var plans = new BelroNiaV2(new CommServeRequestHandler(cs.Url));
+            string reply = plans.UpdatePlanSubclientPolicy(12, new AppMsg.UpdateSubclientPolicyReq(), 1, 0);
+            Assert.Contains("errorCode=\"3\"", reply);
+            Assert.Contains("bad content", reply);
+            Assert.Contains("App_UpdateSubclientPolicyReq", cs.Requests[0]);
+            Assert.Contains("request processing failed", Assert.Throws<Exception>(() => plans.UpdatePlanSubclientPolicy(12, new AppMsg.UpdateSubclientPolicyReq(), 1, 0)).Message);
+        }
+    }
+
+    [Fact]
+    public void DeletePlan_RunsToThePlanProcedure_AndReportsADatabaseError()
+    {
+        // No SQL Server here: the CommServe database setting points at a closed port on this machine.
+        TMDBLinq.DBUtil.ConnectionString = NoDatabase;
+        var plans = new BelroNiaV2(null);
+        var fault = Assert.Throws<WebFault>(() => plans.DeletePlan(5, 1, 0));
+        Assert.Equal(WebHandlerBase.OperationStatus.Error.DatabaseError, plans.Status.Code);
+        Assert.Contains("[5]: plan deletion scheduling failed", fault.Detail);
+    }
+}
