@@ -10,7 +10,7 @@ using DM2WebLib;
 using AppMsg;
 using GalteRen;
 using System.Data.SqlClient;
-using ValroRen;
+using EvveTix;
 
 namespace DraneRen
 {

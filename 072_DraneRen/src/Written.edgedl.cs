@@ -26,10 +26,7 @@ namespace com.pelvevel.biz.downloadFile
                 null, file, EDMDownloadStatus.Completed_Full, DM2WebLib.CVFile.GetFileLength(file) / 1024);
         }
     }
-}
 
-namespace com.pelvevel.biz.downloadFile
-{
     /// <summary>Error codes a download reports to its caller.</summary>
     public enum errorCode
     {

@@ -13,6 +13,8 @@ namespace CvEntitiesMsg
 		private string externalGroupNameField;
 		private bool providerIdFieldSpecified = false;
 		private int providerIdField;
+		private bool providerDomainNameFieldSpecified = false;
+		private string providerDomainNameField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 8215546L  )]
 		public int groupId
@@ -85,6 +87,30 @@ namespace CvEntitiesMsg
 			{
 			}
 		}
+		[System.Xml.Serialization.XmlAttribute]
+		[XmlManagedMsg.ProtoMember( 10005056L  )]
+		public string providerDomainName
+		{
+			get
+			{
+				return this.providerDomainNameField;
+			}
+			set
+			{
+				this.providerDomainNameField = value;
+				providerDomainNameFieldSpecified = true;
+			}
+		}
+		public bool isproviderDomainNameSet
+		{
+			get
+			{
+				return providerDomainNameFieldSpecified;
+			}
+			set
+			{
+			}
+		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("ExternalGroupEntity", "CvEntitiesMsg", 316734039);
@@ -113,6 +139,11 @@ namespace CvEntitiesMsg
 					fieldValue = groupId;
 					return groupIdFieldSpecified;
 				}
+				if (fieldId == 10005056)
+				{
+					fieldValue = providerDomainName;
+					return providerDomainNameFieldSpecified;
+				}
 				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
@@ -139,6 +170,11 @@ namespace CvEntitiesMsg
 				if (fieldId == 8215546)
 				{
 					groupId = (int) fieldValue;
+					return ;
+				}
+				if (fieldId == 10005056)
+				{
+					providerDomainName = (string) fieldValue;
 					return ;
 				}
 				break;
@@ -175,6 +211,8 @@ namespace CvEntitiesMsg
 				return 11361823;
 			case "providerId":
 				return 3823340;
+			case "providerDomainName":
+				return 10005056;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -200,6 +238,10 @@ namespace CvEntitiesMsg
 				{
 					return new XmlManagedMsg.Fdef( "groupId", XmlManagedMsg.PrimitiveType.int_, 8215546u, false, false);
 				}
+				if (fieldId == 10005056)
+				{
+					return new XmlManagedMsg.Fdef( "providerDomainName", XmlManagedMsg.PrimitiveType.string_, 10005056u, false, false);
+				}
 				break;
 			}
 			return base.getFieldDef( fieldId );
@@ -210,6 +252,7 @@ namespace CvEntitiesMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "groupId", XmlManagedMsg.PrimitiveType.int_, 8215546u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "externalGroupName", XmlManagedMsg.PrimitiveType.string_, 11361823u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "providerId", XmlManagedMsg.PrimitiveType.int_, 3823340u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "providerDomainName", XmlManagedMsg.PrimitiveType.string_, 10005056u, false, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -253,6 +296,18 @@ namespace CvEntitiesMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(8215546);
+					default:
+						return null;
+					}
+				}
+				if (fieldId == 10005056)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(10005056);
 					default:
 						return null;
 					}
