@@ -6,6 +6,9 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
+// the handlers share static state (DM2Cache, the CommServ database setting, the queue): one test at a time
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>A tiny CommServe on 127.0.0.1: records each posted message and answers with the next reply.</summary>
 sealed class CommServeResponder : IDisposable
 {
