@@ -41,7 +41,7 @@ namespace MireRel
         [DataMember] public UserInfo userInformation;
         [DataMember] public SiteMode mode;
         [DataMember] public List<CIServer> listOfCIServer;
-        public databrowseMsg.FacetRequests facetRequests; // a message class: not a data member
+        [System.Xml.Serialization.XmlIgnore] public databrowseMsg.FacetRequests facetRequests; // a message class: not a data member
     }
 
     /// <summary>One item of a search result.</summary>

@@ -50,7 +50,7 @@ namespace MireRel
         [DataMember] public List<Error> errList;
         [DataMember] public GProcessingInfo proccessingInfo;
         [DataMember] public GResultItems searchResult;
-        public databrowseMsg.FacetResults facetResults; // a message class: not a data member
+        [System.Xml.Serialization.XmlIgnore] public databrowseMsg.FacetResults facetResults; // a message class: not a data member
     }
 
     [DataContract]

@@ -15,10 +15,11 @@ public class ClientHandlerTests
             .Reply(500, "<App_DeleteSubClientResponse><response errorCode=\"2\" errorString=\"no such subclient\"/></App_DeleteSubClientResponse>"))
         {
             var client = new CVClient(To(cs));
-            var assoc = new AppMsg.Associations { entity = new List<CvEntitiesMsg.GenericEntity> { new CvEntitiesMsg.GenericEntity() } };
+            var assoc = new AppMsg.Associations { entity = new List<CvEntitiesMsg.GenericEntity> { new CvEntitiesMsg.GenericEntity { subclientName = "docs" } } };
             client.DeleteSubclient(assoc, 1, 0);
             Assert.Equal(Err.Success, client.Status.Code);
             Assert.Contains("<App_DeleteSubClientRequest>", cs.Requests[0]);
+            Assert.Contains("subclientName=\"docs\"", cs.Requests[0]);
             var fault = Assert.Throws<WebFault>(() => client.DeleteSubclient(assoc, 1, 0));
             Assert.Equal(System.Net.HttpStatusCode.NotFound, fault.StatusCode);
             Assert.Equal("no such subclient", fault.Detail);

@@ -38,7 +38,7 @@ public class TMDBLinqTests
     {
         var m = new TMDataContext(new SqlConnection()).Mapping;
         Assert.Equal(62, m.GetTables().Count());
-        Assert.Equal(270, m.GetFunctions().Count());
+        Assert.Equal(271, m.GetFunctions().Count());
         var fn = m.GetFunction(typeof(TMDataContext).GetMethod("AppGetCommservEvents"));
         Assert.Equal("dbo.AppGetCommservEvents", fn.MappedName);
         Assert.Equal(typeof(AppGetDorneniaEventsResult), fn.ResultRowTypes.Single().Type);
