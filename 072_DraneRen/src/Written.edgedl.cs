@@ -301,7 +301,7 @@ namespace DraneRen
         public void PostEdgeActivitiyToIndexServer(System.Collections.Generic.List<ApiMsg.EdgeActivity> activities, int appId)
         {
             var req = new ApiMsg.EdgeAuditRequest { activityList = activities, isIndexOperation = true,
-                auditTime = (int)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds };
+                auditTime = DM2WebLib.Utilities.DateTimeToUnixTime(DateTime.UtcNow) };
             string message = null, error;
             if (new CommServeRequestHandler().Process(req, ref message, out error, WebSessionInfo.GetLoggedInUserId(), 0) != 0)
                 throw new Exception(string.Format("Posting {0} activities of subclient [{1}] failed: {2}", activities.Count, appId, error));
@@ -310,7 +310,7 @@ namespace DraneRen
         /// <summary>True when the subclient is the edge drive subclient of the logged-in user.</summary>
         public bool isEdgeSubClient(int appId)
         {
-            return appId > 0 && new dmClient().GetEdgeDriveSubClient(WebSessionInfo.GetLoggedInUserId()) == appId;
+            return appId > 0 && getSubclientforUser(WebSessionInfo.GetLoggedInUserId()) == appId;
         }
 
         public bool isItemInDMResultCache(string documentId)

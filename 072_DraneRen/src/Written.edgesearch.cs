@@ -76,13 +76,12 @@ namespace DraneRen
         /// <summary>True when the subclient is the user's edge drive subclient; clientId gets the subclient's client.</summary>
         public bool canUserBrowse(int userId, int subclientId, uint localeId, ref int clientId, ref string errorMessage)
         {
-            DM2WebDB.dmClient client = new DM2WebDB.dmClient();
-            if (subclientId <= 0 || client.GetEdgeDriveSubClient(userId) != subclientId)
+            if (subclientId <= 0 || getSubclientforUser(userId) != subclientId)
             {
                 errorMessage = string.Format("Subclient {0} is not the edge drive of user {1}", subclientId, userId);
                 return false;
             }
-            clientId = client.GetClientIdBySubclient(subclientId);
+            clientId = new DM2WebDB.dmClient().GetClientIdBySubclient(subclientId);
             return true;
         }
     }
