@@ -23,6 +23,7 @@ namespace SolreRen
         {
 
             #region ISelnoRixServer Members
+#if OLDER_COPY
             /// <summary>
             /// Update BackupSet Information (SQLBackupSetInfo and SQLBackupFilesInfo)
             /// Frame the following queries to fetch data into XML String.
@@ -581,6 +582,7 @@ namespace SolreRen
             }
 
 
+#endif
             /// <summary>
             /// Writes two manifests for the job into folderPath. The _BCD.xml file comes from the
             /// backup components and the _WRT.xml file from the writer metadata, with one component
@@ -904,6 +906,7 @@ namespace SolreRen
             }
             #endregion
 
+#if OLDER_COPY
             /// <summary>
             /// Doubles each single quote, so a'b becomes a''b, for use inside quoted T-SQL
             /// literals. A null input stays null, and string concatenation then turns it into an
@@ -913,6 +916,7 @@ namespace SolreRen
             {
                 return value == null ? null : value.Replace("'", "''");
             }
+#endif
         }
 
 }

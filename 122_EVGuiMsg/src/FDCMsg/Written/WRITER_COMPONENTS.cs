@@ -16,7 +16,7 @@ namespace FDCMsg
 		private bool instanceNameFieldSpecified = false;
 		private string instanceNameField;
 		private bool COMPONENTFieldSpecified = false;
-		private string COMPONENTField;
+		private System.Collections.Generic.List<COMPONENT> COMPONENTField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 13513756L  )]
 		public string xmlns
@@ -113,9 +113,10 @@ namespace FDCMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( "COMPONENT", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "FDCMsg.COMPONENT" )]
 		[XmlManagedMsg.ProtoMember( 10955997L  )]
-		public string COMPONENT
+		public System.Collections.Generic.List<COMPONENT> COMPONENT
 		{
 			get
 			{
@@ -167,6 +168,11 @@ namespace FDCMsg
 			case 7:
 				if (fieldId == 10955997)
 				{
+					if (COMPONENT == null)
+					{
+						fieldValue = new System.Collections.Generic.List<COMPONENT>();
+						return false;
+					}
 					fieldValue = COMPONENT;
 					return COMPONENTFieldSpecified;
 				}
@@ -207,7 +213,7 @@ namespace FDCMsg
 			case 7:
 				if (fieldId == 10955997)
 				{
-					COMPONENT = (string) fieldValue;
+					COMPONENT = (System.Collections.Generic.List<COMPONENT>) fieldValue;
 					return ;
 				}
 				break;
@@ -229,6 +235,15 @@ namespace FDCMsg
 		public override object getElementInstance (int fieldId) 
 		{
 			int c = (fieldId % 10);
+			switch (c)
+			{
+			case 7:
+				if (fieldId == 10955997)
+				{
+					return new COMPONENT();
+				}
+				break;
+			}
 			return null;
 		}
 		public override object getMapKeyInstance (int fieldId) 
@@ -282,7 +297,7 @@ namespace FDCMsg
 			case 7:
 				if (fieldId == 10955997)
 				{
-					return new XmlManagedMsg.Fdef( "COMPONENT", XmlManagedMsg.PrimitiveType.string_, 10955997u, false, false);
+					return new XmlManagedMsg.Fdef( "COMPONENT", XmlManagedMsg.PrimitiveType.class_, 10955997u, true, false);
 				}
 				break;
 			case 8:
@@ -301,7 +316,7 @@ namespace FDCMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "instanceId", XmlManagedMsg.PrimitiveType.string_, 12831888u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "writerId", XmlManagedMsg.PrimitiveType.string_, 15817966u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "instanceName", XmlManagedMsg.PrimitiveType.string_, 340160u, false, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "COMPONENT", XmlManagedMsg.PrimitiveType.string_, 10955997u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "COMPONENT", XmlManagedMsg.PrimitiveType.class_, 10955997u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -353,8 +368,10 @@ namespace FDCMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("COMPONENT"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("FDCMsg.COMPONENT");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(10955997);
 					default:

@@ -18,7 +18,7 @@ namespace FDCMsg
 		private bool RESTORE_METHODFieldSpecified = false;
 		private System.Collections.Generic.List<RESTORE_METHOD> RESTORE_METHODField;
 		private bool IDENTIFICATIONFieldSpecified = false;
-		private string IDENTIFICATIONField;
+		private System.Collections.Generic.List<IDENTIFICATION> IDENTIFICATIONField;
 		[System.Xml.Serialization.XmlAttribute]
 		[XmlManagedMsg.ProtoMember( 16063704L  )]
 		public string version
@@ -141,9 +141,10 @@ namespace FDCMsg
 			{
 			}
 		}
-		[System.Xml.Serialization.XmlAttribute]
+		[System.Xml.Serialization.XmlElement( "IDENTIFICATION", Form = System.Xml.Schema.XmlSchemaForm.Unqualified  )]
+		[XmlManagedMsg.List( "FDCMsg.IDENTIFICATION" )]
 		[XmlManagedMsg.ProtoMember( 8529518L  )]
-		public string IDENTIFICATION
+		public System.Collections.Generic.List<IDENTIFICATION> IDENTIFICATION
 		{
 			get
 			{
@@ -219,6 +220,11 @@ namespace FDCMsg
 				}
 				if (fieldId == 8529518)
 				{
+					if (IDENTIFICATION == null)
+					{
+						fieldValue = new System.Collections.Generic.List<IDENTIFICATION>();
+						return false;
+					}
 					fieldValue = IDENTIFICATION;
 					return IDENTIFICATIONFieldSpecified;
 				}
@@ -266,7 +272,7 @@ namespace FDCMsg
 				}
 				if (fieldId == 8529518)
 				{
-					IDENTIFICATION = (string) fieldValue;
+					IDENTIFICATION = (System.Collections.Generic.List<IDENTIFICATION>) fieldValue;
 					return ;
 				}
 				break;
@@ -293,6 +299,10 @@ namespace FDCMsg
 				if (fieldId == 912338)
 				{
 					return new RESTORE_METHOD();
+				}
+				if (fieldId == 8529518)
+				{
+					return new IDENTIFICATION();
 				}
 				break;
 			}
@@ -363,7 +373,7 @@ namespace FDCMsg
 				}
 				if (fieldId == 8529518)
 				{
-					return new XmlManagedMsg.Fdef( "IDENTIFICATION", XmlManagedMsg.PrimitiveType.string_, 8529518u, false, false);
+					return new XmlManagedMsg.Fdef( "IDENTIFICATION", XmlManagedMsg.PrimitiveType.class_, 8529518u, true, false);
 				}
 				break;
 			}
@@ -377,7 +387,7 @@ namespace FDCMsg
 			allFields.Add( new XmlManagedMsg.Fdef( "backupSchema", XmlManagedMsg.PrimitiveType.ulong_, 9682435u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "BACKUP_LOCATIONS", XmlManagedMsg.PrimitiveType.class_, 3211521u, true, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "RESTORE_METHOD", XmlManagedMsg.PrimitiveType.class_, 912338u, true, false) );
-			allFields.Add( new XmlManagedMsg.Fdef( "IDENTIFICATION", XmlManagedMsg.PrimitiveType.string_, 8529518u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "IDENTIFICATION", XmlManagedMsg.PrimitiveType.class_, 8529518u, true, false) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
@@ -461,8 +471,10 @@ namespace FDCMsg
 				{
 					switch (attributeName)
 					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+						return new System.Xml.Serialization.XmlElementAttribute("IDENTIFICATION"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+					case XmlManagedMsg.AttributeEnum.ListAttribute:
+						return new XmlManagedMsg.ListAttribute("FDCMsg.IDENTIFICATION");
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(8529518);
 					default:
