@@ -27,6 +27,21 @@ public class SolreRenTests
         Assert.NotEqual("Invalid Operation", server.getErrorString());
     }
 
+    [Fact]
+    public void SmoServerRefusesWorkBeforeItsConnection()
+    {
+        var smo = new CvSmoServer();
+        Assert.False(smo.Connect(NoServer, "", "pw", out _));
+        Assert.Equal("UserName/Password required is not given.", smo.getErrorString());
+        Assert.False(smo.runQueryWithResults("select 1", out _));
+        Assert.StartsWith("Not connected to server.", smo.getErrorString());
+        Assert.False(smo.Connect(NoServer, "sa", "pw", out string err));
+        Assert.NotEqual("", err);
+        Assert.False(smo.verifyUser("", "", NoServer));
+        Assert.EndsWith(" User cannot connect to instance.", smo.getErrorString());
+        Assert.False(smo.ForceKillSQLSession(NoServer, 5));
+    }
+
     static object Util(string name, params object[] args)
     {
         var t = typeof(SelnoRixServer).Assembly.GetType("SolreRen.SQLUtility");

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlTypes;
+using System.IO;
 using Backend.Tests;
 using Xunit;
 
@@ -54,5 +55,21 @@ public class CVLicensingTests
         Assert.Equal(0, eval + machine);
         Assert.Equal(1, StoredProcedures.xp_buildAALFld(5, 100, 10, 30, 1, out string enc));
         Assert.Equal("", enc);
+    }
+
+    [Fact]
+    public void FileProceduresAppendCopyAndReportErrors()
+    {
+        string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+        string a = Path.Combine(dir, "a.txt"), b = Path.Combine(dir, "b.txt");
+        StoredProcedures.WriteToFile(a, "x", out string err, false, true);
+        StoredProcedures.WriteToFile(a, "y", out err, true, false);
+        Assert.Equal("x\r\ny", File.ReadAllText(a));
+        StoredProcedures.CopyFile(a, b, out err, false);
+        Assert.True(StoredProcedures.FileExists(b) && err == "");
+        StoredProcedures.CopyFile(a, b, out err, false);
+        Assert.NotEqual("", err);
+        StoredProcedures.WriteBytesToFile(Path.Combine(dir, "no", "c"), new byte[1], out err);
+        Assert.NotEqual("", err);
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Backend.Tests;
 using Xunit;
 using Dll = SelnoRixDll.SelnoRixDll;
 
@@ -37,5 +38,17 @@ public class SelnoRixDllTests
         Assert.NotEqual("", error);
         Assert.False(dll.DiscoverDatabases(out _, out error));
         Assert.Equal("No server connection.", error);
+    }
+
+    // The example plays the COM client: creates each class by its ProgId or GUID and calls it by name.
+    [Fact]
+    public void ComClientExampleCreatesClassesByProgIdAndGuid()
+    {
+        var client = ProgramRunner.Load("SqlAgentComClient");
+        Assert.Equal(0, ProgramRunner.Run(client, out string output, "ProgId.CAzureSQL", "setAzureClientSecret", "s", "--",
+            "setAzureStorageConnectionString", "DefaultEndpointsProtocol=https;AccountName=abc;AccountKey=a2V5", "--", "getStorageAccountNameAndKey"));
+        Assert.Contains("sStorageAccountName = abc", output);
+        Assert.Equal(1, ProgramRunner.Run(client, out output, "3d9990ab-0279-4198-9eb3-35ceef5a7388", "GetDatabaseStatus", "db"));
+        Assert.Contains("sStatus = NOTEXIST", output);
     }
 }
