@@ -1,4 +1,4 @@
-namespace WebReportMsg { public class ProcessingInfoBase : XmlManagedMsg.ProcessingInfoBase { } }
+namespace WebReportMsg { [System.Xml.Serialization.XmlType("WebReportMsg.ProcessingInfoBase")] public class ProcessingInfoBase : XmlManagedMsg.ProcessingInfoBase { } }
 // Namespaces the files import but take nothing from.
 namespace XmlManagedMsgBase { internal static class Marker { } }
 namespace XmlManagedMsgApp { internal static class Marker { } }

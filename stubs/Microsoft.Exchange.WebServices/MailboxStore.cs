@@ -1,4 +1,4 @@
-// Stand-in for the Exchange server behind the EWS managed API: the mailboxes, folders and items live in
+// Stand-in for the Exchange server behind the EWS managed API: the mailboxes (and the public folders), folders and items live in
 // the XML file named by the EWS_MAILBOXES environment variable (sample: mailboxes.xml), read when it
 // changes and written back after every change. Every EWS call locks Sync.
 using System;

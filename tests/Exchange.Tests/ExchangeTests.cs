@@ -114,6 +114,17 @@ namespace Exchange.Tests
         }
 
         [Fact]
+        public void AgentlessUI_OnPremisesDiscoveryRunsToTheDirectoryLookup()
+        {
+            // Active Directory is absent: the service account's primary address is looked up there first.
+            var profile = new List<string> { "", "svc@x.com", "", "Exchange 2013" };
+            var e = Assert.ThrowsAny<Exception>(() => new ExchangeWrapperParallel().StartSystemDiscovery(profile, false, new List<string> { "EX1" }, "LDAP://127.0.0.1:1/DC=x,DC=com", "",
+                true, false, new List<string>(), 1, "", true, new List<string>(), 0, 0, false, Path.GetTempPath(), true, null));
+            Assert.Contains("LdapException", e.ToString());
+            Assert.Contains("ADHelper.GetPrimarySmtp", e.StackTrace);
+        }
+
+        [Fact]
         public void AgentlessUI_ProcessMailboxWritesAgeSizeAndAttachmentBands()
         {
             string Ago(int months) => DateTime.Now.AddMonths(-months).ToString("s");

@@ -42,13 +42,16 @@ public class BrireZoTests
         ProgramRunner.Run(program, out _, "Get-DistributionGroupMember", B64("admin@x.com"), B64("pw"), B64("-Identity sales"), "6", "members.txt");
         ProgramRunner.Run(program, out _, "Get-UnifiedGroup", B64("admin@x.com"), B64("pw"), B64(""), "6");
         ProgramRunner.Run(program, out _, "GetO365SharedMailboxes", B64("admin@x.com"));
+        ProgramRunner.Run(program, out _, "GetO365Mailboxes", B64("admin@x.com"), B64("pw"), B64("Alias"), "mb.txt");
         ProgramRunner.Run(program, out _, "-runexscript", "Get-RetentionPolicyTag");
+        ProgramRunner.Run(program, out _, "-runscript", "Get-Date");
         string log = File.ReadAllText(LogFile);
         Assert.Contains("Executing script Get-DistributionGroupMember -Identity sales | Out-File \"members.txt\" -width 1023", log);
         Assert.Contains("Executing script Get-UnifiedGroup  | out-string \"\" -width 1023", log);
         Assert.Contains("Not enough arguments", log);
         Assert.Contains("script contents: Get-RetentionPolicyTag", log);
-        Assert.Equal(3, log.Split(new[] { "Exception in PowerShell script" }, StringSplitOptions.None).Length - 1);
+        Assert.Contains("script contents: Get-Date", log);
+        Assert.Equal(5, log.Split(new[] { "Exception in PowerShell script" }, StringSplitOptions.None).Length - 1);
     }
 
     [Fact]

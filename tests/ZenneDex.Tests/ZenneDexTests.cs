@@ -33,7 +33,8 @@ public class ZenneDexTests : IDisposable
             + "<item class='IPM.Note' subject='Old report' created='2013-05-02T10:00:00' received='2013-05-02T10:00:00' size='52000'><extended tag='0x0039'>2013-05-02T10:00:00</extended></item>"
             + "<item class='IPM.Note' subject='Plan' created='2015-01-10T08:00:00' received='2015-01-10T08:00:00' size='4000'><extended tag='0x0039'>2015-01-10T08:00:00</extended></item>"
             + "<item class='IPM.Note' subject='Recent' created='" + recent + "' received='" + recent + "' size='90000'><extended tag='0x0039'>" + recent + "</extended></item>"
-            + "</folder><folder name='Drafts' class='IPF.Note'/></mailbox></exchange>");
+            + "</folder><folder name='Drafts' class='IPF.Note'/></mailbox><publicfolders><folder name='Projects' class='IPF.Note'><folder name='Specs' class='IPF.Note'/></folder>"
+            + "<folder name='SCHEDULE+ FREE BUSY'><extended tag='0x10F4'>true</extended></folder></publicfolders></exchange>");
         Environment.SetEnvironmentVariable("EWS_MAILBOXES", store);
         BackupCleanupCommonAPIs.setManagedLogger("ZenneDexTests", "Instance001", 1);   // registry settings: none, defaults
         BackupCleanupCommonAPIs.autoDiscoverUrl = ews.Url;
@@ -88,6 +89,7 @@ public class ZenneDexTests : IDisposable
     public void IndexDiffListsIndexedItemsNoLongerInTheFolder()
     {
         Folders(0);
+        ZenneDex.Utils.CVFetchFolders.opSpecificSearchFilter = null;   // a job of its own: no cleanup policy's filter left over
         CVFolder inbox = BackupCleanupCommonAPIs.mailboxFolders[ann].Values.Single(f => f.DisplayName == "Inbox");
         var reader = new FolderReader(new MailboxReader(BackupCleanupCommonAPIs.ewsProvider, ann), inbox) { _upperCutOffTime = DateTime.UtcNow };
         string index = Path.Combine(dir, "index.txt");
@@ -98,20 +100,50 @@ public class ZenneDexTests : IDisposable
         Assert.Equal(new[] { "deadbeef" }, diff);
     }
 
-    [Fact]
-    public void CleanupPolicyDeletesOnlyOldLargeMessages()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void CleanupPolicyDeletesOrStubsOnlyOldLargeMessages(bool stubs)
     {
-        var policy = new IdaMsg.EmailCleanupPolicy { collectMsgsDaysAfter = 365, collectMsgsLargerThan = 10, createStubs = false,
+        var policy = new IdaMsg.EmailCleanupPolicy { collectMsgsDaysAfter = 365, collectMsgsLargerThan = 10, createStubs = stubs,
             additionalSettings = new IdaMsg.EmailCleanupAdditionalSettings(), excludeMessageClassFilter = new IdaMsg.EmailFolderFilter() };
         List<string> folders = Folders(1);
         CleanupAPIs.setStatsHandlerDelegate(stats => { });
         // The index says every message asked about is archived.
         CleanupAPIs.setIndexingHandlerDelegate((ids, infos) => { infos.AddRange(ids.Select(id => XmlManagedMsg.XMLEncoder.encode(new IdxMsgInfo
             { entryID = id, archFileID = 1, offset = 1, migrationStatus = IdxMetadataMsg.ExchMigrated.MIGRATED }))); return true; });
+        // The host's stubbing handler gives each bound item its stub properties.
+        CleanupAPIs.setStubbingHandlerDelegate(ids => { CleanupAPIs.getCurBatchStubbingHandler().SetNewStubProps(ids.ToDictionary(id => id, id => Tuple.Create("stub info", "header"))); return true; });
         CleanupAPIs.setCleanupPolicy(XmlManagedMsg.XMLEncoder.encode(policy));
         CleanupAPIs.CleanupFolders(ann, BackupCleanupCommonAPIs.mailboxFolders[ann].Keys.Where(k => k.Contains("Inbox")).ToList());
 
-        Assert.Equal(new[] { "Plan", "Recent" }, Subjects().Where(s => s != null).OrderBy(s => s));
+        if (!stubs) { Assert.Equal(new[] { "Plan", "Recent" }, Subjects().Where(s => s != null).OrderBy(s => s)); return; }
+        var items = XDocument.Load(store).Descendants("folder").First().Elements("item").ToList();
+        Assert.Equal(new[] { "IPM.Note.PelveVel.Galaxy.Stub", "IPM.Note", "IPM.Note" }, items.Select(i => (string)i.Attribute("class")));
+        Assert.Equal("stub info", items[0].Elements("extended").Single(e => (string)e.Attribute("name") == "CVStub").Value);
+    }
+
+    [Fact]
+    public void EnumeratesAPublicFolderTree()
+    {
+        // The hierarchy headers autodiscover would give the service account (no autodiscover server here).
+        ZenneDex.Utils.PublicFolder.saSmtpToHierarchyHeaders["svc@contoso.com"] = Tuple.Create("pf@contoso.com", "pfguid@contoso.com");
+        var projects = new CVMailboxTag("svc@contoso.com", "Exchange2013_SP1", ZenneDex.DataModel.DataModelConstants.MailboxType.PUBLICFOLDER);
+        projects.publicFolderInfo.folderName = "Projects";
+        BackupCleanupCommonAPIs.setOpType(0);
+        uint refTime = 0; int error = 0;
+        List<string> folders = BackupCleanupCommonAPIs.getFolders(projects, ref refTime, ref error).Select(File.ReadAllText).ToList();   // one metadata file per folder
+        Assert.Equal(0, error);
+        Assert.Equal(new[] { "Projects", "Projects\\Specs" }, folders.Select(f => (string)XElement.Parse(f).Attribute("objectName")));
+    }
+
+    [Fact]
+    public void ProbesMailboxAccessAndRunsGroupMembershipToTheShell()
+    {
+        Assert.Equal(0, BackupCleanupCommonAPIs.CheckLicenseValid(ann));
+        Assert.Equal(-4, BackupCleanupCommonAPIs.CheckLicenseValid(new CVMailboxTag("nobody@contoso.com", "Exchange2013_SP1")));
+        // Exchange Online's remote shell is absent (PowerShellStandard has no engine): the call fails there.
+        Assert.False(BackupCleanupCommonAPIs.AddUserToOffice365Group(new List<string> { "svc@contoso.com" }, new List<string> { "sales@contoso.com" }, true));
     }
 
     [Fact]
@@ -136,5 +168,15 @@ public class ZenneDexTests : IDisposable
         Assert.True(restoreAPIs.restoreItems(ann, "Drafts", staged, false, "IPM.Note"));
         XElement drafts = XDocument.Load(store).Descendants("folder").Single(f => (string)f.Attribute("name") == "Drafts");
         Assert.Equal("Restored", (string)drafts.Element("item").Attribute("subject"));
+    }
+
+    [Fact]
+    public void ListsTheVisibleFirstLevelPublicFolders()
+    {
+        ZenneDex.Utils.PublicFolder.saSmtpToHierarchyHeaders["svc@contoso.com"] = Tuple.Create("pf@contoso.com", "pfguid@contoso.com");
+        int error = 0;
+        List<string> folders = BackupCleanupCommonAPIs.GetFirstLevelPublicFolders(ref error);
+        Assert.Equal(0, error);
+        Assert.Contains("Projects", Assert.Single(folders));   // the hidden SCHEDULE+ FREE BUSY folder is skipped
     }
 }

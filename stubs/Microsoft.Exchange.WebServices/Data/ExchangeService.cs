@@ -112,7 +112,7 @@ namespace Microsoft.Exchange.WebServices.Data
             if (id.Mailbox != null && (mailbox = Store.Mailbox(id.Mailbox.Address)) == null)
                 throw new ServiceResponseException(ServiceError.ErrorNonExistentMailbox, "The SMTP address has no mailbox associated with it.");
             XElement folder = id.UniqueId != null ? Store.ById(id.UniqueId) : WellKnown.Find(mailbox, id.FolderName.Value);
-            if (folder == null || (folder != mailbox && !folder.Ancestors().Contains(mailbox)))
+            if (folder == null || (folder != mailbox && !folder.Ancestors().Contains(mailbox) && !folder.AncestorsAndSelf("publicfolders").Any()))
                 throw new ServiceResponseException(ServiceError.ErrorFolderNotFound, "The specified folder could not be found in the store.");
             return folder;
         }

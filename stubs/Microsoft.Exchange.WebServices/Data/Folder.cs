@@ -29,10 +29,11 @@ namespace Microsoft.Exchange.WebServices.Data
             { WellKnownFolderName.RecoverableItemsRoot, "Recoverable Items" }
         };
 
-        /// <summary>The roots are the mailbox and archive elements; other well-known folders are found by display name.</summary>
+        /// <summary>The roots are the mailbox and archive elements (public folders: the store's publicfolders element); other well-known folders are found by display name.</summary>
         internal static XElement Find(XElement mailbox, WellKnownFolderName name)
         {
             if (name == WellKnownFolderName.MsgFolderRoot || name == WellKnownFolderName.Root) return mailbox;
+            if (name == WellKnownFolderName.PublicFoldersRoot) return mailbox.Document.Root.Element("publicfolders");
             if (name == WellKnownFolderName.ArchiveMsgFolderRoot || name == WellKnownFolderName.ArchiveRoot) return mailbox.Element("archive");
             if (name == WellKnownFolderName.ArchiveDeletedItems) return mailbox.Element("archive") == null ? null : Find(mailbox.Element("archive"), WellKnownFolderName.DeletedItems);
             if (name == WellKnownFolderName.ArchiveRecoverableItemsRoot) return mailbox.Element("archive") == null ? null : Find(mailbox.Element("archive"), WellKnownFolderName.RecoverableItemsRoot);
