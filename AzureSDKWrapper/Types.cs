@@ -30,7 +30,7 @@ namespace AzureSDKWrapper
         public string strGuestUserName;
         public List<STagInfoLib> tagList = new List<STagInfoLib>();
         public List<SVirtualMachinePowerSchedule> scheduleList;
-        public List<SNetworkSecurityGroupInfoLib> nsgList;
+        public List<SNetworkSecurityGroupInfoLib> nsgList = new List<SNetworkSecurityGroupInfoLib>();
         public string strAvailabilitySetId;
         public string strGuestUserPassword;
         public int memorySizeInMB;
@@ -124,7 +124,7 @@ namespace AzureSDKWrapper
         public string resourceGroup;
         public string strNetworkName;
         public string location;
-        public List<SSubnetInfoLib> subnets;
+        public List<SSubnetInfoLib> subnets = new List<SSubnetInfoLib>();
         public string strNetworkUuid;
     }
 

@@ -58,6 +58,15 @@ public class ImapGatewayTests : IDisposable
             Assert.Contains("name=\"note.msg.Download.htm\"", fetched); // an .msg attachment is given as its recall page
             Assert.EndsWith("a5 OK FETCH completed", fetched);
 
+            // the dashboard hub lists the signed-in session; each counter ticks to the listener
+            var session = new imapgw::LumiSoft.MailServer.Dashboard.ServerStateHub().GetServerStatus().sessions.Single();
+            Assert.Equal("bob@corp|Inbox", session.loginUser + "|" + session.selectedFolderName);
+            var counters = imapgw::LumiSoft.MailServer.Counters.CounterManager.Instance;
+            var ticks = new Dictionary<string, long>();
+            counters.OnTick = (name, data) => { lock (ticks) ticks[name] = data.data; };
+            counters.GetType().GetMethod("_tickTimer_Elapsed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(counters, new object[] { null, null });
+            lock (ticks) Assert.Equal(counters.GetCounterList().Select(c => c.Name), ticks.Keys.ToList()); // (Mono reads these process counters as 0)
+
             // the signed-in user sets his own view window on the dashboard, from the same machine
             using (var web = new WebClient { BaseAddress = "http://127.0.0.1:" + dashboardPort })
             {
@@ -116,4 +125,27 @@ class MailboxService : IDisposable
     }
 
     public void Dispose() { listener.Close(); }
+}
+
+public class ImapUidMapTests
+{
+    [Fact]
+    public void MailboxUidDatabaseKeepsEachFolderMapAcrossLoads()
+    {
+        string guid = Guid.NewGuid().ToString("N");
+        var db = imapgw::LumiSoft.MailServer.MailUIDDB.LoadDB(guid);
+        db.SetFolderName("Inbox");
+        var map = db.GetFolderUIDMap("INBOX");
+        Assert.True(map.Add(3, "g3", 30));
+        Assert.True(map.Add(9, "g9", 90));
+        Assert.False(map.Add(9, "other", 1)); // a UID or GUID is given once
+        Assert.False(map.Add(4, "g3", 1));
+        map.SetFolderUID(5);
+        db.SetFolderUIDMap("cc1", "inbox", map);
+
+        var again = imapgw::LumiSoft.MailServer.MailUIDDB.LoadDB(guid);
+        var loaded = again.GetFolderUIDMap("Inbox");
+        Assert.Equal("Inbox|cc1|5|g9|90|-1", again.GetFolderName("INBOX") + "|" + again.GetCommcellNumbere() + "|" + loaded.GetFolderUID() + "|"
+            + loaded.GetGUID(long.MaxValue) + "|" + loaded.GetTime("g9") + "|" + loaded.GetUID("g4"));
+    }
 }

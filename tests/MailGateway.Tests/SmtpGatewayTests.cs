@@ -9,7 +9,7 @@ using Settings = smtpgw::LumiSoft.MailServer.Settings;
 using ServerMonitor = smtpgw::LumiSoft.MailServer.SmtpWebDashboard.ServerMonitor;
 using UserPermissions = smtpgw::LumiSoft.MailServer.UserPermissions_enum;
 
-// The SMTP gateway's settings are one process-wide store: its tests run in this class, in turn.
+// The SMTP gateway's settings are one process-wide store, and both gateways share the cache pool: the tests run one at a time (xunit.runner.json).
 public class SmtpGatewayTests
 {
     static readonly string Store = Path.Combine(Path.GetTempPath(), "smtpgw-" + Guid.NewGuid().ToString("N"));
@@ -34,6 +34,13 @@ public class SmtpGatewayTests
         int dashboard = Ports.Free();
         Settings.Instance.DashboardPort = dashboard;
         Settings.Instance.SmtpRequireAuth = true;
+        // the users' IMAP caches (their view windows); the program keeps them beside itself
+        IMAPServerCache.CachePool.Instance.Root = Path.Combine(Store, "cache");
+        // Exchange Online's relay addresses come from the local whitelist the registry names (no download)
+        Settings.Instance.TrustOffice365Ips = true;
+        using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\PelveVel Systems\Galaxy\" + smtpgw::LumiSoft.MailServer.Logger.FocusName + @"\iDataAgent"))
+            key.SetValue("strSmtpGatewayOffice365WhitelistLocalFileName", "o365-test.txt");
+        File.WriteAllLines(Path.Combine(Path.GetDirectoryName(typeof(SmtpServer).Assembly.Location), "o365-test.txt"), new[] { "40.92.0.0/15", "no range" });
         server.Start();
         try
         {
@@ -49,6 +56,70 @@ public class SmtpGatewayTests
             Assert.Contains("127.0.0.1", ServerMonitor.RejectedIps);
             // the dashboard's settings API reports the running binding
             Assert.Contains("\"SmtpPort\":" + port, new System.Net.WebClient().DownloadString("http://127.0.0.1:" + dashboard + "/api/settings"));
+            // the dashboard hub's status, and the hourly report of messages and rejected addresses
+            var status = new smtpgw::LumiSoft.MailServer.SmtpWebDashboard.ServerStateHub().GetServerStatus();
+            Assert.True(status.isRunning);
+            Assert.Equal("40.92.0.0/15", string.Join(",", status.msExchangeIps.Select(i => i.startAddress + "/" + i.endAddress)));
+            Assert.Contains("Messages per hour", new smtpgw::LumiSoft.MailServer.SmtpWebDashboard.ServerStateHub().GetCounterList().Select(c => c.Name));
+            var reports = smtpgw::LumiSoft.MailServer.ReportManager.Instance;
+            reports.GetType().GetMethod("tickTimer_Elapsed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(reports, new object[] { null, null });
+            string report = File.ReadAllText(Directory.GetFiles(Path.Combine(Store, "report"), "HourlyReport*.xml").Single());
+            Assert.Contains("rejectedSourceIP=\"127.0.0.1\"", report);
+            Assert.Matches("numberOfMessage1Hour=\"1\"[^>]*mailboxName=\"bob@test.local\"", report);
+
+            // while signed in over SMTP from this machine, bob sets his own view window on the dashboard
+            using (var tcp = new System.Net.Sockets.TcpClient("127.0.0.1", port))
+            using (var web = new System.Net.WebClient { BaseAddress = "http://127.0.0.1:" + dashboard })
+            {
+                var r = new StreamReader(tcp.GetStream());
+                var w = new StreamWriter(tcp.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
+                r.ReadLine();
+                w.WriteLine("EHLO x");
+                while (!r.ReadLine().StartsWith("250 ")) { }
+                w.WriteLine("AUTH PLAIN " + Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("\0bob\0pw")));
+                Assert.StartsWith("235", r.ReadLine());
+                web.Headers[System.Net.HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
+                web.UploadString("/enduser/cutoff/set", "User=bob&Start=20&End=3");
+                Assert.Contains("from 20 to 3 days before today", web.DownloadString("/enduser/cutoff/bob"));
+                Assert.Contains("carol is not signed in", web.DownloadString("/enduser/cutoff/carol"));
+            }
+        }
+        finally { server.Stop(); }
+    }
+
+    [Fact]
+    public void Dashboard_AddsAUserStoresUploadedAndCopiedMessagesAndSignsTheAdminInAndOut()
+    {
+        Settings.Instance.SmtpMailStorageFolderPath = Store;
+        Settings.Instance.DashboardAccessCode = smtpgw::LumiSoft.MailServer.Utils.PasswordHash("secret");
+        int dashboard = Ports.Free();
+        Settings.Instance.DashboardPort = dashboard;
+        Settings.Instance.SmtpPort = Ports.Free();
+        var server = new SmtpServer();
+        server.Start();
+        try
+        {
+            var http = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { AllowAutoRedirect = false }) { BaseAddress = new Uri("http://127.0.0.1:" + dashboard) };
+            Func<string, System.Net.Http.HttpContent, System.Net.Http.HttpResponseMessage> post = (url, body) => http.PostAsync(url, body).Result;
+            Func<string, System.Net.Http.HttpContent> json = text => new System.Net.Http.StringContent(text, System.Text.Encoding.UTF8, "application/json");
+            Assert.True(post("/api/user", json("{\"smtpAddress\":\"carl@test.local\",\"password\":\"pw\"}")).IsSuccessStatusCode);
+            Assert.Contains(Settings.Instance.CompleteUserAddressesInfo, u => u.smtpAddress == "carl@test.local");
+
+            var form = new System.Net.Http.MultipartFormDataContent { { new System.Net.Http.StringContent("{\"MailboxSmtp\":\"carl@test.local\"}"), "model" } };
+            form.Add(new System.Net.Http.StringContent("Subject: uploaded\r\nMessage-ID: <u1@x>\r\n\r\nbody\r\n"), "file", "up.eml");
+            Assert.True(post("/api/upload", form).IsSuccessStatusCode);
+
+            string dir = Path.Combine(Store, "incoming");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "copied.eml"), "Subject: copied\r\n\r\nbody\r\n");
+            string copied = post("/api/copymessages", json("{\"MailboxSmtp\":\"carl@test.local\",\"FolderLocation\":\"" + dir.Replace("\\", "/") + "\",\"FileNames\":[\"copied.eml\",\"notes.txt\"]}")).Content.ReadAsStringAsync().Result;
+            Assert.Contains("don't support '.txt' type", copied);
+            Assert.Equal(new[] { "Subject: copied", "Subject: uploaded" }, Directory.GetFiles(Path.Combine(Store, "carl", "Inbox")).Select(f => File.ReadLines(f).First()).OrderBy(x => x));
+
+            Func<string, System.Net.Http.HttpContent> login = pw => new System.Net.Http.FormUrlEncodedContent(new[] { new System.Collections.Generic.KeyValuePair<string, string>("User", "admin"), new System.Collections.Generic.KeyValuePair<string, string>("Password", pw) });
+            Assert.False(post("/login", login("wrong")).Headers.Contains("Set-Cookie"));
+            Assert.StartsWith("_ncfa=69f5da66", post("/login", login("secret")).Headers.GetValues("Set-Cookie").Single());
+            Assert.StartsWith("_ncfa=;", http.GetAsync("/logout").Result.Headers.GetValues("Set-Cookie").Single());
         }
         finally { server.Stop(); }
     }
