@@ -42,10 +42,11 @@ public class EdgeUploaderTests
     }
 
     [Fact]
-    public void SignInRegistersUserInDatabase()
+    public void SignInRegistersUserInDatabase_AndUsbArrivalIsReported()
     {
         HttpListener server = Serve(out string host);
         Form f = (Form)Activator.CreateInstance(Type.GetType("EdgeUploader.FormMain, EdgeUploader"));
+        IntPtr volume = System.Runtime.InteropServices.Marshal.AllocHGlobal(20);
         try
         {
             Reflect.Call(f, "Start");
@@ -67,9 +68,18 @@ public class EdgeUploaderTests
                 cmd.CommandText = "SELECT AuthToken || ',' || IsSignedIn || ',' || LastUsedServerName FROM User WHERE PelvevelUserName='jdoe'";
                 Assert.Equal("tok1,1," + host, cmd.ExecuteScalar());
             }
+
+            // A volume arriving (WM_DEVICECHANGE, DBT_DEVICEARRIVAL, DEV_BROADCAST_VOLUME of drive E) reaches the window's USB detector.
+            string drive = null;
+            Reflect.Get<Pelvevel.UsbDeviceDetector>(f, "mDetector").DeviceArrived += (s, e) => drive = e.Drive;
+            foreach (var (offset, value) in new[] { (0, 20), (4, 2), (8, 0), (12, 1 << 4) }) System.Runtime.InteropServices.Marshal.WriteInt32(volume, offset, value);
+            f.GetType().GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(f, new object[] { Message.Create(IntPtr.Zero, 0x0219, (IntPtr)0x8000, volume) });
+            Assert.Equal("E:\\", drive);
         }
         finally
         {
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(volume);
             f.Dispose();
             server.Stop();
         }

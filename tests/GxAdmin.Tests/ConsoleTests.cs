@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Backend.Tests;
 using GxAdminBackendDll;
 using Microsoft.Win32;
@@ -8,19 +9,21 @@ using Xunit;
 
 namespace GxAdmin.Tests
 {
-    /// <summary>GxAdmin's console commands through its own start, on instance Instance001 of this machine.</summary>
+    /// <summary>GxAdmin's console commands through its own start, on instance Instance041 of this machine.</summary>
     public class ConsoleTests
     {
-        const string Galaxy = @"SOFTWARE\PelveVel Systems\Galaxy\Instance001";
+        const string Galaxy = @"SOFTWARE\PelveVel Systems\Galaxy\Instance041";
         static readonly string Home = Path.Combine(Path.GetTempPath(), "gxadmin-test");
 
         static ConsoleTests()
         {
             Directory.CreateDirectory(Home);
             // The instance name file sits beside the back end, as installed.
-            File.WriteAllText(Path.Combine(Path.GetDirectoryName(typeof(GxClientInfo).Assembly.Location), "rensavanvm"), "Instance001\n");
+            File.WriteAllText(Path.Combine(Path.GetDirectoryName(typeof(GxClientInfo).Assembly.Location), "rensavanvm"), "Instance041\n");
             File.WriteAllText(Path.Combine(Home, "GxAdmin.ini"), "[GxServicesDescription]\nGxCVD=Communications Service\n");
             using (var k = Registry.LocalMachine.CreateSubKey(Galaxy + @"\Base")) k.SetValue("dBASEHOME", Home);
+            // the clock-shift flags the service start checks first
+            Registry.LocalMachine.CreateSubKey(Galaxy + @"\Cvd").Dispose();
         }
 
         static string Run(params string[] args)
@@ -43,7 +46,7 @@ namespace GxAdmin.Tests
         [Fact]
         public void Status_OfUnknownService_SaysNotFound()
         {
-            Assert.Contains("Service with service name GxNone(Instance001) cannot be found.", Run("-status", "-serviceName", "GxNone(Instance001)"));
+            Assert.Contains("Service with service name GxNone(Instance041) cannot be found.", Run("-status", "-serviceName", "GxNone(Instance041)"));
         }
 
         [Fact]
@@ -97,9 +100,32 @@ namespace GxAdmin.Tests
         public void ServiceCommands_WithNoServicesInstalled()
         {
             Assert.Contains("Successfully stopped service group All", Run("-stopsvcgrp", "All"));
-            // A named service goes to the service control manager, which is absent here.
-            Assert.Contains("Error occurred during operation", Run("-startsvc", "GxCVD(Instance001)"));
+            Assert.Contains("Successfully restarted service group All", Run("-restartsvcgrp", "All"));
+            // A named service goes to the service control manager, which Mono does not implement.
+            Assert.Contains("Error occurred during operation : The method or operation is not implemented", Run("-startsvc", "GxCVD(Instance041)"));
             Assert.DoesNotContain("Error", Run("-setsvcstartmode", "Manual"));
+        }
+
+        // The logging tab's module list (log file names, rolled-over copies folded) and size setting; the plug-in tab's flag.
+        [Fact]
+        public void ModuleLogSettings_AndPluginFlag()
+        {
+            string logs = Path.Combine(Home, "Log Files");
+            Directory.CreateDirectory(logs);
+            foreach (string f in new[] { "JobMgr.log", "JobMgr_2.log", "Cvd_A_3.log", "Simpana_Data_Protection.log" }) File.WriteAllText(Path.Combine(logs, f), "");
+            using (var k = Registry.LocalMachine.CreateSubKey(Galaxy + @"\EventManager")) k.SetValue("dEVLOGDIR", logs);
+            var mods = new GxModConfigs("GxAdmin", "Instance041", false);
+            Assert.True(mods.SetSimpanaModuleLogFileSize("ClMgr", "Instance041", 20));
+            Assert.Equal("20", mods.GetSimpanaModuleLogFileSize("ClMgr", "Instance041"));
+            var list = mods.GetSimpanaModulesLogList("Instance041");
+            Assert.Equal(new[] { "CLMGR", "Cvd", "JobMgr" }, list.Where(m => m == "CLMGR" || m.StartsWith("Cvd") || m.StartsWith("JobMgr")).OrderBy(m => m, StringComparer.Ordinal));
+            Assert.DoesNotContain("Simpana_Data_Protection", list);
+
+            var plugin = new GxPluginCtrl("GxAdmin", "Instance041", false);
+            using (var k = Registry.LocalMachine.CreateSubKey(Galaxy + @"\Plugin")) k.SetValue("bRegistered", "2");
+            Assert.False(plugin.IsPluginEnabled());
+            using (var k = Registry.LocalMachine.CreateSubKey(Galaxy + @"\Plugin")) k.SetValue("bRegistered", 1);
+            Assert.True(plugin.IsPluginEnabled());
         }
 
         [Fact]
@@ -113,10 +139,10 @@ namespace GxAdmin.Tests
         {
             string ini = Path.Combine(Home, "groups.ini");
             File.WriteAllText(ini, "[GxServices]\nGxCVD=GxCVD(InstanceXXX)\n[GxServiceGroups]\nClient=Client Services\n[Client]\nGxCVD=\nDependsOn=Base\n");
-            var info = new GxClientInfo("GxAdmin", "Instance001", false);
+            var info = new GxClientInfo("GxAdmin", "Instance041", false);
             var cfg = new GxConfigs();
             Assert.True(info.GetSimpanaConfigs(ini, ref cfg));
-            Assert.Equal(new[] { "GxCVD(Instance001)" }, cfg.grpMembers["Client Services"]);
+            Assert.Equal(new[] { "GxCVD(Instance041)" }, cfg.grpMembers["Client Services"]);
             Assert.Equal("Base", cfg.deps["Client"]);
 
             File.AppendAllText(ini, "GxNone=\n");

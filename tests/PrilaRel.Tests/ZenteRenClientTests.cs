@@ -118,4 +118,27 @@ public class ZenteRenClientTests
         }
         finally { File.Delete(file); }
     }
+
+    // An unreachable service is retried from the timer (every 45 s): the retry connects once the hub is up.
+    [Fact]
+    public void TimerRetryConnectsOnceTheHubIsUp()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0); listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        var client = new ZenteRenClient("PrilaRelTest");
+        string msg = null;
+        Assert.True(client.addRegistrationVariable("site", "b", ref msg));
+        try
+        {
+            Assert.NotEqual(0, client.connect("http://127.0.0.1:" + port, "hub", "u", "p", "", "", "", ref msg));
+            listener = new TcpListener(IPAddress.Loopback, port); listener.Start();
+            var seen = new string[2];
+            var hub = Task.Run(() => Hub(listener, "", seen));
+            typeof(ZenteRenClient).GetMethod("OnTimedEvent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { null, null, client });
+            Assert.True(client.send("<again/>", ref msg), msg);
+            Assert.StartsWith("POST /hub/negotiate?site=b&", seen[0]);
+        }
+        finally { client.disconnect(ref msg); listener.Stop(); }
+    }
 }

@@ -22,7 +22,7 @@ public class SolviTorTests
         foreach (string tool in new[] { "qlogin", "qoperation", "qList" })
         {
             File.WriteAllText(dir + "/" + tool, "#!/bin/sh\nd=$(dirname \"$0\")\nprintf '%s\\n' \"$@\" > \"$d/args\"\n" +
-                "for a in \"$@\"; do f=$(echo \"$a\" | tr '\\\\' /); [ -f \"$f\" ] && cp \"$f\" \"$d/request.xml\"; done\n" +
+                "for a in \"$@\"; do f=$(printf %s \"$a\" | tr '\\\\' /); [ -f \"$f\" ] && cp \"$f\" \"$d/request.xml\"; done\n" +
                 "cat \"$d/reply\"; cat \"$d/error\" >&2\n");
             System.Diagnostics.Process.Start("chmod", "+x " + dir + "/" + tool).WaitForExit();
         }
@@ -125,5 +125,62 @@ public class SolviTorTests
         Assert.Equal(0, ProgramRunner.Run(ProgramRunner.Load("SolviTorHost"), out string output, "Context Welmelix Log out", dir));
         Assert.Contains("Context menu: Context Welmelix Tasks, Context Welmelix Backup, Context Welmelix restore, Context Welmelix Current DB, Context Welmelix Browse", output);
         Assert.Equal("", CvSQLAddInGlobals.getInstance().LoginToken);
+    }
+
+    [Fact]
+    public void BackupRunsQoperationWithTheBackupRequestAndReturnsTheJob()
+    {
+        string dir = Tools("<TMMsg_CreateTaskResp taskId=\"5\"><jobIds val=\"42\"/></TMMsg_CreateTaskResp>");
+        CvSQLProfile p = Profile();
+        var options = new ds_BackupOptions { m_sBackupLevel = "FULL", m_sDatabaseName = "db1", bCopyOnly = true };
+        object[] a = { p, options, null, null };
+        Assert.True((bool)Call("QCommandHelper", "runBackup", a), (string)a[3]);
+        Assert.Equal("42", a[2]);
+        Assert.Equal(new[] { "execute", "-af", "-tk", "TK1" }, Args(dir).Where((x, i) => i != 2));
+        var opts = System.Xml.Linq.XDocument.Load(dir + "/request.xml").Descendants("backupOpts").Single();
+        Assert.Equal(new[] { "db1", "1", "1" }, new[] { opts.Attribute("DataBaseName").Value, opts.Attribute("backupLevel").Value, opts.Element("dataOpt").Attribute("copyOnly").Value });
+    }
+
+    [Fact]
+    public void RestoreRunsQoperationWithTheRestoreRequest()
+    {
+        string dir = Tools("<TMMsg_CreateTaskResp taskId=\"6\"><jobIds val=\"43\"/></TMMsg_CreateTaskResp>");
+        var options = new ds_RestoreOptions { sDatabases = new List<string> { "db1" }, restoreType = "1", bGen_OverWrite = true, sDestinationClient = "client2", sToDateTime = "07/06/2015-14:51:00" };
+        object[] a = { Profile(), options, null, null };
+        Assert.True((bool)Call("QCommandHelper", "startRestore", a), (string)a[3]);
+        Assert.Equal("43", a[2]);
+        var request = System.Xml.Linq.XDocument.Load(dir + "/request.xml");
+        var sql = request.Descendants("sqlServerRstOption").Single();
+        Assert.Equal(new[] { "1", "db1", "client2", "07/06/2015-14:51:00" }, new[] { sql.Attribute("overWrite").Value, sql.Element("database").Attribute("val").Value,
+            request.Descendants("destClient").Single().Attribute("clientName").Value, request.Descendants("timeRange").Single().Attribute("toTimeValue").Value });
+    }
+
+    // Find and replace in the restore form's file list: every row's physical path, case ignored, one backslash at the join.
+    [Fact]
+    public void FindReplaceRewritesTheRestorePaths()
+    {
+        const BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Instance;
+        using (var restore = new PelvevelRestoreOptionsForm(new[] { "db1" }, "", Profile()))
+        using (var find = new WelmelixFindReplaceSQLNamesForm(restore))
+        {
+            restore.dataGrid.DataSource = new System.ComponentModel.BindingList<PelvevelRestoreOptionsForm.fileInfo>
+                { new PelvevelRestoreOptionsForm.fileInfo("db1", "db1", @"C:\Old\db1.mdf"), new PelvevelRestoreOptionsForm.fileInfo("db1", "db1_log", @"C:\OLD\db1.ldf") };
+            restore.Show();
+            ((TextBox)find.GetType().GetField("txt_FindWhat", Own).GetValue(find)).Text = @"c:\old";
+            ((TextBox)find.GetType().GetField("txt_ReplaceWith", Own).GetValue(find)).Text = @"E:\Data\";
+            find.GetType().GetMethod("btn_ReplaceAll_Click", Own).Invoke(find, new object[] { null, EventArgs.Empty });
+            Assert.Equal(new[] { @"E:\Data\db1.mdf", @"E:\Data\db1.ldf" }, restore.dataGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
+        }
+    }
+
+    // The history window's backup job list: the script output between the first "jobID" and "GetJobList completed".
+    [Fact]
+    public void HistoryKeepsTheJobListOfTheScriptOutput()
+    {
+        string dir = Tools("Executing GetJobList\njobID  status\n7  Completed\nGetJobList completed successfully");
+        object[] a = { Profile(), null, null };
+        Assert.True((bool)Call("QCommandHelper", "getBackupJobHistory", a), (string)a[2]);
+        Assert.Equal(new[] { "execscript", "-sn", "GetJobList", "-si", "client1", "-tk", "TK1" }, Args(dir));
+        Assert.Equal("jobID  status\n7  Completed\n", File.ReadAllText((string)a[1]));
     }
 }
