@@ -1,5 +1,4 @@
 extern alias imapgw;
-using DM2ContentIndexingMsg;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -7,19 +6,22 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
-using XmlManagedMsg;
 using Xunit;
 using ImapServer = imapgw::LumiSoft.MailServer.ImapServer;
 
 public class ImapGatewayTests : IDisposable
 {
-    readonly MailboxService svc = new MailboxService();
     readonly int imapPort = Ports.Free(), dashboardPort = Ports.Free();
     readonly ImapServer server = new ImapServer();
+    readonly MailboxWebService.WebService svc;
 
     public ImapGatewayTests()
     {
+        // the web service stand-in, holding bob's mailbox: one message, sent two hours ago, with an .msg attachment
+        string mailboxes = Path.GetTempFileName();
+        File.WriteAllText(mailboxes, "<mailboxes><user name='bob@corp' password='pw' appId='7'><folder path='Inbox'><message id='d1' subject='Budget 2025' from='Alice'"
+            + " fromAddress='alice@corp' to='Bob' toAddress='bob@corp' sent='-0.08'><body>Numbers attached</body><attachment name='note.msg'>x</attachment></message></folder></user></mailboxes>");
+        svc = new MailboxWebService.WebService(Ports.Free(), mailboxes);
         // the gateway's IMAPGatewaySettings.xml: web service, cache folder, binding and dashboard on this machine
         string dir = Path.GetDirectoryName(typeof(ImapServer).Assembly.Location);
         File.WriteAllText(Path.Combine(dir, "IMAPGatewaySettings.xml"), "<NewDataSet><SETTINGS><WEBSERVERHOST>" + svc.Url + "</WEBSERVERHOST><SOLR_CACHE_URL>"
@@ -77,54 +79,6 @@ public class ImapGatewayTests : IDisposable
             }
         }
     }
-}
-
-// Stands in for the web service the gateway's mailbox client calls, on 127.0.0.1: Login, doWebSearch
-// (folders, or the messages of a folder) and GetPreview of a message.
-class MailboxService : IDisposable
-{
-    public readonly string Url = "http://127.0.0.1:" + Ports.Free() + "/";
-    readonly HttpListener listener = new HttpListener();
-    static readonly long Sent = (long)(DateTime.UtcNow.AddHours(-2) - new DateTime(1970, 1, 1)).TotalSeconds;
-
-    public MailboxService()
-    {
-        listener.Prefixes.Add(Url);
-        listener.Start();
-        new Thread(() =>
-        {
-            HttpListenerContext ctx;
-            while (true)
-            {
-                try { ctx = listener.GetContext(); } catch { return; }
-                string body = new StreamReader(ctx.Request.InputStream).ReadToEnd(), path = ctx.Request.Url.AbsolutePath, answer;
-                if (path.EndsWith("/Login"))
-                    answer = XMLEncoder.encode(((CheckCredentialReq)XMLDecoder.ReadXml(body, new CheckCredentialReq())).password == Convert.ToBase64String(Encoding.UTF8.GetBytes("pw"))
-                        ? new CheckCredentialResp { token = "tok", userGUID = "0000aaaa-0000" } : new CheckCredentialResp());
-                else if (path.EndsWith("/GetPreview"))
-                {
-                    ctx.Response.ContentType = "text/xml";
-                    answer = "<response><subject>Budget 2025</subject><sent>" + Sent + "</sent><from>Alice</from><from_address>alice@corp</from_address><to>Bob</to><to_address>bob@corp</to_address>"
-                        + "<cc></cc><cc_address></cc_address><bcc></bcc><bcc_address></bcc_address><body>Numbers attached</body><attachments><attachment><name>note.msg</name><id>a1</id><attachment_hidden>false</attachment_hidden></attachment></attachments></response>";
-                }
-                else
-                {
-                    var req = (CVSearchReq)XMLDecoder.ReadXml(body, new CVSearchReq());
-                    bool messages = req.advSearchGrp.emailFilter.SelectMany(g => g.filter.filters).Any(f => f.field == "DATA_TYPE" && f.fieldValues.values[0] == "2");
-                    var items = !messages ? new List<GResultItem> { new GResultItem { fileName = "Inbox", folderPath = "" } }
-                        : req.searchProcessingInfo.resultOffset > 0 ? new List<GResultItem>()
-                        : new List<GResultItem> { new GResultItem { documentId = "d1", folderPath = "Inbox", appId = 7, sizeKB = 12, modifiedTime = (int)Sent,
-                            appSpecific = new PrireTorSpecificResult { eMail = new GEMailResult { from = "Alice", to = "Bob", subject = "Budget 2025", smtpFrom = "alice@corp", hasAttach = "false" } } } };
-                    answer = XMLEncoder.encode(new CVSearchResp { searchResult = new GResultItems { resultItem = items } });
-                }
-                byte[] bytes = Encoding.UTF8.GetBytes(answer);
-                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                ctx.Response.Close();
-            }
-        }) { IsBackground = true }.Start();
-    }
-
-    public void Dispose() { listener.Close(); }
 }
 
 public class ImapUidMapTests
