@@ -6,6 +6,9 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
+// The query layers share static state (LogUtil's loggers): one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Solr.Tests
 {
     /// <summary>A Solr server on 127.0.0.1: answers each request with the test's reply and keeps what it was sent.</summary>
