@@ -565,13 +565,9 @@ namespace Exchange101
                             DeleteEmails(service, qualifiedItemIds);
                         }
 
-                        // Note:
-                        // since we are deleting the items, dont care about the NextPageOffset. IE it will
-                        // always be zero except in one specific case
-                        if (findResults.NextPageOffset != null)
-                        {
-                            itemView.Offset = (int)findResults.NextPageOffset;
-                        }
+                        // The deleted items leave the result set, so the next page starts
+                        // after the items of this page that were kept.
+                        itemView.Offset += findResults.Items.Count - qualifiedItemIds.Count;
                     }
                 } while (((findResults != null) && findResults.MoreAvailable));
                 Console.WriteLine("Processed " + processedCount.ToString() + " items in folder [" + folderName + "]");

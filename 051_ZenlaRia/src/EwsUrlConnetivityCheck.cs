@@ -39,6 +39,7 @@ namespace ZenlaRia
 
             Boolean ret = checkUrlConnectivity(ref eusUrlConCheck);
             executionStatus.result = eusUrlConCheck.result;
+            executionStatus.checkName = eusUrlConCheck.checkName;
             if (eusUrlConCheck.result == ExchangeVirtualAgentMsg.ExecutionResult.EXECUTION_FAILED)
             {
                 executionStatus.failReason = "Unable to connect Exchange Server." + eusUrlConCheck.failReason;

@@ -56,6 +56,17 @@ namespace Exchange.Tests
         }
 
         [Fact]
+        public void Exchange101_DeletesOldMailOnEveryPageAndKeepsTheRest()
+        {
+            // 120 old mails make three pages of 50; the old meetings kept between them must not shift later pages.
+            string items = string.Concat(Enumerable.Range(0, 120).Select(i => (i % 40 == 10 ? Item("meeting" + i, "IPM.Schedule.Meeting.Request", "2013-01-01T00:00:00", 10) : "")
+                + Item("old" + i, "IPM.Note", "2013-01-01T00:00:00", 10)));
+            string output = RunExchange101("<mailbox smtp='a@x.com'><folder name='Inbox'>" + items + Item("new", "IPM.Note", "2015-01-01T00:00:00", 10) + "</folder></mailbox>", false, out string[] left);
+            Assert.Equal(new[] { "meeting10", "meeting50", "meeting90", "new" }, left);
+            Assert.Contains("Total messages deleted 120\n", output.Replace("\r", ""));
+        }
+
+        [Fact]
         public void Exchange101_StubsOnlyDeletesOldStubsWithoutMetadata()
         {
             const string stub = "IPM.Note.PelveVel.Galaxy.Stub";

@@ -54,7 +54,7 @@ public class ReadinessTests
         using (var ews = new EwsSoapEndpoint(FreePort()))
         {
             string xml = Check(ews.Url, r => { r.AddUserMb("ann@x.com"); r.isImpersonationCheckUsingPowerShell = false; }, 6, 8, 7);
-            Assert.Contains(Entry(Ok, CheckName.NONE) + " /><listCheckProcess " + Entry(Ok, CheckName.BatchCheck) + " /><listCheckProcess " + Entry(Ok, CheckName.IMPERSONATION), xml);
+            Assert.Contains(Entry(Ok, CheckName.ConnectionCheck) + " /><listCheckProcess " + Entry(Ok, CheckName.BatchCheck) + " /><listCheckProcess " + Entry(Ok, CheckName.IMPERSONATION), xml);
 
             Store(string.Format(Svc, " impersonation='false'") + Ann);
             xml = Check(ews.Url, r => { r.AddUserMb("ann@x.com"); r.isImpersonationCheckUsingPowerShell = false; }, 6, 7);
@@ -98,7 +98,7 @@ public class ReadinessTests
         using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\PelveVel Systems\Galaxy\Instance001\iDataAgent"))
             key.SetValue("strCustomAzureAuthUrl", "http://127.0.0.1:1");
         string xml = Check("http://127.0.0.1:1/EWS/Exchange.asmx", r => { r.SetExEnvironmentType(0); r.SetAzureAppInfo("app", "secret", "t.onmicrosoft.com"); });
-        Assert.Contains(Entry(Ok, CheckName.NONE) + " /><listCheckProcess " + Entry(Failed, CheckName.AZUREAPP) + " failReason=", xml);
+        Assert.Contains(Entry(Ok, CheckName.ConnectionCheck) + " /><listCheckProcess " + Entry(Failed, CheckName.AZUREAPP) + " failReason=", xml);
         Assert.Contains("https", xml);   // ADAL takes only an https authority
         Assert.Matches(Entry(Failed, CheckName.PSCONNECTIVITY) + " failReason=\"[^\"]+\" /></ExchangeVirtualAgent_ExchangeCheckReadiness>$", xml);   // PowerShell is absent
     }
