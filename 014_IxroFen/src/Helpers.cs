@@ -93,18 +93,32 @@ namespace IxroFen
             tag.InstanceId = Api.RetrieveColumn(sesid, tableid, colDic["Q674d"]); // PR_INST_ID
         }
 
+        /// <summary>
+        /// Basic fields of a 2007 folder-table or 2010 MsgHeader row. The subject is built as the
+        /// 2007/2010 message readers build it, PR_SUBJECT_PREFIX (S3d) followed by
+        /// PR_NORMALIZED_SUBJECT (Se1d). The readers take the other properties from whichever tag
+        /// columns the table holds and decode dates as FILETIMEs, so each of those is read only
+        /// where its column stands.
+        /// </summary>
         internal static void ReadMessageBasic(Message message, JET_SESID sesid, JET_TABLEID tableid, IDictionary<string, JET_COLUMNID> colDic)
         {
             ReadMessageTag(message, sesid, tableid, colDic);
-            message.Subject = Api.RetrieveColumnAsString(sesid, tableid, colDic["S37"]);
-            message.Class = Api.RetrieveColumnAsString(sesid, tableid, colDic["S1a"]);
-            message.HasAttachment = Api.RetrieveColumnAsBoolean(sesid, tableid, colDic["Be1b"]) ?? false;
-            message.DeliveryTime = Api.RetrieveColumnAsDateTime(sesid, tableid, colDic["Te06"]);
-            message.LastModificationTime = Api.RetrieveColumnAsDateTime(sesid, tableid, colDic["T3008"]);
-            message.DisplayTo = Api.RetrieveColumnAsString(sesid, tableid, colDic["Se04"]);
-            message.Importance = Api.RetrieveColumnAsInt32(sesid, tableid, colDic["L17"]) ?? 1;
-            message.SearchKey = Api.RetrieveColumn(sesid, tableid, colDic["N300b"]);
-            message.Size = Api.RetrieveColumnAsUInt32(sesid, tableid, colDic["Le08"]) ?? 0;
+            message.Subject = Api.RetrieveColumnAsString(sesid, tableid, colDic["S3d"]) + Api.RetrieveColumnAsString(sesid, tableid, colDic["Se1d"]);
+            message.Class = Optional(colDic, "S1a", c => Api.RetrieveColumnAsString(sesid, tableid, c));
+            message.HasAttachment = Optional(colDic, "Be1b", c => Api.RetrieveColumnAsBoolean(sesid, tableid, c)) ?? false;
+            message.DeliveryTime = Optional(colDic, "Te06", c => Api.RetrieveColumnAsDateTime2(sesid, tableid, c));
+            message.LastModificationTime = Optional(colDic, "T3008", c => Api.RetrieveColumnAsDateTime2(sesid, tableid, c));
+            message.DisplayTo = Optional(colDic, "Se04", c => Api.RetrieveColumnAsString(sesid, tableid, c));
+            message.Importance = Optional(colDic, "L17", c => Api.RetrieveColumnAsInt32(sesid, tableid, c)) ?? 1;
+            message.SearchKey = Optional(colDic, "N300b", c => Api.RetrieveColumn(sesid, tableid, c));
+            message.Size = Optional(colDic, "Le08", c => Api.RetrieveColumnAsUInt32(sesid, tableid, c)) ?? 0;
+        }
+
+        /// <summary>The column's value, or null where the table has no such column.</summary>
+        private static T Optional<T>(IDictionary<string, JET_COLUMNID> colDic, string name, Func<JET_COLUMNID, T> read)
+        {
+            JET_COLUMNID col;
+            return colDic.TryGetValue(name, out col) ? read(col) : default(T);
         }
 
         private static readonly Dictionary<AddressType, string> AddressTypeStrings = new Dictionary<AddressType, string>

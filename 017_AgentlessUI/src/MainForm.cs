@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -60,6 +61,10 @@ namespace AgentlessUI
             List<string> profile = new List<string> { "", m_inputs["Service account e-mail"].Text, "", m_version.Text };
             List<string> mailboxes = List("Mailboxes (; empty: all)"), folders = List("Folders (; empty: all)");
             int age = int.Parse(m_inputs["Age (days)"].Text), size = int.Parse(m_inputs["Size (KB)"].Text);
+            // The discovery writes its CSV files to <output>\CSV and its logs to <output>\Log.
+            string output = m_inputs["Output folder"].Text;
+            Directory.CreateDirectory(Path.Combine(output, "CSV"));
+            Directory.CreateDirectory(Path.Combine(output, "Log"));
             start.Enabled = false;
             bool first = true;
             ExchangeWrapperParallel.Callback_Progress progress = n => BeginInvoke((Action)(() =>
@@ -69,7 +74,7 @@ namespace AgentlessUI
             }));
             Task.Run(() => new ExchangeWrapperParallel().StartSystemDiscovery(profile, false, List("Exchange servers (;)"), m_inputs["AD server (LDAP path)"].Text, "",
                     mailboxes.Count == 0, Check("Archive mailboxes"), mailboxes, 1, m_inputs["Mailbox name pattern"].Text, folders.Count == 0, folders,
-                    age, size, Check("Only with attachments"), m_inputs["Output folder"].Text, true, progress))
+                    age, size, Check("Only with attachments"), output, true, progress))
                 .ContinueWith(t => BeginInvoke((Action)(() =>
                 {
                     start.Enabled = true;

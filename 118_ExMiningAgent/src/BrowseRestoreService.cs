@@ -74,8 +74,10 @@ namespace ExMiningAgent
         {
             try
             {
-                var progress = new RestoreProgress(new ExMiningJobClient.ExMiningJobClient(commServer, client, jobId, jobToken));
-                RestoreStat stat = RestoreFolder(XElement.Parse(reqXml), progress);
+                var jobClient = new ExMiningJobClient.ExMiningJobClient(commServer, client, jobId, jobToken);
+                RestoreStat stat = RestoreFolder(XElement.Parse(reqXml), new RestoreProgress(jobClient));
+                // RestoreProgress may stop at 90 %, so the end of the job is reported here, with the final counts.
+                jobClient.setPercentage(100);
                 return stat.FailedNumber == 0;
             }
             catch (Exception ex)

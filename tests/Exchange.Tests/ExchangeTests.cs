@@ -136,6 +136,22 @@ namespace Exchange.Tests
         }
 
         [Fact]
+        public void AgentlessUI_StartMakesTheOutputFoldersTheDiscoveryWritesTo()
+        {
+            string output = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            using (var form = new MainForm())
+            {
+                form.Show();
+                var table = form.Controls.OfType<System.Windows.Forms.TableLayoutPanel>().Single();
+                var inputs = Enumerable.Range(0, table.Controls.Count / 2).ToDictionary(i => table.Controls[2 * i].Text, i => table.Controls[2 * i + 1]);
+                inputs["Output folder"].Text = output;
+                inputs["AD server (LDAP path)"].Text = "LDAP://127.0.0.1:1/DC=x,DC=com";   // the discovery then stops at the directory
+                ((System.Windows.Forms.Button)inputs[""]).PerformClick();
+            }
+            Assert.True(Directory.Exists(Path.Combine(output, "CSV")) && Directory.Exists(Path.Combine(output, "Log")));
+        }
+
+        [Fact]
         public void AgentlessUI_ProcessMailboxWritesAgeSizeAndAttachmentBands()
         {
             string Ago(int months) => DateTime.Now.AddMonths(-months).ToString("s");

@@ -16,7 +16,7 @@ static class TestEdb
         return "50726F50000401002" + "81D0E" + "01" + Hex((byte)s.Length) + Hex(s);
     }
 
-    static string Cols(string spec) => string.Concat(spec.Split(' ').Select(c => c.Split(':')).Select(c => $"<Column Name='{c[0]}' Type='{c[1]}'/>"));
+    public static string Cols(string spec) => string.Concat(spec.Split(' ').Select(c => c.Split(':')).Select(c => $"<Column Name='{c[0]}' Type='{c[1]}'/>"));
 
     static string Folder(string id, string parent, string name, int sfn, int count = 0) =>
         $"<Row><FolderId>{id}</FolderId><ParentFolderId>{parent}</ParentFolderId><DisplayName>{name}</DisplayName><ContainerClass>IPF.Note</ContainerClass>" +
@@ -50,16 +50,23 @@ static class TestEdb
             "<Table Name='ExtendedPropertyNameMapping_101'>" + Cols("PropNumber:UnsignedShort PropGuid:GUID PropDispId:Long PropName:LongText") +
             "<Row><PropNumber>32768</PropNumber><PropGuid>00062008-0000-0000-C000-000000000046</PropGuid><PropDispId>34054</PropDispId></Row></Table></Database>";
 
+        string edb = Write(dir, xml, 0x14);
+        // The ESE stand-in is ESE 15 (Exchange 2013): it serves as the ese.dll whose version picks the reader.
+        File.Copy(typeof(Microsoft.Isam.Esent.Interop.Api).Assembly.Location, Path.Combine(dir, "ese.dll"), true);
+        return edb;
+    }
+
+    /// <summary>Writes dir/DB1.edb: a clean header page of the store version that created it, then the tables.</summary>
+    public static string Write(string dir, string xml, int createVersion)
+    {
         byte[] header = new byte[32768];
         BitConverter.GetBytes(0x89ABCDEF).CopyTo(header, 4);
         BitConverter.GetBytes(3).CopyTo(header, 0x34);
         BitConverter.GetBytes(32768).CopyTo(header, 0xEC);
-        BitConverter.GetBytes(0x14).CopyTo(header, 0x158);
+        BitConverter.GetBytes(createVersion).CopyTo(header, 0x158);
         Directory.CreateDirectory(dir);
         string edb = Path.Combine(dir, "DB1.edb");
         File.WriteAllBytes(edb, header.Concat(Encoding.UTF8.GetBytes(xml)).ToArray());
-        // The ESE stand-in is ESE 15 (Exchange 2013): it serves as the ese.dll whose version picks the reader.
-        File.Copy(typeof(Microsoft.Isam.Esent.Interop.Api).Assembly.Location, Path.Combine(dir, "ese.dll"), true);
         return edb;
     }
 }
