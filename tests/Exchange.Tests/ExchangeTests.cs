@@ -56,6 +56,17 @@ namespace Exchange.Tests
         }
 
         [Fact]
+        public void Exchange101_DeletesOldMailOnEveryPageAndKeepsTheRest()
+        {
+            // 120 old mails make three pages of 50; the old meetings kept between them must not shift later pages.
+            string items = string.Concat(Enumerable.Range(0, 120).Select(i => (i % 40 == 10 ? Item("meeting" + i, "IPM.Schedule.Meeting.Request", "2013-01-01T00:00:00", 10) : "")
+                + Item("old" + i, "IPM.Note", "2013-01-01T00:00:00", 10)));
+            string output = RunExchange101("<mailbox smtp='a@x.com'><folder name='Inbox'>" + items + Item("new", "IPM.Note", "2015-01-01T00:00:00", 10) + "</folder></mailbox>", false, out string[] left);
+            Assert.Equal(new[] { "meeting10", "meeting50", "meeting90", "new" }, left);
+            Assert.Contains("Total messages deleted 120\n", output.Replace("\r", ""));
+        }
+
+        [Fact]
         public void Exchange101_StubsOnlyDeletesOldStubsWithoutMetadata()
         {
             const string stub = "IPM.Note.PelveVel.Galaxy.Stub";
@@ -122,6 +133,22 @@ namespace Exchange.Tests
                 true, false, new List<string>(), 1, "", true, new List<string>(), 0, 0, false, Path.GetTempPath(), true, null));
             Assert.Contains("LdapException", e.ToString());
             Assert.Contains("ADHelper.GetPrimarySmtp", e.StackTrace);
+        }
+
+        [Fact]
+        public void AgentlessUI_StartMakesTheOutputFoldersTheDiscoveryWritesTo()
+        {
+            string output = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            using (var form = new MainForm())
+            {
+                form.Show();
+                var table = form.Controls.OfType<System.Windows.Forms.TableLayoutPanel>().Single();
+                var inputs = Enumerable.Range(0, table.Controls.Count / 2).ToDictionary(i => table.Controls[2 * i].Text, i => table.Controls[2 * i + 1]);
+                inputs["Output folder"].Text = output;
+                inputs["AD server (LDAP path)"].Text = "LDAP://127.0.0.1:1/DC=x,DC=com";   // the discovery then stops at the directory
+                ((System.Windows.Forms.Button)inputs[""]).PerformClick();
+            }
+            Assert.True(Directory.Exists(Path.Combine(output, "CSV")) && Directory.Exists(Path.Combine(output, "Log")));
         }
 
         [Fact]
