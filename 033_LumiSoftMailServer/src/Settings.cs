@@ -1989,8 +1989,8 @@ namespace LumiSoft.MailServer
 
         #region LoadDataSetDefaults
         /// <summary>
-        /// Puts each column's DefaultValue into every null cell. A column without a DefaultValue,
-        /// which includes every column that came from SQLite, keeps DBNull.
+        /// Puts each column's DefaultValue into every null cell. A column without a DefaultValue
+        /// keeps DBNull.
         /// </summary>
         private void LoadDataSetDefaults(DataSet ds)
         {
@@ -3089,7 +3089,7 @@ namespace LumiSoft.MailServer
                             new KeyValuePair<string, object>(m_gsXML_SMTP_MAXBADCOMMANDS, 9),
                             new KeyValuePair<string, object>(m_gsXML_SMTP_DEFAULTDOMAIN, ""),
                             new KeyValuePair<string, object>(m_gsXML_SMTP_MAXTRANSACTIONS, 0),
-                            new KeyValuePair<string, object>(m_gsXML_SMTP_REQUIREAUTH, false),
+                            new KeyValuePair<string, object>(m_gsXML_SMTP_REQUIREAUTH, "false"),
                             new KeyValuePair<string, object>(m_gsXML_SMTP_GREETINGTEXT, ""),
                             new KeyValuePair<string, object>(m_gsXML_SMTP_THREADS, 1000),
                             new KeyValuePair<string, object>(m_gsXML_SMTP_MAXCONNECTIONSPERIP, 0),
@@ -3098,12 +3098,12 @@ namespace LumiSoft.MailServer
                             new KeyValuePair<string, object>(m_gsXML_EXTERNAL_HOSTNAME, ""),
                             new KeyValuePair<string, object>(m_gsXML_SMTP_MAILSTORAGEFOLDERPATH, ""),
                             new KeyValuePair<string, object>(m_gsXML_SENDALERTEMAIL_ADDRESS, ""),
-                            new KeyValuePair<string, object>(m_gsXML_SENDALERTEMAIL_USESSL, false),
+                            new KeyValuePair<string, object>(m_gsXML_SENDALERTEMAIL_USESSL, "false"),
                             new KeyValuePair<string, object>(m_gsXML_SENDALERTEMAIL_HOSTADDRESS, ""),
                             new KeyValuePair<string, object>(m_gsXML_SENDALERTEMAIL_PORT, 25),
                             new KeyValuePair<string, object>(m_gsXML_SENDALERTEMAIL_USERID, ""),
                             new KeyValuePair<string, object>(m_gsXML_SENDALERTEMAIL_PASSWORD, ""),
-                            new KeyValuePair<string, object>(m_gsXML_SENDALERTEMAIL_WHENSTORAGEEXCEED, false),
+                            new KeyValuePair<string, object>(m_gsXML_SENDALERTEMAIL_WHENSTORAGEEXCEED, "false"),
                             new KeyValuePair<string, object>(m_gsXML_SENDALERTEMAIL_STORAGEEXCEEDPERCENT, 80),
                             new KeyValuePair<string, object>(m_gsXML_SMTP_ImapFolderThresholdDbSize, 100),
                             new KeyValuePair<string, object>(m_gsXML_SMTP_ImapFolderThresholdMessageCount, 1000),
@@ -3305,8 +3305,9 @@ namespace LumiSoft.MailServer
         }
         /// <summary>
         /// Loads every table listed in sqlite_master into ds. Column types come from the reader, so
-        /// certificate columns arrive as Base64 text, not byte[]. This connection is never opened
-        /// here; it only carries the connection string for GetDataTable.
+        /// certificate columns arrive as Base64 text, not byte[]. A reader gives no column a default,
+        /// so each column the schema declares then takes the schema's default. This connection
+        /// is never opened here; it only carries the connection string for GetDataTable.
         /// </summary>
         private bool readSqliteToDs(ref DataSet ds, string sqldbfilepath)
         {
@@ -3315,6 +3316,22 @@ namespace LumiSoft.MailServer
                 foreach (string table in GetTables(connection))
                 {
                     ds.Tables.Add(GetDataTable("select * from " + table, connection));
+                }
+            }
+            // Built after the read: the schema's lists of users, domains and so on go to the loaded
+            // set itself, where they only add what is missing, as GetSettings does next.
+            DataSet schema = new DataSet();
+            CreateSettingsSchema(schema);
+            foreach (DataTable table in ds.Tables)
+            {
+                foreach (DataColumn column in table.Columns)
+                {
+                    // An INTEGER column (read as long) takes only a numeric default: a store made
+                    // while three flags had INTEGER columns still holds them so.
+                    DataColumn declared = schema.Tables.Contains(table.TableName) ? schema.Tables[table.TableName].Columns[column.ColumnName] : null;
+                    long number;
+                    if (declared != null && (column.DataType == typeof(string) || long.TryParse(Convert.ToString(declared.DefaultValue), out number)))
+                        column.DefaultValue = declared.DefaultValue;
                 }
             }
             return true;
@@ -3453,8 +3470,8 @@ namespace LumiSoft.MailServer
                 if (File.Exists(SCore.PathFix(sqldbname)))
                 {
                     // The schema is added after reading so that columns missing from an older
-                    // database still appear. Columns read from SQLite carry no DefaultValue, so
-                    // only columns added by the schema get defaults here.
+                    // database still appear. Columns read from SQLite take the schema's defaults
+                    // in readSqliteToDs; columns added by the schema carry their own.
                     readSqliteToDs(ref _settingDS, sqldbname);
                     CreateSettingsSchema(_settingDS);
                 }
@@ -3489,9 +3506,8 @@ namespace LumiSoft.MailServer
                 // Ensure that we have settings table and default values.
                 if (_settingDS.Tables[m_gsXML_SETTINGS] != null && _settingDS.Tables[m_gsXML_SETTINGS].Rows.Count == 0)
                 {
-                    // NewRow fills only columns that have a DefaultValue. Columns loaded from
-                    // SQLite have none, so in that case the new row starts with null cells until
-                    // LoadDataSetDefaults runs.
+                    // NewRow fills only columns that have a DefaultValue; the other cells stay
+                    // null.
                     _settingDS.Tables[m_gsXML_SETTINGS].Rows.Add(_settingDS.Tables[m_gsXML_SETTINGS].NewRow());
                 }
 

@@ -1,16 +1,19 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Web.Routing;
 using LumiSoft.MailServer.Dashboard;
 using LumiSoft.Net.IMAP.Server;
+using Microsoft.AspNet.SignalR;
 using Nancy.Hosting.Self;
 
 namespace LumiSoft.MailServer
 {
     /// <summary>
     /// The IMAP gateway: serves the backed-up mailboxes over IMAP on the bindings of
-    /// IMAPGatewaySettings.xml, one ImapDataProvider per session, and starts the dashboard and
-    /// the counters.
+    /// IMAPGatewaySettings.xml, one ImapDataProvider per session, and starts the dashboard (its pages
+    /// and ServerStateHub, whose clients get the counters' ticks and the monitor's events) and the
+    /// counters.
     /// </summary>
     public class ImapServer : IMailserverProcess, IDisposable
     {
@@ -50,6 +53,12 @@ namespace LumiSoft.MailServer
             NancyHost.Dependencies.Add(new UserDatabase());
             m_pDashboard = new NancyHost(new Uri("http://localhost:" + Settings.Instance.DashboardPort + "/"));
             m_pDashboard.Start();
+            RouteTable.Routes.MapHubs("/", new HubConfiguration());
+            var hub = GlobalHost.ConnectionManager.GetHubContext<ServerStateHub>();
+            // The client method names are plain ones: the dashboard's script, which names them, is not in the tree.
+            Counters.CounterManager.Instance.OnTick = (name, data) => hub.Clients.Group(name).counterTick(name, data);
+            ServerMonitor.SessionCreated = session => hub.Clients.All.sessionCreated(new ServerStateHub().GetSessionStatus(session.ID));
+            ServerMonitor.SessionLogging = entry => hub.Clients.All.sessionLogging(new LogInfo { time = entry.Time, text = entry.Text });
 
             Counters.CounterManager.Instance.StartTicker(1000);
             m_Running = true;

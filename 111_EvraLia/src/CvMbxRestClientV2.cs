@@ -3,6 +3,7 @@ using DM2ContentIndexingMsg;
 using RestSharp;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using XmlManagedMsg;
 using XmlManagedMsgApp;
 
@@ -110,6 +111,22 @@ namespace EvraLia
         /// <returns>Enumerable MessageInfo</returns>
         public override IEnumerable<MessageInfo> EnumerateMessageInfo(string folder, DateTime from = default(DateTime), DateTime to = default(DateTime))
         {
+            return EnumerateMessageInfo(folder, from, to, "*");
+        }
+
+        /// <summary>
+        /// The messages of a folder that match criteriaXml, the whereClause CvImapDataProvider.Search builds: the
+        /// values of its criteria, joined with AND, are the keyword of a listing over all dates.
+        /// </summary>
+        public override IEnumerable<MessageInfo> Search(string folder, string criteriaXml)
+        {
+            var values = System.Xml.Linq.XElement.Parse("<where>" + criteriaXml + "</where>").Descendants("values");
+            return EnumerateMessageInfo(folder, UnixTime.Epoch, DateTime.MaxValue, string.Join(" AND ", values.Select(v => (string)v.Attribute("val"))));
+        }
+
+        /// <summary>The messages of a folder in the date range that match the keyword ("*": all).</summary>
+        private IEnumerable<MessageInfo> EnumerateMessageInfo(string folder, DateTime from, DateTime to, string keyword)
+        {
             ManagedLogging.EvEventLogger.Instance.DebugLvl(3, "CvMbxRestClientV2.EnumerateMessageInfo", "Calling EnumerateMessageInfo");
 
             if (!CheckLoginInfo("Enumerate message info"))
@@ -123,6 +140,7 @@ namespace EvraLia
             SetGalaxyInfo(req);
             SetCommonFilters(req);
             SetEmailFilters(req, folder, from, to);
+            req.advSearchGrp.cvSearchKeyword.keyword = keyword;
             SetRoutingKey(req);
             SetResponseList(req, "COMMCELLNO,AFILEID,AFILEOFFSET,SIZEINKB,MODIFIEDTIME,CONTENTID,EMAIL_SUBJECT,FROM_DISPLAY,TO_DISPLAY,DATA_TYPE,APPID,PARENT_GUID,CISTATE,HAS_ATTACHMENT,EMAIL_MODIFIED_TIME,EMAIL_SMTPFROM");
             // Offset 0 is a placeholder; each page resets the offset before posting.

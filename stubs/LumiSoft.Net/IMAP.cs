@@ -2,7 +2,7 @@
 // bindings; each IMAP_Session speaks CAPABILITY, NOOP, LOGIN, LIST, SELECT/EXAMINE, FETCH,
 // SEARCH (and their UID forms), CLOSE and LOGOUT, and hands each command to the events its owner
 // subscribes (Login, List, Select, GetMessagesInfo, Fetch, Search). SEARCH criteria are parsed
-// into the IMAP_Search_Key classes.
+// into the IMAP_Search_Key classes (a bracketed list into a group).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -228,7 +228,7 @@ namespace LumiSoft.Net.IMAP.Server
             {
                 case "FETCH":
                     var set = IMAP_t_SeqSet.Parse(args[0]);
-                    string items = string.Join(" ", args.Skip(1)).Trim('(', ')').ToUpperInvariant();
+                    string items = string.Join(" ", args.Skip(1)).Trim('(', ')', ' ').ToUpperInvariant();
                     foreach (var m in messages.Where(m => set.Contains(uid ? m.UID : m.SeqNo))) FetchOne(m, items, uid);
                     return true;
                 case "SEARCH":
@@ -311,11 +311,12 @@ namespace LumiSoft.Net.IMAP.Server
                 case "NOT": return new IMAP_Search_Key_Not { SearchKey = ParseKey(a, ref p) };
                 case "OR": var k1 = ParseKey(a, ref p); return new IMAP_Search_Key_Or { SearchKey1 = k1, SearchKey2 = ParseKey(a, ref p) };
                 case "UID": return new IMAP_Search_Key_Uid { Value = IMAP_t_SeqSet.Parse(a[p++]) };
+                case "(": var g = new IMAP_Search_Key_Group(); while (a[p] != ")") g.Keys.Add(ParseKey(a, ref p)); p++; return g;
                 default: return new IMAP_Search_Key_SeqSet { Value = IMAP_t_SeqSet.Parse(k) };
             }
         }
 
-        /// <summary>Splits a command line into atoms and quoted strings (parenthesised lists stay one atom each word).</summary>
+        /// <summary>Splits a command line into atoms and quoted strings; a list's brackets at an atom's ends stand as atoms of their own ("(", ")").</summary>
         static List<string> Tokens(string line)
         {
             var r = new List<string>(); int i = 0;
@@ -329,7 +330,11 @@ namespace LumiSoft.Net.IMAP.Server
                     i++; r.Add(sb.ToString()); continue;
                 }
                 int s = i; while (i < line.Length && line[i] != ' ') i++;
-                r.Add(line.Substring(s, i - s));
+                string atom = line.Substring(s, i - s);
+                for (; atom.StartsWith("("); atom = atom.Substring(1)) r.Add("(");
+                string word = atom.TrimEnd(')');
+                if (word.Length > 0) r.Add(word);
+                r.AddRange(Enumerable.Repeat(")", atom.Length - word.Length));
             }
             return r;
         }

@@ -1,6 +1,6 @@
 // Stands in for the product's web service (not in the tree) that 111's mailbox client (CvMbxRestClient, CvMbxRestClientV2)
-// calls for 069's IMAP gateway: Login, doWebSearch (a user's folders, or the messages of a folder in a date range, a page
-// at a time), GetPreview (a message's headers, body and attachment list as XML) and GetAttachment, served on 127.0.0.1
+// calls for 069's IMAP gateway: Login, doWebSearch (a user's folders, or the messages of a folder in a date range that
+// match the search's keyword query, a page at a time), GetPreview (a message's headers, body and attachment list as XML) and GetAttachment, served on 127.0.0.1
 // from the mailboxes of an XML file (sample: mailboxes.xml beside it).
 using DM2ContentIndexingMsg;
 using System;
@@ -11,6 +11,7 @@ using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Xml.Linq;
 using XmlManagedMsg;
@@ -138,7 +139,8 @@ namespace MailboxWebService
 
         /// <summary>
         /// The signed-in user's folders (DATA_TYPE 4) and messages (DATA_TYPE 2) that pass every filter on a field they
-        /// carry (OWNER, DATA_TYPE, FOLDER_PATH, MODIFIEDTIME: a range gives its bounds), one page of them.
+        /// carry (OWNER, DATA_TYPE, FOLDER_PATH, MODIFIEDTIME: a range gives its bounds) and match the keyword query,
+        /// one page of them.
         /// </summary>
         CVSearchResp Search(User user, CVSearchReq req)
         {
@@ -154,12 +156,22 @@ namespace MailboxWebService
             foreach (Message m in user.Messages)
             {
                 Func<string, string> a = n => (string)m.Xml.Attribute(n) ?? "";
-                items.Add(Item(owner, "2", m.Folder, m.Sent, new GResultItem { documentId = m.Id, folderPath = m.Folder, fileName = a("subject"), appId = user.AppId, sizeKB = m.SizeKB, modifiedTime = m.Sent,
+                var item = Item(owner, "2", m.Folder, m.Sent, new GResultItem { documentId = m.Id, folderPath = m.Folder, fileName = a("subject"), appId = user.AppId, sizeKB = m.SizeKB, modifiedTime = m.Sent,
                     appSpecific = new PrireTorSpecificResult { eMail = new GEMailResult { from = a("from"), to = a("to"), subject = a("subject"), smtpFrom = a("fromAddress"),
-                        hasAttach = m.Attachments.Count > 0 ? "true" : "false" } } }));
+                        hasAttach = m.Attachments.Count > 0 ? "true" : "false" } } });
+                // the fields the keyword query names: subject, people (names and addresses), body, size in KB, sent time
+                foreach (string n in new[] { "from", "to", "cc", "bcc" })
+                    item.Key[n] = a(n) + " " + a(n + "Address");
+                item.Key["conv"] = a("subject");
+                item.Key["body"] = (string)m.Xml.Element("body") ?? "";
+                item.Key["szkb"] = m.SizeKB.ToString();
+                item.Key["mtm"] = m.Sent.ToString();
+                items.Add(item);
             }
             var info = req.searchProcessingInfo;
-            var page = items.Where(i => filters.All(f => Passes(i.Key, f))).Select(i => i.Value)
+            string keyword = req.advSearchGrp?.cvSearchKeyword?.keyword;
+            var matches = Query(string.IsNullOrWhiteSpace(keyword) ? "*" : keyword);
+            var page = items.Where(i => filters.All(f => Passes(i.Key, f)) && matches(i.Key)).Select(i => i.Value)
                 .Skip((int)(info?.resultOffset ?? 0)).Take(info == null || info.pageSize == 0 ? int.MaxValue : (int)info.pageSize).ToList();
             return new CVSearchResp { searchResult = new GResultItems { resultItem = page } };
         }
@@ -184,6 +196,61 @@ namespace MailboxWebService
             if (f.fieldValues.isRange)
                 return long.Parse(value) >= long.Parse(values[0]) && (values.Count < 2 || long.Parse(value) <= long.Parse(values[1]));
             return values.Any(v => string.Equals(v.Replace('/', '\\'), value, StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>
+        /// The keyword query as a test of an item's fields: terms field:value, field:"a phrase" (backslash escapes a
+        /// character) or field:[low TO high] ({} leave a bound out, * opens it; mtm takes UTC times), joined by AND (or
+        /// nothing), OR, NOT and brackets. A value matches a part of the field's text, whatever the case; a term
+        /// without field looks in subject, people and body; * matches everything.
+        /// </summary>
+        static Func<Dictionary<string, string>, bool> Query(string keyword)
+        {
+            var tokens = Regex.Matches(keyword, @"[()]|(?:(\w+):)?(?:""((?:\\.|[^""\\])*)""|([\[{])\s*(\S+)\s+TO\s+(\S+?)\s*([\]}])|((?:\\.|[^\s()\\])+))").Cast<Match>().ToList();
+            int p = 0;
+            bool At(string word) => p < tokens.Count && tokens[p].Value == word;
+            Func<Dictionary<string, string>, bool> Or()
+            {
+                var f = And();
+                while (At("OR")) { p++; var left = f; var right = And(); f = d => left(d) || right(d); }
+                return f;
+            }
+            Func<Dictionary<string, string>, bool> And()
+            {
+                var f = Unary();
+                while (p < tokens.Count && !At(")") && !At("OR")) { if (At("AND")) p++; var left = f; var right = Unary(); f = d => left(d) && right(d); }
+                return f;
+            }
+            Func<Dictionary<string, string>, bool> Unary()
+            {
+                if (At("NOT")) { p++; var g = Unary(); return d => !g(d); }
+                if (!At("(")) return Term(tokens[p++]);
+                p++;
+                var inner = Or();
+                p++;
+                return inner;
+            }
+            return Or();
+        }
+
+        static Func<Dictionary<string, string>, bool> Term(Match m)
+        {
+            string field = m.Groups[1].Value, v;
+            if (m.Groups[3].Success)
+            {
+                Func<string, double> number = x => field == "mtm" ? (DateTime.Parse(x, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal) - Epoch).TotalSeconds : double.Parse(x, CultureInfo.InvariantCulture);
+                string low = m.Groups[4].Value, high = m.Groups[5].Value;
+                bool withLow = m.Groups[3].Value == "[", withHigh = m.Groups[6].Value == "]";
+                return d =>
+                {
+                    if (!d.TryGetValue(field, out v)) return false;
+                    double x = double.Parse(v, CultureInfo.InvariantCulture);
+                    return (low == "*" || (withLow ? x >= number(low) : x > number(low))) && (high == "*" || (withHigh ? x <= number(high) : x < number(high)));
+                };
+            }
+            string text = Regex.Replace(m.Groups[2].Success ? m.Groups[2].Value : m.Groups[7].Value, @"\\(.)", "$1");
+            var fields = field.Length > 0 ? new[] { field } : new[] { "conv", "from", "to", "cc", "bcc", "body" };
+            return d => text == "*" || fields.Any(f => d.TryGetValue(f, out v) && v.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
         }
 
         /// <summary>The preview the IMAP gateway turns into MIME: headers, body and the attachments (id = position).</summary>

@@ -88,14 +88,14 @@ namespace Microsoft.AspNet.SignalR
     {
         public static ConfigurationManager Configuration { get; } = new ConfigurationManager();
         public static IConnectionManager ConnectionManager { get; } = new HubContexts();
-        /// <summary>Hubs by name, filled when the hubs are mapped.</summary>
+        /// <summary>Hubs by name, filled when the hubs are mapped; of two loaded hubs with one name, the mapping assembly's.</summary>
         internal static readonly ConcurrentDictionary<string, HubDescriptor> Hubs = new ConcurrentDictionary<string, HubDescriptor>(StringComparer.OrdinalIgnoreCase);
         /// <summary>Open connections: connection id -> hub name and group names.</summary>
         internal static readonly ConcurrentDictionary<string, Connection> Connections = new ConcurrentDictionary<string, Connection>();
 
-        internal static void RegisterHubs()
+        internal static void RegisterHubs(System.Reflection.Assembly mapping)
         {
-            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies().OrderBy(a => a == mapping))
             {
                 Type[] types;
                 try { types = asm.GetTypes(); } catch { continue; }

@@ -133,6 +133,14 @@ namespace Microsoft.AspNet.SignalR.Hubs
         /// <summary>Invokes a hub method for a connected client; false when a method's authorization refuses it.</summary>
         public bool Invoke(string hubName, string connectionId, IRequest request, string method, params object[] args)
         {
+            object result;
+            return Invoke(hubName, connectionId, request, method, out result, args);
+        }
+
+        /// <summary>The same, giving back what the method returns, as the caller's reply.</summary>
+        public bool Invoke(string hubName, string connectionId, IRequest request, string method, out object result, params object[] args)
+        {
+            result = null;
             var d = Find(hubName);
             var mi = d.HubType.GetMethods().First(m => m.Name.Equals(method, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == args.Length);
             using (var hub = Create(d, request, connectionId))
@@ -140,7 +148,7 @@ namespace Microsoft.AspNet.SignalR.Hubs
                 var ctx = new InvokerContext { Hub = hub, MethodDescriptor = mi, Args = args };
                 foreach (AuthorizeAttribute a in mi.GetCustomAttributes(typeof(AuthorizeAttribute), true))
                     if (!a.AuthorizeHubMethodInvocation(ctx, true)) return false;
-                mi.Invoke(hub, args);
+                result = mi.Invoke(hub, args);
             }
             return true;
         }

@@ -1,6 +1,6 @@
 // Stands in for Microsoft.AspNet.SignalR.SystemWeb's RouteExtensions and SignalR's PerformanceCounterManager
-// (not served): mapping the hubs registers every loaded Hub class under its name and adds the endpoint's
-// route to the route table.
+// (not served): mapping the hubs registers every loaded Hub class under its name (where two share a name,
+// the one in the mapping assembly) and adds the endpoint's route to the route table.
 using System.Web;
 using System.Web.Routing;
 using Microsoft.AspNet.SignalR;
@@ -14,9 +14,10 @@ namespace System.Web.Routing
 {
     public static class SignalRRouteExtensions
     {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static RouteBase MapHubs(this RouteCollection routes, string path, HubConfiguration configuration)
         {
-            GlobalHost.RegisterHubs();
+            GlobalHost.RegisterHubs(System.Reflection.Assembly.GetCallingAssembly());
             string prefix = path.Trim('~', '/');
             var route = new Route((prefix.Length == 0 ? "" : prefix + "/") + "signalr/{*operation}", new StopRoutingHandler());
             routes.Add(route);

@@ -54,6 +54,9 @@ public class ImapGatewayTests : IDisposable
             Assert.Contains("\"Inbox\"", cmd("a3 LIST \"\" *"));
             Assert.Contains("* 1 EXISTS", cmd("a4 SELECT Inbox"));
             Assert.StartsWith("* SEARCH 1\n", cmd("a6 SEARCH ALL"));
+            // searches go to the web service, which applies them to the mailbox; a bracketed list is one group
+            Assert.StartsWith("* SEARCH 1\n", cmd("a7 SEARCH (FROM \"alice\" NOT SUBJECT \"Lunch\")"));
+            Assert.StartsWith("* SEARCH\n", cmd("a8 SEARCH BODY \"pizza\""));
             string fetched = cmd("a5 FETCH 1 (UID BODY[])");
             Assert.Contains("Subject: Budget 2025", fetched);
             Assert.Contains("Numbers attached", fetched);

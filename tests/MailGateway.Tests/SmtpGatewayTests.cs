@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net.Mail;
+using Microsoft.AspNet.SignalR.Hubs;
 using Xunit;
 using SmtpServer = smtpgw::LumiSoft.MailServer.SmtpServer;
 using Settings = smtpgw::LumiSoft.MailServer.Settings;
@@ -56,8 +57,12 @@ public class SmtpGatewayTests
             Assert.Contains("127.0.0.1", ServerMonitor.RejectedIps);
             // the dashboard's settings API reports the running binding
             Assert.Contains("\"SmtpPort\":" + port, new System.Net.WebClient().DownloadString("http://127.0.0.1:" + dashboard + "/api/settings"));
-            // the dashboard hub's status, and the hourly report of messages and rejected addresses
-            var status = new smtpgw::LumiSoft.MailServer.SmtpWebDashboard.ServerStateHub().GetServerStatus();
+            // a dashboard client of the hub the gateway hosts: its status, and the hourly report of messages and rejected addresses
+            var hubs = new HubDispatcher(null);
+            Assert.True(hubs.Connect("ServerStateHub", "dash", null));
+            object reply;
+            hubs.Invoke("ServerStateHub", "dash", null, "GetServerStatus", out reply);
+            var status = (smtpgw::LumiSoft.MailServer.SmtpWebDashboard.ServerStatus)reply;
             Assert.True(status.isRunning);
             Assert.Equal("40.92.0.0/15", string.Join(",", status.msExchangeIps.Select(i => i.startAddress + "/" + i.endAddress)));
             Assert.Contains("Messages per hour", new smtpgw::LumiSoft.MailServer.SmtpWebDashboard.ServerStateHub().GetCounterList().Select(c => c.Name));
@@ -78,6 +83,13 @@ public class SmtpGatewayTests
                 while (!r.ReadLine().StartsWith("250 ")) { }
                 w.WriteLine("AUTH PLAIN " + Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("\0bob\0pw")));
                 Assert.StartsWith("235", r.ReadLine());
+                // the hub's client hears of the session, gets its status and the ticks of the counter it registers for
+                Assert.Contains(HubDispatcher.Received("dash"), c => c.Method == "smtpSessionCreated");
+                hubs.Invoke("ServerStateHub", "dash", null, "GetSessionStatus", out reply, ServerMonitor.SmtpServer.Sessions.ToArray().Single(s => s.RemoteEndPoint.Port == ((System.Net.IPEndPoint)tcp.Client.LocalEndPoint).Port).ID);
+                Assert.Equal("bob", ((smtpgw::LumiSoft.MailServer.SmtpWebDashboard.SessionStatus)reply).loginUser);
+                hubs.Invoke("ServerStateHub", "dash", null, "RegisterCounter", "Messages per hour");
+                smtpgw::LumiSoft.MailServer.Counters.CounterManager.Instance.ResetLastTick();
+                Assert.True(System.Threading.SpinWait.SpinUntil(() => HubDispatcher.Received("dash").Any(c => c.Method == "counterTick" && (string)c.Args[0] == "Messages per hour"), 5000));
                 web.Headers[System.Net.HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
                 web.UploadString("/enduser/cutoff/set", "User=bob&Start=20&End=3");
                 Assert.Contains("from 20 to 3 days before today", web.DownloadString("/enduser/cutoff/bob"));
@@ -108,6 +120,9 @@ public class SmtpGatewayTests
             var form = new System.Net.Http.MultipartFormDataContent { { new System.Net.Http.StringContent("{\"MailboxSmtp\":\"carl@test.local\"}"), "model" } };
             form.Add(new System.Net.Http.StringContent("Subject: uploaded\r\nMessage-ID: <u1@x>\r\n\r\nbody\r\n"), "file", "up.eml");
             Assert.True(post("/api/upload", form).IsSuccessStatusCode);
+            var text = new System.Net.Http.MultipartFormDataContent { { new System.Net.Http.StringContent("{\"MailboxSmtp\":\"carl@test.local\"}"), "model" }, { new System.Net.Http.StringContent("x"), "file", "notes.txt" } };
+            Assert.Equal("Sorry, we don't support '.txt' type", post("/api/upload", text).ReasonPhrase);
+            Assert.Equal(System.Net.HttpStatusCode.NotFound, post("/api/copymessages", json("{\"MailboxSmtp\":\"carl@test.local\",\"FolderLocation\":\"/no/such/folder\"}")).StatusCode);
 
             string dir = Path.Combine(Store, "incoming");
             Directory.CreateDirectory(dir);
@@ -131,6 +146,9 @@ public class SmtpGatewayTests
         Settings.Instance.SmtpMaxRecipients = 7;
         var users = Settings.Instance.DataSetSettings.Tables["Users"];
         var row = users.NewRow(); row["UserID"] = "u9"; row["UserName"] = "carol"; users.Rows.Add(row);
+        // a flag, and an IMAP binding table stored empty: the next start gives its new row the schema's defaults
+        Settings.Instance.SmtpRequireAuth = true;
+        Settings.Instance.DataSetSettings.Tables["IMAP_BINDINGS"].Rows.Clear();
         Settings.Instance.Save();
 
         // a second domain loads the store afresh, as the next start of the gateway does
@@ -138,7 +156,7 @@ public class SmtpGatewayTests
         try
         {
             domain.DoCallBack(SettingsReload.Run);
-            Assert.Equal("hello from the gateway|7|carol", domain.GetData("result"));
+            Assert.Equal("hello from the gateway|7|carol|True|0.0.0.0:143", domain.GetData("result"));
         }
         finally { AppDomain.Unload(domain); }
     }
@@ -150,7 +168,8 @@ static class SettingsReload
     public static void Run()
     {
         var s = Settings.Instance;
-        AppDomain.CurrentDomain.SetData("result", s.SmtpGreetingText + "|" + s.SmtpMaxRecipients + "|" + string.Join(",", s.UsersInfo.Where(u => u.userId == "u9").Select(u => u.userName)));
+        AppDomain.CurrentDomain.SetData("result", s.SmtpGreetingText + "|" + s.SmtpMaxRecipients + "|" + string.Join(",", s.UsersInfo.Where(u => u.userId == "u9").Select(u => u.userName))
+            + "|" + s.SmtpRequireAuth + "|" + s.BindInfos.Single().EndPoint);
     }
 }
 

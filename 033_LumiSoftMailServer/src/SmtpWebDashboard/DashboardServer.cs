@@ -4,13 +4,17 @@ using System.Net;
 using System.Net.Http;
 using System.Threading;
 using System.Web.Http;
+using System.Web.Routing;
+using LumiSoft.MailServer.Counters;
+using Microsoft.AspNet.SignalR;
 using Nancy.Hosting.Self;
 
 namespace LumiSoft.MailServer.SmtpWebDashboard
 {
     /// <summary>
-    /// The web dashboard on the dashboard port: the Nancy pages (login, logout, cut-off windows) and
-    /// the Web API controllers under /api/.
+    /// The web dashboard on the dashboard port: the Nancy pages (login, logout, cut-off windows), the
+    /// Web API controllers under /api/ and ServerStateHub, whose clients get the counters' ticks and
+    /// the monitor's events.
     /// </summary>
     public class DashboardServer
     {
@@ -36,6 +40,15 @@ namespace LumiSoft.MailServer.SmtpWebDashboard
             m_ApiListener.Prefixes.Add(baseUrl + "api/");
             m_ApiListener.Start();
             new Thread(ServeApi) { IsBackground = true }.Start();
+
+            RouteTable.Routes.MapHubs("/", new HubConfiguration());
+            var hub = GlobalHost.ConnectionManager.GetHubContext<ServerStateHub>();
+            // The client method names are plain ones: the dashboard's script, which names them, is not in the tree.
+            CounterManager.Instance.OnTick = (name, data) => hub.Clients.Group(name).counterTick(name, data);
+            ServerMonitor.SessionCreated = session => hub.Clients.All.sessionCreated(session.ID);
+            ServerMonitor.SmtpSessionCreated = session => hub.Clients.All.smtpSessionCreated(new ServerStateHub().GetSessionStatus(session.ID));
+            ServerMonitor.SessionLogging = entry => hub.Clients.All.sessionLogging(new LogInfo { time = entry.Time, text = entry.Text });
+            ServerMonitor.SmtpStatisticsChanged = stat => hub.Clients.All.smtpStatisticsChanged(stat);
         }
 
         /// <summary>Hands each /api/ request to the Web API server and writes back its answer.</summary>
@@ -56,6 +69,10 @@ namespace LumiSoft.MailServer.SmtpWebDashboard
                     }
                     var response = invoker.SendAsync(request, CancellationToken.None).Result;
                     ctx.Response.StatusCode = (int)response.StatusCode;
+                    if (response.ReasonPhrase != null) ctx.Response.StatusDescription = response.ReasonPhrase;
+                    var headers = response.Content == null ? response.Headers : response.Headers.Concat(response.Content.Headers);
+                    foreach (var header in headers.Where(h => h.Key != "Content-Type" && h.Key != "Content-Length"))
+                        ctx.Response.AddHeader(header.Key, string.Join(", ", header.Value));
                     if (response.Content != null)
                     {
                         ctx.Response.ContentType = response.Content.Headers.ContentType?.ToString();

@@ -432,22 +432,13 @@ namespace LumiSoft.MailServer.SmtpWebDashboard
         public SessionStatus GetSessionStatus(string id)
         {
             if (ServerMonitor.SmtpServer != null) {
-                IMAP_Session s = null;
+                SMTP_Session s = null;
                 try {
-                    s = (IMAP_Session)(object)ServerMonitor.SmtpServer.Sessions[id];
+                    s = (SMTP_Session)ServerMonitor.SmtpServer.Sessions[id];
                 } catch {
                     return null; // orphaned
                 }
-
-                var session = new SessionStatus();
-                session.connectTime = s.ConnectTime;
-                session.id = id;
-                session.isAuthenticated = s.IsAuthenticated;
-                if (session.isAuthenticated)
-                    session.loginUser = s.AuthenticatedUserIdentity.Name;
-                session.remoteIP = s.RemoteEndPoint.Address.ToString();
-                session.selectedFolderName = s.SelectedFolderName;
-                return session;
+                return GetSessionStatus(s);
             }
             return null;
         }

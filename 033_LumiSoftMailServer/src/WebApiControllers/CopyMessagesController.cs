@@ -113,7 +113,7 @@ namespace LumiSoft.MailServer.WebApiControllers
                                 }
                                 catch (Exception ex)
                                 {
-                                    response.ReasonPhrase = ex.ToString();
+                                    response.ReasonPhrase = ex.Message;
                                     response.StatusCode = HttpStatusCode.NotFound;
                                     return;
                                 }
