@@ -41,7 +41,21 @@ namespace MireRel
         [DataMember] public UserInfo userInformation;
         [DataMember] public SiteMode mode;
         [DataMember] public List<CIServer> listOfCIServer;
-        [System.Xml.Serialization.XmlIgnore] public databrowseMsg.FacetRequests facetRequests; // a message class: not a data member
+        [System.Xml.Serialization.XmlIgnore] public databrowseMsg.FacetRequests facetRequests;
+
+        /// <summary>The facet requests travel as their message's own XML (a message class is no data contract).</summary>
+        [DataMember(Name = "facetRequests")]
+        System.Xml.XmlElement facetRequestsXml
+        {
+            get
+            {
+                if (facetRequests == null) return null;
+                var document = new System.Xml.XmlDocument();
+                document.LoadXml(XmlManagedMsg.XMLEncoder.encode(facetRequests));
+                return document.DocumentElement;
+            }
+            set { facetRequests = value == null ? null : (databrowseMsg.FacetRequests)XmlManagedMsg.XMLDecoder.ReadXml(value.OuterXml, new databrowseMsg.FacetRequests()); }
+        }
     }
 
     /// <summary>One item of a search result.</summary>

@@ -54,7 +54,7 @@ namespace DraneRen
                 logger.Debug(methodName, "Processing request to get edge activity");
                 BizLayer.EdgeAudit.EdgeAudit bizobj = new BizLayer.EdgeAudit.EdgeAudit();
                 response = bizobj.GetActivity(fileId, versionGuid, pageSize, offset, sort, filter, appId, user, shareId, clientId, showAll);
-
+                SetStatus(WebHandlerBase.OperationStatus.Error.Success, "Successfully completed", response);
             }
             catch (Exception ex)
             {
@@ -65,7 +65,6 @@ namespace DraneRen
                             ex.StackTrace.Replace('\n', ' ').Remove(13)));
                 }
             }
-            SetStatus(WebHandlerBase.OperationStatus.Error.Success, "Successfully completed", response);
             return response;
         }
 

@@ -140,9 +140,12 @@ namespace DraneRen
 {
     public static class RestUtil
     {
-        /// <summary>A header of the ASP.NET request being served (null outside one).</summary>
+        /// <summary>A header of the WCF web request or ASP.NET request being served (null outside one).</summary>
         public static string GetWebRequestHeaderValue(string name)
         {
+            var operation = System.ServiceModel.Web.WebOperationContext.Current;
+            if (operation != null)
+                return operation.IncomingRequest.Headers[name];
             HttpContext context = HttpContext.Current;
             return context == null ? null : context.Request.Headers[name];
         }

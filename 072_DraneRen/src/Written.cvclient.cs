@@ -72,7 +72,7 @@ namespace com.pelvevel.biz.cloud
         public AppMsg.CloudOperationResp UpdateCloudInfo(int userId, AppMsg.CloudInfo request, bool flag)
         {
             string xml = string.Empty, error;
-            int ret = new DraneRen.CommServeRequestHandler().Process(request ?? cloudInfo, ref xml, out error, userId, 0);
+            int ret = DraneRen.RequestHandlerProxy<DraneRen.CommServeRequestHandler>.Instance(null).Process(request ?? cloudInfo, ref xml, out error, userId, 0);
             AppMsg.CloudOperationResp response = new AppMsg.CloudOperationResp();
             if (ret == 0 && !string.IsNullOrEmpty(xml))
                 XmlManagedMsg.XMLDecoder.ReadXml(xml, response);

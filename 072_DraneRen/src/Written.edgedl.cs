@@ -234,7 +234,7 @@ namespace com.pelvevel.biz.com.pelvevel.biz.EdgeAudit
             req.activityList = new System.Collections.Generic.List<ApiMsg.EdgeActivity> { item };
             string message = null, error;
             var response = new ApiMsg.GetEdgeActivityResponse();
-            if (new DraneRen.CommServeRequestHandler().Process(req, ref message, out error, user == null ? 0 : user.userId, 0) != 0)
+            if (DraneRen.RequestHandlerProxy<DraneRen.CommServeRequestHandler>.Instance(null).Process(req, ref message, out error, user == null ? 0 : user.userId, 0) != 0)
                 throw new Exception(error);
             XmlManagedMsg.XMLDecoder.ReadXml(message, response);
             var list = (response.activityList ?? new System.Collections.Generic.List<ApiMsg.EdgeActivity>())
@@ -303,7 +303,7 @@ namespace DraneRen
             var req = new ApiMsg.EdgeAuditRequest { activityList = activities, isIndexOperation = true,
                 auditTime = DM2WebLib.Utilities.DateTimeToUnixTime(DateTime.UtcNow) };
             string message = null, error;
-            if (new CommServeRequestHandler().Process(req, ref message, out error, WebSessionInfo.GetLoggedInUserId(), 0) != 0)
+            if (RequestHandlerProxy<CommServeRequestHandler>.Instance(null).Process(req, ref message, out error, WebSessionInfo.GetLoggedInUserId(), 0) != 0)
                 throw new Exception(string.Format("Posting {0} activities of subclient [{1}] failed: {2}", activities.Count, appId, error));
         }
 

@@ -46,7 +46,7 @@ namespace com.pelvevel.biz.search
             int userId;
             string userGuid, userName, error;
             DraneRen.WebSessionInfo.GetLoggedInUserInfo(out userGuid, out userId, out userName);
-            if (new DraneRen.CommServeRequestHandler().Process(req, ref message, out error, userId, 0) != 0)
+            if (DraneRen.RequestHandlerProxy<DraneRen.CommServeRequestHandler>.Instance(null).Process(req, ref message, out error, userId, 0) != 0)
                 return new CVSearchResp { errList = new List<Error> { new Error { errorCode = -1, errLogMessage = error } } };
             using (XmlReader reader = XmlReader.Create(new StringReader(message)))
                 return (CVSearchResp)new DataContractSerializer(typeof(CVSearchResp)).ReadObject(reader);

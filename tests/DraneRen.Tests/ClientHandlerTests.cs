@@ -86,15 +86,44 @@ public class ClientHandlerTests
     }
 
     [Fact]
-    public void FirewallTopology_Push_FetchesTheTopologyThenPushesIt()
+    public void FirewallTopology_CreateSendsTheTopologyFields_PushFetchesTheTopologyThenPushesIt()
     {
-        using (var cs = new CommServeResponder().Reply(200, "<App_GetFirewallTopologyDetailsResp><topologyInfo/></App_GetFirewallTopologyDetailsResp>").Reply(200, "<EVGui_GenericResp/>"))
+        const string topology = "<topologyInfo tunnelsPerRoute=\"2\"><topology name=\"dmz\"/></topologyInfo>";
+        using (var cs = new CommServeResponder().Reply(200, "<App_GenericResp/>")
+            .Reply(200, "<App_GetFirewallTopologyDetailsResp>" + topology + "</App_GetFirewallTopologyDetailsResp>").Reply(200, "<EVGui_GenericResp/>"))
         {
             var fw = new CVFirewallTopology(To(cs));
+            var create = new AppMsg.CreateFirewallTopologyReq();
+            XmlManagedMsg.XMLDecoder.ReadXml("<App_CreateFirewallTopologyReq>" + topology.Replace("topologyInfo", "firewallTopology") + "</App_CreateFirewallTopologyReq>", create);
+            fw.CreateFirewallTopology(create);
+            Assert.Contains("tunnelsPerRoute=\"2\"", cs.Requests[0]);
+            Assert.Contains("name=\"dmz\"", cs.Requests[0]);
+
             Assert.Equal("<EVGui_GenericResp/>", fw.PushFirewallTopology(7));
-            Assert.Contains("topologyId=\"7\"", cs.Requests[0]);
-            Assert.Contains("EVGui_PushFirewallReq", cs.Requests[1]);
-            Assert.Contains("topoInfo", cs.Requests[1]);
+            Assert.Contains("topologyId=\"7\"", cs.Requests[1]);
+            Assert.Contains("EVGui_PushFirewallReq", cs.Requests[2]);
+            Assert.Contains("name=\"dmz\"", cs.Requests[2]);
         }
+    }
+
+    [Fact]
+    public void SetClientToPlanAssociation_SendsTheClientsAndThePlan()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<Api_AssociateEntityToPlanResp/>"))
+        {
+            var req = new ApiMsg.AssociateClientToPlanReq();
+            XmlManagedMsg.XMLDecoder.ReadXml("<Api_AssociateClientToPlanReq><clients clientId=\"5\" clientName=\"laptop5\"/><plan planName=\"gold\"/></Api_AssociateClientToPlanReq>", req);
+            new BelroNia(To(cs)).SetClientToPlanAssociation(req, 1, 0);
+            Assert.Contains("clientId=\"5\"", cs.Requests[0]);
+            Assert.Contains("planName=\"gold\"", cs.Requests[0]);
+        }
+    }
+
+    [Fact]
+    public void GetNASProxyList_AFailureAnswersErrorCode1()
+    {
+        AppMsg.GetDistributedAppsClientsResponse reply = new CVNASACController().GetNASProxyList("<App_GetDistributedAppsClientsRequest/>");
+        Assert.Equal(1, reply.response.errorCode);
+        Assert.Contains("errorCode=\"1\"", XmlManagedMsg.XMLEncoder.encode(reply));
     }
 }

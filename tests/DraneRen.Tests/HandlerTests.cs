@@ -84,16 +84,27 @@ public class HandlerTests
     }
 
     [Fact]
-    public void Host_CallsHandlerThroughProxy()
+    public void Host_CallsTheNamedOperationInAWebOperation_BadRequestOrUsageOtherwise()
     {
-        using (var cs = new CommServeResponder().Reply(200, "<Ida_ConfigurationPolicyResp policyId=\"3\"/>"))
+        using (var cs = new CommServeResponder().Reply(200, "<Ida_ConfigurationPolicyResp policyId=\"3\"/>").Reply(200, "<App_GetJobLogsResponse errorCode=\"0\" jobLog=\"job 41 done\"/>"))
         {
-            string file = Path.GetTempFileName();
+            string file = Path.GetTempFileName(), output;
             File.WriteAllText(file, PolicyXml);
-            string output;
-            int code = ProgramRunner.Run(ProgramRunner.Load("DraneRenHost"), out output, cs.Url, "CreateConfigurationPolicy", file);
-            Assert.Equal(0, code);
+            var host = ProgramRunner.Load("DraneRenHost");
+            Assert.Equal(0, ProgramRunner.Run(host, out output, cs.Url, "CVConfigurationPolicies", "CreateConfigurationPolicy", "@" + file, "7", "0"));
             Assert.Contains("policyId=\"3\"", output);
+            // GetLogfile sets the HTTP status of the reply, which needs the WCF operation context
+            Assert.Equal(0, ProgramRunner.Run(host, out output, cs.Url, "CVJobController", "GetLogfile", "<App_GetJobLogsRequest jobId=\"41\"/>", "1", "0"));
+            Assert.Contains("job 41 done", output);
+            Assert.Equal(0, ProgramRunner.Run(host, out output, cs.Url, "-C", "MONGOCONNECTIONSTRING_FOR_CLIENT_0=mongodb://127.0.0.1:27017",
+                "DiscussionImpl", "CreateDiscussion", "{\"EntityGUID\":\"doc-9\",\"EntityType\":3,\"Comments\":[{\"Content\":\"looks good\"}]}"));
+            Assert.Contains("\"Content\":\"looks good\"", output);
+
+            File.WriteAllText(file, "<App_UpdateSubclientPolicyReq><broken");
+            Assert.Equal(1, ProgramRunner.Run(host, out output, cs.Url, "BelroNiaV2", "UpdatePlanSubclientPolicy", "0", "@" + file, "1", "0"));
+            Assert.StartsWith("HTTP 400", output);
+            Assert.Equal(2, ProgramRunner.Run(host, out output, cs.Url, "CVAlert", "NoSuchOperation"));
+            Assert.StartsWith("Usage", output);
         }
     }
 }

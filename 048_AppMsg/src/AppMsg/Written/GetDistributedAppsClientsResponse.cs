@@ -158,6 +158,7 @@ namespace AppMsg
 		}
 		public GetDistributedAppsClientsResponse()
 		{
+			response = new GenericResp();
 		}
 	}
 }
