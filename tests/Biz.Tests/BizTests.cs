@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using AppMsg;
 using com.pelvevel.biz.com.pelvevel.biz.ExchangeIndex.Retention;
 using com.pelvevel.biz.indexing.datacontract;
@@ -9,6 +10,7 @@ using com.pelvevel.biz.sea;
 using com.pelvevel.biz.search;
 using DM2ContentIndexingMsg;
 using DM2WebLib.DM2Cache;
+using Solr.Tests;
 using Xunit;
 
 public class BizTests
@@ -46,26 +48,27 @@ public class BizTests
         Assert.Equal("transformfieldnames", Param(user, "processor"));
     }
 
+    const string TagFacets = "<response><result name='response' numFound='7' start='0'/><lst name='facet_counts'><lst name='facet_fields'>"
+        + "<lst name='EXCH_RETENTION_TAGS'><int name='tag30'>5</int><int name='keep'>2</int></lst></lst></lst></response>";
+
     [Fact]
-    public void RetentionTagsHideAgedMessagesOfTaggedMailboxesExceptInfiniteTags()
+    public void RetentionHidesAgedMessagesOfTheVisibleTagsThroughTheLayerItBuilds()
     {
         CacheImpl.AddWithExpiry("ExchangeRetentionTags", new Dictionary<string, int> { { "TAG30", 30 }, { "KEEP", 1000000 } }, CacheImpl.CacheEntity.EXCH_RETEN_RULES_CACHE, 0, 3600);
-        CacheImpl.Add("ExchangeRetentionTagDetails", new Dictionary<string, RetentionTagInfo> { { "TAG30", new RetentionTagInfo { tagName = "Thirty" } } }, CacheImpl.CacheEntity.UserContext);
-        var rec = new RecordingLayer { Updated = 4, Facets = { { "tag30", 5 }, { "keep", 2 }, { "gone", 0 } } };
-        var retention = new ExchangeRetentionWithRetentionTags(12, new List<CIServer>()) { QueryLayer = rec.Layer };
-        var item = new CVExchangeIndexItem { customProperties = new AppMsg.NameValueMaps { nameValues = new List<AppMsg.NameValueMap> { new AppMsg.NameValueMap { name = "EX_IDX_MAILBOX_GUID", value = "mbx1" } } } };
+        using (var solr = new SolrResponder((path, body) => path.Contains("/schema") ? "{\"schema\":{\"uniqueKey\":\"contentid\",\"fields\":[{\"name\":\"EXCH_RETENTION_TAGS\",\"type\":\"string\"}]}}"
+            : body.Contains("facet.field") ? TagFacets : "<response><result name='response' numFound='0' start='0'/></response>"))
+        {
+            var retention = new ExchangeRetentionWithRetentionTags(12, new List<CIServer> { new CIServer { cIServerURL = solr.Url + "solr/exidx" } });
+            var item = new CVExchangeIndexItem { customProperties = new AppMsg.NameValueMaps { nameValues = new[] { "mbx1", "mbx2" }.Select(m => new AppMsg.NameValueMap { name = "EX_IDX_MAILBOX_GUID", value = m }).ToList() } };
+            retention.ApplyRetention(new CVExchangeIndexItemReq { indexItems = new List<CVExchangeIndexItem> { item } });
 
-        retention.ApplyRetention(new CVExchangeIndexItemReq { indexItems = new List<CVExchangeIndexItem> { item } });
+            string update = HttpUtility.UrlDecode(Assert.Single(solr.Requests, r => r.StartsWith("/solr/exidx/update")));
+            Assert.Contains("(((cvowner:mbx1) OR (cvowner:mbx2)) AND (apid:12) AND (datatype:2) AND (cistate:1) AND (visible:TRUE) AND (EXCH_RETENTION_TAGS:TAG30) AND (mtm:[* TO " + DateTime.UtcNow.AddDays(-30).ToString("yyyy-MM-dd"), update);
+            Assert.Contains("<field name=\"visible\" update=\"set\" ><![CDATA[FALSE]]>", update);
 
-        string update = Assert.Single(rec.Calls, c => c.StartsWith("UpdateDocuments("));
-        Assert.Contains("BuildQuery(EXCH_RETENTION_TAGS|[TAG30]|AND)", update);
-        Assert.Contains("BuildQuery(APPID|[12]|AND)", update);
-        Assert.Contains("IS_VISIBLE|FALSE", update);
-        Assert.Contains("BuildRangeQuery(EMAIL_RECEIVED_TIME||" + DateTime.UtcNow.AddDays(-30).ToString("yyyy-MM-dd"), update);
-        Assert.Contains("RemoveFacet(EXCH_RETENTION_TAGS)", rec.Calls);
-
-        item.customProperties.nameValues[0].name = "OTHER";
-        Assert.Equal("No mailboxes specified.", Assert.Throws<ArgumentException>(() => retention.ApplyRetention(new CVExchangeIndexItemReq { indexItems = new List<CVExchangeIndexItem> { item } })).Message);
+            item.customProperties.nameValues.ForEach(nv => nv.name = "OTHER");
+            Assert.Equal("No mailboxes specified.", Assert.Throws<ArgumentException>(() => retention.ApplyRetention(new CVExchangeIndexItemReq { indexItems = new List<CVExchangeIndexItem> { item } })).Message);
+        }
     }
 
     [Fact]

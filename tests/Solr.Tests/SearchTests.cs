@@ -35,7 +35,19 @@ namespace Solr.Tests
                 Assert.Equal(new[] { "c1", "c2" }, resp.searchResult.resultItem.Select(i => i.documentId));
             }
         }
-    
+
+        [Fact]
+        public void Initialize_OnAClosedPort_KeepsTheDefaultKeyInsteadOfThrowing()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var layer = new SolrQueryLayerCommon();
+            Assert.True(layer.Initialize(new List<HostInfo> { new HostInfo { URL = "http://127.0.0.1:" + port + "/solr/core" } }));
+            Assert.Contains("contentid", layer.PrimaryKeys);
+        }
+
         const string FacetReply = @"<response><lst name='responseHeader'><int name='status'>0</int><int name='QTime'>3</int></lst>
             <result name='response' numFound='3' start='0'/>
             <lst name='facet_counts'><lst name='facet_queries'/><lst name='facet_fields'>

@@ -14,6 +14,6 @@ namespace DM2ContentIndexingMsg
 		CountWithFacets = 7,
 		RSSFeed = 8,
 		DCContentSearch = 9,
-		FACET = 10,
+		FACET = CountWithFacets,
 	}
 }

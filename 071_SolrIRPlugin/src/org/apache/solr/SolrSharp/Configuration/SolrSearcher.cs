@@ -31,7 +31,19 @@ namespace org.apache.solr.SolrSharp.Configuration
         public bool IsCloudMode { get; private set; }
         public static ICredentials DefaultCredential { get; set; }
 
-        public SolrSchema SolrSchema { get { return schema ?? (schema = new SolrSchema(GetConfigurationJSON(ConfigurationFile.Schema))); } }
+        /// <summary>The core's schema, read on first use; null (logged) when the server can't be reached.</summary>
+        public SolrSchema SolrSchema
+        {
+            get
+            {
+                try { return schema ?? (schema = new SolrSchema(GetConfigurationJSON(ConfigurationFile.Schema))); }
+                catch (WebException e)
+                {
+                    DM2WebLib.Utils.LogUtil.getLogger().Error("SolrSearcher::SolrSchema", "Failed to read the schema of [{0}]: {1}", SOLR, e.Message);
+                    return null;
+                }
+            }
+        }
         public SolrConfig SolrConfig { get { return config ?? (config = new SolrConfig(this)); } }
 
         /// <summary>The schema (Schema API) or config (Config API) of the core as JSON.</summary>

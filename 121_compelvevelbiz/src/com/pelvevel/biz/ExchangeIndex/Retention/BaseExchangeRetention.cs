@@ -1,5 +1,6 @@
 // Own base class missing everywhere, written from its subclass ExchangeRetentionWithRetentionTags.
 using System.Collections.Generic;
+using System.Linq;
 using AppMsg;
 using DM2ContentIndexingMsg;
 using Pelvevel.InfoRetrieval;
@@ -35,10 +36,13 @@ namespace com.pelvevel.biz.com.pelvevel.biz.ExchangeIndex.Retention
         /// <summary>The query layer of the index listOfCIServer names.</summary>
         public IQueryLayer QueryLayer { get; set; }
 
+        /// <summary>Builds the Exchange index layer over the servers' URLs (the cloud layer when the first server is in a cloud).</summary>
         protected BaseExchangeRetention(int apid, List<CIServer> listOfCIServer)
         {
             this.apid = apid;
             this.listOfCIServer = listOfCIServer;
+            QueryLayer = QueryLayerFactory.GetQueryLayer(SearchProvider.Solr, QueryLayerType.ExchangeIndex, AnalyticsEngineImpl.IsCloudMode(listOfCIServer[0].cloudID));
+            QueryLayer.Initialize(listOfCIServer.Select(s => new HostInfo { URL = s.cIServerURL, Name = s.clientName }).ToList());
         }
 
         public abstract void ApplyRetention(CVExchangeIndexItemReq req);

@@ -38,7 +38,8 @@ namespace org.apache.solr.SolrSharp.Configuration.Schema
         public SolrSchema(JObject root)
         {
             JToken schema = root["schema"] ?? root;
-            SchemaVersion = new Version(((string)schema["version"] ?? "1.0").Contains(".") ? (string)schema["version"] : schema["version"] + ".0");
+            string version = (string)schema["version"] ?? "1.0";
+            SchemaVersion = new Version(version.Contains(".") ? version : version + ".0");
             UniqueKey = (string)schema["uniqueKey"];
             DefaultSearchField = (string)schema["defaultSearchField"];
             foreach (JToken f in schema["fields"] ?? new JArray()) { SolrField sf = ToField(f); fields[sf.Name] = sf; }
