@@ -138,7 +138,7 @@ namespace MireRel
         [DataMember] public LegalHold legalHold;
     }
 
-    [DataContract] public enum DM2EntityType { [EnumMember] DEnt_ReviewSet = 1, [EnumMember] DM2EntityType_USERDEFINEDDATA = 10, [EnumMember] DEnt_LegalHold = 11 }
+    [DataContract] public enum DM2EntityType { [EnumMember] None = 0, [EnumMember] DEnt_ReviewSet = 1, [EnumMember] DM2EntityType_USERDEFINEDDATA = 10, [EnumMember] DEnt_LegalHold = 11 }
 
     [DataContract] public enum DM2GetEntityOptions { [EnumMember] DM2_GETENTITYOPTIONS_GETONLINE }
 

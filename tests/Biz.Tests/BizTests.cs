@@ -10,6 +10,7 @@ using com.pelvevel.biz.sea;
 using com.pelvevel.biz.search;
 using DM2ContentIndexingMsg;
 using DM2WebLib.DM2Cache;
+using Pelvevel.InfoRetrieval;
 using Solr.Tests;
 using Xunit;
 
@@ -29,12 +30,17 @@ public class BizTests
     }
 
     [Fact]
-    public void CaseManagerImportKeysContentIdByClientAndOwnerForAUserMailbox()
+    public void CaseManagerImportPostsToThePopulateHandlerKeyingContentIdByClientAndOwnerForAUserMailbox()
     {
-        var h = new ExchangeCaseMgrImportIndexHandler(Import(0, "USER_MAILBOXES"), false);
-        Assert.Equal("CvLiteral,transformfieldnames", Param(h, "processor"));
-        Assert.Equal("PARENT_GUID,EXCH_DATA_GUID", Param(h, "skipMergeFields"));
-        Assert.Equal("CONTENTID:CLIENTID,CVOWNER,CONTENTID", Param(h, "customMergeField"));
+        using (var solr = new SolrResponder((path, body) => path.Contains("/schema") ? "{}" : "<response/>"))
+        {
+            var layer = QueryLayerFactory.GetQueryLayer(SearchProvider.Solr, QueryLayerType.ExchangeIndex);
+            layer.Initialize(new List<HostInfo> { new HostInfo { URL = solr.Url + "solr/dest" } });
+            Assert.NotNull(new ExchangeCaseMgrImportIndexHandler(Import(0, "USER_MAILBOXES"), false).ImportIndex(layer, "CVOWNER:mbx1"));
+            string post = HttpUtility.UrlDecode(Assert.Single(solr.Requests, r => r.StartsWith("/solr/dest/update")));
+            Assert.Contains(" q=CVOWNER:mbx1&", post);
+            Assert.Contains("&processor=CvLiteral,transformfieldnames&mergeAllFields=true&skipMergeFields=PARENT_GUID,EXCH_DATA_GUID&customMergeField=CONTENTID:CLIENTID,CVOWNER,CONTENTID&", post);
+        }
         Assert.Equal("CONTENTID:CLIENTID,CONTENTID", Param(new ExchangeCaseMgrImportIndexHandler(Import(4, "USER_MAILBOXES"), false), "customMergeField"));
     }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using CVSearchAndDBWrapper;
 using DM2WebLib.Query_XML_Classes;
 using DM2WebLib.Result_XML_Classes;
@@ -104,6 +105,37 @@ public class SearchWrapperTests : IDisposable
         Assert.True(reader.WalkResults());
         Assert.Equal(new[] { false, true }, pages);
         Assert.False(new ResultsReader(new CVSearchAndDBParams { ResultXMLFolder = dir + "x" }).WalkResults());
+    }
+
+    static string[][] Xml(string xml) => new[] { new[] { "XML_F52E2B61-18A1-11d1-B105-00805F49916B" }, new[] { xml } };
+
+    [Fact]
+    public void ReviewSetIsCreatedAndFilled_ThenALegalHoldTakesItsItems()
+    {
+        var created = new List<string>();
+        using (var db = new TdsResponder((proc, text) =>
+        {
+            switch (proc)
+            {
+                case "DM2GetContainerList": return Xml("<DM2ContentIndexing_GetContainersResp/>");
+                case "DM2PerformContainerOperation":
+                    created.Add(text.Contains("DEnt_LegalHold") ? "hold" : "set");
+                    return Xml("<DM2ContentIndexing_ContainerOperationResp><container containerGuid=\"G" + created.Count + "\"/></DM2ContentIndexing_ContainerOperationResp>");
+                case "DM2GetLegalHold": return created.Contains("hold") ? new[] { new[] { "CompPolicyID", "CompPolicyName" }, new[] { "G2", "lh" } } : new[] { new[] { "CompPolicyID" } };
+                default: return null;
+            }
+        }))
+        {
+            DM2WebLib.dmConf.SetDBInfo(db.ConnectionString, db.ConnectionString, dir, "localhost", "Instance001");
+            var m = new SearchResultsManager(new CVSearchAndDBParams { XMLString = Query, UserGUID = "u1", ResultSetName = "rs", LegalHoldName = "lh" });
+            Assert.True(m.AddAllItemsToRestoreBin());
+            Assert.True(m.SubmitToLH(false));
+            Assert.Equal(new[] { "set", "hold" }, created);
+            var events = db.Calls.Where(c => c.StartsWith("sp_dm2_AuditOperation")).ToList();
+            Assert.Contains("<type>EVENT_STORE_REVIEWSET</type>", events[0]);
+            Assert.Matches("<orgContainer>\\s*<cloudId>0</cloudId>\\s*<containerGuid>G1</containerGuid>\\s*<containerType>None</containerType>", events[1]);
+            Assert.Contains("<containerGuid>G2</containerGuid>", events[1]);
+        }
     }
 
     [Fact]

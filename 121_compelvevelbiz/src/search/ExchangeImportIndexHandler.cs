@@ -12,8 +12,8 @@ namespace com.pelvevel.biz.search
     /// </summary>
     public abstract class ExchangeImportIndexHandler
     {
-        /// <summary>The destination's import handler.</summary>
-        public const int IMPORT_HANDLER = 1;
+        /// <summary>The destination's import handler: the populate handler the Solr layer serves.</summary>
+        public const int IMPORT_HANDLER = org.apache.solr.SolrSharp.Query.QueryBuilder.HANDLER.POPULATE;
 
         protected CVImportIndexReq importReq;
         protected bool cloudMode;

@@ -1,6 +1,7 @@
 // com.pelvevel.biz's own container classes, missing everywhere; written from their caller in 036_CVSearchAndDBWrapper.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DM2WebDB;
 using MireRel;
 
@@ -10,10 +11,12 @@ namespace com.pelvevel.biz.container
     /// through the DM2 database.</summary>
     public class ContainerManagement
     {
-        /// <summary>The user's containers of the asked kind; empty when the database returns none.</summary>
+        /// <summary>The user's containers of the asked kind; empty when the database returns none. The reply is decoded
+        /// as DM2ContentIndexingMsg's message, as 101's dmContainerView reads it.</summary>
         public GetContainersResp getContainers(GetContainersReq req)
         {
-            return dmRestoreBin.instance().GetContainerList(req) as GetContainersResp ?? new GetContainersResp();
+            var reply = dmRestoreBin.instance().GetContainerList(req) as DM2ContentIndexingMsg.GetContainersResp;
+            return new GetContainersResp { containers = reply?.containers?.Select(ToContainer).ToList() ?? new List<Container>() };
         }
 
         public ContainerOperationResp performContainerOperation(ContainerOperationReq req)
@@ -21,15 +24,25 @@ namespace com.pelvevel.biz.container
             ContainerOperationResp resp;
             try
             {
-                resp = dmRestoreBin.instance().CreateContainerReq(req) as ContainerOperationResp;
-                if (resp == null)
+                var reply = dmRestoreBin.instance().CreateContainerReq(req) as DM2ContentIndexingMsg.ContainerOperationResp;
+                if (reply == null)
                     throw new InvalidOperationException("the container was not created");
+                resp = new ContainerOperationResp
+                {
+                    errList = reply.errList?.Select(e => new Error { errorCode = e.errorCode, errLogMessage = e.errLogMessage }).ToList(),
+                    container = reply.container == null ? null : ToContainer(reply.container)
+                };
             }
             catch (Exception e)
             {
                 resp = new ContainerOperationResp { errList = new List<Error> { new Error { errorCode = -1, errLogMessage = e.Message } } };
             }
             return resp;
+        }
+
+        static Container ToContainer(DM2ContentIndexingMsg.Container c)
+        {
+            return new Container { containerGuid = c.containerGuid, containerName = c.containerName, containerType = (DM2EntityType)(int)c.containerType, cloudId = c.cloudId };
         }
 
         /// <summary>Queues the item operation (add the items of a container or of a search to another container) as an
