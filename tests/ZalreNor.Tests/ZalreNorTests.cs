@@ -100,4 +100,22 @@ public class ZalreNorTests
         string log = string.Join("\n", Directory.GetFiles(ManagedLogger.LogDirectory).Select(File.ReadAllText));
         Assert.Contains("There is no export for", log);
     }
+
+    [Fact]
+    public void ShreddedFileOfA2016FarmIsReadByThe2016CobaltReader()
+    {
+        ManagedLogger.LogDirectory = NewDir();
+        RALNEREXLogger.Initialize("SPDirect", "Instance001", 79);
+        Type readerType = typeof(RALNEREXSqlSessionWrapper).Assembly.GetType("ZalreNor.RALNEREXExportReader");
+        object reader;
+        using (var db = new TdsResponder((proc, text) => null)) // answers the pre-login; the Windows sign-in fails here
+            reader = Activator.CreateInstance(readerType, new RALNEREXSqlSessionWrapper("WSS_Content", "127.0.0.1," + db.Port), "16.0.4327.1000");
+        var file = new CVSPFileInfo(new CVSPDataFileInfo { DocId = Guid.NewGuid(), StreamSchema = CVSPDataFileInfo.FileStreamSchema.FileSchemaShredded }) { FilePath = "doc.dat", FileReadType = CVSPReadFileType.ShreddedSQLBlob };
+        readerType.GetMethod("Open").Invoke(reader, new object[] { new System.Collections.Generic.List<CVSPFileInfo> { file } });
+        Assert.False((bool)readerType.GetMethod("Read").Invoke(reader, new object[] { 0, "", 0, new byte[16] }));
+        RALNEREXLogger.Flush();
+        // The 2016 reader runs to its first content-database query, on the connection that could not open.
+        string log = string.Join("\n", Directory.GetFiles(ManagedLogger.LogDirectory).Select(File.ReadAllText));
+        Assert.Contains("Exception opening next export file - System.InvalidOperationException: ExecuteReader requires an open", log);
+    }
 }

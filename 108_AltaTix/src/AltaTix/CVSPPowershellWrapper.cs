@@ -332,16 +332,15 @@ namespace AltaTix
             try
             {
                 InitialSessionState config = InitialSessionState.CreateDefault();
-                // The snap-in error is ignored here, so a load failure only shows up when a cmdlet
-                // is missing.
-                config.ImportPSModule(new string[] { "Microsoft.SharePoint.PowerShell" });
 
                 runSpace = RunspaceFactory.CreateRunspace(config);
                 runSpace.Open();
 
                 using (PowerShell pipe = PowerShell.Create())
                 {
-                    pipe.Runspace = runSpace; pipe.AddScript(cmd);
+                    // The SharePoint snap-in is added by the script itself. Its error is ignored here,
+                    // so a load failure only shows up when a cmdlet is missing.
+                    pipe.Runspace = runSpace; pipe.AddScript("Add-PSSnapin Microsoft.SharePoint.PowerShell -ErrorAction SilentlyContinue\n" + cmd);
                     results = pipe.Invoke();
                     if (pipe.Streams.Error != null && pipe.Streams.Error.Count > 0)
                     {
