@@ -2,6 +2,8 @@ using System;
 using DM2WebDB;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class dmWebDBFactoryTests
 {
     [Fact]
