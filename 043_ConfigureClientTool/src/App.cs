@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using System.Windows;
 using InstallCommon;
+using InstallCommon.Features;
 using InstallCommon.ViewModels;
 
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Installer.Tests")]
@@ -52,6 +54,24 @@ namespace ConfigureClientTool
         public override BaseViewModel GetViewModel(string viewModelName)
         {
             return (BaseViewModel)Activator.CreateInstance(Type.GetType(viewModelName), true);
+        }
+
+        /// <summary>Runs the current step's page, as the uninstall wizard does: a step whose package list is not 0 runs
+        /// only when a selected feature is in it; a page that succeeds is marked Complete.</summary>
+        protected override ExecuteStepResult ExecuteStep(ExecuteStepDirection direction)
+        {
+            if (StepNumber < 0 || StepNumber >= m_StepsToExecute.Length)
+                return ExecuteStepResult.Finished;
+            InstallStep step = m_StepsToExecute[StepNumber];
+            if (step.packagelist[0] != 0 && !Feature.SelectedFeatures().Any(f => Array.IndexOf(step.packagelist, f.PackageID) != -1))
+                return ExecuteStepResult.Skip;
+            BaseViewModel viewModel = GetViewModel(step.viewmodeelName);
+            if (!viewModel.ShowDialog(direction))
+                return ExecuteStepResult.Skip;
+            ExecuteStepResult result = viewModel.loadChildView(MainWindow);
+            if (result == ExecuteStepResult.Succeed)
+                SetStepStatus(State.Complete);
+            return result;
         }
 
         protected override MainWindowView CreateMainWindowView(out BaseViewModel viewModel)

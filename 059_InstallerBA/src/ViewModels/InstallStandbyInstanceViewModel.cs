@@ -1,0 +1,13 @@
+using InstallerBA.Models;
+
+namespace InstallerBA.ViewModels
+{
+    /// <summary>
+    /// The install wizard's InstallStandbyInstance step, in its plainest form: the plain page view (no view of its own stands in the tree); Next goes on.
+    /// </summary>
+    class InstallStandbyInstanceViewModel : InstallBaseViewModel
+    {
+        public InstallStandbyInstanceViewModel(BaseModel model)
+            : base(model, "InstallerBA.Views.PlainPageView") { }
+    }
+}
