@@ -2,7 +2,7 @@
 // IIS's state is kept in the XML file named by IIS_APPPOOLS: <pools><pool name="..." state="Started|Stopped"/>
 // <site name=".." id=".."><binding protocol="http" bindingInformation="*:80:"/><application path="/">
 // <virtualDirectory path="/" physicalPath=".."/></application></site><section path=".." location=".."/></pools>;
-// with no file there is no IIS: nothing is found and nothing is saved.
+// a section attribute the file leaves unset reads as IIS's default; with no file there is no IIS: nothing is found and nothing is saved.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -48,8 +48,19 @@ namespace Microsoft.Web.Administration
         internal readonly ServerManager owner;
         internal ConfigurationElement(XElement e, ServerManager owner) { this.e = e; this.owner = owner; }
 
+        /// <summary>IIS's schema defaults ("section path/attribute") for the attributes the callers read, answered when the file leaves them unset.</summary>
+        static readonly Dictionary<string, object> Defaults = new Dictionary<string, object>
+        {
+            { "system.webServer/defaultDocument/enabled", true },
+            { "system.webServer/serverRuntime/appConcurrentRequestLimit", 5000u },
+        };
+
         public object this[string name] { get { return GetAttributeValue(name); } set { SetAttributeValue(name, value); } }
-        public object GetAttributeValue(string name) { return (string)e.Attribute(name); }
+        public object GetAttributeValue(string name)
+        {
+            object value;
+            return (string)e.Attribute(name) ?? (Defaults.TryGetValue((string)e.Attribute("path") + "/" + name, out value) ? value : null);
+        }
         public void SetAttributeValue(string name, object value)
         {
             e.SetAttributeValue(name, value is bool ? ((bool)value ? "true" : "false") : value == null ? null : Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));

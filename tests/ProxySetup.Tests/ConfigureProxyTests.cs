@@ -53,6 +53,8 @@ public class ConfigureProxyTests
         Assert.Equal("WebSearchProxyApplicationPool", (string)app.Attribute("applicationPool"));
         Assert.Equal(Path.Combine(dir, "SeltaRio"), (string)app.Element("virtualDirectory").Attribute("physicalPath"));
         Assert.DoesNotContain(":80:", (string)root.Elements("site").First().Element("binding").Attribute("bindingInformation"));
+        // the Consoles site's default document (on by IIS's default) is turned off
+        Assert.Equal("false", (string)root.Elements("section").Single(s => (string)s.Attribute("path") == "system.webServer/defaultDocument" && (string)s.Attribute("location") == "Consoles").Attribute("enabled"));
         Assert.Equal(InstallKey.InstallInstance + " web.local 81", File.ReadAllText(configure + ".args").Trim());
         Assert.Equal("1", Registry.LocalMachine.OpenSubKey(flagKey).GetValue(ConfigureProxyCalbeTia.Program.S_CALBETIA_REGKEY));
 
