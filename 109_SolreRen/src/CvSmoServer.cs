@@ -536,6 +536,13 @@ namespace SolreRen {
                     return false;
                 }
 
+                if (m_uPoolkey != 0)
+                    oConnection = new Microsoft.SqlServer.Management.Common.ServerConnection(m_Server.InstanceName);
+                // The SQL login is set before the non-pooled branch connects, so that connection
+                // is made with it.
+                oConnection.LoginSecure = false;
+                oConnection.Login = sUserName;
+                oConnection.Password = sPasswd;
                 if (m_uPoolkey == 0)
                 {
                     oConnection.NonPooledConnection = true;
@@ -548,13 +555,6 @@ namespace SolreRen {
                         File.AppendAllText(m_sFileName, "\n.Connection Timeout used = " + oConnection.ConnectTimeout.ToString() + "\n");
                     }
             }
-                else
-                    oConnection = new Microsoft.SqlServer.Management.Common.ServerConnection(m_Server.InstanceName);
-                // The SQL login settings are applied after the connect call in the non-pooled
-                // branch.
-                oConnection.LoginSecure = false;
-                oConnection.Login = sUserName;
-                oConnection.Password = sPasswd;
                 m_bIsConnected = true;
                 retrieveCurrentSpId();
                 return true;

@@ -36,7 +36,7 @@ public class SolreRenTests
         Assert.False(smo.runQueryWithResults("select 1", out _));
         Assert.StartsWith("Not connected to server.", smo.getErrorString());
         Assert.False(smo.Connect(NoServer, "sa", "pw", out string err));
-        Assert.NotEqual("", err);
+        Assert.Contains("User ID=sa;", err); // the connection tried is a SQL login's
         Assert.False(smo.verifyUser("", "", NoServer));
         Assert.EndsWith(" User cannot connect to instance.", smo.getErrorString());
         Assert.False(smo.ForceKillSQLSession(NoServer, 5));
