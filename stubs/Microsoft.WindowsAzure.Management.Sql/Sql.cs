@@ -1,9 +1,16 @@
 // Stands in for Microsoft.WindowsAzure.Management.Sql (the classic SQL database management client):
 // servers, databases, database copies and import/export requests kept in memory; each request is
-// recorded as a finished operation for the management client's status calls.
+// recorded as a finished operation for the management client's status calls. An export writes the
+// database's bacpac to the blob it is given (this stand-in's own bacpac: a zip whose model.xml names
+// the database, with an Origin.xml), through WindowsAzure.Storage; an import reads such a blob back.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Xml.Linq;
+using Microsoft.WindowsAzure.Storage.Auth;
+using Microsoft.WindowsAzure.Storage.Blob;
 using Microsoft.Azure;
 using Microsoft.Azure.Management.Automation;
 using Microsoft.WindowsAzure.Management.Sql.Models;
@@ -89,30 +96,76 @@ namespace Microsoft.WindowsAzure.Management.Sql
 
     public class DacOperations
     {
-        readonly Dictionary<string, string> m_requests = new Dictionary<string, string>();
+        readonly Dictionary<string, StatusInfo> m_requests = new Dictionary<string, StatusInfo>();
 
-        public DacImportExportResponse Export(string serverName, DacExportParameters parameters) { return Start(); }
-        public DacImportExportResponse Import(string serverName, DacImportParameters parameters)
+        public DacImportExportResponse Export(string serverName, DacExportParameters parameters)
         {
-            List<Database> dbs;
-            if (!SqlManagementClient.AllDatabases.TryGetValue(serverName, out dbs))
-                SqlManagementClient.AllDatabases[serverName] = dbs = new List<Database>();
-            dbs.Add(new Database { Name = parameters.ConnectionInfo.DatabaseName, State = "Normal" });
-            return Start();
+            return Start(() =>
+            {
+                Database db = new DatabaseOperations(SqlManagementClient.AllDatabases).Get(serverName, parameters.ConnectionInfo.DatabaseName).Database;
+                using (var bacpac = new MemoryStream())
+                {
+                    using (var zip = new ZipArchive(bacpac, ZipArchiveMode.Create, true))
+                    {
+                        Write(zip, "model.xml", new XElement("DataSchemaModel", new XElement("Database", new XAttribute("Name", db.Name), new XAttribute("State", db.State ?? ""))));
+                        Write(zip, "Origin.xml", new XElement("DacOrigin", new XElement("Server", parameters.ConnectionInfo.ServerName), new XElement("ExportTime", DateTime.UtcNow.ToString("o"))));
+                    }
+                    bacpac.Position = 0;
+                    Blob(parameters.BlobCredentials).UploadFromStream(bacpac);
+                }
+            });
         }
 
-        DacImportExportResponse Start()
+        public DacImportExportResponse Import(string serverName, DacImportParameters parameters)
         {
+            return Start(() =>
+            {
+                XElement database;
+                using (var bacpac = new MemoryStream())
+                {
+                    Blob(parameters.BlobCredentials).DownloadToStream(bacpac);
+                    using (var zip = new ZipArchive(bacpac, ZipArchiveMode.Read))
+                    using (Stream model = (zip.GetEntry("model.xml") ?? throw new InvalidDataException("The file is not a bacpac: it has no model.xml.")).Open())
+                        database = XDocument.Load(model).Root.Element("Database") ?? throw new InvalidDataException("The bacpac's model holds no database.");
+                }
+                List<Database> dbs;
+                if (!SqlManagementClient.AllDatabases.TryGetValue(serverName, out dbs))
+                    SqlManagementClient.AllDatabases[serverName] = dbs = new List<Database>();
+                dbs.Add(new Database { Name = parameters.ConnectionInfo.DatabaseName, State = (string)database.Attribute("State") });
+            });
+        }
+
+        static void Write(ZipArchive zip, string name, XElement content)
+        {
+            using (Stream entry = zip.CreateEntry(name).Open())
+                new XDocument(content).Save(entry);
+        }
+
+        /// <summary>The blob at the given address, signed with the account's key; the account is the host's first label,
+        /// or the path's first segment where the host is an address (the emulator's form).</summary>
+        static CloudBlockBlob Blob(Models.BlobCredentialsParameter credentials)
+        {
+            Uri uri = credentials.Uri;
+            string account = uri.HostNameType == UriHostNameType.Dns && !uri.IsLoopback ? uri.Host.Split('.')[0] : uri.Segments[1].TrimEnd('/');
+            return new CloudBlockBlob(uri, new StorageCredentials(account, credentials.StorageAccessKey));
+        }
+
+        /// <summary>Does the request's work at once; the request's status is Completed, or Failed with the error.</summary>
+        DacImportExportResponse Start(Action work)
+        {
+            var info = new StatusInfo { Status = "Completed" };
+            try { work(); }
+            catch (Exception e) { info = new StatusInfo { Status = "Failed", ErrorMessage = e.Message }; }
             string guid = Guid.NewGuid().ToString();
-            m_requests[guid] = "Completed";
+            m_requests[guid] = info;
             return new DacImportExportResponse { Guid = guid, RequestId = SqlManagementClient.Record() };
         }
 
         public DacGetStatusResponse GetStatus(string serverName, string fullyQualifiedServerName, string userName, string password, string requestId)
         {
-            string status;
-            var info = m_requests.TryGetValue(requestId ?? "", out status)
-                ? new StatusInfo { Status = status } : new StatusInfo { Status = "Failed", ErrorMessage = "Request [" + requestId + "] not found." };
+            StatusInfo info;
+            if (!m_requests.TryGetValue(requestId ?? "", out info))
+                info = new StatusInfo { Status = "Failed", ErrorMessage = "Request [" + requestId + "] not found." };
             return new DacGetStatusResponse { StatusInfoList = new List<StatusInfo> { info } };
         }
     }

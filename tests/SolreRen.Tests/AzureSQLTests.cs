@@ -49,24 +49,26 @@ public class AzureSQLTests : IDisposable
     }
 
     [Fact]
-    public void BackupCopiesExportsAndDropsTheCopy()
+    public void BackupExportsABacpacBlobThatTheRestoreImports()
     {
         var dbs = SqlManagementClient.AllDatabases["127"] = new List<Database> { new Database { Name = "db", State = "Normal" } };
         Assert.True(azure.doSQLDBBackup(Server, "db", "", out string files), azure.getErrorString());
-        Assert.Matches("db_[0-9]+_[0-9]+_0\\.bacpac", files);
+        string name = System.Text.RegularExpressions.Regex.Match(files, "db_[0-9]+_[0-9]+_0\\.bacpac").Value;
         Assert.Equal(new[] { "db" }, dbs.Select(d => d.Name));
-        Assert.Contains("PUT /acct/pelvevel", Responder.Log);
-    }
 
-    [Fact]
-    public void RestoreUploadsImportsAndRemovesTheBacpac()
-    {
-        string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-        File.WriteAllText(Path.Combine(dir, "db.bacpac"), "bacpac");
-        Assert.True(azure.doRestoreToAzure(Server, "restored", dir, false), azure.getErrorString());
-        Assert.Contains(SqlManagementClient.AllDatabases["127"], d => d.Name == "restored");
-        Assert.Contains(Responder.Log, l => l.StartsWith("PUT") && l.EndsWith("db.bacpac"));
-        Assert.DoesNotContain(Responder.Blobs.Keys, k => k.EndsWith("db.bacpac"));
+        // the agent reads the backup's blob into its media; a restore hands it back as a file
+        string file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName, name);
+        Assert.True(azure.openReadStream(name));
+        bool done;
+        using (var copy = File.Create(file))
+            do { Assert.True(azure.readToBuffer(1 << 16, out byte[] buf, out int n, out done)); copy.Write(buf, 0, n); } while (!done);
+        Assert.True(azure.doRestoreToAzure(Server, "restored", Path.GetDirectoryName(file), false), azure.getErrorString());
+        Assert.Contains(dbs, d => d.Name == "restored" && d.State == "Normal");
+        Assert.DoesNotContain(Responder.Blobs.Keys, k => k.Contains(Path.GetFileName(Path.GetDirectoryName(file))));
+
+        File.WriteAllText(file, "not a bacpac");
+        Assert.False(azure.doRestoreToAzure(Server, "other", Path.GetDirectoryName(file), false));
+        Assert.Contains("returned status [Failed]", azure.getErrorString());
     }
 
     [Fact]
