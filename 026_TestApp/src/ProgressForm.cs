@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace TestApp
@@ -29,10 +30,11 @@ namespace TestApp
 
         public void SetLabel(string text) { label.Text = text; }
 
+        /// <summary>The bar's value; a value past either end shows as that end (the callers add 100 on their last step).</summary>
         public int Progress
         {
             get { return bar.Value; }
-            set { bar.Value = value; }
+            set { bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, value)); }
         }
     }
 }

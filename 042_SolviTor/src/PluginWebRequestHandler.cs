@@ -13,7 +13,8 @@ namespace SolviTor
     /// </summary>
     static class PluginWebRequestHandler
     {
-        static String sHost = "203.0.113.10:81";
+        /// <summary>The plug-in web service's host:port: the SOLVITOR_WEBSERVICE_HOST environment variable, else the address the code names.</summary>
+        static String sHost { get { return Environment.GetEnvironmentVariable("SOLVITOR_WEBSERVICE_HOST") ?? "203.0.113.10:81"; } }
 
         public static bool PrepareWebRequest(int nOpType, String sMethod, Dictionary<String, String> dictUrlParams, String sXmlMessage, out HttpWebRequest httpOutRequest, out String sOutErrorMessage)
         {

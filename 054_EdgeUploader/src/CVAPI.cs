@@ -177,6 +177,7 @@ namespace EdgeUploader
         /// <summary>The broker address for change notifications, e.g. tcp://host:61616.</summary>
         public string GetMQConnectionStr() => Attr(Call("GET", "MQConnection", null), "connectionString");
 
+        /// <summary>The folders in a folder; null when the server refuses or cannot be reached, with ErrorMessage telling why.</summary>
         public FolderData[] BrowseFolders(string FolderGuid, ShareType Type, int ShareId, out string ErrorMessage)
         {
             ErrorMessage = string.Empty;
@@ -184,7 +185,7 @@ namespace EdgeUploader
             try
             {
                 XmlElement r = Call("GET", string.Format("Folders?guid={0}&type={1}&shareId={2}", Uri.EscapeDataString(FolderGuid), (int)Type, ShareId), null);
-                if (!Ok(r)) { ErrorMessage = Attr(r, "errorMessage"); return list.ToArray(); }
+                if (!Ok(r)) { ErrorMessage = Attr(r, "errorMessage"); return null; }
                 foreach (XmlElement f in r.SelectNodes("Folder"))
                 {
                     FolderData d = new FolderData(Type) { FolderName = Attr(f, "name"), FolderGuid = Attr(f, "guid") };
@@ -194,7 +195,7 @@ namespace EdgeUploader
                     list.Add(d);
                 }
             }
-            catch (Exception e) { ErrorMessage = e.Message; }
+            catch (Exception e) { ErrorMessage = e.Message; return null; }
             return list.ToArray();
         }
 

@@ -14,9 +14,10 @@ namespace EdgeUploader
         public static readonly string DownloadCacheFolder = Path.DirectorySeparatorChar + ".EdgeDownloadCache" + Path.DirectorySeparatorChar;
         public const string FolderDrive = "Drive";
         public const string DriveLabel = "Drive";
-        public const string SharedWithMeLabel = "Shared with me";
-        public const string SharedByMeLabel = "Shared by me";
-        public const string CollaborativeShareLabel = "Collaborative Shares";
+        /// <summary>The share categories as the drive browser's paths begin (its Shares node, then the category).</summary>
+        public const string SharedWithMeLabel = "Shares\\Shared With Me";
+        public const string SharedByMeLabel = "Shares\\Shared By Me";
+        public const string CollaborativeShareLabel = "Shares\\Collaborative Shares";
         public const string folderPortableDevices = "Mobile Devices(Cameras & Storage cards)";
         public const string MobileDevices = folderPortableDevices;
         public static readonly Color cvBlueColor = Color.FromArgb(0, 114, 198);

@@ -92,8 +92,14 @@ namespace EdgeUploader
          // Shares must stay at index 1, because BeforeSelect and buttonCreateFolder_Click read
          // Nodes[1] as the Shares node.
          treeViewfolder.Nodes.AddRange(new TreeNode[] { driveNode, sharesNode });
-         
-         return ShowDialog(Owner);
+
+         // The callers read the chosen node after the dialog closes; Mono's tree drops it with the closed dialog's
+         // window, so it is chosen again once the dialog has returned.
+         TreeNode chosen = null;
+         FormClosed += (s, e) => chosen = treeViewfolder.SelectedNode;
+         DialogResult result = ShowDialog(Owner);
+         treeViewfolder.SelectedNode = chosen;
+         return result;
       }
 
       /// <summary>

@@ -10,8 +10,12 @@ namespace EdgeUploader
         {
             Application.EnableVisualStyles();
             FormMain form = new FormMain();
+            // The agent's threads report through this form's window (Invoke), and the USB detector reads its messages,
+            // whether or not the form is shown: the window is created here.
+            IntPtr window = form.Handle;
+            // Start shows the sign-in form, or the sync window over a saved session; the loop runs whichever it shows.
             form.Start();
-            Application.Run(form);
+            Application.Run();
         }
     }
 }

@@ -54,6 +54,8 @@ namespace GxAdminV2
             ViewModelContainer.Register<RegisterMeTab, RegisterMeViewModel>();
             ViewModelContainer.Register<TroubleshootingTab, TroubleShootingTabViewModel>();
             ViewModelContainer.Register<FailoverTab, FailoverTabViewModel>();
+            ViewModelContainer.Register<InStreams, StreamsViewModel>();
+            ViewModelContainer.Register<OutStreams, StreamsViewModel>();
         }
 
         private void InitGxMainWindow()

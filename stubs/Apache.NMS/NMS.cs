@@ -3,10 +3,15 @@
 // named destinations; a consumer hands messages given to it to its Listener once the connection is started.
 // Queues: messages sent to a queue stay in memory per broker address until a consumer receives them
 // (a selector "JMSCorrelationID = 'id'" picks by correlation id); a browser lists them without removing.
+// Topics: once the connection starts, a topic consumer subscribes at the tcp:// broker address as a STOMP
+// client and hands on each MESSAGE frame's body; with no broker there, it receives in this process only.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net.Sockets;
+using System.Text;
 
 namespace Apache.NMS
 {
@@ -57,8 +62,9 @@ namespace Apache.NMS
 
     class Destination : IQueue
     {
-        public Destination(string name) { Name = name; }
+        public Destination(string name, bool topic = false) { Name = name; IsTopic = topic; }
         public string Name { get; }
+        public bool IsTopic { get; }
     }
 
     class Connection : IConnection
@@ -68,7 +74,7 @@ namespace Apache.NMS
         public Uri BrokerUri { get; }
         public bool IsStarted { get; private set; }
         public ISession CreateSession() { Session s = new Session(this); sessions.Add(s); return s; }
-        public void Start() { IsStarted = true; }
+        public void Start() { IsStarted = true; foreach (Session s in sessions) s.Subscribe(); }
         public void Dispose() { IsStarted = false; foreach (Session s in sessions) s.Dispose(); sessions.Clear(); }
     }
 
@@ -78,12 +84,19 @@ namespace Apache.NMS
         public Session(IConnection c) { Connection = c; }
         public IConnection Connection { get; }
         public IMessageConsumer CreateConsumer(IDestination d) { return CreateConsumer(d, null); }
-        public IMessageConsumer CreateConsumer(IDestination d, string selector) { Consumer c = new Consumer(this, d, selector); consumers.Add(c); return c; }
+        public IMessageConsumer CreateConsumer(IDestination d, string selector)
+        {
+            Consumer c = new Consumer(this, d, selector);
+            consumers.Add(c);
+            if (Connection.IsStarted) c.Subscribe();
+            return c;
+        }
+        public void Subscribe() { foreach (Consumer c in consumers) c.Subscribe(); }
         public IQueue GetQueue(string name) { return new Destination(name); }
         public IMessageProducer CreateProducer(IDestination d) { return new Producer(Broker.Queue(Connection, d)); }
         public IQueueBrowser CreateBrowser(IQueue queue) { return new Browser(Broker.Queue(Connection, queue)); }
         public ITextMessage CreateTextMessage(string text) { return new ActiveMQ.Commands.ActiveMQTextMessage(text); }
-        public void Dispose() { consumers.Clear(); }
+        public void Dispose() { foreach (Consumer c in consumers) c.Dispose(); consumers.Clear(); }
     }
 
     class Consumer : IMessageConsumer
@@ -98,9 +111,42 @@ namespace Apache.NMS
         }
         public event MessageListener Listener;
         public IDestination Destination { get; }
+        TcpClient broker;
         /// <summary>Messages reach the listener only while the connection is started.</summary>
         public void Deliver(IMessage message) { if (session.Connection.IsStarted) Listener?.Invoke(message); }
-        public void Dispose() { Listener = null; }
+        public void Dispose() { Listener = null; broker?.Close(); }
+
+        /// <summary>A topic on a tcp:// broker: CONNECT, SUBSCRIBE to /topic/name, then every MESSAGE frame's body goes to Deliver.</summary>
+        public void Subscribe()
+        {
+            string address = session.Connection.BrokerUri.OriginalString;
+            address = address.Substring(address.IndexOf(':') + 1);
+            Uri uri;
+            if (broker != null || !((Destination as Destination)?.IsTopic ?? false) || !Uri.TryCreate(address, UriKind.Absolute, out uri) || uri.Scheme != "tcp")
+                return;
+            try { broker = new TcpClient(uri.Host, uri.Port); }
+            catch (SocketException) { return; }
+            NetworkStream stream = broker.GetStream();
+            byte[] hello = Encoding.UTF8.GetBytes("CONNECT\naccept-version:1.2\nhost:" + uri.Host + "\n\n\0SUBSCRIBE\nid:0\ndestination:/topic/" + Destination.Name + "\nack:auto\n\n\0");
+            stream.Write(hello, 0, hello.Length);
+            new System.Threading.Thread(() =>
+            {
+                var frame = new MemoryStream();
+                try
+                {
+                    for (int b; (b = stream.ReadByte()) >= 0;)
+                    {
+                        if (b != 0) { if (b != '\n' || frame.Length > 0) frame.WriteByte((byte)b); continue; }
+                        string text = Encoding.UTF8.GetString(frame.ToArray());
+                        frame.SetLength(0);
+                        if (text.StartsWith("MESSAGE\n"))
+                            Deliver(new ActiveMQ.Commands.ActiveMQTextMessage(text.Substring(text.IndexOf("\n\n", StringComparison.Ordinal) + 2)));
+                    }
+                }
+                catch (IOException) { }
+                catch (ObjectDisposedException) { }
+            }) { IsBackground = true }.Start();
+        }
 
         /// <summary>Takes the first queued message the selector matches off the queue (null when none).</summary>
         public IMessage ReceiveNoWait()
@@ -167,7 +213,7 @@ namespace Apache.NMS.Util
         public static IDestination GetDestination(ISession session, string destinationName)
         {
             int i = destinationName.IndexOf("://", StringComparison.Ordinal);
-            return new Destination(i >= 0 ? destinationName.Substring(i + 3) : destinationName);
+            return new Destination(i >= 0 ? destinationName.Substring(i + 3) : destinationName, destinationName.StartsWith("topic://", StringComparison.Ordinal));
         }
     }
 }

@@ -17,6 +17,8 @@ using Xunit;
 public class EdgeAgent : IDisposable
 {
     public readonly ConcurrentDictionary<string, byte[]> Files = new ConcurrentDictionary<string, byte[]>();
+    /// <summary>Each uploaded file's parent folder and share, as "ParentFolderPath|ShareId".</summary>
+    public readonly ConcurrentDictionary<string, string> Parents = new ConcurrentDictionary<string, string>();
     public readonly string Dir = Path.Combine(Path.GetTempPath(), "edge" + Guid.NewGuid().ToString("N"));
     public Form Main, SyncForm;
     readonly HttpListener server;
@@ -55,6 +57,7 @@ public class EdgeAgent : IDisposable
         object settings = Type.GetType("EdgeUploader.Properties.Settings, EdgeUploader").GetProperty("Default").GetValue(null);
         settings.GetType().GetProperty("UserName").SetValue(settings, "jdoe");
         new EdgeUploader.CVAPI().Hostname = host;
+        Reflect.Get<RichTextBox>(Main, "textBoxServer").Text = host;
         var signIn = new DoWorkEventArgs(new Dictionary<string, string> { ["username"] = "jdoe", ["password"] = "pw1" });
         Reflect.Call(Main, "bgwSignIn_DoWork", Main, signIn);
         Reflect.Call(Main, "bgwSignIn_RunWorkerCompleted", Main, new RunWorkerCompletedEventArgs(signIn.Result, null, false));
@@ -66,7 +69,7 @@ public class EdgeAgent : IDisposable
         item.SubItems.Add("Drive");
         item.Checked = true;
         object tag = Activator.CreateInstance(Type.GetType("EdgeUploader.FormSync+FolderTag, EdgeUploader"), 7);
-        Reflect.Call(SyncForm, "UpdateEdgeDrivepathInDatabaseAndListView", "Shared With Me/Team", tag);
+        Reflect.Call(SyncForm, "UpdateEdgeDrivepathInDatabaseAndListView", "Shares\\Shared With Me\\Team", tag);
         Reflect.Call(SyncForm, "buttonStartInSync_Click", SyncForm, EventArgs.Empty);
     }
 
@@ -83,11 +86,13 @@ public class EdgeAgent : IDisposable
             else if (path.EndsWith("Version")) reply = "<R isSupported=\"1\"/>";
             else if (path.EndsWith("MQConnection")) reply = "<R connectionString=\"tcp://127.0.0.1:61616\"/>";
             else if (path.EndsWith("Folders"))
-                reply = c.Request.QueryString["type"] == "2" ? "<R><Folder name=\"Team\" guid=\"t1\" shareId=\"7\"/></R>" : "<R/>";
+                reply = c.Request.QueryString["type"] == "2" ? "<R><Folder name=\"Team\" guid=\"t1\" shareId=\"7\"/></R>"
+                    : c.Request.QueryString["type"] == "3" ? "<R errorCode=\"2\" errorMessage=\"The folder does not exist.\"/>" : "<R/>";
             else if (path.EndsWith("File/Upload"))
             {
                 string name = Uri.UnescapeDataString(c.Request.Headers["FileName"]);
                 Files[name] = body;
+                Parents[name] = Uri.UnescapeDataString(c.Request.Headers["ParentFolderPath"]) + "|" + c.Request.Headers["ShareId"];
                 reply = "<R fileGUID=\"" + name + "\"/>";
             }
             else if (path.EndsWith("File/Properties")) reply = "<R size=\"" + Files[q].Length + "\"/>";
@@ -130,6 +135,8 @@ public class EdgeSyncTests : IClassFixture<EdgeAgent>
     public void SavedFolderIsScannedUploadedAndWatched()
     {
         EdgeAgent.Until(() => agent.Files.ContainsKey("a.txt"));
+        // The folder was pointed at the share itself: its files go to the share's root.
+        Assert.Equal("\\|7", agent.Parents["a.txt"]);
         // The watcher may start just after the scan ends: write again until it reports the file.
         for (int i = 0; i < 10 && !agent.Files.ContainsKey("b.txt"); i++) { File.WriteAllText(Path.Combine(agent.Dir, "b.txt"), "two"); Thread.Sleep(2000); }
         EdgeAgent.Until(() => Text(agent.Files.TryGetValue("b.txt", out byte[] b) ? b : null) == "two");
@@ -177,6 +184,47 @@ public class EdgeSyncTests : IClassFixture<EdgeAgent>
         }));
         Assert.Equal("Team", team.Text);
         Assert.Equal(7, Reflect.Get<int>(team.Tag, "FolderShareId"));
+    }
+
+    [Fact]
+    public void RefusedBrowseAnswersNoFoldersAndTellsWhy()
+    {
+        object result = "unset";
+        string message = null;
+        agent.Main.Invoke((MethodInvoker)(() =>
+        {
+            using (var fd = new EdgeUploader.EdgeDriveFolderBrowseDialog())
+            {
+                var work = new DoWorkEventArgs(new EdgeUploader.CVAPI.FolderData(EdgeUploader.CVAPI.ShareType.SHAREDBYME));
+                Reflect.Call(fd, "bgwBrowse_DoWork", fd, work);
+                result = work.Result;
+                message = Reflect.Get<string>(fd, "errorMessage");
+            }
+        }));
+        Assert.Null(result);
+        Assert.Equal("The folder does not exist.", message);
+    }
+
+    [Fact]
+    public void StartedAgainOverTheSavedSessionKeepsTheSignInWindowHidden()
+    {
+        object first = EdgeUploader.FormMain.Instance;
+        var program = new Thread(() => Type.GetType("EdgeUploader.Program, EdgeUploader").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null));
+        program.SetApartmentState(ApartmentState.STA);
+        program.IsBackground = true;
+        program.Start();
+        EdgeAgent.Until(() => EdgeUploader.FormMain.Instance != first && Reflect.Get<Form>(EdgeUploader.FormMain.Instance, "syncForm") != null);
+        EdgeUploader.FormMain again = EdgeUploader.FormMain.Instance;
+        bool signInShown = true, windowMade = false;
+        // Runs inside the started program's message loop, which is left running: closing the form ends every window.
+        again.Invoke((MethodInvoker)(() =>
+        {
+            signInShown = again.Visible;
+            windowMade = again.IsHandleCreated;
+        }));
+        Reflect.Set(agent.Main, "_instance", agent.Main);
+        Assert.False(signInShown);
+        Assert.True(windowMade);
     }
 
     class TextMessage : Apache.NMS.ITextMessage { public string Text { get; set; } }

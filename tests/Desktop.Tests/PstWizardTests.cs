@@ -65,4 +65,17 @@ public class PstWizardTests
             Assert.Equal("Mark For Archival", grid.Rows[1].Cells[6].Value);
         }
     }
+
+    [Fact]
+    public void ApplyOfTwoRowsFillsTheProgressBar()
+    {
+        using (Form progress = (Form)Activator.CreateInstance(Type.GetType("TestApp.ProgressForm, TestApp"), "Database Update"))
+        {
+            var value = progress.GetType().GetProperty("Progress");
+            // Apply's steps for two rows: 100 / 2, then its last step adds 100.
+            value.SetValue(progress, 50);
+            value.SetValue(progress, (int)value.GetValue(progress) + 100);
+            Assert.Equal(100, value.GetValue(progress));
+        }
+    }
 }

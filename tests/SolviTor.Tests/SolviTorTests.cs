@@ -183,4 +183,45 @@ public class SolviTorTests
         Assert.Equal(new[] { "execscript", "-sn", "GetJobList", "-si", "client1", "-tk", "TK1" }, Args(dir));
         Assert.Equal("jobID  status\n7  Completed\n", File.ReadAllText((string)a[1]));
     }
+
+    [Fact]
+    public void JobOperationsGoToTheConfiguredWebServiceHost()
+    {
+        var tcp = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        tcp.Start();
+        string host = "127.0.0.1:" + ((System.Net.IPEndPoint)tcp.LocalEndpoint).Port;
+        tcp.Stop();
+        var server = new System.Net.HttpListener();
+        server.Prefixes.Add("http://" + host + "/");
+        server.Start();
+        var seen = new List<string>();
+        var serving = System.Threading.Tasks.Task.Run(() =>
+        {
+            for (int i = 0; i < 2; i++)
+            {
+                var c = server.GetContext();
+                seen.Add(c.Request.HttpMethod + " " + c.Request.Url.AbsolutePath + " " + c.Request.Headers["Authtoken"]);
+                byte[] b = System.Text.Encoding.UTF8.GetBytes("<App_GenericResp/>");
+                c.Response.OutputStream.Write(b, 0, b.Length);
+                c.Response.Close();
+            }
+        });
+        Environment.SetEnvironmentVariable("SOLVITOR_WEBSERVICE_HOST", host);
+        try
+        {
+            CvSQLAddInGlobals.getInstance().LoginToken = "TK1";
+            foreach (string op in new[] { "killJob", "resumeJob" })
+            {
+                object[] a = { Profile(), "42", null };
+                Assert.True((bool)Call("WebServiceHelper", op, a), (string)a[2]);
+            }
+            serving.Wait(10000);
+            Assert.Equal(new[] { "POST /SearchSvc/CVWebService.svc/Job/42/action/Kill QSDK TK1", "POST /SearchSvc/CVWebService.svc/Job/42/action/Resume QSDK TK1" }, seen);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("SOLVITOR_WEBSERVICE_HOST", null);
+            server.Close();
+        }
+    }
 }
