@@ -26,7 +26,12 @@ namespace XmlManagedMsg
         public abstract void writeClassFooter();
         public abstract void writeClassInfo(Cdef classDef);
         public abstract void writeFieldInfo(CSMessageBase parentObject, Fdef field, object fieldObject);
-        public virtual List<Fdef> getFieldsForClass(object msgObject) { return ((CSMessageBase)msgObject).getAllFields(); }
+        /// <summary>The fields as they are written (FieldTypes.AsProperty).</summary>
+        public virtual List<Fdef> getFieldsForClass(object msgObject)
+        {
+            CSMessageBase msg = (CSMessageBase)msgObject;
+            return msg.getAllFields().ConvertAll(field => FieldTypes.AsProperty(msg, field));
+        }
 
         public byte[] SerializeObject(object value)
         {
@@ -47,7 +52,7 @@ namespace XmlManagedMsg
                     continue;
                 if ((field.isList || field.isMap) && ((ICollection)fieldValue).Count == 0)
                     continue;
-                writeFieldInfo(msg, field, fieldValue);
+                writeFieldInfo(msg, field, FieldTypes.ToKind(fieldValue, field));
             }
         }
 
@@ -86,6 +91,178 @@ namespace XmlManagedMsg
 
         public static string decodeInvalidXMLChars(string value) { return XmlCharEntityHandler.DecodeInvalidXmlChars(value); }
         public static byte[] DecryptPString(string value, ref int encryptionType) { return EncryptionUtils.DecryptPString(value, ref encryptionType); }
+    }
+
+    /// <summary>
+    /// Each field is read and written as its property holds it. Where the declared kind cannot carry
+    /// the property's type (an enum or a message declared as another kind, text declared as bytes, a
+    /// kind with no branch), the field goes by the property's own kind. Numbers of another width or
+    /// sign keep their declared kind on the wire: decoders convert them to the property's type before
+    /// setting, encoders to the declared kind's type before writing.
+    /// </summary>
+    public static class FieldTypes
+    {
+        private static readonly Dictionary<Type, Dictionary<string, Type>> propertyTypes = new Dictionary<Type, Dictionary<string, Type>>();
+
+        /// <summary>The type of the property (else the public field) named like the field, the most
+        /// derived one, or null.</summary>
+        public static Type PropertyType(CSMessageBase msg, Fdef field)
+        {
+            Type owner = msg.GetType();
+            lock (propertyTypes)
+            {
+                Dictionary<string, Type> byName;
+                if (!propertyTypes.TryGetValue(owner, out byName))
+                    propertyTypes[owner] = byName = new Dictionary<string, Type>();
+                Type found;
+                if (byName.TryGetValue(field.Name, out found))
+                    return found;
+                for (Type t = owner; t != null && found == null; t = t.BaseType)
+                {
+                    PropertyInfo property = t.GetProperty(field.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                    FieldInfo member = t.GetField(field.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                    if (property != null && property.GetIndexParameters().Length == 0)
+                        found = property.PropertyType;
+                    else if (member != null)
+                        found = member.FieldType;
+                }
+                return byName[field.Name] = found;
+            }
+        }
+
+        /// <summary>A list field's item type, else the property's type.</summary>
+        public static Type ElementType(CSMessageBase msg, Fdef field)
+        {
+            Type type = PropertyType(msg, field);
+            if (field.isList && type != null && type.IsGenericType && typeof(IList).IsAssignableFrom(type))
+                return type.GetGenericArguments()[0];
+            return field.isList ? null : type;
+        }
+
+        /// <summary>The field as it is read and written: itself, or a copy with its property's kind.</summary>
+        public static Fdef AsProperty(CSMessageBase msg, Fdef field)
+        {
+            if (field == null || field.isMap)
+                return field;
+            Type type = ElementType(msg, field);
+            PrimitiveType kind = KindOf(type);
+            if (kind == PrimitiveType.unknown_ || kind == field.PrimitiveType || Carries(field.PrimitiveType, type)
+                || (IsNumber(TypeOf(field.PrimitiveType)) && IsNumber(type)))
+                return field;
+            return new Fdef(field.Name, kind, field.HashId, field.isList, kind == PrimitiveType.enum_ || field.isEnum());
+        }
+
+        /// <summary>The value as the given type holds it: numbers of another width or sign (bit for bit
+        /// between integers), an enum from its number or name, a number from an enum.</summary>
+        public static object ToType(object value, Type type)
+        {
+            if (value == null || type == null || type.IsInstanceOfType(value))
+                return value;
+            if (type.IsEnum)
+                return value is string ? Enum.Parse(type, (string)value, true) : Enum.ToObject(type, ToType(value, Enum.GetUnderlyingType(type)));
+            if (value is Enum)
+                value = Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()), CultureInfo.InvariantCulture);
+            if (type == typeof(string))
+                return Convert.ToString(value, CultureInfo.InvariantCulture);
+            if (IsNumber(type) && IsNumber(value.GetType()) && !(value is float || value is double || type == typeof(float) || type == typeof(double)))
+            {
+                long bits = value is ulong ? unchecked((long)(ulong)value) : Convert.ToInt64(value, CultureInfo.InvariantCulture);
+                if (type == typeof(int)) return unchecked((int)bits);
+                if (type == typeof(uint)) return unchecked((uint)bits);
+                if (type == typeof(ulong)) return unchecked((ulong)bits);
+                return bits;
+            }
+            return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>A value about to be written, as its field's kind carries it (each item of a list).</summary>
+        public static object ToKind(object value, Fdef field)
+        {
+            Type type = TypeOf(field.PrimitiveType);
+            if (value == null || field.isMap || !IsNumber(type))
+                return value;
+            if (!field.isList)
+                return ToType(value, type);
+            ArrayList items = new ArrayList();
+            foreach (object item in (IList)value)
+                items.Add(ToType(item, type));
+            return items;
+        }
+
+        /// <summary>Sets a decoded value through the field's property type.</summary>
+        public static void Set(CSMessageBase msg, Fdef field, object value)
+        {
+            msg.setFieldValue(field.HashId, field.isList ? value : ToType(value, PropertyType(msg, field)));
+        }
+
+        /// <summary>Adds a decoded item to a list field's list, as the list's item type.</summary>
+        public static void Add(CSMessageBase msg, Fdef field, object list, object item)
+        {
+            ((IList)list).Add(ToType(item, ElementType(msg, field)));
+        }
+
+        /// <summary>The field's current value; a new instance of its property type where a list or
+        /// message field holds none yet.</summary>
+        public static object Current(CSMessageBase msg, Fdef field)
+        {
+            object value = null;
+            msg.getFieldValue(field.HashId, ref value);
+            Type type = PropertyType(msg, field);
+            if (type != null && (value == null || !type.IsInstanceOfType(value)) && !type.IsAbstract && (field.isList || typeof(CSMessageBase).IsAssignableFrom(type)))
+                value = Activator.CreateInstance(type);
+            return value;
+        }
+
+        /// <summary>A new item for a list of messages.</summary>
+        public static CSMessageBase NewElement(CSMessageBase msg, Fdef field)
+        {
+            Type type = ElementType(msg, field);
+            CSMessageBase item = msg.getElementInstance(field.HashId) as CSMessageBase;
+            if ((item == null || (type != null && !type.IsInstanceOfType(item))) && type != null && !type.IsAbstract)
+                item = (CSMessageBase)Activator.CreateInstance(type);
+            return item;
+        }
+
+        private static bool IsNumber(Type type)
+        {
+            return type == typeof(int) || type == typeof(uint) || type == typeof(long) || type == typeof(ulong) || type == typeof(float) || type == typeof(double);
+        }
+
+        private static bool Carries(PrimitiveType kind, Type type)
+        {
+            Type carried = TypeOf(kind);
+            return carried != null && carried.IsAssignableFrom(type);
+        }
+
+        private static Type TypeOf(PrimitiveType kind)
+        {
+            switch (kind)
+            {
+                case PrimitiveType.int_: case PrimitiveType.cv_time32_t_: return typeof(int);
+                case PrimitiveType.uint_: return typeof(uint);
+                case PrimitiveType.long_: case PrimitiveType.longlong_: case PrimitiveType.cv_time64_t_: return typeof(long);
+                case PrimitiveType.ulong_: return typeof(ulong);
+                case PrimitiveType.float_: return typeof(float);
+                case PrimitiveType.double_: return typeof(double);
+                case PrimitiveType.string_: case PrimitiveType.wstring_: case PrimitiveType.cdata_: return typeof(string);
+                case PrimitiveType.bstring_: case PrimitiveType.pstring_: return typeof(byte[]);
+                case PrimitiveType.boolean_: return typeof(bool);
+                case PrimitiveType.class_: return typeof(CSMessageBase);
+                case PrimitiveType.enum_: return typeof(Enum);
+                default: return null;
+            }
+        }
+
+        private static PrimitiveType KindOf(Type type)
+        {
+            if (type == null) return PrimitiveType.unknown_;
+            if (type.IsEnum) return PrimitiveType.enum_;
+            if (typeof(CSMessageBase).IsAssignableFrom(type)) return PrimitiveType.class_;
+            foreach (PrimitiveType kind in new[] { PrimitiveType.string_, PrimitiveType.bstring_, PrimitiveType.boolean_, PrimitiveType.int_,
+                PrimitiveType.uint_, PrimitiveType.long_, PrimitiveType.ulong_, PrimitiveType.float_, PrimitiveType.double_ })
+                if (TypeOf(kind) == type) return kind;
+            return PrimitiveType.unknown_;
+        }
     }
 
     public class UtilClass

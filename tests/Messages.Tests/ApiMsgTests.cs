@@ -23,3 +23,17 @@ public class ApiMsgTests
         }
     }
 }
+
+public class DeclaredKindTests
+{
+    // limitResponse is a uint declared int_: the wire keeps int_, each decoder sets it back as the uint it is.
+    [Fact]
+    public void NumberOfAnotherKindRoundTripsInEveryForm()
+    {
+        var o = new ApiMsg.AccessNodeReq { limitResponse = 4000000000u };
+        foreach (var d in new[] { (ApiMsg.AccessNodeReq)XMLDecoder.ReadXml(XMLEncoder.encode(o), null),
+            (ApiMsg.AccessNodeReq)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o)),
+            (ApiMsg.AccessNodeReq)CVJsonDecoder.ReadJson(CVJsonEncoder.Write(o), new ApiMsg.AccessNodeReq()) })
+            Assert.Equal(4000000000u, d.limitResponse);
+    }
+}

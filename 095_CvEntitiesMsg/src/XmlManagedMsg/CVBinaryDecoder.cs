@@ -240,7 +240,7 @@ namespace XmlManagedMsg
 
             try
             {
-                Fdef field = msgObject.getFieldDef((int)fieldHashId);
+                Fdef field = FieldTypes.AsProperty(msgObject, msgObject.getFieldDef((int)fieldHashId));
                 field.Offset = size;
                 return field;
             }
@@ -279,40 +279,38 @@ namespace XmlManagedMsg
                 if (field.Offset == 0) return;
 
                 uint size = (uint)field.Offset;
-                object list = null;
-                msgObject.getFieldValue((int)field.HashId, ref list);
+                object list = FieldTypes.Current(msgObject, field);
 
                 BinaryEncodingType type = BinaryEncodingSelector.getEncodingForType(primitiveFieldType);
                 IList array = (IList)list;
                 if (primitiveFieldType == PrimitiveType.class_)
                 {
                     CVBinaryDecoder bst = createBinaryStream();
-                    array.Add(bst.UnserializeInternal((CSMessageBase)msgObject.getElementInstance((int)field.HashId)));
+                    array.Add(bst.UnserializeInternal(FieldTypes.NewElement(msgObject, field)));
                     while (array.Count < size && serializeBuffer.Position < serializeBuffer.Capacity)
                     {
                             readKeyOrSize(keyEncodingType);
                          bst = createBinaryStream();
-                        array.Add(bst.UnserializeInternal((CSMessageBase)msgObject.getElementInstance((int)field.HashId)));
+                        array.Add(bst.UnserializeInternal(FieldTypes.NewElement(msgObject, field)));
                     }
                 }
                 else if (type == BinaryEncodingType.VARSIZE)
                 {
                     uint readSize = readKeyOrSize(BinaryEncodingType.VARINT);
-                    array.Add(readString(readSize));
+                    FieldTypes.Add(msgObject, field, array, readString(readSize));
                     while (array.Count < size && serializeBuffer.Position < serializeBuffer.Length)
                     {
                             readKeyOrSize(BinaryEncodingType.FIXED32);
                         readSize = readKeyOrSize(BinaryEncodingType.VARINT);
-                        array.Add(readString(readSize));
+                        FieldTypes.Add(msgObject, field, array, readString(readSize));
                     }
                 }
                 else if (primitiveFieldType == PrimitiveType.enum_)
                 {
-                    object obj = msgObject.getElementInstance((int)field.HashId);
                         readKeyOrSize(sizeEncodingType);
                     while (array.Count < size && serializeBuffer.Position < serializeBuffer.Length)
                     {
-                        array.Add(readSingleEnum(obj.GetType()));
+                        array.Add(readSingleEnum(FieldTypes.ElementType(msgObject, field)));
                     }
                 }
                 else
@@ -321,7 +319,7 @@ namespace XmlManagedMsg
                     while (array.Count < size && serializeBuffer.Position < serializeBuffer.Length)
                     {
                         int fieldEncryptionType = 0;
-                        array.Add(readPrimitiveType(primitiveFieldType, ref fieldEncryptionType));
+                        FieldTypes.Add(msgObject, field, array, readPrimitiveType(primitiveFieldType, ref fieldEncryptionType));
                         if (primitiveFieldType == PrimitiveType.pstring_)
                         {
                             EncryptionUtils.setFieldEncryptionType(msgObject, field, fieldEncryptionType);
@@ -415,20 +413,19 @@ namespace XmlManagedMsg
                 object value = null;
                 if (primitiveFieldType == PrimitiveType.class_)
                 {
-                    msgObject.getFieldValue((int)field.HashId, ref value);
+                    value = FieldTypes.Current(msgObject, field);
                     CVBinaryDecoder bst = createBinaryStream();
                     msgObject.setFieldValue((int)field.HashId, bst.UnserializeInternal((CSMessageBase)value));
                 }
 
                 else if (primitiveFieldType == PrimitiveType.enum_)
                 {
-                    msgObject.getFieldValue((int)field.HashId, ref value);
-                    msgObject.setFieldValue((int)field.HashId, readEnum(value.GetType()));
+                    msgObject.setFieldValue((int)field.HashId, readEnum(FieldTypes.PropertyType(msgObject, field)));
                 }
                 else
                 {
                     int fieldEncryptionType = 0;
-                    msgObject.setFieldValue((int)field.HashId, readPrimitiveType(primitiveFieldType, ref fieldEncryptionType));
+                    FieldTypes.Set(msgObject, field, readPrimitiveType(primitiveFieldType, ref fieldEncryptionType));
                     if (primitiveFieldType == PrimitiveType.pstring_)
                     {
                         EncryptionUtils.setFieldEncryptionType(msgObject, field, fieldEncryptionType);

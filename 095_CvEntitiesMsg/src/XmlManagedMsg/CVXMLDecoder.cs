@@ -438,7 +438,7 @@ namespace XmlManagedMsg
             }
             while (HashID == 0);
 
-            return msgObject.getFieldDef(HashID);
+            return FieldTypes.AsProperty(msgObject, msgObject.getFieldDef(HashID));
         }
 
         /// <summary>
@@ -492,9 +492,8 @@ namespace XmlManagedMsg
         {
             if (field.isList)
             {
-                object collection = null;
                 // The list is fetched, extended and stored back, so earlier items are kept.
-                msgObject.getFieldValue(field.HashId, ref collection);
+                object collection = FieldTypes.Current(msgObject, field);
 
                 if (field.PrimitiveType == PrimitiveType.class_)
                 {
@@ -504,10 +503,11 @@ namespace XmlManagedMsg
                     xmlDecoder.ContinueOnError = this.ContinueOnError;
                     // Bitwise classes are written as one integer in the "val" attribute; a missing
                     // attribute makes int.Parse throw.
-                    if ((msgObject.getElementInstance(field.HashId) as CSMessageBase).getClassAttribute(AttributeEnum.BitwiseAttribute) != null)
-                        (collection as IList).Add(Util.getBitwiseObject(msgObject.getElementInstance(field.HashId) as CSMessageBase, int.Parse(reader.GetAttribute("val"))));
+                    CSMessageBase item = FieldTypes.NewElement(msgObject, field);
+                    if (item.getClassAttribute(AttributeEnum.BitwiseAttribute) != null)
+                        (collection as IList).Add(Util.getBitwiseObject(item, int.Parse(reader.GetAttribute("val"))));
                     else
-                        (collection as IList).Add(xmlDecoder.UnserializeInternal(msgObject.getElementInstance(field.HashId) as CSMessageBase));
+                        (collection as IList).Add(xmlDecoder.UnserializeInternal(item));
                 }
                 else if (field.PrimitiveType == PrimitiveType.enum_)
                 {
@@ -515,7 +515,6 @@ namespace XmlManagedMsg
                     {
                         bool isEmptyElement = reader.IsEmptyElement;
                         string value = reader.GetAttribute("val");
-                        object fieldObject = msgObject.getElementInstance(field.HashId);
 
                         if (value == null)
                         {
@@ -525,7 +524,7 @@ namespace XmlManagedMsg
                         // either a name or a number, matching both encoder forms.
                         if (value != null && !string.IsNullOrEmpty(value))
                         {
-                            (collection as IList).Add(Enum.Parse(fieldObject.GetType(), value, true));
+                            FieldTypes.Add(msgObject, field, collection, value);
                         }
 
                         while (reader.MoveToNextAttribute())
@@ -580,7 +579,7 @@ namespace XmlManagedMsg
                             {
                                 try
                                 {
-                                    (collection as IList).Add(readPrimitiveField(msgObject, field, value));
+                                    FieldTypes.Add(msgObject, field, collection, readPrimitiveField(msgObject, field, value));
                                 }
                                 catch (System.Exception e)
                                 {
@@ -712,7 +711,7 @@ namespace XmlManagedMsg
                 {
                     CVXMLDecoder xmlDecoder = new CVXMLDecoder(reader);
                     xmlDecoder.ContinueOnError = this.ContinueOnError;
-                    msgObject.getFieldValue(field.HashId, ref fieldObject);
+                    fieldObject = FieldTypes.Current(msgObject, field);
                     if ((fieldObject as CSMessageBase).getClassAttribute(AttributeEnum.BitwiseAttribute) != null)
                         fieldObject = Util.getBitwiseObject(fieldObject, int.Parse(reader.GetAttribute("val")));
                     else
@@ -732,7 +731,6 @@ namespace XmlManagedMsg
                     // In the attribute phase Value holds the attribute text; on an element it is
                     // empty and the text node is read instead.
                     string fieldValueStr = reader.Value;
-                    msgObject.getFieldValue(field.HashId, ref fieldObject);
 
                     #region ElementBasedTagSupportForEnumField
                     if (reader.NodeType == XmlNodeType.Element && string.IsNullOrEmpty(reader.Value))
@@ -753,7 +751,7 @@ namespace XmlManagedMsg
                     {
                         try
                         {
-                            msgObject.setFieldValue(field.HashId, Enum.Parse(fieldObject.GetType(), fieldValueStr, true));
+                            FieldTypes.Set(msgObject, field, fieldValueStr);
                         }
                         catch (System.Exception e)
                         {
@@ -809,7 +807,7 @@ namespace XmlManagedMsg
                     {
                         try
                         {
-                            msgObject.setFieldValue(field.HashId, readPrimitiveField(msgObject, field, fieldValueStr));
+                            FieldTypes.Set(msgObject, field, readPrimitiveField(msgObject, field, fieldValueStr));
                         }
                         catch (System.Exception e)
                         {

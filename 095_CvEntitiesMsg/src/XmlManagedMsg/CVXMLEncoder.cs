@@ -460,7 +460,7 @@ namespace XmlManagedMsg
         /// </summary>
         public override List<Fdef> getFieldsForClass(object msgObject)
         {
-            List<Fdef> fieldDefs = ((CSMessageBase)msgObject).getAllFields();
+            List<Fdef> fieldDefs = base.getFieldsForClass(msgObject);
             List<Fdef> primitiveDefs = new List<Fdef>();
             List<Fdef> classDefs = new List<Fdef>();
             foreach (Fdef fieldDef in fieldDefs)

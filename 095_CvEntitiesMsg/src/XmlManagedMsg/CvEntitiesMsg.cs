@@ -75,7 +75,7 @@ namespace XmlManagedMsg
 			{
 				string property = reader.ReadName();
 				object fieldObj = null;
-				Fdef field = target.getFieldDef(target.getNameToFieldId(property));
+				Fdef field = FieldTypes.AsProperty(target, target.getFieldDef(target.getNameToFieldId(property)));
 
 				// A name with no matching field still has its value read and discarded, so unknown
 				// properties are skipped instead of misaligning the reader.
@@ -90,26 +90,22 @@ namespace XmlManagedMsg
 						reader.ReadArrayStart();
 						// Decoded elements are appended to the list the field already holds. The
 						// list is not cleared first, so existing elements stay in front.
-						target.getFieldValue((int)field.HashId, ref fieldObj);
+						fieldObj = FieldTypes.Current(target, field);
 						IList list = (IList)fieldObj;
 						while (reader.PeekTokenType() != JsonTokenType.ArrayEnd)
 						{
 							if (field.PrimitiveType == PrimitiveType.class_)
 							{
-								object val = target.getElementInstance((int)field.HashId);
-								DecodeRecur((CSMessageBase)val);
+								CSMessageBase val = FieldTypes.NewElement(target, field);
+								DecodeRecur(val);
 								list.Add(val);
 							}
 							else if (field.PrimitiveType == PrimitiveType.enum_)
 							{
-								// getElementInstance is used here only for its type, which
-								// Enum.Parse needs.
-								object val = target.getElementInstance((int)field.HashId);
-								val = Enum.Parse(val.GetType(), reader.ReadEnum(), true);
-								list.Add(val);
+								FieldTypes.Add(target, field, list, reader.ReadEnum());
 							}
 							else
-								list.Add(ReadPrimitiveField(field.PrimitiveType));
+								FieldTypes.Add(target, field, list, ReadPrimitiveField(field.PrimitiveType));
 						}
 						reader.ReadArrayEnd();
 					}
@@ -119,15 +115,13 @@ namespace XmlManagedMsg
 						{
 							// A nested object is decoded into the instance the field already
 							// holds, so that instance must exist before decoding.
-							target.getFieldValue((int)field.HashId, ref fieldObj);
+							fieldObj = FieldTypes.Current(target, field);
 							DecodeRecur((CSMessageBase)fieldObj);
 						}
 						else if (field.PrimitiveType == PrimitiveType.enum_)
 						{
-							target.getFieldValue((int)field.HashId, ref fieldObj);
-							// Enum names are matched case-insensitively, and the field's current
-							// value supplies the enum type.
-							fieldObj = Enum.Parse(fieldObj.GetType(), reader.ReadEnum(), true);
+							// Enum names are matched case-insensitively (FieldTypes.ToType).
+							fieldObj = reader.ReadEnum();
 						}
 						else
 							fieldObj = ReadPrimitiveField(field.PrimitiveType);
@@ -135,7 +129,7 @@ namespace XmlManagedMsg
 
 					// Written back for every kind, including lists and nested objects that were
 					// filled in place.
-					target.setFieldValue((int)field.HashId, fieldObj);
+					FieldTypes.Set(target, field, fieldObj);
 				}
 			}
 			reader.ReadObjectEnd();
@@ -215,8 +209,9 @@ namespace XmlManagedMsg
 			List<Fdef> fieldsList = objectVal.getAllFields();
 			object curVal;
 
-			foreach (Fdef field in fieldsList)
+			foreach (Fdef declared in fieldsList)
 			{
+				Fdef field = FieldTypes.AsProperty(objectVal, declared);
 				curVal = null;
 				// A field with no value or a null value is omitted, name included, rather than
 				// written as null.
@@ -229,6 +224,7 @@ namespace XmlManagedMsg
 				{
 					continue;
 				}
+				curVal = FieldTypes.ToKind(curVal, field);
 
 				// With skipPassword, pstring_ fields are left out entirely. The flag is passed
 				// down so nested objects and list elements drop theirs too.
