@@ -3336,6 +3336,14 @@ namespace SQLiDAMsg {
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             switch((fieldId % 10)) {
                 case 0:
+                    if ((fieldId == 2929960)) {
+                        fieldValue = this.flags;
+                        return this.flagsFieldSpecified;
+                    }
+                    if ((fieldId == 6218130)) {
+                        fieldValue = this.noRecover;
+                        return this.noRecoverFieldSpecified;
+                    }
                     if ((fieldId == 6989030)) {
                         fieldValue = this.startingMediaGroup;
                         return this.startingMediaGroupFieldSpecified;
@@ -3346,6 +3354,10 @@ namespace SQLiDAMsg {
                     }
                     break;
                 case 1:
+                    if ((fieldId == 5672771)) {
+                        fieldValue = this.noRelocate;
+                        return this.noRelocateFieldSpecified;
+                    }
                     if ((fieldId == 6948281)) {
                         fieldValue = this.mempoolSize;
                         return this.mempoolSizeFieldSpecified;
@@ -3355,13 +3367,79 @@ namespace SQLiDAMsg {
                         return this.destinationInstanceIdFieldSpecified;
                     }
                     break;
+                case 2:
+                    if ((fieldId == 5322512)) {
+                        fieldValue = this.isDifferentialRestore;
+                        return this.isDifferentialRestoreFieldSpecified;
+                    }
+                    if ((fieldId == 633272)) {
+                        fieldValue = this.jobId;
+                        return this.jobIdFieldSpecified;
+                    }
+                    if ((fieldId == 13598602)) {
+                        fieldValue = this.restoreOptionFlag;
+                        return this.restoreOptionFlagFieldSpecified;
+                    }
+                    if ((fieldId == 8885832)) {
+                        fieldValue = this.endLogsOnly;
+                        return this.endLogsOnlyFieldSpecified;
+                    }
+                    break;
+                case 3:
+                    if ((fieldId == 13076733)) {
+                        fieldValue = this.snapExportEngine;
+                        return this.snapExportEngineFieldSpecified;
+                    }
+                    if ((fieldId == 15432463)) {
+                        fieldValue = this.copyPrecedenceApplicable;
+                        return this.copyPrecedenceApplicableFieldSpecified;
+                    }
+                    if ((fieldId == 13880543)) {
+                        fieldValue = this.majorVersion;
+                        return this.majorVersionFieldSpecified;
+                    }
+                    if ((fieldId == 8113473)) {
+                        fieldValue = this.operationType;
+                        return this.operationTypeFieldSpecified;
+                    }
+                    break;
                 case 4:
                     if ((fieldId == 7374314)) {
                         fieldValue = this.noLogsOnly;
                         return this.noLogsOnlyFieldSpecified;
                     }
                     break;
+                case 5:
+                    if ((fieldId == 5179365)) {
+                        fieldValue = this.subclientType;
+                        return this.subclientTypeFieldSpecified;
+                    }
+                    if ((fieldId == 6276265)) {
+                        fieldValue = this.reservedField1;
+                        return this.reservedField1FieldSpecified;
+                    }
+                    if ((fieldId == 9712215)) {
+                        fieldValue = this.sessionId;
+                        return this.sessionIdFieldSpecified;
+                    }
+                    if ((fieldId == 11270185)) {
+                        fieldValue = this.commCellId;
+                        return this.commCellIdFieldSpecified;
+                    }
+                    break;
                 case 6:
+                    if ((fieldId == 3088056)) {
+                        fieldValue = this.recover;
+                        return this.recoverFieldSpecified;
+                    }
+                    if ((fieldId == 2438726)) {
+                        fieldValue = this.clientId;
+                        return this.clientIdFieldSpecified;
+                    }
+                    if ((fieldId == 1961746)) {
+                        fieldValue = this.subclientId;
+                        return this.subclientIdFieldSpecified;
+                    }
                     if ((fieldId == 14958126)) {
                         fieldValue = this.openDestinationClient;
                         return this.openDestinationClientFieldSpecified;
@@ -3378,12 +3456,32 @@ namespace SQLiDAMsg {
                     }
                     break;
                 case 8:
+                    if ((fieldId == 12831888)) {
+                        fieldValue = this.instanceId;
+                        return this.instanceIdFieldSpecified;
+                    }
+                    if ((fieldId == 6274488)) {
+                        fieldValue = this.reservedField2;
+                        return this.reservedField2FieldSpecified;
+                    }
                     if ((fieldId == 13712518)) {
                         fieldValue = this.selectiveLevel;
                         return this.selectiveLevelFieldSpecified;
                     }
                     break;
                 case 9:
+                    if ((fieldId == 6921449)) {
+                        fieldValue = this.destClientId;
+                        return this.destClientIdFieldSpecified;
+                    }
+                    if ((fieldId == 3062169)) {
+                        fieldValue = this.relocate;
+                        return this.relocateFieldSpecified;
+                    }
+                    if ((fieldId == 6218129)) {
+                        fieldValue = this.noReCatalog;
+                        return this.noReCatalogFieldSpecified;
+                    }
                     if ((fieldId == 5668489)) {
                         // An unset nested object is handed out as a new empty instance with false.
                         // The instance is not stored, so it has to be assigned back for any change
@@ -3407,6 +3505,14 @@ namespace SQLiDAMsg {
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch((fieldId % 10)) {
                 case 0:
+                    if ((fieldId == 2929960)) {
+                        this.flags = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 6218130)) {
+                        this.noRecover = ((int)(fieldValue));
+                        return;
+                    }
                     if ((fieldId == 6989030)) {
                         this.startingMediaGroup = ((int)(fieldValue));
                         return;
@@ -3417,6 +3523,10 @@ namespace SQLiDAMsg {
                     }
                     break;
                 case 1:
+                    if ((fieldId == 5672771)) {
+                        this.noRelocate = ((int)(fieldValue));
+                        return;
+                    }
                     if ((fieldId == 6948281)) {
                         // A boxed int for mempoolSize throws InvalidCastException, because
                         // unboxing does not widen.
@@ -3428,13 +3538,79 @@ namespace SQLiDAMsg {
                         return;
                     }
                     break;
+                case 2:
+                    if ((fieldId == 5322512)) {
+                        this.isDifferentialRestore = ((bool)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 633272)) {
+                        this.jobId = ((long)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 13598602)) {
+                        this.restoreOptionFlag = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 8885832)) {
+                        this.endLogsOnly = ((bool)(fieldValue));
+                        return;
+                    }
+                    break;
+                case 3:
+                    if ((fieldId == 13076733)) {
+                        this.snapExportEngine = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 15432463)) {
+                        this.copyPrecedenceApplicable = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 13880543)) {
+                        this.majorVersion = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 8113473)) {
+                        this.operationType = ((int)(fieldValue));
+                        return;
+                    }
+                    break;
                 case 4:
                     if ((fieldId == 7374314)) {
                         this.noLogsOnly = ((int)(fieldValue));
                         return;
                     }
                     break;
+                case 5:
+                    if ((fieldId == 5179365)) {
+                        this.subclientType = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 6276265)) {
+                        this.reservedField1 = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 9712215)) {
+                        this.sessionId = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 11270185)) {
+                        this.commCellId = ((int)(fieldValue));
+                        return;
+                    }
+                    break;
                 case 6:
+                    if ((fieldId == 3088056)) {
+                        this.recover = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 2438726)) {
+                        this.clientId = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 1961746)) {
+                        this.subclientId = ((int)(fieldValue));
+                        return;
+                    }
                     if ((fieldId == 14958126)) {
                         this.openDestinationClient = ((int)(fieldValue));
                         return;
@@ -3451,12 +3627,32 @@ namespace SQLiDAMsg {
                     }
                     break;
                 case 8:
+                    if ((fieldId == 12831888)) {
+                        this.instanceId = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 6274488)) {
+                        this.reservedField2 = ((int)(fieldValue));
+                        return;
+                    }
                     if ((fieldId == 13712518)) {
                         this.selectiveLevel = ((int)(fieldValue));
                         return;
                     }
                     break;
                 case 9:
+                    if ((fieldId == 6921449)) {
+                        this.destClientId = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 3062169)) {
+                        this.relocate = ((int)(fieldValue));
+                        return;
+                    }
+                    if ((fieldId == 6218129)) {
+                        this.noReCatalog = ((int)(fieldValue));
+                        return;
+                    }
                     if ((fieldId == 5668489)) {
                         this.TunableParameters = ((SQLTunableParameters)(fieldValue));
                         return;
@@ -3576,6 +3772,12 @@ namespace SQLiDAMsg {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch((fieldId % 10)) {
                 case 0:
+                    if ((fieldId == 2929960)) {
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.int32Type, 2929960, false, false);
+                    }
+                    if ((fieldId == 6218130)) {
+                        return new XmlManagedMsg.Fdef("noRecover", XmlManagedMsg.PrimitiveType.int32Type, 6218130, false, false);
+                    }
                     if ((fieldId == 6989030)) {
                         return new XmlManagedMsg.Fdef("startingMediaGroup", XmlManagedMsg.PrimitiveType.int32Type, 6989030, false, false);
                     }
@@ -3584,6 +3786,9 @@ namespace SQLiDAMsg {
                     }
                     break;
                 case 1:
+                    if ((fieldId == 5672771)) {
+                        return new XmlManagedMsg.Fdef("noRelocate", XmlManagedMsg.PrimitiveType.int32Type, 5672771, false, false);
+                    }
                     if ((fieldId == 6948281)) {
                         return new XmlManagedMsg.Fdef("mempoolSize", XmlManagedMsg.PrimitiveType.int64Type, 6948281, false, false);
                     }
@@ -3591,12 +3796,63 @@ namespace SQLiDAMsg {
                         return new XmlManagedMsg.Fdef("destinationInstanceId", XmlManagedMsg.PrimitiveType.int32Type, 15487951, false, false);
                     }
                     break;
+                case 2:
+                    if ((fieldId == 5322512)) {
+                        return new XmlManagedMsg.Fdef("isDifferentialRestore", XmlManagedMsg.PrimitiveType.boolType, 5322512, false, false);
+                    }
+                    if ((fieldId == 633272)) {
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.int64Type, 633272, false, false);
+                    }
+                    if ((fieldId == 13598602)) {
+                        return new XmlManagedMsg.Fdef("restoreOptionFlag", XmlManagedMsg.PrimitiveType.int32Type, 13598602, false, false);
+                    }
+                    if ((fieldId == 8885832)) {
+                        return new XmlManagedMsg.Fdef("endLogsOnly", XmlManagedMsg.PrimitiveType.boolType, 8885832, false, false);
+                    }
+                    break;
+                case 3:
+                    if ((fieldId == 13076733)) {
+                        return new XmlManagedMsg.Fdef("snapExportEngine", XmlManagedMsg.PrimitiveType.int32Type, 13076733, false, false);
+                    }
+                    if ((fieldId == 15432463)) {
+                        return new XmlManagedMsg.Fdef("copyPrecedenceApplicable", XmlManagedMsg.PrimitiveType.int32Type, 15432463, false, false);
+                    }
+                    if ((fieldId == 13880543)) {
+                        return new XmlManagedMsg.Fdef("majorVersion", XmlManagedMsg.PrimitiveType.int32Type, 13880543, false, false);
+                    }
+                    if ((fieldId == 8113473)) {
+                        return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.int32Type, 8113473, false, false);
+                    }
+                    break;
                 case 4:
                     if ((fieldId == 7374314)) {
                         return new XmlManagedMsg.Fdef("noLogsOnly", XmlManagedMsg.PrimitiveType.int32Type, 7374314, false, false);
                     }
                     break;
+                case 5:
+                    if ((fieldId == 5179365)) {
+                        return new XmlManagedMsg.Fdef("subclientType", XmlManagedMsg.PrimitiveType.int32Type, 5179365, false, false);
+                    }
+                    if ((fieldId == 6276265)) {
+                        return new XmlManagedMsg.Fdef("reservedField1", XmlManagedMsg.PrimitiveType.int32Type, 6276265, false, false);
+                    }
+                    if ((fieldId == 9712215)) {
+                        return new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.int32Type, 9712215, false, false);
+                    }
+                    if ((fieldId == 11270185)) {
+                        return new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.int32Type, 11270185, false, false);
+                    }
+                    break;
                 case 6:
+                    if ((fieldId == 3088056)) {
+                        return new XmlManagedMsg.Fdef("recover", XmlManagedMsg.PrimitiveType.int32Type, 3088056, false, false);
+                    }
+                    if ((fieldId == 2438726)) {
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.int32Type, 2438726, false, false);
+                    }
+                    if ((fieldId == 1961746)) {
+                        return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.int32Type, 1961746, false, false);
+                    }
                     if ((fieldId == 14958126)) {
                         return new XmlManagedMsg.Fdef("openDestinationClient", XmlManagedMsg.PrimitiveType.int32Type, 14958126, false, false);
                     }
@@ -3610,11 +3866,26 @@ namespace SQLiDAMsg {
                     }
                     break;
                 case 8:
+                    if ((fieldId == 12831888)) {
+                        return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.int32Type, 12831888, false, false);
+                    }
+                    if ((fieldId == 6274488)) {
+                        return new XmlManagedMsg.Fdef("reservedField2", XmlManagedMsg.PrimitiveType.int32Type, 6274488, false, false);
+                    }
                     if ((fieldId == 13712518)) {
                         return new XmlManagedMsg.Fdef("selectiveLevel", XmlManagedMsg.PrimitiveType.int32Type, 13712518, false, false);
                     }
                     break;
                 case 9:
+                    if ((fieldId == 6921449)) {
+                        return new XmlManagedMsg.Fdef("destClientId", XmlManagedMsg.PrimitiveType.int32Type, 6921449, false, false);
+                    }
+                    if ((fieldId == 3062169)) {
+                        return new XmlManagedMsg.Fdef("relocate", XmlManagedMsg.PrimitiveType.int32Type, 3062169, false, false);
+                    }
+                    if ((fieldId == 6218129)) {
+                        return new XmlManagedMsg.Fdef("noReCatalog", XmlManagedMsg.PrimitiveType.int32Type, 6218129, false, false);
+                    }
                     if ((fieldId == 5668489)) {
                         return new XmlManagedMsg.Fdef("TunableParameters", XmlManagedMsg.PrimitiveType.classType, 5668489, false, false);
                     }

@@ -40,3 +40,19 @@ public class AppMsgTests
         Assert.False(d.isvmAppIdSet);
     }
 }
+
+public class WrittenHalvesTests
+{
+    // ClientProps (as the installer fills it) and GenericEntity (a reply's entity): halves written beside the generated pieces.
+    [Fact]
+    public void EveryFieldOfTheWrittenHalvesRoundTrips()
+    {
+        var props = new AppMsg.ClientProps { BinarySetID = 3, ClientInterface = "host1", IsVirtualClient = true };
+        var p = (AppMsg.ClientProps)XMLDecoder.ReadXml(XMLEncoder.encode(props), null);
+        Assert.Equal(3, p.BinarySetID); Assert.Equal("host1", p.ClientInterface); Assert.True(p.IsVirtualClient);
+
+        var reply = new AppMsg.GenericEntityResponse { errorCode = 2, entity = new CvEntitiesMsg.GenericEntity { clientName = "c1", subclientName = "default" } };
+        var r = (AppMsg.GenericEntityResponse)XMLDecoder.ReadXml(XMLEncoder.encode(reply), null);
+        Assert.Equal("c1", r.entity.clientName); Assert.Equal("default", r.entity.subclientName);
+    }
+}

@@ -46,11 +46,13 @@ namespace AppMsg
 					{
 						case 10959997: // AppMsg.SwitchCompanyReq.company
 							// The last digit of a field id encodes its kind. 10959997 % 10 is 7,
-							// and that must equal PrimitiveType.Element for this case to match. An
-							// id with any other last digit falls through to the base class.
+							// the number its generator gave PrimitiveType.Element (the framework's
+							// PrimitiveType gives that spelling class_'s value, which other classes'
+							// field kinds need), so the case names 7. An id with any other last
+							// digit falls through to the base class.
 							switch(fieldId%10)
 							{
-								case (byte)PrimitiveType.Element:
+								case 7:
 									// When company is null, the caller still gets an empty
 									// ProviderEntity and the result is false. Callers can then
 									// fill in the placeholder without checking for null.
@@ -73,7 +75,7 @@ namespace AppMsg
 						case 10959997: // AppMsg.SwitchCompanyReq.company
 							switch(fieldId%10)
 							{
-								case (byte)PrimitiveType.Element:
+								case 7:
 									// This goes through the property so that companyFieldSpecified
 									// is raised. A value of the wrong type throws
 									// InvalidCastException.
@@ -144,7 +146,7 @@ namespace AppMsg
 						case 10959997: // AppMsg.SwitchCompanyReq.company
 							switch(fieldId%10)
 							{
-								case (byte)PrimitiveType.Element:
+								case 7:
 									return new global::XmlManagedMsg.Fdef("company", (global::XmlManagedMsg.PrimitiveType)13, 10959997U, false, false);
 							}
 						break;

@@ -4,9 +4,9 @@ namespace AppMsg
 	[System.Xml.Serialization.XmlTypeAttribute()]
 	public enum SchemaVersion
 	{
-		v1 = 0,
-		v0 = 1,
+		v0 = 0,
+		v1 = 1,
 		v2 = 2,
-		v8 = 3,
+		v8 = 8,
 	}
 }
