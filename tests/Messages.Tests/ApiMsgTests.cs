@@ -37,3 +37,17 @@ public class DeclaredKindTests
             Assert.Equal(4000000000u, d.limitResponse);
     }
 }
+
+public class EnumKindTests
+{
+    // type is flagged enum but declared class_; clientEntity is declared enum_ but holds a message: each goes as its property is.
+    [Fact]
+    public void EnumFlaggedAndEnumDeclaredFieldsGoAsTheirProperties()
+    {
+        var req = new AppMsg.GetPseudoClientListReq { type = AppMsg.CloudServerType.Azure };
+        var lic = new EvveTix.ReleaseConsumedLicenseReq { clientEntity = new CvEntitiesMsg.ClientEntity { clientName = "c1" } };
+        Assert.Equal(AppMsg.CloudServerType.Azure, ((AppMsg.GetPseudoClientListReq)XMLDecoder.ReadXml(XMLEncoder.encode(req), new AppMsg.GetPseudoClientListReq())).type);
+        Assert.Equal(AppMsg.CloudServerType.Azure, ((AppMsg.GetPseudoClientListReq)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(req), new AppMsg.GetPseudoClientListReq())).type);
+        Assert.Equal("c1", ((EvveTix.ReleaseConsumedLicenseReq)XMLDecoder.ReadXml(XMLEncoder.encode(lic), new EvveTix.ReleaseConsumedLicenseReq())).clientEntity.clientName);
+    }
+}
