@@ -51,3 +51,15 @@ public class EnumKindTests
         Assert.Equal("c1", ((EvveTix.ReleaseConsumedLicenseReq)XMLDecoder.ReadXml(XMLEncoder.encode(lic), new EvveTix.ReleaseConsumedLicenseReq())).clientEntity.clientName);
     }
 }
+
+public class FieldTableTests
+{
+    // jobid: the field table the encoder walks and the definition the decoder looks up agree on its kind.
+    [Fact]
+    public void DecoderReadsAFieldAsTheEncoderWroteIt()
+    {
+        var o = new EvveTix.SendLogFilesOption { jobid = 5000000000L, emailSubject = "logs" };
+        var d = (EvveTix.SendLogFilesOption)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o), new EvveTix.SendLogFilesOption());
+        Assert.Equal(5000000000L, d.jobid); Assert.Equal("logs", d.emailSubject);
+    }
+}

@@ -134,8 +134,9 @@ namespace ApiMsg
                     if (fieldId == 311107) { return new XmlManagedMsg.Fdef("ExternalAuthentication", XmlManagedMsg.PrimitiveType.MESSAGE, 311107, true, false); }
                     if (fieldId == 3072947) { return new XmlManagedMsg.Fdef("scgRule", XmlManagedMsg.PrimitiveType.MESSAGE, 3072947, false, false); }
                     if (fieldId == 11854097) { return new XmlManagedMsg.Fdef("useCompanyGlobalFilter", XmlManagedMsg.PrimitiveType.BOOLEAN, 11854097, false, false); }
-                    // The only BYTEARRAY field in this message.
-                    if (fieldId == 12911977) { return new XmlManagedMsg.Fdef("activationKey", XmlManagedMsg.PrimitiveType.BYTEARRAY, 12911977, false, false); }
+                    // The only byte-array field in this message, declared string_ as getAllFields
+                    // declares it (the framework reads and writes it as the byte[] property it is).
+                    if (fieldId == 12911977) { return new XmlManagedMsg.Fdef("activationKey", XmlManagedMsg.PrimitiveType.string_, 12911977, false, false); }
                     if (fieldId == 1774247) { return new XmlManagedMsg.Fdef("securityPartnerIntegrations", XmlManagedMsg.PrimitiveType.INT32, 1774247, false, false); }
                     if (fieldId == 3996907) { return new XmlManagedMsg.Fdef("autoClientOwnerAssignmentValue", XmlManagedMsg.PrimitiveType.STRING, 3996907, false, false); }
                     if (fieldId == 11305587) { return new XmlManagedMsg.Fdef("isThreatwiseRegistrationCodeEnabled", XmlManagedMsg.PrimitiveType.BOOLEAN, 11305587, false, false); }
@@ -146,9 +147,9 @@ namespace ApiMsg
                 case 8:
                     if (fieldId == 5907538) { return new XmlManagedMsg.Fdef("allowOnPremiseStorage", XmlManagedMsg.PrimitiveType.BOOLEAN, 5907538, false, false); }
                     if (fieldId == 9292928) { return new XmlManagedMsg.Fdef("autoClientOwnerAssignmentType", XmlManagedMsg.PrimitiveType.ENUM, 9292928, false, true); }
-                    // INT64, unlike the INT32 quota counters such as quotaUserCount and
+                    // A 64-bit long, unlike the INT32 quota counters such as quotaUserCount and
                     // quotaVMCount.
-                    if (fieldId == 7290488) { return new XmlManagedMsg.Fdef("quota", XmlManagedMsg.PrimitiveType.INT64, 7290488, false, false); }
+                    if (fieldId == 7290488) { return new XmlManagedMsg.Fdef("quota", XmlManagedMsg.PrimitiveType.long_, 7290488, false, false); }
                     if (fieldId == 6483008) { return new XmlManagedMsg.Fdef("enableLocalAuthentication", XmlManagedMsg.PrimitiveType.BOOLEAN, 6483008, false, false); }
                     if (fieldId == 10741128) { return new XmlManagedMsg.Fdef("clientGroupRegion", XmlManagedMsg.PrimitiveType.MESSAGE, 10741128, false, false); }
                     // Declared UINT64, the same type as orgCreationDateTime under case 8.

@@ -44,10 +44,10 @@ namespace ApiMsg
             f.Add( new Fdef("vOrgName", XmlManagedMsg.PrimitiveType.STR, 3134009, false, false));
             f.Add( new Fdef("quota", XmlManagedMsg.PrimitiveType.LONG, 7290488, false, false));
             f.Add( new Fdef("canViewStoragePool", XmlManagedMsg.PrimitiveType.BOOL, 8125282, false, false));
-            // FIXED64 is always written as eight bytes whatever its value, unlike INT and LONG.
-            // Switching an existing field between these types changes its binary layout and breaks
-            // data already written with this tag.
-            f.Add( new Fdef("supportedSolutions", XmlManagedMsg.PrimitiveType.FIXED64, 1446156, false, false));
+            // An unsigned 64-bit value, as getFieldDef declares it (this table gave FIXED64, the
+            // framework's spelling of a message). Switching an existing field between numeric types
+            // changes its binary layout and breaks data already written with this tag.
+            f.Add( new Fdef("supportedSolutions", XmlManagedMsg.PrimitiveType.ulong_, 1446156, false, false));
             f.Add( new Fdef("vOrgGuid", XmlManagedMsg.PrimitiveType.STR, 2944567, false, false));
             f.Add( new Fdef("allowLaptopPlus", XmlManagedMsg.PrimitiveType.BOOL, 10302141, false, false));
             f.Add( new Fdef("enableLocalAuthentication", XmlManagedMsg.PrimitiveType.BOOL, 6483008, false, false));
@@ -65,9 +65,9 @@ namespace ApiMsg
             f.Add( new Fdef("threatwiseRegistrationCode", XmlManagedMsg.PrimitiveType.STR, 6565924, false, false));
             f.Add( new Fdef("customization", XmlManagedMsg.PrimitiveType.STR, 9873363, false, false));
             f.Add( new Fdef("enableAuthCodeGen", XmlManagedMsg.PrimitiveType.BOOL, 9672152, false, false));
-            // Like supportedSolutions and orgCreationDateTime, this uses the fixed 64-bit
-            // encoding, so the same layout rule applies.
-            f.Add( new Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.FIXED64, 6091538, false, false));
+            // Like supportedSolutions and orgCreationDateTime, this is an unsigned 64-bit value,
+            // so the same layout rule applies.
+            f.Add( new Fdef("jobStartTime", XmlManagedMsg.PrimitiveType.ulong_, 6091538, false, false));
             f.Add( new Fdef("isAggregatorCompany", XmlManagedMsg.PrimitiveType.BOOL, 3399786, false, false));
             f.Add( new Fdef("primaryContactsOperationType", XmlManagedMsg.PrimitiveType.ENUM, 9859788, false, true));
             f.Add( new Fdef("senderSmtp", XmlManagedMsg.PrimitiveType.STR, 7690795, false, false));
@@ -106,7 +106,7 @@ namespace ApiMsg
             f.Add( new Fdef("physicalDeviceCount", XmlManagedMsg.PrimitiveType.INT, 14709506, false, false));
             f.Add( new Fdef("authCode", XmlManagedMsg.PrimitiveType.STR, 5696437, false, false));
             f.Add( new Fdef("businessSystemId", XmlManagedMsg.PrimitiveType.STR, 7081866, false, false));
-            f.Add( new Fdef("orgCreationDateTime", XmlManagedMsg.PrimitiveType.FIXED64, 7954078, false, false));
+            f.Add( new Fdef("orgCreationDateTime", XmlManagedMsg.PrimitiveType.ulong_, 7954078, false, false));
             f.Add( new Fdef("completedSetups", XmlManagedMsg.PrimitiveType.STR, 2872257, false, false));
             f.Add( new Fdef("enableEDiscoveryForLaptop", XmlManagedMsg.PrimitiveType.BOOL, 2062069, false, false));
             f.Add( new Fdef("allowUsersToEnablePasskey", XmlManagedMsg.PrimitiveType.BOOL, 4501681, false, false));

@@ -28,8 +28,8 @@ namespace EvveTix
 					// Fdef arguments as used throughout are name, primitive type, field id, then
 					// two flags. In this method the last flag is true on every kEnum entry and
 					// false on every other one, and new fields keep that pairing.
-					if (fieldId == 10668710) return new global::XmlManagedMsg.Fdef("databaseName", global::XmlManagedMsg.PrimitiveType.kString, 10668710, false, false);
-					if (fieldId == 1172480) return new global::XmlManagedMsg.Fdef("renamePathForAllTablespaces", global::XmlManagedMsg.PrimitiveType.kString, 1172480, false, false);
+					if (fieldId == 10668710) return new global::XmlManagedMsg.Fdef("databaseName", global::XmlManagedMsg.PrimitiveType.wstring_, 10668710, false, false);
+					if (fieldId == 1172480) return new global::XmlManagedMsg.Fdef("renamePathForAllTablespaces", global::XmlManagedMsg.PrimitiveType.wstring_, 1172480, false, false);
 					if (fieldId == 2909970) return new global::XmlManagedMsg.Fdef("switchDatabaseMode", global::XmlManagedMsg.PrimitiveType.kBool, 2909970, false, false);
 					if (fieldId == 11195370) return new global::XmlManagedMsg.Fdef("resetDatabase", global::XmlManagedMsg.PrimitiveType.kBool, 11195370, false, false);
 					if (fieldId == 15964600) return new global::XmlManagedMsg.Fdef("sapRestoreInitOraFromSrc", global::XmlManagedMsg.PrimitiveType.kBool, 15964600, false, false);
@@ -39,11 +39,11 @@ namespace EvveTix
 					if (fieldId == 14441040) return new global::XmlManagedMsg.Fdef("cloneEnv", global::XmlManagedMsg.PrimitiveType.kBool, 14441040, false, false);
 					if (fieldId == 11389730) return new global::XmlManagedMsg.Fdef("duplicateStandby", global::XmlManagedMsg.PrimitiveType.kBool, 11389730, false, false);
 					if (fieldId == 3163530) return new global::XmlManagedMsg.Fdef("controlFileAutobackup", global::XmlManagedMsg.PrimitiveType.kBool, 3163530, false, false);
-					if (fieldId == 9112140) return new global::XmlManagedMsg.Fdef("duplicateStandbySID", global::XmlManagedMsg.PrimitiveType.kString, 9112140, false, false);
-					if (fieldId == 663750) return new global::XmlManagedMsg.Fdef("duplicateToPFile", global::XmlManagedMsg.PrimitiveType.kString, 663750, false, false);
-					if (fieldId == 2310080) return new global::XmlManagedMsg.Fdef("catalogConnect1", global::XmlManagedMsg.PrimitiveType.kString, 2310080, false, false);
+					if (fieldId == 9112140) return new global::XmlManagedMsg.Fdef("duplicateStandbySID", global::XmlManagedMsg.PrimitiveType.wstring_, 9112140, false, false);
+					if (fieldId == 663750) return new global::XmlManagedMsg.Fdef("duplicateToPFile", global::XmlManagedMsg.PrimitiveType.wstring_, 663750, false, false);
+					if (fieldId == 2310080) return new global::XmlManagedMsg.Fdef("catalogConnect1", global::XmlManagedMsg.PrimitiveType.wstring_, 2310080, false, false);
 					if (fieldId == 8858980) return new global::XmlManagedMsg.Fdef("recover", global::XmlManagedMsg.PrimitiveType.kBool, 8858980, false, false);
-					if (fieldId == 12682790) return new global::XmlManagedMsg.Fdef("databaseScript", global::XmlManagedMsg.PrimitiveType.kString, 12682790, false, false);
+					if (fieldId == 12682790) return new global::XmlManagedMsg.Fdef("databaseScript", global::XmlManagedMsg.PrimitiveType.wstring_, 12682790, false, false);
 					if (fieldId == 10774360) return new global::XmlManagedMsg.Fdef("restoreFrom", global::XmlManagedMsg.PrimitiveType.kUint32, 10774360, false, false);
 					// An id that ends in 0 but matches none of the entries above leaves the switch
 					// here and is resolved by the base class.
@@ -58,35 +58,35 @@ namespace EvveTix
 					if (fieldId == 16455551) return new global::XmlManagedMsg.Fdef("fromSecondaryCopy", global::XmlManagedMsg.PrimitiveType.kBool, 16455551, false, false);
 					if (fieldId == 8248041) return new global::XmlManagedMsg.Fdef("doNotRecoverRedoLogs", global::XmlManagedMsg.PrimitiveType.kBool, 8248041, false, false);
 					if (fieldId == 11413771) return new global::XmlManagedMsg.Fdef("restoreControlFile", global::XmlManagedMsg.PrimitiveType.kBool, 11413771, false, false);
-					// dbIncarnationStr (kBytes, 1871321) and dbIncarnation under case 4 (kUint32,
+					// dbIncarnationStr (string_, 1871321) and dbIncarnation under case 4 (kUint32,
 					// 8850744) are separate fields with separate ids. Setting one does not stand
 					// in for the other.
-					if (fieldId == 1871321) return new global::XmlManagedMsg.Fdef("dbIncarnationStr", global::XmlManagedMsg.PrimitiveType.kBytes, 1871321, false, false);
+					if (fieldId == 1871321) return new global::XmlManagedMsg.Fdef("dbIncarnationStr", global::XmlManagedMsg.PrimitiveType.string_, 1871321, false, false);
 					if (fieldId == 2310081) return new global::XmlManagedMsg.Fdef("catalogConnect2", global::XmlManagedMsg.PrimitiveType.kMessage, 2310081, false, false);
 					if (fieldId == 6630791) return new global::XmlManagedMsg.Fdef("restoreSPFile", global::XmlManagedMsg.PrimitiveType.kBool, 6630791, false, false);
-					if (fieldId == 425461) return new global::XmlManagedMsg.Fdef("logTarget", global::XmlManagedMsg.PrimitiveType.kString, 425461, false, false);
+					if (fieldId == 425461) return new global::XmlManagedMsg.Fdef("logTarget", global::XmlManagedMsg.PrimitiveType.wstring_, 425461, false, false);
 					if (fieldId == 1669871) return new global::XmlManagedMsg.Fdef("alwaysRunPostCommand", global::XmlManagedMsg.PrimitiveType.kBool, 1669871, false, false);
 					if (fieldId == 16447751) return new global::XmlManagedMsg.Fdef("duplicateToSkipReadOnly", global::XmlManagedMsg.PrimitiveType.kBool, 16447751, false, false);
 					break;
 				case 2:
-					if (fieldId == 9432982) return new global::XmlManagedMsg.Fdef("redirectAllItemsValue", global::XmlManagedMsg.PrimitiveType.kString, 9432982, false, false);
+					if (fieldId == 9432982) return new global::XmlManagedMsg.Fdef("redirectAllItemsValue", global::XmlManagedMsg.PrimitiveType.wstring_, 9432982, false, false);
 					if (fieldId == 12665062) return new global::XmlManagedMsg.Fdef("duplicateTo", global::XmlManagedMsg.PrimitiveType.kBool, 12665062, false, false);
 					if (fieldId == 10828582) return new global::XmlManagedMsg.Fdef("restoreTablespace", global::XmlManagedMsg.PrimitiveType.kBool, 10828582, false, false);
 					if (fieldId == 13625922) return new global::XmlManagedMsg.Fdef("redirectTempFilesSelected", global::XmlManagedMsg.PrimitiveType.kBool, 13625922, false, false);
 					if (fieldId == 7629742) return new global::XmlManagedMsg.Fdef("restoreStream", global::XmlManagedMsg.PrimitiveType.kUint32, 7629742, false, false);
 					if (fieldId == 6981812) return new global::XmlManagedMsg.Fdef("mountDatabase", global::XmlManagedMsg.PrimitiveType.kBool, 6981812, false, false);
-					if (fieldId == 2310082) return new global::XmlManagedMsg.Fdef("catalogConnect3", global::XmlManagedMsg.PrimitiveType.kString, 2310082, false, false);
+					if (fieldId == 2310082) return new global::XmlManagedMsg.Fdef("catalogConnect3", global::XmlManagedMsg.PrimitiveType.wstring_, 2310082, false, false);
 					if (fieldId == 13330222) return new global::XmlManagedMsg.Fdef("recoverFrom", global::XmlManagedMsg.PrimitiveType.kUint32, 13330222, false, false);
 					break;
 				case 3:
 					if (fieldId == 14007493) return new global::XmlManagedMsg.Fdef("threadId", global::XmlManagedMsg.PrimitiveType.kInt32, 14007493, false, false);
-					if (fieldId == 15938273) return new global::XmlManagedMsg.Fdef("ctrlBackupPiece", global::XmlManagedMsg.PrimitiveType.kString, 15938273, false, false);
+					if (fieldId == 15938273) return new global::XmlManagedMsg.Fdef("ctrlBackupPiece", global::XmlManagedMsg.PrimitiveType.wstring_, 15938273, false, false);
 					if (fieldId == 3764263) return new global::XmlManagedMsg.Fdef("restoreWallet", global::XmlManagedMsg.PrimitiveType.kBool, 3764263, false, false);
 					// The fourth argument is true only here and for
 					// duplicateToSkipTablespacesList, redirectItems, sourcePaths,
 					// oracleObjectRenameInfoList, filterPaths, duplicateToLogFilesListValue and
 					// redirectItemsValue. Every other field in this method passes false.
-					if (fieldId == 14306293) return new global::XmlManagedMsg.Fdef("racDataStreamAllcation", global::XmlManagedMsg.PrimitiveType.kBytes, 14306293, true, false);
+					if (fieldId == 14306293) return new global::XmlManagedMsg.Fdef("racDataStreamAllcation", global::XmlManagedMsg.PrimitiveType.string_, 14306293, true, false);
 					if (fieldId == 1637213) return new global::XmlManagedMsg.Fdef("useSnapRestore", global::XmlManagedMsg.PrimitiveType.kBool, 1637213, false, false);
 					if (fieldId == 4791303) return new global::XmlManagedMsg.Fdef("specifySPFileTime", global::XmlManagedMsg.PrimitiveType.kBool, 4791303, false, false);
 					if (fieldId == 11676653) return new global::XmlManagedMsg.Fdef("ctrlRestoreFrom", global::XmlManagedMsg.PrimitiveType.kBool, 11676653, false, false);
@@ -109,8 +109,8 @@ namespace EvveTix
 					// digit, not the neighbouring name, when choosing the case.
 					if (fieldId == 14295724) return new global::XmlManagedMsg.Fdef("useStartLSN", global::XmlManagedMsg.PrimitiveType.kBool, 14295724, false, false);
 					if (fieldId == 16001674) return new global::XmlManagedMsg.Fdef("SPFileAutobackup", global::XmlManagedMsg.PrimitiveType.kBool, 16001674, false, false);
-					if (fieldId == 13460094) return new global::XmlManagedMsg.Fdef("scriptItem", global::XmlManagedMsg.PrimitiveType.kString, 13460094, false, false);
-					if (fieldId == 13250164) return new global::XmlManagedMsg.Fdef("duplicateToSkipTablespacesList", global::XmlManagedMsg.PrimitiveType.kString, 13250164, true, false);
+					if (fieldId == 13460094) return new global::XmlManagedMsg.Fdef("scriptItem", global::XmlManagedMsg.PrimitiveType.wstring_, 13460094, false, false);
+					if (fieldId == 13250164) return new global::XmlManagedMsg.Fdef("duplicateToSkipTablespacesList", global::XmlManagedMsg.PrimitiveType.wstring_, 13250164, true, false);
 					if (fieldId == 8850744) return new global::XmlManagedMsg.Fdef("dbIncarnation", global::XmlManagedMsg.PrimitiveType.kUint32, 8850744, false, false);
 					if (fieldId == 5805964) return new global::XmlManagedMsg.Fdef("liveSyncOpt", global::XmlManagedMsg.PrimitiveType.kMessage, 5805964, false, false);
 					if (fieldId == 16511514) return new global::XmlManagedMsg.Fdef("specifySPFile", global::XmlManagedMsg.PrimitiveType.kBool, 16511514, false, false);
@@ -119,13 +119,13 @@ namespace EvveTix
 					break;
 				case 5:
 					if (fieldId == 16364005) return new global::XmlManagedMsg.Fdef("openDatabase", global::XmlManagedMsg.PrimitiveType.kBool, 16364005, false, false);
-					if (fieldId == 3184175) return new global::XmlManagedMsg.Fdef("controleFileScript", global::XmlManagedMsg.PrimitiveType.kString, 3184175, false, false);
+					if (fieldId == 3184175) return new global::XmlManagedMsg.Fdef("controleFileScript", global::XmlManagedMsg.PrimitiveType.wstring_, 3184175, false, false);
 					if (fieldId == 2210565) return new global::XmlManagedMsg.Fdef("rdsRmanImportOpt", global::XmlManagedMsg.PrimitiveType.kMessage, 2210565, false, false);
 					if (fieldId == 10090165) return new global::XmlManagedMsg.Fdef("databseClient", global::XmlManagedMsg.PrimitiveType.kMessage, 10090165, false, false);
 					if (fieldId == 3793525) return new global::XmlManagedMsg.Fdef("spFileBackupType", global::XmlManagedMsg.PrimitiveType.kEnum, 3793525, false, true);
-					if (fieldId == 15682705) return new global::XmlManagedMsg.Fdef("duplicateToName", global::XmlManagedMsg.PrimitiveType.kString, 15682705, false, false);
+					if (fieldId == 15682705) return new global::XmlManagedMsg.Fdef("duplicateToName", global::XmlManagedMsg.PrimitiveType.wstring_, 15682705, false, false);
 					if (fieldId == 16208215) return new global::XmlManagedMsg.Fdef("duplicateStandbyDoRecover", global::XmlManagedMsg.PrimitiveType.kBool, 16208215, false, false);
-					if (fieldId == 15796545) return new global::XmlManagedMsg.Fdef("startLSNNum", global::XmlManagedMsg.PrimitiveType.kString, 15796545, false, false);
+					if (fieldId == 15796545) return new global::XmlManagedMsg.Fdef("startLSNNum", global::XmlManagedMsg.PrimitiveType.wstring_, 15796545, false, false);
 					if (fieldId == 15748425) return new global::XmlManagedMsg.Fdef("maxOpenFiles", global::XmlManagedMsg.PrimitiveType.kUint32, 15748425, false, false);
 					if (fieldId == 12745595) return new global::XmlManagedMsg.Fdef("tableViewRestore", global::XmlManagedMsg.PrimitiveType.kBool, 12745595, false, false);
 					if (fieldId == 11182715) return new global::XmlManagedMsg.Fdef("restoreTime", global::XmlManagedMsg.PrimitiveType.kMessage, 11182715, false, false);
@@ -134,22 +134,22 @@ namespace EvveTix
 					if (fieldId == 12655135) return new global::XmlManagedMsg.Fdef("dropTable", global::XmlManagedMsg.PrimitiveType.kBool, 12655135, false, false);
 					break;
 				case 6:
-					if (fieldId == 3371326) return new global::XmlManagedMsg.Fdef("SPFilePath", global::XmlManagedMsg.PrimitiveType.kString, 3371326, false, false);
+					if (fieldId == 3371326) return new global::XmlManagedMsg.Fdef("SPFilePath", global::XmlManagedMsg.PrimitiveType.wstring_, 3371326, false, false);
 					if (fieldId == 10354576) return new global::XmlManagedMsg.Fdef("databaseCopy", global::XmlManagedMsg.PrimitiveType.kBool, 10354576, false, false);
 					if (fieldId == 11161776) return new global::XmlManagedMsg.Fdef("controlFileReplicate", global::XmlManagedMsg.PrimitiveType.kBool, 11161776, false, false);
 					if (fieldId == 9438896) return new global::XmlManagedMsg.Fdef("deviceType", global::XmlManagedMsg.PrimitiveType.kEnum, 9438896, false, true);
-					if (fieldId == 901676) return new global::XmlManagedMsg.Fdef("restoreTag", global::XmlManagedMsg.PrimitiveType.kString, 901676, false, false);
-					if (fieldId == 6981956) return new global::XmlManagedMsg.Fdef("redirectItems", global::XmlManagedMsg.PrimitiveType.kString, 6981956, true, false);
-					if (fieldId == 2053966) return new global::XmlManagedMsg.Fdef("imageCopyIncDiskBackupPiecesStagingPath", global::XmlManagedMsg.PrimitiveType.kBytes, 2053966, false, false);
+					if (fieldId == 901676) return new global::XmlManagedMsg.Fdef("restoreTag", global::XmlManagedMsg.PrimitiveType.wstring_, 901676, false, false);
+					if (fieldId == 6981956) return new global::XmlManagedMsg.Fdef("redirectItems", global::XmlManagedMsg.PrimitiveType.wstring_, 6981956, true, false);
+					if (fieldId == 2053966) return new global::XmlManagedMsg.Fdef("imageCopyIncDiskBackupPiecesStagingPath", global::XmlManagedMsg.PrimitiveType.string_, 2053966, false, false);
 					if (fieldId == 960086) return new global::XmlManagedMsg.Fdef("redirectAllItemsSelected", global::XmlManagedMsg.PrimitiveType.kBool, 960086, false, false);
-					if (fieldId == 12536036) return new global::XmlManagedMsg.Fdef("duplicateAuxOraHome", global::XmlManagedMsg.PrimitiveType.kBytes, 12536036, false, false);
-					if (fieldId == 6278206) return new global::XmlManagedMsg.Fdef("controlFilePath", global::XmlManagedMsg.PrimitiveType.kString, 6278206, false, false);
+					if (fieldId == 12536036) return new global::XmlManagedMsg.Fdef("duplicateAuxOraHome", global::XmlManagedMsg.PrimitiveType.string_, 12536036, false, false);
+					if (fieldId == 6278206) return new global::XmlManagedMsg.Fdef("controlFilePath", global::XmlManagedMsg.PrimitiveType.wstring_, 6278206, false, false);
 					if (fieldId == 4827426) return new global::XmlManagedMsg.Fdef("restoreDataTag", global::XmlManagedMsg.PrimitiveType.kBool, 4827426, false, false);
-					if (fieldId == 114586) return new global::XmlManagedMsg.Fdef("tag", global::XmlManagedMsg.PrimitiveType.kString, 114586, false, false);
-					if (fieldId == 14513216) return new global::XmlManagedMsg.Fdef("importDatabase", global::XmlManagedMsg.PrimitiveType.kString, 14513216, false, false);
-					// This is the only kUint64 field in the method. The other numeric options use
+					if (fieldId == 114586) return new global::XmlManagedMsg.Fdef("tag", global::XmlManagedMsg.PrimitiveType.wstring_, 114586, false, false);
+					if (fieldId == 14513216) return new global::XmlManagedMsg.Fdef("importDatabase", global::XmlManagedMsg.PrimitiveType.wstring_, 14513216, false, false);
+					// This is the only 64-bit field in the method. The other numeric options use
 					// kUint32 or kInt32.
-					if (fieldId == 8468066) return new global::XmlManagedMsg.Fdef("oraExtendedRstOptions", global::XmlManagedMsg.PrimitiveType.kUint64, 8468066, false, false);
+					if (fieldId == 8468066) return new global::XmlManagedMsg.Fdef("oraExtendedRstOptions", global::XmlManagedMsg.PrimitiveType.longlong_, 8468066, false, false);
 					if (fieldId == 3118536) return new global::XmlManagedMsg.Fdef("catalogConnectCredential", global::XmlManagedMsg.PrimitiveType.kMessage, 3118536, false, false);
 					if (fieldId == 4088016) return new global::XmlManagedMsg.Fdef("useEndLog", global::XmlManagedMsg.PrimitiveType.kBool, 4088016, false, false);
 					break;
@@ -158,7 +158,7 @@ namespace EvveTix
 					if (fieldId == 2499397) return new global::XmlManagedMsg.Fdef("specifyControlFileTime", global::XmlManagedMsg.PrimitiveType.kBool, 2499397, false, false);
 					if (fieldId == 13738577) return new global::XmlManagedMsg.Fdef("recoverTime", global::XmlManagedMsg.PrimitiveType.kMessage, 13738577, false, false);
 					if (fieldId == 7532027) return new global::XmlManagedMsg.Fdef("sapValidation", global::XmlManagedMsg.PrimitiveType.kEnum, 7532027, false, true);
-					if (fieldId == 1614227) return new global::XmlManagedMsg.Fdef("sourcePaths", global::XmlManagedMsg.PrimitiveType.kString, 1614227, true, false);
+					if (fieldId == 1614227) return new global::XmlManagedMsg.Fdef("sourcePaths", global::XmlManagedMsg.PrimitiveType.wstring_, 1614227, true, false);
 					if (fieldId == 5290187) return new global::XmlManagedMsg.Fdef("duplicateToOpenRestricted", global::XmlManagedMsg.PrimitiveType.kBool, 5290187, false, false);
 					if (fieldId == 10315267) return new global::XmlManagedMsg.Fdef("ctrlFileBackupType", global::XmlManagedMsg.PrimitiveType.kEnum, 10315267, false, true);
 					if (fieldId == 8493087) return new global::XmlManagedMsg.Fdef("spFileRestoreFrom", global::XmlManagedMsg.PrimitiveType.kBool, 8493087, false, false);
@@ -166,7 +166,7 @@ namespace EvveTix
 					if (fieldId == 6902487) return new global::XmlManagedMsg.Fdef("redirectItemsPresent", global::XmlManagedMsg.PrimitiveType.kBool, 6902487, false, false);
 					if (fieldId == 3419647) return new global::XmlManagedMsg.Fdef("osID", global::XmlManagedMsg.PrimitiveType.kInt32, 3419647, false, false);
 					if (fieldId == 12285557) return new global::XmlManagedMsg.Fdef("duplicateNoFileNamecheck", global::XmlManagedMsg.PrimitiveType.kBool, 12285557, false, false);
-					if (fieldId == 12754707) return new global::XmlManagedMsg.Fdef("spFileBackupPiece", global::XmlManagedMsg.PrimitiveType.kString, 12754707, false, false);
+					if (fieldId == 12754707) return new global::XmlManagedMsg.Fdef("spFileBackupPiece", global::XmlManagedMsg.PrimitiveType.wstring_, 12754707, false, false);
 					if (fieldId == 4760987) return new global::XmlManagedMsg.Fdef("setDBId", global::XmlManagedMsg.PrimitiveType.kBool, 4760987, false, false);
 					if (fieldId == 14296617) return new global::XmlManagedMsg.Fdef("useStartLog", global::XmlManagedMsg.PrimitiveType.kBool, 14296617, false, false);
 					break;
@@ -180,34 +180,34 @@ namespace EvveTix
 					if (fieldId == 10572418) return new global::XmlManagedMsg.Fdef("cleanupAuxiliary", global::XmlManagedMsg.PrimitiveType.kBool, 10572418, false, false);
 					if (fieldId == 11040908) return new global::XmlManagedMsg.Fdef("duplicateActiveDatabase", global::XmlManagedMsg.PrimitiveType.kBool, 11040908, false, false);
 					if (fieldId == 9444768) return new global::XmlManagedMsg.Fdef("restoreFailover", global::XmlManagedMsg.PrimitiveType.kBool, 9444768, false, false);
-					if (fieldId == 1774378) return new global::XmlManagedMsg.Fdef("redirectTempFilesValue", global::XmlManagedMsg.PrimitiveType.kBytes, 1774378, false, false);
+					if (fieldId == 1774378) return new global::XmlManagedMsg.Fdef("redirectTempFilesValue", global::XmlManagedMsg.PrimitiveType.string_, 1774378, false, false);
 					if (fieldId == 14292718) return new global::XmlManagedMsg.Fdef("skipTargetConnection", global::XmlManagedMsg.PrimitiveType.kBool, 14292718, false, false);
-					if (fieldId == 1626198) return new global::XmlManagedMsg.Fdef("filterPaths", global::XmlManagedMsg.PrimitiveType.kString, 1626198, true, false);
+					if (fieldId == 1626198) return new global::XmlManagedMsg.Fdef("filterPaths", global::XmlManagedMsg.PrimitiveType.wstring_, 1626198, true, false);
 					if (fieldId == 6430488) return new global::XmlManagedMsg.Fdef("noCatalog", global::XmlManagedMsg.PrimitiveType.kBool, 6430488, false, false);
-					if (fieldId == 8346368) return new global::XmlManagedMsg.Fdef("stagingPath", global::XmlManagedMsg.PrimitiveType.kString, 8346368, false, false);
+					if (fieldId == 8346368) return new global::XmlManagedMsg.Fdef("stagingPath", global::XmlManagedMsg.PrimitiveType.wstring_, 8346368, false, false);
 					if (fieldId == 6404838) return new global::XmlManagedMsg.Fdef("controlFileTime", global::XmlManagedMsg.PrimitiveType.kMessage, 6404838, false, false);
-					if (fieldId == 12347418) return new global::XmlManagedMsg.Fdef("recoverSCN", global::XmlManagedMsg.PrimitiveType.kString, 12347418, false, false);
-					if (fieldId == 7237338) return new global::XmlManagedMsg.Fdef("duplicateToLogFilesListValue", global::XmlManagedMsg.PrimitiveType.kString, 7237338, true, false);
+					if (fieldId == 12347418) return new global::XmlManagedMsg.Fdef("recoverSCN", global::XmlManagedMsg.PrimitiveType.wstring_, 12347418, false, false);
+					if (fieldId == 7237338) return new global::XmlManagedMsg.Fdef("duplicateToLogFilesListValue", global::XmlManagedMsg.PrimitiveType.wstring_, 7237338, true, false);
 					if (fieldId == 3470218) return new global::XmlManagedMsg.Fdef("checkReadOnly", global::XmlManagedMsg.PrimitiveType.kBool, 3470218, false, false);
 					if (fieldId == 9062488) return new global::XmlManagedMsg.Fdef("specifyControlFile", global::XmlManagedMsg.PrimitiveType.kBool, 9062488, false, false);
 					if (fieldId == 3497958) return new global::XmlManagedMsg.Fdef("SPFileTime", global::XmlManagedMsg.PrimitiveType.kMessage, 3497958, false, false);
-					if (fieldId == 7034038) return new global::XmlManagedMsg.Fdef("duplicateToSkipTablespaces", global::XmlManagedMsg.PrimitiveType.kString, 7034038, false, false);
+					if (fieldId == 7034038) return new global::XmlManagedMsg.Fdef("duplicateToSkipTablespaces", global::XmlManagedMsg.PrimitiveType.wstring_, 7034038, false, false);
 					if (fieldId == 12876578) return new global::XmlManagedMsg.Fdef("archiveLog", global::XmlManagedMsg.PrimitiveType.kBool, 12876578, false, false);
-					if (fieldId == 1494778) return new global::XmlManagedMsg.Fdef("endLSNNum", global::XmlManagedMsg.PrimitiveType.kString, 1494778, false, false);
+					if (fieldId == 1494778) return new global::XmlManagedMsg.Fdef("endLSNNum", global::XmlManagedMsg.PrimitiveType.wstring_, 1494778, false, false);
 					if (fieldId == 12881448) return new global::XmlManagedMsg.Fdef("autoDetectDevice", global::XmlManagedMsg.PrimitiveType.kBool, 12881448, false, false);
 					break;
 				case 9:
-					if (fieldId == 2475559) return new global::XmlManagedMsg.Fdef("fileName", global::XmlManagedMsg.PrimitiveType.kString, 2475559, false, false);
+					if (fieldId == 2475559) return new global::XmlManagedMsg.Fdef("fileName", global::XmlManagedMsg.PrimitiveType.wstring_, 2475559, false, false);
 					if (fieldId == 3079719) return new global::XmlManagedMsg.Fdef("backupValidationOnly", global::XmlManagedMsg.PrimitiveType.kBool, 3079719, false, false);
 					// redirectItemsValue passes true as the fourth argument, while
 					// redirectAllItemsValue under case 2 passes false. The two names differ by one
 					// word, so keep their ids and flags paired as shown.
-					if (fieldId == 11944589) return new global::XmlManagedMsg.Fdef("redirectItemsValue", global::XmlManagedMsg.PrimitiveType.kString, 11944589, true, false);
-					// duplicateToLogFilesList is a single kString with the fourth flag false.
+					if (fieldId == 11944589) return new global::XmlManagedMsg.Fdef("redirectItemsValue", global::XmlManagedMsg.PrimitiveType.wstring_, 11944589, true, false);
+					// duplicateToLogFilesList is a single string with the fourth flag false.
 					// duplicateToLogFilesListValue under case 8 is a separate id with that flag
 					// true. The names differ only by the suffix, so take care not to swap their
 					// ids.
-					if (fieldId == 1122519) return new global::XmlManagedMsg.Fdef("duplicateToLogFilesList", global::XmlManagedMsg.PrimitiveType.kString, 1122519, false, false);
+					if (fieldId == 1122519) return new global::XmlManagedMsg.Fdef("duplicateToLogFilesList", global::XmlManagedMsg.PrimitiveType.wstring_, 1122519, false, false);
 					if (fieldId == 8886109) return new global::XmlManagedMsg.Fdef("duplicateToSkipTablespace", global::XmlManagedMsg.PrimitiveType.kBool, 8886109, false, false);
 					if (fieldId == 9978949) return new global::XmlManagedMsg.Fdef("restorePrimaryControlFile", global::XmlManagedMsg.PrimitiveType.kBool, 9978949, false, false);
 					if (fieldId == 12927029) return new global::XmlManagedMsg.Fdef("isDeviceTypeSelected", global::XmlManagedMsg.PrimitiveType.kBool, 12927029, false, false);

@@ -26,9 +26,9 @@ case 14545600: return new Fdef("restoreDeviceFilesAsRegularFiles", PrimitiveType
 case 1995520: return new Fdef("isFromBrowseBackup", PrimitiveType.BOOLEAN, 1995520);
 case 11904650: return new Fdef("browse", PrimitiveType.BOOLEAN, 11904650);
 case 14831540: return new Fdef("copyToOneDrive", PrimitiveType.BOOLEAN, 14831540);
-case 12848280: return new Fdef("preserveLevel", PrimitiveType.INTEGER, 12848280);
+case 12848280: return new Fdef("preserveLevel", PrimitiveType.uint_, 12848280);
 case 4249640: return new Fdef("truncateBody", PrimitiveType.BOOLEAN, 4249640);
-case 3266380: return new Fdef("stripLevel", PrimitiveType.INTEGER, 3266380);
+case 3266380: return new Fdef("stripLevel", PrimitiveType.uint_, 3266380);
 case 7873710: return new Fdef("restoringLogsSeperately", PrimitiveType.BOOLEAN, 7873710);
 case 6373310: return new Fdef("unconditionalOverwrite", PrimitiveType.BOOLEAN, 6373310);
 case 436730: return new Fdef("wildCard", PrimitiveType.BOOLEAN, 436730);
@@ -66,8 +66,8 @@ case 2934652: return new Fdef("dbLogOnlyRestore", PrimitiveType.BOOLEAN, 2934652
 // Every ENUM field in this method passes the extra arguments false, true, and new ENUM entries
 // follow the same form.
 case 10850552: return new Fdef("sysVolOptions", PrimitiveType.ENUM, 10850552, false, true);
-// The trailing true appears only on some MESSAGE and ARRAY fields, such as mediaAgents,
-// clientGroups and restoreCredentialIds. entityDataSecurity and collectMsgsDaysAfter leave it out,
+// The trailing true appears only on some list fields, such as mediaAgents, clientGroups and
+// restoreCredentialIds. entityDataSecurity and collectMsgsDaysAfter leave it out,
 // so the flag is chosen per field, not per type.
 case 7536402: return new Fdef("mediaAgents", PrimitiveType.MESSAGE, 7536402, true);
 case 5638452: return new Fdef("matchDestinationUserBasedOnSMTP", PrimitiveType.BOOLEAN, 5638452);
@@ -98,12 +98,12 @@ case 6144103: return new Fdef("baselineBackup", PrimitiveType.ENUM, 6144103, fal
 case 292223: return new Fdef("clientGroups", PrimitiveType.MESSAGE, 292223, true);
 case 8800773: return new Fdef("restoreAsStubs", PrimitiveType.BOOLEAN, 8800773);
 case 13008973: return new Fdef("noFullRegistry", PrimitiveType.BOOLEAN, 13008973);
-case 5977843: return new Fdef("restoreCredentialIds", PrimitiveType.ARRAY, 5977843, true);
+case 5977843: return new Fdef("restoreCredentialIds", PrimitiveType.int_, 5977843, true);
 case 4632453: return new Fdef("restoreJunctionPoints", PrimitiveType.BOOLEAN, 4632453);
 case 9353543: return new Fdef("dataInDeviceNode", PrimitiveType.BOOLEAN, 9353543);
-// This has the same ARRAY type as restoreCredentialIds but no trailing flag. Copy the argument
+// This has the same int_ type as restoreCredentialIds but no trailing flag. Copy the argument
 // list from the field's own definition, not from a neighbour of the same type.
-case 1847753: return new Fdef("collectMsgsDaysAfter", PrimitiveType.ARRAY, 1847753);
+case 1847753: return new Fdef("collectMsgsDaysAfter", PrimitiveType.int_, 1847753);
 case 10684793: return new Fdef("recoverRefreshBackup", PrimitiveType.BOOLEAN, 10684793);
 case 14490403: return new Fdef("overwriteDataDoc", PrimitiveType.BOOLEAN, 14490403);
 }
@@ -116,7 +116,7 @@ case 2727734: return new Fdef("newConfiguration", PrimitiveType.BOOLEAN, 2727734
 case 5269604: return new Fdef("isDataValidationReportMode", PrimitiveType.BOOLEAN, 5269604);
 case 13071344: return new Fdef("overwriteDBLinks", PrimitiveType.BOOLEAN, 13071344);
 case 1628804: return new Fdef("convertToPDF", PrimitiveType.BOOLEAN, 1628804);
-case 13344084: return new Fdef("collectMsgsLargerThan", PrimitiveType.ARRAY, 13344084);
+case 13344084: return new Fdef("collectMsgsLargerThan", PrimitiveType.int_, 13344084);
 case 5171684: return new Fdef("revert", PrimitiveType.BOOLEAN, 5171684);
 case 2049454: return new Fdef("erExSpdbPathRestore", PrimitiveType.BOOLEAN, 2049454);
 case 16130834: return new Fdef("leaveMessageBody", PrimitiveType.BOOLEAN, 16130834);
@@ -190,9 +190,9 @@ case 6810098: return new Fdef("copyToObjectStore", PrimitiveType.BOOLEAN, 681009
 case 9972268: return new Fdef("addRecallLink", PrimitiveType.BOOLEAN, 9972268);
 case 472768: return new Fdef("addInEndUser", PrimitiveType.BOOLEAN, 472768);
 case 5932438: return new Fdef("disasterRecovery", PrimitiveType.BOOLEAN, 5932438);
-// Numeric fields here use different types (INTEGER, LONG, ULONG, UINT), so set each one as
+// Numeric fields here use different types (int_, long, ulong, uint), so set each one as
 // declared for that field rather than by analogy with another.
-case 10180968: return new Fdef("truncateBodyToBytes", PrimitiveType.UINT, 10180968);
+case 10180968: return new Fdef("truncateBodyToBytes", PrimitiveType.longlong_, 10180968);
 }
 break;
 }

@@ -50,8 +50,7 @@ namespace EvveTix {
                 case "crashDump":
                     return 1107515;
                 // Both credential names map to ids whose definitions in getFieldDef are plain
-                // STRING, not STRING_BASE64. Their values are therefore serialized without the
-                // base64 wrapping that emailSubject and emailDescription get.
+                // STRING.
                 case "httpPassword":
                     return 6823747;
                 case "userGroups":
@@ -132,8 +131,8 @@ namespace EvveTix {
                     return 12884823;
                 case "galaxyLogs":
                     return 4773087;
-                // base64Description and the email text fields are declared STRING_BASE64 in
-                // getFieldDef. Callers should hand over the plain text and leave the encoding to
+                // base64Description and the email text fields are declared wide strings (wstring_)
+                // in getFieldDef. Callers should hand over the plain text and leave the encoding to
                 // the serializer.
                 case "base64Description":
                     return 11892525;
@@ -212,6 +211,9 @@ namespace EvveTix {
                 case "logFragments":
                     return 13848895;
                 case "includeSimpanaUserFolder":
+                // getAllFields (SendLogFilesOption.4.cs) names this field includeWelmelixUserFolder, the
+                // name the encoder writes, so a decoder looking it up by that name finds it too.
+                case "includeWelmelixUserFolder":
                     return 8571756;
                 case "timeRangeType":
                     return 3865034;
@@ -267,19 +269,18 @@ namespace EvveTix {
                         case 1527660:
                             return new global::XmlManagedMsg.Fdef("searchContentSelected", global::XmlManagedMsg.PrimitiveType.BOOLEAN, 1527660, false, false);
                         case 14073940:
-                            // multiJobIds is the only LONG field marked as a list. The other LONG
+                            // multiJobIds is the only 64-bit field marked as a list. The other 64-bit
                             // fields, jobid, pairid and the two action-log job ids, each hold a
                             // single value.
-                            return new global::XmlManagedMsg.Fdef("multiJobIds", global::XmlManagedMsg.PrimitiveType.LONG, 14073940, true, false);
+                            return new global::XmlManagedMsg.Fdef("multiJobIds", global::XmlManagedMsg.PrimitiveType.longlong_, 14073940, true, false);
                         case 5293760:
-                            // emailDescription and emailids use STRING_BASE64, so their text is
-                            // base64-encoded when the message is serialized. That lets them carry
-                            // characters that would otherwise need escaping in XML.
-                            return new global::XmlManagedMsg.Fdef("emailDescription", global::XmlManagedMsg.PrimitiveType.STRING_BASE64, 5293760, false, false);
+                            // emailDescription and emailids are wide strings, escaped like any
+                            // other text when the message is serialized.
+                            return new global::XmlManagedMsg.Fdef("emailDescription", global::XmlManagedMsg.PrimitiveType.wstring_, 5293760, false, false);
                         case 3776930:
                             return new global::XmlManagedMsg.Fdef("usePassiveFTP", global::XmlManagedMsg.PrimitiveType.BOOLEAN, 3776930, false, false);
                         case 6182300:
-                            return new global::XmlManagedMsg.Fdef("emailids", global::XmlManagedMsg.PrimitiveType.STRING_BASE64, 6182300, true, false);
+                            return new global::XmlManagedMsg.Fdef("emailids", global::XmlManagedMsg.PrimitiveType.wstring_, 6182300, true, false);
                         case 10038080:
                             return new global::XmlManagedMsg.Fdef("WIAUrl", global::XmlManagedMsg.PrimitiveType.STRING, 10038080, false, false);
                         case 13733130:
@@ -310,7 +311,7 @@ namespace EvveTix {
                         case 14370391:
                             return new global::XmlManagedMsg.Fdef("emailSelected", global::XmlManagedMsg.PrimitiveType.BOOLEAN, 14370391, false, false);
                         case 3094961:
-                            return new global::XmlManagedMsg.Fdef("searchContent", global::XmlManagedMsg.PrimitiveType.STRING_BASE64, 3094961, false, false);
+                            return new global::XmlManagedMsg.Fdef("searchContent", global::XmlManagedMsg.PrimitiveType.wstring_, 3094961, false, false);
                         case 1533321:
                             return new global::XmlManagedMsg.Fdef("srmDatabase", global::XmlManagedMsg.PrimitiveType.BOOLEAN, 1533321, false, false);
                         case 114081:
@@ -344,7 +345,7 @@ namespace EvveTix {
                         case 13368752:
                             return new global::XmlManagedMsg.Fdef("useDefaultUploadOption", global::XmlManagedMsg.PrimitiveType.BOOLEAN, 13368752, false, false);
                         case 4242882:
-                            return new global::XmlManagedMsg.Fdef("actionLogsEndJobId", global::XmlManagedMsg.PrimitiveType.LONG, 4242882, false, false);
+                            return new global::XmlManagedMsg.Fdef("actionLogsEndJobId", global::XmlManagedMsg.PrimitiveType.longlong_, 4242882, false, false);
                         case 12144392:
                             return new global::XmlManagedMsg.Fdef("collectHyperScale", global::XmlManagedMsg.PrimitiveType.BOOLEAN, 12144392, false, false);
                         case 450762:
@@ -405,13 +406,13 @@ namespace EvveTix {
                         case 3369544:
                             return new global::XmlManagedMsg.Fdef("endTime", global::XmlManagedMsg.PrimitiveType.INT, 3369544, false, false);
                         case 634264:
-                            // jobid is a LONG, unlike the INT fields such as flag. Ids above the
+                            // jobid is a 64-bit long, unlike the INT fields such as flag. Ids above the
                             // INT range therefore survive the round trip here.
-                            return new global::XmlManagedMsg.Fdef("jobid", global::XmlManagedMsg.PrimitiveType.LONG, 634264, false, false);
+                            return new global::XmlManagedMsg.Fdef("jobid", global::XmlManagedMsg.PrimitiveType.longlong_, 634264, false, false);
                         case 9351464:
                             return new global::XmlManagedMsg.Fdef("otherDatabases", global::XmlManagedMsg.PrimitiveType.BOOLEAN, 9351464, false, false);
                         case 4037104:
-                            return new global::XmlManagedMsg.Fdef("emailSubject", global::XmlManagedMsg.PrimitiveType.STRING_BASE64, 4037104, false, false);
+                            return new global::XmlManagedMsg.Fdef("emailSubject", global::XmlManagedMsg.PrimitiveType.wstring_, 4037104, false, false);
                         case 3865034:
                             return new global::XmlManagedMsg.Fdef("timeRangeType", global::XmlManagedMsg.PrimitiveType.INT, 3865034, false, false);
                         case 7441544:
@@ -429,7 +430,7 @@ namespace EvveTix {
                             // separate element.
                             return new global::XmlManagedMsg.Fdef("additionalScrubRules", global::XmlManagedMsg.PrimitiveType.STRING, 10298255, true, false);
                         case 4467035:
-                            return new global::XmlManagedMsg.Fdef("actionLogsStartJobId", global::XmlManagedMsg.PrimitiveType.LONG, 4467035, false, false);
+                            return new global::XmlManagedMsg.Fdef("actionLogsStartJobId", global::XmlManagedMsg.PrimitiveType.longlong_, 4467035, false, false);
                         case 16404185:
                             return new global::XmlManagedMsg.Fdef("dumpInterval", global::XmlManagedMsg.PrimitiveType.INT, 16404185, false, false);
                         case 1107515:
@@ -441,7 +442,7 @@ namespace EvveTix {
                         case 1172595:
                             return new global::XmlManagedMsg.Fdef("httpUser", global::XmlManagedMsg.PrimitiveType.STRING, 1172595, false, false);
                         case 11892525:
-                            return new global::XmlManagedMsg.Fdef("base64Description", global::XmlManagedMsg.PrimitiveType.STRING_BASE64, 11892525, false, false);
+                            return new global::XmlManagedMsg.Fdef("base64Description", global::XmlManagedMsg.PrimitiveType.wstring_, 11892525, false, false);
                         case 14083455:
                             return new global::XmlManagedMsg.Fdef("externalGroups", global::XmlManagedMsg.PrimitiveType.MESSAGE, 14083455, true, false);
                         case 13054315:
@@ -497,7 +498,7 @@ namespace EvveTix {
                         case 13405967:
                             return new global::XmlManagedMsg.Fdef("doNotIncludeLogs", global::XmlManagedMsg.PrimitiveType.BOOLEAN, 13405967, false, false);
                         case 10953077:
-                            return new global::XmlManagedMsg.Fdef("pairid", global::XmlManagedMsg.PrimitiveType.LONG, 10953077, false, false);
+                            return new global::XmlManagedMsg.Fdef("pairid", global::XmlManagedMsg.PrimitiveType.longlong_, 10953077, false, false);
                     }
                     break;
                 case 8:
