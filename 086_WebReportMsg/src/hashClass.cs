@@ -382,6 +382,9 @@ namespace WebReportMsg
             classHash.Add (1939581666, new XmlManagedMsg.Cdef ("CommCellCARActionReq", "WebReportMsg", 1939581666));
             classHash.Add (1943646732, new XmlManagedMsg.Cdef ("CommCellCARActionResp", "WebReportMsg", 1943646732));
             classHash.Add (1939382258, new XmlManagedMsg.Cdef ("QueryHealthInfo", "WebReportMsg", 1939382258));
+            // The written WebReportMsg.Requests classes: their class definitions name the message
+            // namespace WebReportMsg (XML root WebReport_...), these entries the C# namespace the
+            // class id's type is built from.
             classHash.Add(313375730, new XmlManagedMsg.Cdef("CVReportSearchMsgList","WebReportMsg.Requests",313375730));
             classHash.Add(307120070, new XmlManagedMsg.Cdef("CVReportSearchMsg","WebReportMsg.Requests",307120070));
             classHash.Add(310128644, new XmlManagedMsg.Cdef("CVReportSearchMetadata","WebReportMsg.Requests",310128644));

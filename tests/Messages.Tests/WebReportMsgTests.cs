@@ -24,12 +24,17 @@ public class WebReportMsgTests
     }
 
     [Fact]
-    public void WrittenReportSearchListDecodesByClassId()
+    public void WrittenReportSearchListRoundTripsByClassIdAndXml()
     {
         var o = new CVReportSearchMsgList { dataSourceList = new List<CVReportSearchMsg> { new CVReportSearchMsg {
             reportId = 5, dataSourceName = "ds", type = (CVReportSearchMsgType)2, metaData = new CVReportSearchMetadata { tableName = "tb" } } } };
-        var d = (CVReportSearchMsgList)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o), null);
-        var m = d.dataSourceList[0];
-        Assert.Equal(5, m.reportId); Assert.Equal("ds", m.dataSourceName); Assert.Equal(2, (int)m.type); Assert.Equal("tb", m.metaData.tableName);
+        string xml = XMLEncoder.encode(o);
+        Assert.StartsWith("<WebReport_CVReportSearchMsgList", xml);
+        foreach (var d in new[] { (CVReportSearchMsgList)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o), null),
+            (CVReportSearchMsgList)XMLDecoder.ReadXml(xml, new CVReportSearchMsgList()) })
+        {
+            var m = d.dataSourceList[0];
+            Assert.Equal(5, m.reportId); Assert.Equal("ds", m.dataSourceName); Assert.Equal(2, (int)m.type); Assert.Equal("tb", m.metaData.tableName);
+        }
     }
 }

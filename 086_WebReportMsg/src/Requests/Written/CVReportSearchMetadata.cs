@@ -165,7 +165,7 @@ namespace WebReportMsg.Requests
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVReportSearchMetadata", "WebReportMsg.Requests", 310128644);
+			return new XmlManagedMsg.Cdef("CVReportSearchMetadata", "WebReportMsg", 310128644);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{

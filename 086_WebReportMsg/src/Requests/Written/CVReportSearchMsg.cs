@@ -165,7 +165,7 @@ namespace WebReportMsg.Requests
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVReportSearchMsg", "WebReportMsg.Requests", 307120070);
+			return new XmlManagedMsg.Cdef("CVReportSearchMsg", "WebReportMsg", 307120070);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{

@@ -36,7 +36,7 @@ namespace WebReportMsg.Requests
 		}
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new XmlManagedMsg.Cdef("CVReportSearchMsgList", "WebReportMsg.Requests", 313375730);
+			return new XmlManagedMsg.Cdef("CVReportSearchMsgList", "WebReportMsg", 313375730);
 		}
 		public override bool getFieldValue (int fieldId, ref object fieldValue) 
 		{
