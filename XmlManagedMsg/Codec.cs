@@ -332,6 +332,7 @@ namespace XmlManagedMsg
             { "DM2ContentIndexingMsg", "EVGuiMsg" }, { "VelraTro", "EVGuiMsg" }, { "databrowseMsg", "EVGuiMsg" }, { "MediaManagerMsg", "EVGuiMsg" },
             { "CNSessionMsg", "EVGuiMsg" }, { "DataCMsg", "EVGuiMsg" }, { "ExchangeVirtualAgentMsg", "EVGuiMsg" }, { "FDCMsg", "EVGuiMsg" },
             { "GarroRio", "EVGuiMsg" }, { "MDMMsg", "EVGuiMsg" }, { "NASMsg", "EVGuiMsg" }, { "ResponseFileMsg", "EVGuiMsg" }, { "SRMReportsMsg", "EVGuiMsg" },
+            { "WorkflowMsg", "EVGuiMsg" },
             { "WebReportMsg", "WebReportMsg" }, { "WebReportMsg.Requests", "WebReportMsg" }, { "SQLiDAMsg", "SQLiDAMsg" },
             { "GalaxyUtilitiesMsg", "GalaxyUtilitiesMsg" }, { "QSDKLoginMsg", "GalaxyUtilitiesMsg" }, { "FenraRix", "FenraRix" },
         };
@@ -339,8 +340,9 @@ namespace XmlManagedMsg
         private static Dictionary<int, Cdef> classes;
         private static int classesFromAssemblies;
 
-        /// <summary>Every Cdef of every loaded type named hashClass that holds a classHash field (gathered
-        /// again when more assemblies have been loaded since).</summary>
+        /// <summary>Every Cdef of every loaded type named hashClass that holds a classHash field, then every
+        /// loaded message class no such table lists (gathered again when more assemblies have been loaded
+        /// since).</summary>
         public static Dictionary<int, Cdef> classHash
         {
             get
@@ -365,9 +367,48 @@ namespace XmlManagedMsg
                             all[entry.Key] = entry.Value;
                     }
                 }
+                // classes no table lists (namespaces with no hashClass, classes a table leaves out)
+                foreach (Assembly assembly in loaded)
+                    foreach (KeyValuePair<int, Cdef> entry in ClassesOf(assembly))
+                        if (!all.ContainsKey(entry.Key))
+                            all[entry.Key] = entry.Value;
                 classesFromAssemblies = loaded.Length;
                 return classes = all;
                 }
+            }
+        }
+
+        private static readonly Dictionary<Assembly, Dictionary<int, Cdef>> assemblyClasses = new Dictionary<Assembly, Dictionary<int, Cdef>>();
+
+        /// <summary>Every concrete message class of an assembly under the class id its getClassDef gives,
+        /// named by its C# namespace, which the decoder builds the type from (where two classes share an
+        /// id, the one whose namespace is its message namespace).</summary>
+        public static Dictionary<int, Cdef> ClassesOf(Assembly assembly)
+        {
+            lock (assemblyClasses)
+            {
+                Dictionary<int, Cdef> table;
+                if (assemblyClasses.TryGetValue(assembly, out table))
+                    return table;
+                table = assemblyClasses[assembly] = new Dictionary<int, Cdef>();
+                if (assembly != typeof(CSMessageBase).Assembly && !Array.Exists(assembly.GetReferencedAssemblies(), name => name.Name == typeof(CSMessageBase).Assembly.GetName().Name))
+                    return table;
+                Type[] types;
+                try { types = assembly.GetTypes(); }
+                catch (ReflectionTypeLoadException e) { types = e.Types; }
+                foreach (Type type in types)
+                {
+                    if (type == null || type.IsAbstract || type.ContainsGenericParameters || !typeof(CSMessageBase).IsAssignableFrom(type) || type.GetConstructor(Type.EmptyTypes) == null)
+                        continue;
+                    Cdef cdef, have;
+                    try { cdef = ((CSMessageBase)Activator.CreateInstance(type)).getClassDef(); }
+                    catch (Exception) { continue; }
+                    if (cdef == null || cdef.ClassName != type.Name
+                        || (table.TryGetValue(cdef.ClassId, out have) && (have.Namespace == cdef.Namespace || type.Namespace != cdef.Namespace)))
+                        continue;
+                    table[cdef.ClassId] = new Cdef(type.Name, type.Namespace, cdef.ClassId);
+                }
+                return table;
             }
         }
     }

@@ -10,24 +10,13 @@ namespace AppMsg
 
     static class HashTables
     {
-        static readonly Dictionary<string, Dictionary<int, Cdef>> tables = new Dictionary<string, Dictionary<int, Cdef>>();
-
         internal static Dictionary<int, Cdef> Of(Type hash)
         {
-            lock (tables)
-            {
-                Dictionary<int, Cdef> table;
-                if (tables.TryGetValue(hash.Namespace, out table)) return table;
-                table = tables[hash.Namespace] = new Dictionary<int, Cdef>();
-                foreach (Type type in hash.Assembly.GetTypes())
-                {
-                    if (type.Namespace != hash.Namespace || type == hash || type.IsAbstract || !typeof(CSMessageBase).IsAssignableFrom(type)
-                        || type.GetConstructor(Type.EmptyTypes) == null) continue;
-                    Cdef cdef = ((CSMessageBase)Activator.CreateInstance(type)).getClassDef();
-                    if (cdef != null && cdef.ClassName == type.Name) table[cdef.ClassId] = cdef;
-                }
-                return table;
-            }
+            Dictionary<int, Cdef> table = new Dictionary<int, Cdef>();
+            foreach (KeyValuePair<int, Cdef> entry in Initializer.ClassesOf(hash.Assembly))
+                if (entry.Value.Namespace == hash.Namespace && entry.Value.ClassName != hash.Name)
+                    table[entry.Key] = entry.Value;
+            return table;
         }
     }
 }

@@ -14,7 +14,7 @@ public class EVGuiMsgTests
         string xml = XMLEncoder.encode(o);
         Assert.StartsWith("<Ida_VMAllocationPolicy", xml);
         foreach (var d in new[] { (VMAllocationPolicy)XMLDecoder.ReadXml(xml, null),
-            (VMAllocationPolicy)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o), new VMAllocationPolicy()) })
+            (VMAllocationPolicy)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o), null) })
         {
             Assert.Equal("gold <tier>", d.description); Assert.Equal(3, d.maxNICs); Assert.Equal("z1", d.zone.primaryZoneName);
             Assert.Equal(new[] { "a.iso", "b.iso" }, d.isoPath);
@@ -22,6 +22,13 @@ public class EVGuiMsgTests
             Assert.Equal("n2", d.vmIPRangeSettings[1].networkName); Assert.False(d.vmIPRangeSettings[1].issubnetMaskSet);
             Assert.False(d.ismaxDiscsSet);
         }
+    }
+
+    // IdaMsg (above) has no class-id table of its own; WorkflowMsg's roots name a namespace the map now holds.
+    [Fact]
+    public void WorkflowMessageDecodesByRootName()
+    {
+        Assert.IsType<WorkflowMsg.GetWorkflowRequest>(XMLDecoder.ReadXml(XMLEncoder.encode(new WorkflowMsg.GetWorkflowRequest()), null));
     }
 
     [Fact]
