@@ -33,8 +33,13 @@ namespace XmlManagedMsg
             return msg.getAllFields().ConvertAll(field => FieldTypes.AsProperty(msg, field));
         }
 
+        /// <summary>The message SerializeObject is writing, for encoders whose class header needs more than
+        /// its class definition.</summary>
+        protected object rootObject;
+
         public byte[] SerializeObject(object value)
         {
+            rootObject = value;
             writeClassInfo(((CSMessageBase)value).getClassDef());
             SerializeInternal(value);
             writeClassFooter();

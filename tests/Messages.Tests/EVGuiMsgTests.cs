@@ -40,3 +40,18 @@ public class EVGuiMsgTests
         Assert.False(d.iswebPathSet);
     }
 }
+
+public class ManifestNamespaceTests
+{
+    // A message's xmlns field is the namespace its element is written in, as the VSS manifests declare it.
+    [Fact]
+    public void ManifestIsWrittenInItsXmlnsNamespace()
+    {
+        var o = new FDCMsg.BACKUP_COMPONENTS { xmlns = "x-schema:#VssComponentMetadata", backupType = "full",
+            WRITER_COMPONENTS = new List<FDCMsg.WRITER_COMPONENTS> { new FDCMsg.WRITER_COMPONENTS { xmlns = "x-schema:#VssComponentMetadata", instanceId = "I" } } };
+        string xml = XMLEncoder.encode(o);
+        Assert.StartsWith("<FDC_BACKUP_COMPONENTS xmlns=\"x-schema:#VssComponentMetadata\"", xml);
+        var d = (FDCMsg.BACKUP_COMPONENTS)XMLDecoder.ReadXml(xml, new FDCMsg.BACKUP_COMPONENTS());
+        Assert.Equal("full", d.backupType); Assert.Equal("I", d.WRITER_COMPONENTS[0].instanceId); Assert.Equal("x-schema:#VssComponentMetadata", d.xmlns);
+    }
+}

@@ -241,6 +241,22 @@ namespace XmlManagedMsg
                 xmlwriter.WriteAttributeString(name, value);
         }
 
+        /// <summary>
+        /// A message's element. A message whose xmlns field is set (the VSS manifests) is written in
+        /// that namespace, the one its xmlns attribute then declares: an XmlWriter refuses an xmlns
+        /// attribute that redefines the namespace of an element written without one.
+        /// </summary>
+        void writeStartMessage(string name, object message)
+        {
+            CSMessageBase msg = message as CSMessageBase;
+            object ns = null;
+            int id = msg == null ? 0 : msg.getNameToFieldId("xmlns");
+            if (id != 0 && msg.getFieldValue(id, ref ns) && ns is string)
+                xmlwriter.WriteStartElement(name, (string)ns);
+            else
+                xmlwriter.WriteStartElement(name);
+        }
+
         public void SetElementBasedFormatProperty(bool val)
         {
             elementBasedFormat = val;
@@ -332,7 +348,7 @@ namespace XmlManagedMsg
             string CVnumber = classDef.Namespace.Substring(classDef.Namespace.LastIndexOf('.') + 1, index);
             // The root name is joined with "_", which the decoder turns back into a type name by
             // replacing it with the message postfix.
-            xmlwriter.WriteStartElement(CVnumber + "_" + classDef.ClassName);
+            writeStartMessage(CVnumber + "_" + classDef.ClassName, rootObject);
         }
 
         /// <summary>
@@ -355,7 +371,7 @@ namespace XmlManagedMsg
                     {
                         foreach (object child in (IList)fieldObject)
                         {
-                            xmlwriter.WriteStartElement(field.Name);
+                            writeStartMessage(field.Name, child);
                             // Bitwise classes collapse to a single integer in a "val" attribute
                             // instead of nested fields.
                             if (((CSMessageBase)child).getClassAttribute(AttributeEnum.BitwiseAttribute) != null)
@@ -430,7 +446,7 @@ namespace XmlManagedMsg
                 {
                     if (kind == PrimitiveType.class_)
                     {
-                        xmlwriter.WriteStartElement(field.Name);
+                        writeStartMessage(field.Name, fieldObject);
                         if (((CSMessageBase)fieldObject).getClassAttribute(AttributeEnum.BitwiseAttribute) != null)
                             xmlwriter.WriteAttributeString("val", Util.getBitwiseValue(fieldObject, formatting).ToString());
                         else
