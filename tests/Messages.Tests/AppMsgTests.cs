@@ -56,3 +56,15 @@ public class WrittenHalvesTests
         Assert.Equal("c1", r.entity.clientName); Assert.Equal("default", r.entity.subclientName);
     }
 }
+
+public class InheritedFieldTests
+{
+    // NFSMembersServers' own lookup used to end without asking its base, so the inherited field was never written.
+    [Fact]
+    public void InheritedProcessingInstructionRoundTrips()
+    {
+        var o = new AppMsg.NFSMembersServers { processinginstructioninfo = new CvEntitiesMsg.ProcessingInstructionInfo { locale = new CvEntitiesMsg.LocaleEntity { localeId = 9 } } };
+        var d = (AppMsg.NFSMembersServers)XMLDecoder.ReadXml(XMLEncoder.encode(o), null);
+        Assert.Equal(9, d.processinginstructioninfo.locale.localeId);
+    }
+}

@@ -160,8 +160,8 @@ public class AddCustomProperties : ProcessingInfoBase
                     
                 }
             }
-            // An id whose last digit is 7 but that is not 13471027 ends with false here, and is
-            // not passed to the base class.
+            // An id whose last digit is 7 but that is not 13471027 (the inherited
+            // processinginstructioninfo, 13288137) goes to the base class below.
             break;
         case 9:
             switch (fieldId)
@@ -181,15 +181,14 @@ public class AddCustomProperties : ProcessingInfoBase
                     
                 }
             }
-            // An id ending in 9 but not 1242059 is not passed to the base class either; it ends
-            // with false below.
+            // An id ending in 9 but not 1242059 goes to the base class below too.
             break;
         default:
           // Ids whose last digit matches no local field are resolved by ProcessingInfoBase.
           return base.getFieldValue(fieldId, ref fieldValue);
 
         }
-        return false;
+        return base.getFieldValue(fieldId, ref fieldValue);
         
     }
     #endregion

@@ -115,15 +115,13 @@ namespace AppMsg {
                                 return this.primaryProxyFieldSpecified;
                             }
                 break;
-                // Ids whose last digit matches no case land here and get null. Ids that match a
-                // case digit but not the full id fall through to the final return false, and
-                // fieldValue is left as it was.
+                // Ids this class does not own, the inherited processinginstructioninfo among them, go
+                // to the base class.
                 default :
-                    fieldValue = null;
-                    return false;
+                    break;
             }
 
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>
@@ -406,11 +404,10 @@ namespace AppMsg {
                     }
                 break;
                 default :
-                    fieldValue = null;
-                    return false;
+                    break;
             }
 
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>
@@ -634,11 +631,10 @@ namespace AppMsg {
                     }
                 break;
                 default :
-                    fieldValue = null;
-                    return false;
+                    break;
             }
 
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>
@@ -864,11 +860,10 @@ namespace AppMsg {
                     }
                 break;
                 default :
-                    fieldValue = null;
-                    return false;
+                    break;
             }
 
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>
@@ -1109,11 +1104,10 @@ namespace AppMsg {
                     }
                 break;
                 default :
-                    fieldValue = null;
-                    return false;
+                    break;
             }
 
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         /// <summary>

@@ -145,9 +145,8 @@ namespace CVModelsMsg
             // under the case for its own last digit, or it will never be reached.
             switch (fieldId % 10)
             {
-                // Only one field of this class ends in 3. Any other id with that last digit
-                // returns false here without consulting the base class. In setFieldValue, by
-                // contrast, such an id falls through to the base.
+                // Only one field of this class ends in 3. Any other id with that last digit goes
+                // to the base class, as in setFieldValue.
                 case 3:
                     if (fieldId == 14510973)
                     {
@@ -158,7 +157,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 case 4:
                     if (fieldId == 12898824)
@@ -179,7 +178,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 case 5:
                     if (fieldId == 3355)
@@ -189,7 +188,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 case 7:
                     if (fieldId == 3373707)
@@ -199,7 +198,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 default:
                     // Ids whose last digit matches no case here are left to ProcessingInfoBase, so
@@ -611,7 +610,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 case 2:
                     if (fieldId == 3063582)
@@ -621,7 +620,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 case 4:
                     if (fieldId == 12898824)
@@ -641,7 +640,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 default:
                     return base.getFieldValue(fieldId, ref fieldValue);
@@ -1000,7 +999,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 case 2:
                     if (fieldId == 3112502)
@@ -1010,7 +1009,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 case 7:
                     if (fieldId == 4667127)
@@ -1030,7 +1029,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 default:
                     return base.getFieldValue(fieldId, ref fieldValue);
@@ -1355,7 +1354,7 @@ namespace CVModelsMsg
                     }
                     else
                     {
-                        return false;
+                        return base.getFieldValue(fieldId, ref fieldValue);
                     }
                 default:
                     return base.getFieldValue(fieldId, ref fieldValue);

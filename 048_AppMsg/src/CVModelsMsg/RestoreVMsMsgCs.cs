@@ -83,12 +83,9 @@ namespace CVModelsMsg
             return sourceNetworkIdFieldSpecified;
           }
 
-          // An unknown id whose last digit is 0 stops here with null and false. It is never passed
-          // to the base class, so a base field whose id ends in 0 cannot be read through this
-          // method.
+          // An unknown id whose last digit is 0 goes to the base class, as the other buckets' do.
           default: {
-            fieldValue = null;
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
           }
         }
       } else if(3 == (fieldId % 10)) {
@@ -100,8 +97,7 @@ namespace CVModelsMsg
           }
 
           default: {
-            fieldValue = null;
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
           }
         }
       } else if(8 == (fieldId % 10)) {
@@ -113,14 +109,12 @@ namespace CVModelsMsg
           }
 
           default: {
-            fieldValue = null;
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
           }
         }
       } else {
         // Field ids whose last digit is not 0, 3 or 8 belong to no field of this class, so they go
-        // to the base class. Ids in those three buckets that are not listed here do not reach the
-        // base; they return null and false.
+        // to the base class, as unlisted ids in those three buckets do.
         return base.getFieldValue(fieldId, ref fieldValue);
       }
     }
@@ -593,8 +587,7 @@ namespace CVModelsMsg
           }
 
           default: {
-            fieldValue = null;
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
           }
         }
       } else if(4 == (fieldId % 10)) {
@@ -606,8 +599,7 @@ namespace CVModelsMsg
           }
 
           default: {
-            fieldValue = null;
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
           }
         }
       } else if(7 == (fieldId % 10)) {
@@ -619,8 +611,7 @@ namespace CVModelsMsg
           }
 
           default: {
-            fieldValue = null;
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
           }
         }
       } else {
@@ -1097,8 +1088,7 @@ namespace CVModelsMsg
           }
 
           default: {
-            fieldValue = null;
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
           }
         }
       } else if(2 == (fieldId % 10)) {
@@ -1110,8 +1100,7 @@ namespace CVModelsMsg
           }
 
           default: {
-            fieldValue = null;
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
           }
         }
       } else if(7 == (fieldId % 10)) {
@@ -1125,8 +1114,7 @@ namespace CVModelsMsg
           }
 
           default: {
-            fieldValue = null;
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
           }
         }
       } else if(9 == (fieldId % 10)) {
@@ -1146,8 +1134,7 @@ namespace CVModelsMsg
           }
 
           default: {
-            fieldValue = null;
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
           }
         }
       } else {

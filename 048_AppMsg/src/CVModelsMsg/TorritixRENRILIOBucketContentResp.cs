@@ -380,7 +380,7 @@ namespace CVModelsMsg
                     return base.getFieldValue(fieldId, ref fieldValue);
                 }
             }
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
         
         public override void setFieldValue(int fieldId, Object fieldValue)

@@ -143,9 +143,11 @@ namespace DraveMex
                             fieldValue = this.memoryLimits;
                             fieldIsSet = this.memoryLimitsFieldSpecified;
                             break;
+                        default:
+                            // A bucket-7 id other than the two listed (the inherited
+                            // processinginstructioninfo, 13288137) goes to the base.
+                            return base.getFieldValue(fieldId, ref fieldValue);
                     }
-                    // A bucket-7 id other than the two listed returns false without consulting the
-                    // base.
                     break;
                 case 8:
                     switch (fieldId)

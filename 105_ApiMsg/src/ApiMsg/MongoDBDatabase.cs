@@ -237,6 +237,8 @@ namespace ApiMsg
                    this.dbName = (string)fieldValue;
                    break;
                 }
+                // the inherited processinginstructioninfo (13288137) ends in 7 too
+                base.setFieldValue(fieldId, fieldValue);
                 break;
 
             

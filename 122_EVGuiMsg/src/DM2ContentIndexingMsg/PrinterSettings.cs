@@ -294,7 +294,7 @@ namespace DM2ContentIndexingMsg
                     return base.getFieldValue(fieldId, ref fieldValue);
             }
 
-            return false;
+            return base.getFieldValue(fieldId, ref fieldValue);
         }
 
         public override void setFieldValue(int fieldId, Object fieldValue)
