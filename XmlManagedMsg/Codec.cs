@@ -147,14 +147,29 @@ namespace XmlManagedMsg
         /// <summary>The field as it is read and written: itself, or a copy with its property's kind.</summary>
         public static Fdef AsProperty(CSMessageBase msg, Fdef field)
         {
-            if (field == null || field.isMap)
+            if (field == null)
                 return field;
-            Type type = ElementType(msg, field);
+            if (field.isMap)
+            {
+                Type map = PropertyType(msg, field);
+                if (map == null || !map.IsGenericType || map.GetGenericArguments().Length != 2)
+                    return field;
+                PrimitiveType key = Fitting(field.PrimitiveType, map.GetGenericArguments()[0]), value = Fitting(field.MapValueType, map.GetGenericArguments()[1]);
+                return key == field.PrimitiveType && value == field.MapValueType ? field
+                    : new Fdef(field.Name, key, field.HashId, field.isList, field.isEnum(), true, value);
+            }
+            PrimitiveType kind = Fitting(field.PrimitiveType, ElementType(msg, field));
+            return kind == field.PrimitiveType ? field : new Fdef(field.Name, kind, field.HashId, field.isList, kind == PrimitiveType.enum_ || field.isEnum());
+        }
+
+        /// <summary>The declared kind where it can carry the type (numbers of another width or sign
+        /// included), else the type's own kind.</summary>
+        private static PrimitiveType Fitting(PrimitiveType declared, Type type)
+        {
             PrimitiveType kind = KindOf(type);
-            if (kind == PrimitiveType.unknown_ || kind == field.PrimitiveType || Carries(field.PrimitiveType, type)
-                || (IsNumber(TypeOf(field.PrimitiveType)) && IsNumber(type)))
-                return field;
-            return new Fdef(field.Name, kind, field.HashId, field.isList, kind == PrimitiveType.enum_ || field.isEnum());
+            if (kind == PrimitiveType.unknown_ || Carries(declared, type) || (IsNumber(TypeOf(declared)) && IsNumber(type)))
+                return declared;
+            return kind;
         }
 
         /// <summary>The value as the given type holds it: numbers of another width or sign (bit for bit

@@ -758,7 +758,7 @@ namespace CVModelsMsg {
 					}
 					if (fieldId == 3355)
 					{
-						fieldValue = (object)id;
+						fieldValue = (object)this.id;
 						return idFieldSpecified;
 					}
 					break;
@@ -946,7 +946,7 @@ namespace CVModelsMsg {
 					}
 					if (fieldId == 3355)
 					{
-						id = (int)fieldValue;
+						this.id = (int)fieldValue;
 						return;
 					}
 					break;

@@ -14,7 +14,7 @@ namespace DM2ContentIndexingMsg
 		private bool valDataTypeFieldSpecified = false;
 		private ValueDataType valDataTypeField;
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember( 0L  )]
+		[XmlManagedMsg.ProtoMember( 13541626L  )]
 		public string field
 		{
 			get
@@ -93,13 +93,6 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					fieldValue = field;
-					return fieldFieldSpecified;
-				}
-				break;
 			case 5:
 				if (fieldId == 11309425)
 				{
@@ -108,6 +101,11 @@ namespace DM2ContentIndexingMsg
 				}
 				break;
 			case 6:
+				if (fieldId == 13541626)
+				{
+					fieldValue = field;
+					return fieldFieldSpecified;
+				}
 				if (fieldId == 4389036)
 				{
 					fieldValue = valDataType;
@@ -121,13 +119,6 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					field = (string) fieldValue;
-					return ;
-				}
-				break;
 			case 5:
 				if (fieldId == 11309425)
 				{
@@ -136,6 +127,11 @@ namespace DM2ContentIndexingMsg
 				}
 				break;
 			case 6:
+				if (fieldId == 13541626)
+				{
+					field = (string) fieldValue;
+					return ;
+				}
 				if (fieldId == 4389036)
 				{
 					valDataType = (ValueDataType) fieldValue;
@@ -170,7 +166,7 @@ namespace DM2ContentIndexingMsg
 			switch(fieldName)
 			{
 			case "field":
-				return 0;
+				return 13541626;
 			case "value":
 				return 11309425;
 			case "valDataType":
@@ -183,12 +179,6 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					return new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.string_, 0u, false, false);
-				}
-				break;
 			case 5:
 				if (fieldId == 11309425)
 				{
@@ -196,6 +186,10 @@ namespace DM2ContentIndexingMsg
 				}
 				break;
 			case 6:
+				if (fieldId == 13541626)
+				{
+					return new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.string_, 13541626u, false, false);
+				}
 				if (fieldId == 4389036)
 				{
 					return new XmlManagedMsg.Fdef( "valDataType", XmlManagedMsg.PrimitiveType.enum_, 4389036u, false, true);
@@ -207,7 +201,7 @@ namespace DM2ContentIndexingMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.string_, 0u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.string_, 13541626u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "value", XmlManagedMsg.PrimitiveType.string_, 11309425u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "valDataType", XmlManagedMsg.PrimitiveType.enum_, 4389036u, false, true) );
 			return allFields;
@@ -216,20 +210,6 @@ namespace DM2ContentIndexingMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					switch (attributeName)
-					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new XmlManagedMsg.ProtoMember(0);
-					default:
-						return null;
-					}
-				}
-				break;
 			case 5:
 				if (fieldId == 11309425)
 				{
@@ -245,6 +225,18 @@ namespace DM2ContentIndexingMsg
 				}
 				break;
 			case 6:
+				if (fieldId == 13541626)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(13541626);
+					default:
+						return null;
+					}
+				}
 				if (fieldId == 4389036)
 				{
 					switch (attributeName)

@@ -36,7 +36,7 @@ namespace databrowseMsg
 			}
 		}
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember( 0L  )]
+		[XmlManagedMsg.ProtoMember( 13541626L  )]
 		public FilteredBrowseField field
 		{
 			get
@@ -67,18 +67,18 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					fieldValue = field;
-					return fieldFieldSpecified;
-				}
-				break;
 			case 1:
 				if (fieldId == 2456171)
 				{
 					fieldValue = aggrType;
 					return aggrTypeFieldSpecified;
+				}
+				break;
+			case 6:
+				if (fieldId == 13541626)
+				{
+					fieldValue = field;
+					return fieldFieldSpecified;
 				}
 				break;
 			}
@@ -88,17 +88,17 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					field = (FilteredBrowseField) fieldValue;
-					return ;
-				}
-				break;
 			case 1:
 				if (fieldId == 2456171)
 				{
 					aggrType = (AggrType) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 13541626)
+				{
+					field = (FilteredBrowseField) fieldValue;
 					return ;
 				}
 				break;
@@ -132,7 +132,7 @@ namespace databrowseMsg
 			case "aggrType":
 				return 2456171;
 			case "field":
-				return 0;
+				return 13541626;
 			default:
 				return base.getNameToFieldId( fieldName );
 			}
@@ -141,16 +141,16 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					return new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.enum_, 0u, false, true);
-				}
-				break;
 			case 1:
 				if (fieldId == 2456171)
 				{
 					return new XmlManagedMsg.Fdef( "aggrType", XmlManagedMsg.PrimitiveType.enum_, 2456171u, false, true);
+				}
+				break;
+			case 6:
+				if (fieldId == 13541626)
+				{
+					return new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.enum_, 13541626u, false, true);
 				}
 				break;
 			}
@@ -160,27 +160,13 @@ namespace databrowseMsg
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
 			allFields.Add( new XmlManagedMsg.Fdef( "aggrType", XmlManagedMsg.PrimitiveType.enum_, 2456171u, false, true) );
-			allFields.Add( new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.enum_, 0u, false, true) );
+			allFields.Add( new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.enum_, 13541626u, false, true) );
 			return allFields;
 		}
 		public override System.Attribute getFieldAttribute (int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					switch (attributeName)
-					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new XmlManagedMsg.ProtoMember(0);
-					default:
-						return null;
-					}
-				}
-				break;
 			case 1:
 				if (fieldId == 2456171)
 				{
@@ -190,6 +176,20 @@ namespace databrowseMsg
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(2456171);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 6:
+				if (fieldId == 13541626)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(13541626);
 					default:
 						return null;
 					}

@@ -14,7 +14,7 @@ namespace databrowseMsg
 		private bool valuesFieldSpecified = false;
 		private System.Collections.Generic.List<string> valuesField;
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember( 0L  )]
+		[XmlManagedMsg.ProtoMember( 13541626L  )]
 		public FilteredBrowseField field
 		{
 			get
@@ -94,11 +94,6 @@ namespace databrowseMsg
 			switch (fieldId % 10)
 			{
 			case 0:
-				if (fieldId == 0)
-				{
-					fieldValue = field;
-					return fieldFieldSpecified;
-				}
 				if (fieldId == 15047970)
 				{
 					if (values == null)
@@ -108,6 +103,13 @@ namespace databrowseMsg
 					}
 					fieldValue = values;
 					return valuesFieldSpecified;
+				}
+				break;
+			case 6:
+				if (fieldId == 13541626)
+				{
+					fieldValue = field;
+					return fieldFieldSpecified;
 				}
 				break;
 			case 9:
@@ -125,14 +127,16 @@ namespace databrowseMsg
 			switch (fieldId % 10)
 			{
 			case 0:
-				if (fieldId == 0)
-				{
-					field = (FilteredBrowseField) fieldValue;
-					return ;
-				}
 				if (fieldId == 15047970)
 				{
 					values = (System.Collections.Generic.List<string>) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 13541626)
+				{
+					field = (FilteredBrowseField) fieldValue;
 					return ;
 				}
 				break;
@@ -171,7 +175,7 @@ namespace databrowseMsg
 			switch(fieldName)
 			{
 			case "field":
-				return 0;
+				return 13541626;
 			case "dataOperator":
 				return 4454909;
 			case "values":
@@ -185,13 +189,15 @@ namespace databrowseMsg
 			switch (fieldId % 10)
 			{
 			case 0:
-				if (fieldId == 0)
-				{
-					return new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.enum_, 0u, false, true);
-				}
 				if (fieldId == 15047970)
 				{
 					return new XmlManagedMsg.Fdef( "values", XmlManagedMsg.PrimitiveType.string_, 15047970u, true, false);
+				}
+				break;
+			case 6:
+				if (fieldId == 13541626)
+				{
+					return new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.enum_, 13541626u, false, true);
 				}
 				break;
 			case 9:
@@ -206,7 +212,7 @@ namespace databrowseMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.enum_, 0u, false, true) );
+			allFields.Add( new XmlManagedMsg.Fdef( "field", XmlManagedMsg.PrimitiveType.enum_, 13541626u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "dataOperator", XmlManagedMsg.PrimitiveType.enum_, 4454909u, false, true) );
 			allFields.Add( new XmlManagedMsg.Fdef( "values", XmlManagedMsg.PrimitiveType.string_, 15047970u, true, false) );
 			return allFields;
@@ -216,18 +222,6 @@ namespace databrowseMsg
 			switch (fieldId % 10)
 			{
 			case 0:
-				if (fieldId == 0)
-				{
-					switch (attributeName)
-					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new XmlManagedMsg.ProtoMember(0);
-					default:
-						return null;
-					}
-				}
 				if (fieldId == 15047970)
 				{
 					switch (attributeName)
@@ -236,6 +230,20 @@ namespace databrowseMsg
 						return new System.Xml.Serialization.XmlElementAttribute("values"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(15047970);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 6:
+				if (fieldId == 13541626)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(13541626);
 					default:
 						return null;
 					}

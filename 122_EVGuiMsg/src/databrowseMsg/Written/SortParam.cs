@@ -12,7 +12,7 @@ namespace databrowseMsg
 		private bool sortByFieldSpecified = false;
 		private System.Collections.Generic.List<FilteredBrowseField> sortByField;
 		[System.Xml.Serialization.XmlAttribute]
-		[XmlManagedMsg.ProtoMember( 0L  )]
+		[XmlManagedMsg.ProtoMember( 11845336L  )]
 		public bool ascending
 		{
 			get
@@ -67,13 +67,6 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					fieldValue = ascending;
-					return ascendingFieldSpecified;
-				}
-				break;
 			case 1:
 				if (fieldId == 9375381)
 				{
@@ -86,6 +79,13 @@ namespace databrowseMsg
 					return sortByFieldSpecified;
 				}
 				break;
+			case 6:
+				if (fieldId == 11845336)
+				{
+					fieldValue = ascending;
+					return ascendingFieldSpecified;
+				}
+				break;
 			}
 			return base.getFieldValue( fieldId, ref fieldValue );
 		}
@@ -93,17 +93,17 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					ascending = (bool) fieldValue;
-					return ;
-				}
-				break;
 			case 1:
 				if (fieldId == 9375381)
 				{
 					sortBy = (System.Collections.Generic.List<FilteredBrowseField>) fieldValue;
+					return ;
+				}
+				break;
+			case 6:
+				if (fieldId == 11845336)
+				{
+					ascending = (bool) fieldValue;
 					return ;
 				}
 				break;
@@ -135,7 +135,7 @@ namespace databrowseMsg
 			switch(fieldName)
 			{
 			case "ascending":
-				return 0;
+				return 11845336;
 			case "sortBy":
 				return 9375381;
 			default:
@@ -146,16 +146,16 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					return new XmlManagedMsg.Fdef( "ascending", XmlManagedMsg.PrimitiveType.boolean_, 0u, false, false);
-				}
-				break;
 			case 1:
 				if (fieldId == 9375381)
 				{
 					return new XmlManagedMsg.Fdef( "sortBy", XmlManagedMsg.PrimitiveType.enum_, 9375381u, true, true);
+				}
+				break;
+			case 6:
+				if (fieldId == 11845336)
+				{
+					return new XmlManagedMsg.Fdef( "ascending", XmlManagedMsg.PrimitiveType.boolean_, 11845336u, false, false);
 				}
 				break;
 			}
@@ -164,7 +164,7 @@ namespace databrowseMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields () 
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields ();
-			allFields.Add( new XmlManagedMsg.Fdef( "ascending", XmlManagedMsg.PrimitiveType.boolean_, 0u, false, false) );
+			allFields.Add( new XmlManagedMsg.Fdef( "ascending", XmlManagedMsg.PrimitiveType.boolean_, 11845336u, false, false) );
 			allFields.Add( new XmlManagedMsg.Fdef( "sortBy", XmlManagedMsg.PrimitiveType.enum_, 9375381u, true, true) );
 			return allFields;
 		}
@@ -172,20 +172,6 @@ namespace databrowseMsg
 		{
 			switch (fieldId % 10)
 			{
-			case 0:
-				if (fieldId == 0)
-				{
-					switch (attributeName)
-					{
-					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
-						return new System.Xml.Serialization.XmlAttributeAttribute();
-					case XmlManagedMsg.AttributeEnum.ProtoMember:
-						return new XmlManagedMsg.ProtoMember(0);
-					default:
-						return null;
-					}
-				}
-				break;
 			case 1:
 				if (fieldId == 9375381)
 				{
@@ -195,6 +181,20 @@ namespace databrowseMsg
 						return new System.Xml.Serialization.XmlElementAttribute("sortBy"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 					case XmlManagedMsg.AttributeEnum.ProtoMember:
 						return new XmlManagedMsg.ProtoMember(9375381);
+					default:
+						return null;
+					}
+				}
+				break;
+			case 6:
+				if (fieldId == 11845336)
+				{
+					switch (attributeName)
+					{
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+						return new System.Xml.Serialization.XmlAttributeAttribute();
+					case XmlManagedMsg.AttributeEnum.ProtoMember:
+						return new XmlManagedMsg.ProtoMember(11845336);
 					default:
 						return null;
 					}
