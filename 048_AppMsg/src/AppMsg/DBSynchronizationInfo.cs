@@ -89,7 +89,8 @@ namespace AppMsg {
                             fieldValue = this.dbName;
                             return this.dbNameFieldSpecified;
                         }
-                    throw new ApplicationException(((fieldId%10) + "Unhandled Type encountered During getFieldValue for subelement/ field in DBSynchronizationInfo" + fieldId % 10));
+                    // the inherited processinginstructioninfo (13288137) ends in 7 too
+                    break;
             }
             return base.getFieldValue(fieldId, ref fieldValue);
         }

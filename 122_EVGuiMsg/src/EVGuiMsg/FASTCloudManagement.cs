@@ -69,11 +69,10 @@ namespace EVGuiMsg {
                 case 5 :
                     switch (fieldId) {
                         case 13402135: // fastCloudServers, list
-                            // When the list is null, the list the caller passed in through
-                            // fieldValue is emptied in place and left there. fieldValue must
-                            // therefore already hold an IList, or the cast throws.
+                            // When the list is null, the caller gets a new empty list and false
+                            // (encoders pass no list in).
                             if (this.fastCloudServers == null) {
-                                ((System.Collections.IList)(fieldValue)).Clear();
+                                fieldValue = new System.Collections.Generic.List<FASTCloudServer>();
                                 return false;
                             } else {
                                 // The stored list itself is handed out, so changes the caller
@@ -459,10 +458,9 @@ namespace EVGuiMsg {
                 case 5 :
                     switch (fieldId) {
                         case 4448675: // sharedClouds, list
-                            // The list field instead empties the IList the caller passed in, so
-                            // fieldValue must already hold one.
+                            // The list field instead hands out a new empty list with false.
                             if (this.sharedClouds == null) {
-                                ((System.Collections.IList)(fieldValue)).Clear();
+                                fieldValue = new System.Collections.Generic.List<SharingCloudEngine>();
                                 return false;
                             } else {
                                 fieldValue = this.sharedClouds;

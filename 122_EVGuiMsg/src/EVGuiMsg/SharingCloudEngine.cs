@@ -117,11 +117,10 @@ namespace EVGuiMsg {
                             fieldValue = this.sharingType;
                             return this.sharingTypeFieldSpecified;
                         case 14848636: // cloudEngines, list
-                            // A null list empties the IList the caller passed through fieldValue
-                            // and leaves it there. fieldValue must hold an IList beforehand, or
-                            // the cast throws.
+                            // A null list hands out a new empty list with false (encoders pass
+                            // no list in).
                             if (this.cloudEngines == null) {
-                                ((System.Collections.IList)(fieldValue)).Clear();
+                                fieldValue = new System.Collections.Generic.List<CloudEngine>();
                                 return false;
                             } else {
                                 fieldValue = this.cloudEngines;
