@@ -23,3 +23,43 @@ public class ApiMsgTests
         }
     }
 }
+
+public class DeclaredKindTests
+{
+    // limitResponse is a uint declared int_: the wire keeps int_, each decoder sets it back as the uint it is.
+    [Fact]
+    public void NumberOfAnotherKindRoundTripsInEveryForm()
+    {
+        var o = new ApiMsg.AccessNodeReq { limitResponse = 4000000000u };
+        foreach (var d in new[] { (ApiMsg.AccessNodeReq)XMLDecoder.ReadXml(XMLEncoder.encode(o), null),
+            (ApiMsg.AccessNodeReq)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o)),
+            (ApiMsg.AccessNodeReq)CVJsonDecoder.ReadJson(CVJsonEncoder.Write(o), new ApiMsg.AccessNodeReq()) })
+            Assert.Equal(4000000000u, d.limitResponse);
+    }
+}
+
+public class EnumKindTests
+{
+    // type is flagged enum but declared class_; clientEntity is declared enum_ but holds a message: each goes as its property is.
+    [Fact]
+    public void EnumFlaggedAndEnumDeclaredFieldsGoAsTheirProperties()
+    {
+        var req = new AppMsg.GetPseudoClientListReq { type = AppMsg.CloudServerType.Azure };
+        var lic = new EvveTix.ReleaseConsumedLicenseReq { clientEntity = new CvEntitiesMsg.ClientEntity { clientName = "c1" } };
+        Assert.Equal(AppMsg.CloudServerType.Azure, ((AppMsg.GetPseudoClientListReq)XMLDecoder.ReadXml(XMLEncoder.encode(req), new AppMsg.GetPseudoClientListReq())).type);
+        Assert.Equal(AppMsg.CloudServerType.Azure, ((AppMsg.GetPseudoClientListReq)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(req), new AppMsg.GetPseudoClientListReq())).type);
+        Assert.Equal("c1", ((EvveTix.ReleaseConsumedLicenseReq)XMLDecoder.ReadXml(XMLEncoder.encode(lic), new EvveTix.ReleaseConsumedLicenseReq())).clientEntity.clientName);
+    }
+}
+
+public class FieldTableTests
+{
+    // jobid: the field table the encoder walks and the definition the decoder looks up agree on its kind.
+    [Fact]
+    public void DecoderReadsAFieldAsTheEncoderWroteIt()
+    {
+        var o = new EvveTix.SendLogFilesOption { jobid = 5000000000L, emailSubject = "logs" };
+        var d = (EvveTix.SendLogFilesOption)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o), new EvveTix.SendLogFilesOption());
+        Assert.Equal(5000000000L, d.jobid); Assert.Equal("logs", d.emailSubject);
+    }
+}

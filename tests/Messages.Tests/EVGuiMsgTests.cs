@@ -14,7 +14,7 @@ public class EVGuiMsgTests
         string xml = XMLEncoder.encode(o);
         Assert.StartsWith("<Ida_VMAllocationPolicy", xml);
         foreach (var d in new[] { (VMAllocationPolicy)XMLDecoder.ReadXml(xml, null),
-            (VMAllocationPolicy)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o), new VMAllocationPolicy()) })
+            (VMAllocationPolicy)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o), null) })
         {
             Assert.Equal("gold <tier>", d.description); Assert.Equal(3, d.maxNICs); Assert.Equal("z1", d.zone.primaryZoneName);
             Assert.Equal(new[] { "a.iso", "b.iso" }, d.isoPath);
@@ -24,6 +24,13 @@ public class EVGuiMsgTests
         }
     }
 
+    // IdaMsg (above) has no class-id table of its own; WorkflowMsg's roots name a namespace the map now holds.
+    [Fact]
+    public void WorkflowMessageDecodesByRootName()
+    {
+        Assert.IsType<WorkflowMsg.GetWorkflowRequest>(XMLDecoder.ReadXml(XMLEncoder.encode(new WorkflowMsg.GetWorkflowRequest()), null));
+    }
+
     [Fact]
     public void WrittenSharePointItemReadsBackAsItsCallerDecodesIt()
     {
@@ -31,5 +38,20 @@ public class EVGuiMsgTests
         var d = (EVGuiMsg.SharePointItem)XMLDecoder.ReadXml(XMLEncoder.encode(o), new EVGuiMsg.SharePointItem());
         Assert.Equal("/sites/a/doc.txt", d.fullPath); Assert.Equal("{1}", d.siteId); Assert.Equal(4, d.objectType);
         Assert.False(d.iswebPathSet);
+    }
+}
+
+public class ManifestNamespaceTests
+{
+    // A message's xmlns field is the namespace its element is written in, as the VSS manifests declare it.
+    [Fact]
+    public void ManifestIsWrittenInItsXmlnsNamespace()
+    {
+        var o = new FDCMsg.BACKUP_COMPONENTS { xmlns = "x-schema:#VssComponentMetadata", backupType = "full",
+            WRITER_COMPONENTS = new List<FDCMsg.WRITER_COMPONENTS> { new FDCMsg.WRITER_COMPONENTS { xmlns = "x-schema:#VssComponentMetadata", instanceId = "I" } } };
+        string xml = XMLEncoder.encode(o);
+        Assert.StartsWith("<FDC_BACKUP_COMPONENTS xmlns=\"x-schema:#VssComponentMetadata\"", xml);
+        var d = (FDCMsg.BACKUP_COMPONENTS)XMLDecoder.ReadXml(xml, new FDCMsg.BACKUP_COMPONENTS());
+        Assert.Equal("full", d.backupType); Assert.Equal("I", d.WRITER_COMPONENTS[0].instanceId); Assert.Equal("x-schema:#VssComponentMetadata", d.xmlns);
     }
 }
