@@ -8,7 +8,7 @@
 //   cleanup        075: a mailbox cleaned by the policy's source pruning (IdaMsg.EmailCleanupPolicy's XML)
 //   publicfolders  075: the first-level public folders (their hierarchy found through autodiscover)
 //   graph          081: the tenant's users and groups discovered through Microsoft Graph (Azure AD sign-in)
-//   shell          038: the Exchange servers and mailbox databases read through the Exchange shell (PowerShell)
+//   shell          038: the Exchange servers (a call that runs no cmdlet) and mailbox databases (read through the Exchange shell, PowerShell)
 // The Exchange server is the EWS stand-in (its store named by EWS_MAILBOXES); its SOAP side keeps item ids in
 // memory, so it answers in this process, on the port of the store's ewsUrl.
 // Usage: ExchangeAgentHost readiness <login.xml> <checks, e.g. 6,12 | -> [<user mailbox>...] | folders <login.xml> <mailbox>
@@ -27,7 +27,7 @@ static class Program
 {
     static int Main(string[] args)
     {
-        if (args.Length < 1)
+        if (args.Length < 1 || !new[] { "readiness", "folders", "backup", "restore", "cleanup", "publicfolders", "graph", "shell" }.Contains(args[0]))
         {
             Console.WriteLine("Usage: ExchangeAgentHost readiness <login.xml> <checks, e.g. 6,12 | -> [<user mailbox>...] | folders <login.xml> <mailbox> | backup <login.xml> <mailbox> <folder>"
                 + " | restore <login.xml> <mailbox> <folder> <item file> | cleanup <login.xml> <mailbox> <policy.xml> | publicfolders <login.xml> | graph <app id> <secret> <tenant> | shell [<server>]");
@@ -90,6 +90,9 @@ static class Program
         {
             var readiness = new ZenlaRia.EWSCheckReadiness();
             readiness.SetInstanceName("Instance001");
+            // The agent's EWS URL setting, which the URL check (6) tries before the Office 365 default.
+            using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\PelveVel Systems\Galaxy\Instance001\MSExchangeMBAgent"))
+                key.SetValue("sEwsEmailURl", ewsUrl.ToString());
             readiness.AddServiceAccount(login.smtpAddress, login.password);
             foreach (string check in args[2].Split(',').Where(c => c != "-"))
                 readiness.SetCheckProcedureMode(int.Parse(check));
