@@ -61,10 +61,7 @@ namespace AgentlessUI
             List<string> profile = new List<string> { "", m_inputs["Service account e-mail"].Text, "", m_version.Text };
             List<string> mailboxes = List("Mailboxes (; empty: all)"), folders = List("Folders (; empty: all)");
             int age = int.Parse(m_inputs["Age (days)"].Text), size = int.Parse(m_inputs["Size (KB)"].Text);
-            // The discovery writes its CSV files to <output>\CSV and its logs to <output>\Log.
             string output = m_inputs["Output folder"].Text;
-            Directory.CreateDirectory(Path.Combine(output, "CSV"));
-            Directory.CreateDirectory(Path.Combine(output, "Log"));
             start.Enabled = false;
             bool first = true;
             ExchangeWrapperParallel.Callback_Progress progress = n => BeginInvoke((Action)(() =>
@@ -72,10 +69,15 @@ namespace AgentlessUI
                 if (first) m_progress.Maximum = Math.Max(1, n); else m_progress.Value = Math.Min(n, m_progress.Maximum);
                 first = false;
             }));
-            Task.Run(() => new ExchangeWrapperParallel().StartSystemDiscovery(profile, false, List("Exchange servers (;)"), m_inputs["AD server (LDAP path)"].Text, "",
+            Task.Run(() =>
+            {
+                // The discovery writes its CSV files to <output>\CSV and its logs to <output>\Log; a folder that can't be made is reported as its failure.
+                Directory.CreateDirectory(Path.Combine(output, "CSV"));
+                Directory.CreateDirectory(Path.Combine(output, "Log"));
+                return new ExchangeWrapperParallel().StartSystemDiscovery(profile, false, List("Exchange servers (;)"), m_inputs["AD server (LDAP path)"].Text, "",
                     mailboxes.Count == 0, Check("Archive mailboxes"), mailboxes, 1, m_inputs["Mailbox name pattern"].Text, folders.Count == 0, folders,
-                    age, size, Check("Only with attachments"), output, true, progress))
-                .ContinueWith(t => BeginInvoke((Action)(() =>
+                    age, size, Check("Only with attachments"), output, true, progress);
+            }).ContinueWith(t => BeginInvoke((Action)(() =>
                 {
                     start.Enabled = true;
                     MessageBox.Show(t.IsFaulted ? t.Exception.GetBaseException().Message : (t.Result ? "Discovery finished." : "Discovery failed."), Text);

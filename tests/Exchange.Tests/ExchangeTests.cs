@@ -135,10 +135,8 @@ namespace Exchange.Tests
             Assert.Contains("ADHelper.GetPrimarySmtp", e.StackTrace);
         }
 
-        [Fact]
-        public void AgentlessUI_StartMakesTheOutputFoldersTheDiscoveryWritesTo()
+        static void ClickStart(string output)
         {
-            string output = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             using (var form = new MainForm())
             {
                 form.Show();
@@ -148,7 +146,20 @@ namespace Exchange.Tests
                 inputs["AD server (LDAP path)"].Text = "LDAP://127.0.0.1:1/DC=x,DC=com";   // the discovery then stops at the directory
                 ((System.Windows.Forms.Button)inputs[""]).PerformClick();
             }
-            Assert.True(Directory.Exists(Path.Combine(output, "CSV")) && Directory.Exists(Path.Combine(output, "Log")));
+        }
+
+        [Fact]
+        public void AgentlessUI_StartMakesTheOutputFoldersTheDiscoveryWritesTo()
+        {
+            string output = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            ClickStart(output);
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => Directory.Exists(Path.Combine(output, "CSV")) && Directory.Exists(Path.Combine(output, "Log")), 10000));
+        }
+
+        [Fact]
+        public void AgentlessUI_OutputFolderUnderAFileFailsTheDiscoveryNotTheWindow()
+        {
+            Assert.Null(Record.Exception(() => ClickStart(Path.Combine(Path.GetTempFileName(), "out"))));
         }
 
         [Fact]
