@@ -536,10 +536,8 @@ namespace SolreRen {
                     return false;
                 }
 
-                if (m_uPoolkey != 0)
-                    oConnection = new Microsoft.SqlServer.Management.Common.ServerConnection(m_Server.InstanceName);
-                // The SQL login is set before the non-pooled branch connects, so that connection
-                // is made with it.
+                // The SQL login is set on the server's own connection, pooled or not, before the
+                // non-pooled branch connects, so every query is made with it.
                 oConnection.LoginSecure = false;
                 oConnection.Login = sUserName;
                 oConnection.Password = sPasswd;

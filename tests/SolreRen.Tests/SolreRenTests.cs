@@ -42,6 +42,15 @@ public class SolreRenTests
         Assert.False(smo.ForceKillSQLSession(NoServer, 5));
     }
 
+    [Fact]
+    public void PooledSmoConnectUsesTheSqlLogin()
+    {
+        var smo = new CvSmoServer();
+        smo.setPooledConnectionKey(7);
+        Assert.True(smo.Connect(NoServer, "sa", "pw", out _));   // a pooled connection opens on its first query
+        Assert.Contains("User ID=sa;", smo.getErrorString());   // the SPID query's connection is the SQL login's
+    }
+
     static object Util(string name, params object[] args)
     {
         var t = typeof(SelnoRixServer).Assembly.GetType("SolreRen.SQLUtility");
