@@ -57,6 +57,11 @@ public class SmtpGatewayTests
             Assert.Contains("127.0.0.1", ServerMonitor.RejectedIps);
             // the dashboard's settings API reports the running binding
             Assert.Contains("\"SmtpPort\":" + port, new System.Net.WebClient().DownloadString("http://127.0.0.1:" + dashboard + "/api/settings"));
+            // and saves what a PUT of the settings gives
+            var put = new System.Net.WebClient();
+            put.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json";
+            put.UploadString("http://127.0.0.1:" + dashboard + "/api/settings", "PUT", "{\"smtpMaxBadCommands\":13}");
+            Assert.Equal(13, Settings.Instance.SmtpMaxBadCommands);
             // a dashboard client of the hub the gateway hosts: its status, and the hourly report of messages and rejected addresses
             var hubs = new HubDispatcher(null);
             Assert.True(hubs.Connect("ServerStateHub", "dash", null));

@@ -19,6 +19,7 @@ namespace LumiSoft.MailServer.WebApiControllers
             return Settings.Instance;
         }
 
+        [Route("api/settings")]
         public HttpResponseMessage Put(ParamSettings jsonobject)
         {
             string json = "null";
