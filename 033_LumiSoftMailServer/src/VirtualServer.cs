@@ -95,6 +95,7 @@ namespace LumiSoft.MailServer
                 e.Reply = new SMTP_Reply(550, "No such user here");
                 ServerMonitor.AddRejectedIp(e.Session.RemoteEndPoint.Address.ToString());
                 ServerMonitor.RejectedSmtpSessions++;
+                ServerMonitor.OnSmtpStatisticsChanged();
             }
         }
 

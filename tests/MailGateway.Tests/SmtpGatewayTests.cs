@@ -90,6 +90,12 @@ public class SmtpGatewayTests
                 Assert.StartsWith("235", r.ReadLine());
                 // the hub's client hears of the session, gets its status and the ticks of the counter it registers for
                 Assert.Contains(HubDispatcher.Received("dash"), c => c.Method == "smtpSessionCreated");
+                // a rejected recipient pushes the statistics with the new rejection count
+                w.WriteLine("MAIL FROM:<bob@test.local>");
+                r.ReadLine();
+                w.WriteLine("RCPT TO:<nobody@test.local>");
+                Assert.StartsWith("550", r.ReadLine());
+                Assert.Contains(HubDispatcher.Received("dash"), c => c.Method == "smtpStatisticsChanged" && ((ServerMonitor.SmtpStatistics)c.Args[0]).rejectedsmtpsessions == ServerMonitor.RejectedSmtpSessions);
                 hubs.Invoke("ServerStateHub", "dash", null, "GetSessionStatus", out reply, ServerMonitor.SmtpServer.Sessions.ToArray().Single(s => s.RemoteEndPoint.Port == ((System.Net.IPEndPoint)tcp.Client.LocalEndPoint).Port).ID);
                 Assert.Equal("bob", ((smtpgw::LumiSoft.MailServer.SmtpWebDashboard.SessionStatus)reply).loginUser);
                 hubs.Invoke("ServerStateHub", "dash", null, "RegisterCounter", "Messages per hour");
