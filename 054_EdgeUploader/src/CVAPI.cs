@@ -191,7 +191,7 @@ namespace EdgeUploader
                     FolderData d = new FolderData(Type) { FolderName = Attr(f, "name"), FolderGuid = Attr(f, "guid") };
                     d.FolderShareId = string.IsNullOrEmpty(Attr(f, "shareId")) ? ShareId : int.Parse(Attr(f, "shareId"));
                     d.NotificationType = Attr(f, "notification") == "1" ? NotificationOption.SendIndividual : NotificationOption.Disable;
-                    if (Attr(f, "viewOnly") == "1") viewOnlyShareSeen = true;
+                    if (Attr(f, "viewOnly") == "1") { viewOnlyShareSeen = true; continue; }
                     list.Add(d);
                 }
             }

@@ -86,7 +86,7 @@ public class EdgeAgent : IDisposable
             else if (path.EndsWith("Version")) reply = "<R isSupported=\"1\"/>";
             else if (path.EndsWith("MQConnection")) reply = "<R connectionString=\"tcp://127.0.0.1:61616\"/>";
             else if (path.EndsWith("Folders"))
-                reply = c.Request.QueryString["type"] == "2" ? "<R><Folder name=\"Team\" guid=\"t1\" shareId=\"7\"/></R>"
+                reply = c.Request.QueryString["type"] == "2" ? "<R><Folder name=\"Team\" guid=\"t1\" shareId=\"7\"/><Folder name=\"Reports\" guid=\"r1\" shareId=\"8\" viewOnly=\"1\"/></R>"
                     : c.Request.QueryString["type"] == "3" ? "<R errorCode=\"2\" errorMessage=\"The folder does not exist.\"/>" : "<R/>";
             else if (path.EndsWith("File/Upload"))
             {
@@ -160,6 +160,7 @@ public class EdgeSyncTests : IClassFixture<EdgeAgent>
     public void BrowserListsSharesOnExpand()
     {
         TreeNode team = null;
+        bool viewOnlyNote = false;
         agent.Main.Invoke((MethodInvoker)(() =>
         {
             using (var fd = new EdgeUploader.EdgeDriveFolderBrowseDialog())
@@ -175,15 +176,18 @@ public class EdgeSyncTests : IClassFixture<EdgeAgent>
                         var work = new DoWorkEventArgs(tree.Nodes[1].Nodes[1].Tag);
                         Reflect.Call(fd, "bgwBrowse_DoWork", fd, work);
                         Reflect.Call(fd, "bgwBrowse_RunWorkerCompleted", fd, new RunWorkerCompletedEventArgs(work.Result, null, false));
+                        viewOnlyNote = Reflect.Get<Label>(fd, "labelViewOnlyShare").Visible;
                     }
                     finally { fd.Close(); }
                 };
                 fd.Launch(agent.Main);
-                team = tree.Nodes[1].Nodes[1].Nodes[0];
+                team = (TreeNode)Assert.Single(tree.Nodes[1].Nodes[1].Nodes);
             }
         }));
         Assert.Equal("Team", team.Text);
         Assert.Equal(7, Reflect.Get<int>(team.Tag, "FolderShareId"));
+        // the view-only share is left out, and the dialog says so
+        Assert.True(viewOnlyNote);
     }
 
     [Fact]
