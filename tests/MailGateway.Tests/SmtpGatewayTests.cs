@@ -57,6 +57,11 @@ public class SmtpGatewayTests
             Assert.Contains("127.0.0.1", ServerMonitor.RejectedIps);
             // the dashboard's settings API reports the running binding
             Assert.Contains("\"SmtpPort\":" + port, new System.Net.WebClient().DownloadString("http://127.0.0.1:" + dashboard + "/api/settings"));
+            // and saves what a PUT of the settings gives
+            var put = new System.Net.WebClient();
+            put.Headers[System.Net.HttpRequestHeader.ContentType] = "application/json";
+            put.UploadString("http://127.0.0.1:" + dashboard + "/api/settings", "PUT", "{\"smtpMaxBadCommands\":13}");
+            Assert.Equal(13, Settings.Instance.SmtpMaxBadCommands);
             // a dashboard client of the hub the gateway hosts: its status, and the hourly report of messages and rejected addresses
             var hubs = new HubDispatcher(null);
             Assert.True(hubs.Connect("ServerStateHub", "dash", null));
@@ -85,6 +90,12 @@ public class SmtpGatewayTests
                 Assert.StartsWith("235", r.ReadLine());
                 // the hub's client hears of the session, gets its status and the ticks of the counter it registers for
                 Assert.Contains(HubDispatcher.Received("dash"), c => c.Method == "smtpSessionCreated");
+                // a rejected recipient pushes the statistics with the new rejection count
+                w.WriteLine("MAIL FROM:<bob@test.local>");
+                r.ReadLine();
+                w.WriteLine("RCPT TO:<nobody@test.local>");
+                Assert.StartsWith("550", r.ReadLine());
+                Assert.Contains(HubDispatcher.Received("dash"), c => c.Method == "smtpStatisticsChanged" && ((ServerMonitor.SmtpStatistics)c.Args[0]).rejectedsmtpsessions == ServerMonitor.RejectedSmtpSessions);
                 hubs.Invoke("ServerStateHub", "dash", null, "GetSessionStatus", out reply, ServerMonitor.SmtpServer.Sessions.ToArray().Single(s => s.RemoteEndPoint.Port == ((System.Net.IPEndPoint)tcp.Client.LocalEndPoint).Port).ID);
                 Assert.Equal("bob", ((smtpgw::LumiSoft.MailServer.SmtpWebDashboard.SessionStatus)reply).loginUser);
                 hubs.Invoke("ServerStateHub", "dash", null, "RegisterCounter", "Messages per hour");
