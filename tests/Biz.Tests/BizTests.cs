@@ -26,7 +26,7 @@ public class BizTests
     public void ComplianceCriteriaInAccessOnlyModeKeepOnlyTheAccessClause()
     {
         var c = new ExchangeIdxComplianceSearchCriteria { AppIds = { "5", "7" }, AppTypes = { "137" }, ClientIds = { "2" } };
-        Assert.Equal("APPID:(5 OR 7)", c.GetDiscoveryCriteriaQuery());
+        Assert.Equal("apid:(5 OR 7)", c.GetDiscoveryCriteriaQuery()); // the index field the Solr layer maps APPID to
     }
 
     [Fact]
@@ -56,13 +56,13 @@ public class BizTests
 
     const string TagFacets = "<response><result name='response' numFound='7' start='0'/><lst name='facet_counts'><lst name='facet_fields'>"
         + "<lst name='EXCH_RETENTION_TAGS'><int name='tag30'>5</int><int name='keep'>2</int></lst></lst></lst></response>";
+    const string TagSchema = "{\"schema\":{\"uniqueKey\":\"contentid\",\"fields\":[{\"name\":\"EXCH_RETENTION_TAGS\",\"type\":\"string\"}]}}";
 
     [Fact]
     public void RetentionHidesAgedMessagesOfTheVisibleTagsThroughTheLayerItBuilds()
     {
         CacheImpl.AddWithExpiry("ExchangeRetentionTags", new Dictionary<string, int> { { "TAG30", 30 }, { "KEEP", 1000000 } }, CacheImpl.CacheEntity.EXCH_RETEN_RULES_CACHE, 0, 3600);
-        using (var solr = new SolrResponder((path, body) => path.Contains("/schema") ? "{\"schema\":{\"uniqueKey\":\"contentid\",\"fields\":[{\"name\":\"EXCH_RETENTION_TAGS\",\"type\":\"string\"}]}}"
-            : body.Contains("facet.field") ? TagFacets : "<response><result name='response' numFound='0' start='0'/></response>"))
+        using (var solr = new SolrResponder((path, body) => path.Contains("/schema") ? TagSchema : body.Contains("facet.field") ? TagFacets : "<response><result name='response' numFound='0' start='0'/></response>"))
         {
             var retention = new ExchangeRetentionWithRetentionTags(12, new List<CIServer> { new CIServer { cIServerURL = solr.Url + "solr/exidx" } });
             var item = new CVExchangeIndexItem { customProperties = new AppMsg.NameValueMaps { nameValues = new[] { "mbx1", "mbx2" }.Select(m => new AppMsg.NameValueMap { name = "EX_IDX_MAILBOX_GUID", value = m }).ToList() } };
@@ -74,6 +74,20 @@ public class BizTests
 
             item.customProperties.nameValues.ForEach(nv => nv.name = "OTHER");
             Assert.Equal("No mailboxes specified.", Assert.Throws<ArgumentException>(() => retention.ApplyRetention(new CVExchangeIndexItemReq { indexItems = new List<CVExchangeIndexItem> { item } })).Message);
+        }
+    }
+
+    [Fact]
+    public void RetentionSendsTheUpdateAgainWhileARequestHidesAWholeBatch()
+    {
+        CacheImpl.AddWithExpiry("ExchangeRetentionTags", new Dictionary<string, int> { { "TAG30", 30 } }, CacheImpl.CacheEntity.EXCH_RETEN_RULES_CACHE, 0, 3600);
+        int updates = 0;
+        using (var solr = new SolrResponder((path, body) => path.Contains("/schema") ? TagSchema : path.Contains("/update")
+            ? "<response><str name='response'>Updated " + (++updates < 3 ? 10000 : 7) + "/20007 docs</str></response>" : TagFacets))
+        {
+            var item = new CVExchangeIndexItem { customProperties = new AppMsg.NameValueMaps { nameValues = new List<AppMsg.NameValueMap> { new AppMsg.NameValueMap { name = "EX_IDX_MAILBOX_GUID", value = "mbx1" } } } };
+            new ExchangeRetentionWithRetentionTags(12, new List<CIServer> { new CIServer { cIServerURL = solr.Url + "solr/exidx" } }).ApplyRetention(new CVExchangeIndexItemReq { indexItems = new List<CVExchangeIndexItem> { item } });
+            Assert.Equal(3, updates); // two full batches, then the rest
         }
     }
 

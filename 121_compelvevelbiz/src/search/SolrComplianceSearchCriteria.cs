@@ -33,10 +33,11 @@ namespace com.pelvevel.biz.search
             qDiscoveryCriteria = string.Join(" AND ", clauses);
         }
 
+        /// <summary>Adds the clause on the index field the Solr layer maps the logical field name to (APPID: apid).</summary>
         static void AddClause(List<string> clauses, string field, List<string> values)
         {
             if (values != null && values.Count > 0)
-                clauses.Add(field + ":(" + string.Join(" OR ", values) + ")");
+                clauses.Add(SolrIRPlugin.IndexProfileConsts.Map[field] + ":(" + string.Join(" OR ", values) + ")");
         }
     }
 }

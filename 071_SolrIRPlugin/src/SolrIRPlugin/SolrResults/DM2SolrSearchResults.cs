@@ -60,6 +60,12 @@ namespace SolrIRPlugin.SolrResults
             XmlNode root = xml.SelectSingleNode("response");
             if (root == null) return;
 
+            // An update's reply counts the documents it changed as DM2SolrUpdateResults reads it: "Updated 5/12 docs".
+            XmlNode updated = root.SelectSingleNode("str[@name='response']");
+            string[] parts = updated == null ? new string[0] : updated.InnerText.Split(new[] { ' ', '/' }, StringSplitOptions.RemoveEmptyEntries);
+            long updatedRows;
+            if (parts.Length > 2 && long.TryParse(parts[1], out updatedRows)) UpdatedRows = updatedRows;
+
             XmlNode grouped = root.SelectSingleNode("lst[@name='grouped']");
             if (grouped != null)
             {
