@@ -98,6 +98,11 @@ static class Program
                 Print(Layer(QueryLayerType.ExchangeIndex, url).Execute(query, 10, 0));
                 return true;
             case "retention":
+                // The search service runs with the CommServ database's connection (dmConf's service mode), where the
+                // retention tags' days are read; COMMSERV_DB gives it here.
+                string commServ = Environment.GetEnvironmentVariable("COMMSERV_DB");
+                if (commServ != null)
+                    DM2WebLib.dmConf.SetDBInfo(commServ, commServ, Path.GetTempPath(), "localhost", "Instance001");
                 var request = (AppMsg.CVExchangeIndexItemReq)XmlManagedMsg.XMLDecoder.ReadXml(File.ReadAllText(file), new AppMsg.CVExchangeIndexItemReq());
                 var retention = new com.pelvevel.biz.com.pelvevel.biz.ExchangeIndex.Retention.ExchangeRetentionWithRetentionTags(request.appId.applicationId, new List<CIServer> { new CIServer { cIServerURL = url } })
                     { QueryLayer = Layer(QueryLayerType.ExchangeIndex, url) };

@@ -7,10 +7,10 @@
 //   export         113's factory hands 013's direct document server, which exports the object and serves its items
 //   stage          076: the folder's files read as staged buffers and written by the stage writer to a target folder
 //   rules          028: each item of the file (blob file name, tab, item metadata) judged by the rules (all must pass)
-//   cobalt         068: a shredded (Cobalt) file rebuilt from its content database
+//   cobalt         068: a shredded (Cobalt) file rebuilt from its content database by the reader of the farm's version
 //   projectonline  032: a Project Online backup document read
 // Usage: SharePointAgentHost settings <instance> | extract|index <export folder> <site url> | export <object.xml> <staging folder>
-//        | stage <folder> <target folder> | rules <items file> <Rule:value>... | cobalt <connection string> <document id>
+//        | stage <folder> <target folder> | rules <items file> <Rule:value>... | cobalt <SQL server> <content database> <document id> <farm version>
 //        | projectonline <document.xml>
 using System;
 using System.IO;
@@ -35,7 +35,7 @@ static class Program
         if (args.Length < 2)
         {
             Console.WriteLine("Usage: SharePointAgentHost settings <instance> | extract|index <export folder> <site url> | export <object.xml> <staging folder>"
-                + " | stage <folder> <target folder> | rules <items file> <Rule:value>... | cobalt <connection string> <document id> | projectonline <document.xml>");
+                + " | stage <folder> <target folder> | rules <items file> <Rule:value>... | cobalt <SQL server> <content database> <document id> <farm version> | projectonline <document.xml>");
             return 2;
         }
         var com = new CVSPComUtils2013();
@@ -94,14 +94,19 @@ static class Program
                 }
                 return true;
             case "cobalt":
-                var fileInfo = new CVSPDataFileInfo { DocId = new Guid(args[2]), HistVersion = 1, StreamSchema = CVSPDataFileInfo.FileStreamSchema.FileSchemaShredded };
-                using (var sql = new System.Data.SqlClient.SqlConnection(args[1]))
-                {
-                    sql.Open();
-                    using (Stream stream = ((ICobaltReader)new WelneVex.CVSPDDCobaltReader()).CreateCobalt(fileInfo, sql, 30))
-                        Console.WriteLine("file rebuilt: " + stream.Length + " bytes");
-                }
-                return true;
+                // 013's export reader opens the shredded file as the agent's backup does: it loads the Cobalt reader of the
+                // farm's version by name (CVSPDDCobaltReader2013 for 15.x, CVSPDDCobaltReader2016 for 16.x) beside this program.
+                var fileInfo = new CVSPDataFileInfo { DocId = new Guid(args[3]), HistVersion = 1, StreamSchema = CVSPDataFileInfo.FileStreamSchema.FileSchemaShredded };
+                Type readerType = typeof(ZalreNor.RALNEREXSqlSessionWrapper).Assembly.GetType("ZalreNor.RALNEREXExportReader");
+                object exportReader = Activator.CreateInstance(readerType, new ZalreNor.RALNEREXSqlSessionWrapper(args[2], args[1]), args[4]);
+                readerType.GetMethod("Open").Invoke(exportReader, new object[] { new System.Collections.Generic.List<CVSPFileInfo> { new CVSPFileInfo(fileInfo) { FilePath = args[3] + ".dat", FileReadType = CVSPReadFileType.ShreddedSQLBlob } } });
+                object[] read = { 0, "", 0, new byte[65536] };
+                long rebuilt = 0;
+                bool readOk;
+                while ((readOk = (bool)readerType.GetMethod("Read").Invoke(exportReader, read)) && (int)read[2] > 0)
+                    rebuilt += (int)read[2];
+                Console.WriteLine(readOk ? "file rebuilt: " + rebuilt + " bytes" : "read failed (the agent's log tells why)");
+                return readOk;
             case "projectonline":
                 object doc;
                 using (var reader = File.OpenText(args[1]))
