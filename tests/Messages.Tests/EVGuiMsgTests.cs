@@ -31,6 +31,16 @@ public class EVGuiMsgTests
         Assert.IsType<WorkflowMsg.GetWorkflowRequest>(XMLDecoder.ReadXml(XMLEncoder.encode(new WorkflowMsg.GetWorkflowRequest()), null));
     }
 
+    // csSchedule and dbBase.processResponse name the first commit's one message assembly, XmlManagedMsg.
+    [Fact]
+    public void ReplyNamedWithTheFirstCommitsAssemblyDecodesFromTheNamespacesAssembly()
+    {
+        var r = (DM2ContentIndexingMsg.ComplianceDirectorResp)XMLDecoder.ReadXml(XMLEncoder.encode(new DM2ContentIndexingMsg.ComplianceDirectorResp { jobId = 42 }), null, "DM2ContentIndexingMsg", "XmlManagedMsg");
+        Assert.Equal(42u, r.jobId);
+        var g = (VelraTro.GenericResp)XMLDecoder.ReadXml("<CVGui_GenericResp errorCode=\"7\"/>", null, "VelraTro", "XmlManagedMsg");
+        Assert.Equal(7, g.errorCode);
+    }
+
     [Fact]
     public void WrittenSharePointItemReadsBackAsItsCallerDecodesIt()
     {

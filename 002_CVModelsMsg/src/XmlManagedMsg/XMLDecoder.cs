@@ -55,6 +55,10 @@ namespace XmlManagedMsg
         typeName = typeName + "," + assembly;
       }
       type = Type.GetType(typeName);
+      // the named assembly (XmlManagedMsg, which once held every message) may not hold the namespace: take the map's
+      string ns = typeName.Split(".".ToCharArray())[0];
+      if (type == null && !String.IsNullOrEmpty(assembly) && Initializer.namespaceAssemblyMap.ContainsKey(ns))
+        type = Type.GetType(typeName.Substring(0, typeName.LastIndexOf(',')) + "," + Initializer.namespaceAssemblyMap[ns]);
       if (type == null)
         return null;
       else
