@@ -79,8 +79,14 @@ namespace XmlManagedMsg
         public static Enum getTagType(string xml)
         {
             CSMessageBase message;
-            try { message = XMLDecoder.InitializeTargetFromRoot(xml, "", "", "") as CSMessageBase; }
+            XmlDocument document = new XmlDocument { XmlResolver = null };
+            try { document.LoadXml(xml); }
             catch (XmlException) { return null; }
+            message = XMLDecoder.InitializeTargetFromRoot(document) as CSMessageBase;
+            // a namespace whose name has no "Msg" (EvveTix_CreateTaskReq): the root names it whole
+            string root = document.DocumentElement.Name, assembly;
+            if (message == null && root.IndexOf('_') > 0 && Initializer.namespaceAssemblyMap.TryGetValue(root.Substring(0, root.IndexOf('_')), out assembly))
+                message = XMLDecoder.InitializeTargetFromRoot(document, assembly, "", ".") as CSMessageBase;
             Cdef cdef = message == null ? null : message.getClassDef();
             return cdef == null ? null : (Enum)Enum.ToObject(typeof(TagId), cdef.ClassId);
         }

@@ -24,6 +24,16 @@ public class ApiMsgTests
     }
 }
 
+public class EvveTixTagTests
+{
+    // csSchedule compares getTagType's hash code with EvveTix.TagType, whose namespace has no "Msg" in its root.
+    [Fact]
+    public void TagTypeOfCreateTaskReqIsItsTag()
+    {
+        Assert.Equal((int)EvveTix.TagType.CreateTaskReqTag, XMLDecoder.getTagType(XMLEncoder.encode(new EvveTix.CreateTaskReq())).GetHashCode());
+    }
+}
+
 public class DeclaredKindTests
 {
     // limitResponse is a uint declared int_: the wire keeps int_, each decoder sets it back as the uint it is.

@@ -4,11 +4,11 @@ namespace EvveTix
 	[System.Xml.Serialization.XmlTypeAttribute()]
 	public enum TagType
 	{
-		CreateTaskReqTag = 0,
-		CreateTaskRspTag = 1,
-		GenericRespTag = 2,
-		TAG_CREATE_TASK_REQ = 3,
-		TAG_CREATE_TASK_RESP = 4,
-		TAG_GENERIC_RESP = 5,
+		CreateTaskReqTag = 216380445,
+		CreateTaskRspTag = 215011377,
+		GenericRespTag = 217234983,
+		TAG_CREATE_TASK_REQ = 216380445,
+		TAG_CREATE_TASK_RESP = 215011377,
+		TAG_GENERIC_RESP = 217234983,
 	}
 }
