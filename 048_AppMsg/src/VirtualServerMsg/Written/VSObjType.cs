@@ -4,5 +4,6 @@ namespace VirtualServerMsg
 	[System.Xml.Serialization.XmlTypeAttribute()]
 	public enum VSObjType
 	{
+		None = 0,
 	}
 }
