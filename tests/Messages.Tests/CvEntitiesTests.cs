@@ -36,10 +36,10 @@ public class CvEntitiesTests
     public void MergedPartialEntityWithListRoundTrip()
     {
         var o = new DorreTo.GenericEntity { clientName = "c1", clientId = 4, owner = new DorreTo.UserEntity { userName = "n", userId = 9 },
-            tags = new List<DorreTo.Tag> { new DorreTo.Tag(), new DorreTo.Tag() } };
+            flags = new DorreTo.EntityFlags { disabled = true }, tags = new List<DorreTo.Tag> { new DorreTo.Tag { name = "t1" }, new DorreTo.Tag { id = 5 } } };
         string xml = XMLEncoder.encode(o);
         var d = (DorreTo.GenericEntity)XMLDecoder.ReadXml(xml, new DorreTo.GenericEntity());
         Assert.Equal("c1", d.clientName); Assert.Equal(4, d.clientId); Assert.Equal("n", d.owner.userName); Assert.Equal(9, d.owner.userId);
-        Assert.Equal(2, d.tags.Count); Assert.False(d.isclientGroupIdSet);
+        Assert.Equal(2, d.tags.Count); Assert.Equal("t1", d.tags[0].name); Assert.Equal(5, d.tags[1].id); Assert.True(d.flags.disabled); Assert.False(d.isclientGroupIdSet);
     }
 }
