@@ -1,10 +1,14 @@
 // Stands in for the legacy MongoDB C# driver (mongocsharpdriver, not served): MongoClient.GetServer,
 // MongoServer, MongoDatabase and MongoCollection<T> (Find, Insert, Update, Remove). No server is here:
 // each server address keeps its databases in memory, documents stored as BSON through MongoDB.Bson.
+// With MONGO_DATABASES naming a file, every server's collections are read from it (extended JSON) at the
+// first GetServer and written back after every change, so what one process stores the next one finds.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using MongoDB.Bson;
+using MongoDB.Bson.IO;
 using MongoDB.Bson.Serialization;
 
 namespace MongoDB.Driver
@@ -12,23 +16,47 @@ namespace MongoDB.Driver
     public static class MongoClientExtensions
     {
         static readonly Dictionary<string, MongoServer> servers = new Dictionary<string, MongoServer>();
+        static readonly string file = Environment.GetEnvironmentVariable("MONGO_DATABASES");
+        static bool loaded;
 
         public static MongoServer GetServer(this MongoClient client)
         {
             string address = string.Join(",", client.Settings.Servers);
             lock (servers)
             {
+                if (!loaded && !string.IsNullOrEmpty(file) && File.Exists(file))
+                    foreach (BsonElement s in BsonDocument.Parse(File.ReadAllText(file)))
+                        foreach (BsonElement d in s.Value.AsBsonDocument)
+                            foreach (BsonElement c in d.Value.AsBsonDocument)
+                                (servers.ContainsKey(s.Name) ? servers[s.Name] : servers[s.Name] = new MongoServer()).GetDatabase(d.Name)
+                                    .Collections[c.Name] = c.Value.AsBsonArray.Select(v => v.AsBsonDocument).ToList();
+                loaded = true;
                 MongoServer server;
                 if (!servers.TryGetValue(address, out server))
                     servers[address] = server = new MongoServer();
                 return server;
             }
         }
+
+        /// <summary>Writes every server's collections to the MONGO_DATABASES file, when one is named.</summary>
+        internal static void Save()
+        {
+            if (string.IsNullOrEmpty(file))
+                return;
+            lock (servers)
+            {
+                var all = new BsonDocument();
+                foreach (var s in servers)
+                    lock (s.Value.databases)
+                        all[s.Key] = new BsonDocument(s.Value.databases.Select(d => new BsonElement(d.Key, new BsonDocument(d.Value.Collections.Select(c => new BsonElement(c.Key, new BsonArray(c.Value)))))));
+                File.WriteAllText(file, all.ToJson(new JsonWriterSettings { OutputMode = JsonOutputMode.CanonicalExtendedJson, Indent = true }));
+            }
+        }
     }
 
     public class MongoServer
     {
-        readonly Dictionary<string, MongoDatabase> databases = new Dictionary<string, MongoDatabase>();
+        internal readonly Dictionary<string, MongoDatabase> databases = new Dictionary<string, MongoDatabase>();
 
         public MongoDatabase GetDatabase(string databaseName)
         {
@@ -86,6 +114,7 @@ namespace MongoDB.Driver
         /// <summary>Updates the first matching document (in SortBy order) and returns it as asked by VersionReturned.</summary>
         public T FindAndModify(FindAndModifyArgs args)
         {
+            T found;
             lock (documents)
             {
                 int i = documents.FindIndex(Builders.MongoQuery.Matcher(args.Query).Invoke);
@@ -93,8 +122,10 @@ namespace MongoDB.Driver
                     return default(T);
                 var original = documents[i];
                 documents[i] = ((Builders.IApplyUpdate)args.Update).Apply((BsonDocument)original.DeepClone());
-                return BsonSerializer.Deserialize<T>(args.VersionReturned == FindAndModifyDocumentVersion.Modified ? documents[i] : original);
+                found = BsonSerializer.Deserialize<T>(args.VersionReturned == FindAndModifyDocumentVersion.Modified ? documents[i] : original);
             }
+            MongoClientExtensions.Save();
+            return found;
         }
 
         public WriteConcernResult Insert(T document)
@@ -106,6 +137,7 @@ namespace MongoDB.Driver
                     throw new MongoException("E11000 duplicate key error: _id " + doc["_id"]);
                 documents.Add(doc);
             }
+            MongoClientExtensions.Save();
             return Result(1);
         }
 
@@ -118,14 +150,18 @@ namespace MongoDB.Driver
                 if (i < 0)
                     return Result(0);
                 documents[i] = ((Builders.IApplyUpdate)update).Apply(documents[i]);
-                return Result(1);
             }
+            MongoClientExtensions.Save();
+            return Result(1);
         }
 
         public WriteConcernResult Remove(IMongoQuery query)
         {
+            int n;
             lock (documents)
-                return Result(documents.RemoveAll(Builders.MongoQuery.Matcher(query).Invoke));
+                n = documents.RemoveAll(Builders.MongoQuery.Matcher(query).Invoke);
+            MongoClientExtensions.Save();
+            return Result(n);
         }
 
         static WriteConcernResult Result(int n) { return new WriteConcernResult(new BsonDocument { { "ok", 1 }, { "n", n } }); }
