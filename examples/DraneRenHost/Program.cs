@@ -4,7 +4,8 @@
 // URL through RequestHandlerProxy; the HTTP method for a "method" parameter), sets the properties given (-P: a browse's
 // root folder, say) and calls the named public operation by reflection. An argument "@file" is read from the file; text
 // becomes the parameter's type (a message class is decoded from its XML, a number or enum parsed, another class read from
-// JSON); out parameters are not given. It prints the reply with the ref and out values after the call, or the HTTP status
+// JSON; a Stream is opened on the file, a Message is the raw request message with the file as its body); out parameters
+// are not given. It prints the reply with the ref and out values after the call, or the HTTP status
 // and message of a fault or failed call.
 // Usage: DraneRenHost <CommServeUrl> [-H Header:value]... [-C cacheKey=value]... [-P property=value]... <handler class> <operation> [args...]
 using System;
@@ -16,6 +17,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
 using System.ServiceModel.Web;
 using System.Text;
 using DraneRen;
@@ -174,6 +176,11 @@ static class Program
 
     static object Value(string argument, Type type)
     {
+        if (type == typeof(Stream))
+            return argument.StartsWith("@") ? File.OpenRead(argument.Substring(1)) : (Stream)new MemoryStream(Encoding.UTF8.GetBytes(argument));
+        if (type == typeof(Message)) // the request message of a raw body, as WCF gives it: the bytes in base64 in a Binary element
+            return Message.CreateMessage(MessageVersion.None, null, System.Xml.XmlReader.Create(new StringReader("<Binary>"
+                + Convert.ToBase64String(argument.StartsWith("@") ? File.ReadAllBytes(argument.Substring(1)) : Encoding.UTF8.GetBytes(argument)) + "</Binary>")));
         string text = argument.StartsWith("@") ? File.ReadAllText(argument.Substring(1)) : argument;
         Type plain = Nullable.GetUnderlyingType(type) ?? type;
         return type == typeof(string) ? text

@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using System.Net;
+using System.Text;
 using Backend.Tests;
 using DraneRen;
 using Xunit;
@@ -106,5 +109,21 @@ public class HandlerTests
             Assert.Equal(2, ProgramRunner.Run(host, out output, cs.Url, "CVAlert", "NoSuchOperation"));
             Assert.StartsWith("Usage", output);
         }
+    }
+
+    [Fact]
+    public void Host_GivesAFileAsTheStreamOrTheRawRequestMessage()
+    {
+        string file = Path.GetTempFileName(), output;
+        var host = ProgramRunner.Load("DraneRenHost");
+        // a sync-upload header chunk: version, type 1 (header), eof, the XML's length, the XML
+        byte[] xml = Encoding.UTF8.GetBytes("<DM2ContentIndexing_UploadFileReq><destEntity _type_=\"USERS\"/><fileContent fileName=\"a.txt\"/></DM2ContentIndexing_UploadFileReq>");
+        File.WriteAllBytes(file, new byte[] { 1, 1, 0 }.Concat(BitConverter.GetBytes(xml.Length)).Concat(xml).ToArray());
+        Assert.Equal(0, ProgramRunner.Run(host, out output, "http://127.0.0.1:1/", "CVUploadHandlerBase", "UploadFile", "@" + file));
+        Assert.Contains("Failed to get entity info from request.", output);
+
+        // the licence upload stops at the native security check (EvTaskCLR), answering the unknown-error code in its ref reply
+        Assert.Equal(0, ProgramRunner.Run(host, out output, "http://127.0.0.1:1/", "CVLicenseXmlUpload", "uploadLicenseFile", "@" + file, "", "<DM2ContentIndexing_UploadFileResp/>"));
+        Assert.Contains("uploadResp = <DM2ContentIndexing_UploadFileResp errorCode=\"2001\"", output);
     }
 }
