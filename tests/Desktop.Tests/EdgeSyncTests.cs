@@ -213,6 +213,9 @@ public class EdgeSyncTests : IClassFixture<EdgeAgent>
     public void StartedAgainOverTheSavedSessionKeepsTheSignInWindowHidden()
     {
         object first = EdgeUploader.FormMain.Instance;
+        // The display's pointer starts at its centre, where the sync window opens: Mono then sends the list a MouseLeave with no MouseMove
+        // before it, which a user's mouse never does and which the window's tooltip handler doesn't take. The pointer is put in a corner.
+        Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Width - 1, Screen.PrimaryScreen.Bounds.Height - 1);
         var program = new Thread(() => Type.GetType("EdgeUploader.Program, EdgeUploader").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null));
         program.SetApartmentState(ApartmentState.STA);
         program.IsBackground = true;
