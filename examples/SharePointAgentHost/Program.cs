@@ -100,10 +100,11 @@ static class Program
                 Type readerType = typeof(ZalreNor.RALNEREXSqlSessionWrapper).Assembly.GetType("ZalreNor.RALNEREXExportReader");
                 object exportReader = Activator.CreateInstance(readerType, new ZalreNor.RALNEREXSqlSessionWrapper(args[2], args[1]), args[4]);
                 readerType.GetMethod("Open").Invoke(exportReader, new object[] { new System.Collections.Generic.List<CVSPFileInfo> { new CVSPFileInfo(fileInfo) { FilePath = args[3] + ".dat", FileReadType = CVSPReadFileType.ShreddedSQLBlob } } });
+                System.Reflection.MethodInfo readMethod = readerType.GetMethod("Read");
                 object[] read = { 0, "", 0, new byte[65536] };
                 long rebuilt = 0;
                 bool readOk;
-                while ((readOk = (bool)readerType.GetMethod("Read").Invoke(exportReader, read)) && (int)read[2] > 0)
+                while ((readOk = (bool)readMethod.Invoke(exportReader, read)) && (int)read[2] > 0)
                     rebuilt += (int)read[2];
                 Console.WriteLine(readOk ? "file rebuilt: " + rebuilt + " bytes" : "read failed (the agent's log tells why)");
                 return readOk;
