@@ -43,6 +43,7 @@ namespace PrilaRel
         private static System.Timers.Timer _retryTimer;
         private static int _retryCount;
         private Func<Exception, Task> _closedHandler = null;
+        private static int _unobservedHandlerAdded = 0;
 
         private DateTime activityTimeStamp;
 
@@ -416,8 +417,8 @@ namespace PrilaRel
         {
             string function = MethodBase.GetCurrentMethod().Name;
 
-            // Subscribes a new process-wide handler on every call, so handlers pile up with each
-            // connect and disconnect.
+            // Subscribes the process-wide handler once, on the first call.
+            if (Interlocked.CompareExchange(ref _unobservedHandlerAdded, 1, 0) == 0)
             TaskScheduler.UnobservedTaskException += (sender, excArgs) =>
             {
                 string excp = "";
