@@ -415,7 +415,7 @@ namespace CVModelsMsg
 			switch (attributeName)
 			{
 				case AttributeEnum.ProtoContract : return new XmlManagedMsg.ProtoContract();
-				case AttributeEnum.ProtoClass : return new XmlManagedMsg.ProtoClass(0x78C2D20Au);
+				case AttributeEnum.ProtoClass : return new XmlManagedMsg.ProtoClass((int)0x78C2D20A);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute : return new SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute :
                                 return new XmlRootAttribute("CVModels_CreateAzureInstanceGroupCustomerManaged"){ Namespace="",IsNullable=false};
