@@ -61,6 +61,19 @@ public class CodecTests
         Assert.DoesNotContain("password", CVJsonEncoder.Write(o, true));
     }
 
+    // The logger formats the text with its arguments on a pool thread: text with braces of its own must still be logged.
+    [Fact]
+    public void MessageLoggedWithBracesInItsText()
+    {
+        string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "xl" + Guid.NewGuid().ToString("N")), log = System.IO.Path.Combine(dir, "TaskManager.log");
+        ManagedLogging.ManagedLogger.LogDirectory = dir;
+        new XmlBinaryLogger().LogFunction("Send", "reply {status} bxml_cv", Sample());
+        for (int i = 0; i < 100 && !(System.IO.File.Exists(log) && System.IO.File.ReadAllText(log).Contains("<Test_Order")); i++) System.Threading.Thread.Sleep(100);
+        Assert.Contains("reply {status}", System.IO.File.ReadAllText(log));
+        Assert.Contains("<Test_Order", System.IO.File.ReadAllText(log));
+        System.IO.Directory.Delete(dir, true);
+    }
+
     [Fact]
     public void DecodeErrors()
     {

@@ -63,7 +63,15 @@ namespace XmlManagedMsg
         Logger.LogFunction(msgContatiner.function, 0UL, "Error: XML Not created ");
       }
       else {
-        string modifiedMessage = string.Format(msgContatiner.message, msgContatiner.args);
+        string modifiedMessage;
+        try
+        {
+          modifiedMessage = string.Format(msgContatiner.message, msgContatiner.args);
+        }
+        catch (FormatException)
+        {
+          modifiedMessage = msgContatiner.message;
+        }
         modifiedMessage = modifiedMessage.Replace("bxml_cv", "{0}");
         logger.LogFunction(msgContatiner.debugLevel, msgContatiner.function, msgContatiner.jobId, msgContatiner.threadId, modifiedMessage, xmlString);
       }
