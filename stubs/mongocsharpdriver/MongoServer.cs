@@ -112,20 +112,20 @@ namespace MongoDB.Driver
         }
 
         /// <summary>Updates the first matching document (in SortBy order) and returns it as asked by VersionReturned.</summary>
-        public T FindAndModify(FindAndModifyArgs args)
+        public FindAndModifyResult FindAndModify(FindAndModifyArgs args)
         {
-            T found;
+            BsonDocument found;
             lock (documents)
             {
                 int i = documents.FindIndex(Builders.MongoQuery.Matcher(args.Query).Invoke);
                 if (i < 0)
-                    return default(T);
+                    return new FindAndModifyResult(null);
                 var original = documents[i];
                 documents[i] = ((Builders.IApplyUpdate)args.Update).Apply((BsonDocument)original.DeepClone());
-                found = BsonSerializer.Deserialize<T>(args.VersionReturned == FindAndModifyDocumentVersion.Modified ? documents[i] : original);
+                found = args.VersionReturned == FindAndModifyDocumentVersion.Modified ? documents[i] : original;
             }
             MongoClientExtensions.Save();
-            return found;
+            return new FindAndModifyResult(found);
         }
 
         public WriteConcernResult Insert(T document)
@@ -188,4 +188,12 @@ namespace MongoDB.Driver
     }
 
     public interface IMongoUpdate { }
+
+    /// <summary>The document FindAndModify returns; null when no document matched.</summary>
+    public class FindAndModifyResult
+    {
+        internal FindAndModifyResult(BsonDocument document) { ModifiedDocument = document; }
+        public BsonDocument ModifiedDocument { get; private set; }
+        public TDocument GetModifiedDocumentAs<TDocument>() { return ModifiedDocument == null ? default(TDocument) : BsonSerializer.Deserialize<TDocument>(ModifiedDocument); }
+    }
 }

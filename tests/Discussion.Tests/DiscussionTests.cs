@@ -31,6 +31,15 @@ public class DiscussionTests
     }
 
     [Fact]
+    public void CreatingForAKnownEntityReturnsItsComments()
+    {
+        var impl = new DiscussionImpl();
+        impl.CreateDiscussion(new Discussion { EntityGUID = "doc-4", EntityType = 3, Comments = { C("first") } });
+        var again = impl.CreateDiscussion(new Discussion { EntityGUID = "doc-4", EntityType = 3, Comments = { C("second") } });
+        Assert.Equal(new[] { "first", "second" }, again.Comments.Select(c => c.Content).OrderBy(s => s));
+    }
+
+    [Fact]
     public void RepliesFormTreesAndPagesFollowTheCursor()
     {
         var impl = new DiscussionImpl();

@@ -83,8 +83,8 @@ namespace CVDiscussion.DataAccess
 
         /// <summary>
         /// Hands out the next number for modelName from a per-model counter document; the first
-        /// call creates the counter at 1 and returns 1. Later calls read the stored value,
-        /// increment it in the database, then return the read value plus one, e.g. a stored 41
+        /// call creates the counter at 1 and returns 1. Later calls increment the stored value
+        /// atomically in the database, then return the incremented value, e.g. a stored 41
         /// yields 42 and leaves 42 stored.
         /// </summary>
         private int GetNextUniqueId(string modelName)
@@ -96,10 +96,10 @@ namespace CVDiscussion.DataAccess
             {
                 var allmodelQuery = Query.EQ("_id", mId._id);
                 var updatemodelId = Update.Inc("UniqueId", 1);
-                ModelIds.Update(allmodelQuery, updatemodelId);
-                // The returned id comes from the value read before the increment, not from the
-                // updated document, so the read and the increment are two separate round trips.
-                id = mId.UniqueId + 1;
+                var result = ModelIds.FindAndModify(new FindAndModifyArgs { Query = allmodelQuery, Update = updatemodelId, VersionReturned = FindAndModifyDocumentVersion.Modified });
+                // The returned id comes from the document as updated by the same atomic
+                // operation, so concurrent callers never share a value.
+                id = result.GetModifiedDocumentAs<ModelIdentifier>().UniqueId;
             }
             else
             {
@@ -182,9 +182,9 @@ namespace CVDiscussion.DataAccess
             {
                 // A comment is a root when ReplyId is null and its id is below the cursor, or when
                 // ReplyId is 0; ReplyId 0 roots bypass the startCommentId filter and appear on
-                // every page. With the default startCommentId of 0, descending order matches no
-                // null-ReplyId comments, since ids start at 1.
-                rootComments = comments.Where(c => (c.CommentId < startCommentId && c.ReplyId == null) || c.ReplyId == 0).OrderByDescending(c => c.Created);
+                // every page. The default startCommentId of 0 sets no cursor, so descending paging
+                // starts from the newest root.
+                rootComments = comments.Where(c => ((startCommentId == 0 || c.CommentId < startCommentId) && c.ReplyId == null) || c.ReplyId == 0).OrderByDescending(c => c.Created);
             }
             else
             {
@@ -285,10 +285,10 @@ namespace CVDiscussion.DataAccess
         public List<Comment> GetComments(int discussionId, bool newestFirst, DateTime lastCommetTimestamp, int limit = 10, int nbReplies = 5)
         {
             Discussion d = GetDiscussionFromDB(discussionId);
-            // The timestamp cursor is exclusive when going newest first and inclusive going oldest
-            // first, so the comment at the cursor time comes back again on the next ascending
-            // page. ReplyId 0 roots are not included in this overload.
-            var comments = (newestFirst ? d.Comments.Where(c => c.Created < lastCommetTimestamp && c.ReplyId == null).OrderByDescending(c => c.Created) : d.Comments.Where(c => c.Created >= lastCommetTimestamp && c.ReplyId == null).OrderBy(c => c.Created)).Take(limit);
+            // The timestamp cursor is exclusive in both directions, so the comment at the cursor
+            // time does not come back again on the next page. ReplyId 0 roots are not included
+            // in this overload.
+            var comments = (newestFirst ? d.Comments.Where(c => c.Created < lastCommetTimestamp && c.ReplyId == null).OrderByDescending(c => c.Created) : d.Comments.Where(c => c.Created > lastCommetTimestamp && c.ReplyId == null).OrderBy(c => c.Created)).Take(limit);
             List<Comment> trees = new List<Comment>();
             SortDirection sortDir = newestFirst ? SortDirection.Descending : SortDirection.Ascending;
             foreach (var parent in comments)
