@@ -440,7 +440,13 @@ public class CCM
 
             string[] CsDetails = null;
 
-            CsDetails = queryDbForCsName(count).Split(':');
+            string csQueryResult = queryDbForCsName(count);
+            if (csQueryResult.CompareTo("3:Failed to query db to get csName and csNumber") == 0)
+            {
+                utility.WriteErrorLog("Failed to read CS details from CommServ_SRC_" + count);
+                return csQueryResult;
+            }
+            CsDetails = csQueryResult.Split(':');
             String captureNodeFileName = xmlFilePath + @"CommServ_SRC_" + count + ".xml";
             XmlTextWriter writer = new XmlTextWriter(captureNodeFileName, null);
             utility.WriteErrorLog(@"Creating xml CommServ_SRC_" + count + @".xml for CS " + CsDetails[1] + " at location " + captureNodeFileName);
