@@ -885,6 +885,12 @@ namespace TestCommCellMigration
                             }
                             PreCheckWriter.Close();
                         }
+                        else
+                        {
+                            utility.WriteErrorLog("   --> Database Upgrade is failed .. Halting Cloud Upgrade");
+                            PreCheckWriter.Close();
+                            return false;
+                        }
                     }
                     else
                     {
