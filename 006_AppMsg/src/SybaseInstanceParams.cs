@@ -134,9 +134,9 @@ namespace AppMsg {
 			case 1:
 				if( fieldId == 7164351) {
 					switch(attributeName) {
-					case XmlManagedMsg.AttributeEnum.xmlAttributeAttr:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttr:
 						return new XmlAttributeAttribute();
-					case XmlManagedMsg.AttributeEnum.protoMemberAttr:
+					case XmlManagedMsg.AttributeEnum.ProtoMemberAttr:
 						return new XmlManagedMsg.ProtoMember(7164351);
 					default:
 						return null;
@@ -149,13 +149,13 @@ namespace AppMsg {
 
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch(attributeName) {
-			case XmlManagedMsg.AttributeEnum.protoContractAttr:
+			case XmlManagedMsg.AttributeEnum.ProtoContractAttr:
 				return new XmlManagedMsg.ProtoContract();
-			case XmlManagedMsg.AttributeEnum.protoClassAttr:
+			case XmlManagedMsg.AttributeEnum.ProtoClassAttr:
 				return new XmlManagedMsg.ProtoClass(511491250);
-			case XmlManagedMsg.AttributeEnum.serializableAttr:
+			case XmlManagedMsg.AttributeEnum.SerializableAttr:
 				return new global::System.SerializableAttribute();
-			case XmlManagedMsg.AttributeEnum.xmlRootAttr:
+			case XmlManagedMsg.AttributeEnum.XmlRootAttr:
 				return new XmlRootAttribute("App_SybaseInstanceParams"){Namespace="", IsNullable=false};
 			}
 			return null;
