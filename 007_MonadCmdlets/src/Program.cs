@@ -925,7 +925,7 @@ namespace MonadCmdlets
         }
 
         /// <summary>
-        /// Always returns true. Only errMessage shows whether the query failed.
+        /// Returns the local replication state. Only errMessage shows whether the query failed.
         /// </summary>
         public bool IsLocalReplication(string strSG, out string errMessage, string strDomainController = "")
         {
@@ -938,12 +938,12 @@ namespace MonadCmdlets
             errMessage = errMsg;
 
           
-            return true;
+            return bRet;
 
         }
 
         /// <summary>
-        /// Always returns true. Only errMessage shows whether the query failed.
+        /// Returns the node's active state. Only errMessage shows whether the query failed.
         /// </summary>
         public bool IsNodeActive(string strCCRNode, out string errMessage, string strDomainController = "")
         {
@@ -957,7 +957,7 @@ namespace MonadCmdlets
             errMessage = errMsg;
 
          
-            return true;
+            return bRet;
 
 
         }
