@@ -624,7 +624,7 @@ namespace LorroRix
                                                     }
                                                     backupFileInfo.oAnalysisBackupFileInfo[nCubeIndex].oMeasureGroupInfo[nMeasureGroupIndex].oPartitionInfo[nPartitionIndex].sOriginalFolder = CvAmoUtils.RemoveWidePathChars(partitions[nPartitionIndex].StorageLocation);
                                                     backupFileInfo.oAnalysisBackupFileInfo[nCubeIndex].oMeasureGroupInfo[nMeasureGroupIndex].oPartitionInfo[nPartitionIndex].isRemotePartition = 1;
-                                                    backupFileInfo.oAnalysisBackupFileInfo[nCubeIndex].oMeasureGroupInfo[nMeasureGroupIndex].oPartitionInfo[nPartitionIndex].sRemoteBackupFile = m_sRemoteBackupLocation + sDatabaseName + partitions[nPartitionIndex].Name + m_njobId + ".abf";
+                                                    backupFileInfo.oAnalysisBackupFileInfo[nCubeIndex].oMeasureGroupInfo[nMeasureGroupIndex].oPartitionInfo[nPartitionIndex].sRemoteBackupFile = m_sRemoteBackupLocation + "\\" + sDatabaseName + "-" + partitions[nPartitionIndex].Name + "-" + m_njobId.ToString() + ".abf";
                                                     {
                                                         if (null != backupFileInfo.oAnalysisBackupFileInfo[nCubeIndex].oMeasureGroupInfo[nMeasureGroupIndex].oPartitionInfo[nPartitionIndex].sOriginalFolder)
                                                         {
@@ -814,6 +814,10 @@ namespace LorroRix
                 CvLogger.LogMessage("Performing backup with backup file [" + m_backupFilePath + "], AllowOverWrite [" + m_nbkpOptionAllowOverwrite + "] and IncludeRemotePartitions [" + m_nbkpOptionbackupRemotePartitions + "], allow compression [" + m_nbkpOptionAllowCompression + "] .");
 
                 BackupInfo xInfo = new BackupInfo(m_backupFilePath, m_nbkpOptionAllowOverwrite, m_nbkpOptionbackupRemotePartitions, locations, m_nbkpOptionAllowCompression);
+                if (m_nEncryptBackupFile)
+                {
+                    xInfo.Password = m_sFileEncryptPassword;
+                }
                 db.Backup(xInfo);
 
                 ulong unixBackupEndTime = CvSQLUtility.ConvertLocalTimeToUnixTime(DateTime.Now.ToLocalTime());
@@ -872,6 +876,7 @@ namespace LorroRix
                 }
                 xInfo.AllowOverwrite = xRestoreInfo.IsAllowOverwrite;
                 xInfo.File = xRestoreInfo.Backup_File_Location;
+                xInfo.Password = String.IsNullOrEmpty(xRestoreInfo.Password) ? m_nEncryptPassword : xRestoreInfo.Password;
                 xInfo.Security = RestoreSecurity.CopyAll;
                 if (1 == xRestoreInfo.RestoreSecurity)
                 {
@@ -1138,6 +1143,7 @@ namespace LorroRix
                     impersonationContext = identity.Impersonate();
                 }
 
+                releaseServerConnection();
                 if (!Connect(sInstance, out errorMessage))
                 {
                     if (userToken != System.IntPtr.Zero)
@@ -1152,6 +1158,9 @@ namespace LorroRix
 
                 //Look for the user among the members of the server roles.
                 RoleCollection roles = m_server.Roles;
+                // Without a user name the check runs under the process's own account, which the
+                // connection above has verified.
+                Boolean bRetValue = sDomainUserName.Length == 0;
 
                 for (int nRoleIndex = 0; nRoleIndex < roles.Count; nRoleIndex++)
                 {
@@ -1159,14 +1168,18 @@ namespace LorroRix
                     for (int nMemberIndex = 0; nMemberIndex < roles[nRoleIndex].Members.Count; nMemberIndex++)
                     {
                         String roleMemberName = roles[nRoleIndex].Members[nMemberIndex].Name;
-                        if (sUserName.Equals(roleMemberName, StringComparison.CurrentCultureIgnoreCase))
+                        if (sUserName.Equals(roleMemberName, StringComparison.CurrentCultureIgnoreCase) || sDomainUserName.Equals(roleMemberName, StringComparison.CurrentCultureIgnoreCase))
                         {
                             CvLogger.LogMessage("User is an administrator on the analysis server.");
+                            bRetValue = true;
                             break;
                         }
                     }
                 }
-                Boolean bRetValue = true;
+                if (!bRetValue)
+                {
+                    m_sErrorString = "User is not a member of any server role on the analysis server.";
+                }
 
                 ConnectionInfo connectionInfo = m_server.ConnectionInfo;
                 CvLogger.LogMessage("The analysis server version is: " + connectionInfo.Version);

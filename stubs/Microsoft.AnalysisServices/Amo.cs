@@ -1,12 +1,14 @@
 // Stands in for Microsoft.AnalysisServices (AMO, the SSAS management objects), which no registry serves.
 // SSAS instances live in memory (Server.Instances); Backup/Restore write and read .abf files in a plain
-// tab-separated text format of this stand-in (gzipped when compression is asked for).
+// tab-separated text format of this stand-in (gzipped when compression is asked for, AES-encrypted with
+// the backup's password when one is given).
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Security.Cryptography;
 
 namespace Microsoft.AnalysisServices
 {
@@ -80,7 +82,7 @@ namespace Microsoft.AnalysisServices
         public void Restore(RestoreInfo info)
         {
             if (host == null) throw new ConnectionException("Not connected.");
-            Database db = Abf.Read(info.File);
+            Database db = Abf.Read(info.File, info.Password);
             db.Name = db.ID = info.DatabaseName ?? db.Name;
             Database old = Databases.FindByName(db.Name);
             if (old != null && !info.AllowOverwrite)
@@ -119,10 +121,10 @@ namespace Microsoft.AnalysisServices
         {
             if (File.Exists(info.File) && !info.AllowOverwrite)
                 throw new AmoException("The file [" + info.File + "] already exists.");
-            Abf.Write(info.File, info.ApplyCompression, this, null);
+            Abf.Write(info.File, info.ApplyCompression, this, null, info.Password);
             if (info.BackupRemotePartitions && info.Locations != null)
                 foreach (BackupLocation loc in info.Locations)
-                    Abf.Write(loc.File, info.ApplyCompression, this, loc.DataSourceID);
+                    Abf.Write(loc.File, info.ApplyCompression, this, loc.DataSourceID, info.Password);
         }
     }
 
@@ -175,6 +177,7 @@ namespace Microsoft.AnalysisServices
         public bool BackupRemotePartitions { get; set; }
         public BackupLocation[] Locations { get; set; }
         public bool ApplyCompression { get; set; }
+        public string Password { get; set; }
     }
 
     public enum RestoreSecurity { CopyAll, SkipMembership, IgnoreSecurity }
@@ -193,15 +196,35 @@ namespace Microsoft.AnalysisServices
         public string File { get; set; }
         public bool AllowOverwrite { get; set; }
         public RestoreSecurity Security { get; set; }
+        public string Password { get; set; }
         public RestoreLocationCollection Locations { get; } = new RestoreLocationCollection();
     }
 
-    /// <summary>The stand-in's .abf format: one line per object, fields split by tabs.</summary>
+    /// <summary>The stand-in's .abf format: one line per object, fields split by tabs. With a password the
+    /// file is a byte 1, a 16-byte salt, then the content AES-encrypted with a key derived from both.</summary>
     static class Abf
     {
-        internal static void Write(string file, bool gzip, Database db, string onlyRemoteSource)
+        static Stream Crypt(Stream s, string password, byte[] salt, bool write)
+        {
+            using (var kdf = new Rfc2898DeriveBytes(password, salt, 1000))
+            {
+                var aes = Aes.Create();
+                aes.Key = kdf.GetBytes(32);
+                aes.IV = kdf.GetBytes(16);
+                return new CryptoStream(s, write ? aes.CreateEncryptor() : aes.CreateDecryptor(), write ? CryptoStreamMode.Write : CryptoStreamMode.Read);
+            }
+        }
+
+        internal static void Write(string file, bool gzip, Database db, string onlyRemoteSource, string password)
         {
             Stream s = File.Create(file);
+            if (password != null)
+            {
+                byte[] salt = Guid.NewGuid().ToByteArray();
+                s.WriteByte(1);
+                s.Write(salt, 0, salt.Length);
+                s = Crypt(s, password, salt, true);
+            }
             using (var w = new StreamWriter(gzip ? new GZipStream(s, CompressionMode.Compress) : s))
             {
                 w.WriteLine("ABF\t" + db.Name + "\t" + db.CreatedTimestamp.Ticks);
@@ -220,10 +243,27 @@ namespace Microsoft.AnalysisServices
             }
         }
 
-        internal static Database Read(string file)
+        internal static Database Read(string file, string password)
         {
             Stream s = File.OpenRead(file);
-            if (s.ReadByte() == 0x1f) { s.Position = 0; s = new GZipStream(s, CompressionMode.Decompress); } else s.Position = 0;
+            int first = s.ReadByte();
+            if (first == 1)
+            {
+                var plain = new MemoryStream();
+                using (s)
+                {
+                    if (password == null)
+                        throw new AmoException("The backup file [" + file + "] is encrypted: a password is needed.");
+                    byte[] salt = new byte[16];
+                    s.Read(salt, 0, salt.Length);
+                    try { using (Stream c = Crypt(s, password, salt, false)) c.CopyTo(plain); }
+                    catch (CryptographicException) { throw new AmoException("The password for the backup file [" + file + "] is wrong."); }
+                }
+                s = plain;
+                s.Position = 0;
+                first = s.ReadByte();
+            }
+            if (first == 0x1f) { s.Position = 0; s = new GZipStream(s, CompressionMode.Decompress); } else s.Position = 0;
             Database db = null; Cube cube = null; MeasureGroup mg = null;
             using (var r = new StreamReader(s))
                 for (string line; (line = r.ReadLine()) != null;)

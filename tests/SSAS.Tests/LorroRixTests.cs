@@ -113,6 +113,22 @@ public class LorroRixTests
     }
 
     [Fact]
+    public void EncryptedBackup_RecordsItsRemoteFile_AndRestoresOnlyWithItsPassword()
+    {
+        string dir = NewDir(), inst = Load("ENC", dir);
+        var amo = new CvSQLAMOServer();
+        amo.setbackupLocation(dir); amo.setRemoteBackupLocation(dir); amo.setJobID(9); amo.setbackupRemotePartitions(1);
+        amo.setbkpOptionAllowBackupFileEncryption(1); amo.setbkpOptionFileEncryptPassword("s3cret");
+        Assert.True(amo.doBackup("Sales", inst, out _, out string file), amo.getErrorString());
+        Assert.True(amo.updateBackupSetInfo(inst, "Sales", 0, out _, out _, out string files), amo.getErrorString());
+        Assert.Contains("sRemoteBackupFile=\"" + dir + "\\Sales-Far-9.abf\"", files);
+        Assert.False(amo.doRestore(inst, RestoreXml(file, "Sales3", false)));
+        Assert.Contains("password", amo.getErrorString());
+        amo.setrstOptionEncryptPassword("s3cret");
+        Assert.True(amo.doRestore(inst, RestoreXml(file, "Sales3", false)), amo.getErrorString());
+    }
+
+    [Fact]
     public void Connect_WithLogin_QuotesPassword_AndImpersonationRunsToLogonUser()
     {
         string inst = Load("LOGIN", NewDir());
