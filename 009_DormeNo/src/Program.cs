@@ -232,9 +232,9 @@ namespace DormeNo
                 p.GacInstall(sAssemblyPath);
 
                 string sAssemblyName = "";
-                // The folder name is the file name without its extension. For example,
+                // This is the file name without its extension. For example,
                 // C:\libs\Foo.Bar.dll gives "Foo.Bar". With no backslash or no dot, the name stays
-                // empty and the check looks at the GAC_MSIL root itself.
+                // empty. The check below uses the assembly's own name instead.
                 int nLastIndex = sAssemblyPath.LastIndexOf('\\');
                 if (nLastIndex != -1)
                 {
@@ -247,8 +247,7 @@ namespace DormeNo
                 }
 
                 //Check if assemebly is registered correctly in GAC.
-                string sTargetDir = @"C:\Windows\Microsoft.NET\assembly\GAC_MSIL\" + sAssemblyName;
-                if (!Directory.Exists(sTargetDir))
+                if (!IsInGac(a.GetName().Name))
                 {
                     sError = "GAC registration failed for some unknown reason.";
                     return 1;
@@ -287,11 +286,16 @@ namespace DormeNo
                     }
                 }
 
-                string sTargetDir = @"C:\Windows\Microsoft.NET\assembly\GAC_MSIL\" + sAssemblyName;
+                if (File.Exists(sAssemblyPath))
+                {
+                    try { sAssemblyName = AssemblyName.GetAssemblyName(sAssemblyPath).Name; }
+                    catch (Exception) { }
+                }
+
                 // A missing folder still returns 0, so uninstalling over a wildcard list does not
                 // fail on files that were never installed. Main never shows sError when the result
                 // is 0.
-                if (!Directory.Exists(sTargetDir))
+                if (!IsInGac(sAssemblyName))
                 {
                     sError = "Assembly is not found in GAC.";
                     //Not considering this as error as generally this utility is used to uninstall
@@ -307,6 +311,14 @@ namespace DormeNo
                 sError = e.Message;
                 return 1;
             }
+        }
+
+        private static bool IsInGac(string sName)
+        {
+            string sRoot = @"C:\Windows\Microsoft.NET\assembly\";
+            return Directory.Exists(sRoot + @"GAC_MSIL\" + sName)
+                || Directory.Exists(sRoot + @"GAC_32\" + sName)
+                || Directory.Exists(sRoot + @"GAC_64\" + sName);
         }
     }
 }
