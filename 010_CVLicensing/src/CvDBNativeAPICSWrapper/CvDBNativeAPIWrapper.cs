@@ -127,6 +127,7 @@ namespace CvDBNativeAPICSWrapper
                 CvDBNativeAPIDll = null;
                 DecryptPassword = null;
                 EncryptPassword = null;
+                ValidatePasswordHash = null;
                 ConvertV5ToV3 = null;
                 ConvertV3ToV5 = null;
             }
