@@ -351,10 +351,13 @@ public class StoredProcedures
                     
                     p.Start();
 
+                    Func<string> readError = p.StandardError.ReadToEnd;
+                    IAsyncResult errorResult = readError.BeginInvoke(null, null);
                     returnMessage = p.StandardOutput.ReadToEnd();
+                    string errorMessage = readError.EndInvoke(errorResult);
                     if (returnMessage == "")
                     {
-                        returnMessage = p.StandardError.ReadToEnd();
+                        returnMessage = errorMessage;
                     }
 
                     p.WaitForExit();
@@ -475,6 +478,7 @@ public class StoredProcedures
                 //Load the Xml into DOM
                 XmlDocument oXmlDocument = new XmlDocument();
                 XmlNode oNode = oXmlDocument.ReadNode(oXmlReader);
+                oXmlReader.Close();
                 
                 string path = "";
                 readNodeChilds(oNode, path , taskId, subTaskId, oConn);

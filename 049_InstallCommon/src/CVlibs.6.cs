@@ -106,10 +106,11 @@ namespace InstallCommon
 					// Output is read only after WaitForExit. The caller still gets the same stdout
 					// reader back, so when logging is on, that stream is already drained and the
 					// caller reads nothing more from it.
+					var stdErrorTask = process.StandardError.ReadToEndAsync ();
 					string stdOutput = process.StandardOutput.ReadToEnd ();
 					if (!string.IsNullOrWhiteSpace (stdOutput))
 						CommonUtils.Log (stdOutput);
-					string stdError = process.StandardError.ReadToEnd ();
+					string stdError = stdErrorTask.Result;
 					if (!string.IsNullOrWhiteSpace (stdError))
 						CommonUtils.Log (stdError);
 				}

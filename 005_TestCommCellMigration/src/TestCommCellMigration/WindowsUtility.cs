@@ -313,8 +313,9 @@ namespace TestCommCellMigration
                 // Always waits a full minute before reading any output, so every remote command
                 // costs at least one minute.
                 Thread.Sleep(TimeSpan.FromMinutes(1));
+                var errorTask = p.StandardError.ReadToEndAsync();
                 output = p.StandardOutput.ReadToEnd();
-                errormessage = p.StandardError.ReadToEnd();
+                errormessage = errorTask.Result;
                 utility.WriteErrorLog("Stand out after executing command " + output);
                 utility.WriteErrorLog("standerror after executing command " + errormessage);
                 p.WaitForExit();
@@ -352,8 +353,9 @@ namespace TestCommCellMigration
                 p.StartInfo.RedirectStandardOutput = true;
 
                 p.Start();
+                var errorTask = p.StandardError.ReadToEndAsync();
                 output = p.StandardOutput.ReadToEnd();
-                errormessage = p.StandardError.ReadToEnd();
+                errormessage = errorTask.Result;
                 utility.WriteErrorLog("Stand out after executing command " + output);
                 utility.WriteErrorLog("standerror after executing command " + errormessage);
                 p.WaitForExit();
