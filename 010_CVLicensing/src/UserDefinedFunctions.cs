@@ -256,6 +256,8 @@ public class EffectiveDuration : IBinarySerialize
     /// </summary>
     public void Accumulate(SqlDateTime startTime, SqlDateTime endTime)
     {
+        if (startTime.IsNull || endTime.IsNull)
+            return;
         Slot of = new Slot(startTime.Value, endTime.Value);
         int i = 0;
         while (i < slots.Count)

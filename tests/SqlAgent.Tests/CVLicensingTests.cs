@@ -47,6 +47,15 @@ public class CVLicensingTests
     }
 
     [Fact]
+    public void EffectiveDurationSkipsOpenIntervals()
+    {
+        var d = new EffectiveDuration(); d.Init();
+        d.Accumulate(new SqlDateTime(2024, 1, 1, 9, 0, 0), SqlDateTime.Null);
+        d.Accumulate(new SqlDateTime(2024, 1, 1, 10, 0, 0), new SqlDateTime(2024, 1, 1, 10, 30, 0));
+        Assert.Equal(1800, d.Terminate().Value);
+    }
+
+    [Fact]
     public void LicenceFieldsAndKeysAreRefused()
     {
         Assert.Equal(1, StoredProcedures.xp_getAALInfo("0A1B2C3D", out int total, out int used));
