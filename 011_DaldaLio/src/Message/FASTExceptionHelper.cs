@@ -8,14 +8,12 @@ namespace DaldaLio.Message
     public static class FASTExceptionHelper
     {
         private const string codestring = " Code: ";
-        private const int codelength = 5;
         private const int substrcodeoffset = 6;
 
         /// <summary>
         /// Reads the code from the last " Code: " marker in the message. "x Code: 1001" yields the
-        /// 5 characters " 1001", which parse to 1001 because leading whitespace is allowed. At
-        /// least 11 characters must follow the marker's start, or Substring throws
-        /// ArgumentOutOfRangeException.
+        /// run of digits "1001" after the marker, which parses to 1001. A missing or malformed
+        /// code makes the method return false.
         /// </summary>
         public static bool RetrieveMessageCode(Exception se, out uint fastmsgcode)
         {
@@ -30,7 +28,10 @@ namespace DaldaLio.Message
                 string codestr = se.Message.Substring(lastindexofcode);
                 if (!string.IsNullOrEmpty(codestr))
                 {
-                    isconverted = uint.TryParse(codestr.Substring(substrcodeoffset, codelength), out fastmsgcode);
+                    string tail = codestr.Substring(substrcodeoffset).TrimStart();
+                    int digits = 0;
+                    while (digits < tail.Length && char.IsDigit(tail[digits])) digits++;
+                    isconverted = uint.TryParse(tail.Substring(0, digits), out fastmsgcode);
                 }
             }
             return isconverted;
