@@ -32,6 +32,15 @@ public class DaldaLioTests
     }
 
     [Fact]
+    public void MessageCodePacksSeverityAndSubsystemAboveTheCode()
+    {
+        var code = new MessageCode(1001, 0x0140, Subsystem.FAST);
+        Assert.Equal(0x08000140000003E9UL, (ulong)code);
+        Assert.Equal(0x08000140000003E9UL, (ulong)new MessageCode(code.ID));
+        Assert.Equal((ushort)0x0140, code.severity);
+    }
+
+    [Fact]
     public void FastExceptionCodeIsReadFromLastMarker()
     {
         Assert.True(FASTExceptionHelper.RetrieveMessageCode(new Exception("a Code: 1 b Code: 1101 "), out uint code));

@@ -32,12 +32,12 @@ namespace DaldaLio.Message
         public MessageCode(uint code, ushort severity, ushort subsystem)
         {
             // Set the severity + subsystem + code
-            msgCode = (ulong)((int)(code | severity) | subsystem << 16);
+            msgCode = (ulong)code | ((ulong)severity << SEV) | ((ulong)subsystem << SUB);
         }
         public MessageCode(MessageID err)
         {
             // Set the severity + subsystem + code
-            msgCode = (ulong)((int)(err.code | err.severity) | err.subsystem << 16);
+            msgCode = (ulong)err.code | ((ulong)err.severity << SEV) | ((ulong)err.subsystem << SUB);
         }
 
         public MessageCode(MessageCode msgcode)
@@ -61,8 +61,8 @@ namespace DaldaLio.Message
         {
             get
             {
-                // Reads bits 16-31. For 0x08000140000003E9 this gives 0.
-                return (ushort)((msgCode >> 16) & 0xFFFF);
+                // Reads bits 32-47. For 0x08000140000003E9 this gives 0x0140.
+                return (ushort)((msgCode >> SEV) & 0xFFFF);
             }
         }
 
@@ -71,7 +71,7 @@ namespace DaldaLio.Message
             get
             {
                 // Reads the low 32 bits. For 0x08000140000003E9 this gives 0x3E9 = 1001. The value
-                // includes bits 16-31, which severity also reads.
+                // holds no severity or subsystem bits.
                 return (uint)((msgCode) & 0xFFFFFFFF);
             }
         }
