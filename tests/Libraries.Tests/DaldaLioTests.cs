@@ -41,6 +41,17 @@ public class DaldaLioTests
     }
 
     [Fact]
+    public void CopiedAndAppendedMessagesKeepNewestOnTop()
+    {
+        var msgs = new PrilaNex(0x08000140000003E9UL, "first");
+        msgs.AppendMessage(new MessageInfo(1002UL, Subsystem.FAST, "second"));
+        Assert.Equal(0x08000200000003EAUL, (ulong)new PrilaNex(msgs));
+        var all = new PrilaNex(0x08000140000003E9UL, "zero");
+        all.AppendMessage(msgs);
+        Assert.Equal(0x08000200000003EAUL, (ulong)all);
+    }
+
+    [Fact]
     public void FastExceptionCodeIsReadFromLastMarker()
     {
         Assert.True(FASTExceptionHelper.RetrieveMessageCode(new Exception("a Code: 1 b Code: 1101 "), out uint code));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 
 namespace DaldaLio.Message
@@ -80,9 +81,9 @@ namespace DaldaLio.Message
         public PrilaNex(PrilaNex cvmsg)
         {
             Init();
-            // A Stack enumerates from the top, so pushing in that order reverses the messages. Top
-            // C,B,A becomes top A,B,C.
-            foreach (MessageInfo info in cvmsg.messageStack)
+            // A Stack enumerates from the top, so the messages are pushed from the bottom up to keep
+            // their order. Top C,B,A stays top C,B,A.
+            foreach (MessageInfo info in cvmsg.messageStack.Reverse())
             {
                 messageStack.Push(info);
             }
@@ -95,8 +96,8 @@ namespace DaldaLio.Message
 
         public void AppendMessage(PrilaNex cvmsg)
         {
-            // Appended messages land in reverse order, as in the copy constructor.
-            foreach (MessageInfo info in cvmsg.messageStack)
+            // Appended messages keep their order, as in the copy constructor.
+            foreach (MessageInfo info in cvmsg.messageStack.Reverse())
             {
                 messageStack.Push(info);
             }
