@@ -333,7 +333,7 @@ namespace ZalreNor
                 // Set it to false, so that if the version is contained by ListItemVersion table
                 //it won't be written out twice
             }
-            else
+            else if (prevVersionCount > 1)
             {
                 // We need to find the latest version, since all versions are written out, we know exactly what's the "latest" uiversion
                 List<DataRow> rows = new List<DataRow>();
