@@ -123,7 +123,8 @@ namespace ZalreNor
 
             // Indentify a child [Default Display] list - when this child list was deployed independently from its parent before
             // For this case we need to upgrade this "Default Display" child list to an independent list instead of the child list
-            if (ExportObject.SPObjectNode.Attribute("ListItemIntId") != null)
+            if (ExportObject.SPObjectNode.Attribute("ListItemIntId") != null
+                || ExportObject.SPObjectNode.Elements("Folder").Any(f => f.Attribute("ListItemIntId") != null))
                 return false;
 
             // A "Lists/" URL is cut to its first two segments, e.g. "Lists/Tasks/Sub" gives
