@@ -630,7 +630,7 @@ namespace ZalreNor
             {
                 viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Gantt);
             }
-            else if ((uint)(flags & 8193u) != 0)
+            else if ((uint)(flags & 8192u) != 0)
             {
                 viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Recurrence);
             }
