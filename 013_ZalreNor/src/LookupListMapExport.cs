@@ -33,8 +33,8 @@ namespace ZalreNor
         #region Lookup Data support
         /// <summary>
         /// Resolves the items of one list that are not yet included. Their ids are staged in
-        /// #LookupItems, then the rows from proc_DeplGetLookupItemData overwrite the items array in
-        /// row order. Returns true for a null or empty array, and false on a non-numeric id or any
+        /// #LookupItems, then each row from proc_DeplGetLookupItemData is written to the item with its
+        /// id. Returns true for a null or empty array, and false on a non-numeric id or any
         /// exception.
         /// </summary>
         bool GetLookupItemData(Guid listId, SPLookupItem[] items )
@@ -50,8 +50,7 @@ namespace ZalreNor
                 bool exportItems = false;
                 foreach (SPLookupItem item in items)
                 {
-                    // Items without an id are skipped and never staged, but they can still be
-                    // overwritten by position further down.
+                    // Items without an id are skipped and never staged.
                     if (string.IsNullOrEmpty(item.Id)) continue;
                     SPLookupItem itemX = item;
                     if (itemX != null)
@@ -106,18 +105,24 @@ namespace ZalreNor
                         cmd.Parameters["@ListId"].Value = listId;
                         using (SqlDataReader reader = SqlSession.ExecuteReader(cmd))
                         {
-                            int index = 0;
                             while (reader.Read())
                             {
-                                // Rows are written back by position, so the procedure must return
-                                // no more rows than the array holds. An extra row throws inside
-                                // the try, and the method returns false.
-                                items[index].Id = reader.GetInt32(0).ToString();
-                                items[index].DocId = reader.GetGuid(1).ToString();
-                                items[index].Url = reader.GetString(2);
-                                items[index].Included = (reader.GetInt32(3) == 1) ? true : false;
-                                items[index].IncludedSpecified = true;
-                                ++index;
+                                // Each row is written back to the unincluded item with the same
+                                // id; a row with no such item is skipped.
+                                int rowId = reader.GetInt32(0);
+                                SPLookupItem target = items.FirstOrDefault(i =>
+                                {
+                                    int v;
+                                    return i != null && !i.Included && !string.IsNullOrEmpty(i.Id) &&
+                                        int.TryParse(i.Id, NumberStyles.Integer, CultureInfo.InvariantCulture, out v) &&
+                                        v == rowId;
+                                });
+                                if (target == null) continue;
+                                target.Id = rowId.ToString();
+                                target.DocId = reader.GetGuid(1).ToString();
+                                target.Url = reader.GetString(2);
+                                target.Included = (reader.GetInt32(3) == 1) ? true : false;
+                                target.IncludedSpecified = true;
                             }
                         }
                     }
@@ -180,8 +185,11 @@ namespace ZalreNor
                             // A malformed list id or a failing procedure call throws here, and the
                             // catch swallows it.
                             rootFolder = GetLookupListUrl(new Guid(item.Value.Id));
-                            item.Value.Url = rootFolder;
-                            item.Value.Included = true;
+                            if (!string.IsNullOrEmpty(rootFolder))
+                            {
+                                item.Value.Url = rootFolder;
+                                item.Value.Included = true;
+                            }
                         }
                         catch
                         {
