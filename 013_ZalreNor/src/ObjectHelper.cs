@@ -487,7 +487,7 @@ namespace ZalreNor
             if (exportObject.Id == id)
             {
                 exportObject.DataSet = m_dataCache;
-                exportObject.DataSetRow = m_currentRow;
+                exportObject.DataSetRow = index;
                 // The cursor moves past the matched row, so any rows before index in this batch
                 // are never offered again.
                 m_currentRow = index + 1;
@@ -541,7 +541,7 @@ namespace ZalreNor
             parentUrl = parentUrl.Trim('/');
 
             if (relativeUrl.StartsWith(parentUrl) && (!String.IsNullOrEmpty(parentUrl)))
-                relativeUrl = objectUrl.Substring(parentUrl.Length + 1);
+                relativeUrl = relativeUrl.Substring(parentUrl.Length).TrimStart('/');
 
             return relativeUrl;
         }
