@@ -162,6 +162,7 @@ namespace ZalreNor
             }
             else if (field.Type == RALNEREXListFieldType.LookupMulti)
             {
+                bRet = true;
                 field.GetProperty(RALNEREXListField.prop_LookupListId, out lookupListId);
             }
 
