@@ -482,6 +482,16 @@ namespace ZalreNor
           command.Parameters["@ChangeTimeStart"].Value = DBNull.Value;
           command.Parameters["@ChangeNumberStart"].Value = DBNull.Value;
         }
+        else
+        {
+          string changeTimeStart, changeNumberStart;
+          if (!this.ParseChangeToken(this.BackupManager.ChangeTokenToUse, out changeTimeStart, out changeNumberStart))
+          {
+            RALNEREXLogger.error("Failed to parse the change token");
+          }
+          command.Parameters["@ChangeTimeStart"].Value = new DateTime(Convert.ToInt64(changeTimeStart));
+          command.Parameters["@ChangeNumberStart"].Value = changeNumberStart;
+        }
 
         // current change token
         command.Parameters.Add(new SqlParameter("@ChangeTimeEnd", SqlDbType.DateTime));
@@ -518,7 +528,7 @@ namespace ZalreNor
         m_sqlSession.ExecuteNonQuery(command);
 
         int returnValue = (int)command.Parameters["@ReturnValue"].Value;
-        // A return value of 30000 is logged as an invalid token and the export carries on.
+        // A return value of 30000 is logged as an invalid token and the export stops.
         if (returnValue == 30000)
         {
           DateTime minChangeTime = (DateTime)System.Data.SqlTypes.SqlDateTime.MinValue;
@@ -531,6 +541,7 @@ namespace ZalreNor
             minChangeNumber = (int)command.Parameters["@MinChangeNumber"].Value;
           }
           RALNEREXLogger.error("Invalid change token");
+          throw new InvalidOperationException("Invalid change token");
         }
       }
     }
