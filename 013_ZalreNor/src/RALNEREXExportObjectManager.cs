@@ -421,6 +421,7 @@ namespace ZalreNor
                         {
                             m_eof = true;
                             fetchNextObject = false;
+                            exportObject = null;
                         }
                     }
 
