@@ -33,6 +33,10 @@ namespace ZalreNor {
         }
 
         public void Close() {
+            if (this.m_ExportReader != null) {
+                this.m_ExportReader.Close();
+                this.m_ExportReader = null;
+            }
             this.m_fileList = null;
             this.m_fileListIndex = 0;
             this.m_fileName = null;
@@ -134,7 +138,12 @@ namespace ZalreNor {
                 // The shredded and disk readers are returned unopened.
                 if (fileInfo.FileReadType == CVSPReadFileType.SQLBlob) {
                     this.m_ExportReader = new RALNEREXExportSQLReader(this.m_sqlSession, fileInfo.DataFileInfo);
-                    return this.m_ExportReader.Open();
+                    if (!this.m_ExportReader.Open()) {
+                        RALNEREXLogger.Error(funcname, "Failed to open export file {0}", this.m_fileName);
+                        error = true;
+                        return false;
+                    }
+                    return true;
                 }
                 else if (fileInfo.FileReadType == CVSPReadFileType.ShreddedSQLBlob) {
                     this.m_ExportReader = new RALNEREXExportShreddedSQLReader(this.m_sqlSession, fileInfo.DataFileInfo, m_spVersion);

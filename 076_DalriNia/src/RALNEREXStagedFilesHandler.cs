@@ -116,6 +116,8 @@ namespace DalriNia
         {
             m_listFiles = null;
             m_nFileListIndex = 0;
+            if (m_fileStream != null)
+                m_fileStream.Close();
             m_fileStream = null;
             m_sFileName = null;
             m_fileBufferType = 0;

@@ -118,4 +118,24 @@ public class ZalreNorTests
         string log = string.Join("\n", Directory.GetFiles(ManagedLogger.LogDirectory).Select(File.ReadAllText));
         Assert.Contains("Exception opening next export file - System.InvalidOperationException: ExecuteReader requires an open", log);
     }
+
+    [Fact]
+    public void ItemClosedBeforeItsEndLeavesTheNextItemItsOwnContent()
+    {
+        string dir = NewDir(), a = Path.Combine(dir, "a.dat"), b = Path.Combine(dir, "b.dat");
+        File.WriteAllText(a, new string('a', 64));
+        File.WriteAllText(b, new string('b', 64));
+        Type readerType = typeof(RALNEREXSqlSessionWrapper).Assembly.GetType("ZalreNor.RALNEREXExportReader");
+        object reader = Activator.CreateInstance(readerType, null, "15.0.5000.1000");
+        var read = readerType.GetMethod("Read");
+        readerType.GetMethod("Open").Invoke(reader, new object[] { new System.Collections.Generic.List<CVSPFileInfo> { new CVSPFileInfo(a) } });
+        object[] args = { 0, "", 0, new byte[16] };
+        Assert.True((bool)read.Invoke(reader, args));
+        readerType.GetMethod("Close").Invoke(reader, null); // the item's backup stops before a.dat's end
+        readerType.GetMethod("Open").Invoke(reader, new object[] { new System.Collections.Generic.List<CVSPFileInfo> { new CVSPFileInfo(b) } });
+        args = new object[] { 0, "", 0, new byte[16] };
+        Assert.True((bool)read.Invoke(reader, args));
+        Assert.Equal("b.dat", args[1]);
+        Assert.Equal(new string('b', 16), System.Text.Encoding.ASCII.GetString((byte[])args[3], 0, (int)args[2]));
+    }
 }
