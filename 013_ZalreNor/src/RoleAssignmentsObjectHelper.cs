@@ -79,11 +79,10 @@ namespace ZalreNor
                     {
                         using (SqlDataReader reader = SQLSession.ExecuteReader(command))
                         {
-                            // With no reader, recordsRead is nonzero and the loop repeats with an
-                            // unchanged @ScopeId.
+                            // With no reader, the loop ends.
                             if (reader == null)
                             {
-                                recordsRead++;
+                                bStop = true;
                                 continue;
                             }
 
@@ -169,10 +168,10 @@ namespace ZalreNor
                 XElement xSPRoleAssignment = new XElement("RoleAssignment");
                 bool bStatus = false;
 
-                String URL = reader.GetString(7);
                 // Set before any attribute is added, so the next query moves past this scope even
                 // if a later column throws.
                 m_guidScopeCur = reader.GetGuid(2);
+                String URL = reader.GetString(7);
 
                 XElementUtils.AddXAttribute(xSPRoleAssignment, "ScopeId", m_guidScopeCur.ToString(), false);
                 XElementUtils.AddXAttribute(xSPRoleAssignment, "RoleDefWebId", reader.GetGuid(3).ToString(), false);
