@@ -71,7 +71,7 @@ namespace ZalreNor
                         {
                             if (reader == null)
                             {
-                                recordsRead++;
+                                bStop = true;
                                 continue;
                             }
 
@@ -86,13 +86,9 @@ namespace ZalreNor
 
                             reader.Close();
 
-                            // Fewer than 100 rows ends the loop. A full batch runs the query
-                            // again, and its parameters come only from BackupManager and
-                            // ExportObject.
-                            if (recordsRead == 0 || recordsRead < K_BatchSize)
-                            {
-                                bStop = true;
-                            }
+                            // The query parameters come only from BackupManager and ExportObject,
+                            // so a second run would return the same rows; one pass ends the loop.
+                            bStop = true;
                         }
                     }
                 }

@@ -85,10 +85,9 @@ namespace ZalreNor
 
                             reader.Close();
 
-                            if (recordsRead == 0 || recordsRead < K_BatchSize)
-                            {
-                                bStop = true;
-                            }
+                            // The query parameters come only from BackupManager and ExportObject,
+                            // so a second run would return the same rows; one pass ends the loop.
+                            bStop = true;
                         }
                     }
                 }
