@@ -70,7 +70,7 @@ namespace ZalreNor
                         {
                             if (reader == null)
                             {
-                                recordsRead++;
+                                bStop = true;
                                 continue;
                             }
 
