@@ -25,6 +25,9 @@ namespace ZalreNor
 
         public SPExportObject(Guid objId, SPDeploymentObjectType objType, Guid parentObjId, bool excludeChildren)
         {
+            Id = objId;
+            Type = objType;
+            ParentId = parentObjId;
             IncludeDescendants = SPIncludeDescendants.All;
         }
 
