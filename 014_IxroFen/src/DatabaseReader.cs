@@ -37,8 +37,11 @@ namespace IxroFen
             {
                 // Dispose managed resources.
             }
-            Api.JetCloseDatabase(_jetSessionId,
-                   _jetDbId, CloseDatabaseGrbit.None);
+            if (_jetDbId != JET_DBID.Nil)
+            {
+                Api.JetCloseDatabase(_jetSessionId,
+                       _jetDbId, CloseDatabaseGrbit.None);
+            }
             _disposed = true;
         }
 
@@ -97,7 +100,7 @@ namespace IxroFen
         protected abstract bool StoreInfoMatch();
 
         internal JET_SESID _jetSessionId;//shared by all MailboxReaders of this database
-        internal JET_DBID _jetDbId;
+        internal JET_DBID _jetDbId = JET_DBID.Nil;
 
         internal MiningSession _miningSession;
         internal String _edbPath;

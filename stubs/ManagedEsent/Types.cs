@@ -8,7 +8,15 @@ using System.Reflection;
 namespace Microsoft.Isam.Esent.Interop
 {
     public struct JET_SESID { internal IntPtr Value; public override string ToString() { return Value.ToString(); } }
-    public struct JET_DBID { internal uint Value; }
+    public struct JET_DBID
+    {
+        internal uint Value;
+        public static JET_DBID Nil { get { return new JET_DBID { Value = 0xffffffff }; } }
+        public static bool operator ==(JET_DBID a, JET_DBID b) { return a.Value == b.Value; }
+        public static bool operator !=(JET_DBID a, JET_DBID b) { return a.Value != b.Value; }
+        public override bool Equals(object o) { return o is JET_DBID && ((JET_DBID)o).Value == Value; }
+        public override int GetHashCode() { return (int)Value; }
+    }
     public struct JET_instance { internal IntPtr Value; }
     public struct JET_TABLEID
     {
