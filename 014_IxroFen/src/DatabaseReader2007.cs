@@ -147,8 +147,8 @@ namespace IxroFen
 						// Scans Folders for the row named "MDB Attachments Folder". That row's
 						// Q6748 id, converted by ExchangeIdToStringKey, is the name of the
 						// attachments table.
-						Api.TryMoveFirst(_jetSessionId, foldersTbl.JetTableid);
-						while(true)
+						bool hasRow = Api.TryMoveFirst(_jetSessionId, foldersTbl.JetTableid);
+						while(hasRow)
 						{
 							string tmp = Api.RetrieveColumnAsString(_jetSessionId, foldersTbl.JetTableid, FoldersColDic["S3001"]);
 							if(!string.IsNullOrEmpty(tmp))
@@ -160,7 +160,7 @@ namespace IxroFen
 									break;
 								}
 							}
-							Api.TryMoveNext(_jetSessionId, foldersTbl.JetTableid);
+							hasRow = Api.TryMoveNext(_jetSessionId, foldersTbl.JetTableid);
 						}
 					}
 				} 
