@@ -368,6 +368,7 @@ namespace EWSFx
             else
             {
                 EvEventLogger.Instance.DebugLvl(2, "CallaVio.WriteNormalProperty", "Multi tag value doesn't match. Tag [{0}]", prop.Tag);
+                _binWriter.Write(prop.Tag);
                 _binWriter.Write((UInt32)0);
             }
         }
