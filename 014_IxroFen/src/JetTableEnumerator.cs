@@ -252,7 +252,7 @@ namespace IxroFen
                                 mbx.Class = Convert.ToInt32(prop.Value);
 
                                 string traceInfo = "[TableName] Mailbox  [MailboxName] " + mbx.Name + "  [MailboxClass] " + mbx.Class.ToString();
-                                ManagedLogging.EvEventLogger.Instance.DebugLvl(3, "MailboxEnumerator2013.GetCurrent", traceInfo);
+                                ManagedLogging.EvEventLogger.Instance.DebugLvl(3, "MailboxEnumerator2013.GetCurrent", "{0}", traceInfo);
                                 break;
                             }
                         }
@@ -271,7 +271,7 @@ namespace IxroFen
                 if (deletedOn != null)
                 {
                     string traceInfo = "Got deleted mailbox [" + mbx.Name + "] ... deleted on " + deletedOn.ToString();
-                    ManagedLogging.EvEventLogger.Instance.DebugLvl(3, "MailboxEnumerator2013.GetCurrent", traceInfo);
+                    ManagedLogging.EvEventLogger.Instance.DebugLvl(3, "MailboxEnumerator2013.GetCurrent", "{0}", traceInfo);
                     mbx.Deleted = true;
                 }
 
@@ -284,7 +284,7 @@ namespace IxroFen
                     (MailboxStatus.SoftDeleted == status))
                 {
                     string traceInfo = "Got deleted mailbox [" + mbx.Name + "] ... status = " + status.ToString();
-                    ManagedLogging.EvEventLogger.Instance.DebugLvl(3, "MailboxEnumerator2013.GetCurrent", traceInfo);
+                    ManagedLogging.EvEventLogger.Instance.DebugLvl(3, "MailboxEnumerator2013.GetCurrent", "{0}", traceInfo);
                     mbx.Deleted = true;
                 }
 
@@ -611,7 +611,7 @@ namespace IxroFen
                         ManagedLogging.EvEventLogger.Instance.DebugLvl(13, string.Empty, "----------------------------------------------------------------------------------------");
                         traceInfo = "[TableName] " + _foldersTableName + "  [FolderName] " +
                             f.Name + "  [MailboxGuid] " + f.MailboxGuid.ToString(); 
-                        ManagedLogging.EvEventLogger.Instance.DebugLvl(13, "FolderEnumerator2013.GetCurrent", traceInfo);
+                        ManagedLogging.EvEventLogger.Instance.DebugLvl(13, "FolderEnumerator2013.GetCurrent", "{0}", traceInfo);
                         break;
                     }
                 }
