@@ -540,7 +540,7 @@ namespace IxroFen
         protected override bool SkipCurrent()
         {
             long? mbxType = Api.RetrieveColumnAsInt32(Sesid, TableidToEnumerate,
-                _colDic["L680d"]).Value;
+                _colDic["L680d"]);
             if (mbxType == null ||
                 mbxType == (long)MailboxType.MailboxDirEntry ||
                 mbxType == (long)MailboxType.MailboxDirEntryMailbox) return true;
