@@ -199,17 +199,21 @@ namespace IxroFen
 
                     if (att.IsEmbeddedMsg)
                     {
+                        bool embeddedExportStarted = false;
                         try
                         {
                             using (MessageReader embededMsgReader = attReader.CreateMessageReader())
                             {
                                 // The same stream and writer are passed down, so the embedded
                                 // message is written inside this attachment's section.
+                                embeddedExportStarted = true;
                                 embededMsgReader.ExportItem(stream, null, true, writer);
                             }
                         }
                         catch (Exception)
                         {
+                            if (embeddedExportStarted)
+                                throw;
                             ManagedLogging.EvEventLogger.Instance.DebugLvl(10,
                                 "MessageReader.ExportItem",
                                 "Embedded mssage record not found, skipping...");
