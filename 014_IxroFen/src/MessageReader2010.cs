@@ -256,7 +256,7 @@ namespace IxroFen
                     }
                     if (!String.IsNullOrEmpty(sender.Address))
                     {
-                        yield return new Mapi.MapiPropValue(0x0066001Fu, sender.Type);
+                        yield return new Mapi.MapiPropValue(0x0C1F001Fu, sender.Address);
                     }
                 }
             }
