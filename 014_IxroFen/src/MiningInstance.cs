@@ -54,7 +54,7 @@ namespace IxroFen {
             ManagedLogging.EvEventLogger.Instance.DebugLvl(3, "MiningInstance.MiningInstance",
                 "Create instance with name [{0}]; display name [{1}]", "BelleLioInstance", "BelleLio");
 
-            String instanceName = "BelleLioInstance-" + new Guid();
+            String instanceName = "BelleLioInstance-" + Guid.NewGuid();
 
             this._jetInstance = new Instance(instanceName, "BelleLio");
 
