@@ -144,16 +144,18 @@ namespace IxroFen.Schema.Parser
         recipient.DisplayName = ReadString();
       }
 
-      if (flags.I && string.IsNullOrEmpty(recipient.DisplayName))
+      if (flags.I)
       {
         // PR_DISPLAY_NAME
-        recipient.DisplayName = ReadString();
+        var simpleName = ReadString();
+        if (string.IsNullOrEmpty(recipient.DisplayName)) recipient.DisplayName = simpleName;
       }
 
-      if (flags.T && string.IsNullOrEmpty(recipient.DisplayName))
+      if (flags.T)
       {
         // PR_DISPLAY_NAME
-        recipient.DisplayName = ReadString();
+        var transmittableName = ReadString();
+        if (string.IsNullOrEmpty(recipient.DisplayName)) recipient.DisplayName = transmittableName;
       }
 
       if (!String.IsNullOrEmpty(recipient.DisplayName))
@@ -223,13 +225,14 @@ namespace IxroFen.Schema.Parser
           throw new InvalidOperationException(msg);
         }
         var vals = new object[cb];
+        var valType = type;
         for (var i = 0; i < cb; i++)
         {
-          vals[i] = ParseValue(type, out type);
+          vals[i] = ParseValue(type, out valType);
         }
         val = vals;
         // The tag reports the type that ParseValue returned, not the type in the column.
-        realType = (uint)MapiTags.MV_FLAG | type;
+        realType = (uint)MapiTags.MV_FLAG | valType;
       }
       else
       {
@@ -259,7 +262,7 @@ namespace IxroFen.Schema.Parser
         case 0x1F: // PT_UNICODE
           return ReadUnicodeString();
         case 0x40: // PT_SYSTIME
-          ret = new DateTime(BitConverter.ToInt64(_blob, _offset));
+          ret = DateTime.FromFileTimeUtc(BitConverter.ToInt64(_blob, _offset));
           _offset += 8;
           return ret;
         case 0x102: // PT_BINARY
