@@ -155,7 +155,7 @@ namespace WebDAVEdge.MethodHandlers
 		private int WriteDavResponseForEachFileItemNew(AppMsg.FileResourceInfo fileInfo,ref XmlTextWriter xmlWriter)
 		{
 			fileInfo.path = fileInfo.path.Replace("\\", "/");
-			string href = "http://" + HttpContext.Current.Request.Url.Authority + "/proxysvc/edgedrivedav" + fileInfo.path + ((fileInfo.directory == true) ? "/": "");
+			string href = "http://" + HttpContext.Current.Request.Url.Authority + "/proxysvc/edgedrivedav" + string.Join("/", Array.ConvertAll(fileInfo.path.Split('/'), s => Uri.EscapeDataString(s))) + ((fileInfo.directory == true) ? "/": "");
 			
             xmlWriter.WriteStartElement("D", "response", "DAV:");
             xmlWriter.WriteElementString("D", "href", "DAV:", href);

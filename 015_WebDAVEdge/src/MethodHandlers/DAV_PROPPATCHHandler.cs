@@ -151,7 +151,7 @@ namespace WebDAVEdge.MethodHandlers
             xmlWriter.WriteAttributeString("xmlns:propns", namespaceUrl); // store the namespace url to be used on propset
 
             // The href is the full request URL, not rebuilt from the store path.
-            xmlWriter.WriteElementString("D", "href", "DAV:", httpApp.Request.Url.ToString());
+            xmlWriter.WriteElementString("D", "href", "DAV:", httpApp.Request.Url.AbsoluteUri);
 
             xmlWriter.WriteStartElement("D", "propstat", "DAV:");
             xmlWriter.WriteElementString("D", "status", "DAV:", "HTTP/1.1 200 OK");

@@ -287,7 +287,7 @@ namespace WebDAVEdge.MethodHandlers
             xtw.WriteEndElement();  // locktoken
             xtw.WriteStartElement("D:lockroot");
             // The lock root is the full request URL, including the host.
-            xtw.WriteElementString("D:href", httpApp.Request.Url.ToString());
+            xtw.WriteElementString("D:href", httpApp.Request.Url.AbsoluteUri);
             xtw.WriteEndElement();  // lockroot
             xtw.WriteEndElement();  // activelock
             xtw.WriteEndElement();  // lockdiscovery
