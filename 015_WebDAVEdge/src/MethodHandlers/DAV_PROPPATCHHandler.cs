@@ -81,20 +81,20 @@ namespace WebDAVEdge.MethodHandlers
             string namespaceUrl = "";
             using (XmlReader reader = XmlReader.Create(new StringReader(proppatchRequestXml)))
             {
-                // ReadToFollowing compares the qualified name, so these elements are found only
-                // when the client uses the prefix "D".
-                if (reader.ReadToFollowing("D:set"))
+                // ReadToFollowing compares the local name and the DAV: namespace, so these
+                // elements are found whatever prefix the client uses.
+                if (reader.ReadToFollowing("set", "DAV:"))
                 {
                     using (XmlReader innerReader = XmlReader.Create(new StringReader(reader.ReadInnerXml())))
                     {
-                        while(innerReader.ReadToFollowing("D:prop"))
+                        while(innerReader.ReadToFollowing("prop", "DAV:"))
                         {
                             // Reads every remaining node of the fragment. Each named node other
-                            // than D:prop is taken, so child elements nested inside a property
+                            // than the DAV: prop element is taken, so child elements nested inside a property
                             // value are listed too.
                             while(innerReader.Read())
                             {
-                                if (innerReader.Name.Length > 0 && innerReader.Name != "D:prop")
+                                if (innerReader.Name.Length > 0 && !(innerReader.LocalName == "prop" && innerReader.NamespaceURI == "DAV:"))
                                 {
                                     // The namespace of the first property found is used for all
                                     // properties, and it stays empty if none is found.
@@ -112,15 +112,15 @@ namespace WebDAVEdge.MethodHandlers
 
             using (XmlReader reader = XmlReader.Create(new StringReader(proppatchRequestXml)))
             {
-                if (reader.ReadToFollowing("D:remove"))
+                if (reader.ReadToFollowing("remove", "DAV:"))
                 {
                     using (XmlReader innerReader = XmlReader.Create(new StringReader(reader.ReadInnerXml())))
                     {
-                        while (innerReader.ReadToFollowing("D:prop"))
+                        while (innerReader.ReadToFollowing("prop", "DAV:"))
                         {
                             while (innerReader.Read())
                             {
-                                if (innerReader.Name.Length > 0 && innerReader.Name != "D:prop")
+                                if (innerReader.Name.Length > 0 && !(innerReader.LocalName == "prop" && innerReader.NamespaceURI == "DAV:"))
                                 {
                                     if (namespaceUrl.Length == 0) namespaceUrl = innerReader.NamespaceURI;
                                     // HashSet.Add drops names already taken from D:set, so each

@@ -232,24 +232,24 @@ namespace WebDAVEdge.MethodHandlers
         private int BuildLockResponse(string lockRequestXml)
         {
             // Each element gets a fresh reader because ReadToFollowing only moves forward. Names
-            // must match the "D:" prefix literally. If an element is absent the reader hits the
-            // end and ReadInnerXml gives an empty string.
+            // are matched in the DAV: namespace, whatever prefix the client uses. If an element is
+            // absent the reader hits the end and ReadInnerXml gives an empty string.
             string locktype;
             using (XmlReader r = XmlReader.Create(new StringReader(lockRequestXml)))
             {
-                r.ReadToFollowing("D:locktype");
+                r.ReadToFollowing("locktype", "DAV:");
                 locktype = r.ReadInnerXml();
             }
             string lockscope;
             using (XmlReader r = XmlReader.Create(new StringReader(lockRequestXml)))
             {
-                r.ReadToFollowing("D:lockscope");
+                r.ReadToFollowing("lockscope", "DAV:");
                 lockscope = r.ReadInnerXml();
             }
             string owner;
             using (XmlReader r = XmlReader.Create(new StringReader(lockRequestXml)))
             {
-                r.ReadToFollowing("D:owner");
+                r.ReadToFollowing("owner", "DAV:");
                 owner = r.ReadInnerXml();
             }
 
