@@ -106,7 +106,7 @@ namespace WebDAVEdge
                 // The .NET Framework HttpStatusCode enum has no named member for 207 Multi-Status,
                 // so it is cast.
                 case (HttpStatusCode)207:
-                    if (reponseBytes != null && reponseBytes.Length > 0)
+                    if ((reponseBytes != null && reponseBytes.Length > 0) || httpApp.Request.HttpMethod == "GET")
                     {
                         string HttpMethod = httpApp.Request.HttpMethod;
 
