@@ -363,6 +363,10 @@ namespace WebDAVEdge
             }
             catch (WebException ex)
             {
+                if (ex.Response == null)
+                {
+                    return -1;
+                }
                 string xmlResponse;
                 using (var stream = new StreamReader(ex.Response.GetResponseStream()))
                 {
@@ -551,6 +555,10 @@ namespace WebDAVEdge
             }
             catch (WebException ex)
             {
+                if (ex.Response == null)
+                {
+                    return -1;
+                }
                 string xmlResponse;
                 using (var stream = new StreamReader(ex.Response.GetResponseStream()))
                 {
@@ -659,6 +667,10 @@ namespace WebDAVEdge
             }
             catch (WebException ex)
             {
+                if (ex.Response == null)
+                {
+                    return -1;
+                }
                 string xmlResponse;
                 using (var stream = new StreamReader(ex.Response.GetResponseStream()))
                 {
@@ -766,6 +778,10 @@ namespace WebDAVEdge
             }
             catch (WebException ex)
             {
+                if (ex.Response == null)
+                {
+                    return -1;
+                }
                 string xmlResponse;
                 using (var stream = new StreamReader(ex.Response.GetResponseStream()))
                 {
@@ -886,6 +902,10 @@ namespace WebDAVEdge
                     {
                         byte[] finalRequest = createDataChunk(chunk, requestId, bytesRead, EOF);
                         SendUploadReq(finalRequest, ref strRes);
+                        if (String.IsNullOrEmpty(strRes))
+                        {
+                            return -1;
+                        }
                         uploadFileResponse = (UploadFileResp)XMLDecoder.ReadXml(strRes, uploadFileResponse);
                         if (uploadFileResponse.errorCode > 0)
                         {
@@ -937,7 +957,7 @@ namespace WebDAVEdge
             // No file timestamp exists for a stream, so the upload is stamped with the time of the
             // call.
             var modifiedTime = (ulong)WebDAVEdgeUtils.getUnixTimeNow();
-            long total_size = contentStream.Length;
+            long total_size = contentStream.Length - contentStream.Position;
 
             string xmlRequestString =
                 "<DM2ContentIndexing_UploadFileReq destFilePath=\"" + System.Security.SecurityElement.Escape(edgeDriveInfo.syncWebFolderId + @"\" + destPath) + "\">" +
@@ -968,7 +988,7 @@ namespace WebDAVEdge
                 totalBytesRead += bytesRead;
                 // This follows the same EOF rule as the file overload. An empty stream is sent as
                 // one header chunk flagged as last.
-                if (totalBytesRead == contentStream.Length)
+                if (totalBytesRead == total_size)
                 {
                     EOF = true;
                 }
@@ -988,6 +1008,10 @@ namespace WebDAVEdge
                 {
                     byte[] finalRequest = createDataChunk(chunk, requestId, bytesRead, EOF);
                     SendUploadReq(finalRequest, ref strRes);
+                    if (String.IsNullOrEmpty(strRes))
+                    {
+                        return -1;
+                    }
                     uploadFileResponse = (UploadFileResp)XMLDecoder.ReadXml(strRes, uploadFileResponse);
                     if (uploadFileResponse.errorCode > 0)
                     {
@@ -998,7 +1022,7 @@ namespace WebDAVEdge
             }
             while (EOF == false);
 
-            if (totalBytesRead != contentStream.Length)
+            if (totalBytesRead != total_size)
                 return -1;
 
             WebDAVEdgeUtils.Logger.LogFunction(functionName, 0, "Upload succeeded  - [{0}] to [{1}] GUID - [{2}]", fileName, destPath, correlationId);
@@ -1101,8 +1125,8 @@ namespace WebDAVEdge
 
         /// <summary>
         /// Posts one chunk as raw bytes and puts the response body into xmlResponse. Every
-        /// exception is logged and not rethrown, so after a failure xmlResponse keeps whatever
-        /// value it was passed in with.
+        /// exception is logged and not rethrown, and after a failure xmlResponse is set to an
+        /// empty string.
         /// </summary>
         private void SendUploadReq(byte[] finalRequest, ref string xmlResponse)
         {
@@ -1166,7 +1190,7 @@ namespace WebDAVEdge
 
                 
                 // A 401 on the repeat request is not retried again. It is caught below, logged,
-                // and the method returns with xmlResponse unchanged.
+                // and the method returns with xmlResponse empty.
                 using (var stream = new StreamReader(response.GetResponseStream()))
                 {
                     xmlResponse = stream.ReadToEnd();
@@ -1176,6 +1200,7 @@ namespace WebDAVEdge
             catch (Exception ex)
             {
                 WebDAVEdgeUtils.Logger.LogFunction(1, functionName, 0, "Exception - [{0}]", ex.Message);
+                xmlResponse = String.Empty;
             }
         }
     }

@@ -8,7 +8,7 @@ using System.Security.Principal;
 using System.Text;
 using System.Threading;
 
-/// <summary>A web service on 127.0.0.1 that answers each request with what the handler returns.</summary>
+/// <summary>A web service on 127.0.0.1 that answers each request with what the handler returns (null: status 500).</summary>
 sealed class LocalService : IDisposable
 {
     readonly HttpListener listener = new HttpListener();
@@ -30,7 +30,9 @@ sealed class LocalService : IDisposable
                 HttpListenerContext ctx;
                 try { ctx = listener.GetContext(); } catch { return; }
                 lock (Calls) Calls.Add(ctx.Request.Url.PathAndQuery);
-                byte[] body = Encoding.UTF8.GetBytes(handler(ctx.Request) ?? "");
+                string answer = handler(ctx.Request);
+                if (answer == null) ctx.Response.StatusCode = 500; // null: a server error
+                byte[] body = Encoding.UTF8.GetBytes(answer ?? "");
                 ctx.Response.OutputStream.Write(body, 0, body.Length);
                 ctx.Response.Close();
             }

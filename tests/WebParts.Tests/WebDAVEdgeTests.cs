@@ -1,4 +1,6 @@
 using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
 using WebDAVEdge;
 using Xunit;
 
@@ -30,6 +32,27 @@ public class WebDAVEdgeTests
             Assert.Equal(-1, WebDAVEdgeUtils.ConfigureEdgeDrive("bob", ref refused));
             Assert.Null(refused.sessionToken);
             Assert.Equal(3, svc.Calls.Count);
+        }
+    }
+
+    [Fact]
+    public void UploadWhoseSecondChunkFailsIsNotReportedAsDone()
+    {
+        int chunks = 0;
+        using (var svc = new LocalService(r =>
+        {
+            if (r.Url.AbsolutePath.EndsWith("metadata"))
+                return "<App_FileResourceResponse><fileResource GUID=\"p1\" directory=\"true\"/><error errorCode=\"0\"/></App_FileResourceResponse>";
+            return ++chunks == 1 ? "<DM2ContentIndexing_UploadFileResp errorCode=\"0\" requestId=\"r1\"/>" : null; // the data chunk meets a server error
+        }, 27510))
+        {
+            // the constructor reads the logon identity, which Mono lacks: its fields are set as it would set them
+            var client = (WebDAVEdgeClient)FormatterServices.GetUninitializedObject(typeof(WebDAVEdgeClient));
+            foreach (var f in new object[][] { new object[] { "userName", "ann" }, new object[] { "webServiceUrl", svc.Url },
+                new object[] { "edgeDriveInfo", new EdgeDriveInfo { sessionToken = "t1", syncWebFolderId = 11 } } })
+                typeof(WebDAVEdgeClient).GetField((string)f[0], BindingFlags.Instance | BindingFlags.NonPublic).SetValue(client, f[1]);
+            Assert.Equal(-1, client.uploadFile(new MemoryStream(new byte[300 * 1024]), "docs", "a.bin"));
+            Assert.Equal(2, chunks);
         }
     }
 }
