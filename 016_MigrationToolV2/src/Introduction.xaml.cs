@@ -58,6 +58,7 @@ namespace MigrationToolV2
                 IntroductionViewModel vm = e.Argument as IntroductionViewModel;
                 // Clears any user left from an earlier pass so a stale name is not reused.
                 MigrationToolViewModel.strCSUser = "";
+                IntroductionViewModel.flag = 0;
                 IntroductionViewModel.strCSUser = vm.GetRegisteredUsername();
                 if (string.IsNullOrEmpty(IntroductionViewModel.strCSUser))
                 {
@@ -75,7 +76,7 @@ namespace MigrationToolV2
                 IntroductionViewModel vm = e.Argument as IntroductionViewModel;
                 vm.getClientList();
             }
-            catch (Exception) { }
+            catch (Exception) { IntroductionViewModel.flag = 1; }
         }
 
         /// <summary>
@@ -182,9 +183,9 @@ namespace MigrationToolV2
         {
             // This runs on the UI thread, so a first call to the wrapper for the URL blocks the
             // UI; later calls return the cached value.
-            string strUrl = IntroductionViewModel.GetDocumentationUrl();
             try
             {
+                string strUrl = IntroductionViewModel.GetDocumentationUrl();
                 System.Diagnostics.Process.Start(strUrl);
             }
             catch 
