@@ -398,7 +398,8 @@ namespace MigrationToolV2
                 ItemCollection myItemCollection = myTree.Items;
                 GetSelectedCheckBoxes(myItemCollection, 1);
             }
-            else sourceitem.Add(check.Content.ToString());
+            else if (!sourceitem.Contains(check.Content.ToString()))
+                sourceitem.Add(check.Content.ToString());
         }
         private void On_UnChecked(object sender, RoutedEventArgs e)
         {
