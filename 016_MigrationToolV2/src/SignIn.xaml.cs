@@ -54,8 +54,8 @@ namespace MigrationToolV2
             try
             {
                 MigrationToolViewModel migrationToolViewModel = e.Argument as MigrationToolViewModel;
-                // This reads a PasswordBox from the worker thread.
-                string pwd = pwdbox.Password;
+                // The PasswordBox is read on the UI thread through its Dispatcher.
+                string pwd = (string)pwdbox.Dispatcher.Invoke(DispatcherPriority.Normal, new Func<string>(() => pwdbox.Password));
                 migrationToolViewModel.DoLogin(pwd);
                 // A flag of 1 means sign-in failed, so the label is cleared. Otherwise it moves on
                 // to the capabilities task text.
@@ -64,7 +64,7 @@ namespace MigrationToolV2
                 else
                     Info_Text.Dispatcher.BeginInvoke(DispatcherPriority.Normal, updLabel, Properties.Resources.Capabilities_Task);
             }
-            catch (Exception) { }
+            catch (Exception) { MigrationToolViewModel.flag = 1; }
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace MigrationToolV2
                     else
                         Info_Text.Dispatcher.BeginInvoke(DispatcherPriority.Normal, updLabel, Properties.Resources.ClientList_Task);
                 }
-                catch (Exception) { }
+                catch (Exception) { MigrationToolViewModel.flag = 1; }
             }
         }
 
@@ -101,10 +101,10 @@ namespace MigrationToolV2
                 try
                 {
                     MigrationToolViewModel migrationToolViewModel = e.Argument as MigrationToolViewModel;
-                    string pwd = pwdbox.Password;
+                    string pwd = (string)pwdbox.Dispatcher.Invoke(DispatcherPriority.Normal, new Func<string>(() => pwdbox.Password));
                     migrationToolViewModel.getClientList(pwd);
                 }
-                catch (Exception) { }
+                catch (Exception) { MigrationToolViewModel.flag = 1; }
             }
         }
 
@@ -346,9 +346,9 @@ namespace MigrationToolV2
                 {
                     offset = redirectUrlsuccess.IndexOf(substr);
                     staticLocn = offset + substr.Length;
-                    // Each value runs from just after "name=" up to the next "&". For
+                    // Each value runs from just after "name=" up to the next "&" or the end. For
                     // "userId=12&token=ab&", the userId is "12".
-                    lengthOfToken = redirectUrlsuccess.Substring(staticLocn).IndexOf(@"&");
+                    lengthOfToken = (redirectUrlsuccess.Substring(staticLocn) + "&").IndexOf(@"&");
                     userId = redirectUrlsuccess.Substring(staticLocn, lengthOfToken);
                     userIdLocn = Convert.ToInt32(userId);
                 }
@@ -356,14 +356,14 @@ namespace MigrationToolV2
                 {
                     offset = redirectUrlsuccess.IndexOf(substr_1);
                     staticLocn = offset + substr_1.Length;
-                    lengthOfToken = redirectUrlsuccess.Substring(staticLocn).IndexOf(@"&");
+                    lengthOfToken = (redirectUrlsuccess.Substring(staticLocn) + "&").IndexOf(@"&");
                     userGuid = redirectUrlsuccess.Substring(staticLocn, lengthOfToken);
                 }
                 if (redirectUrlsuccess.Contains(substr_2))
                 {
                     offset = redirectUrlsuccess.IndexOf(substr_2);
                     staticLocn = offset + substr_2.Length;
-                    lengthOfToken = redirectUrlsuccess.Substring(staticLocn).IndexOf(@"&");
+                    lengthOfToken = (redirectUrlsuccess.Substring(staticLocn) + "&").IndexOf(@"&");
                     token = redirectUrlsuccess.Substring(staticLocn, lengthOfToken);
                 }
                 if ((userIdLocn != 0) && !String.IsNullOrEmpty(token))

@@ -567,7 +567,7 @@ namespace QuateFen
                     int x = str.IndexOf(userId_str);
                     int y = x + userId_str.Length;
 
-                    int test = str.Substring(y).IndexOf("&");
+                    int test = (str.Substring(y) + "&").IndexOf("&");
 
                     string extractedtoken = str.Substring(y, test);
                     userId = Convert.ToInt32(extractedtoken);
@@ -578,7 +578,7 @@ namespace QuateFen
                     int x = str.IndexOf(userGuid_str);
                     int y = x + userGuid_str.Length;
 
-                    int test = str.Substring(y).IndexOf("&");
+                    int test = (str.Substring(y) + "&").IndexOf("&");
 
                     // The extracted GUID is not stored; only userId and the token are kept.
                     string extractedtoken = str.Substring(y, test);
@@ -588,7 +588,7 @@ namespace QuateFen
                     int x = str.IndexOf(Token_Str);
                     int y = x + Token_Str.Length;
 
-                    int test = str.Substring(y).IndexOf("&");
+                    int test = (str.Substring(y) + "&").IndexOf("&");
 
                     m_QSDKToken = str.Substring(y, test);
                 }

@@ -1004,7 +1004,7 @@ namespace QuateFen
                 {
                     int userIdInd = url.IndexOf(useridStr);
                     int userIndEnd = userIdInd + useridStr.Length;
-                    int ampInd = url.Substring(userIndEnd).IndexOf("&");
+                    int ampInd = (url.Substring(userIndEnd) + "&").IndexOf("&");
                     string useridstr = url.Substring(userIndEnd, ampInd);
                     userid = Convert.ToInt32(useridstr);
                     Program.Log.DebugLvl(methodName, 5, "UserID:" + userid.ToString());
@@ -1014,7 +1014,7 @@ namespace QuateFen
                 {
                     int userGuidInd = url.IndexOf(userGuidStr);
                     int userGuidEnd = userGuidInd + userGuidStr.Length;
-                    int ampInd = url.Substring(userGuidEnd).IndexOf("&");
+                    int ampInd = (url.Substring(userGuidEnd) + "&").IndexOf("&");
                     string userguid = url.Substring(userGuidEnd, ampInd);
                 }
 
@@ -1022,7 +1022,7 @@ namespace QuateFen
                 {
                     int tokenInd = url.IndexOf(tokenStr);
                     int tokenEnd = tokenInd + tokenStr.Length;
-                    int ampInd = url.Substring(tokenEnd).IndexOf("&");
+                    int ampInd = (url.Substring(tokenEnd) + "&").IndexOf("&");
                     m_QSDKToken = url.Substring(tokenEnd, ampInd);
                 }
 

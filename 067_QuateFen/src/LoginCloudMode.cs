@@ -938,14 +938,13 @@ namespace QuateFen
                 int end_index;
                 int userid = 0;
 
-                // Each value is read up to the next "&". If a value is the last item in the URL,
-                // IndexOf gives -1 and Substring throws.
+                // Each value is read up to the next "&" or the end of the URL.
                 if (redirect_url.Contains(userIdString))
                 {
                     
                     return_index = redirect_url.IndexOf(userIdString);
                     start_index = return_index + userIdString.Length;
-                    end_index = redirect_url.Substring(start_index).IndexOf("&");
+                    end_index = (redirect_url.Substring(start_index) + "&").IndexOf("&");
                     userId_val = redirect_url.Substring(start_index, end_index);
                     userid = Convert.ToInt32(userId_val);
                     if (Program.Log != null) Program.Log.DebugLvl(methodName, 5, "UserID:" + userid);
@@ -955,7 +954,7 @@ namespace QuateFen
                    
                     return_index = redirect_url.IndexOf(userGuidString);
                     start_index = return_index + userGuidString.Length;
-                    end_index = redirect_url.Substring(start_index).IndexOf("&");
+                    end_index = (redirect_url.Substring(start_index) + "&").IndexOf("&");
                     userGuid_val = redirect_url.Substring(start_index, end_index);
                 }
                 if (redirect_url.Contains(tokenString))
@@ -963,7 +962,7 @@ namespace QuateFen
                     
                     return_index = redirect_url.IndexOf(tokenString);
                     start_index = return_index + tokenString.Length;
-                    end_index = redirect_url.Substring(start_index).IndexOf("&");
+                    end_index = (redirect_url.Substring(start_index) + "&").IndexOf("&");
                     m_QSDKToken = redirect_url.Substring(start_index, end_index);
                 }
 

@@ -519,7 +519,7 @@ namespace QuateFen
                 {
                     int index = handoffcode.IndexOf(userId);
                     int valueStart = index + userId.Length;
-                    int valueEnd = handoffcode.Substring(valueStart).IndexOf("&");
+                    int valueEnd = (handoffcode.Substring(valueStart) + "&").IndexOf("&");
                     string temp = handoffcode.Substring(valueStart, valueEnd);
                     userID = Convert.ToInt32(temp);
                     Program.Log.DebugLvl(funcName, 5, "UserID:" + userID);
@@ -528,14 +528,14 @@ namespace QuateFen
                 {
                     int index = handoffcode.IndexOf(userGuid);
                     int valueStart = index + userGuid.Length;
-                    int valueEnd = handoffcode.Substring(valueStart).IndexOf("&");
+                    int valueEnd = (handoffcode.Substring(valueStart) + "&").IndexOf("&");
                     string temp = handoffcode.Substring(valueStart, valueEnd);
                 }
                 if (handoffcode.Contains(token))
                 {
                     int index = handoffcode.IndexOf(token);
                     int valueStart = index + token.Length;
-                    int valueEnd = handoffcode.Substring(valueStart).IndexOf("&");
+                    int valueEnd = (handoffcode.Substring(valueStart) + "&").IndexOf("&");
                     m_QSDKToken = handoffcode.Substring(valueStart, valueEnd);
                     Program.Log.DebugLvl(funcName, 5, "QSDKtoken received");
                 }
