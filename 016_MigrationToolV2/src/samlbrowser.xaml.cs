@@ -112,6 +112,8 @@ namespace MigrationToolV2
         {
             // Navigation waits for this event because CoreWebView2 is null until initialization
             // completes.
+            if (!e.IsSuccess || webView2.CoreWebView2 == null)
+                return;
             webView2.CoreWebView2.Navigate(RedirectUrl);
         }
 
@@ -143,7 +145,14 @@ namespace MigrationToolV2
 
         private void BrowserProcessExited(Object sender, CoreWebView2BrowserProcessExitedEventArgs e)
         {
-            System.IO.Directory.Delete(WebView2TempDirectory, true);
+            try
+            {
+                System.IO.Directory.Delete(WebView2TempDirectory, true);
+            }
+            catch (Exception exp)
+            {
+                string exception1 = exp.ToString();
+            }
         }
 
         private void browser_DocumentCompleted(object sender, NavigationEventArgs e)
