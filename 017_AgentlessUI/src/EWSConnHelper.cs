@@ -253,8 +253,9 @@ namespace AgentlessUI
 
         /// <summary>
         /// Makes at most maxHops requests. The first has a null Url so the library locates the
-        /// endpoint itself, and SCP lookup is allowed only on hops 0 and 1. Both redirect codes
-        /// make the next hop target RedirectTarget. With maxHops 3 and three redirects in a row,
+        /// endpoint itself, and SCP lookup is allowed only on hops 0 and 1. An address redirect
+        /// asks again for RedirectTarget with a null Url; a URL redirect sends the next hop to
+        /// RedirectTarget. With maxHops 3 and three redirects in a row,
         /// the loop ends and throws. A maxHops of zero or less throws without any request.
         /// </summary>
         public static GetUserSettingsResponse GetUserSettings(AutodiscoverService service, string emailAddress, int maxHops, params UserSettingName[] settings)
@@ -269,7 +270,8 @@ namespace AgentlessUI
                 response = service.GetUserSettings(emailAddress, settings);
                 if (response.ErrorCode == AutodiscoverErrorCode.RedirectAddress)
                 {
-                    url = new Uri(response.RedirectTarget);
+                    emailAddress = response.RedirectTarget;
+                    url = null;
                 }
                 else if (response.ErrorCode == AutodiscoverErrorCode.RedirectUrl)
                 {
@@ -295,6 +297,7 @@ namespace AgentlessUI
             {
                 m_requestExchangeVersion = GetExchangeVersionAutoDiscovery(strSmtpAddress);
                 ExchangeService service = new ExchangeService(m_requestExchangeVersion);
+                service.UseDefaultCredentials = true;
                 service.AutodiscoverUrl(strSmtpAddress, EWSValidationCallbackHelper.RedirectionUrlValidationCallback);
 
                 this.m_requestExchangeVersion = service.RequestedServerVersion; //update the server version
@@ -302,7 +305,6 @@ namespace AgentlessUI
 
                 service.TraceEnabled = false;
                 service.TraceEnablePrettyPrinting = false;
-                service.UseDefaultCredentials = true;
                 service.ReturnClientRequestId = false;
                 service.SendClientLatencies = true;
                 return service;
@@ -345,6 +347,7 @@ namespace AgentlessUI
         {
             ExchangeVersion sanityCheckVersion = ExchangeVersion.Exchange2013;
             AutodiscoverService adService = new AutodiscoverService();
+            adService.UseDefaultCredentials = true;
             UserSettingName[] settings = new[] 
                     {
                         UserSettingName.UserDN,

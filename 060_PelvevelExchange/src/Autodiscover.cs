@@ -610,7 +610,7 @@ namespace Pelvevel.Exchange
                 if (response.ErrorCode == AutodiscoverErrorCode.RedirectAddress)
                 {
                     // Autodiscover service request failed. Try again using the redirect address returned.
-                    _AutodiscoverService365.Url = new Uri(response.RedirectTarget);
+                    smtpAddressUserAccount = response.RedirectTarget;
                 }
                 else if (response.ErrorCode == AutodiscoverErrorCode.RedirectUrl)
                 {

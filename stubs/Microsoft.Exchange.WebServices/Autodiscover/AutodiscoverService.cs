@@ -57,6 +57,7 @@ namespace Microsoft.Exchange.WebServices.Autodiscover
 
         public ExchangeVersion RequestedServerVersion { get; private set; }
         public ExchangeCredentials Credentials { get; set; }
+        public bool UseDefaultCredentials { get; set; }
         public AutodiscoverRedirectionUrlValidationCallback RedirectionUrlValidationCallback { get; set; }
         public bool TraceEnabled { get; set; }
         public bool EnableScpLookup { get; set; }
@@ -126,6 +127,7 @@ namespace Microsoft.Exchange.WebServices.Autodiscover
                 request.Method = "POST";
                 request.ContentType = "text/xml; charset=utf-8";
                 if (Credentials != null) request.Credentials = Credentials.Network;
+                else if (UseDefaultCredentials) request.UseDefaultCredentials = true;
                 if (WebProxy != null) request.Proxy = WebProxy;
                 byte[] bytes = Encoding.UTF8.GetBytes(body);
                 using (Stream s = request.GetRequestStream()) s.Write(bytes, 0, bytes.Length);
