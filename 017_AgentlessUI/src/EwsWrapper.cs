@@ -211,8 +211,8 @@ namespace AgentlessUI
                         for (int i = 0; i < MBX_Statistics.m_listMonths.Count - 1; i++)
                         {
                             if (itemDate <= DateTime.Now.AddMonths(-MBX_Statistics.m_listMonths[i]) &&
-                                itemDate > DateTime.Now.AddMonths(-MBX_Statistics.m_listMonths[i + 1]) ||
-                                itemDate <= DateTime.Now.AddMonths(-MBX_Statistics.m_listMonths[MBX_Statistics.m_listMonths.Count - 1]))
+                                (itemDate > DateTime.Now.AddMonths(-MBX_Statistics.m_listMonths[i + 1]) ||
+                                i == MBX_Statistics.m_listMonths.Count - 2))
                             {
                                 outputSingleUser.m_narrMonthsDistByCountAndSize[2 * i]++;
                                 outputSingleUser.m_narrMonthsDistByCountAndSize[2 * i + 1] += itemSize > 0 ? itemSize / 1024 : 0;
@@ -222,8 +222,8 @@ namespace AgentlessUI
 
                         for (int i = 0; i < MBX_Statistics.m_listSizeBytes.Count - 1; i++)
                         {
-                            if (itemSize >= MBX_Statistics.m_listSizeBytes[i] && itemSize < MBX_Statistics.m_listSizeBytes[i + 1] ||
-                                itemSize >= MBX_Statistics.m_listSizeBytes[MBX_Statistics.m_listSizeBytes.Count - 1])
+                            if (itemSize >= MBX_Statistics.m_listSizeBytes[i] && (itemSize < MBX_Statistics.m_listSizeBytes[i + 1] ||
+                                i == MBX_Statistics.m_listSizeBytes.Count - 2))
                             {
                                 outputSingleUser.m_narrSizeDistByCountAndSize[2 * i]++;
                                 outputSingleUser.m_narrSizeDistByCountAndSize[2 * i + 1] += itemSize > 0 ? itemSize / 1024 : 0;
