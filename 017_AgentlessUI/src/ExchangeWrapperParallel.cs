@@ -323,7 +323,7 @@ namespace AgentlessUI
                                                                             newService.ImpersonatedUserId = new ImpersonatedUserId(ConnectingIdType.SmtpAddress, User.m_sStmpAddress);
                                                                             // The anchor header routes impersonated EWS requests
                                                                             // to the server that hosts this mailbox.
-                                                                            newService.HttpHeaders.Add("X-AnchorMailbox", User.m_sStmpAddress);
+                                                                            newService.HttpHeaders["X-AnchorMailbox"] = User.m_sStmpAddress;
                                                                             MBX_Statistics stats = ewsWrap.ProcessMailbox(User, exchangeDbList, newService, age, size, m_MbFolderNameDictionary, allFolderSelected, collectOnlyAtt, bArchMbxSelected);
 
                                                                             threadOutput.UpdateStats(stats);
@@ -663,8 +663,8 @@ namespace AgentlessUI
         /// </summary>
         private StreamWriter GetNextCSVStream(int threadId)
         {
-            m_iCsvStreamCount++;
-            StreamWriter fileCSVoutput = new StreamWriter(m_sOpFolderPath + m_sCsvFilePath + m_iCsvStreamCount + ".csv");
+            int iCsvStreamNumber = Interlocked.Increment(ref m_iCsvStreamCount);
+            StreamWriter fileCSVoutput = new StreamWriter(m_sOpFolderPath + m_sCsvFilePath + iCsvStreamNumber + ".csv");
 
             fileCSVoutput.Write("ExServerName,DBName,mailbox,emailSizeKB,emailCount,archiveSizeKB,archiveCount,");
             fileCSVoutput.Write("0_3monthsCount,0_3monthsSizeKB,3_6monthsCount,3_6monthsSizeKB,6m_1yearCount,6m_1yearSizeKB,1_3yearsCount,1_3yearsSizeKB,3years_aboveCount,3years_aboveSizeKB,");
@@ -678,8 +678,8 @@ namespace AgentlessUI
         /// </summary>
         private string GetNextLogFilePath()
         {
-            m_iLogFileCount++;
-            return m_sOpFolderPath + m_sLogFile + m_iLogFileCount + ".log";
+            int iLogFileNumber = Interlocked.Increment(ref m_iLogFileCount);
+            return m_sOpFolderPath + m_sLogFile + iLogFileNumber + ".log";
         }
     }
 }
