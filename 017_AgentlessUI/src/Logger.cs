@@ -52,7 +52,7 @@ namespace AgentlessUI
         {
             foreach (var sLine in sMessage)
             {
-                LogMessage(sLine);
+                Log(sLine, LogLevel.DEBUG_LOW);
             }
         }
 
