@@ -141,9 +141,13 @@ namespace Pelvevel.InfoRetrieval {
     //     Indicates how ordering will be applied during result accumulation.
     [DataContract]
     public enum OrderingStyle {
+        [EnumMember]
         None,
+        [EnumMember]
         Ascending ,
+        [EnumMember]
         Descending ,
+        [EnumMember]
         Randomize
     }
 
