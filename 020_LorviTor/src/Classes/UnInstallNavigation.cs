@@ -72,9 +72,8 @@ namespace LorviTor.Classes
 
             PreviousInstallSessionDetected = false;
             long existingJobIdFromRegistry = InstallKey.JobId;
-            // Stays empty, so the instance comparison in the resume check matches only when
-            // InstallInstance is empty too.
-            string existingInstanceFromRegistry = string.Empty;
+            // Read before parsing, so the resume check compares the /instance value against it.
+            string existingInstanceFromRegistry = InstallKey.InstallInstance;
 
             PreviousInstallSessionDetected = CommonUtils.IsPreviousInstallSessionDetected();
 
@@ -169,7 +168,7 @@ namespace LorviTor.Classes
             {
                 if (newJobId == existingJobIdFromRegistry
                      || (existingJobIdFromRegistry > 0
-                        && string.Compare(InstallKey.InstallInstance, existingInstanceFromRegistry, true) == 0
+                        && string.Compare(m_CommandLine.InstanceName, existingInstanceFromRegistry, true) == 0
                         && InstallKey.IsGalaxyUpgrade))
                 {
                     CommonUtils.Log("Executing in silent resume mode for push install.");
