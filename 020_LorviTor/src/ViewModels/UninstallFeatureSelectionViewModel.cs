@@ -276,9 +276,8 @@ namespace LorviTor.ViewModels
         {
             try
             {
-                // Separators are not collapsed: "10, 20" yields "10", "" and "20", and the empty
-                // entry fails TryParse and ends the silent run.
-                string[] packages = ((CommandLine)BaseViewModel.navigation.CommandArgus).PackageList.Split(' ', ',', ';');
+                // Empty entries between separators are dropped, so "10, 20" yields "10" and "20".
+                string[] packages = ((CommandLine)BaseViewModel.navigation.CommandArgus).PackageList.Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (var item in packages)
                 {
                     //if not a number

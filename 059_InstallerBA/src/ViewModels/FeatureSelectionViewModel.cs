@@ -284,14 +284,13 @@ namespace InstallerBA.ViewModels
             try
             {
                 // Command-line path. Every token must be an integer id present in
-                // AvailableFeatures, and one bad token fails the whole step. For example, "12, 34"
-                // splits on both ',' and ' ' into "12", "" and "34", and the empty token fails
-                // parsing.
+                // AvailableFeatures, and one bad token fails the whole step. Empty tokens between
+                // separators are dropped, so "12, 34" yields "12" and "34".
                 if ((InstallKey.CreateCustomDVD == false && 
                     (InstallKey.InstallThirdPartiesOnly == false || InstallKey.IsPlayMode)) ||
                     InstallKey.bDownloadWindowsPackages)
                 {
-                    string[] packageList = navigation.CommandArgus.PackageList.Split(new char[] { ' ', ',', ';' });
+                    string[] packageList = navigation.CommandArgus.PackageList.Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
                     foreach (string t in packageList)
                     {
                         int id;
