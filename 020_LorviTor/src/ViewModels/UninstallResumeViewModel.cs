@@ -101,6 +101,7 @@ namespace LorviTor.ViewModels
             else if (CleanUpInstall)
                 CommonUtils.LogDialogInput(DialogTitle, "Cleanup failed uninstall and start over");
 
+            SaveData();
             base.NextButtonClick();
         }
 
