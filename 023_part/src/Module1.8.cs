@@ -877,7 +877,7 @@ internal partial class Module1
         {
             // _Where is copied into a local first and passed to vqe by value. The caller's handle
             // therefore stays untouched.
-            NativeLayouts.HandleRefB where = _Where;
+            NativeLayouts.CemHandle where = _Where;
             vqe(tree, position, where);
             return position;
         }
