@@ -130,7 +130,8 @@ namespace ValleDex
         {
             // Connects without an Initial Catalog, so only a server is needed to read the version.
             GetConnectionString(sDatabaseServer, "");
-            OpenConnection();
+            if (!OpenConnection())
+                return "";
             String sVersion = "";
 
             if (m_pDBConnection != null)
@@ -337,6 +338,7 @@ namespace ValleDex
 
                 ChangeDataBaseName(sDatabaseName);
 
+                m_sqlCmd.Connection = m_pDBConnection;
                 m_sqlCmd.CommandText = sQuery;
 
                 if (IsConnectionOpen())
@@ -353,11 +355,6 @@ namespace ValleDex
             {
                 RALNEREXLogger.Error(MethodBase.GetCurrentMethod().Name, "Failed to change database name to {0}. Error {1}", sDatabaseName, e.Message);
                 return null;
-            }
-
-            while (m_sqlReader.Read())
-            {
-
             }
 
             return m_sqlReader;
