@@ -246,6 +246,10 @@ namespace CvSQLStudioConfig
                     return false;
                 }
 
+                // Both redirected streams are drained while the process runs.
+                System.Threading.Tasks.Task<string> errorTask = proc.StartInfo.RedirectStandardError ? System.Threading.Tasks.Task.Factory.StartNew(() => proc.StandardError.ReadToEnd()) : null;
+                System.Threading.Tasks.Task<string> outputTask = proc.StartInfo.RedirectStandardOutput ? System.Threading.Tasks.Task.Factory.StartNew(() => proc.StandardOutput.ReadToEnd()) : null;
+
                 // There is no time limit. Each 300000 ms (five minutes) without an exit only adds
                 // another warning.
                 while (!proc.WaitForExit(300000))
@@ -263,17 +267,17 @@ namespace CvSQLStudioConfig
                     InternalLogger.Logger.warn(String.Format("[\"{0}\" {1}] exit code {2} ", proc.StartInfo.FileName, commonargs, proc.ExitCode));
                 }
 
-                string strStandardError = proc.StandardError.ReadToEnd();
+                string strStandardError = errorTask != null ? errorTask.Result : proc.StandardError.ReadToEnd();
                 if (!String.IsNullOrEmpty(strStandardError))
                 {
-                    InternalLogger.Logger.warn(String.Format("{0} ", strStandardError));
+                    InternalLogger.Logger.warn(String.Format("{0} ", strStandardError.Replace("{", "{{").Replace("}", "}}")));
                 }
                 StandardError = strStandardError;
 
-                string strStandardOutput = proc.StandardOutput.ReadToEnd();
+                string strStandardOutput = outputTask != null ? outputTask.Result : proc.StandardOutput.ReadToEnd();
                 if (!String.IsNullOrEmpty(strStandardOutput))
                 {
-                    InternalLogger.Logger.warn(String.Format("{0} ", strStandardOutput));
+                    InternalLogger.Logger.warn(String.Format("{0} ", strStandardOutput.Replace("{", "{{").Replace("}", "}}")));
                 }
                 StandardOutput = strStandardOutput;
 

@@ -748,6 +748,10 @@ namespace FenlaVan
                     return bProcessSuccess;
                 }
 
+                // Both redirected streams are drained while the process runs.
+                System.Threading.Tasks.Task<string> errorTask = proc.StartInfo.RedirectStandardError ? System.Threading.Tasks.Task.Factory.StartNew(() => proc.StandardError.ReadToEnd()) : null;
+                System.Threading.Tasks.Task<string> outputTask = proc.StartInfo.RedirectStandardOutput ? System.Threading.Tasks.Task.Factory.StartNew(() => proc.StandardOutput.ReadToEnd()) : null;
+
                 // There is no upper bound on the wait. A hung child blocks this call indefinitely,
                 // writing one log line for every five minutes (300000 ms) it waits.
                 while (proc.WaitForExit(300000) == false)
@@ -765,9 +769,8 @@ namespace FenlaVan
                     SqlConfigLogger.WriteLine(string.Format("[\"{0}\" {1}] exit code {2} ", proc.StartInfo.FileName, cmdLine, proc.ExitCode));
                 }
 
-                // Both streams are read only after the process has exited. Standard error is
-                // logged before standard output.
-                string errStr = proc.StandardError.ReadToEnd();
+                // Standard error is logged before standard output.
+                string errStr = errorTask != null ? errorTask.Result : proc.StandardError.ReadToEnd();
                 if (string.IsNullOrEmpty(errStr) == false)
                 {
                     SqlConfigLogger.WriteLine(string.Format("{0} ", errStr));
@@ -775,7 +778,7 @@ namespace FenlaVan
 
                 StandardError = errStr;
 
-                string strStdOutput = proc.StandardOutput.ReadToEnd();
+                string strStdOutput = outputTask != null ? outputTask.Result : proc.StandardOutput.ReadToEnd();
                 if (string.IsNullOrEmpty(strStdOutput) == false)
                 {
                     SqlConfigLogger.WriteLine(string.Format("{0} ", strStdOutput));
