@@ -110,7 +110,10 @@ namespace CvSQLStudioConfig
                     {
                         int superiorVershion = Run.getSuperiorVersion();
                         InternalLogger.Logger.trace("Configure the plugin for given version [{0}].", superiorVershion);
-                        Run.ConfigurePlugin(superiorVershion);
+                        if (!Run.ConfigurePlugin(superiorVershion))
+                        {
+                            throw new Exception("Failed to configure the plugin for version [" + superiorVershion + "].");
+                        }
                     }
                     else
                     {
@@ -118,8 +121,10 @@ namespace CvSQLStudioConfig
                         foreach(int version in versionList)
                         {
                             InternalLogger.Logger.trace("Configure the plugin for given version [{0}].", version);
-                            // The bool result is ignored; only an exception changes the outcome.
-                            Run.ConfigurePlugin(version);
+                            if (!Run.ConfigurePlugin(version))
+                            {
+                                throw new Exception("Failed to configure the plugin for version [" + version + "].");
+                            }
                         }
                     }
 
@@ -134,7 +139,10 @@ namespace CvSQLStudioConfig
                 {
                     int superiorVershion = Run.getSuperiorVersion();
                     InternalLogger.Logger.trace("Configure the plugin for given version [{0}].", superiorVershion);
-                    Run.ConfigurePlugin(superiorVershion);
+                    if (!Run.ConfigurePlugin(superiorVershion))
+                    {
+                        throw new Exception("Failed to configure the plugin for version [" + superiorVershion + "].");
+                    }
 
                     InternalLogger.Logger.trace("Plugin Installed Successfully.");
                     Console.WriteLine("Plugin Installed Successfully.");
@@ -147,7 +155,10 @@ namespace CvSQLStudioConfig
                     // unsupported.
                     Int32 version = Run.optionParser.getPluginVersion("p");
                     InternalLogger.Logger.trace("Configure the plugin for given version [{0}].", version);
-                    Run.ConfigurePlugin(version);
+                    if (!Run.ConfigurePlugin(version))
+                    {
+                        throw new Exception("Failed to configure the plugin for version [" + version + "].");
+                    }
 
                     InternalLogger.Logger.trace("Plugin Installed Successfully.");
                     Console.WriteLine("Plugin Installed Successfully.");
