@@ -126,8 +126,7 @@ namespace CvSQLStudioConfig
         /// <summary>
         /// Rebuilds the path instead of using sFilePathPkgDef, so PreConfigure is not needed first.
         /// GetStudioInstallPath throws when the studio key is gone. File.Delete is silent when only
-        /// the file is missing. DeleteSubKey throws when the GUID key is absent, and only a missing
-        /// Packages key is accepted.
+        /// the file is missing. A missing GUID key or a missing Packages key is accepted.
         /// </summary>
         public override bool Deconfigure()
         {
@@ -150,7 +149,7 @@ namespace CvSQLStudioConfig
                     return (true);
                 }
                 
-                platformKey.DeleteSubKey(sGUIDPackage);
+                platformKey.DeleteSubKey(sGUIDPackage, false);
                 
             }
 

@@ -110,9 +110,7 @@ namespace CvSQLStudioConfig
             {
                 if (rootKey != null)
                 {
-                    // This overload throws when the GUID subkey is absent, and by then the pkgdef
-                    // file is already gone.
-                    rootKey.DeleteSubKey(sGUIDPackage);
+                    rootKey.DeleteSubKey(sGUIDPackage, false);
                 }
             }
             return true;

@@ -106,6 +106,19 @@ public class CvSQLStudioConfigTests : IDisposable
         Assert.Null(Get(CU, Ssms + @"13.0\Packages\" + Pkg16, "SkipLoading"));
     }
 
+    // A Packages key without the add-in's GUID key, as after a partial install.
+    [Fact]
+    public void RemoveVersionWithoutPackageKeySucceeds()
+    {
+        string ext = Studio(13);
+        Directory.CreateDirectory(ext);
+        File.WriteAllText(Path.Combine(ext, "SQLStudioCVAddin2016.pkgdef"), "x");
+        Set(CU, Ssms + @"13.0\Packages");
+        Assert.Equal(0, Run(out string output, "/r", "13"));
+        Assert.Contains("Plugin UnInstalled Successfully.", output);
+        Assert.False(File.Exists(Path.Combine(ext, "SQLStudioCVAddin2016.pkgdef")));
+    }
+
     [Fact]
     public void RemoveAllDeletesEveryConfiguredVersion()
     {
