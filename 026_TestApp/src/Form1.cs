@@ -631,6 +631,10 @@ namespace TestApp
                             FileInfo f = new FileInfo(exceptionFileName);
                             if (f.Length > logSize)
                             {
+                                if (File.Exists(exceptionFileName + ".old"))
+                                {
+                                    File.Delete(exceptionFileName + ".old");
+                                }
                                 File.Move(exceptionFileName, exceptionFileName + ".old");
                             }
                         }
@@ -760,7 +764,7 @@ namespace TestApp
                                 // in KB while the rule sizes are in bytes: a 2048 KB file counts
                                 // as 2,097,152 bytes. The date rules test C_DISC_TIME, which
                                 // load_listview fills from addtime.
-                                if (((IsPrefSizeGreater && System.Convert.ToInt64(dr.Cells[(int)Cols_Script.C_FILE_SIZE].Value, CultureInfo.InvariantCulture) * 1024 > PrefSizeGreater) || (IsPrefSizeLesser && (System.Convert.ToInt64(dr.Cells[(int)Cols_Script.C_FILE_SIZE].Value, CultureInfo.InvariantCulture) * 1024 < PrefSizeLesser)) || (IsPrefDateBefore && (System.Convert.ToDateTime(dr.Cells[(int)Cols_Script.C_DISC_TIME].Value, CultureInfo.InvariantCulture) < PrefDateBefore)) || (IsPrefDateAfter && (System.Convert.ToDateTime(dr.Cells[(int)Cols_Script.C_DISC_TIME].Value, CultureInfo.InvariantCulture) > PrefDateAfter))))
+                                if (((IsPrefSizeGreater && System.Convert.ToInt64(dr.Cells[(int)Cols_Script.C_FILE_SIZE].Value, CultureInfo.InvariantCulture) * 1024 > PrefSizeGreater) || (IsPrefSizeLesser && (System.Convert.ToInt64(dr.Cells[(int)Cols_Script.C_FILE_SIZE].Value, CultureInfo.InvariantCulture) * 1024 < PrefSizeLesser)) || (IsPrefDateBefore && (System.Convert.ToDateTime(dr.Cells[(int)Cols_Script.C_DISC_TIME].Value, CultureInfo.CurrentCulture) < PrefDateBefore)) || (IsPrefDateAfter && (System.Convert.ToDateTime(dr.Cells[(int)Cols_Script.C_DISC_TIME].Value, CultureInfo.CurrentCulture) > PrefDateAfter))))
                                 {
                                     dr.Cells[(int)Cols_Script.C_STATUS].Value = "Mark For Archival";
                                     dr.Cells[(int)Cols_Script.C_TOBEMIGRATED].Value = true;
@@ -1528,6 +1532,10 @@ namespace TestApp
                     return;
                 }
                 Log("Confirmed the existence of the database " + db_path);
+                if (origin == 1)
+                {
+                    latestLoadedIndex = 0;
+                }
                 foreach (String row in rows)
                 {
                     // The first line without a comma ends the load, so the empty entry after the
@@ -1553,11 +1561,11 @@ namespace TestApp
                     if (isScriptGuiUsed)
                     {
                         // With origin 1 every row is loaded. With any other origin, only rows
-                        // whose key is at or after latestLoadedIndex are taken, and only while
+                        // whose key is after latestLoadedIndex are taken, and only while
                         // latestLoadedIndex has not passed latestAddedIndex. A refresh after a
                         // scan therefore appends just the new keys to the existing grid without
                         // clearing it. Each row loaded here advances latestLoadedIndex.
-                        if (origin == 1 || (values.Length > 1 && latestLoadedIndex <= latestAddedIndex && key >= latestLoadedIndex))
+                        if (origin == 1 || (values.Length > 1 && latestLoadedIndex <= latestAddedIndex && key > latestLoadedIndex))
                         {
                             latestLoadedIndex++;
                             if (values[(int)DBCols_Script.C_ORIGPATH] != null)
@@ -1837,6 +1845,7 @@ namespace TestApp
                     // The folder is scanned into its status database first, and then the grid is
                     // loaded from that database.
                     RootPopulateDatabase(_staging_path);
+                    clear_listbox();
                     load_listview(pstFile_label.Text + "\\" + pstPathScriptGuiDB, 1);
                     if (pstdbPath.Length == 0)
                     {

@@ -66,6 +66,25 @@ public class PstWizardTests
         }
     }
 
+    // The discovery time is shown as the scan wrote it, in the current culture (here day-first).
+    [Fact]
+    public void DateRuleReadsDayFirstDiscoveryTimes()
+    {
+        Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\PelveVel Systems\PSTMigration").SetValue("Preferences", " -db 01/01/2030;00:00:00");
+        var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+        try
+        {
+            using (Form f = NewWizard(out DataGridView grid))
+            {
+                grid.Rows.Add("\\\\h\\s\\old.pst", "", "10", "", "", false, "Copied", new DateTime(2024, 1, 13, 10, 0, 0).ToString());
+                Reflect.Call(f, "popup", new ToolStripMenuItem("Mark For Archival(Rules)"), EventArgs.Empty);
+                Assert.Equal("Mark For Archival", grid.Rows[0].Cells[6].Value);
+            }
+        }
+        finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+    }
+
     [Fact]
     public void ApplyOfTwoRowsFillsTheProgressBar()
     {
