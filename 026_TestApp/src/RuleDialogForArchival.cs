@@ -275,7 +275,7 @@ namespace TestApp
 
         /// <summary>
         /// The designer gives this button DialogResult.OK, so the form closes after this handler
-        /// returns.
+        /// returns unless saving the preferences fails.
         /// </summary>
         private void BtnOK_Click(object sender, EventArgs e)
         {
@@ -343,8 +343,8 @@ namespace TestApp
                 msg = msg + " -da " + dateAfter.ToString(CultureInfo.InvariantCulture).Replace(' ', ';');
             }
 
-            // Writing under LocalMachine needs administrative rights. Any failure is swallowed, so
-            // Message and the properties change even when the registry value does not.
+            // Writing under LocalMachine needs administrative rights. Any failure is reported and
+            // keeps the dialog open; Message and the properties change even when the registry value does not.
             // CreateSubKey opens the key if it already exists.
             try
             {
@@ -353,8 +353,10 @@ namespace TestApp
                 currUserKey = currUserKey.CreateSubKey(@"Software\PelveVel Systems\PSTMigration");
                 currUserKey.SetValue("Preferences", msg);                
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, "The archival preferences could not be saved: " + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.DialogResult = System.Windows.Forms.DialogResult.None;
             }
         }
 
