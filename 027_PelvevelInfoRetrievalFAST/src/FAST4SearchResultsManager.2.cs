@@ -319,7 +319,7 @@ namespace Pelvevel.InfoRetrieval.FAST
                              resultCollection.IndividualResponse.proccessingInfo.sampledHits= result.DocCount/this.Context.ProcessingInfo.SampleSize;
                          }
                          
-                         resultCollection.IndividualResponse.proccessingInfo.pageSize = resultCollection.IndividualResponse.proccessingInfo.pageSize/(int)(this.Context.ProcessingInfo.SampleSize+1);
+                         resultCollection.IndividualResponse.proccessingInfo.pageSize = (resultCollection.IndividualResponse.proccessingInfo.pageSize+(int)this.Context.ProcessingInfo.SampleSize-1)/(int)this.Context.ProcessingInfo.SampleSize;
                      }
                      else
                      {

@@ -325,7 +325,7 @@ namespace Pelvevel.InfoRetrieval.FAST
                             resCollection.IndividualResponse.proccessingInfo.sampledHits = result.DocCount / this.Context.ProcessingInfo.SampleSize;
                         }
                         // we also adjust the page size
-                        resCollection.IndividualResponse.proccessingInfo.pageSize = resCollection.IndividualResponse.proccessingInfo.pageSize / (int)(this.Context.ProcessingInfo.SampleSize + 1);
+                        resCollection.IndividualResponse.proccessingInfo.pageSize = (resCollection.IndividualResponse.proccessingInfo.pageSize + (int)this.Context.ProcessingInfo.SampleSize - 1) / (int)this.Context.ProcessingInfo.SampleSize;
                     }
                     else
                     {

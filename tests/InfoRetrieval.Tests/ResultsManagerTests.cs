@@ -91,4 +91,21 @@ public class Fast4ManagerTests
             Assert.Equal(new[] { "a.doc", "b.doc" }, r.IndividualResponse.resultItems.resultItem.Select(i => i.fileName));
         }
     }
+
+    [Fact]
+    public void SampledSearchReportsThePageSizeItFetches()
+    {
+        using (var s = new QrServer())
+        {
+            s.Answers["/cgi-bin/search"] = ResultsManagerTests.Docs;
+            var mgr = new FAST4SearchResultsManager { ID = "7", Name = "FAST4" };
+            var ctx = ResultsManagerTests.Context("FAST4", "http://127.0.0.1:" + s.Port);
+            ctx.ProcessingInfo.TimeoutInMS = 5000;
+            ctx.ProcessingInfo.SampleSize = 5;
+            Assert.True(mgr.InitializeSearchResultsManager(ctx));
+            IRResultCollection r = mgr.ExecuteSearch(FqlBuilderTests.Criteria("invoice"));
+            Assert.Equal(0, mgr.LastErrorCode);
+            Assert.Equal(2, r.IndividualResponse.proccessingInfo.pageSize);
+        }
+    }
 }

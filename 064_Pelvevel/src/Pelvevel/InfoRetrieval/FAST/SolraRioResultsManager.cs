@@ -346,10 +346,10 @@ namespace Pelvevel.InfoRetrieval.FAST
                         {
                             irresultCollection.IndividualResponse.proccessingInfo.sampledHits = (result.DocCount / Context.ProcessingInfo.SampleSize);
                         }
-                        // When sampling, the reported page size is divided by SampleSize + 1, not
-                        // by SampleSize. For example, a page size of 100 with SampleSize 4 reports
-                        // 20.
-                        irresultCollection.IndividualResponse.proccessingInfo.pageSize = irresultCollection.IndividualResponse.proccessingInfo.pageSize / (int)(Context.ProcessingInfo.SampleSize + 1);
+                        // When sampling, the reported page size is divided by SampleSize, rounded
+                        // up like the hits the loop fetches. For example, a page size of 100 with
+                        // SampleSize 4 reports 25.
+                        irresultCollection.IndividualResponse.proccessingInfo.pageSize = (irresultCollection.IndividualResponse.proccessingInfo.pageSize + (int)Context.ProcessingInfo.SampleSize - 1) / (int)Context.ProcessingInfo.SampleSize;
                     }
                     else
                     {
