@@ -171,9 +171,9 @@ namespace LorleVo
                 m_hStoreBlobToItemMetadata.Clear();
                 m_hGroupOwnerMembership.Clear();
                 m_hItemVersions.Clear();
-                // The path cache lives across batches and is emptied only when it holds exactly
-                // 1000 entries. This limits its growth without clearing it on every call.
-                if (1000 == m_hItemUrl.Count)
+                // The path cache lives across batches and is emptied only when it holds 1000 or
+                // more entries. This limits its growth without clearing it on every call.
+                if (m_hItemUrl.Count >= 1000)
                     m_hItemUrl.Clear();
 
                 foreach (DataRow pRow in pDt.Rows)
