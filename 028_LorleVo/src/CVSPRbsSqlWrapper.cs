@@ -202,8 +202,8 @@ namespace LorleVo
                 m_hStoreBlobToItemMetadata.Clear();
                 m_hGroupOwnerMembership.Clear();
                 m_hItemVersions.Clear();
-                // Cleared only when the count is exactly 1000 at the start of a call.
-                if (1000 == m_hItemUrl.Count) //clear hashtable stored url for each doc library so that we don't need to store a lot of file url
+                // Cleared when the count has reached 1000 or more at the start of a call.
+                if (m_hItemUrl.Count >= 1000) //clear hashtable stored url for each doc library so that we don't need to store a lot of file url
                 {
                     m_hItemUrl.Clear();
                 }
