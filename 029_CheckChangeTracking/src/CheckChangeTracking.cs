@@ -30,6 +30,7 @@ namespace CheckChangeTracking
       private bool disableChangeTracking = false;
       private bool checkLinkedClones = false;
       private bool blockMap = false;
+      private bool snapshotCreated = false;
 
       private static void Main(string[] args)
       {
@@ -135,7 +136,7 @@ namespace CheckChangeTracking
             _CheckChangeTracking(vmMoRef, snapMoRef, changeId);
          }
 
-         if (createSnapshot)
+         if (createSnapshot && snapshotCreated)
          {
             DeleteSnapshot(snapMoRef);
          }
@@ -206,13 +207,14 @@ namespace CheckChangeTracking
                   if (snapMoRef != null)
                   {
                      string snapChangeId = GetChangeIdFromSnapshot(snapMoRef, device.key);
-                     if (changeId.Length == 0)
+                     string diskChangeId = changeId;
+                     if (diskChangeId.Length == 0)
                      {
-                        changeId = snapChangeId;
+                        diskChangeId = snapChangeId;
                      }
 
                      Console.WriteLine("   Changed blocks");
-                     PrintChangedDiskAreas(vmMoRef, snapMoRef, device.key, capacity, changeId);
+                     PrintChangedDiskAreas(vmMoRef, snapMoRef, device.key, capacity, diskChangeId);
                   }
                }
                else
@@ -368,6 +370,7 @@ namespace CheckChangeTracking
             taskMoRef = service.CreateSnapshot_Task(vmMoRef, "CheckChangeTracking", "Snapshot for CheckChangeTracking", false, false);
 
             taskResult = WaitForTask(taskMoRef);
+            snapshotCreated = taskResult;
          }
          catch (Exception ex)
          {
@@ -412,7 +415,7 @@ namespace CheckChangeTracking
                System.Threading.Thread.Sleep(1000);
 
                taskInfo = (TaskInfo)_GetPropFromMoref(taskMoRef, "info");
-               if (taskInfo != null && taskInfo.state != TaskInfoState.running)
+               if (taskInfo != null && (taskInfo.state == TaskInfoState.success || taskInfo.state == TaskInfoState.error))
                {
                   taskCompleted = true;
                   if (taskInfo.state == TaskInfoState.success)

@@ -60,6 +60,20 @@ public class VSphereTests : IDisposable
     }
 
     [Fact]
+    public void EachDiskUsesItsOwnSnapshotChangeId()
+    {
+        XDocument doc = XDocument.Load(inventory);
+        XElement disk = doc.Descendants("disk").First();
+        disk.AddAfterSelf(new XElement("disk", new XAttribute("key", 2001), new XAttribute("file", "[ds1] VM1/VM1_1.vmdk"),
+            new XAttribute("capacityKB", 1024), new XAttribute("changeUuid", "77 88 99 aa"),
+            new XElement("area", new XAttribute("start", 0), new XAttribute("length", 65536), new XAttribute("change", 2))));
+        doc.Save(inventory);
+        string output = Check("-vm", "VM1", "-snap");
+        Assert.Contains("ChgId 77 88 99 aa/3", output);
+        Assert.DoesNotContain("Invalid change id", output);
+    }
+
+    [Fact]
     public void EnableAndDisableChangeTracking()
     {
         Check("-vm", "VM2", "-enable");
