@@ -493,6 +493,8 @@ namespace JalreRen
                 email.LoadEml(emailInfo.mimeFile.attachmentPath);
             }
             // if attachment contains mhtml file, use that file as the contents.
+            else if (containsMimeinAttachment)
+                email.LoadEml(emailInfo.attachments[0].attachmentPath);
             else if (File.Exists(emailInfo.body) && Path.GetExtension(emailInfo.body).Equals(".mhtml", StringComparison.InvariantCultureIgnoreCase))
                 email.LoadEml(emailInfo.body);
             else
@@ -533,7 +535,7 @@ namespace JalreRen
             {
                 logger.DebugLvl("ixnoTra::setChilkatEmailInfo", 4, "processing html disk image");
                 if (emailInfo.ischeckForImageEmbeddedSet && emailInfo.checkForImageEmbedded)
-                    computeAndEmbedHTMLDiskImages(emailInfo.body);
+                    computeAndEmbedHTMLDiskImages(body);
             }
             //Do not throw exception, in worst case don't embed the images
             catch (Exception ex)
@@ -734,7 +736,7 @@ namespace JalreRen
             {
                 logger.DebugLvl("ixnoTra::setSMTPClientEmailInfo", 4, "Processing html disk images");
                 if (emailInfo.ischeckForImageEmbeddedSet && emailInfo.checkForImageEmbedded)
-                    computeAndEmbedHTMLDiskImages(emailInfo.body);
+                    computeAndEmbedHTMLDiskImages(body);
             }
             //Do not throw exception, in worst case don't embed the images
             catch (Exception ex)
@@ -1427,7 +1429,7 @@ namespace JalreRen
                 try
                 {
 
-                    if (!string.IsNullOrEmpty(strAttachment))
+                    if (isInline && strAttachment.EndsWith(".mhtml"))
                     {
                         result = email.LoadEml(strAttachment);
                         if (!result)
@@ -1435,6 +1437,13 @@ namespace JalreRen
                             errorMsg = "Failed to load Eml.";
                             return result;
                         }
+                    }
+                    else if (!string.IsNullOrEmpty(strAttachment))
+                    {
+                        if (!string.IsNullOrWhiteSpace(attachmentName))
+                            email.AddDataAttachment2(attachmentName, File.ReadAllBytes(strAttachment), GetMimeType(Path.GetExtension(attachmentName)));
+                        else
+                            email.AddFileAttachment(strAttachment);
                     }
                     useChilkat = true;
 
@@ -1629,6 +1638,7 @@ namespace JalreRen
                 catch (SmtpFailedRecipientsException ex)
                 {
                     strErrorcode += "RCPT: ";
+                    errCode = 1;
                     for (int i = 0; i < ex.InnerExceptions.Length; i++)
                     {
                         strErrorcode = ex.InnerExceptions[i].FailedRecipient + " ; ";
@@ -2218,14 +2228,17 @@ namespace JalreRen
             foreach (string recepient in recepients)
             {
                 mailMessage.To.Clear();
-                if (IsValidEmail(recepient.Trim()))
-                    mailMessage.To.Add(new MailAddress(recepient.Trim()));
+                if (!IsValidEmail(recepient.Trim()))
+                    continue;
+                mailMessage.To.Add(new MailAddress(recepient.Trim()));
 
+                retrySend:
                 try
                 {
                     mailClient.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
                     mailClient.Timeout = 300000; // 5 mins.
                     mailClient.Send(mailMessage);
+                    retryCount = 1;
                 }
                 catch (TimeoutException timEx)
                 {
@@ -2242,6 +2255,7 @@ namespace JalreRen
                 catch (SmtpFailedRecipientsException ex)
                 {
                     strErrorcode = "RCPT: ";
+                    errCode = 1;
                     for (int i = 0; i < ex.InnerExceptions.Length; i++)
                     {
                         strErrorcode = ex.InnerExceptions[i].FailedRecipient + " ; ";
@@ -2254,9 +2268,7 @@ namespace JalreRen
                     if (retryCount < 4)
                     {
                         retryCount++;
-                        strErrorcode = sendMessage(ref errCode);
-                        retryCount = 0;
-                        return strErrorcode;
+                        goto retrySend;
                     }
                     else
                     {

@@ -122,4 +122,17 @@ public class IxnoTraTests
         Assert.Equal(2, server.Sessions);
         Assert.Single(server.Data);
     }
+
+    [Fact]
+    public void SendMessageToList_ReachesEveryValidRecipientAfterARefusedTry()
+    {
+        var server = new Listener(refuseFirst: 1);
+        var sender = NewSender();
+        Assert.True(sender.SetParams(server.Host, server.Port, "CS", "cs@example.com", "", "", "", "Alert", "disk full", false, 0, false, 0, null, out string err), err);
+        int code = 0;
+        Assert.Equal("", sender.sendMessage("to@example.com;no address;cc@example.com", ref code));
+        Assert.Equal(0, code);
+        Assert.Equal(2, server.Data.Count);
+        Assert.Contains("cc@example.com", string.Join("|", server.Rcpt));
+    }
 }
