@@ -75,6 +75,7 @@ namespace LumiSoft.MailServer
             m_LastSuccessBackupTime = theObject.m_LastSuccessBackupTime;
             m_NextBackupTime = theObject.m_NextBackupTime;
             m_TimeStamp = theObject.m_TimeStamp;
+            m_sBrivilorNumber = theObject.m_sBrivilorNumber;
             m_bIsLogin = theObject.m_bIsLogin;
             return this;
         }
