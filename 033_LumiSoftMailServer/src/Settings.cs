@@ -776,15 +776,36 @@ namespace LumiSoft.MailServer
                 {}
                 foreach (DataRow row in _settingDS.Tables[m_gsXML_IMAP_BINDINGS].Rows)
                 {
-                    row[m_gsXML_SSL_CERTIFICATE] = value;
+                    row[m_gsXML_SSL_CERTIFICATE] = CertificateCellValue(row.Table.Columns[m_gsXML_SSL_CERTIFICATE], value);
                 }
                 if (!doesHaveTable(m_gsXML_SMTP_BINDINGS))
                 {}
                 foreach (DataRow row in _settingDS.Tables[m_gsXML_SMTP_BINDINGS].Rows)
                 {
-                    row[m_gsXML_SSL_CERTIFICATE] = value;
+                    row[m_gsXML_SSL_CERTIFICATE] = CertificateCellValue(row.Table.Columns[m_gsXML_SSL_CERTIFICATE], value);
                 }
                 OnPropertyChanged("Certificate");
+            }
+        }
+
+        /// <summary>
+        /// Converts certificate text to the form the column holds. A byte[] column gets the
+        /// Base64-decoded bytes, or the ASCII bytes when the text is not Base64, and DBNull when
+        /// the text is empty.
+        /// </summary>
+        private static object CertificateCellValue(DataColumn column, string value)
+        {
+            if (column == null || column.DataType != typeof(byte[]))
+                return value;
+            if (string.IsNullOrEmpty(value))
+                return DBNull.Value;
+            try
+            {
+                return System.Convert.FromBase64String(value);
+            }
+            catch
+            {
+                return System.Text.Encoding.ASCII.GetBytes(value);
             }
         }
 
@@ -1283,7 +1304,7 @@ namespace LumiSoft.MailServer
                         foreach (UserAddressInfo info in value)
                         {
                             DataRow row = dataTable.NewRow();
-                            string id = info.userId;
+                            string id = info.addressId;
                             if (id == null || id == "")
                             {
                                 id = Guid.NewGuid().ToString();
@@ -3315,7 +3336,9 @@ namespace LumiSoft.MailServer
             {
                 foreach (string table in GetTables(connection))
                 {
-                    ds.Tables.Add(GetDataTable("select * from " + table, connection));
+                    DataTable dataTable = GetDataTable("select * from " + table, connection);
+                    dataTable.TableName = table;
+                    ds.Tables.Add(dataTable);
                 }
             }
             // Built after the read: the schema's lists of users, domains and so on go to the loaded

@@ -151,6 +151,15 @@ public class SmtpGatewayTests
     }
 
     [Fact]
+    public void Certificate_IsStoredAsBytesInANewStoresBindings()
+    {
+        byte[] cert = { 48, 130, 1, 10 };
+        Settings.Instance.Certificate = Convert.ToBase64String(cert);
+        try { Assert.Equal(cert, (byte[])Settings.Instance.DataSetSettings.Tables["SMTP_BINDINGS"].Rows[0]["SSL_CERTIFICATE"]); }
+        finally { Settings.Instance.Certificate = ""; }
+    }
+
+    [Fact]
     public void SettingsStore_SavedValuesAndUsersComeBackFromTheDatabase()
     {
         Settings.Instance.SmtpGreetingText = "hello from the gateway";
