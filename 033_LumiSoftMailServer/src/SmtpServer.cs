@@ -101,7 +101,7 @@ namespace LumiSoft.MailServer
         private void CurrentDomain_UnhandledException(object sender,UnhandledExceptionEventArgs e)
         {
             // Every unhandled exception is logged under the fixed event id 234.
-            EventLog.WriteEntry(mEventLogSource, e.ToString(), EventLogEntryType.Error,234);
+            EventLog.WriteEntry(mEventLogSource, Convert.ToString(e.ExceptionObject), EventLogEntryType.Error,234);
         }
 
         #endregion
