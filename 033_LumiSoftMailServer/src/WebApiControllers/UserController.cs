@@ -278,7 +278,7 @@ namespace LumiSoft.MailServer.WebApiControllers
                 });
                 Settings.UserInfo wUserByFullName = FindUser(drV =>
                 {
-                    return ConvertEx.ToString(drV["FullName"]) == newInfo.fullName;
+                    return !string.IsNullOrEmpty(newInfo.fullName) && ConvertEx.ToString(drV["FullName"]) == newInfo.fullName;
                 });
 
                 if (wUserById != null || wUserByFullName != null)
@@ -505,12 +505,19 @@ namespace LumiSoft.MailServer.WebApiControllers
                     Settings.UserAddressInfo userAddress = FindUserAddress(x => ConvertEx.ToString(x["Address"]) == jsonobject.smtpAddress);
                     if (userAddress != null)
                     {
-                        // If the address already exists, its owner replaces the user found by
-                        // name. The owner may be a different user.
-                        wUserInfo = FindUser(drV
+                        // If the address already exists, its owner must be the user found by
+                        // name.
+                        Settings.UserInfo wOwnerInfo = FindUser(drV
                             => ConvertEx.ToString(drV["UserID"]) == userAddress.userId);
 
-                        if (wUserInfo != null)
+                        if (wOwnerInfo != null && wOwnerInfo.userId != wUserInfo.userId)
+                        {
+                            var mess = "SMTP Address '" + jsonobject.smtpAddress + "' belongs to another user";
+                            Logger.Debug("[UserController PUT] {0}", mess);
+                            return this.Request.CreateResponse(HttpStatusCode.Conflict, mess);
+                        }
+
+                        if (wOwnerInfo != null)
                         {
                             if (wUserInfo.domainName != domainPart)
                             {
