@@ -38,7 +38,7 @@ namespace Com.SolraRio.Esp.Search
         public static ErrorType NO_SUCH_RESULT = new ErrorType("NO_SUCH_RESULT", "There exists no search result with the given ID. This could simply be that it hasn't finished yet");
         public static ErrorType SOCKET_EXCEPTION = new ErrorType("SOCKET_EXCEPTION", "A System.Net.Sockets.SocketException occurred. Are you using too many threads?");
         public static ErrorType UNKNOWN = new ErrorType("UNKNOWN", "An unknown error has occurred");
-        private static ErrorType[] PRIVATE_VALUES = new ErrorType[] { TIMEOUT, UNKNOWN, NO_SUCH_RESULT, SOCKET_EXCEPTION };
+        private static ErrorType[] PRIVATE_VALUES = new ErrorType[] { TIMEOUT, NO_SUCH_RESULT, SOCKET_EXCEPTION, UNKNOWN };
 
 
         private String name;
