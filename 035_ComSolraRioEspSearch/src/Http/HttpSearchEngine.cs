@@ -188,6 +188,10 @@ namespace Com.SolraRio.Esp.Search.Http
 				{
 					retValue = param.Name + "=" + HttpUtility.UrlEncode(param.StringValue);
 				}
+				catch (ArgumentException encae) 
+				{
+					retValue = param.Name + "=" + HttpUtility.UrlEncode(param.StringValue);
+				}
 			}
 			else 
 			{

@@ -127,11 +127,20 @@ namespace Com.SolraRio.Esp.Search.Result
 		
 		public IQueryResult Parse(System.IO.Stream result)
 		{
-			// "no encoding" lets StreamReader detect the encoding itself; any other name must be
-			// known to Encoding.GetEncoding or it throws before parsing starts.
-			TextReader reader = (encoding == "no encoding"
+			// "no encoding", or a name that Encoding.GetEncoding does not know, lets StreamReader
+			// detect the encoding itself.
+			System.Text.Encoding enc = null;
+			try
+			{
+				if (encoding != "no encoding")
+					enc = System.Text.Encoding.GetEncoding(encoding);
+			}
+			catch (System.ArgumentException)
+			{
+			}
+			TextReader reader = (enc == null
 				?	new StreamReader(result)
-				:	new StreamReader(result, System.Text.Encoding.GetEncoding(encoding))
+				:	new StreamReader(result, enc)
 			);
 			return ParseInternal(reader);
 		}
