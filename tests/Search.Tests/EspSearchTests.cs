@@ -101,6 +101,20 @@ namespace Search.Tests
         }
 
         [Fact]
+        public void ReloadingACachedViewFetchesItAgain()
+        {
+            using (var s = new QrServer())
+            {
+                s.Answers["/get?qrserverlist"] = "<qrserverlist><view name='published'><qrserver host='127.0.0.1' port='" + s.Port + "'/></view></qrserverlist>";
+                s.Answers["/get?view=published"] = View;
+                ISearchFactory factory = Factory(s, "POST");
+                factory.GetSearchView("published");
+                Assert.Equal("published", factory.GetSearchView("published", true).Name);
+                Assert.Equal(2, s.Requests.Count(r => r.Contains("view=published")));
+            }
+        }
+
+        [Fact]
         public void SemicolonSeparatorKeepsIntegerRangesWhole()
         {
             using (var s = new QrServer())

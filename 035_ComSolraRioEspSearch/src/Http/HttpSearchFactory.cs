@@ -263,7 +263,7 @@ namespace Com.SolraRio.Esp.Search.Http
                 try
                 {
                     ISearchView view = GetEngine().GetView(name);
-                    views.Add(name, view);
+                    views[name] = view;
                     return view;
                 }
                 catch (SearchEngineException e)
