@@ -17,7 +17,8 @@ namespace Com.SolraRio.Esp.Search.Navigation
 
         /// <summary>
         /// Array initializers run in textual order, so this array is built before the six modes
-        /// below are assigned and holds nulls; ReadResolve and VALUES read from it.
+        /// below are assigned; the static constructor fills it again once they exist. ReadResolve
+        /// and VALUES read from it.
         /// </summary>
         private static Com.SolraRio.Esp.Search.Navigation.ModifyMode[] PRIVATE_VALUES = new[]
         {
@@ -43,14 +44,14 @@ namespace Com.SolraRio.Esp.Search.Navigation
             new ModifyMode5("EXCLUDE_ABOVE", true);
 
         /// <summary>
-        /// Rebuilt by every constructor call through InitBlock, so it reflects PRIVATE_VALUES as it
-        /// stood when the last mode was created.
+        /// Rebuilt by every constructor call through InitBlock, and once more by the static
+        /// constructor after all six modes exist.
         /// </summary>
         public static System.Collections.ArrayList VALUES;
         private static Hashtable INCLNEGS = new Hashtable();
         /// <summary>
-        /// Shared counter; every constructor run takes the next value, so the ordinals differ from
-        /// the declaration positions.
+        /// Shared counter; each mode takes the next value, so the ordinals follow the declaration
+        /// positions.
         /// </summary>
         private static int nextOrdinal = 0;
         private int ordinal;
@@ -67,8 +68,6 @@ namespace Com.SolraRio.Esp.Search.Navigation
                     (Com.SolraRio.Esp.Search.Navigation.ModifyMode) iterator.Current;
                 VALUES.Add(element);
             }
-            // The one-argument constructor runs InitBlock twice, so INCLUDE and EXCLUDE each use
-            // up two ordinals.
             ordinal = nextOrdinal++;
         }
 
@@ -86,6 +85,11 @@ namespace Com.SolraRio.Esp.Search.Navigation
             INCLNEGS.Add(EXCLUDE, INCLUDE);
             INCLNEGS.Add(EXCLUDE_ABOVE, EXCLUDE_BELOW);
             INCLNEGS.Add(EXCLUDE_BELOW, EXCLUDE_ABOVE);
+            PRIVATE_VALUES = new[]
+            {
+                INCLUDE, INCLUDE_BELOW, INCLUDE_ABOVE, EXCLUDE, EXCLUDE_BELOW, EXCLUDE_ABOVE
+            };
+            VALUES = new System.Collections.ArrayList(PRIVATE_VALUES);
         }
 
         public virtual System.String Name
@@ -159,7 +163,8 @@ namespace Com.SolraRio.Esp.Search.Navigation
         /// </summary>
         public static Com.SolraRio.Esp.Search.Navigation.ModifyMode GetOppositeMode(String name)
         {
-            return (Com.SolraRio.Esp.Search.Navigation.ModifyMode) INCLNEGS[GetMode(name)];
+            Com.SolraRio.Esp.Search.Navigation.ModifyMode mode = GetMode(name);
+            return mode == null ? null : (Com.SolraRio.Esp.Search.Navigation.ModifyMode) INCLNEGS[mode];
         }
 
         public virtual bool isRequiresRange()
@@ -180,7 +185,6 @@ namespace Com.SolraRio.Esp.Search.Navigation
 
         public ModifyMode(String name) : this(name, false)
         {
-            InitBlock();
         }
 
         public Com.SolraRio.Esp.Search.Navigation.FilterTerm FilterTerm(
