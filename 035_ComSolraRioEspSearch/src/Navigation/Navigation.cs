@@ -418,9 +418,17 @@ namespace Com.SolraRio.Esp.Search.Navigation
 					check(mode, modifier);
 					this.mode = mode;
 					this.modifier = modifier;
-					Enclosing_Instance.adjustments.Add(this);
 					Enclosing_Instance.adjustmentMap.Add(this.modifier, this);
-					Enclosing_Instance.adjustmentMap.Add(((IModifier) this.modifier).Name, this);
+					try
+					{
+						Enclosing_Instance.adjustmentMap.Add(((IModifier) this.modifier).Name, this);
+					}
+					catch (System.ArgumentException)
+					{
+						Enclosing_Instance.adjustmentMap.Remove(this.modifier);
+						throw;
+					}
+					Enclosing_Instance.adjustments.Add(this);
 				}
 				private void  InitBlock(AdjustmentGroup enclosingInstance)
 				{
