@@ -187,7 +187,7 @@ namespace Com.SolraRio.Esp.Search.Query
         
         /// <summary>
         /// Appends with a space to an existing filter, so "a" plus "b" gives "a b". When no filter
-        /// is set yet, the term is dropped.
+        /// is set yet, the term becomes the filter.
         /// </summary>
         public void AddFilterTerm(string term)
         {
@@ -203,6 +203,10 @@ namespace Com.SolraRio.Esp.Search.Query
                 {
                     throw new SystemException(this + " got " + e + " when asking for " + BaseParameter.FILTER);
                 }
+            }
+            else
+            {
+                SetParameter(BaseParameter.FILTER, term);
             }
         }
         
