@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 
 namespace Com.SolraRio.Esp.Search.Query
 {
@@ -6,7 +7,7 @@ namespace Com.SolraRio.Esp.Search.Query
 	/// 
 	/// </summary>
 	[Serializable]
-	public sealed class SearchParType
+	public sealed class SearchParType : IObjectReference
 	{
 		
 		/// <summary>
@@ -80,6 +81,11 @@ namespace Com.SolraRio.Esp.Search.Query
 			// Maps a deserialized copy back to the static instance with the same ordinal, so that
 			// == comparisons such as type != SearchParType.STRING keep working.
 			return PRIVATE_VALUES[ordinal];
+		}
+		
+		object IObjectReference.GetRealObject(StreamingContext context)
+		{
+			return ReadResolve();
 		}
 	}
 }
