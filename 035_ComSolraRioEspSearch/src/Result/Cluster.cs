@@ -113,15 +113,15 @@ namespace Com.SolraRio.Esp.Search.Result
         {
             // The node's Type is the grouping key, in spite of the local variable's name.
             node.Cluster = this;
-            // Type names are appended once per node, so ClusterNodeTypes can report the same type
-            // more than once.
+            // Each type name is appended only once, so ClusterNodeTypes reports every type once.
             String nid = node.Type;
             // GetValues must return a live list for the type, since the node is added to it
             // directly.
             System.Collections.ArrayList aTypeList = (System.Collections.ArrayList)typedNodes.GetValues(nid);
             aTypeList.Add(node);
             theNodes.Add(node);
-            types.Add(nid);
+            if (!types.Contains(nid))
+                types.Add(nid);
             // The first node registered under a name wins; later nodes with the same name are
             // reachable only by nid or type.
             if (!nodesIndex.ContainsKey(node.Name))
@@ -251,7 +251,7 @@ namespace Com.SolraRio.Esp.Search.Result
                 ClusterNode node = (ClusterNode)GetNode((System.String)path.Current);
                 // The rest of the path is passed on with the enumerator already moved to its
                 // second element.
-                if (path.MoveNext())
+                if (node != null && path.MoveNext())
                 {
                     return node.GetSubnodeByPath(path);
                 }
