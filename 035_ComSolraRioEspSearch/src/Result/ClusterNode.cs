@@ -186,9 +186,9 @@ namespace Com.SolraRio.Esp.Search.Result
 			// member+1.
 			set
 			{
-				// Throws NullReferenceException when members is null, as it is for the short
+				// Adds no documents of its own when members is null, as it is for the short
 				// constructors.
-				for (int i = 0; i < members.Length; i++)
+				for (int i = 0; members != null && i < members.Length; i++)
 				{
 					try
 					{
