@@ -12,9 +12,11 @@ namespace Com.SolraRio.Esp.Search.Result
         private DocSumPool pool;
         private int size;
         private int currentId;
+        private int startId;
         internal DocSumIterator(DocSumPool pool, int currentId)
         {
             this.pool = pool;
+            startId = currentId;
             size = pool.Size();
             // The id is one below the start, so the first MoveNext lands on the start index.
             this.currentId = currentId-1;
@@ -47,8 +49,8 @@ namespace Com.SolraRio.Esp.Search.Result
         }
         public void Reset()
         {
-			// Resets to -1, not to the start index the constructor used.
-			currentId = -1;
+			// Resets to one below the start index the constructor used.
+			currentId = startId-1;
         }
 
         #region Inherited Object toString();
