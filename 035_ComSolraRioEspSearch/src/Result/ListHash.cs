@@ -185,13 +185,22 @@ namespace Com.SolraRio.Esp.Search.Result
 		public virtual System.Collections.ICollection RemoveKey(object key)
 		{
 			ArrayList empties = new ArrayList();
-			System.Collections.IEnumerator e = GetValues(key).GetEnumerator();
+			ArrayList vals = new ArrayList(GetValues(key));
+			GetValues(key).Clear();
+			CleanupKey(key);
+			System.Collections.IEnumerator e = vals.GetEnumerator();
 			while (e.MoveNext())
 			{
 				object val = e.Current;
-				GetKeys(val).Remove(key);
-				CleanupKey(key);
-				if (CleanupValue(val))
+				if (reversible)
+				{
+					GetKeys(val).Remove(key);
+					if (CleanupValue(val))
+					{
+						empties.Add(val);
+					}
+				}
+				else if (!empties.Contains(val) && !((ArrayList) Values).Contains(val))
 				{
 					empties.Add(val);
 				}
@@ -205,24 +214,35 @@ namespace Com.SolraRio.Esp.Search.Result
 		public virtual System.Collections.ICollection RemoveValue(object val)
 		{
 			ArrayList empties = new ArrayList();
-			System.Collections.IEnumerator e = GetKeys(val).GetEnumerator();
+			ArrayList keys = new ArrayList(reversible ? GetKeys(val) : keyIndexedTable.Keys);
+			System.Collections.IEnumerator e = keys.GetEnumerator();
 			while (e.MoveNext())
 			{
 				object key = e.Current;
-				GetValues(key).Remove(val);
-				CleanupValue(val);
+				ArrayList vals = GetValues(key);
+				if (!vals.Contains(val))
+				{
+					continue;
+				}
+				vals.Remove(val);
+				while (!reversible && vals.Contains(val))
+				{
+					vals.Remove(val);
+				}
 				if (CleanupKey(key))
 				{
 					empties.Add(key);
 				}
 			}
+			GetKeys(val).Clear();
+			CleanupValue(val);
 			return empties;
 		}
 		
 		public virtual object Remove(object key, object val)
 		{
 			ArrayList vals = GetValues(key);
-			object returnval = vals[vals.IndexOf(val)];
+			object returnval = vals.IndexOf(val) < 0 ? null : vals[vals.IndexOf(val)];
 			if (returnval != null)
 			{
 				vals.RemoveAt(vals.IndexOf(val));
