@@ -509,7 +509,7 @@ namespace Com.SolraRio.Esp.Search.Result
 		
 		/// <summary>
 		/// Enumerates navigator names. It walks theNavigators, whose Hashtable enumerator yields
-		/// DictionaryEntry values, so the cast in Current fails.
+		/// DictionaryEntry values, so Current reads the navigator from each entry's Value.
 		/// </summary>
 		public class Iterator:IEnumerator
 		{
@@ -538,7 +538,7 @@ namespace Com.SolraRio.Esp.Search.Result
 			{
 				get
 				{
-					return ((Navigator) i.Current).Name;
+					return ((Navigator) ((DictionaryEntry) i.Current).Value).Name;
 				}
 				
 			}
