@@ -175,7 +175,7 @@ namespace Com.SolraRio.Esp.Search.Result
                     type = NORMAL_FIELD;
                     // Any other line is a document field: the leading character is dropped to form
                     // the name, and the value is the rest of the line after the first space.
-                    fieldname = thisField.Substring(1);
+                    fieldname = thisField.Length > 0 ? thisField.Substring(1) : thisField;
                     int begin = thisField.Length + 1;
                     // With no text after the token the value is null rather than empty.
                     this.theValue = begin < line.Length ? line.Substring(begin) : null;
