@@ -115,6 +115,18 @@ namespace Search.Tests
         }
 
         [Fact]
+        public void NavigatorWithoutModifiersGivesEveryNameAPoint()
+        {
+            using (var s = new QrServer())
+            {
+                var nav = Search(s, new Query("x"), "#NAV NAME authornav", "#NAV TYPE STRING", "#NAV NAMES Ann" + RS + "Bob",
+                    "#NAV CNTS 1" + RS + "2", "####").GetNavigator("authornav");
+                Assert.Equal(2, nav.GetModifier("Bob").Count);
+                Assert.Equal("", nav.GetModifier("Bob").Value);
+            }
+        }
+
+        [Fact]
         public void SemicolonSeparatorKeepsIntegerRangesWhole()
         {
             using (var s = new QrServer())

@@ -487,8 +487,7 @@ namespace Com.SolraRio.Esp.Search.Result
 			int[] counts = Counts(countsStr, num, separator);
 			System.String[] values = Values(nav, modsStr, num, separator);
 			System.Collections.ArrayList nps = new System.Collections.ArrayList();
-			// When MODS is absent, Values returns one slot. With two or more names values[1] is
-			// then out of range, so that case only works for a single point.
+			// When MODS is absent, Values returns one empty slot per name.
 			for (int i = 0; i < num; i++)
 			{
 				System.String value_Renamed = values[i];
@@ -546,9 +545,9 @@ namespace Com.SolraRio.Esp.Search.Result
 		{
 			if (mods == null || mods.Trim().Length == 0)
 			{
-				return new System.String[1]; // this is used when there is only one
+				return new System.String[length]; // this is used when there are no modifiers
 			}
-			// navigation point - imputed to be "".
+			// each navigation point's value is imputed to be "".
 			System.String[] modifiers = new System.String[length];
 			int sepLen = separator.Length;
 			for (int n = 0, p = 0; n < length; n++)
@@ -573,12 +572,12 @@ namespace Com.SolraRio.Esp.Search.Result
 		}
 		
 		/// <summary>
-		/// The error code is read from the field name of the current line. The next line gives the
-		/// text only if it is an ERT line. Always throws.
+		/// The error code is the field name of an #ERC line, or the value of an ERC info line. The
+		/// next line gives the text only if it is an ERT line. Always throws.
 		/// </summary>
 		private void  ThrowQRServerError(TextReader reader)
 		{
-			int errcode = System.Int32.Parse(currentLine.FieldName);
+			int errcode = System.Int32.Parse(currentLine.Type == MetaEnum.QRERROR ? currentLine.FieldName : currentLine.Value);
 			System.String errmsg = "Unknown QRServer error";
 			ReadLine(reader);
 			if (currentLine.FieldName.Equals(QR_ERRTEXT_TOKEN))
