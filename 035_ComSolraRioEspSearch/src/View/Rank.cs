@@ -62,12 +62,15 @@ namespace Com.SolraRio.Esp.Search.View
 		/// </summary>
 		virtual public int GetFieldWeight(System.String fieldname)
 		{
-			if (contextFields.Contains(fieldname))
+			// AddFieldWeight stores entries keyed by IField, so the lookup matches on the field name.
+			foreach (DictionaryEntry entry in contextFields)
 			{
-				return (int)contextFields[fieldname];
+				if (((IField)entry.Key).Name == fieldname)
+				{
+					return (int)entry.Value;
+				}
 			}
-			else
-				throw new SearchViewException("No such field in this rank profile");
+			throw new SearchViewException("No such field in this rank profile");
 		}
 		virtual public int GetFieldWeight(IField f)
 		{
