@@ -174,14 +174,16 @@ namespace Com.SolraRio.Esp.Search.View {
 
         public virtual int GetFieldWeight(System.String fieldname)
         {
-            // The lookup is by the name string, but AddFieldWeight stores entries keyed by IField,
-            // so this finds a value only if the map holds matching string keys.
-            if (contextFields.Contains(fieldname))
+            // AddFieldWeight stores entries keyed by IField, so the lookup matches on the field name.
+            foreach (System.Collections.DictionaryEntry entry in contextFields)
             {
-                // The unboxing cast needs the stored value to be an int.
-                return (int)contextFields[fieldname];
+                if (((IField)entry.Key).Name == fieldname)
+                {
+                    // The unboxing cast needs the stored value to be an int.
+                    return (int)entry.Value;
+                }
             }
-            else throw new SearchViewException("No such field in this rank profile");
+            throw new SearchViewException("No such field in this rank profile");
         }
 
         public virtual int GetFieldWeight(IField f)
