@@ -241,7 +241,7 @@ namespace Com.SolraRio.Esp.Search.View
 			{
 				// Yields null when no default name has been set or no view with that name has been
 				// added.
-				return GetResultView(defaultResultView);
+				return defaultResultView == null ? null : GetResultView(defaultResultView);
 			}
 			
 		}
