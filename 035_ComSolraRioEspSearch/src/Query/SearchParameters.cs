@@ -351,12 +351,36 @@ namespace Com.SolraRio.Esp.Search.Query
 		}
 		
 		/// <summary>
-		/// Hashtable.Equals compares references, so two instances are equal only when they are the
-		/// same object, even if their contents match; GetHashCode is not overridden to match.
+		/// Two instances are equal when their tables hold the same names mapped to equal parameters.
 		/// </summary>
 		public override bool Equals(System.Object obj)
 		{
-			return (this == obj || (obj != null && obj is SearchParameters && theParams.Equals(((SearchParameters) obj).theParams)));
+			if (this == obj)
+			{
+				return true;
+			}
+			if (obj == null || !(obj is SearchParameters) || theParams.Count != ((SearchParameters) obj).theParams.Count)
+			{
+				return false;
+			}
+			foreach (System.Collections.DictionaryEntry entry in theParams)
+			{
+				if (!System.Object.Equals(entry.Value, ((SearchParameters) obj).theParams[entry.Key]))
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+		
+		public override int GetHashCode()
+		{
+			int hash = 0;
+			foreach (System.Object key in theParams.Keys)
+			{
+				hash += key.GetHashCode();
+			}
+			return hash;
 		}
 	}
 }

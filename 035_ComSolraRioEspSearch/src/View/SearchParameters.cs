@@ -188,9 +188,8 @@ namespace Com.SolraRio.Esp.Search.View
 		/// </returns>
 		public  override bool Equals(System.Object object_Renamed)
 		{
-			// Hashtable.Equals compares references, so two distinct tables with the same entries
-			// are not equal; two distinct SearchParameters count as equal only when they share one
-			// table.
+			// Two SearchParameters are equal when their tables hold the same names mapped to
+			// equal parameters.
 			if (this == object_Renamed)
 			{
 				return true;
@@ -202,8 +201,29 @@ namespace Com.SolraRio.Esp.Search.View
 			else
 			{
 				SearchParameters cmpTo = (SearchParameters) object_Renamed;
-				return @params.Equals(cmpTo.@params);
+				if (@params.Count != cmpTo.@params.Count)
+				{
+					return false;
+				}
+				foreach (System.Collections.DictionaryEntry entry in @params)
+				{
+					if (!cmpTo.@params.ContainsKey(entry.Key) || !System.Object.Equals(entry.Value, cmpTo.@params[entry.Key]))
+					{
+						return false;
+					}
+				}
+				return true;
 			}
+		}
+		
+		public override int GetHashCode()
+		{
+			int hash = 0;
+			foreach (System.Object key in @params.Keys)
+			{
+				hash += key.GetHashCode();
+			}
+			return hash;
 		}
 	}
 }
