@@ -124,12 +124,13 @@ namespace Com.SolraRio.Esp.Search.View {
             foreach (XmlElement current in contentStructureRoot.GetElementsByTagName("composite-field")) {
                 CompositeField composite = content.AddCompositeField(current.GetAttribute("name"), current.GetAttribute("type"));
                 XmlNodeList fieldRefs = current.GetElementsByTagName("field-ref");
-                // Direct field-refs of a composite are looked up only among top-level fields. The
-                // descendant search also returns the field-refs inside its field groups, so those
-                // are added to the composite itself as well.
+                // Direct field-refs of a composite are resolved with GetFieldRef. The descendant
+                // search also returns the field-refs inside its field groups; those are skipped
+                // here and added to their groups below.
                 foreach (object fieldRefa in fieldRefs) {
                     XmlElement fieldRef = (XmlElement)fieldRefa;
-                    composite.AddField(content.GetField(fieldRef.GetAttribute("name")));
+                    if (fieldRef.ParentNode != null && "field-group".Equals(fieldRef.ParentNode.Name)) continue;
+                    composite.AddField(GetFieldRef(view, fieldRef.GetAttribute("name")));
                 }
                 XmlNodeList groups = current.GetElementsByTagName("field-group");
                 foreach (XmlElement group in groups) {
