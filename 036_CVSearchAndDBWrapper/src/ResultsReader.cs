@@ -159,7 +159,7 @@ namespace CVSearchAndDBWrapper
                             currResultPageCount++;
                             // A page is flagged last only when the count of successfully parsed
                             // pages reaches the number of .xml files listed at the start of the
-                            // walk.
+                            // walk, less those that failed to parse.
                             if (totalPageCount == currResultPageCount)
                             {
                                 lastPage = true;
@@ -172,6 +172,11 @@ namespace CVSearchAndDBWrapper
                             sb.AppendFormat("Results XML Parsing from result XML File:[{0}] FAILED ", xmlFileStream.Name);
                             Logger.instance().DebugLvl(methodName, (int)Diagnostics.DebugLevel.DBG_ENTERING, sb.ToString());
                             sb = null;
+                            totalPageCount--;
+                            if (totalPageCount == currResultPageCount)
+                            {
+                                OnResultPageFetch(null, true);
+                            }
                         }
                     }
                 }
@@ -181,6 +186,14 @@ namespace CVSearchAndDBWrapper
                     sb.AppendFormat("Transforming XML File {0} to ResultItem Failed due to [{1}].", xmlFileStream.Name, exp.Message);
                     Logger.instance().DebugLvl(methodName, (int)Diagnostics.DebugLevel.DBG_ENTERING, sb.ToString());
                     sb = null;
+                    // A malformed file is skipped as one that fails to parse; anything else ends the walk.
+                    if (!(exp is XmlException))
+                        throw;
+                    totalPageCount--;
+                    if (totalPageCount == currResultPageCount)
+                    {
+                        OnResultPageFetch(null, true);
+                    }
                 }
             }
         }

@@ -107,6 +107,20 @@ public class SearchWrapperTests : IDisposable
         Assert.False(new ResultsReader(new CVSearchAndDBParams { ResultXMLFolder = dir + "x" }).WalkResults());
     }
 
+    [Fact]
+    public void ResultFilesThatCannotBeRead_AreSkipped_AndTheLastPageIsStillMarked()
+    {
+        File.WriteAllText(Path.Combine(dir, "0.xml"), "<DM2ContentIndexing_SearchResponse><resultItems><resultItem filePath=\"f0\"></resultItem></resultItems></DM2ContentIndexing_SearchResponse>");
+        File.WriteAllText(Path.Combine(dir, "1.xml"), "<OtherReply/>");
+        File.WriteAllText(Path.Combine(dir, "2.xml"), "<DM2ContentIndexing_SearchResponse>");
+        var pages = new List<bool>(); int published = 0;
+        var reader = new ResultsReader(new CVSearchAndDBParams { ResultXMLFolder = dir });
+        reader.RegisterForResultPageNotification((page, last) => { if (page != null) published++; pages.Add(last); });
+        Assert.True(reader.WalkResults());
+        Assert.Equal(1, published);
+        Assert.True(pages.Last()); Assert.Single(pages, last => last);
+    }
+
     static string[][] Xml(string xml) => new[] { new[] { "XML_F52E2B61-18A1-11d1-B105-00805F49916B" }, new[] { xml } };
 
     [Fact]
