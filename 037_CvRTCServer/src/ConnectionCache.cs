@@ -121,15 +121,18 @@ namespace CvRTCServer
                 {
                     RTCServer.logger.LogFunction(LogFilterType.TextFileDebug, "GetConnectionIds", 0, "Group user {0}", guid);
                 }
-                foreach(string guid in userGuidToConnId.Keys)
+                lock (syncObj)
                 {
-                    RTCServer.logger.LogFunction(LogFilterType.TextFileDebug, "GetConnectionIds", 0, "connected user {0}", guid);
+                    foreach(string guid in userGuidToConnId.Keys)
+                    {
+                        RTCServer.logger.LogFunction(LogFilterType.TextFileDebug, "GetConnectionIds", 0, "connected user {0}", guid);
+                    }
                 }
                 lock (syncObj)
                 {
                     List<string> ids = userGuids.Intersect(userGuidToConnId.Keys).ToList();
                     RTCServer.logger.LogFunction(LogFilterType.TextFileDebug, "GetConnectionIds", 0, "Commands will be dispatched to connected users {0} ", String.Join(",", ids.ToArray()));
-                    IEnumerable<List<string>> connectionIds = ids.Select(guid => userGuidToConnId[guid].ToList());
+                    IEnumerable<List<string>> connectionIds = ids.Select(guid => userGuidToConnId[guid].ToList()).ToList();
                     return connectionIds;
                 }
             }
