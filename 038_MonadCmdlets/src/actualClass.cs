@@ -973,20 +973,19 @@ namespace MonadCmdlets
             var localLRAC = new MonadCmdletSrvr( strDomainController );
             string errException = "";
 
-            // The wrapper's answer is not passed on: the method always returns true, and only
-            // errMessage reaches the caller.
+            // The wrapper's answer is passed on. A false here may mean "not enabled" or a failure,
+            // so errMessage has to be checked to tell them apart.
             bool isLocalReplication = localLRAC.IsLocalReplication(
                         strSG,
                         ref errException);
 
             errMessage = errException;
 
-            return true;
+            return isLocalReplication;
         }
 
         /// <summary>
-        /// Always returns true. The wrapper's bool is not passed on, and only errMessage reports
-        /// the outcome.
+        /// Returns the wrapper's bool. errMessage reports any failure.
         /// </summary>
         public bool IsNodeActive(
                     string strCCRNode,
@@ -1002,7 +1001,7 @@ namespace MonadCmdlets
 
             errMessage = errException;
 
-            return true;
+            return isNodeActive;
         }
 
         public bool GetEdbnLogFilePaths(

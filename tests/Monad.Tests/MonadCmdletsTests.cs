@@ -53,6 +53,15 @@ public class MonadCmdletsTests
         Assert.ThrowsAny<Exception>(() => agent.GetNetAppBackups("", out sNetAppBackup[] backups, out err));
     }
 
+    [Fact]
+    public void ReplicationAndNodeQueriesReportTheShellFailureAsFalse()
+    {
+        var agent = new actualClass();
+        string err;
+        Assert.False(agent.IsLocalReplication("SG1", out err)); Assert.NotEmpty(err);
+        Assert.False(agent.IsNodeActive("NODE1", out err)); Assert.NotEmpty(err);
+    }
+
     [Theory]
     [InlineData("2007", "Microsoft.Exchange.Management.PowerShell.Admin", false)]
     [InlineData("2016", "Microsoft.Exchange.Management.PowerShell.SnapIn", true)]
