@@ -680,11 +680,9 @@ namespace IMAPServerCache
 
         private int HashString(string input)
         {
-            string s = "abcd";
-
             System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create();
             
-            byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(s));
+            byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(input));
 
             return BitConverter.ToInt32(hash, 0);
         }

@@ -77,6 +77,14 @@ public class CachePoolTests
     }
 
     [Fact]
+    public void SolrFoldersGetUidsOfTheirOwnPaths()
+    {
+        var cache = Cache("http://127.0.0.1:8983", "fay.solr");
+        cache.AddFolders(new[] { new Folder { Path = "Inbox" }, new Folder { Path = "Sent" } });
+        Assert.NotEqual(cache.GetFolder("Inbox").UID, cache.GetFolder("Sent").UID);
+    }
+
+    [Fact]
     public void OlderStoredSchemaClearsItsTableOnNextBuild()
     {
         var cache = Cache(LocalRoot, "carol");
