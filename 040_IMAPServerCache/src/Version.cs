@@ -38,16 +38,16 @@ namespace IMAPServerCache
         [Field(IndexMode.NotAnalyzedNoNorms, Store = StoreMode.No, Key = true)]
         public string VerId { get; set; }
 
-        [Field(IndexMode.No, Store = StoreMode.No)]
+        [Field(IndexMode.No, Store = StoreMode.Yes)]
         public string MailboxVersion { get; set; }
 
-        [Field(IndexMode.No, Store = StoreMode.No)]
+        [Field(IndexMode.No, Store = StoreMode.Yes)]
         public string BackupSourceVersion { get; set; }
 
-        [Field(IndexMode.No, Store = StoreMode.No)]
+        [Field(IndexMode.No, Store = StoreMode.Yes)]
         public string FolderVersion { get; set; }
 
-        [Field(IndexMode.No, Store = StoreMode.No)]
+        [Field(IndexMode.No, Store = StoreMode.Yes)]
         public string MessageVersion { get; set; }
 
     }
