@@ -62,8 +62,10 @@ namespace SolviTor
                 if (sXmlMessage.Length != 0)
                 {
                     //write the message to the request stream
-                    Stream RestWriteStream = httpOutRequest.GetRequestStream();
-                    RestWriteStream.Write(System.Text.Encoding.ASCII.GetBytes(sXmlMessage), 0, sXmlMessage.Length);
+                    using (Stream RestWriteStream = httpOutRequest.GetRequestStream())
+                    {
+                        RestWriteStream.Write(System.Text.Encoding.ASCII.GetBytes(sXmlMessage), 0, sXmlMessage.Length);
+                    }
                 }
                 else
                 {
