@@ -46,6 +46,18 @@ namespace SolviTor
             ref uint lpcbData);
 
         /// <summary>
+        /// Retrieves the type and raw binary data for the specified registry value.
+        /// </summary>
+        [DllImport("Advapi32.dll")]
+        private static extern Int32 RegQueryValueEx(
+            int hKey,
+            String lpValueName,
+            int lpReserved,
+            ref uint lpType,
+            byte[] lpData,
+            ref uint lpcbData);
+
+        /// <summary>
         /// Enumerates the subkeys of the specified open registry key.
         /// </summary>
         [DllImport("Advapi32.dll")]
@@ -81,7 +93,7 @@ namespace SolviTor
             {
 
                 List<string> subkeylist = new List<string>();
-                uint nReturn = RegOpenKeyEx(RegHive.HKEY_LOCAL_MACHINE, inKeyName, 0, (int)(RegSAM.QueryValue | RegSAM.EnumerateSubKeys | RegSAM.WOW64_64Key), out hkey);
+                uint nReturn = RegOpenKeyEx(inHive, inKeyName, 0, (int)(RegSAM.QueryValue | RegSAM.EnumerateSubKeys | RegSAM.WOW64_64Key), out hkey);
                 if (nReturn != 0)
                 {
                     return false;
@@ -138,7 +150,7 @@ namespace SolviTor
 
             try
             {
-                uint lResult = RegOpenKeyEx(RegHive.HKEY_LOCAL_MACHINE, inKeyName, 0, (int)RegSAM.QueryValue | (int)in32or64key, out hkey);
+                uint lResult = RegOpenKeyEx(inHive, inKeyName, 0, (int)RegSAM.QueryValue | (int)in32or64key, out hkey);
 
                 if (0 != lResult)
                 {
@@ -158,17 +170,17 @@ namespace SolviTor
                 }
                 else if (lpType == REG_QWORD)
                 {
-                    byte[] data = Encoding.ASCII.GetBytes(szBuffer.ToString());
                     byte[] newData = new byte[8];
-                    for (int i = 0; i < data.Length; i++) newData[i] = data[i];
+                    uint cbData = 8;
+                    RegQueryValueEx(hkey, inPropertyName, 0, ref lpType, newData, ref cbData);
                     ulong ulValue = BitConverter.ToUInt64(newData, 0);
                     return ulValue.ToString();
                 }
                 else if (lpType == REG_DWORD)
                 {
-                    byte[] data = Encoding.ASCII.GetBytes(szBuffer.ToString());
                     byte[] newData = new byte[4];
-                    for (int i = 0; i < data.Length; i++) newData[i] = data[i];
+                    uint cbData = 4;
+                    RegQueryValueEx(hkey, inPropertyName, 0, ref lpType, newData, ref cbData);
                     uint ulValue = BitConverter.ToUInt32(newData, 0);
                     return ulValue.ToString();
                 }
