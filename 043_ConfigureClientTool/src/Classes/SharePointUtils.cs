@@ -52,7 +52,7 @@ namespace ConfigureClientTool.Classes
         ///  COM Dll which will be used when store is EBS.
         /// </summary>
         private static string[] SharePointDM_GAC_Dlls = { @"SP2K3DMServer.DLL", @"SPDMInterface.DLL", @"DMManagedLogger.DLL", @"DMWebPart.dll",
-                                                         @"DMWebPartV3.dll",@"MOSS2007Server.dll", @"SQLite.NET.DL", @"SPDMFActory.dl", @"CVManagedUtils.dll", @"SP2k10DMServer.dll",
+                                                         @"DMWebPartV3.dll",@"MOSS2007Server.dll", @"SQLite.NET.DLL", @"SPDMFActory.dll", @"CVManagedUtils.dll", @"SP2k10DMServer.dll",
                                                          @"DMWebPartV4.dll", @""};
 
         /// <summary>
@@ -349,6 +349,8 @@ namespace ConfigureClientTool.Classes
             // the feature's display name.
             foreach (string DM_GAC_Dll in SharePointDM_GAC_Dlls)
             {
+                if (String.IsNullOrEmpty(DM_GAC_Dll))
+                    continue;
                 string strFile = Path.Combine(Target.dBase, DM_GAC_Dll);
                 if (CommonUtils.AddNETAssemblyDllToGAC(strFile, null) == false)
                 {
