@@ -609,9 +609,10 @@ namespace ConfigureClientTool.ViewModels
 
             string tokenHash = accessToken;
             // A prefixed token is treated as "prefix hash", and only the part after the first
-            // space is checked. Without a space, index 1 throws IndexOutOfRangeException.
-            if(accessToken.StartsWith(InstallDefines.AccessToken_prefix))
-                tokenHash = accessToken.Split(new char[] { ' ' })[1];
+            // space is checked. Without a space, the whole token is checked.
+            string[] tokenParts = accessToken.Split(new char[] { ' ' });
+            if(accessToken.StartsWith(InstallDefines.AccessToken_prefix) && tokenParts.Length > 1)
+                tokenHash = tokenParts[1];
 
             int indexOfInvalidChars = tokenHash.IndexOfAny(@"\ |`~!@#$%^&&*()+=<>/?,[]{};'""".ToCharArray());
             if (indexOfInvalidChars != -1)
