@@ -163,6 +163,7 @@ namespace ConfigureClientTool.ViewModels
             {
                 EnableCreateDBOption = false;
                 IsUseExistingDBDump = true;
+                IsCreateNewDB = false;
             }
             else
             {
@@ -729,11 +730,15 @@ namespace ConfigureClientTool.ViewModels
         private void InitDatabaseList()
         {
             // DatabaseList is static, so it is filled once per process and later view model
-            // instances reuse the same DatabaseDump objects. IsSelected and IsPackageInstalled are
-            // therefore taken from the registry and feature selection at first construction and
-            // are not read again here.
+            // instances reuse the same DatabaseDump objects. IsSelected is therefore taken from
+            // the registry at first construction and is not read again here, while
+            // IsPackageInstalled is refreshed from the current feature selection.
             if (DatabaseList.Count > 0)
+            {
+                foreach (DatabaseDump dbd in DatabaseList)
+                    dbd.IsPackageInstalled = ExtensionsPackageId.ToFeature(dbd.PkgId) != null && ExtensionsPackageId.ToFeature(dbd.PkgId).IsSelected;
                 return;
+            }
 
             DatabaseList.Add( new DatabaseDump(PackageId.SWStorageMasterNewInstallPlatform, "CommServ", "szCSDumpFilePath"));
             DatabaseList.Add( new DatabaseDump(PackageId.SWStorageMasterNewInstallPlatform, "AppStudioDB", "szAppStudioDumpFilePath"));
