@@ -682,10 +682,10 @@ namespace ConfigureClientTool.ViewModels
             
             InstallKey.MultipleProxyInfo = (InstallKey.MultipleProxyInfo ?? new string[0]).Concat(proxyInfo).ToArray();
 
-            if (!InstallKey.bConnectToCCViaUrl.Value)
+            if (!InstallKey.bConnectToCCViaUrl.Value && !IsNullOrWhiteSpace(serverInfo))
             {
-                // A URL server name is kept; otherwise the box shows the proxy list, which is
-                // empty when no valid proxies were given.
+                // A URL server name is kept; otherwise the box shows the proxy list. The stored
+                // name is kept when no valid proxies were given.
                 ServerHostName = InstallKey.szServerName.Value = serverInfo;
             }
         }
