@@ -115,8 +115,8 @@ namespace DM2WebLib
 
         private AuditLogger(string instance, string applicationName)
         {
-            // The readonly field is always null here, because this constructor is its only
-            // assignment.
+            // The readonly field is always null here, because nothing assigns it before this
+            // point.
             if (_logger == null)
             {
                 _logger = new ManagedLogger();
@@ -146,12 +146,12 @@ namespace DM2WebLib
         }
 
         /// <summary>
-        /// This calls the static getLogger and discards its result, so this instance's own _logger
-        /// is never set and its instance logging methods would dereference null.
+        /// This calls the static getLogger and shares the underlying logger of the shared instance
+        /// with this instance.
         /// </summary>
         public AuditLogger()
         {
-            getLogger();
+            _logger = getLogger()._logger;
         }
 
         //from JobID based logging

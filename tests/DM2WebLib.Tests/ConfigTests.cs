@@ -23,4 +23,13 @@ public class ConfigTests
         Assert.Equal("server=cs;database=DM2", dmConf.GetDBConnectionString(null));
         Assert.Equal("server=cs;database=srm", dmConf.GetSRMDBConnectionString());
     }
+
+    [Fact]
+    public void AnAuditLoggerMadeWithNewWritesToTheAuditLog()
+    {
+        string message = "audit-" + System.Guid.NewGuid().ToString("N");
+        new AuditLogger().debug(message);
+        Assert.Contains(System.IO.Directory.GetFiles(System.AppDomain.CurrentDomain.BaseDirectory, "WebAuditServer*.log"),
+            f => System.IO.File.ReadAllText(f).Contains(message));
+    }
 }
