@@ -220,9 +220,16 @@ namespace DM2WebLib
             using (var stream = CVFile.Open(path, FileMode.Open, FileAccess.Read, FileShare.Read))
             {
                 byte[] data = new byte[stream.Length];
-                // A single Read call may return fewer bytes than asked for; the rest of the array
-                // would then stay zero.
-                stream.Read(data, 0, data.Length);
+                // A single Read call may return fewer bytes than asked for, so Read is repeated
+                // until the array is full or the stream ends.
+                int offset = 0;
+                while (offset < data.Length)
+                {
+                    int read = stream.Read(data, offset, data.Length - offset);
+                    if (read == 0)
+                        break;
+                    offset += read;
+                }
 
                 return data;
             }

@@ -695,13 +695,13 @@ namespace InstallCommon
             LogoImagePath = sourcePath;
 
             // The whole file is copied into memory and the file is closed, so the decoded image
-            // holds no file handle. Reading into GetBuffer leaves Position at 0, so the decoders
-            // read from the start.
+            // holds no file handle. CopyTo reads until the end of the file, and Position is then
+            // reset to 0, so the decoders read from the start.
             System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
             System.IO.FileStream fileStream = new System.IO.FileStream(sourcePath,
                 System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            memoryStream.SetLength(fileStream.Length);
-            fileStream.Read(memoryStream.GetBuffer(), 0, (int)fileStream.Length);
+            fileStream.CopyTo(memoryStream);
+            memoryStream.Position = 0;
             memoryStream.Flush();
             fileStream.Close();
 
@@ -772,8 +772,8 @@ namespace InstallCommon
             System.IO.MemoryStream memoryStream = new System.IO.MemoryStream();
             System.IO.FileStream fileStream = new System.IO.FileStream(sourcePath,
                 System.IO.FileMode.Open, System.IO.FileAccess.Read);
-            memoryStream.SetLength(fileStream.Length);
-            fileStream.Read(memoryStream.GetBuffer(), 0, (int)fileStream.Length);
+            fileStream.CopyTo(memoryStream);
+            memoryStream.Position = 0;
             memoryStream.Flush();
             fileStream.Close();
             if (sourcePath.Contains(".xaml"))
