@@ -58,7 +58,7 @@ namespace DM2WebLib
                 ENCODEMAP = new Dictionary<int, string>();
                 foreach (int val in UNICODECHARACTERCODES)
                 {
-                    ENCODEMAP.Add(val, "&#" + val.ToString());
+                    ENCODEMAP.Add(val, string.Format(ENTITYREFERENCEFORMAT, val.ToString()));
                 }
             }
             // Returns null for anything not listed, including letters, digits, space and every
