@@ -49,7 +49,7 @@ namespace DM2WebLib.CustomGen
         public static DataContract.ComplianceSearchMode GetComplianceSearchMode(this DataContract.CVSearchReq req)
         {
             // NOT_SET is reported as ADVANCED, and any other mode is returned unchanged.
-            return req?.advSearchGrp?.searchMode == DataContract.ComplianceSearchMode.NOT_SET
+            return (req?.advSearchGrp?.searchMode ?? DataContract.ComplianceSearchMode.NOT_SET) == DataContract.ComplianceSearchMode.NOT_SET
                 ? DataContract.ComplianceSearchMode.ADVANCED // default mode is advanced
                 : req.advSearchGrp.searchMode;
         }
