@@ -51,7 +51,7 @@ namespace DM2WebLib.CustomGen
         {
             // Names are matched case-sensitively and the first match wins. The result is null when
             // the property is absent.
-            return item.customProperties.nameValues.FirstOrDefault(nv => nv.name == field)?.value;
+            return item.customProperties?.nameValues?.FirstOrDefault(nv => nv.name == field)?.value;
         }
 
         /// <summary>
