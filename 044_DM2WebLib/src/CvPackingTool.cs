@@ -97,6 +97,7 @@ namespace DM2WebLib
             // contents without the folder itself.
             string workingPackingArgument = string.Format("a \"{0}\" \"{1}\\*\"", Path.Combine(tempDir, tempZipFileName), srcPath);
             LogUtil.getLogger().DebugLvl("CvPackingTool:Zip ", 5, "Zip command {0} ", workingPackingArgument);
+            File.Delete(Path.Combine(tempDir, tempZipFileName));
             // 7z.exe is resolved from the process's working folder or PATH. WaitForExit keeps the
             // archive complete before CreateSelfExe reads it.
             ProcessStartInfo process = new ProcessStartInfo("7z.exe");
@@ -108,15 +109,15 @@ namespace DM2WebLib
         /// <summary>
         /// This is the working mechanism for creating self executable EXE file.
         /// SFX file is provided as part of the 7-Zip. This merges: 
-        ///         SFX file + Zip File + Config file.
+        ///         SFX file + Config file + Zip File.
         /// </summary>
         private void CreateSelfExe()
         {
             //The order of the three arguments is important here.
             string cmd = string.Format("/C copy /b \"{0}\" + \"{1}\" + \"{2}\" \"{3}\"", 
                 Path.Combine(Directory.GetParent(srcPath).FullName, @"CvFileCrawler.sfx"), 
-                Path.Combine(tempDir, tempZipFileName), 
                 Path.Combine(tempDir, configFileName), 
+                Path.Combine(tempDir, tempZipFileName), 
                 Path.Combine(outputDir, outputFileName));
 
             LogUtil.getLogger().DebugLvl("CvPackingTool:CreateSelfExe ", 5, "CreateSelfExe command {0} ", cmd);
