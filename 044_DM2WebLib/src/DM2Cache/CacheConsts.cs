@@ -341,7 +341,7 @@ namespace DM2WebLib.DM2Cache
         /// The arguments lead the key; "u" and "c" give "u_c_security_object".
         /// </summary>
         public const string SECURITY_OBJECT_FOR_USER = "{0}_{1}_security_object";
-        public const string SECURITY_OBJECT_FOR_USER_IN_PROGRESS = "{0}_{1}_security_object";
+        public const string SECURITY_OBJECT_FOR_USER_IN_PROGRESS = "{0}_{1}_security_object_in_progress";
 
         /// <summary>
         /// Launch Network Path For Search and Review.
