@@ -123,6 +123,8 @@ namespace DM2WebLib
         else if (inputString.IndexOf(CVDCPlatform.LinuxX86, System.StringComparison.CurrentCultureIgnoreCase) > -1
           || inputString.IndexOf(CVDCPlatform.LINUX_32, System.StringComparison.CurrentCultureIgnoreCase) > -1)
           retStr = types[LinuxX86];
+        else if (inputString.IndexOf(CVDCPlatform.LINUX_64, System.StringComparison.CurrentCultureIgnoreCase) > -1)
+          retStr = types[LINUX_64];
         else if (inputString.IndexOf(CVDCPlatform.LINUX, System.StringComparison.CurrentCultureIgnoreCase) > -1)
           retStr = types[LINUX];
         else if (inputString.IndexOf(CVDCPlatform.UNIX, System.StringComparison.CurrentCultureIgnoreCase) > -1)

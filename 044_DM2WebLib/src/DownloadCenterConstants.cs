@@ -169,6 +169,8 @@ namespace DM2WebLib
             else if (inputString.IndexOf(LinuxX86, StringComparison.CurrentCultureIgnoreCase) > -1 ||
                     inputString.IndexOf(LINUX_32, StringComparison.CurrentCultureIgnoreCase) > -1)
                 platformName = types[LinuxX86];
+            else if (inputString.IndexOf(LINUX_64, StringComparison.CurrentCultureIgnoreCase) > -1)
+                platformName = types[LINUX_64];
             else if (inputString.IndexOf(LINUX, StringComparison.CurrentCultureIgnoreCase) > -1)
                 platformName = types[LINUX];
             else if (inputString.IndexOf(UNIX, StringComparison.CurrentCultureIgnoreCase) > -1)
