@@ -62,6 +62,10 @@ namespace DM2WebLib
       }
       if (!string.IsNullOrEmpty(otherPart))
       {        
+        if (string.IsNullOrEmpty(this[subFolder].ParentName))
+        {
+          this[subFolder].ParentName = ParentName + subFolder + folder[index];
+        }
         this[subFolder].AddFolder(otherPart, count, ParentName + subFolder);
       }
       else
