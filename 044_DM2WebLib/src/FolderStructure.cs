@@ -65,6 +65,10 @@ namespace DM2WebLib
             }
             if (!string.IsNullOrEmpty(rest))
             {
+                if (string.IsNullOrEmpty(this[folderName].ParentName))
+                {
+                    this[folderName].ParentName = ParentName + folderName + folder[slashIndex];
+                }
                 this[folderName].AddFolder(rest, count, ParentName + folderName);
             }
             else

@@ -66,6 +66,16 @@ public class FileToolsTests : IDisposable
     }
 
     [Fact]
+    public void FolderTreeKeepsForwardSlashesInFullPaths()
+    {
+        var tree = new FolderStructure(true);
+        tree.AddFolder("home/ann/docs", 4, "");
+        var docs = tree.GetBrowseData()[0].browseData[0].browseData[0];
+        Assert.Equal("home/ann/docs", docs.fullPath);
+        Assert.Equal(4L, docs.itemCount);
+    }
+
+    [Fact]
     public void ZipHelpersWriteAndReadArchives()
     {
         var files = new List<string> { Make("r1.txt", "first"), Make("r2.txt", "second") };
