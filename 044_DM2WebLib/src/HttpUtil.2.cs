@@ -191,7 +191,7 @@ namespace DM2WebLib
                     , req.inputUrl, GetUnformattedPrintString(req.bodyData), req.timeOut);
             }
             // A null bodyData sends an empty body.
-            req.httpContent = new System.Net.Http.StringContent(req.bodyData, System.Text.Encoding.UTF8, req.contentType);
+            req.httpContent = new System.Net.Http.StringContent(req.bodyData ?? string.Empty, System.Text.Encoding.UTF8, req.contentType);
             return HttpPostSync(req);
         }
 

@@ -217,13 +217,12 @@ namespace DM2WebLib
         }
 
         /// <summary>
-        /// StringContent is built outside HttpSync's try, so a null bodyData throws to the caller
-        /// rather than becoming a status code. A null contentType gives text/plain.
+        /// A null bodyData sends an empty body. A null contentType gives text/plain.
         /// </summary>
         public static HttpResp HttpPostString(HttpReq httpReq)
         {
           var function = nameof(HttpUtil) + ":HttpPostString";
-          httpReq.httpContent = new StringContent(httpReq.bodyData, Encoding.UTF8, httpReq.contentType);
+          httpReq.httpContent = new StringContent(httpReq.bodyData ?? string.Empty, Encoding.UTF8, httpReq.contentType);
           return HttpSync(function, httpReq, method: HttpMethod.Post);
         }
 
