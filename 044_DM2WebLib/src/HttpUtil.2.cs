@@ -306,7 +306,7 @@ namespace DM2WebLib
             var cts = new CancellationTokenSource();
             cts.CancelAfter(TimeSpan.FromMilliseconds(timeoutMs));
             // The token covers sending and reading headers; on expiry the task is cancelled rather
-            // than faulted, landing in the AggregateException branch with status 500.
+            // than faulted, landing in the AggregateException branch with status 408.
             return _httpClient.SendAsync(httpRequestMsg, cts.Token);
         }
         private static HttpResp HttpPostSync(HttpReq httpReq)
@@ -458,6 +458,10 @@ namespace DM2WebLib
                             resp.statusCode = HttpStatusCode.RequestTimeout;
                         }
                     }
+                }
+                else if (innerEx is OperationCanceledException)
+                {
+                    resp.statusCode = HttpStatusCode.RequestTimeout;
                 }
                 if (aggEx.InnerException != null)
                     LogUtil.getLogger().DebugLvl(function, 2, "InnerException: {0}", aggEx.InnerException);

@@ -571,6 +571,7 @@ namespace DM2WebLib
                 }
                 else
                 {
+                    if (innerExp is OperationCanceledException) resp.statusCode = HttpStatusCode.RequestTimeout;
                     statusMessage = string.Format(format: "Exception of type [{0}] for url [{1}], with message [{2}]",
                                                     arg0: innerExp.GetType().ToString(),
                                                     arg1: GetAbstractUrl(inputUrl: httpReq.inputUrl),
