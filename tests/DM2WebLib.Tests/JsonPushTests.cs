@@ -49,4 +49,47 @@ public class JsonPushTests
         }
         Directory.Delete(dir, true);
     }
+
+    [Fact]
+    public void DeferredUrlPostsTheFilesWrittenBeforeItWasSet()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        string dir = Path.Combine(Path.GetTempPath(), "dm2defer-" + Guid.NewGuid().ToString("N"));
+        // without a url the rotated file is only recorded in the metadata file
+        using (var first = new JsonPushTaskQueue { ModuleName = "deferred", DataDirectory = dir, DeferSolrInitialize = true })
+        {
+            first.Initialize();
+            first.EnqueueTask("{\"user\":\"ann\"}");
+        }
+        using (var listener = new HttpListener())
+        {
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/solr/audit/");
+            listener.Start();
+            var received = Task.Run(() =>
+            {
+                while (true)
+                {
+                    var ctx = listener.GetContext();
+                    string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
+                    string path = ctx.Request.Url.AbsolutePath;
+                    ctx.Response.StatusCode = 200;
+                    ctx.Response.Close();
+                    if (!path.EndsWith("/admin/ping"))
+                        return path + " " + body;
+                }
+            });
+            using (var second = new JsonPushTaskQueue { ModuleName = "deferred", DataDirectory = dir, DeferSolrInitialize = true })
+            {
+                second.Initialize();
+                second.SolrUrl = "http://127.0.0.1:" + port + "/solr/audit";
+                Assert.True(received.Wait(20000));
+            }
+            string text = received.Result.Replace("\r", "").Replace("\n", "").Replace(" ", "");
+            Assert.Equal("/solr/audit/update[{\"user\":\"ann\"}]", text);
+        }
+        Directory.Delete(dir, true);
+    }
 }

@@ -194,7 +194,7 @@ namespace DM2WebLib.JsonAudit
                     // because Initialize could not start it.
                     if (_taskInfoInitialized)
                     {
-                        _xmlMetaData.InitializeTimerInfo();
+                        _xmlMetaData = new XmlMetaData(MetaDataXmlFile, value, _postdata, Logger);
                     }
                 }
 
@@ -706,7 +706,14 @@ namespace DM2WebLib.JsonAudit
                 {
                     // Increment the id for each item processed. Its just for logging
                     long currentId = Interlocked.Increment(ref _currentId);
-                    PostOrWrite(currentId, item);
+                    try
+                    {
+                        PostOrWrite(currentId, item);
+                    }
+                    catch (Exception ex)
+                    {
+                        Logger.logException(_function, ex);
+                    }
                 });
                 
             }
@@ -1048,7 +1055,7 @@ namespace DM2WebLib.JsonAudit
                     {
                         XDocument doc = new XDocument(
                            new XElement(XmlConsts.FILEINFOS,
-                               new XAttribute(XmlConsts.SOLR_URL, _postUrl)
+                               _postUrl != null ? new XAttribute(XmlConsts.SOLR_URL, _postUrl) : null
                                ));
 
                         doc.Save(_metaFile);
@@ -1135,9 +1142,10 @@ namespace DM2WebLib.JsonAudit
                                 foreach (var item in res)
                                 {
                                     string filePath = item.Attribute(XmlConsts.PATH).Value.ToString();
-                                    // Add blocks while the post queue holds 1000 paths, and the
-                                    // metadata mutex stays held during that wait.
-                                    _postDataCollection.Add(filePath);
+                                    // A full post queue ends this run, because the metadata mutex
+                                    // is held here; the remaining files are picked up later.
+                                    if (!_postDataCollection.TryAdd(filePath))
+                                        break;
                                     item.Attribute(XmlConsts.STATUS).Value = ((int)FileStatus.SubmittedForProcessing).ToString();
                                     item.Attribute(XmlConsts.MODIFIEDTIME).Value = nowTicks.ToString();
                                     isSaveRequired = true;
