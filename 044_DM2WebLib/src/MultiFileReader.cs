@@ -36,7 +36,7 @@ namespace DM2WebLib
         /// Constructor taking in input files to read through
         /// </summary>
         /// <param name="files"></param>
-        public MultiFileReader(List<string> files) : base(files[0], FileMode.Open)
+        public MultiFileReader(List<string> files) : base(files[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite)
         {
             // files[0] is already used by the base constructor, so an empty list throws there
             // first.
@@ -76,7 +76,7 @@ namespace DM2WebLib
             {
                 // The finished stream is closed and the next one chosen before reading, so reads
                 // never return 0 mid-sequence.
-                if (streams[currentStreamIndex].Position >= streams[currentStreamIndex].Length)
+                while (streams[currentStreamIndex].Position >= streams[currentStreamIndex].Length)
                 {
                     streams[currentStreamIndex].Close();
                     currentStreamIndex++;
@@ -110,7 +110,7 @@ namespace DM2WebLib
         }
         /// <summary>
         /// Single byte version of the above method
-        /// switch underlying streams and return 0 if needed
+        /// switch underlying streams and return -1 if needed
         /// </summary>
         /// <returns></returns>
         public override int ReadByte()
@@ -122,9 +122,10 @@ namespace DM2WebLib
             }
             catch (EndOfStreamException)
             {
+                input = -1;
             }
             
-            // After all streams are exhausted this returns 0, not the usual -1 end-of-stream
+            // After all streams are exhausted this returns the usual -1 end-of-stream
             // value.
             return input;
         }

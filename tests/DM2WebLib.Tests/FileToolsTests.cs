@@ -76,6 +76,22 @@ public class FileToolsTests : IDisposable
     }
 
     [Fact]
+    public void MultiFileReaderReadsPastAnEmptyFileAndEndsWithMinusOne()
+    {
+        File.WriteAllText(Path.Combine(dir, "m1.txt"), "abc");
+        File.WriteAllText(Path.Combine(dir, "m2.txt"), "");
+        File.WriteAllText(Path.Combine(dir, "m3.txt"), "de");
+        var read = new List<byte>();
+        using (var reader = new MultiFileReader(new[] { "m1.txt", "m2.txt", "m3.txt" }.Select(n => Path.Combine(dir, n)).ToList()))
+        {
+            int b;
+            while ((b = reader.ReadByte()) != -1)
+                read.Add((byte)b);
+        }
+        Assert.Equal("abcde", Encoding.ASCII.GetString(read.ToArray()));
+    }
+
+    [Fact]
     public void ZipHelpersWriteAndReadArchives()
     {
         var files = new List<string> { Make("r1.txt", "first"), Make("r2.txt", "second") };
