@@ -70,7 +70,7 @@ namespace DM2WebLib
         /// list of files and store it 
         /// </summary>
         /// <param name="files"></param>
-        public MultiStreamReader(List<string> files) : base(files[0])
+        public MultiStreamReader(List<string> files) : base(new FileStream(files[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
         {
             if (files.Count == 0)
                 throw new Exception("Empty stream list passed");
