@@ -73,9 +73,11 @@ namespace DM2WebLib.Query_XML_Classes
 						{
 							
 							// TagAttributeRetriever resets the out operator on every attribute, so
-							// only an "intraoperator" attribute that comes last survives. For
-							// example, intraoperator then val ends as containsAll.
-							TagAttributeRetriever(xmlr.Name, xmlr.Value, ";", commonFields.InsertTag, out tagOperator);
+							// its result is kept only for the "intraoperator" attribute.
+							IntraFieldRelationOperator retTagOperator;
+							TagAttributeRetriever(xmlr.Name, xmlr.Value, ";", commonFields.InsertTag, out retTagOperator);
+							if (xmlr.Name == "intraoperator")
+								tagOperator = retTagOperator;
 						}
 						commonFields.TagOperator = tagOperator;
 						break;
@@ -86,7 +88,10 @@ namespace DM2WebLib.Query_XML_Classes
 						while (xmlr.MoveToNextAttribute())
 						{
 							
-							TagAttributeRetriever(xmlr.Name, xmlr.Value, ";", commonFields.InsertTagUserPair, out tagUserOperator);
+							IntraFieldRelationOperator retTagUserOperator;
+							TagAttributeRetriever(xmlr.Name, xmlr.Value, ";", commonFields.InsertTagUserPair, out retTagUserOperator);
+							if (xmlr.Name == "intraoperator")
+								tagUserOperator = retTagUserOperator;
 						}
 						commonFields.TagUserPairOperator = tagUserOperator;
 						break;
