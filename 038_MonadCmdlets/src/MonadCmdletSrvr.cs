@@ -2850,10 +2850,9 @@ namespace MonadCmdlets
             try
             {
                 ManagedLogging.EvEventLogger.Instance.DebugLvl(ManagedLogging.ieVerbosity.debug_msg, "getRegistryValue", "Opening registry subkey: [{0}], key: [{1}]", DBAgentKey, regKey);
-                // CreateSubKey opens the key, creating it if needed. A missing section is
-                // therefore created empty, and the read returns null. It needs write access to
-                // HKLM, and without it the catch returns null.
-                rkGalaxyEntry = Registry.LocalMachine.CreateSubKey(DBAgentKey);
+                // OpenSubKey is read-only, so a missing section gives null and no write access to
+                // HKLM is needed.
+                rkGalaxyEntry = Registry.LocalMachine.OpenSubKey(DBAgentKey);
                 if (rkGalaxyEntry != null)
                 {
                     return rkGalaxyEntry.GetValue(regKey);

@@ -40,9 +40,9 @@ namespace DM2WebLib
             String keyName = string.Format("{0}\\{1}\\{2}\\{3}\\{4}", SoftwareKey, cvKey, galaxyKey, _instanceName, _sectionName);
             try
             {
-                // CreateSubKey creates the key if it is absent and needs write access to HKLM;
-                // OpenSubKey is read-only.
-                _rOpen = Registry.LocalMachine.CreateSubKey(keyName);
+                // OpenSubKey is read-only, so reading needs no write access to HKLM and creates
+                // no key.
+                _rOpen = Registry.LocalMachine.OpenSubKey(keyName);
                 if (_rOpen != null)
                 {
                     // Convert.ToString of a missing value (null) gives an empty string.

@@ -4355,9 +4355,7 @@ namespace DM2WebLib
 
             try
             {
-                // CreateSubKey opens the key and creates it if it does not exist. It is not
-                // read-only access.
-                RegistryKey registry = Registry.LocalMachine.CreateSubKey(registrySubKey);
+                RegistryKey registry = Registry.LocalMachine.OpenSubKey(registrySubKey);
                 if (registry != null)
                 {
                     registryValue = registry?.GetValue(registryKey)?.ToString();
@@ -4399,7 +4397,7 @@ namespace DM2WebLib
 
             try
             {
-                RegistryKey registry = Registry.LocalMachine.CreateSubKey(registrySubKey);
+                RegistryKey registry = Registry.LocalMachine.OpenSubKey(registrySubKey);
                 if (registry != null)
                 {
                     // The value must be a multi-string registry value. Any other type makes the

@@ -70,10 +70,9 @@ namespace ZenneDex.Utils
             EvEventLogger.Instance.DebugLvl(4, "getRegistryValue", "Opening registry subkey: [{0}]", strKey);
             try
             {
-                // CreateSubKey opens the key and creates it when missing, so reading a setting can
-                // add this key path under HKEY_LOCAL_MACHINE. Any exception is logged and null is
-                // returned.
-                registryKey = Registry.LocalMachine.CreateSubKey(strKey);
+                // OpenSubKey is read-only and gives null for a missing key. Any exception is logged
+                // and null is returned.
+                registryKey = Registry.LocalMachine.OpenSubKey(strKey);
                 if (registryKey != null)
                 {
                     return registryKey.GetValue(regKey);
