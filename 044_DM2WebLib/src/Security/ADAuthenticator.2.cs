@@ -238,6 +238,9 @@ namespace DM2WebLib.Security
                 this._smtpAddress = null;
                 this._smtpHistory = null;
                 this._resourceDomainUserDisplayName = null;
+                this._guidMembersCommaDelimitedString = null;
+                this._guidGroupUsersCommaDelimitedString = null;
+                this._groupObjects.Clear();
                 this._groupDNs.Clear();
                 this._groupNames.Clear();
                 this._groupCommonNames.Clear();
@@ -995,6 +998,14 @@ namespace DM2WebLib.Security
         {
             const string methodName = "ADAuthenticator:AuthenticateUser";
 
+            // The other directory types bind with a simple bind, which an empty password turns
+            // into an unauthenticated bind that succeeds for any user name.
+            if (string.IsNullOrEmpty(pwd) && !bUseSSL && serviceType != ADAuthenticator.ACTIVEDIRECTORY)
+            {
+                debug.DebugLvl(methodName, EvDebugDM2Wrapper.ERR_LEV_1, "Empty password for user [{0}]", userAlias);
+                return false;
+            }
+
             // Active directory
             if (serviceType == ADAuthenticator.ACTIVEDIRECTORY)
             {
@@ -1216,6 +1227,11 @@ namespace DM2WebLib.Security
             {
                 // Without SSL, the non-AD types bind with a simple bind
                 // (AuthenticationTypes.None). AD uses the default authentication types.
+                if (string.IsNullOrEmpty(pwd) && (this._serviceType == 6 || this._serviceType == 9 || this._serviceType == OPEN_LDAP))
+                {
+                    debug.DebugLvl(methodName, EvDebugDM2Wrapper.ERR_LEV_1, "Empty password for user [{0}]", userName);
+                    return false;
+                }
                 if (this._serviceType == 6 || this._serviceType == 9)
                     searchObj = new DirectoryEntry(strPath, userName, pwd, AuthenticationTypes.None);
                 else if (this._serviceType == OPEN_LDAP)
@@ -2343,7 +2359,7 @@ namespace DM2WebLib.Security
 
                 DirectorySearcher Search = new DirectorySearcher(entry);
                 // JumpCloud groups are searched by the member DN only and are not walked
-                // recursively. The DN column is left empty.
+                // recursively. The DN column holds the group's DN taken from the result path.
                 Search.Filter = string.Format("{0}={1}", ADAuthenticator.MEMBER, ReplaceSpecialCharacters(userDN));
 
                 // This is bad
@@ -2376,7 +2392,13 @@ namespace DM2WebLib.Security
                                 if (collection.Count > 0)
                                 {
                                     groupName = collection[0] as string;
-                                    groupsTable.Rows.Add(new object[] { "", groupName, groupName, groupName, "", "", "", objectClass });
+                                    string groupDN = sResult.Path;
+                                    int index = groupDN.IndexOf('/', 7);
+                                    if ((index >= 0) && (groupDN.Length > index + 1))
+                                    {
+                                        groupDN = groupDN.Substring(index + 1);
+                                    }
+                                    groupsTable.Rows.Add(new object[] { groupDN, groupName, groupName, groupName, "", "", "", objectClass });
                                     totalGroupInformationTable.Add(groupName);
                                 }
                             }
@@ -2390,7 +2412,7 @@ namespace DM2WebLib.Security
         /// Fills the per-user group lists (_groupDNs, _groupNames, _groupCommonNames, _groupGUIDs,
         /// _groupSIDs, _groupObjects) from the cached parent table. When the table is not cached,
         /// it is built first, using the method that fits the directory type. On failure the error
-        /// is logged and the lists keep their earlier contents.
+        /// is logged and the lists are left empty.
         /// </summary>
         private void GetGroupDNswithCacheLookup(DirectoryEntry entry, string userDN)
         {
@@ -2549,6 +2571,12 @@ namespace DM2WebLib.Security
             catch (Exception e)
             {
                 debug.DebugLvl(methodName, EvDebugDM2Wrapper.ERR_LEV_1, "Exception while retrieving the parent group info for object [{0}], exc: [{1}]", userDN, e.Message);
+                this._groupDNs.Clear();
+                this._groupCommonNames.Clear();
+                this._groupObjects.Clear();
+                this._groupNames.Clear();
+                this._groupGUIDs.Clear();
+                this._groupSIDs.Clear();
             }
 
         }
@@ -3709,9 +3737,16 @@ namespace DM2WebLib.Security
                 GetObjectADInfo(Search, alias, ref objectInfo);
             }
 
+            if ((null == objectInfo) || (0 == objectInfo.Count))
+            {
+                debug.DebugLvl(methodName, EvDebugDM2Wrapper.ERR_LEV_2, "No user found with account name [{0}]", alias);
+                smtpAddress = "";
+                smtpHistory = "";
+                return "";
+            }
+
             // The display name comes from cn for JumpCloud and from displayName otherwise. An
-            // empty mail value falls back to the user principal name. Reading the dictionary
-            // throws when the account was not found.
+            // empty mail value falls back to the user principal name.
             string displayName = objectInfo[_serviceType == JUMPCLOUD ? ADAuthenticator.CN : DISPLAYNAME];
             smtpAddress = objectInfo[SMTPMAILADDRESS];
             if (smtpAddress.Length == 0)

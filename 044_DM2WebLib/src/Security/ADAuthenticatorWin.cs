@@ -3150,7 +3150,11 @@ namespace DM2WebLib.Security
                         if (valueCollection != null && valueCollection.Count > 0)
                         {
                             groupName = valueCollection[0] as string;
-                            groupsTable.Rows.Add(new object[] { "",
+                            string groupDN = result.Path;
+                            int index = groupDN.IndexOf('/', 7);
+                            if (index >= 0 && groupDN.Length > index + 1)
+                                groupDN = groupDN.Substring(index + 1);
+                            groupsTable.Rows.Add(new object[] { groupDN,
 					                       groupName,
 					                       groupName,
 					                       groupName,
@@ -3302,7 +3306,12 @@ namespace DM2WebLib.Security
                 debug.DebugLvl(functionName, 1,
                    "Exception while retrieving the parent group info for object [{0}], exc: [{1}]",
                    userDN, ex.Message);
-
+                _groupDNs.Clear();
+                _groupCommonNames.Clear();
+                _groupObjects.Clear();
+                _groupNames.Clear();
+                _groupGUIDs.Clear();
+                _groupSIDs.Clear();
             }
         }
 
@@ -4310,6 +4319,11 @@ namespace DM2WebLib.Security
             }//using
             smtpAddress = "";
             smtpHistory = "";
+            if (objectInfo == null || objectInfo.Count == 0)
+            {
+                debug.DebugLvl(functionName, 2, "No user found with account name [{0}]", alias);
+                return "";
+            }
             string displayName = objectInfo[(_serviceType == JUMPCLOUD) ? CN : DISPLAYNAME];
             smtpAddress = objectInfo[SMTPMAILADDRESS];
             if (smtpAddress.Length == 0 && dmConf.UseUPNAsMailAddress())
