@@ -257,6 +257,12 @@ namespace DM2WebLib.Security
                 _groupGUIDs.Clear();
                 _groupSIDs.Clear();
                 _groupCommonNamesWithHostName.Clear();
+                _groupObjects.Clear();
+                _groupMemberGUIDs.Clear();
+                _groupMemberSIDs.Clear();
+                _guidMembersCommaDelimitedString = null;
+                _guidGroupUsersCommaDelimitedString = null;
+                _userSIDHistory = "";
             }
         }
 
@@ -3038,8 +3044,8 @@ namespace DM2WebLib.Security
                                 ")";
                         }
                         strDynamicFilter = "(&" + CustomizeAttribute("FilterGroup") +
-                            "(" + strDynamicFilter +
-                            "))";
+                            strDynamicFilter +
+                            ")";
 
                         request = new SearchRequest(this._baseDN, strFilter, System.DirectoryServices.Protocols.SearchScope.Subtree, propertiesToLoad);
 
@@ -3480,6 +3486,8 @@ namespace DM2WebLib.Security
             int i_limit = dmConf.getLDAPBatchCount();
             
             int j = 0;
+            try
+            {
             while (j < listOfCurrentGen.Count)
             {
                 string strFilter = "";
@@ -3917,6 +3925,11 @@ namespace DM2WebLib.Security
                 }//using
                 
             }//while
+            }
+            finally
+            {
+                search.SearchRoot.Path = originalRootPath;
+            }
         }
 
         private void initLogger()
