@@ -111,7 +111,7 @@ namespace DM2WebLib.Security
 
             if (useSecuredLDAP)
             {
-                protocolPrefix = "LDAPS://";
+                protocolPrefix = "LDAP://";
             }
             else
             {
@@ -119,10 +119,10 @@ namespace DM2WebLib.Security
             }
 
             string dn = string.Format("{0}{1}", protocolPrefix, serverName);
-            // AuthenticationTypes.None binds with the plain service account name and password.
+            // The bind uses the plain service account name and password, over TLS when secured LDAP is on.
             // DirectoryEntry does not contact the server until the first search, so connection or
             // bind errors show up in the search methods.
-            directoryEntry = new DirectoryEntry(dn, serviceUsername, servicePassword, AuthenticationTypes.None);
+            directoryEntry = new DirectoryEntry(dn, serviceUsername, servicePassword, useSecuredLDAP ? AuthenticationTypes.SecureSocketsLayer : AuthenticationTypes.None);
 
         }
 
@@ -160,7 +160,7 @@ namespace DM2WebLib.Security
 
             #endregion Build search query
 
-            SearchResultCollection results = deSearch.FindAll();
+            using (SearchResultCollection results = deSearch.FindAll())
 
             if (results != null && results.Count > 0)
             {
@@ -363,9 +363,9 @@ namespace DM2WebLib.Security
 
                     #endregion Build the search filter string
 
-                    SearchResultCollection results = deSearch.FindAll();
                     string hierarchicalName = string.Empty;
                     string[] canonicalNames = null;
+                    using (SearchResultCollection results = deSearch.FindAll())
                     if (results != null && results.Count > 0)
                     {
                         // The dictionary is keyed by group hierarchical name. Each value is that
@@ -493,7 +493,7 @@ namespace DM2WebLib.Security
 
                 debug.DebugLvl("DominoDirAuthenticator::GetUserHNFromCN", 5, "LDAP Query:[{0}] PropertiesToLoad:[{1}]", deSearch.Filter, HIERARCHICAL_NAME);
 
-                SearchResultCollection results = deSearch.FindAll();
+                using (SearchResultCollection results = deSearch.FindAll())
                 if (results != null && results.Count > 0)
                 {
                     List<string> usersHierarchicalNamesList = new List<string>();
