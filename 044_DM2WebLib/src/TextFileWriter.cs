@@ -51,8 +51,8 @@ namespace DM2WebLib
                         binWriter = new BinaryWriter(File.Create(fullfilepath),enc);
                         if (writeBOM)
                         {
-                            // Write Unicode Byte Order Mark for Big Endian or Little Endian.
-                            Byte[] bom = {0xFF,0xFE}; // LittleEndian by default.
+                            // Write the Byte Order Mark that matches the file's encoding.
+                            Byte[] bom = enc.GetPreamble();
                             binWriter.Write(bom);
                         }
                     }

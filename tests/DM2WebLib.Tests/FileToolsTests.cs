@@ -92,6 +92,15 @@ public class FileToolsTests : IDisposable
     }
 
     [Fact]
+    public void TextFileWriterBomMatchesTheEncoding()
+    {
+        var writer = new TextFileWriter(dir, "bom.txt", Encoding.UTF8);
+        writer.openFile(false, true);
+        Assert.True(writer.write("one", true, false));
+        Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF, (byte)'o', (byte)'n', (byte)'e' }, File.ReadAllBytes(Path.Combine(dir, "bom.txt")));
+    }
+
+    [Fact]
     public void ZipHelpersWriteAndReadArchives()
     {
         var files = new List<string> { Make("r1.txt", "first"), Make("r2.txt", "second") };
