@@ -16,6 +16,19 @@ namespace DM2WebLib.Utils
         static readonly ReaderWriterLockSlim lockObj = new ReaderWriterLockSlim();
         static string defaultApplicationName = string.Empty;
 
+        private static bool ContainsLogger(string appName)
+        {
+            lockObj.EnterReadLock();
+            try
+            {
+                return loggers.ContainsKey(appName);
+            }
+            finally
+            {
+                lockObj.ExitReadLock();
+            }
+        }
+
         public static void Initialize(string appName, string instanceName, bool isDefaultAppName)
         {
             Initialize(appName, instanceName, isDefaultAppName, 0);
@@ -26,9 +39,9 @@ namespace DM2WebLib.Utils
             if (string.IsNullOrEmpty(appName))
                 appName = dmConf.getApplicationName();
 
-            // The unlocked check skips the write lock in the common case. It is repeated under the
-            // lock because another thread may have added the name in between.
-            if (!loggers.ContainsKey(appName))
+            // The read-locked check skips the write lock in the common case. It is repeated under the
+            // write lock because another thread may have added the name in between.
+            if (!ContainsLogger(appName))
             {
                 using (var rwLock = new ReadWriterLockMgr(lockObj))
                 {
@@ -69,14 +82,18 @@ namespace DM2WebLib.Utils
                     appName = dmConf.getApplicationName();
             }
 
-            if (!loggers.ContainsKey(appName))
+            if (!ContainsLogger(appName))
             {
                 // An unknown name gets its own logger with the focus instance, and it is never
                 // made the default.
                 Initialize(appName, string.Empty, false);
             }
 
-            return loggers[appName];
+            using (var rwLock = new ReadWriterLockMgr(lockObj))
+            {
+                rwLock.ReadLock();
+                return loggers[appName];
+            }
         }
 
         public static EvDebugDM2Wrapper getLogger()
