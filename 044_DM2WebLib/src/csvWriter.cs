@@ -46,6 +46,7 @@ namespace DM2WebLib
         /// </summary>
         protected BlockingCollection<string> strings = new BlockingCollection<string>(5000); 
         private Thread processThread = null;
+        private readonly object writeLock = new object();
 
         #endregion//fields
         #endregion
@@ -150,7 +151,12 @@ namespace DM2WebLib
 
         public virtual void Add(string str)
         {
-            // Queued only; unlike WriteLine this does not start the writer thread.
+            // Queued like WriteLine; starts the writer thread if it is not running yet.
+            if (processThread == null)
+            {
+                processThread = new Thread(Process);
+                processThread.Start();
+            }
             strings.Add(str);
         }
 
@@ -162,7 +168,10 @@ namespace DM2WebLib
                 if (strings.TryTake(out s))
                 {
 
-                    WriteLineInternal(s);
+                    lock (writeLock)
+                    {
+                        WriteLineInternal(s);
+                    }
                 }
                 else
                 {
@@ -212,7 +221,10 @@ namespace DM2WebLib
         public virtual void Write(string str)
         {
             // Writes at once on the calling thread, bypassing the queue and line count.
-            CurrentWriter.Write(ProcessLine(str));
+            lock (writeLock)
+            {
+                CurrentWriter.Write(ProcessLine(str));
+            }
         }
         public virtual void Close()
         {

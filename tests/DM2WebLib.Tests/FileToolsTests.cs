@@ -55,6 +55,16 @@ public class FileToolsTests : IDisposable
     }
 
     [Fact]
+    public void CsvWriterWritesLinesQueuedWithAdd()
+    {
+        var writer = new csvWriter(dir, "added");
+        writer.Add("1,a");
+        writer.Add("2,b");
+        writer.Close();
+        Assert.Equal(new[] { "1,a", "2,b" }, File.ReadAllLines(writer.WrittenFiles.Single()));
+    }
+
+    [Fact]
     public void TextFileWriterAppendsCrLfLines()
     {
         var writer = new TextFileWriter(dir, "t.txt", Encoding.UTF8);
