@@ -180,7 +180,7 @@ namespace DM2WebLib
 
             set
             {
-                AllowCustomRanking = value;
+                DM2Cache.CacheImpl.Add("sAllowCustomRanking", value, CacheImpl.CacheEntity.Registry);
             }
         }
 
@@ -3860,9 +3860,9 @@ namespace DM2WebLib
             {
                 string isFSiFindEnabledStr = dmConf.readRegistry(null, "DM2WebSearchServer", "sEnableFSiFind");
 
-                if (!string.IsNullOrWhiteSpace(isFSiFindEnabledStr) && bool.TrueString.Equals(isFSiFindEnabledStr, StringComparison.InvariantCultureIgnoreCase))
+                if (!string.IsNullOrWhiteSpace(isFSiFindEnabledStr) && bool.FalseString.Equals(isFSiFindEnabledStr, StringComparison.InvariantCultureIgnoreCase))
                 {
-                    isFSiFindEnabled = true;
+                    isFSiFindEnabled = false;
                 }
 
                 DM2Cache.CacheImpl.Add("sEnableFSiFind", isFSiFindEnabled, CacheImpl.CacheEntity.DMSetting);

@@ -32,4 +32,11 @@ public class ConfigTests
         Assert.Contains(System.IO.Directory.GetFiles(System.AppDomain.CurrentDomain.BaseDirectory, "WebAuditServer*.log"),
             f => System.IO.File.ReadAllText(f).Contains(message));
     }
+
+    [Fact]
+    public void CustomRankingCanBeSet()
+    {
+        dmConf.AllowCustomRanking = true;
+        Assert.True(dmConf.AllowCustomRanking);
+    }
 }
