@@ -145,7 +145,7 @@ namespace FenraRix {
 								messageId = 1828716610
 							};
 							
-							case AttributeEnum.ProtoMember: return new ProtoMember(340160);
+							case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(340160);
 							
 							default: return null;
 						}
@@ -160,9 +160,9 @@ namespace FenraRix {
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch(attributeName) {
 			
-				case AttributeEnum.ProtoContract: return new ProtoContract();
+				case AttributeEnum.ProtoContract: return new ProtoContractAttribute();
 						
-				case AttributeEnum.ProtoClass: return new ProtoClass(138602910);
+				case AttributeEnum.ProtoClass: return new ProtoClassAttribute(138602910);
 						
 				case AttributeEnum.Serializable: return new System.SerializableAttribute();
 						
