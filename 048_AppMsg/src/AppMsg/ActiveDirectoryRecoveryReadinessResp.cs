@@ -597,7 +597,7 @@ namespace AppMsg
 
                     if (fieldId == 12053727)
                     {
-                        return (new Fdef("errorMessage", PrimitiveType.MAP, 12053727, false, false));
+                        return (new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
                     }
                     break;
                 case 9:
@@ -620,7 +620,7 @@ namespace AppMsg
         {
             List<Fdef> __L = base.getAllFields();
             __L.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633, false, false));
-            __L.Add(new Fdef("errorMessage", PrimitiveType.MAP, 12053727, false, false));
+            __L.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false, false));
             __L.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false, false));
             __L.Add(new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false, false));
             __L.Add(new Fdef("readinessScore", PrimitiveType.INT, 14868040, false, false));
