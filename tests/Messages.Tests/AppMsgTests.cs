@@ -68,3 +68,17 @@ public class InheritedFieldTests
         Assert.Equal(9, d.processinginstructioninfo.locale.localeId);
     }
 }
+
+public class IntegerIdTests
+{
+    // instanceId is an int: an id past a float's 24 bits must come back as it was sent.
+    [Fact]
+    public void JiraInstanceIdRoundTripsInEveryForm()
+    {
+        var o = new AppMsg.GetJiraAppAccessTokensReq { instanceId = 16777217 };
+        foreach (var d in new[] { (AppMsg.GetJiraAppAccessTokensReq)XMLDecoder.ReadXml(XMLEncoder.encode(o), null),
+            (AppMsg.GetJiraAppAccessTokensReq)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o)),
+            (AppMsg.GetJiraAppAccessTokensReq)CVJsonDecoder.ReadJson(CVJsonEncoder.Write(o), new AppMsg.GetJiraAppAccessTokensReq()) })
+            Assert.Equal(16777217, d.instanceId);
+    }
+}

@@ -242,7 +242,7 @@ namespace AppMsg {
 			{
 
 				case 12831888:		// A.App_GetJiraAppAccessTokensReq.instanceId
-					return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.FLOAT, 12831888, false, false);
+					return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT32, 12831888, false, false);
 					
 
 				default:
@@ -258,7 +258,7 @@ namespace AppMsg {
 			// Base fields come first, and the fields of this class are appended after them in
 			// declaration order.
 			List<Fdef> rtnVal = base.getAllFields();
-			rtnVal.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.FLOAT, 12831888, false, false));
+			rtnVal.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.INT32, 12831888, false, false));
 			
 			return rtnVal;
 		}
