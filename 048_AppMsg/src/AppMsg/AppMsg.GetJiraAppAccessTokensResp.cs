@@ -243,7 +243,7 @@ namespace AppMsg {
 			{
 
 				case 6327326:		// A.App_GetJiraAppAccessTokensResp.accessTokens
-					return new XmlManagedMsg.Fdef("accessTokens", XmlManagedMsg.PrimitiveType.ENUM, 6327326, true, false);
+					return new XmlManagedMsg.Fdef("accessTokens", XmlManagedMsg.PrimitiveType.MESSAGE, 6327326, true, false);
 					
 
 				default:
@@ -258,7 +258,7 @@ namespace AppMsg {
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			// Base fields come first, and accessTokens is appended after them.
 			List<Fdef> rtnVal = base.getAllFields();
-			rtnVal.Add(new XmlManagedMsg.Fdef("accessTokens", XmlManagedMsg.PrimitiveType.ENUM, 6327326, true, false));
+			rtnVal.Add(new XmlManagedMsg.Fdef("accessTokens", XmlManagedMsg.PrimitiveType.MESSAGE, 6327326, true, false));
 			
 			return rtnVal;
 		}
