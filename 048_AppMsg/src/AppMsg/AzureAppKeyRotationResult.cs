@@ -378,7 +378,7 @@ namespace AppMsg
 				case 12053727:
 					return new Fdef("errorMessage", PrimitiveType.STR, 12053727u, false, false);
 				case 6447307:
-					return new Fdef("warningMessage", PrimitiveType.VEC_INT8, 6447307u, false, false);
+					return new Fdef("warningMessage", PrimitiveType.STR, 6447307u, false, false);
 				}
 				break;
 			case 8:
@@ -403,7 +403,7 @@ namespace AppMsg
 			lst.Add(new Fdef("rotationStatus", PrimitiveType.ENUM, 14005520u, false, true));
 			lst.Add(new Fdef("errorMessage", PrimitiveType.STR, 12053727u, false, false));
 			lst.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693u, false, false));
-			lst.Add(new Fdef("warningMessage", PrimitiveType.VEC_INT8, 6447307u, false, false));
+			lst.Add(new Fdef("warningMessage", PrimitiveType.STR, 6447307u, false, false));
 			return lst;
 		}
 
