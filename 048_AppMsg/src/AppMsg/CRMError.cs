@@ -141,15 +141,15 @@ namespace AppMsg
               }
            }
         /// <summary>
-        /// Both string fields are described with PrimitiveType.typeBool, as declared here, so
-        /// generic consumers of this Fdef see a bool type for them.
+        /// Both string fields are described with PrimitiveType.typeString, as declared here, so
+        /// generic consumers of this Fdef see a string type for them.
         /// </summary>
         public override Fdef getFieldDef (int fieldId) {
            switch (fieldId) {
                   case 10268693 :
-                     return new Fdef("errorCode", PrimitiveType.typeBool, 10268693, false, false);
+                     return new Fdef("errorCode", PrimitiveType.typeString, 10268693, false, false);
                   case 15400967 :
-                     return new Fdef("message", PrimitiveType.typeBool, 15400967, false, false);
+                     return new Fdef("message", PrimitiveType.typeString, 15400967, false, false);
            }
            return base.getFieldDef (fieldId);
         }
@@ -159,8 +159,8 @@ namespace AppMsg
         /// </summary>
         public override List<Fdef> getAllFields () {
               List<Fdef> fdefList = base.getAllFields ();
-              fdefList.Add (new Fdef("errorCode", PrimitiveType.typeBool, 10268693, false, false));  
-              fdefList.Add (new Fdef("message", PrimitiveType.typeBool, 15400967, false, false));  
+              fdefList.Add (new Fdef("errorCode", PrimitiveType.typeString, 10268693, false, false));  
+              fdefList.Add (new Fdef("message", PrimitiveType.typeString, 15400967, false, false));  
               return fdefList;
         }
         /// <summary>
