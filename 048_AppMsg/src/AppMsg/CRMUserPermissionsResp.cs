@@ -297,7 +297,7 @@ namespace AppMsg
            }
         /// <summary>
         /// The ids and types here have to agree with getAllFields. warningMessage is declared
-        /// typeBool even though the property is a string.
+        /// typeString, matching the property.
         /// </summary>
         public override Fdef getFieldDef (int fieldId) {
            switch (fieldId) {
@@ -314,7 +314,7 @@ namespace AppMsg
                   case 10268693 :
                      return new Fdef("errorCode", PrimitiveType.typeInt32, 10268693, false, false);
                   case 6447307 :
-                     return new Fdef("warningMessage", PrimitiveType.typeBool, 6447307, false, false);
+                     return new Fdef("warningMessage", PrimitiveType.typeString, 6447307, false, false);
            }
            return base.getFieldDef (fieldId);
         }
@@ -328,7 +328,7 @@ namespace AppMsg
               fdefList.Add (new Fdef("reserved", PrimitiveType.typeBinary, 1936168, false, false));  
               fdefList.Add (new Fdef("errorMessage", PrimitiveType.typeString, 12053727, false, false));  
               fdefList.Add (new Fdef("errorCode", PrimitiveType.typeInt32, 10268693, false, false));  
-              fdefList.Add (new Fdef("warningMessage", PrimitiveType.typeBool, 6447307, false, false));  
+              fdefList.Add (new Fdef("warningMessage", PrimitiveType.typeString, 6447307, false, false));  
               fdefList.Add (new Fdef("errors", PrimitiveType.typeClass, 13987691, true, false));  
               return fdefList;
         }
