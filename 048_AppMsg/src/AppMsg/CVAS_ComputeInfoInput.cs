@@ -77,7 +77,7 @@ namespace AppMsg
 					switch (fieldId)
 					{
 						case 3080660:
-							if (this.computeJobInfo == null) {this.computeJobInfo = new List<AppMsg.CVAS_ComputeJobInfo>();fieldValue = this.computeJobInfo; return false;}
+							if (this.computeJobInfo == null) {this.computeJobInfoField = new List<AppMsg.CVAS_ComputeJobInfo>();fieldValue = this.computeJobInfoField; return false;}
 							else
 							{
 								fieldValue = this.computeJobInfo;
@@ -89,7 +89,7 @@ namespace AppMsg
 					switch (fieldId)
 					{
 						case 13462917:
-							if (this.computeInfo == null) {this.computeInfo = new List<AppMsg.CVAS_ComputeInfo>();fieldValue = this.computeInfo; return false;}
+							if (this.computeInfo == null) {this.computeInfoField = new List<AppMsg.CVAS_ComputeInfo>();fieldValue = this.computeInfoField; return false;}
 							else
 							{
 								fieldValue = this.computeInfo;
