@@ -175,7 +175,7 @@ namespace AppMsg {
                     case AttributeEnum.ProtoContract:
                         return new ProtoContract();
                     case AttributeEnum.ProtoClass:
-                        return new ProtoClass(516480783L);
+                        return new ProtoClass(516480783);
                     case AttributeEnum.SerializableAttribute:
                         return new System.SerializableAttribute();
                     case AttributeEnum.XmlRootAttribute:
