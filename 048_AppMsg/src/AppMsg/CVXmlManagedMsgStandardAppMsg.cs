@@ -916,7 +916,7 @@ namespace AppMsg
 					return new global::XmlManagedMsg.Fdef("errorCode", global::XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
 
 				case 6447307:
-					return new global::XmlManagedMsg.Fdef("warningMessage", global::XmlManagedMsg.PrimitiveType.Long, 6447307, false, false);
+					return new global::XmlManagedMsg.Fdef("warningMessage", global::XmlManagedMsg.PrimitiveType.String, 6447307, false, false);
 
 				case 6768761:
 					return new global::XmlManagedMsg.Fdef("validation", global::XmlManagedMsg.PrimitiveType.Boolean, 6768761, false, false);
@@ -933,7 +933,7 @@ namespace AppMsg
 			temp.Add(new global::XmlManagedMsg.Fdef("warningCode", global::XmlManagedMsg.PrimitiveType.Int, 5022633, false, false));
 			temp.Add(new global::XmlManagedMsg.Fdef("errorMessage", global::XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
 			temp.Add(new global::XmlManagedMsg.Fdef("errorCode", global::XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
-			temp.Add(new global::XmlManagedMsg.Fdef("warningMessage", global::XmlManagedMsg.PrimitiveType.Long, 6447307, false, false));
+			temp.Add(new global::XmlManagedMsg.Fdef("warningMessage", global::XmlManagedMsg.PrimitiveType.String, 6447307, false, false));
 			temp.Add(new global::XmlManagedMsg.Fdef("validation", global::XmlManagedMsg.PrimitiveType.Boolean, 6768761, false, false));
 			temp.Add(new global::XmlManagedMsg.Fdef("bucket", global::XmlManagedMsg.PrimitiveType.String, 14305770, true, false));
 			return temp;
