@@ -292,7 +292,7 @@ namespace AppMsg
                         case 7:
                                 if (fieldId == 2872257)
                                 {
-                                        return new XmlManagedMsg.Fdef("completedSetups", XmlManagedMsg.PrimitiveType.BOOL, 2872257,  false, false);
+                                        return new XmlManagedMsg.Fdef("completedSetups", XmlManagedMsg.PrimitiveType.STRING, 2872257,  false, false);
                                 }
                                 break;
                 }
@@ -304,7 +304,7 @@ namespace AppMsg
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
                 List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-                fieldList.Add(new XmlManagedMsg.Fdef("completedSetups", XmlManagedMsg.PrimitiveType.BOOL, 2872257,  false, false));
+                fieldList.Add(new XmlManagedMsg.Fdef("completedSetups", XmlManagedMsg.PrimitiveType.STRING, 2872257,  false, false));
                 fieldList.Add(new XmlManagedMsg.Fdef("cloudServiceDetails", XmlManagedMsg.PrimitiveType.MESSAGE, 1369954,  false, false));
                 fieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MESSAGE, 12898824,  false, false));
                 return fieldList;
