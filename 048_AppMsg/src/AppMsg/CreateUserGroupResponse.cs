@@ -59,10 +59,10 @@ namespace AppMsg {
         public override bool getFieldValue(int fieldId, ref System.Object fieldValue) {
             switch (fieldId) {
                 case 11998273:
-                    // A null list is reported as an empty List<object> with false, even when null
+                    // A null list is reported as an empty List<GenericEntityResponse> with false, even when null
                     // was assigned and the flag is true.
                     if ((this.response == null)) {
-                        fieldValue = new List<object>();
+                        fieldValue = new List<GenericEntityResponse>();
                         return false;
                     }
                     fieldValue = this.response;
