@@ -529,7 +529,7 @@ namespace AppMsg
                 case 6: {
                     switch (fieldId) {
                         case 4690406: {
-                            return new Fdef("configXMLString", PrimitiveType.byteArray, 4690406, false, false);
+                            return new Fdef("configXMLString", PrimitiveType.utf8String, 4690406, false, false);
                         }
                         default: {
                             return base.getFieldDef(fieldId);
@@ -548,7 +548,7 @@ namespace AppMsg
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> ret = base.getAllFields();
-            ret.Add(new Fdef("configXMLString", PrimitiveType.byteArray, 4690406, false, false));
+            ret.Add(new Fdef("configXMLString", PrimitiveType.utf8String, 4690406, false, false));
             ret.Add(new Fdef("errorString", PrimitiveType.utf8String, 13334585, false, false));
             ret.Add(new Fdef("errorCode", PrimitiveType.integer, 10268693, false, false));
             return ret;
