@@ -279,9 +279,8 @@ namespace AppMsg {
         }
         
         /// <summary>
-        /// errorMessage is declared here as TYPE_BYTES, while warningMessage is TYPE_STRING,
-        /// although both properties are strings. Code that branches on the Fdef type will treat the
-        /// two differently.
+        /// errorMessage and warningMessage are both declared here as TYPE_STRING, matching their
+        /// string properties. Code that branches on the Fdef type will treat the two alike.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (((int)(fieldId % 10))) {
@@ -302,7 +301,7 @@ namespace AppMsg {
                 break;
             case 7:
                 if ((fieldId == 12053727)) {
-                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 12053727, false, false);
+                    return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12053727, false, false);
                 }
                 if ((fieldId == 6447307)) {
                     return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6447307, false, false);
@@ -318,7 +317,7 @@ namespace AppMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
             fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.TYPE_INT, 5022633, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 12053727, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.TYPE_STRING, 12053727, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.TYPE_INT, 10268693, false, false));
             fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6447307, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorArguments", XmlManagedMsg.PrimitiveType.TYPE_STRING, 15831086, true, false));
