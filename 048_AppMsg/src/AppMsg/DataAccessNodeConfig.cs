@@ -160,7 +160,7 @@ public override Attribute getFieldAttribute(int fieldId, AttributeEnum attribute
       case 8457025:
          switch (attributeName) {
          case AttributeEnum.ProtoMember:
-            return new ProtoMember(8457025L);
+            return new ProtoMemberAttribute(8457025L);
          case AttributeEnum.XmlElement:
             return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
          default:
@@ -169,7 +169,7 @@ public override Attribute getFieldAttribute(int fieldId, AttributeEnum attribute
       case 4562905:
          switch (attributeName) {
          case AttributeEnum.ProtoMember:
-            return new ProtoMember(4562905L);
+            return new ProtoMemberAttribute(4562905L);
          case AttributeEnum.XmlElement:
             return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
          default:
@@ -183,9 +183,9 @@ public override Attribute getFieldAttribute(int fieldId, AttributeEnum attribute
 public override Attribute getClassAttribute(AttributeEnum attributeName) {
    switch (attributeName) {
       case AttributeEnum.ProtoContract:
-         return new ProtoContract();
+         return new ProtoContractAttribute();
       case AttributeEnum.ProtoClass:
-         return new ProtoClass(509807698L);
+         return new ProtoClassAttribute(509807698L);
       case AttributeEnum.Serializable:
          return new SerializableAttribute();
       case AttributeEnum.XmlRoot:
