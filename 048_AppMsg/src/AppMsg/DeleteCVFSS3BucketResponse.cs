@@ -155,7 +155,7 @@ namespace AppMsg
                     {
                         return new XmlManagedMsg.ProtoMember(11998273L);
                     }
-                    else if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement)
+                    else if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute)
                     {
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
