@@ -174,6 +174,7 @@ namespace AppMsg
                     break;
                   }
                   default: {
+                    base.setFieldValue(fieldId, fieldValue);
                     break;
                   }
                 }
@@ -185,6 +186,7 @@ namespace AppMsg
                     break;
                   }
                   default: {
+                    base.setFieldValue(fieldId, fieldValue);
                     break;
                   }
                 }
@@ -196,6 +198,7 @@ namespace AppMsg
                     break;
                   }
                   default: {
+                    base.setFieldValue(fieldId, fieldValue);
                     break;
                   }
                 }
