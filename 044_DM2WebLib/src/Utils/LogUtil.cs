@@ -16,16 +16,12 @@ namespace DM2WebLib.Utils
         static readonly ReaderWriterLockSlim lockObj = new ReaderWriterLockSlim();
         static string defaultApplicationName = string.Empty;
 
-        private static bool ContainsLogger(string appName)
+        private static bool TryGetLogger(string appName, out EvDebugDM2Wrapper logger)
         {
-            lockObj.EnterReadLock();
-            try
+            using (var rwLock = new ReadWriterLockMgr(lockObj))
             {
-                return loggers.ContainsKey(appName);
-            }
-            finally
-            {
-                lockObj.ExitReadLock();
+                rwLock.ReadLock();
+                return loggers.TryGetValue(appName, out logger);
             }
         }
 
@@ -41,7 +37,7 @@ namespace DM2WebLib.Utils
 
             // The read-locked check skips the write lock in the common case. It is repeated under the
             // write lock because another thread may have added the name in between.
-            if (!ContainsLogger(appName))
+            if (!TryGetLogger(appName, out _))
             {
                 using (var rwLock = new ReadWriterLockMgr(lockObj))
                 {
@@ -82,18 +78,15 @@ namespace DM2WebLib.Utils
                     appName = dmConf.getApplicationName();
             }
 
-            if (!ContainsLogger(appName))
+            EvDebugDM2Wrapper logger;
+            if (!TryGetLogger(appName, out logger))
             {
                 // An unknown name gets its own logger with the focus instance, and it is never
                 // made the default.
                 Initialize(appName, string.Empty, false);
+                TryGetLogger(appName, out logger);
             }
-
-            using (var rwLock = new ReadWriterLockMgr(lockObj))
-            {
-                rwLock.ReadLock();
-                return loggers[appName];
-            }
+            return logger;
         }
 
         public static EvDebugDM2Wrapper getLogger()
