@@ -242,10 +242,11 @@ namespace Com.SolraRio.Esp.Search.Result
 		public virtual object Remove(object key, object val)
 		{
 			ArrayList vals = GetValues(key);
-			object returnval = vals.IndexOf(val) < 0 ? null : vals[vals.IndexOf(val)];
+			int index = vals.IndexOf(val);
+			object returnval = index < 0 ? null : vals[index];
 			if (returnval != null)
 			{
-				vals.RemoveAt(vals.IndexOf(val));
+				vals.RemoveAt(index);
 			}
 			CleanupKey(key);
 			// Uses the reverse table even when the map is not reversible, which adds and then
