@@ -125,9 +125,9 @@ namespace AppMsg
         }
 
         /// <summary>
-        /// warningMessage is a string here, but its field definition declares TYPE_BYTES, not
-        /// TYPE_STRING as errorString does. The serializer therefore sees a different primitive
-        /// type for this field than for errorString.
+        /// warningMessage is a string here, and its field definition declares TYPE_STRING, as
+        /// errorString does. The serializer therefore sees the same primitive type for this
+        /// field as for errorString.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308130)]
@@ -390,7 +390,7 @@ namespace AppMsg
                 case 7:
                     if (fieldId == 6447307)
                     {
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 6447307u, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6447307u, false, false);
                     }
                     break;
             }
@@ -407,7 +407,7 @@ namespace AppMsg
             tmpList.Add(new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.TYPE_STRING, 13334585u, false, false));
             tmpList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.TYPE_INT32, 5022633u, false, false));
             tmpList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.TYPE_INT64, 10268693u, false, false));
-            tmpList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TYPE_BYTES, 6447307u, false, false));
+            tmpList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.TYPE_STRING, 6447307u, false, false));
             tmpList.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.TYPE_MESSAGE, 10347491u, false, false));
             return tmpList;
         }
