@@ -713,7 +713,7 @@ namespace AppMsg
                     }
                     else if (fieldId == 6447307)
                     {
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Float, 6447307u, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307u, false, false);
                     }
                     break;
                 }
@@ -741,7 +741,7 @@ namespace AppMsg
             fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.UInt32, 5022633u, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727u, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693u, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Float, 6447307u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307u, false, false));
             fields.Add(new XmlManagedMsg.Fdef("passphrase", XmlManagedMsg.PrimitiveType.Encrypted_Bytes, 11596298u, false, false));
             fields.Add(new XmlManagedMsg.Fdef("provider", XmlManagedMsg.PrimitiveType.Msg, 2360817u, false, false));
             return fields;
