@@ -289,7 +289,7 @@ namespace AppMsg {
                         // The descriptor type here is what reflective consumers see for
                         // warningMessage. It is kept in step with the matching entry in
                         // getAllFields.
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PrimByteArray, 6447307, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PrimString, 6447307, false, false);
                     }
                 }
                 else {
@@ -313,7 +313,7 @@ namespace AppMsg {
             fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.PrimInt32, 5022633, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PrimString, 12053727, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimInt32, 10268693, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PrimByteArray, 6447307, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PrimString, 6447307, false, false));
             return fields;
         }
 
