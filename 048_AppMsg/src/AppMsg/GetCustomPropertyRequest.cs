@@ -304,9 +304,9 @@ public class GetCustomPropertyRequest : ProcessingInfoBase
           return base.getFieldValue(fieldId, ref fieldValue);
 
         }
-        // Reached for an id that shares a last digit with a local field but is not one; it returns
-        // false without asking the base class.
-        return false;
+        // Reached for an id that shares a last digit with a local field but is not one; it is
+        // passed to the base class.
+        return base.getFieldValue(fieldId, ref fieldValue);
         
     }
     #endregion
