@@ -73,10 +73,10 @@ namespace AppMsg
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
                 switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.protoContract:return new XmlManagedMsg.ProtoContract(); ;
-                    case XmlManagedMsg.AttributeEnum.protoClass:return new XmlManagedMsg.ProtoClass(510164126); ;
-                    case XmlManagedMsg.AttributeEnum.serializable:return new System.SerializableAttribute(); ;
-                    case XmlManagedMsg.AttributeEnum.xmlRoot:return new System.Xml.Serialization.XmlRootAttribute("App_GetDataInPreInstallModeReq") { Namespace="", IsNullable=false }; ;
+                    case XmlManagedMsg.AttributeEnum.ProtoContract:return new XmlManagedMsg.ProtoContract(); ;
+                    case XmlManagedMsg.AttributeEnum.ProtoClass:return new XmlManagedMsg.ProtoClass(510164126); ;
+                    case XmlManagedMsg.AttributeEnum.Serializable:return new System.SerializableAttribute(); ;
+                    case XmlManagedMsg.AttributeEnum.XmlRoot:return new System.Xml.Serialization.XmlRootAttribute("App_GetDataInPreInstallModeReq") { Namespace="", IsNullable=false }; ;
                 default:
                     return null; ;
                 }
