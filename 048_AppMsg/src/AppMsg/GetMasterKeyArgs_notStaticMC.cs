@@ -1018,10 +1018,11 @@ namespace AppMsg
         }
 
         /// <summary>
-        /// Unlike masterKeyId and key in the request, neither masterKey nor key here carries the
-        /// Sensitive attribute, and getFieldAttribute returns null when asked for it on these
-        /// fields.
+        /// Like masterKeyId and key in the request, masterKey carries the Sensitive attribute, and
+        /// getFieldAttribute reports it for id 9980061. The key field here does not carry it, and
+        /// getFieldAttribute returns null when asked for it on that field.
         /// </summary>
+        [Sensitive]
         [System.Xml.Serialization.XmlAttribute()]
         [ProtoMember(9980061)]
         public string masterKey
@@ -1353,6 +1354,12 @@ namespace AppMsg
                         {
                             switch (attributeName)
                             {
+                                case AttributeEnum.SensitiveAttribute:
+                                {
+                                    return new XmlManagedMsg.SensitiveAttribute();
+                                    break;
+                                }
+
                                 case AttributeEnum.ProtoMember:
                                 {
                                     return new XmlManagedMsg.ProtoMember(9980061);
