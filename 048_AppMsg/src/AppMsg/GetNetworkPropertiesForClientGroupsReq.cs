@@ -183,7 +183,7 @@ namespace AppMsg
 			case 7:
 				if((fieldId==14743167L))
 				{
-					return new Fdef("group", PrimitiveType.t_list, 14743167, false, false);
+					return new Fdef("group", PrimitiveType.t_message, 14743167, false, false);
 				}
 				break;
 			}
@@ -193,7 +193,7 @@ namespace AppMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> x = base.getAllFields();
-			x.Add(new Fdef("group", PrimitiveType.t_list, 14743167, false, false));
+			x.Add(new Fdef("group", PrimitiveType.t_message, 14743167, false, false));
 			return x;
 		}
 
