@@ -338,7 +338,7 @@ namespace AppMsg {
                 case 7:
                     switch (fieldId) {
                         case 12053727:            // errorMessage
-                            return new Fdef ("errorMessage", PrimitiveType.STR, 12053727, false, false);
+                            return new Fdef ("errorMessage", PrimitiveType.STRING, 12053727, false, false);
                         case 6447307:            // warningMessage
                             return new Fdef ("warningMessage", PrimitiveType.STRING, 6447307, false, false);
                     }
@@ -364,7 +364,7 @@ namespace AppMsg {
            System.Collections.Generic.List<Fdef> fieldList = base.getAllFields();
 
             fieldList.Add(new Fdef ("warningCode", PrimitiveType.INT, 5022633, false, false));
-            fieldList.Add(new Fdef ("errorMessage", PrimitiveType.STR, 12053727, false, false));
+            fieldList.Add(new Fdef ("errorMessage", PrimitiveType.STRING, 12053727, false, false));
             fieldList.Add(new Fdef ("errorCode", PrimitiveType.INT, 10268693, false, false));
             fieldList.Add(new Fdef ("warningMessage", PrimitiveType.STRING, 6447307, false, false));
             fieldList.Add(new Fdef ("subclients", PrimitiveType.MSG, 12795848, true, false));
