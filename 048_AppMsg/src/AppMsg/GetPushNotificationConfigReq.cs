@@ -97,13 +97,13 @@ namespace AppMsg {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
+                case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT_ATTRIBUTE:
                     return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
+                case XmlManagedMsg.AttributeEnum.PROTO_CLASS_ATTRIBUTE:
                     return new XmlManagedMsg.ProtoClass(511833025L);
-                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XML_ROOT:
+                case XmlManagedMsg.AttributeEnum.XML_ROOT_ATTRIBUTE:
                     return new System.Xml.Serialization.XmlRootAttribute("App_GetPushNotificationConfigReq") {
                         Namespace = "",
                         IsNullable = false};
