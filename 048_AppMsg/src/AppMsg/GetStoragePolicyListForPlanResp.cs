@@ -364,7 +364,7 @@ namespace AppMsg
                     }
                     if ((fieldId == 6447307))
                     {
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.ExceptionType, ((uint)(6447307)), false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.StrType, ((uint)(6447307)), false, false);
                     }
                     break;
             }
@@ -380,7 +380,7 @@ namespace AppMsg
             allFields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.I32Type, ((uint)(5022633)), false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.StrType, ((uint)(12053727)), false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.I32Type, ((uint)(10268693)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.ExceptionType, ((uint)(6447307)), false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.StrType, ((uint)(6447307)), false, false));
             allFields.Add(new XmlManagedMsg.Fdef("storagePolicies", XmlManagedMsg.PrimitiveType.CdefType, ((uint)(10677483)), true, false));
             return allFields;
         }
