@@ -122,14 +122,14 @@ namespace AppMsg {
             switch (fieldId)
             {
                 case 10347491:
-                    return new Fdef("entity",PrimitiveType.OBJECT,10347491,false,false);
+                    return new Fdef("entity",PrimitiveType.kObject,10347491,false,false);
             }
             return base.getFieldDef(fieldId);
         }
         public override List<Fdef> getAllFields()
         {
             List<Fdef> defList = base.getAllFields();
-                        defList.Add(new Fdef("entity",PrimitiveType.OBJECT,10347491,false,false));
+                        defList.Add(new Fdef("entity",PrimitiveType.kObject,10347491,false,false));
             return defList;
         }
         /// <summary>
