@@ -523,7 +523,7 @@ public class MetallicStorageInfo : ProcessingInfoBase {
         switch (fieldId % 10) {
             case 0:
                 if ((fieldId == 6440330)) {
-                    return new Fdef("keyName", PrimitiveType.BOOLEAN, 6440330, false, false);
+                    return new Fdef("keyName", PrimitiveType.STRING, 6440330, false, false);
                 }
 
                 break;
@@ -541,7 +541,7 @@ public class MetallicStorageInfo : ProcessingInfoBase {
                 break;
             case 2:
                 if ((fieldId == 1978162)) {
-                    return new Fdef("storageAccount", PrimitiveType.BOOLEAN, 1978162, false, false);
+                    return new Fdef("storageAccount", PrimitiveType.STRING, 1978162, false, false);
                 }
 
                 break;
@@ -587,10 +587,10 @@ public class MetallicStorageInfo : ProcessingInfoBase {
         List<Fdef> fields = base.getAllFields();
         fields.Add(new Fdef("licenseType", PrimitiveType.ENUM, 13270811, false, true));
         fields.Add(new Fdef("storageClassNumber", PrimitiveType.INT32, 6492518, false, false));
-        fields.Add(new Fdef("keyName", PrimitiveType.BOOLEAN, 6440330, false, false));
+        fields.Add(new Fdef("keyName", PrimitiveType.STRING, 6440330, false, false));
         fields.Add(new Fdef("vendorId", PrimitiveType.ENUM, 687235, false, true));
         fields.Add(new Fdef("displayVendorId", PrimitiveType.ENUM, 13506405, false, true));
-        fields.Add(new Fdef("storageAccount", PrimitiveType.BOOLEAN, 1978162, false, false));
+        fields.Add(new Fdef("storageAccount", PrimitiveType.STRING, 1978162, false, false));
         fields.Add(new Fdef("replication", PrimitiveType.ENUM, 11274188, true, true));
         fields.Add(new Fdef("storageClass", PrimitiveType.ENUM, 15715261, true, true));
         fields.Add(new Fdef("region", PrimitiveType.MESSAGE, 4728564, true, false));
