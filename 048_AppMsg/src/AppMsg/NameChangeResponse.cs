@@ -152,7 +152,7 @@ namespace AppMsg
 				{
 					if ((fieldId==7357222L)) {
 						switch(attributeName) {
-							case AttributeEnum.REFERENCE:
+							case AttributeEnum.LOCALEMSG:
 							{
 								return (new LocaleMsgAttribute{messageId=36309170L});
 							} // End of case
