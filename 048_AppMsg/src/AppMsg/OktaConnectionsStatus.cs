@@ -484,9 +484,8 @@ namespace AppMsg
                     }
                     else if (fieldId == 6447307)
                     {
-                        // warningMessage is listed with type URL although the property is a
-                        // string; readers acting on Fdef types see URL for it.
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.URL, 6447307, false, false);
+                        // warningMessage is listed with type STRING, matching the property.
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false);
                     }
                    break;
                     case 8:
@@ -510,7 +509,7 @@ namespace AppMsg
             fields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT, 5022633, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false));
             fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.URL, 6447307, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false));
             fields.Add(new XmlManagedMsg.Fdef("oktaAppList", XmlManagedMsg.PrimitiveType.MESSAGE, 1201366, false, false));
             return fields;
         }
