@@ -121,9 +121,9 @@ namespace AppMsg
         {
             switch (attributeName)
             {
-                case AttributeEnum.ProtoContractAttribute:
+                case AttributeEnum.ProtoContract:
                     return new ProtoContract();
-                case AttributeEnum.ProtoClassAttribute:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(516508815L);
                 case AttributeEnum.SerializableAttribute:
                     return new SerializableAttribute();
