@@ -12,8 +12,7 @@ namespace AppMsg
 	[XmlRoot("App_SQLBackupSet",Namespace="",IsNullable=false)]
 	public class SQLBackupSet : ProcessingInfoBase {
 		/// <summary>
-		/// The proto member attributes declare this int, but the field definitions describe it as
-		/// PrimBool, so generic readers see a bool type and get an int value back.
+		/// The proto member attributes and the field definitions both declare this int.
 		/// </summary>
 		private int isVSSBackupField;
 		private bool isVSSBackupFieldSpecified;
@@ -216,7 +215,7 @@ namespace AppMsg
 				case 6:
 					switch(fieldId){
 						case 9736366:
-							return new XmlManagedMsg.Fdef("isVSSBackup", XmlManagedMsg.PrimitiveType.PrimBool, 9736366,false, false);
+							return new XmlManagedMsg.Fdef("isVSSBackup", XmlManagedMsg.PrimitiveType.PrimInt32, 9736366,false, false);
 						case 15136906:
 							return new XmlManagedMsg.Fdef("sqlBackupType", XmlManagedMsg.PrimitiveType.PrimUInt64, 15136906,false, false);
 					}
@@ -235,7 +234,7 @@ namespace AppMsg
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields(){
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefs = base.getAllFields();
-			fieldDefs.Add(new XmlManagedMsg.Fdef("isVSSBackup", XmlManagedMsg.PrimitiveType.PrimBool, 9736366,false, false));
+			fieldDefs.Add(new XmlManagedMsg.Fdef("isVSSBackup", XmlManagedMsg.PrimitiveType.PrimInt32, 9736366,false, false));
 			fieldDefs.Add(new XmlManagedMsg.Fdef("sqlBackupType", XmlManagedMsg.PrimitiveType.PrimUInt64, 15136906,false, false));
 			fieldDefs.Add(new XmlManagedMsg.Fdef("sqlBackupSetId", XmlManagedMsg.PrimitiveType.PrimUInt64, 14742989,false, false));
 			fieldDefs.Add(new XmlManagedMsg.Fdef("ntime", XmlManagedMsg.PrimitiveType.PrimUInt64, 4484155,false, false));
