@@ -169,7 +169,7 @@ namespace AppMsg
         }
 
         /// <summary>
-        /// sharedMountPath is described as Bool even though the property is a string. getAllFields
+        /// sharedMountPath is described as String, matching the property. getAllFields
         /// repeats the same description.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
@@ -182,7 +182,7 @@ namespace AppMsg
                     break;
                 case 7:
                     if (fieldId == 324857)
-                        return new XmlManagedMsg.Fdef("sharedMountPath", XmlManagedMsg.PrimitiveType.Bool, (uint)324857, false, false);
+                        return new XmlManagedMsg.Fdef("sharedMountPath", XmlManagedMsg.PrimitiveType.String, (uint)324857, false, false);
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -195,7 +195,7 @@ namespace AppMsg
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldsList = base.getAllFields();
             fieldsList.Add(new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.Enum, (uint)15105854, false, true));
-            fieldsList.Add(new XmlManagedMsg.Fdef("sharedMountPath", XmlManagedMsg.PrimitiveType.Bool, (uint)324857, false, false));
+            fieldsList.Add(new XmlManagedMsg.Fdef("sharedMountPath", XmlManagedMsg.PrimitiveType.String, (uint)324857, false, false));
             return fieldsList;
         }
 
