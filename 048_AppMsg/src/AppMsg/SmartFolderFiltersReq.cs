@@ -119,13 +119,13 @@ namespace AppMsg
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.ProtoContractAttribute:
+                case XmlManagedMsg.AttributeEnum.PROTO_CONTRACT:
                     return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.ProtoClassAttribute:
+                case XmlManagedMsg.AttributeEnum.PROTO_CLASS:
                     return new XmlManagedMsg.ProtoClass(520033658);
-                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XML_ROOT:
                     return new System.Xml.Serialization.XmlRootAttribute("App_SmartFolderFiltersReq"){Namespace = "", IsNullable = false};
             }
             return null;
