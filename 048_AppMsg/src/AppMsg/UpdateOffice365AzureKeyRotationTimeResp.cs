@@ -235,10 +235,9 @@ namespace AppMsg
 				case 12053727:
 					return new Fdef("errorMessage", PrimitiveType.STR, 12053727u, false, false);
 				case 6447307:
-					// warningMessage is described as VEC_INT8, while errorMessage is described as
-					// STR. Any code that walks these definitions sees the two string properties as
-					// different primitive types.
-					return new Fdef("warningMessage", PrimitiveType.VEC_INT8, 6447307u, false, false);
+					// warningMessage is described as STR, like errorMessage. Any code that walks
+					// these definitions sees the two string properties as the same primitive type.
+					return new Fdef("warningMessage", PrimitiveType.STR, 6447307u, false, false);
 				}
 				break;
 			}
@@ -253,7 +252,7 @@ namespace AppMsg
 			lst.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633u, false, false));
 			lst.Add(new Fdef("errorMessage", PrimitiveType.STR, 12053727u, false, false));
 			lst.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693u, false, false));
-			lst.Add(new Fdef("warningMessage", PrimitiveType.VEC_INT8, 6447307u, false, false));
+			lst.Add(new Fdef("warningMessage", PrimitiveType.STR, 6447307u, false, false));
 			return lst;
 		}
 
