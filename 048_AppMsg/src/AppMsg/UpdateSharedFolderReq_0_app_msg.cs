@@ -85,6 +85,7 @@ namespace AppMsg
                     break;
                   }
                   default: {
+                    base.setFieldValue(fieldId, fieldValue);
                     break;
                   }
                 }
