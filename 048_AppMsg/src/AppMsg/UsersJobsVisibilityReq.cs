@@ -10,7 +10,7 @@ namespace AppMsg
     /// </summary>
     [global::System.Serializable()]
     [global::XmlManagedMsg.ProtoContract()]
-    [global::XmlManagedMsg.ProtoClassAttribute(512485998)]
+    [global::XmlManagedMsg.ProtoClass(512485998)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_UsersJobsVisibilityReq", Namespace="", IsNullable=false)]
     public class UsersJobsVisibilityReq : ProcessingInfoBase
     {
