@@ -283,7 +283,7 @@ namespace AppMsg
                 }
                 case 6: {
                     if ((fieldId == 14175686)) {
-                        return new Fdef("vmInstanceType", PrimitiveType.@Int8, 14175686, false, false);
+                        return new Fdef("vmInstanceType", PrimitiveType.@Int32, 14175686, false, false);
                     }
                     break;
                 }
@@ -305,7 +305,7 @@ namespace AppMsg
 parentList.Add(new Fdef("vmName", PrimitiveType.@String, 8440290, false, false));
 parentList.Add(new Fdef("isCaseSensitive", PrimitiveType.@Bool, 2089020, false, false));
 parentList.Add(new Fdef("vmGuid", PrimitiveType.@String, 8250848, false, false));
-parentList.Add(new Fdef("vmInstanceType", PrimitiveType.@Int8, 14175686, false, false));
+parentList.Add(new Fdef("vmInstanceType", PrimitiveType.@Int32, 14175686, false, false));
 return parentList;
         }
         /// <summary>
