@@ -161,7 +161,7 @@ public class ArrayReplicationMonitorResp: ProcessingInfoBase {
                             return new XmlManagedMsg.ListAttribute("CVModelsMsg.ArrayReplicationMonitorInfo");
                         case XmlManagedMsg.AttributeEnum.LocaleMsg:
                             return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 39982167L };
-                        case XmlManagedMsg.AttributeEnum.Type:
+                        case XmlManagedMsg.AttributeEnum.ProtoMember:
                             return new XmlManagedMsg.ProtoMember(12994421);
                     }
                     return null;
