@@ -302,8 +302,9 @@ namespace CVModelsMsg {
                                 Attribute attribute3 = new ProtoMember(11020534);
                                 return attribute3;
                         }
+                        return null;
                     }
-                    return null;
+                    break;
                 case 8:
                     if (fieldId == 2395928) {
                         switch (attributeName) {
@@ -326,8 +327,9 @@ namespace CVModelsMsg {
                                 Attribute attribute3 = new ProtoMember(2395928);
                                 return attribute3;
                         }
+                        return null;
                     }
-                    return null;
+                    break;
                 case 9:
                     if (fieldId == 8466939) {
                         switch (attributeName) {
@@ -351,8 +353,9 @@ namespace CVModelsMsg {
                                 Attribute attribute3 = new ProtoMember(8466939);
                                 return attribute3;
                         }
+                        return null;
                     }
-                    return null;
+                    break;
                 default:
                     break;
             }
