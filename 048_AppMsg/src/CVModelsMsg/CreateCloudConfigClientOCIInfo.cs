@@ -228,8 +228,9 @@ namespace CVModelsMsg {
                                 Attribute attribute3 = new ProtoMember(1223762);
                                 return attribute3;
                         }
+                        return null;
                     }
-                    return null;
+                    break;
                 case 5:
                     if (fieldId == 5798815) {
                         switch (attributeName) {
@@ -252,8 +253,9 @@ namespace CVModelsMsg {
                                 Attribute attribute3 = new ProtoMember(5798815);
                                 return attribute3;
                         }
+                        return null;
                     }
-                    return null;
+                    break;
                 default:
                     break;
             }
