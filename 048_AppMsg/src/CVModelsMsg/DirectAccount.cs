@@ -169,7 +169,7 @@ namespace CVModelsMsg
                 case 7:
                     if (fieldId == 10530567)
                     {
-                        return new Fdef("accountType", global::XmlManagedMsg.PrimitiveType.MESSAGE, 10530567, false, false);
+                        return new Fdef("accountType", global::XmlManagedMsg.PrimitiveType.STRING, 10530567, false, false);
                     }
 
                     break;
@@ -186,7 +186,7 @@ namespace CVModelsMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fids = base.getAllFields();
-            fids.Add(new Fdef("accountType", global::XmlManagedMsg.PrimitiveType.MESSAGE, 10530567, false, false));
+            fids.Add(new Fdef("accountType", global::XmlManagedMsg.PrimitiveType.STRING, 10530567, false, false));
             return fids;
         }
 
