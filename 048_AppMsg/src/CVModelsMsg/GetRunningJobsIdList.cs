@@ -205,7 +205,7 @@ namespace CVModelsMsg
         return new ProtoContract();
       case AttributeEnum.ProtoClass:
         return new ProtoClass((long)2024908504);
-      case AttributeEnum.SerializableAttribute:
+      case AttributeEnum.Serializable:
         return new System.SerializableAttribute();
       case AttributeEnum.XmlRoot:
         return new System.Xml.Serialization.XmlRootAttribute("CVModels_GetRunningJobsIdList") { Namespace="", IsNullable=false };
