@@ -145,7 +145,7 @@ namespace CVModelsMsg {
 						if ((attributeName == AttributeEnum.XmlAttribute)) {
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 						}
-						if ((attributeName == AttributeEnum.Groups)) {
+						if ((attributeName == AttributeEnum.ProtoMember)) {
 							return new ProtoMember(633272L);
 						}
 						return null;
