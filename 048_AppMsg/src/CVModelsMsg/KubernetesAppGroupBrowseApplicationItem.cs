@@ -192,9 +192,9 @@ namespace CVModelsMsg
                     }
                     else if (fieldId == 11022705)
                     {
-                        // Unboxing needs exactly a boxed int: a boxed long throws
-                        // InvalidCastException, and null throws NullReferenceException.
-                        this.applicationSize = (int)fieldValue;
+                        // Accepts a boxed int or long; a value outside the int range throws
+                        // OverflowException, and null gives 0.
+                        this.applicationSize = Convert.ToInt32(fieldValue);
                         return;
                     }
                     goto default;
@@ -213,9 +213,9 @@ namespace CVModelsMsg
                 case 7:
                     if (fieldId == 10447497)
                     {
-                        // Unboxing needs exactly a boxed int: a boxed long throws
-                        // InvalidCastException, and null throws NullReferenceException.
-                        this.modificationTime = (int)fieldValue;
+                        // Accepts a boxed int or long; a value outside the int range throws
+                        // OverflowException, and null gives 0.
+                        this.modificationTime = Convert.ToInt32(fieldValue);
                         return;
                     }
                     else if (fieldId == 3373707)
