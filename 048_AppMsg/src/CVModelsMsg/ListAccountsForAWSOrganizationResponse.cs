@@ -58,7 +58,7 @@ namespace CVModelsMsg {
                 case 10337254:
                     //list:List<AWSAccountEntityDetails>
                     if (accounts == null) {
-                        accounts = new System.Collections.Generic.List<AWSAccountEntityDetails>();
+                        this.accountsField = new System.Collections.Generic.List<AWSAccountEntityDetails>();
                         fieldValue = accounts;
                         return false;
                     }
