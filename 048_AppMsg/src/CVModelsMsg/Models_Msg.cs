@@ -434,9 +434,9 @@ namespace CVModelsMsg
                 case 9:
                     switch (fieldId) {
                         case 13611509:
-                            // The unboxing cast requires an exact boxed int. A boxed long or short
-                            // throws InvalidCastException.
-                            this.typeId = ((int)(fieldValue));
+                            // The value is converted to an int, so a boxed int, another integer
+                            // type or a numeric string is accepted.
+                            this.typeId = Convert.ToInt32(fieldValue, System.Globalization.CultureInfo.InvariantCulture);
                             return;
                     }
                     break;
@@ -500,8 +500,7 @@ namespace CVModelsMsg
                     switch (fieldId) {
                         case 13611509:
                             // The descriptor reports typeId as STRING, while the property is an
-                            // int and setFieldValue unboxes an int. Code that reads this
-                            // descriptor must still pass a boxed int to setFieldValue.
+                            // int; setFieldValue converts the supplied value to an int.
                             return new XmlManagedMsg.Fdef("typeId", XmlManagedMsg.PrimitiveType.STRING, 13611509, false, false);
                     }
                     break;
@@ -999,7 +998,7 @@ namespace CVModelsMsg
                 case 9:
                     switch (fieldId) {
                         case 13611509:
-                            this.typeId = ((int)(fieldValue));
+                            this.typeId = Convert.ToInt32(fieldValue, System.Globalization.CultureInfo.InvariantCulture);
                             return;
                     }
                     break;
@@ -1061,7 +1060,7 @@ namespace CVModelsMsg
                     switch (fieldId) {
                         case 13611509:
                             // As in EntityKPI, the descriptor says STRING, but the stored value is
-                            // an int and setFieldValue expects a boxed int.
+                            // an int and setFieldValue converts the supplied value to an int.
                             return new XmlManagedMsg.Fdef("typeId", XmlManagedMsg.PrimitiveType.STRING, 13611509, false, false);
                     }
                     break;
