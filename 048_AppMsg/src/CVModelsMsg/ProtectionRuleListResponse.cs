@@ -45,7 +45,7 @@ namespace CVModelsMsg
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return (new XmlManagedMsg.Cdef("ProtectionRuleListResponse", "CVModelsMsg", 0x78515234));
+            return (new XmlManagedMsg.Cdef("ProtectionRuleListResponse", "CVModelsMsg", 0x78512534));
         }
 
         // return false if the field is empty.
