@@ -227,7 +227,7 @@ public class ReplicationGroupListResp : ProcessingInfoBase
                         case AttributeEnum.LOCALE_MSG_ATTRIBUTE:
                             return new XmlManagedMsg.LocaleMsgAttribute { messageId=39980178L };
                         case AttributeEnum.PROTO_MEMBER_ATTRIBUTE:
-                            return new XmlManagedMsg.ProtoMember(6603968L);
+                            return new XmlManagedMsg.ProtoMemberAttribute(6603968L);
                         default:
                             return null;
                     }
