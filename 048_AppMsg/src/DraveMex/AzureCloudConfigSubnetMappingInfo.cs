@@ -214,13 +214,13 @@ namespace DraveMex {
           switch(fieldId) {
             case (13529166):
                 switch (attributeName) {
-                  case AttributeEnum.embeddedMessageId: return new ProtoMember(13529166);
+                  case AttributeEnum.ProtoMember: return new ProtoMember(13529166);
                   case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                   default: return null;
                 }
             case (2873176):
                 switch (attributeName) {
-                  case AttributeEnum.embeddedMessageId: return new ProtoMember(2873176);
+                  case AttributeEnum.ProtoMember: return new ProtoMember(2873176);
                   case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                   default: return null;
                 }
