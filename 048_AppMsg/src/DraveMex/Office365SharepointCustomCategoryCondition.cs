@@ -256,7 +256,7 @@ public class Office365SharepointCustomCategoryCondition: ProcessingInfoBase
             return( base.getFieldValue(fieldId, ref fieldValue) );
       } /// switch
 
-      return false; 
+      return( base.getFieldValue(fieldId, ref fieldValue) );
    } /// getFieldValue
 
     // ---------------------------------------------------------------------
