@@ -209,14 +209,14 @@ namespace DraveMex {
                         }
                     }
                     break;
-                // Like reasonList, subclient is an element, so its XML metadata comes back under
-                // AttributeAttribute, not AttributeXml.
+                // Like mightMissReason, subclient returns its XML metadata under AttributeXml,
+                // here as an element.
                 case 9:
                     if ((fieldId == 14483979)) {
                         switch (attributeName) {
                             case AttributeEnum.AttributeManagedMsgField:
                                 return new ProtoMember(14483979);
-                            case AttributeEnum.AttributeAttribute:
+                            case AttributeEnum.AttributeXml:
                                 return new System.Xml.Serialization.XmlElementAttribute {
                                     Form=System.Xml.Schema.XmlSchemaForm.Unqualified
                                 };
