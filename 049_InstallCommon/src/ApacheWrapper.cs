@@ -279,7 +279,7 @@ namespace InstallCommon
                         }
 
                         // don't use more than Maximum Jvm heap size
-                        const long maximumMxSize = 25769803776L;
+                        const long maximumMxSize = 25769803776L / 1048576L;
                         if (lMemValue > maximumMxSize)
                             lMemValue = maximumMxSize;
                     }
@@ -495,7 +495,8 @@ namespace InstallCommon
                 if (!isWebConsoleInstalled)
                 {
                     XmlNode xmlNode1 = doc.SelectSingleNode("/Server/Service/Engine/Host/Context[@path='" + sExpectedSearchWebAlias + "']");
-                    xmlNode.RemoveChild(xmlNode1);
+                    if (xmlNode1 != null)
+                        xmlNode.RemoveChild(xmlNode1);
                 }
 
                 XmlNode xmlNode2 = doc.SelectSingleNode("/Server/Service/Engine/Host/Context[@path='" + sExpectedCompliancesearchWebAlias + "']");
