@@ -389,6 +389,7 @@ namespace InstallCommon
                 ShowProgress = System.Windows.Visibility.Visible;   // Progerss bar appears when the worker is doning things.
                 ShowLogLink = System.Windows.Visibility.Collapsed;
                 ShowRebootButton = System.Windows.Visibility.Collapsed;     // hide all the buttons .
+                BackgroundWorkExitCode = TaskExitCode.Succeed;
                 m_BackgroundWorkerThread.RunWorkerAsync();
             }
         }
@@ -640,6 +641,12 @@ namespace InstallCommon
             if (m_IsExit == true) /*cancel exited*/
                 return;
             m_IsExit = true;
+
+            if (e.Error != null && BackgroundWorkExitCode == TaskExitCode.Succeed)
+            {
+                CommonUtils.LogWarning("Background task [{0}] failed: {1}", this.GetType().Name, e.Error.Message);
+                BackgroundWorkExitCode = TaskExitCode.TryAgain | TaskExitCode.Quit;
+            }
 
             // The completion handling touches bound properties and navigation, so it always runs
             // on the main dispatcher.
