@@ -33,11 +33,18 @@ namespace InstallCommon
                 {
                     try
                     {
+                        // validate sig, if needed
+                        if (InstallKey.bSecureDownload)
+                        {
+                            if (!DownloadInternetFile.validateSig(cuUpdateXmlPath))
+                                throw new Exception("Could not get patch installer root file info due to signature validation failure.");
+                        }
+
                         XElement xElem = XElement.Load(cuUpdateXmlPath);
                         //Only ROOT update files
                         foreach (XElement xUpdBinaryElem in xElem.Descendants().Where(x => x.Name.LocalName == "UpdBinary"
                                 && x.Parent.Attribute("ID").Value == "11000"
-                                && string.Compare(x.Attribute("Name").Value, "CVPatchInstallerRootFiles.see", true) != 0))
+                                && string.Compare(x.Attribute("Name").Value, "CVPatchInstallerRootFiles.see", true) == 0))
                         {
 
                             if (xUpdBinaryElem.Attribute("InstallFlag").Value == "Stub")
