@@ -889,7 +889,7 @@ namespace InstallCommon
             {
                 try
                 {
-                    ServicePointManager.SecurityProtocol |= SecurityProtocolType.Ssl3;
+                    ServicePointManager.SecurityProtocol &= ~SecurityProtocolType.Ssl3;
                     ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls;
                     ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls11;
                     ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
