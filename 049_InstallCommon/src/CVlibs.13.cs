@@ -198,7 +198,7 @@ namespace InstallCommon
         }
         public static string CovertToQSDKTokenString(string token)
         {
-            return string.Format("{0}{1}", InstallKey.AccessToken.Value.StartsWith(InstallDefines.AccessToken_prefix, StringComparison.OrdinalIgnoreCase) ? "" : InstallDefines.AccessToken_prefix, InstallKey.AccessToken);
+            return string.Format("{0}{1}", token.StartsWith(InstallDefines.AccessToken_prefix, StringComparison.OrdinalIgnoreCase) ? "" : InstallDefines.AccessToken_prefix, token);
         }
         public static string GetOEMDataSubDirectory()
         {
