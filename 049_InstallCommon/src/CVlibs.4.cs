@@ -772,7 +772,7 @@ namespace InstallCommon
 					List<BinaryInfo> hpkUpdateFileList = new List<BinaryInfo>();
 					string looseUpdateFolder = Path.Combine(sLooseUpdateFolder, cuName);
 					string hpkInstallMapPath = Path.Combine(looseUpdateFolder, InstallDefines.CumulativeUpdatePackInstallMapxml);
-					binarySetNode osnode = binarySetNode.OSlist[(int)InstallKey.Processor];
+					binarySetNode osnode = binarySetNode.OSlist[nBinSetId];
 					hpkUpdateFileList = ComputeHPKMapFileList(hpkInstallMapPath, osnode, PackageId.Empty);
 					// Entries from the CU map are prefixed with the CU folder name so they resolve
 					// under the loose updates folder.
