@@ -1624,14 +1624,23 @@ FOR ATTACH";
             string SQLCMDArg = "";
             // -b makes SQLCMD return a nonzero exit code on script errors, so LaunchAppWait can
             // report failure. The password goes to LaunchAppWait as the value to mask in logs.
-            SQLCMDArg = string.Format("-b -S {0}  -d {1} -U {4} -P \"{5}\" -i \"{2}\" -o \"{3}\"", ServerName, szDatabaseName
+            SQLCMDArg = string.Format("-b -S {0}  -d {1} -U {4} -i \"{2}\" -o \"{3}\"", ServerName, szDatabaseName
                                                                                                     , inputfile, outputfile
-                                                                                                    , username, passwd);
-            // passwd is not masking because it should be in the SQLCMDArg.
-            if (!CommonUtils.LaunchAppWait(sqlCmdPath, SQLCMDArg, passwd))
+                                                                                                    , username);
+            // SQLCMD reads the password from the SQLCMDPASSWORD variable, which the child process inherits.
+            string prevSqlCmdPassword = Environment.GetEnvironmentVariable("SQLCMDPASSWORD");
+            Environment.SetEnvironmentVariable("SQLCMDPASSWORD", passwd);
+            try
             {
-                CommonUtils.LogError("Failed to execute SQLCMD.exe for [{0}].", inputfile);
-                return false;
+                if (!CommonUtils.LaunchAppWait(sqlCmdPath, SQLCMDArg, passwd))
+                {
+                    CommonUtils.LogError("Failed to execute SQLCMD.exe for [{0}].", inputfile);
+                    return false;
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SQLCMDPASSWORD", prevSqlCmdPassword);
             }
 
             return true;
