@@ -1223,7 +1223,7 @@ namespace InstallCommon
                 {
                     return false;
                 }
-                if (!validateSig(Path.Combine(targetfolder, "BinaryInfo.xml")))
+                if (!validateSig(Path.Combine(targetfolder, sourceFile)))
                 {
                     return false;
                 }
@@ -1253,6 +1253,7 @@ namespace InstallCommon
                     if (!DownloadMiscFiles(remotepath, sqlfile))
                     {
                         CommonUtils.LogError("Failed getting MSSQL file list. Could not download [{0}] to [{1}]", remotepath, sqlfile);
+                        return null;
                     }
                     else
                     {
@@ -2039,11 +2040,13 @@ namespace InstallCommon
             }
             if (openSSLPath.Length <= 15 || !System.IO.File.Exists(openSSLPath))
             {
-                return true;
+                CommonUtils.debug("Signature validation failed for [{0}]. Signature tool does not exist.", sFilePath);
+                return false;
             }
             if (!System.IO.File.Exists(sFilePath))
             {
-                return true;
+                CommonUtils.debug("Signature validation failed for [{0}]. File does not exist.", sFilePath);
+                return false;
             }
             if (!System.IO.File.Exists(sFilePath + ".sig"))
             {
