@@ -216,9 +216,9 @@ namespace InstallCommon
 
         protected bool InstallPlatformINFFile(int index, bool removeUpperFilterEntry=false)
         {
-            // The raw index picks the driver name, while the INF path goes through
-            // GetNewDriverInfFilePath, which maps the index into the five-slot block again.
-            return (InstallINFFile(m_NewDriverNames[index], GetNewDriverInfFilePath(index), removeUpperFilterEntry));
+            // The driver name and the INF path both map the index into the same slot of the
+            // five-slot block.
+            return (InstallINFFile(GetNewDriverName(index), GetNewDriverInfFilePath(index), removeUpperFilterEntry));
         }
 
         protected bool UninstallPlatformINFFile(int index, bool removeUpperFilterEntry=false)
