@@ -268,8 +268,7 @@ namespace InstallCommon
                 volumeGUID = inputGUID.Substring(inputGUID.IndexOf(szVolumeName));
                 return true;
             }
-            else if (nIndex == -1 ||
-                inputGUID.Length == szDeviceMountPathPrefix.Length ||
+            else if (inputGUID.Length == szDeviceMountPathPrefix.Length ||
                 inputGUID.Length == szDeviceMountPathPrefix.Length + 1)
             {
                 // invalid volume path returned. we are expecting drive letter being returned in the format \??\C:
@@ -280,8 +279,8 @@ namespace InstallCommon
             // get volume guid for volume drive c:\\
             string szVolumeDrive = inputGUID.Substring(szDeviceMountPathPrefix.Length, 2);
             // Builds the drive root from the two characters after the prefix: "\??\C:" gives "C:",
-            // and the next line makes "C:" + "C:" + "\" rather than "C:\".
-            szVolumeDrive = szVolumeDrive + szVolumeDrive + @"\";
+            // and the next line makes "C:\".
+            szVolumeDrive = szVolumeDrive + @"\";
 
             // function returns the volume GUID in this format: \Volume{4f53f985-6028-11dd-a2c9-806d6172696f}
             return GetVolumeGUIDForDrive(szVolumeDrive, ref volumeGUID);
