@@ -518,7 +518,7 @@ namespace InstallCommon.Features
             // The rss type is added at the site level (empty alias), and jnlp only under the
             // console alias.
             CVlibs.AddMIMETypes(".rss", @"application/rss+xml", "", "Consoles");
-            CVlibs.AddMIMETypes("jnlp", @"x-java-jnlp-file", consoleAlias, "Consoles");
+            CVlibs.AddMIMETypes(".jnlp", @"application/x-java-jnlp-file", consoleAlias, "Consoles");
             return true;
         }
 
