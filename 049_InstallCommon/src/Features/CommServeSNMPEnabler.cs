@@ -70,7 +70,7 @@ namespace InstallCommon.Features
 
         #region Private Methods
         /// <summary>
-        /// Writes the event log source and the ExtensionAgents entry "1" to the 64-bit registry
+        /// Writes the event log source and an ExtensionAgents entry to the 64-bit registry
         /// view. It stops at the first write that fails.
         /// </summary>
         public bool CreateSNMPRegistryKeys()
@@ -97,10 +97,11 @@ namespace InstallCommon.Features
                 CommonUtils.LogError("Failed to set the registry {0}\\{1}.", @"SYSTEM\CurrentControlSet\Services\EventLog\Application\CvXSnmpAgent", "EventMessageFile");
                 return false;
             }
-            // Value "1" points SNMP at the agent's CurrentVersion key for this instance.
-            if (!snmpNode.SetValue("1", snmpNodeValue))
+            // A numbered value that is free (or already ours) points SNMP at the agent's CurrentVersion key for this instance.
+            string agentSlot = FindExtensionAgentSlot(snmpNodeValue, true);
+            if (!snmpNode.SetValue(agentSlot, snmpNodeValue))
             {
-                CommonUtils.LogError("Failed to set the registry {0}\\{1}.", @"SYSTEM\CurrentControlSet\Services\SNMP\Parameters\ExtensionAgents", "1");
+                CommonUtils.LogError("Failed to set the registry {0}\\{1}.", @"SYSTEM\CurrentControlSet\Services\SNMP\Parameters\ExtensionAgents", agentSlot);
                 return false;
             }
             return true;
@@ -119,7 +120,7 @@ namespace InstallCommon.Features
                 Path.Combine("SOFTWARE", "Pelvevel Systems"),
                     "Galaxy",
                     InstallKey.InstallInstance,
-                    "CvXSnmpEv.dll",
+                    "CvXSnmp",
                     "CurrentVersion");
 
             if (!rootNode.DeleteValueName("TypeSupported"))
@@ -132,12 +133,34 @@ namespace InstallCommon.Features
                 CommonUtils.LogError("Failed to delete the registry {0}\\{1}.", @"SYSTEM\CurrentControlSet\Services\EventLog\Application\CvXSnmpAgent", "EventMessageFile");
                 return false;
             }
-            if (!snmpNode.DeleteValueName("1"))
+            string agentSlot = FindExtensionAgentSlot(snmpNodeValue, false);
+            if (agentSlot != null && !snmpNode.DeleteValueName(agentSlot))
             {
-                CommonUtils.LogError("Failed to delete the registry {0}\\{1}.", @"SYSTEM\CurrentControlSet\Services\SNMP\Parameters\ExtensionAgents", "1");
+                CommonUtils.LogError("Failed to delete the registry {0}\\{1}.", @"SYSTEM\CurrentControlSet\Services\SNMP\Parameters\ExtensionAgents", agentSlot);
                 return false;
             }
             return true;
+        }
+
+        private static string FindExtensionAgentSlot(string agentValue, bool allowFree)
+        {
+            using (RegistryKey baseKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64))
+            using (RegistryKey agents = baseKey.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\SNMP\Parameters\ExtensionAgents"))
+            {
+                if (agents == null)
+                    return allowFree ? "1" : null;
+                foreach (string name in agents.GetValueNames())
+                {
+                    if (string.Equals(agents.GetValue(name) as string, agentValue, StringComparison.OrdinalIgnoreCase))
+                        return name;
+                }
+                if (!allowFree)
+                    return null;
+                int slot = 1;
+                while (agents.GetValue(slot.ToString()) != null)
+                    slot++;
+                return slot.ToString();
+            }
         }
 
 
