@@ -105,6 +105,13 @@ namespace InstallCommon.Features
                 checkPoint["SetFSINDEXCACHE"] = true;
             }
 
+            // Install DynCache service
+            if (!checkPoint["ConfigDynCacheService"])
+            {
+                ConfigDynCacheService();
+                checkPoint["ConfigDynCacheService"] = true;
+            }
+
             // Update Mount3Port registry key
             if (!checkPoint["UpdateMount3Port"])
             {
