@@ -256,9 +256,9 @@ namespace InstallCommon.Features
             if (isTempService)
             {
                 // The temporary service runs without authentication so that the first admin user
-                // can be created; it binds to localhost and the physical host name.
+                // can be created; it binds to localhost only.
                 mongoservicecreateparams = string.Format(
-                 "--install --serviceName {0} --serviceDisplayName \"{1}\"  -port {2} --dbpath \"{3}\" --logpath \"{4}\" --logappend --bind_ip localhost,{5} --noauth",
+                 "--install --serviceName {0} --serviceDisplayName \"{1}\"  -port {2} --dbpath \"{3}\" --logpath \"{4}\" --logappend --bind_ip localhost --noauth",
                  servicename, "Temp MongoDb", GalaxyKeyValue.nMongoPort, InstallKey.MongoDBPath, Target.fInstallMongoDBLog, InstallKey.PhysicalHostName);
             }
             else
@@ -570,9 +570,9 @@ namespace InstallCommon.Features
                 return true;
             }
 
-            // Splitting on dashes would also split any value that contains a dash, such as a path
-            // with a hyphen.
-            string[] mongoargs = imagePath.Split(new string[] { "-", "--" }, StringSplitOptions.RemoveEmptyEntries);
+            // Splitting only on dashes that follow a space keeps a dash inside a value, such as a
+            // path with a hyphen.
+            string[] mongoargs = imagePath.Split(new string[] { " --", " -" }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string mongoarg in mongoargs)
             {
                 if (mongoarg.StartsWith("port"))
