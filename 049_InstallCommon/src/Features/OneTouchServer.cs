@@ -183,7 +183,7 @@ namespace InstallCommon.Features
         /// <summary>
         /// Mounts the boot image, applies the administrative extractions of four MSIs into it,
         /// removes the copied .msi files, adds the WinPE driver cache, then commits and unmounts.
-        /// Any failure before the unmount returns early and leaves the image mounted.
+        /// A failed extraction unmounts the image before returning.
         /// </summary>
         private bool PatchWIM(string processorType)
         {
@@ -226,6 +226,7 @@ namespace InstallCommon.Features
             if (!CommonUtils.LaunchAppWait(command, commandOptions, out exitcode) || exitcode != 0)
             {
                 CommonUtils.LogError("Failed to extract {0} files to patch OneTouch Boot Image.", PackageId.WindowsFileSystemiDataAgentCore);
+                UnmountBootImage(processorType);
                 return false;
             }
 
@@ -238,6 +239,7 @@ namespace InstallCommon.Features
             if (!CommonUtils.LaunchAppWait(command, commandOptions, out exitcode) || exitcode != 0)
             {
                 CommonUtils.LogError("Failed to extract {0} files to patch OneTouch Boot Image.", PackageId.WindowsFileSystemiDataAgentAdvanced);
+                UnmountBootImage(processorType);
                 return false;
             }
 
@@ -250,6 +252,7 @@ namespace InstallCommon.Features
             if (!CommonUtils.LaunchAppWait(command, commandOptions, out exitcode) || exitcode != 0)
             {
                 CommonUtils.LogError("Failed to extract {0} files to patch OneTouch Boot Image.", PackageId.MediaAgent);
+                UnmountBootImage(processorType);
                 return false;
             }
 
@@ -262,6 +265,7 @@ namespace InstallCommon.Features
             if (!CommonUtils.LaunchAppWait(command, commandOptions, out exitcode) || exitcode != 0)
             {
                 CommonUtils.LogError("Failed to extract {0} files to patch OneTouch Boot Image.", PackageId.OneTouchServer);
+                UnmountBootImage(processorType);
                 return false;
             }
 
@@ -290,6 +294,17 @@ namespace InstallCommon.Features
                 return false;
             }
             return result;
+        }
+
+        /// <summary>
+        /// Unmounts the boot image after a failed patch step, logging any failure.
+        /// </summary>
+        private void UnmountBootImage(string processorType)
+        {
+            int exitcode = 0;
+            string passedArgs = InstallKey.InstallInstance + " " + processorType + " UnMount Commit";
+            if (!CommonUtils.LaunchAppWait(Target.fMountImage, passedArgs, out exitcode) || exitcode != 0)
+                CommonUtils.LogError("Failed to unmount boot-image.");
         }
 
         /// <summary>
