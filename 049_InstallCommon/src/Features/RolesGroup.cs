@@ -317,15 +317,16 @@ namespace InstallCommon.Features
         }
 
         /// <summary>
-        /// Clears the whole map, not just this role's claims, after the deselected state has been
-        /// saved.
+        /// Removes this role's claims from the map and saves the deselected state. Claims held by
+        /// other roles are kept.
         /// </summary>
         public void ResetSelectedRolesGroup()
         {
             this.IsUserSelected = false;
             this.AddOrRemovePackagesToSelectedList();
             this.SelectStateToReg();
-            m_SelectedPackages.Clear();
+            foreach (PackageId package in m_SelectedPackages.Where(entry => entry.Value.Count == 0).Select(entry => entry.Key).ToList())
+                m_SelectedPackages.Remove(package);
         }
 
         public bool IsPackageIsPartOfThisGroup(PackageId package)
