@@ -77,14 +77,14 @@ namespace InstallCommon.Features
 
         /// <summary>
         /// Removal ignores each call's result so that every step is tried; it finishes through the
-        /// base local config, not the base deconfig.
+        /// base local deconfig.
         /// </summary>
         public override bool DoLocalDeConfig(ITaskUI taskUI)
         {
             CVlibs.CallDM2UpdateHandler(false);
             CVlibs.CleanLibraries(Target.dCVCIEngine);
             CVlibs.LaunchJettyInstall(JettyInstallType.CvPreview, JettyInstallOption.UNINSTALL);
-            return base.DoLocalConfig(taskUI);
+            return base.DoLocalDeConfig(taskUI);
         }
     }
 }
