@@ -341,9 +341,9 @@ namespace InstallCommon.Features
                     return false;
                 }
                 CommonUtils.Log("Set database registry keys.");
-                // This writes to checkPoint, not to the local checkpoint read above. A resume
-                // therefore repeats this step, which only rewrites registry values.
-                checkPoint["SetDatabaseKeyValues"] = true;
+                // This writes to the local checkpoint read above. A resume therefore skips this
+                // step once it has finished.
+                checkpoint["SetDatabaseKeyValues"] = true;
             }
 
             if (!checkpoint["CreateTaskManagerDSN"])
@@ -409,7 +409,7 @@ namespace InstallCommon.Features
                     return false;
                 }
                 CommonUtils.Log("Set database registry keys.");
-                checkPoint["SetDatabaseKeyValues"] = true;
+                checkpoint["SetDatabaseKeyValues"] = true;
             }
 
             if (!checkpoint["CreateTaskManagerDSN"])
