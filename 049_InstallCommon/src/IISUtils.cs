@@ -304,8 +304,8 @@ namespace InstallCommon
                     m_serverManager.CommitChanges();
 
                     // The pool is set only for a new application; an existing one keeps its pool.
-                    // The result of this call is ignored.
-                    this.SetApplicationApplicationPool(applicationPoolName);
+                    application.ApplicationPoolName = applicationPoolName;
+                    m_serverManager.CommitChanges();
 
                 }
                 else
