@@ -261,7 +261,7 @@ namespace InstallCommon
 					if(IsSilentInstallMode)
 						m_nCustomPackageProcessorType = Regkey.InstallData.GetLongData("nCustomPackageProcessorType", "", 3);
 				}
-				return m_nCustomPackageProcessorType.Value;
+				return m_nCustomPackageProcessorType ?? 3;
 			}
 			set
 			{
