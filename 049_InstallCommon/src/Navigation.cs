@@ -370,9 +370,9 @@ namespace InstallCommon
                 return false;
             }
 
-            // Stops unless running elevated and not in download-only mode. Bootstrap mode skips
+            // Stops unless running elevated. Bootstrap mode skips
             // this check.
-            if ((InstallKey.bOnlyDownloadMode || !CommonUtils.IsProcessElevated) && !InstallKey.IsBootstrapMode)
+            if (!CommonUtils.IsProcessElevated && !InstallKey.IsBootstrapMode)
             {
                 CommonUtils.ShowMessage(InstallLocale.Navigation_RequireAdministratorUser);
                 this.ExitApplication(ExitCode.Failed);
