@@ -30,9 +30,9 @@ namespace InstallCommon
                 SPidEntry pidentry;
                 int currentPos = 0;
                 int fileLength = (int)reader.BaseStream.Length;
-                // A trailing partial record still gets marshalled from a short array; the loop
-                // stops only once the position passes the file length.
-                while (currentPos < fileLength)
+                // A trailing partial record is skipped; the loop stops once fewer than
+                // entryLength bytes remain.
+                while (currentPos + entryLength <= fileLength)
                 {
                     valueChar = reader.ReadBytes(entryLength);
                     // Pinned so the array cannot move while PtrToStructure reads its address;
