@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using InstallCommon.Resources;
 using System.Diagnostics;
@@ -47,14 +48,13 @@ namespace InstallCommon
 					}
 				}
 			}
-			// Also true when the loop finds nothing, so callers cannot use the result alone to
-			// tell a hit from no hit.
-			return true;
+			// Nothing was found on any machine or instance.
+			return false;
 		}
 
 		/// <summary>
-		/// Counts the machines under the current instance whose check passes; includeCurrentMachine
-		/// does not affect the count.
+		/// Counts the machines under the current instance whose check passes; the current machine
+		/// is skipped unless includeCurrentMachine is set.
 		/// </summary>
 		public static bool IsPlatformInstalledOnAnyOtherMachineOfSelectedInstance(string installKey, ref int platformInstallCount, bool includeCurrentMachine)
 		{
@@ -69,6 +69,8 @@ namespace InstallCommon
 
 			foreach (string machine in machineList)
 			{
+				if (!includeCurrentMachine && string.Equals(machine, (string)GalaxyKeyValue.sPhysicalNodeName, StringComparison.OrdinalIgnoreCase))
+					continue;
 				if (IsPlatformInstalledOnThisMachineOfThisInstance(installKey, machine, currentInstance))
 				{
 					CommonUtils.Log(" {0} installed on {1} machine of {2} instance.", installKey, machine, currentInstance);
@@ -82,10 +84,9 @@ namespace InstallCommon
 		public static bool IsPlatformInstalledOnThisMachineOfThisInstance(string installKey, string machineName, string instanceName)
 		{
 			string installedState = "Installed";
-			// The key path depends only on instance and package, so machineName plays no part: it
-			// is true for every machine or for none.
-			string packageKey = string.Format(@"SOFTWARE\PelveVel Systems\Galaxy\{0}\InstalledPackages\{1}", instanceName, installKey);
-			return installedState == Regkey.Root.GetStringData("sInstallState", packageKey, "", "", "");
+			// Each machine keeps its package states as values named by package under its Install key.
+			string machineKey = string.Format(@"SOFTWARE\PelveVel Systems\Galaxy\{0}\Machines\{1}\Install", instanceName, machineName);
+			return installedState == Regkey.Root.GetStringData(installKey, machineKey, "", "", "");
 		}
 
 		public static bool IsPlatformInstalledOnVirtualOrPhysicalOfThisInstance(string installKey, string instanceName, bool checkVirtual, ref string outMachineName)
@@ -118,8 +119,7 @@ namespace InstallCommon
 		}
 
 		/// <summary>
-		/// The first instance that matches wins; as above, true is also returned when nothing is
-		/// found.
+		/// The first instance that matches wins; false is returned when nothing is found.
 		/// </summary>
 		public static bool IsPlatformInstalledOnVirtualOrPhysicalOfAnyInstance(string installKey, bool checkVirtual, ref string outInstance, ref string outClientName)
 		{
@@ -135,7 +135,7 @@ namespace InstallCommon
 					return true;
 				}
 			}
-			return true;
+			return false;
 		}
 
 		public static bool IsDatabasePackage(ulong pkgId)
