@@ -201,7 +201,7 @@ namespace InstallCommon
             if (!IsValueExist())
                 return true;
 
-            return CurrentRegKey.DeleteValue(m_Name, m_SubKey, "", "");
+            return CurrentRegKey.DeleteValue(m_Name, m_SubKey, m_InstanceName, m_MachineName);
         }
 
 
