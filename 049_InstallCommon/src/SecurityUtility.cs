@@ -18,11 +18,11 @@ namespace InstallCommon
 
 
         [DllImport("advapi32.dll", SetLastError = true)]
-        private static extern long LsaAddAccountRights(
+        private static extern uint LsaAddAccountRights(
             IntPtr PolicyHandle,
             IntPtr AccountSid,
             LSA_UNICODE_STRING[] UserRights,
-            long CountOfRights);
+            uint CountOfRights);
         #endregion
 
         //import from advapiex.h
@@ -92,8 +92,8 @@ namespace InstallCommon
 
 
         [DllImport("advapi32.dll")]
-        private static extern long LsaNtStatusToWinError(
-            long status
+        private static extern uint LsaNtStatusToWinError(
+            uint status
         );
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace InstallCommon
                     rights[0].MaximumLength = (UInt16)((privilegeName.Length + 1) * sizeof(char));
 
                     // One right per call, and the count must match the array length.
-                    long rightAddResult = LsaAddAccountRights(policyHandle, sid, rights, 1);
+                    uint rightAddResult = LsaAddAccountRights(policyHandle, sid, rights, 1);
                     result = LsaNtStatusToWinError(rightAddResult);
                     if (result != 0)
                     {
@@ -192,7 +192,7 @@ namespace InstallCommon
                     // succeeded.
                     LsaClose(policyHandle);
                 }
-                FreeSid(sid);
+                Marshal.FreeHGlobal(sid);
             }
 
             return result;
