@@ -1646,7 +1646,7 @@ namespace InstallCommon
             }
             // fsCore is null when the core feature is not available. That case reaches here only
             // if the install key flags allow it.
-            if(!fsCore.IsMSIInstalled && InstallKey.IsUninstallMode )
+            if((fsCore == null || !fsCore.IsMSIInstalled) && InstallKey.IsUninstallMode )
             {
                 CommonUtils.Log("Skipping the SendJobStatusToServer request to server as the FS Core package is not installed.");
                 return true;
