@@ -1805,7 +1805,7 @@ namespace InstallCommon
             if ((InstallKey.InstallCommServeFailover.Value && InstallKey.IsExistingCSActive.Value)
                 || CVlibs.InstallingFailoverAsNewInstance())
             {
-                m_RequestMessage.requestFlags = 8388608;
+                m_RequestMessage.requestFlags |= 8388608;
             }
             return m_RequestMessage;
         }
@@ -2926,8 +2926,6 @@ namespace InstallCommon
                 case ExitCode.AnotherInstanceRunning:
                     exitMessage = InstallLocale.AnotherCVRolesManagerInstanceRunning;
                     break;
-                // This replaces every request flag, including bit 16 set earlier, with the single
-                // value 8388608.
                 case ExitCode.SelectedPackagesAlreadyInstalled:
                 case ExitCode.RMPackagesAlreadyInstalled:
                     exitMessage = InstallLocale.Packages_Already_Installed;
