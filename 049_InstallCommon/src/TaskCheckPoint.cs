@@ -265,13 +265,12 @@ namespace InstallCommon
                     m_taskDef.Principal.UserId = bConfigTool? String.Empty : WindowsIdentity.GetCurrent().Name;
                     m_taskDef.Settings.MultipleInstances = _TASK_INSTANCES_POLICY.TASK_INSTANCES_IGNORE_NEW;
 
-                    // Silent installs resume at boot as SYSTEM without waiting for a logon. The
-                    // service-account logon type is used only when this process itself runs as
-                    // SYSTEM; otherwise the interactive token type stays.
+                    // Silent installs resume at boot as SYSTEM without waiting for a logon, using
+                    // the service-account logon type.
                     if (InstallKey.IsSilentInstallMode)
                     {
                         m_taskDef.Principal.UserId = "SYSTEM";
-                        m_taskDef.Principal.LogonType = _TASK_LOGON_TYPE.TASK_LOGON_INTERACTIVE_TOKEN;
+                        m_taskDef.Principal.LogonType = _TASK_LOGON_TYPE.TASK_LOGON_SERVICE_ACCOUNT;
                         if (WindowsIdentity.GetCurrent().IsSystem)
                         {
                             CommonUtils.Log("Creating task with system account");
@@ -464,8 +463,8 @@ namespace InstallCommon
                 cmdLineToPass = Environment.CommandLine;
             }
 
-            // The check looks at the full command line, not at the truncated one.
-            if (Environment.CommandLine.IndexOf("/resume") == -1)
+            // The check looks at the truncated command line, which is what gets passed.
+            if (cmdLineToPass.IndexOf("/resume") == -1)
             {
                 // task's setup.exe must always have resume switch here
                 cmdLineToPass += " /resume";
