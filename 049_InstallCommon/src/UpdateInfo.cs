@@ -136,24 +136,24 @@ namespace InstallCommon
             }
 
             var lines = File.ReadAllLines(filepath);
-            // Every line is split on '='. A line with no '=' throws an index exception, a
-            // duplicate left side throws in ToDictionary, and only the text before a second '=' is
-            // kept as the value.
-            var dict = lines.Select(x => x.Split('=')).ToDictionary(x => x[0], x => x[1]);
+            // Every non-blank line is split on the first '='. A line with no '=' gets an empty
+            // value, a repeated left side keeps its last value, and the value keeps any further '='.
+            var dict = lines.Where(x => !string.IsNullOrWhiteSpace(x)).Select(x => x.Split(new[] { '=' }, 2))
+                .GroupBy(x => x[0]).ToDictionary(g => g.Key, g => g.Last().Length > 1 ? g.Last()[1] : "");
 
             foreach(var line in dict)
             {
                 string key = line.Key.ToUpper();
                 // A bracketed section header such as "[ADD_INFO]" is stored as the key "ADD_INFO".
                 // Two keys that only differ in case, or a header that matches an existing key,
-                // make Add throw.
+                // keep the later value.
                 Regex rg = new Regex(@"\[(.+)\]");
                 if (rg.IsMatch(key))
                 {
                     key = rg.Match(key).Groups[1].Value;
                 }
                 
-                m_infoDictionary.Add(key, line.Value);
+                m_infoDictionary[key] = line.Value;
             }
 
             if (this.Name == null)
