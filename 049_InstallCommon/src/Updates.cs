@@ -758,6 +758,8 @@ namespace InstallCommon
                 CommonUtils.debug("Skipping updating pre-upgrade scripts as there are no loose updates or hotfixes at [{0}]", Path.GetDirectoryName(UpdatesExecutable));
                 return true;
             }
+            if (!ValidateUpdateFolder(Path.GetDirectoryName(UpdatesExecutable)))
+                return false;
 
             CommonUtils.Log("Updating pre-upgrade scripts is in progress...");
 
