@@ -59,7 +59,7 @@ namespace InstallCommon.ViewModels
                 }
 
                 InstallKey.bWindowsUpdatesDialogShown.Value = true;
-                return true;
+                return base.ShowDialog(direction);
             }
 
             return false;
@@ -166,6 +166,13 @@ namespace InstallCommon.ViewModels
                 e.Cancel = false;
 
                 Background_DoWork(null, e);
+
+                Exception doWorkEx = e.Result as Exception;
+                if (doWorkEx != null)
+                {
+                    CommonUtils.Log("Failed to install windows patches with exception: {0}", doWorkEx.Message);
+                    return false;
+                }
                 
                 // Cancel (failure or reboot) still returns true here; only an exception returns
                 // false.
