@@ -79,7 +79,7 @@ namespace InstallCommon.ViewModels
                     return false;
                 }
 
-                return true;
+                return base.ShowDialog(direction);
             }
 
             return false;
