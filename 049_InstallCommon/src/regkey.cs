@@ -39,6 +39,9 @@ namespace InstallCommon
         [DllImport("Kernel32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
         static extern bool Wow64DisableWow64FsRedirection(out IntPtr OldValue);
 
+        [DllImport("Kernel32.dll", SetLastError = true, CharSet = CharSet.Unicode)]
+        static extern bool Wow64RevertWow64FsRedirection(IntPtr OldValue);
+
         /// <summary>
         /// A null or empty splInstaller leaves any earlier splInstallerReg in place, so a custom
         /// installer subkey set before survives a model change.
@@ -406,7 +409,8 @@ namespace InstallCommon
                 string[] subkeyNames = origKey.GetSubKeyNames();
                 for (int i = 0; i < subkeyNames.Length; i++)
                 {
-                    CopyKey(origKey.OpenSubKey(subkeyNames[i], true), destKey.CreateSubKey(subkeyNames[i]), overwrite);
+                    if (!CopyKey(origKey.OpenSubKey(subkeyNames[i], true), destKey.CreateSubKey(subkeyNames[i]), overwrite))
+                        return false;
                 }
             }
             catch (Exception e)
@@ -788,13 +792,14 @@ namespace InstallCommon
         public bool Export(string targetFile, string subkey = "", string instancename = "", string machinename = "")
         {
             // Processor values 3 and 44 turn off WOW64 file system redirection for the calling
-            // thread before regedit is launched. The previous state is never restored in this
-            // method.
+            // thread before regedit is launched. The previous state is restored before the
+            // method returns.
+            IntPtr PrevValue = IntPtr.Zero;
+            bool bdisableredirect = false;
             if (InstallKey.Processor == 3 || InstallKey.Processor == 44)
             {
                 //wow 64 rediect
-                IntPtr PrevValue = IntPtr.Zero;
-                bool bdisableredirect = Wow64DisableWow64FsRedirection(out PrevValue);
+                bdisableredirect = Wow64DisableWow64FsRedirection(out PrevValue);
             }
 
             string rootkeyname = "HKEY_LOCAL_MACHINE";
@@ -817,11 +822,13 @@ namespace InstallCommon
                     break;
                 default:
                     CommonUtils.Log("Not supported RegistryHive");
+                    if (bdisableredirect)
+                        Wow64RevertWow64FsRedirection(PrevValue);
                     return false;
             }
 
-            // Unlike the other methods, the hive name is added only when the creator's path is
-            // non-empty. With an empty path, subkey is appended after a bare leading "\".
+            // Unlike the other methods, the path starts with the hive name whenever the creator's
+            // path or subkey is non-empty.
             string fullsubkey = m_SubKeyCreator.getSubKey(instancename, machinename);
             if (!string.IsNullOrEmpty(fullsubkey))
             {
@@ -830,13 +837,16 @@ namespace InstallCommon
 
             if (!string.IsNullOrEmpty(subkey))
             {
-                fullsubkey = fullsubkey + "\\" + subkey;
+                fullsubkey = (string.IsNullOrEmpty(fullsubkey) ? rootkeyname : fullsubkey) + "\\" + subkey;
             }
 
             string cmdargs = string.Format(@"/S /E ""{0}""  ""{1}""", targetFile, fullsubkey);
             int exitCode;
 
-            return CommonUtils.LaunchAppWait("regedit.exe", cmdargs, out exitCode) && exitCode == 0;
+            bool bresult = CommonUtils.LaunchAppWait("regedit.exe", cmdargs, out exitCode) && exitCode == 0;
+            if (bdisableredirect)
+                Wow64RevertWow64FsRedirection(PrevValue);
+            return bresult;
         }
 
         /// <summary>
