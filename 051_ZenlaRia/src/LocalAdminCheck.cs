@@ -26,17 +26,17 @@ namespace ZenlaRia
 
         /// <summary>
         /// Returns false with sError set when no result collection came back or when any row lacks
-        /// the username. An empty result list returns true.
+        /// the username. An empty result list returns true unless the script reported errors.
         /// </summary>
         public bool LocalAdminnProxy(ref string sError)
         {
 
             ICollection<PSObject> oRetrun = null;
-            RunPowerShellScript(FormPSQuery(), ref oRetrun, ref sError);
+            bool bScriptOk = RunPowerShellScript(FormPSQuery(), ref oRetrun, ref sError);
 
             // Null means the script threw before Invoke returned. Pipeline errors alone still
             // leave the returned rows to be checked.
-            if (oRetrun == null)
+            if (oRetrun == null || (!bScriptOk && oRetrun.Count == 0))
             {
                 return false;
             }
@@ -101,6 +101,8 @@ namespace ZenlaRia
             {                
                 InitialSessionState config = InitialSessionState.CreateDefault();
                 Runspace runSpace = RunspaceFactory.CreateRunspace(config);
+                using (runSpace)
+                {
                 runSpace.Open();
                                 
                 PowerShell pipeline = PowershellConnectivity.CreatePipeline(runSpace);
@@ -124,6 +126,7 @@ namespace ZenlaRia
                         ManagedLogging.EvEventLogger.Instance.DebugLvl(3, MethodInfo.GetCurrentMethod().Name, errMsg);
                         return false;
                     }                        
+                }
                 }
                 return true;
             }
