@@ -37,19 +37,29 @@ namespace ZenlaRia
             m_sPassword = password;
         }
         /// <summary>
-        /// Order is map, write, delete, unmap. A net use failure is ignored, so the write test
-        /// alone decides the result. A failed write returns at once and leaves the share mapped.
+        /// Order is map, write, delete, unmap. A net use failure fails the check. Once mapped,
+        /// the share is unmapped on every path, including a failed write or delete.
         /// </summary>
         public bool checkAccess(ref string sError)
         {           
-            RunNetuseUserCmd();
-            if (!CreateTestFile(ref sError))
-            {                
+            if (!RunNetuseUserCmd())
+            {
+                sError += string.Format("Failed to connect to Shared job result directory as [{0}].", m_sUsername);
                 return false;
             }
+            try
+            {
+                if (!CreateTestFile(ref sError))
+                {                
+                    return false;
+                }
 
-            RemoveTestFile(ref sError);
-            RunNetuseRemoveCmd();
+                RemoveTestFile(ref sError);
+            }
+            finally
+            {
+                RunNetuseRemoveCmd();
+            }
             return true;
         }
 
@@ -128,6 +138,11 @@ namespace ZenlaRia
                 
                 // Tabs and line breaks are stripped so the output fits on one log line.
                 ManagedLogging.EvEventLogger.Instance.DebugLvl(3, MethodInfo.GetCurrentMethod().Name, "Process Completed with output : " +  Regex.Replace(oStandardOut, @"\t|\n|\r", ""));
+                if (oProcess.ExitCode != 0)
+                {
+                    ManagedLogging.EvEventLogger.Instance.DebugLvl(3, MethodInfo.GetCurrentMethod().Name, "Process exited with code [{0}]", oProcess.ExitCode);
+                    return false;
+                }
 
 
             }

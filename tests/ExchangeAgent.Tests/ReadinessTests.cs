@@ -76,7 +76,7 @@ public class ReadinessTests
         Store("<mailbox smtp='svc@x.com'/>");
         string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
         string ok = Check("http://127.0.0.1:1/EWS/Exchange.asmx", r => { r.SetSharedJobResultDirectory(dir); r.AddLocalAdminAccount("op", "pw", true); }, 11);
-        Assert.Contains(Entry(Ok, CheckName.SMTPACCOUNT), ok);
+        Assert.Contains(Entry(Failed, CheckName.SMTPACCOUNT) + " failReason=\"Local system Account doesnt have required permissions. Failed to connect to Shared job result directory as [op].", ok);   // net use cannot run here
         Assert.Empty(Directory.GetFiles(dir));
         string bad = Check("http://127.0.0.1:1/EWS/Exchange.asmx", r => { r.SetSharedJobResultDirectory(Path.Combine(File.Create(Path.Combine(dir, "f")).Name, "share")); r.AddLocalAdminAccount("op", "pw", true); r.AddLocalAdminAccount("op2", "pw", false); }, 11);
         Assert.Contains("Local system Account doesnt have required permissions.", bad);
