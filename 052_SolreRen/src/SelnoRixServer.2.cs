@@ -186,7 +186,7 @@ namespace SolreRen
 
                 ds = m_Server.ConnectionContext.ExecuteWithResults(sQuery);
 
-                for (long nRow = 0; nRow < ds.Tables[0].Rows.Count; nRow++)
+                for (long nRow = 0; nRow < ds.Tables[0].Rows.Count && nRow < 1; nRow++)
                 {
                     cBackupSetInfo.nAppType = nAppTypeSqlServer;
                     for (long nColumn = 0; nColumn < ds.Tables[0].Columns.Count; nColumn++)
