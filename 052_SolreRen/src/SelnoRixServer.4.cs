@@ -410,17 +410,19 @@ namespace SolreRen
                     for (int nCount = 0; nCount < dataTable.Rows.Count; nCount++)
                     {
                         SQLInstancesInfo.oSQLInstanceInfo[nCount] = new GetAllVisibleInstancesNameSpace.SQLInstanceInfo();
-                        SQLInstancesInfo.oSQLInstanceInfo[nCount].sInstanceName = dataTable.Rows[nCount][0].ToString();
-                        SQLInstancesInfo.oSQLInstanceInfo[nCount].sServerName = dataTable.Rows[nCount][1].ToString();
-                        SQLInstancesInfo.oSQLInstanceInfo[nCount].sServerNameInstance = dataTable.Rows[nCount][2].ToString();
+                        string sServer = dataTable.Rows[nCount]["ServerName"].ToString();
+                        string sInstance = dataTable.Rows[nCount]["InstanceName"].ToString();
+                        SQLInstancesInfo.oSQLInstanceInfo[nCount].sInstanceName = sInstance;
+                        SQLInstancesInfo.oSQLInstanceInfo[nCount].sServerName = sServer;
+                        SQLInstancesInfo.oSQLInstanceInfo[nCount].sServerNameInstance = sInstance.Length == 0 ? sServer : sServer + "\\" + sInstance;
                         // Any value other than exactly "No" counts as true, including an empty
                         // string.
-                        if (dataTable.Rows[nCount][3].ToString() == "No")
+                        if (dataTable.Rows[nCount]["IsClustered"].ToString() == "No")
                             SQLInstancesInfo.oSQLInstanceInfo[nCount].bIsClustered = false;
                         else
                             SQLInstancesInfo.oSQLInstanceInfo[nCount].bIsClustered = true;
-                        SQLInstancesInfo.oSQLInstanceInfo[nCount].sVersion = dataTable.Rows[nCount][4].ToString();
-                        if (dataTable.Rows[nCount][5].ToString() == "No")
+                        SQLInstancesInfo.oSQLInstanceInfo[nCount].sVersion = dataTable.Rows[nCount]["Version"].ToString();
+                        if (!String.Equals(sServer, Environment.MachineName, StringComparison.OrdinalIgnoreCase))
                             SQLInstancesInfo.oSQLInstanceInfo[nCount].bIsLocal = false;
                         else
                             SQLInstancesInfo.oSQLInstanceInfo[nCount].bIsLocal = true;
@@ -483,12 +485,12 @@ namespace SolreRen
                         SQLInstancesInfo.oSQLInstanceInfo[nCount].sInstanceName = dataTable.Rows[nCount][0].ToString();
                         SQLInstancesInfo.oSQLInstanceInfo[nCount].sServerName = dataTable.Rows[nCount][1].ToString();
                         SQLInstancesInfo.oSQLInstanceInfo[nCount].sServerNameInstance = dataTable.Rows[nCount][2].ToString();
-                        if (dataTable.Rows[nCount][3].ToString() == "No")
+                        if (dataTable.Rows[nCount][3].ToString() == "False")
                             SQLInstancesInfo.oSQLInstanceInfo[nCount].bIsClustered = false;
                         else
                             SQLInstancesInfo.oSQLInstanceInfo[nCount].bIsClustered = true;
                         SQLInstancesInfo.oSQLInstanceInfo[nCount].sVersion = dataTable.Rows[nCount][4].ToString();
-                        if (dataTable.Rows[nCount][5].ToString() == "No")
+                        if (dataTable.Rows[nCount][5].ToString() == "False")
                             SQLInstancesInfo.oSQLInstanceInfo[nCount].bIsLocal = false;
                         else
                             SQLInstancesInfo.oSQLInstanceInfo[nCount].bIsLocal = true;
