@@ -405,7 +405,7 @@ namespace SolreRen
                 if (null == ds)
                     return false;
 
-                if (ds.Tables[0].Rows.Count == 0)
+                if (ds.Tables[0].Rows.Count > 0)
                     return true;
 
             }
