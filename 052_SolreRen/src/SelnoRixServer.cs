@@ -776,10 +776,9 @@ namespace SolreRen {
 			{
 			 Database oDb = m_Server.Databases[dbName]; 
 			 GetDatabasesNameSpace.DatabaseInfo oDbInfo;
-			 // XmlTextReader(string) opens its argument as a URL or file path, so sXmlEntityList
-			 // must name the document rather than hold the XML text. Prohibit makes any DOCTYPE
+			 // The reader parses sXmlEntityList as the XML text itself. Prohibit makes any DOCTYPE
 			 // throw, which lands in the catch and returns false.
-			 System.Xml.XmlTextReader myReader = new XmlTextReader(sXmlEntityList);
+			 System.Xml.XmlTextReader myReader = new XmlTextReader(new StringReader(sXmlEntityList));
 			 myReader.DtdProcessing = DtdProcessing.Prohibit;
 			 System.Xml.Serialization.XmlSerializer s = new 
 				 XmlSerializer(typeof(GetDatabasesNameSpace.DatabaseInfo));
