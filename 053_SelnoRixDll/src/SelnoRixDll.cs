@@ -393,7 +393,7 @@ namespace SelnoRixDll
                     sFGName = sFGName.Trim();
                     foreach (DataFile oDF in oFG.Files)
                     {
-                        string sPath = oDF.Name;
+                        string sPath = oDF.FileName;
                         sPath = sPath.Trim();
                         // File.Exists looks at this machine's file system. Paths it cannot see are
                         // skipped without an error.
@@ -454,11 +454,11 @@ namespace SelnoRixDll
                 }
                 foreach (FullTextCatalog oFT in oDatabase.FullTextCatalogs)
                 {
-                    string sPath = oFT.RootPath;
+                    string sPath = oFT.RootPath ?? "";
                     sPath = sPath.Trim();
-                    if (File.Exists(sPath))
+                    if (Directory.Exists(sPath))
                     {
-                        FileSystemInfo fsInfo = new FileInfo(sPath);
+                        FileSystemInfo fsInfo = new DirectoryInfo(sPath);
                         UInt64 ullPathCreated = ConvertLocalTimeToUnixTime(fsInfo.CreationTime);
                         if (ullPathCreated > ullBackupDate)
                         {
@@ -531,7 +531,7 @@ namespace SelnoRixDll
                 string sQuery;
                 // Same quoting as the backup history query; the output repeats
                 // "id;unixtime;localtext;" with the newest restore first.
-                sQuery = String.Format("SELECT backup_set_id, restore_date FROM [msdb].[dbo].[restorehistory] WHERE destination_database_name = N'{0}' ORDER BY restore_date DESC", (sDatabase ?? "").Replace("'", "''"));
+                sQuery = String.Format("SELECT backup_set_id, restore_date, DATEADD(second, DATEDIFF(second, GETDATE(), GETUTCDATE()), restore_date) AS restore_utc FROM [msdb].[dbo].[restorehistory] WHERE destination_database_name = N'{0}' ORDER BY restore_date DESC", (sDatabase ?? "").Replace("'", "''"));
                 DataSet oResult = oSvrConnection.ExecuteWithResults(sQuery);
                 if (oResult.Tables[0].Rows.Count == 0)
                 {
@@ -542,9 +542,10 @@ namespace SelnoRixDll
                 {
                     UInt64 ullBackupsetId = Convert.ToUInt64(drRow["backup_set_id"].ToString());
                     DateTime restore_date = Convert.ToDateTime(drRow["restore_date"].ToString());
-                    // Unlike backup times, no time_zone offset is applied; restore_date is taken
-                    // as UTC.
-                    UInt64 restore_utcunixtime = ConvertUTCTimeToUnixTime(restore_date);
+                    // restorehistory has no time_zone column; restore_utc is restore_date shifted
+                    // by the server's current UTC offset.
+                    DateTime restore_utc = Convert.ToDateTime(drRow["restore_utc"].ToString());
+                    UInt64 restore_utcunixtime = ConvertUTCTimeToUnixTime(restore_utc);
                     string strRestoreDate = String.Format("{0:G}", restore_date);
                     string strInfo = String.Format("{0};{1};{2};", ullBackupsetId.ToString(), restore_utcunixtime.ToString(), strRestoreDate);
                     sRestoreInfo = sRestoreInfo + strInfo;
@@ -868,7 +869,7 @@ namespace SelnoRixDll
         {
             DateTime unixDate = new DateTime(1970, 01, 01, 0, 0, 0, 0);
             DateTime utcTime = localtime.ToUniversalTime();
-            UInt64 unixtime = (UInt64)utcTime.Subtract(unixDate).TotalSeconds;
+            UInt64 unixtime = (UInt64)Math.Max(0.0, utcTime.Subtract(unixDate).TotalSeconds);
             return unixtime;
         }
 
