@@ -131,11 +131,11 @@ namespace EdgeUploader
                     // if scan running, pause this operation and continue once completed!
                     if (Sync.Instance.GetIsScanRunning || Sync.Instance.IsSyncPaused)
                     {
-                        // The finally block still runs after this return. Because success is
-                        // false, OnComplete logs the file as paused, adds one to its retry count
-                        // and sets DownloadFlag to 2.
+                        // The finally block still runs after this return. fileGUID is not set
+                        // yet, so OnComplete leaves the row as it is and it is queued again.
                         paused = true; return;
                     }
+                    fileGUID = _fileData["FileGUID"].ToString();
 
                     // Step 1: Get the File path from FRN
                     filePath = PathFromFRN();
@@ -166,7 +166,7 @@ namespace EdgeUploader
                     UpdateDownloadFlagInFileTable();
 
                     // add to list of created files
-                    if(!Downloader.Instance.createdFilesList.Contains(this)) Downloader.Instance.createdFilesList.Add(this);
+                    lock (Downloader.Instance.createdFilesList) { if(!Downloader.Instance.createdFilesList.Contains(this)) Downloader.Instance.createdFilesList.Add(this); }
 
                     // Step 3: Perform Actual Download
                     success = Download();
@@ -174,7 +174,7 @@ namespace EdgeUploader
                     // Step 4: Get AutoID
                     if (success) UpdateFileFRNInFileTable(); else {
                         // We are here because download failed and cancel was requested so remove from createdFilesList
-                        Downloader.Instance.createdFilesList.Remove(this);
+                        lock (Downloader.Instance.createdFilesList) Downloader.Instance.createdFilesList.Remove(this);
                     }
 
                     // Step 5: Update LastModifiedTime in local entry for now
@@ -504,6 +504,12 @@ namespace EdgeUploader
                                                 "Where fi.DownloadFlag!=0 AND fi.DownloadRetryCount < {0});",
                                             AppSettingsReader.Instance.GetSettingValue("MaxRetryCount")));
 
+                        if (fileToDownloadRemainingDT == null)
+                        {
+                            Thread.Sleep(2000);
+                            continue;
+                        }
+
                         totalFilesLeftToDownload = Convert.ToInt32(fileToDownloadRemainingDT.Rows[0]["Total"]);
 
                         if (totalFilesLeftToDownload > 0)
@@ -563,7 +569,7 @@ namespace EdgeUploader
                                 try
                                 {
                                     // Remove Completed ans Cancelled Tasks
-                                    taskList.RemoveAll(x => x.Status == TaskStatus.RanToCompletion || x.Status == TaskStatus.Canceled);
+                                    taskList.RemoveAll(x => x.Status == TaskStatus.RanToCompletion || x.Status == TaskStatus.Canceled || x.Status == TaskStatus.Faulted);
 
                                     if (cts == null || cts.IsCancellationRequested)
                                         cts = new CancellationTokenSource();
@@ -597,12 +603,15 @@ namespace EdgeUploader
                                         // On a break, a partly filled group is left in filesList.
                                         // The finally block clears it, and those rows are fetched
                                         // again because their flags are unchanged.
-                                        filesList.Add(new DownloadFile(filesTable.Rows[i])); cnt++;
+                                        if (!IsFileQueued(filesTable.Rows[i]["FileGUID"].ToString()))
+                                        {
+                                            filesList.Add(new DownloadFile(filesTable.Rows[i])); cnt++;
+                                        }
 
-                                        if(cnt == 5 || i == filesTable.Rows.Count - 1)
+                                        if(cnt == 5 || (i == filesTable.Rows.Count - 1 && cnt > 0))
                                         {
                                             taskList.Add(Task.Factory.
-                                                StartNew(DownloadInLoopAction, filesList.ToArray(), cts.Token, TaskCreationOptions.PreferFairness, TaskScheduler.Default));
+                                                StartNew(DownloadInLoopAction, Tuple.Create(filesList.ToArray(), cts), cts.Token, TaskCreationOptions.PreferFairness, TaskScheduler.Default));
                                             cnt = 0;
                                             cycleCount++;
 
@@ -685,6 +694,12 @@ namespace EdgeUploader
                     "\r\n                    AND fi.Flag!=1 ORDER BY fi.ModifiedTime DESC LIMIT {0}) as f2;", -1, AppSettingsReader.Instance.GetSettingValue("MaxRetryCount")), sh);
         }
 
+        private bool IsFileQueued(string fileGUID)
+        {
+            return taskList.Any(t => !t.IsCompleted && t.AsyncState is Tuple<DownloadFile[], CancellationTokenSource>
+                && ((Tuple<DownloadFile[], CancellationTokenSource>)t.AsyncState).Item1.Any(f => f._fileData["FileGUID"].ToString() == fileGUID));
+        }
+
         public void Pause()
         {
             // Clears any pending wake so the main loop waits again.
@@ -714,14 +729,16 @@ namespace EdgeUploader
         private void DownloadInLoopAction(Object downloadFileArray)
         {
             // Convert passed array into DownloadFile[] array.
-            DownloadFile[] downloadFile = (DownloadFile[])downloadFileArray;
+            var groupState = (Tuple<DownloadFile[], CancellationTokenSource>)downloadFileArray;
+            DownloadFile[] downloadFile = groupState.Item1;
+            CancellationTokenSource cts = groupState.Item2;
             ManualResetEvent[] doneEvents = new ManualResetEvent[downloadFile.Length];
             // Files in a group run one after another on this task's thread. Each runs under its
             // own lock, so a caller holding the lock from GetDownloadFileLock blocks until that
             // file is done.
             for (int i = 0; i < downloadFile.Length; i++)
             {                
-                // Reads the current cts field, not the token this task was started with.
+                // Reads the source this group was started with, not the current cts field.
                 if (!cts.IsCancellationRequested)
                 {
                     doneEvents[i] = new ManualResetEvent(false);
@@ -754,6 +771,7 @@ namespace EdgeUploader
 
         public Object GetDownloadFileLock(ulong FileFRN)
         {
+            lock (createdFilesList)
             for(int i = 0; i< createdFilesList.Count; i++)
             {
                 if (mft.GetFileFRN(createdFilesList[i].GetFilePath) == FileFRN)
