@@ -200,10 +200,10 @@ namespace EdgeUploader
         private void toolStripMenuItemCreateFolder_Click(object sender, EventArgs e)
         {
             // Set the selected node to the node newly added by the user.
+            mySelectedNode = treeViewfolder.SelectedNode;
             if (mySelectedNode != null)
             {
-                // mySelectedNode is set only by the button handler; after a create it points at
-                // the new child, so the next create from this menu nests under that child.
+                // The new folder is added under the node currently selected in the tree.
                 mySelectedNode = mySelectedNode.Nodes.Add("New folder");
                 treeViewfolder.SelectedNode = mySelectedNode;
                 treeViewfolder.LabelEdit = true;
