@@ -327,6 +327,10 @@ namespace EdgeUploader
                }
             }
          }
+         else
+         {
+            treeViewfolder.LabelEdit = false;
+         }
       }
 
       //Adds a new child folder node under the selected node and starts editing its name.
