@@ -417,16 +417,21 @@ namespace EdgeUploader
         private void DeleteFolder()
         {
             // Deletes are only queued here; each one runs on a pool thread and removes its own
-            // entry from deleteFolderList in DeleteFolderCallback, while this loop still reads the
-            // list by index.
-            for (int nIndex = 0; nIndex < deleteFolderList.Count; nIndex++)
+            // entry from deleteFolderList in DeleteFolderCallback, so this loop reads a copy.
+            List<ListViewItem> pendingFolders;
+            lock (deleteFolderList)
+            {
+                pendingFolders = new List<ListViewItem>(deleteFolderList);
+            }
+
+            for (int nIndex = 0; nIndex < pendingFolders.Count; nIndex++)
             {
                 try
                 {
                     DeleteFolder_delegate del = sync.DeleteDatabaseRecordsForFolder;
 
                     AsyncCallback callback = new AsyncCallback(DeleteFolderCallback);
-                    del.BeginInvoke(deleteFolderList[nIndex].Text, callback, deleteFolderList[nIndex]);
+                    del.BeginInvoke(pendingFolders[nIndex].Text, callback, pendingFolders[nIndex]);
                 }
                 catch (Exception ex)
                 {
@@ -456,7 +461,10 @@ namespace EdgeUploader
 
             // The list holds clones made at removal time and the same instance is passed as state,
             // so this Remove finds it by reference.
-            deleteFolderList.Remove(addedItem);
+            lock (deleteFolderList)
+            {
+                deleteFolderList.Remove(addedItem);
+            }
         }
 
         private bool IsUploadPathExist(ref ListViewItem addedItem)
@@ -583,6 +591,7 @@ namespace EdgeUploader
                         // search without adding it.
                         if (listViewSharedFolders.Items[Index].Text.Equals(folderBrowserDialog1.SelectedPath, StringComparison.OrdinalIgnoreCase))
                         {
+                            addFolder = false;
                             break;
                         }
                         else if (listViewSharedFolders.Items[Index].Text.ToLower().Contains(folderBrowserDialog1.SelectedPath.ToLower()))
@@ -612,6 +621,7 @@ namespace EdgeUploader
                             // and is not added.
                             if (Helper.IsSubfolder(listViewSharedFolders.Items[Index].Text, folderBrowserDialog1.SelectedPath))
                             {
+                                addFolder = false;
                                 break;
                             }
                         }
@@ -663,10 +673,8 @@ namespace EdgeUploader
 
                 if (res == DialogResult.OK)
                 {
-                    // Earlier removals not yet committed by Start are dropped, so only this batch
-                    // is deleted; the rows removed before stay gone from the view until Cancel
-                    // reverts them.
-                    deleteFolderList.Clear(); //Just in case this list has some unprocessed entry.
+                    // Earlier removals not yet committed by Start are kept, so this batch is
+                    // deleted along with them; Cancel reverts all of them.
 
                     while (listViewSharedFolders.CheckedItems.Count > 0)
                     {
