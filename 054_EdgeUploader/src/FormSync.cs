@@ -348,16 +348,18 @@ namespace EdgeUploader
         /// </summary>
         private void DeleteFolder()
         {
-            for (int i = 0; i < deleteFolderList.Count; i++)
+            ListViewItem[] pending;
+            lock (deleteFolderList) { pending = deleteFolderList.ToArray(); }
+            for (int i = 0; i < pending.Length; i++)
             {
                 try
                 {
                     DeleteFolder_delegate dgt_deleteFolder = new DeleteFolder_delegate(sync.DeleteDatabaseRecordsForFolder);
                     AsyncCallback del_cb = new AsyncCallback(DeleteFolderCallback);
                     dgt_deleteFolder.BeginInvoke(
-                        deleteFolderList[i].Text,
+                        pending[i].Text,
                         del_cb,
-                        deleteFolderList[i]);
+                        pending[i]);
                 }
                 catch (Exception exp)
                 {
@@ -383,7 +385,7 @@ namespace EdgeUploader
             ListViewItem item = result.AsyncState as ListViewItem;
             
             dgt_deleteFolder.EndInvoke(result);
-            deleteFolderList.Remove(item);
+            lock (deleteFolderList) { deleteFolderList.Remove(item); }
         }
 
         /// <summary>
@@ -527,6 +529,7 @@ namespace EdgeUploader
                                                             StringComparison.OrdinalIgnoreCase))
                         {
                             // Stop searching, as this is exactly same as target.
+                            addItem = false;
                             break;
                         }
                         else if (listViewSharedFolders.Items[i].Text.ToLower().Contains(folderBrowserDialog1.SelectedPath.ToLower()))
@@ -552,7 +555,10 @@ namespace EdgeUploader
                                 )
                         {
                             if(Helper.IsSubfolder(listViewSharedFolders.Items[i].Text, folderBrowserDialog1.SelectedPath))
+                            {
+                                addItem = false;
                                 break;
+                            }
                         }
 
                         // Reaching the last item without breaking means no listed folder blocks
@@ -606,12 +612,11 @@ namespace EdgeUploader
                                         "Remove folder from auto upload", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 if (dr == DialogResult.OK)
                 {
-                    deleteFolderList.Clear();
                     // Always index 0, because removing an item drops it from CheckedItems. Clones
                     // are queued because the originals leave the list view.
                     while (listViewSharedFolders.CheckedItems.Count > 0)
                     {
-                        deleteFolderList.Add((ListViewItem)listViewSharedFolders.CheckedItems[0].Clone());
+                        lock (deleteFolderList) { deleteFolderList.Add((ListViewItem)listViewSharedFolders.CheckedItems[0].Clone()); }
                         listViewSharedFolders.CheckedItems[0].Remove();
                     }
                     EnableButtonControls();
