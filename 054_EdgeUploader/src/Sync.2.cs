@@ -211,7 +211,8 @@ namespace EdgeUploader
             foreach (ScanDirectory SD in scannerList)
             {
                 SD.PauseScan = false;
-                SD._watcher.EnableRaisingEvents = true;
+                if (SD._watcher != null)
+                    SD._watcher.EnableRaisingEvents = true;
             }
             _pauseUpload = false;
             uploadEvent.Set();
@@ -286,6 +287,7 @@ namespace EdgeUploader
                 // Puts queued (1) and failed (2) files back to pending (0), including rows left at
                 // Flag=1 by cancelled groups. Uploaded rows (3) are untouched.
                 SelectQuery("UPDATE File SET Flag=0 WHERE Flag=1 OR Flag=2;");
+                SelectQuery("UPDATE UsbDeviceContent SET Flag=0 WHERE Flag=1;");
             }
         }
 
@@ -447,8 +449,8 @@ namespace EdgeUploader
                                     "Where fi.Flag!=3 AND fo.Flag=1 AND fi.Size>0 AND strftime('%s','now', '-{1} minute') > fi.ModifiedTime {0} UNION ALL select FileName, Size FROM " +
                                     "UsbdeviceContent WHERE Flag!=3 AND Size>0 \r\n                    AND IsDownloaded=1 AND strftime('%s','now', '-{1} minute') > ModifiedTime );", GetFilterCondition(),
                                     AppSettingsReader.Instance.GetSettingValue("SkipUploadModifiedInMins")));
-                            totalFilesLeftToUpload = Convert.ToInt32(fileToUploadRemainingDT.Rows[0]["Total"]);
-                            if (totalFilesLeftToUpload > 0)
+                            totalFilesLeftToUpload = fileToUploadRemainingDT == null ? totalFilesLeftToUpload : Convert.ToInt32(fileToUploadRemainingDT.Rows[0]["Total"]);
+                            if (fileToUploadRemainingDT != null && totalFilesLeftToUpload > 0)
                             {
                                 totalBytesLeftToUpload = Convert.ToInt64(fileToUploadRemainingDT.Rows[0]["TotalSize"]);
                                 // Estimate in seconds is bytes left divided by the last measured
@@ -510,7 +512,7 @@ namespace EdgeUploader
                                 {
                                     // Drops finished task entries so that taskList.Count only
                                     // counts groups still running against uploadBatchSize.
-                                    taskList.RemoveAll(x => x.Status == TaskStatus.RanToCompletion || x.Status == TaskStatus.Canceled);
+                                    lock (taskList) taskList.RemoveAll(x => x.Status == TaskStatus.RanToCompletion || x.Status == TaskStatus.Canceled);
 
                                     // A cancelled source cannot be reused. Pause and scan cancel
                                     // it, so a new one is made before new work is queued.
@@ -548,6 +550,7 @@ namespace EdgeUploader
                                         // 5 and 2.
                                         if (index == 5 || i == dtDataToUpload.Rows.Count - 1)
                                         {
+                                            lock (taskList)
                                             taskList.Add(Task.Factory.StartNew(
                                                 UploadInLoopAction, filesList.ToArray(),
                                                 cts.Token, TaskCreationOptions.PreferFairness, TaskScheduler.Default));
@@ -1040,7 +1043,7 @@ namespace EdgeUploader
                string.Format("SELECT f2.UID,f2.FileID,f2.Name as DeviceName, f2.FriendlyName, f2.UploadRetryCount, f2.Size, f1.TotalSize\r\n                " +
                "FROM    (SELECT sum(size) as TotalSize FROM (SELECT Size from UsbDeviceContent WHERE Flag!=3 AND size>0 AND IsDownloaded=1 AND UploadRetryCount < {1} AND strftime('%s','now', '-{2} minute') > ModifiedTime  ORDER BY ModifiedTime DESC LIMIT {0})) as f1, \r\n                        " +
                "(SELECT udc.FileID,udc.FriendlyName, udc.UploadRetryCount, udc.Size, udc.UID, ud.Name FROM UsbDeviceContent udc INNER JOIN UsbDevice ud ON udc.UID=ud.UID WHERE \r\n                            " +
-               "udc.Flag!=3 AND udc.size>0 AND udc.IsDownloaded=1 AND udc.UploadRetryCount < {1} AND strftime('%s','now', '-{2} minute') > udc.ModifiedTime ORDER BY udc.ModifiedTime DESC LIMIT {0}) as f2;",
+               "udc.Flag!=3 AND udc.Flag!=1 AND udc.size>0 AND udc.IsDownloaded=1 AND udc.UploadRetryCount < {1} AND strftime('%s','now', '-{2} minute') > udc.ModifiedTime ORDER BY udc.ModifiedTime DESC LIMIT {0}) as f2;",
                -1, AppSettingsReader.Instance.GetSettingValue("MaxRetryCount"), AppSettingsReader.Instance.GetSettingValue("SkipUploadModifiedInMins")), sh);
                 if (dt.Rows.Count > 0)
                 {
@@ -1170,6 +1173,7 @@ namespace EdgeUploader
                     cts.Cancel();
             }
             catch { }
+            lock (taskList)
             foreach (Task t in taskList)
             {
                 if(t.Status == TaskStatus.RanToCompletion || t.Status == TaskStatus.Faulted 
@@ -1385,8 +1389,8 @@ namespace EdgeUploader
                                 if (!isFileFound)
                                 {
                                     // Both tables are keyed differently. Device rows are matched
-                                    // by UID and FileName, and local files by FileFRN.
-                                    sh.Execute(_isDeviceContent ? string.Format("DELETE FROM UsbDeviceContent WHERE UID={0} AND FileName='{1}';", _fileData["UID"], _fileData["FileName"]) :
+                                    // by UID and FriendlyName, and local files by FileFRN.
+                                    sh.Execute(_isDeviceContent ? string.Format("DELETE FROM UsbDeviceContent WHERE UID={0} AND FriendlyName='{1}';", _fileData["UID"], EscapeSqlValue(_fileData["FriendlyName"].ToString())) :
                                         string.Format("DELETE FROM File WHERE FileFRN='{0}';", _fileData["FileFRN"].ToString()));
                                 }
                                 else
@@ -1575,6 +1579,13 @@ namespace EdgeUploader
                                     Data["Flag"] = 1;
                                     Condition["FileFRN"] = _fileData["FileFRN"];
                                     Sync.Update("File", Data, Condition, true, sh);
+                                }
+                                else
+                                {
+                                    Data["Flag"] = 1;
+                                    Condition["UID"] = _fileData["UID"];
+                                    Condition["FriendlyName"] = _fileData["FriendlyName"];
+                                    Sync.Update("UsbDeviceContent", Data, Condition, true, sh);
                                 }
                             }
                         }
