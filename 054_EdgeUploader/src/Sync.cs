@@ -548,6 +548,7 @@ namespace EdgeUploader
                 // back to 0 on start and resume requeues rows left in those states when uploads
                 // stopped, such as files collected for a group that a pause cut short.
                 SelectQuery("UPDATE File SET Flag=0 WHERE Flag=1 OR Flag=2;");
+                SelectQuery("UPDATE UsbDeviceContent SET Flag=0 WHERE Flag=1;");
             }
         }
 
@@ -767,6 +768,7 @@ namespace EdgeUploader
                     }
                     else
                     {
+                        UpdateFlagToUploadForAllFiles();
                         uploadEvent.Set();
                         Downloader.Instance.SetDownloadEvent();
                     }
@@ -816,6 +818,12 @@ namespace EdgeUploader
                 Where fi.Flag!=3 AND fo.Flag=1 AND fi.Size>0 AND strftime('%s','now', '-{1} minute') > fi.ModifiedTime {0} UNION ALL select FileName, Size FROM UsbdeviceContent WHERE Flag!=3 AND Size>0 
                     AND strftime('%s','now', '-{1} minute') > ModifiedTime );",
                   GetFilterCondition(), AppSettingsReader.Instance.GetSettingValue("SkipUploadModifiedInMins")));
+
+                        if (fileToUploadRemainingDT == null)
+                        {
+                            Thread.Sleep(2000);
+                            continue;
+                        }
 
                         totalFilesLeftToUpload = Convert.ToInt32(fileToUploadRemainingDT.Rows[0]["Total"]);
                         if (totalFilesLeftToUpload > 0)
@@ -886,7 +894,7 @@ namespace EdgeUploader
                                 {
                                     // Finished or cancelled tasks are dropped, so the count below
                                     // only counts tasks still held.
-                                    taskList.RemoveAll(x => x.Status == TaskStatus.RanToCompletion || x.Status == TaskStatus.Canceled);
+                                    taskList.RemoveAll(x => x.Status == TaskStatus.RanToCompletion || x.Status == TaskStatus.Canceled || x.Status == TaskStatus.Faulted);
 
                                     // A cancelled token source can't be reset, so a new one is
                                     // created for new tasks.
@@ -934,7 +942,7 @@ namespace EdgeUploader
                                         {
                                             // ToArray gives the task its own copy, so clearing
                                             // filesList does not affect the running task.
-                                            taskList.Add(Task.Factory.StartNew(UploadInLoopAction, filesList.ToArray(), cts.Token, TaskCreationOptions.PreferFairness, TaskScheduler.Default));
+                                            taskList.Add(Task.Factory.StartNew(UploadInLoopAction, Tuple.Create(filesList.ToArray(), cts), cts.Token, TaskCreationOptions.PreferFairness, TaskScheduler.Default));
                                             taskCount = 0;
                                             taskRunCount++;
                                             filesList.Clear();
@@ -1510,6 +1518,9 @@ namespace EdgeUploader
                 Logger.Error(e, "Sync::DeleteDatabaseRecordsForFolder");
             }
 
+            if (dt == null)
+                return false;
+
             if (dt.Rows.Count > 0)
             {
 
@@ -1607,7 +1618,7 @@ namespace EdgeUploader
                 @"SELECT f2.UID,f2.FileID,f2.Name as DeviceName, f2.FriendlyName, f2.UploadRetryCount, f2.Size, f1.TotalSize
                 FROM    (SELECT sum(size) as TotalSize FROM (SELECT Size from UsbDeviceContent WHERE Flag!=3 AND size>0 AND IsDownloaded=1 AND UploadRetryCount < {1} AND strftime('%s','now', '-{2} minute') > ModifiedTime  ORDER BY ModifiedTime DESC LIMIT {0})) as f1, 
                         (SELECT udc.FileID,udc.FriendlyName, udc.UploadRetryCount, udc.Size, udc.UID, ud.Name FROM UsbDeviceContent udc INNER JOIN UsbDevice ud ON udc.UID=ud.UID WHERE 
-                            udc.Flag!=3 AND udc.size>0 AND udc.IsDownloaded=1 AND udc.UploadRetryCount < {1} AND strftime('%s','now', '-{2} minute') > udc.ModifiedTime ORDER BY udc.ModifiedTime DESC LIMIT {0}) as f2;", -1,
+                            udc.Flag!=3 AND udc.Flag!=1 AND udc.size>0 AND udc.IsDownloaded=1 AND udc.UploadRetryCount < {1} AND strftime('%s','now', '-{2} minute') > udc.ModifiedTime ORDER BY udc.ModifiedTime DESC LIMIT {0}) as f2;", -1,
                         AppSettingsReader.Instance.GetSettingValue("MaxRetryCount"), AppSettingsReader.Instance.GetSettingValue("SkipUploadModifiedInMins")), sh);
 
                 if (dt.Rows.Count > 0)
@@ -1752,7 +1763,9 @@ namespace EdgeUploader
         /// <param name="uploadFileArray">The upload file array.</param>
         private void UploadInLoopAction(object uploadFileArray)
         {
-            UploadFile[] fileArray = (UploadFile[])uploadFileArray;
+            var groupState = (Tuple<UploadFile[], CancellationTokenSource>)uploadFileArray;
+            UploadFile[] fileArray = groupState.Item1;
+            CancellationTokenSource cts = groupState.Item2;
             ManualResetEvent[] TPEvents = new ManualResetEvent[fileArray.Length];
 
             for (int i = 0; i < fileArray.Length; i++)
@@ -1987,7 +2000,7 @@ namespace EdgeUploader
                             lock (lockObject)
                             {
                                 DataTable dt = null;
-                                if (success)
+                                if (success && !_isDeviceContent)
                                     dt = Sync.Instance.SelectQuery(string.Format("SELECT Count(1) as Total FROM File WHERE FileGUID='{0}' AND FileFRN!={1};", EscapeSqlValue(fileGUID), _fileData["FileFRN"]));
 
                                 // Delete the file entry, if not found
@@ -1995,7 +2008,7 @@ namespace EdgeUploader
                                 {
                                     // A missing file counts as success, and its row is removed
                                     // instead of updated.
-                                    sh.Execute(_isDeviceContent ? string.Format("DELETE FROM UsbDeviceContent WHERE UID={0} AND FileName='{1}';", _fileData["UID"], EscapeSqlValue(_fileData["FileName"].ToString()))
+                                    sh.Execute(_isDeviceContent ? string.Format("DELETE FROM UsbDeviceContent WHERE UID={0} AND FriendlyName='{1}';", _fileData["UID"], EscapeSqlValue(_fileData["FriendlyName"].ToString()))
                                         : string.Format("DELETE FROM File WHERE FileFRN='{0}';", _fileData["FileFRN"].ToString()));
                                 }
                                 else
@@ -2251,13 +2264,18 @@ namespace EdgeUploader
                                 conn.Open();
                             lock (lockObject)
                             {
-                                // Device content rows are not marked as uploading; only File rows
-                                // get Flag 1.
                                 if (!_isDeviceContent)
                                 {
                                     valuePairs["Flag"] = 1;
                                     condition["FileFRN"] = _fileData["FileFRN"];
                                     Update("File", valuePairs, condition, true, sh);
+                                }
+                                else
+                                {
+                                    valuePairs["Flag"] = 1;
+                                    condition["UID"] = _fileData["UID"];
+                                    condition["FriendlyName"] = _fileData["FriendlyName"];
+                                    Update("UsbDeviceContent", valuePairs, condition, true, sh);
                                 }
                             }
                         }
