@@ -1453,13 +1453,15 @@ namespace InstallerBA.Classes
                 {
                     InstallKey.OrganizationAuthCode.Value = m_CommandLine.AuthCode;
                     CommonUtils.Log("Organization auth code is set. Ignoring decoupled install flag from answer file.");
-                    AnserFile.installFlags.decoupledInstall = false;
+                    if (AnserFile.installFlags != null)
+                        AnserFile.installFlags.decoupledInstall = false;
                 }
                 if (!string.IsNullOrWhiteSpace(m_CommandLine.AccessToken))
                 {
                     InstallKey.AccessToken.Value = m_CommandLine.AccessToken;
                     CommonUtils.Log("Access Token is set. Ignoring decoupled install flag if present in the answer file.");
-                    AnserFile.installFlags.decoupledInstall = false;
+                    if (AnserFile.installFlags != null)
+                        AnserFile.installFlags.decoupledInstall = false;
                 }
                 if (!string.IsNullOrWhiteSpace(m_CommandLine.endpointURL))
                 {
@@ -1739,12 +1741,12 @@ namespace InstallerBA.Classes
                         CommonUtils.ShowMessage("Next ViewModel: {0}", m_StepsToExecute[StepNumber].viewmodeelName);
                     }
                     // The step is recorded as Success before the child view loads. A Failed load
-                    // leaves it as Success, so later status checks still see the step as done.
+                    // marks it as Failed, so later status checks see the step as failed.
                     SetStepStatus(State.Success);
                     ExecuteStepResult result = viewmodel.loadChildView(MainWindow);
                     if (result == ExecuteStepResult.Failed)
                     {
-                        SetStepStatus(State.Success);
+                        SetStepStatus(State.Failed);
 
                     }
                     return result;
