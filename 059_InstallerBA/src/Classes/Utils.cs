@@ -212,8 +212,10 @@ namespace InstallerBA.Classes
         public static bool ReinstallThisInstance(string instanceNumber)
         {
              bool bResult = true;
-            // Unlike the uninstall path, the subkey list is used without a null check.
+            // As in the uninstall path, a null subkey list is reported as failure.
             string[] subkeysPackage = Regkey.InstanceInstalledPackages.GetSubkeyList("", "", "");
+            if (subkeysPackage == null)
+                return false;
             foreach (string s in subkeysPackage)
             {
                 string ProductCodeGUID = Regkey.InstanceInstalledPackages.GetStringData("sProductCodeGUID", s);
@@ -455,8 +457,8 @@ namespace InstallerBA.Classes
         #region SPLOCK_functions
 
         /// <summary>
-        /// Only active TCP connections are checked. A port that is listening with no connection
-        /// counts as available.
+        /// Active TCP connections and TCP listeners are checked. A port used by either
+        /// counts as unavailable.
         /// </summary>
         public static bool IsPortAvailable(int port)
         {
@@ -470,6 +472,14 @@ namespace InstallerBA.Classes
             foreach (TcpConnectionInformation tcpi in tcpConnInfoArray)
             {
                 if (tcpi.LocalEndPoint.Port == port)
+                {
+                    result = false;
+                    break;
+                }
+            }
+            foreach (System.Net.IPEndPoint listener in ipGlobalProperties.GetActiveTcpListeners())
+            {
+                if (listener.Port == port)
                 {
                     result = false;
                     break;
