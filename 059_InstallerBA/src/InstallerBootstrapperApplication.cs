@@ -37,6 +37,7 @@ namespace InstallerBA
         private bool rolesMgrShowProgressMode = false;
         private bool forceUninstall = false;
         private string sInstance = string.Empty;
+        private bool showHelpOnly = false;
 
         System.Threading.Mutex m_Mutex;
 
@@ -144,6 +145,7 @@ namespace InstallerBA
             {
                 CommandLineSwitches switches = new CommandLineSwitches(true);
                 ShowHelpWindow("Setup Usage", switches.getHelpText());
+                showHelpOnly = true;
                 this.Engine.Quit(0);
             }
         }
@@ -323,6 +325,10 @@ namespace InstallerBA
                 // decide whether a competing setup stops this one. In help mode it quits the
                 // engine here.
                 ParseSpecialInstallerArgs();
+                if (showHelpOnly)
+                {
+                    return;
+                }
                 if (this.Command.Action == LaunchAction.Uninstall)
                 {
                     m_Mutex = CommonUtils.CheckAndCreateMutex(MiscPaths.fSetupExeUninstallMutex);
@@ -336,10 +342,10 @@ namespace InstallerBA
                     bool bInstallMutexExists = false;
                     string message = string.Empty;
                     m_Mutex = CommonUtils.CheckAndCreateMutex(MiscPaths.fSetupExeMutex);
-                    // A null mutex here ends Run without calling Engine.Quit, unlike every other
-                    // exit path.
+                    // A null mutex here ends Run with the same code as a conflicting setup.
                     if (m_Mutex == null)
                     {
+                        Engine.Quit(100);
                         return;
                     }
                     bInstallMutexExists = true;
@@ -441,7 +447,7 @@ namespace InstallerBA
                     Engine.Quit(0);
                     return;
                 }
-                else if (model == null && (BaseViewModel.navigation == null || !BaseViewModel.navigation.SilentModel))
+                else if (model == null && !(uninstallmsi || installRoles) && (BaseViewModel.navigation == null || !BaseViewModel.navigation.SilentModel))
                 {
                     CommonUtils.AddSessionMarkerToLog(bInstallMode, false, installRoles, 1);
                     Engine.Quit(1);
