@@ -132,7 +132,7 @@ namespace InstallerBA.ViewModels
                 return true;
             }
 
-            if (!OSInfo.ISMachineWorkstation)
+            if (OSInfo.ISMachineWorkstation)
             {
                 // A silent install cannot ask the user, so it fails here instead of setting the
                 // Ask flag.
