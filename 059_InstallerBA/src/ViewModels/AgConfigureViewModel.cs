@@ -63,7 +63,7 @@ namespace InstallerBA.ViewModels
             string localhostNode = CommonUtils.GetPhysicalHostName();
 
             long endpointPort = (long)InstallKey.AGEndpointPort;
-            if (InstallKey.DefaultAGEndpointPort.IsValueExist())
+            if (endpointPort == 0 && InstallKey.DefaultAGEndpointPort.IsValueExist())
             {
                 endpointPort = (long)InstallKey.DefaultAGEndpointPort;
             }
@@ -348,7 +348,7 @@ namespace InstallerBA.ViewModels
             // so AdminPS always holds the encrypted form.
             CommonUtils.Encrypt(gxAdmin, out gxAdmin);
             InstallKey.AdminPS.Value = gxAdmin;
-            InstallKey.DataFiles = GalaxyKeyValue.DatabasePath.Value;
+            InstallKey.DataFiles = (string)GalaxyKeyValue.DatabasePath.WithRemoteMachine((string)InstallKey.currentActiveNode);
             // A passive node cannot continue without the database path from the active node. It is
             // written back to DatabasePath at the end of DoWork.
             if (string.IsNullOrWhiteSpace(InstallKey.DataFiles))
