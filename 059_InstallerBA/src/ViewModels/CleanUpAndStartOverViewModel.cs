@@ -89,7 +89,7 @@ namespace InstallerBA.ViewModels
                 //
                 // Clean up after a failed install will only proceed if these is something to clean up !
                 //
-                if (!(InstallKey.bDownloadPackages.Value
+                if ((InstallKey.bDownloadPackages.Value
                         || InstallKey.DownloadWindowsOSPatches.Value
                         || InstallKey.DownloadUnixOSPatches.Value
                         || InstallKey.DownloadSQLPatches.Value
