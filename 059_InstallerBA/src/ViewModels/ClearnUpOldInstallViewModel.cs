@@ -911,6 +911,9 @@ namespace InstallerBA.ViewModels
                 int iWebServerStartIndex = webServerUrl.IndexOf("/", webServerUrl.IndexOf("/")+1)+1;
                 //So find index of : which is the end of the webServerName
                 int iWebServerEndIndex = webServerUrl.IndexOf(":", webServerUrl.IndexOf(":")+1);
+                //Without a port, the name ends at the next / or at the end of the url
+                if (iWebServerEndIndex < 0)
+                    iWebServerEndIndex = webServerUrl.IndexOf("/", iWebServerStartIndex) < 0 ? webServerUrl.Length : webServerUrl.IndexOf("/", iWebServerStartIndex);
                 string sWebsername = webServerUrl.Substring(iWebServerStartIndex, iWebServerEndIndex - iWebServerStartIndex);
                 //By this point we get webservername
                 InstallKey.sWebServername.Value = sWebsername;
