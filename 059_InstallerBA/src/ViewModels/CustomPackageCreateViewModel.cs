@@ -348,14 +348,14 @@ namespace InstallerBA.ViewModels
                     return false;
                 }
             }
-            else if (WindowsOS.List[44].IsSelected)
+            if (WindowsOS.List[44].IsSelected)
             {
                 if (!CreateSelfExe(44))
                 {
                     return false;
                 }
             }
-            else if (WindowsOS.List[3].IsSelected)
+            if (WindowsOS.List[3].IsSelected)
             {
                 if (!CreateSelfExe(3))
                 {
@@ -1708,7 +1708,11 @@ namespace InstallerBA.ViewModels
                     }
 
                     //Saving the install.xml
-                    SaveInstallXML();
+                    if (!SaveInstallXML())
+                    {
+                        CommonUtils.LogError(InstallLocale.CustomPackage_FailedSaveXML);
+                        return false;
+                    }
 
                     long required, available;
                     //Release binaries and create custom package dvd
