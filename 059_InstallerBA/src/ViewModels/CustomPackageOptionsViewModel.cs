@@ -387,16 +387,16 @@ namespace InstallerBA.ViewModels
             // Enable "Add SQL" option only if a database module is selected
             if (Feature.IsAnyDBPackageSelected() || ExtensionsPackageId.ToFeature(PackageId.DataGovernanceIndex).IsSelected)
             {
-                // SQL can be added only to a 64-bit Windows package, and only for upgrade, new
-                // install, or when the OEM SQL type is "1".
-                EnableAddSQL = (InstallKey.bInstalltypeReleaseupgrade || InstallKey.bInstalltypeNewinstall || base.OEM.OEMSQLType == "1")
-                               && WindowsOS.List[WindowsOSIndex.Windows64].IsSelected;
-
                 //If the processor type dialog is skipped, select the option explicitly
                 if (navigation.SkipViewModelList.Contains("InstallerBA.ViewModels.CustomPackageProcessorTypeViewModel"))
                 {
                     WindowsOS.List[WindowsOSIndex.Windows64].IsSelected = true;
                 }
+
+                // SQL can be added only to a 64-bit Windows package, and only for upgrade, new
+                // install, or when the OEM SQL type is "1".
+                EnableAddSQL = (InstallKey.bInstalltypeReleaseupgrade || InstallKey.bInstalltypeNewinstall || base.OEM.OEMSQLType == "1")
+                               && WindowsOS.List[WindowsOSIndex.Windows64].IsSelected;
             }
             else
                 EnableAddSQL = false;
@@ -456,9 +456,12 @@ namespace InstallerBA.ViewModels
             //Launch Roles manager if it is configured
             if (ConfigureRolesManager)
             {
-                // Only sets the launch flag; an unchecked box leaves any earlier stored value in
-                // place.
+                // Sets the launch flag; an unchecked box on an enabled option clears it.
                 InstallKey.bLaunchRolesManager.Value = true;
+            }
+            else if (EnableRolesManagerOption)
+            {
+                InstallKey.bLaunchRolesManager.Value = false;
             }
 
             //Uncheck checkboxes, If thirdparty packages are not included
@@ -626,6 +629,7 @@ namespace InstallerBA.ViewModels
                 {
                     CommonUtils.Log("[{0}] is selected. Disable Roles manager option.", objFeature.DisplayName);
                     m_EnableRolesManagerOption = false;
+                    ConfigureRolesManager = false;
                     break;
                 }
             }
