@@ -125,6 +125,7 @@ namespace InstallerBA.ViewModels
         {
             // A silent install always acts as the active node.
             InstallKey.ActiveFailoverInstall.Value = true;
+            InstallKey.StandbyFailoverInstall.Value = false;
             SeperatePackages();
 			return true;
         }
@@ -242,6 +243,7 @@ namespace InstallerBA.ViewModels
             {
                 if (InstallKey.nPackageInstallOption.Value == (uint)PackageInstallOptions.Typical)
                 {
+                    ActiveNode = false;
                     StandbyNode = true;
                     SaveData();
 
