@@ -213,11 +213,16 @@ namespace InstallerBA.ViewModels
                 // BIR_DIRECT.
                 SetDataDirPathInReg(sAbsoluteDataDirPath);
 
-                // We always want OEM's default subfolder names for DDB and IndexCache
-                InstallKey.dFSINDEXCACHE = Path.Combine(InstallKey.szDataDirectoryPath, "IndexCache");
-                CommonUtils.Log("IndexCache location set to [{0}]", InstallKey.dFSINDEXCACHE);
-                InstallKey.szDDBPath.Value = Path.Combine(InstallKey.szDataDirectoryPath, "DDB");
-                CommonUtils.Log("DDB location set to [{0}]", InstallKey.szDDBPath);
+                InstallKey.dFSINDEXCACHE = string.Empty;
+                InstallKey.szDDBPath.Value = string.Empty;
+                if (!string.IsNullOrWhiteSpace(InstallKey.szDataDirectoryPath))
+                {
+                    // We always want OEM's default subfolder names for DDB and IndexCache
+                    InstallKey.dFSINDEXCACHE = Path.Combine(InstallKey.szDataDirectoryPath, "IndexCache");
+                    CommonUtils.Log("IndexCache location set to [{0}]", InstallKey.dFSINDEXCACHE);
+                    InstallKey.szDDBPath.Value = Path.Combine(InstallKey.szDataDirectoryPath, "DDB");
+                    CommonUtils.Log("DDB location set to [{0}]", InstallKey.szDDBPath);
+                }
                 return false;
             }
 
