@@ -287,9 +287,9 @@ namespace InstallerBA.ViewModels
             // picking another option does not keep DR settings from an earlier choice.
             ResetUpdateDRCommserveOptions();
             string messageContent = string.Empty;
-            // InstallKey.InstallCommServeFailover is checked here, not the checkbox property, and
-            // the constructor set it to false.
-            if (!RepairExistingInstance && !InstallKey.InstallCommServeFailover
+            // The checkbox property is checked here, not InstallKey.InstallCommServeFailover,
+            // because the constructor set that key to false.
+            if (!RepairExistingInstance && !InstallCommServeFailover
                 && detectedLowerMR(out messageContent))
             {
                 ShowMessage(messageContent, MessageWinResult.OK, MessageWinResult.OK, false);
