@@ -59,13 +59,14 @@ namespace InstallerBA.ViewModels
             {
                 if (InstallKey.IsReleaseUpgrade || InstallKey.IsBuildUpgrade)
                 {
-                    // On failure the view moves to the last page, but this method carries on and
-                    // still marks the checkpoint and returns true.
+                    // On failure the view moves to the last page and this method returns false
+                    // without marking the checkpoint.
                     if (!Utils.RestoreRegistry())
                     {
                         BaseViewModel.navigation.AppExitCode = ExitCode.InstallFailed;
                         CommonUtils.LogError("Failed to restore the registry for upgrade.");
                         this.GotoLastView();
+                        return false;
                     }
                 }
 
@@ -82,7 +83,7 @@ namespace InstallerBA.ViewModels
                     GalaxyKeyValue.szPendingUtilityOperations.DeleteValue();
                 }
 
-                // Set even when the restore above failed, so a later run will not retry it.
+                // Set once the steps above have run, so a later run will not repeat them.
                 continueFrom["RestoreRegistry"] = true;
             }
             // The backup is taken once before packages run; ApplyComplete restores it for service
@@ -601,8 +602,9 @@ namespace InstallerBA.ViewModels
                     catch (Exception ex)
                     {
                         CommonUtils.LogError("Exception in setting nLimitedAdminAccess: {0}", ex.Message);
-                        // An exception here ends the method without finishing the install or
-                        // setting an exit code.
+                        // An exception here fails and finishes the install.
+                        BaseViewModel.navigation.AppExitCode = ExitCode.InstallFailed;
+                        InvokeFinishInstall();
                         return;
                     }
                 }
@@ -1047,6 +1049,7 @@ namespace InstallerBA.ViewModels
                     BaseViewModel.navigation.AppExitCode = ExitCode.InstallFailed;
                     Utils.PreserveConfigurationFiles(PreserveMode.Restore);
                     InvokeFinishInstall();
+                    return;
                 }
 
                 // Fatal error during installation (0x80070643)
