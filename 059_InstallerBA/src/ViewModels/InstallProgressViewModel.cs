@@ -410,7 +410,10 @@ namespace InstallerBA.ViewModels
                         else
                         {
                             DownloadInternetFile downloadFile = new DownloadInternetFile(true);
-                            downloadFile.DownloadFiles(payloadList);
+                            if (!downloadFile.DownloadFiles(payloadList))
+                            {
+                                throw new DownloadFailedException();
+                            }
                         }                                    
                     e.Result = Microsoft.Tools.WindowsInstallerXml.Bootstrapper.Result.Retry;
                 }
