@@ -701,6 +701,11 @@ namespace InstallerBA.ViewModels
                                     //this check should be performed after CheckAndAddPackagesForUpgrade, because analytics may be added automatically
                                     RefreshAddNewPackageFlag();
                                     DetermineLegacyFailoverCSAndAddMissingRegistry();
+                                    if (InstallerModel.navigation.AppExitCode == ExitCode.DecoupledCSNotSupportedInActiveActive)
+                                    {
+                                        CancelValidation(e);
+                                        return;
+                                    }
 
 
                                     // Success leaves DoWork here without cancelling. Every other
