@@ -588,7 +588,12 @@ namespace InstallerBA.ViewModels
             if (EnableResumeInstall)
             {
                 CommonUtils.Log("Installer will resume previous installation");
-                DoResumeInstallSteps();
+                if (!DoResumeInstallSteps())
+                {
+                    navigation.AppExitCode = ExitCode.installStateHandlerInitFailed;
+                    CommonUtils.LogError("Cannot resume from previous unfinished installation");
+                    return false;
+                }
             }
             else if (EnableCleanUpInstall)
             {
@@ -1061,9 +1066,11 @@ namespace InstallerBA.ViewModels
             // resume compares against this run.
             InstallKey.VersionBeingInstalled = Features.Feature.Version.ToString();
             string TransactionID = CommonUtils.GetSPTransactionIdFromDvd();
-            // Unlike the TryParse used earlier, this conversion throws if the media transaction id
-            // is not an int.
-            InstallKey.TransactionIDBeingInstalled.Value = Convert.ToInt32(TransactionID);
+            // Like the TryParse used earlier, a media transaction id that is not an int is stored
+            // as 0.
+            Int32 transactionIdValue;
+            Int32.TryParse(TransactionID, out transactionIdValue);
+            InstallKey.TransactionIDBeingInstalled.Value = transactionIdValue;
             navigation.SaveCommandLineArgsToRegistry(ResumeInstall || RepairInstall);
 
             return true;
