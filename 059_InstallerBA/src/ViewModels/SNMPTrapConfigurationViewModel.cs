@@ -555,7 +555,10 @@ namespace InstallerBA.ViewModels
             }
             else
             {
-                // With no destinations left, Edit and Remove are turned off.
+                // With no destinations left, the community key is emptied and Edit and Remove are
+                // turned off.
+                AddSNMPTrap(SelectedCommunity, newList, true);
+                InstallCommon.Regkey.Root.CreateKey(TrapConfigurationPath + @"\" + SelectedCommunity, string.Empty, string.Empty);
                 EnableEditTrap = false;
                 EnableRemoveTrap = false;
             }
