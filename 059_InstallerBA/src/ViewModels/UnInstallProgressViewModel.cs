@@ -117,8 +117,8 @@ namespace InstallerBA.ViewModels
    
         protected void DetectComplete(object sender, DetectCompleteEventArgs e)
         {
-            // When the status is nonzero nothing else happens here: no plan is made and GoNext is
-            // not called.
+            // When the status is nonzero no plan is made: the run is marked failed and GoNext is
+            // called.
             CommonUtils.debug("Completed detection : {0}", e.Status);
             // If succesfully detected
             if (e.Status == 0)
@@ -186,16 +186,22 @@ namespace InstallerBA.ViewModels
                             {
                                 CommonUtils.Log("Uninstallation of MSI packages failed!");
                                 navigation.AppExitCode = ExitCode.Fail;
-                                // The bundle uninstall below is still planned after this call. In
-                                // interactive mode that means the page can leave before apply has
-                                // finished.
+                                // The run stops after this call and the bundle uninstall below is
+                                // not planned, so the page never leaves while apply is still
+                                // going.
                                 this.GoNext();
+                                return;
                             }
                         }
                     }
                     // Bundle packages uninstallation
                     m_InstallerModel.PlanAction(LaunchAction.Uninstall);
                 }
+            }
+            else
+            {
+                navigation.AppExitCode = ExitCode.Fail;
+                GoNext();
             }
         }
 
@@ -230,8 +236,9 @@ namespace InstallerBA.ViewModels
             if (e.Status != 0)
             {
                 // When planning fails, apply is never started and ApplyComplete is never raised.
-                // In silent mode the wait event is therefore not set.
+                // GoNext is therefore called here.
                 navigation.AppExitCode = ExitCode.Fail;
+                GoNext();
             }
             else
             {
