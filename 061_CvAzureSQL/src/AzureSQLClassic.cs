@@ -493,7 +493,7 @@ namespace CvAzureSQL
 
 
         /// <summary>
-        /// Ends only on "Completed", "Failed", an exception or the stop flag. Any other status text
+        /// Ends only on "Completed", "Failed", an exception, the timeout or the stop flag. Any other status text
         /// just waits again. Only the first status entry is read, and an empty list throws into the
         /// catch and returns false.
         /// </summary>
@@ -503,6 +503,7 @@ namespace CvAzureSQL
             status = "";
             DateTime lastCheckedTime = DateTime.Now;
             TimeSpan pollInterval = new TimeSpan(0, 0, nPollIntervalSeconds);
+            DateTime endTime = lastCheckedTime + new TimeSpan(0, 0, nTimeOutSeconds);
             bool bQuit = false;
             while (!bQuit)
             {
@@ -549,6 +550,12 @@ namespace CvAzureSQL
 
                 if (!bQuit)
                 {
+                    if (DateTime.Now > endTime)
+                    {
+                        m_sErrorMsg += "Error: poll import/export operation status time out.\n";
+                        status = "Failed";
+                        return false;
+                    }
                     if (m_props.bStopJob)
                     {
                         m_sErrorMsg += "Job Manager issued quit flag.\n";
