@@ -1115,10 +1115,10 @@ namespace CvAzureSQL
 				m_props.sSubscriptionId, getResourceGroupName(sFullyQualifiedServerName),
 				getInstanceNameFromFullInstanceName(sFullyQualifiedServerName), sDBName, AZURE_REST_API_VERSION_2017_10_01_PREVIEW);
 
-				// This body is also built without escaping, so the login, password and storage key
-				// must not contain quotes or backslashes.
+				// This body is also built by string formatting; the login, password and storage key
+				// are JSON-escaped first.
 				exportBody = string.Format("{{ \"administratorLogin\": \"{0}\",\"administratorLoginPassword\": \"{1}\", \"authenticationType\": \"{2}\", \"storageKey\": \"{3}\", \"storageKeyType\": \"{4}\", \"storageUri\": \"{5}\", }}",
-				exportReq.AdministratorLogin, exportReq.AdministratorLoginPassword, exportReq.AuthenticationType, exportReq.StorageKey, exportReq.StorageKeyType, exportReq.StorageUri);
+				jsonEscape(exportReq.AdministratorLogin), jsonEscape(exportReq.AdministratorLoginPassword), exportReq.AuthenticationType, jsonEscape(exportReq.StorageKey), exportReq.StorageKeyType, exportReq.StorageUri);
 
 
 				HttpWebResponse exportStatusResp = requestRESTAPI("POST", exportRequestStr, exportBody);
@@ -1365,7 +1365,7 @@ namespace CvAzureSQL
 				sServerName, "2014-04-01");
 
 				importBody = string.Format("{{ \"administratorLogin\": \"{0}\",\"administratorLoginPassword\": \"{1}\", \"authenticationType\": \"{2}\", \"storageKey\": \"{3}\",\"storageKeyType\": \"{4}\", \"storageUri\": \"{5}\",\"databaseName\": \"{6}\", \"edition\": \"{7}\", \"maxSizeBytes\": \"{8}\", \"serviceObjectiveName\": \"{9}\" }}",
-				importReq.AdministratorLogin, importReq.AdministratorLoginPassword, importReq.AuthenticationType, importReq.StorageKey, importReq.StorageKeyType, importReq.StorageUri,
+				jsonEscape(importReq.AdministratorLogin), jsonEscape(importReq.AdministratorLoginPassword), importReq.AuthenticationType, jsonEscape(importReq.StorageKey), importReq.StorageKeyType, importReq.StorageUri,
 				importReq.DatabaseName, importReq.Edition, importReq.MaxSizeBytes, importReq.ServiceObjectiveName);
 
 
@@ -1690,6 +1690,12 @@ namespace CvAzureSQL
 				return false;
 			}
 
+		}
+
+		private static string jsonEscape(string sValue)
+		{
+			string sQuoted = JsonConvert.ToString(sValue ?? "");
+			return sQuoted.Substring(1, sQuoted.Length - 2);
 		}
 
 		bool getJSONRespMsg(HttpWebResponse resp, out string sMessage)
