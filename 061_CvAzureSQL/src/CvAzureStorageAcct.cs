@@ -231,7 +231,7 @@ namespace CvAzureSQL
             blob.StreamMinimumReadSizeInBytes = 16384;
             Stream stream = blob.OpenRead();
             
-            using (var fileStream = File.OpenWrite(sBlobDownloadPath + "\\" + sFileName))
+            using (var fileStream = File.Create(sBlobDownloadPath + "\\" + sFileName))
             {
                 blob.DownloadToStream(fileStream);
             }
