@@ -429,6 +429,7 @@ namespace SolviTor
                             }
                         }
                     }
+                    return lstSubclientInfo;
                 }
 
                 string xmlOP;
@@ -1427,6 +1428,7 @@ namespace SolviTor
                                 {
                                     if (!targetMachine.isDeleted && string.Equals(targetMachine.instance.appName, "SQL SERVER", StringComparison.OrdinalIgnoreCase))
                                     {
+                                        oInstance = new CvSQLInstanceInfo_V1();
 
                                         AppMsg.GetInstancePropertiesResponse getInstanceForInstanceId = null;
                                         if (!MivoZa.SSMSWebServiceHelper.GetInstanceForInstanceId(ref oCvProfile, (ulong)targetMachine.instance.instanceId, out getInstanceForInstanceId, out sError))
@@ -1496,7 +1498,10 @@ namespace SolviTor
             {
                 if (CvSQLAddInGlobals.getInstance().RunpluginOnREST)
                 {
-                    CacheSQLServerAndSQLInstancesThroughRest_v2(ref oCvProfile, out sError);
+                    if (!CacheSQLServerAndSQLInstancesThroughRest_v2(ref oCvProfile, out sError))
+                    {
+                        return false;
+                    }
                 }
                 else
                 {
