@@ -600,7 +600,9 @@ namespace SolviTor
                 if (fieldInfo == null)
                     fieldInfo = objectExplorer.GetType().GetField("objectExplorerTree", BindingFlags.Instance | BindingFlags.NonPublic);
 
-                ((System.Windows.Forms.TreeView)(fieldInfo.GetValue(objectExplorer))).AfterSelect += new TreeViewEventHandler(tree_AfterSelect);
+                System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)(fieldInfo.GetValue(objectExplorer));
+                tree.AfterSelect -= new TreeViewEventHandler(tree_AfterSelect);
+                tree.AfterSelect += new TreeViewEventHandler(tree_AfterSelect);
             }
             catch (Exception exp)
             {
