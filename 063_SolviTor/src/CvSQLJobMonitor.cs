@@ -54,7 +54,7 @@ namespace SolviTor
         private volatile bool mbClosePending = false;
 
         /// <summary>
-        /// Ticks every 61 seconds on a thread-pool thread and keeps repeating. Manual refreshes
+        /// Ticks every 61 seconds on the UI thread and keeps repeating. Manual refreshes
         /// stop it, and RunWorkerCompleted starts it again.
         /// </summary>
         private System.Timers.Timer mTimer = new System.Timers.Timer(61000);
@@ -96,6 +96,7 @@ namespace SolviTor
                     
             // The first tick comes 61 seconds after construction. The first load is started from
             // the Load event.
+            mTimer.SynchronizingObject = this;
             mTimer.Enabled = true;
 
             mTimer.Elapsed += new System.Timers.ElapsedEventHandler(mTimer_Elapsed);
@@ -237,8 +238,11 @@ namespace SolviTor
             try
             {
                 // Disable the UI controls.
-                lbl_RefreshJobs.Enabled = false;
-                gridRunningJobs.Enabled = false;
+                gridRunningJobs.Invoke((Action)(() =>
+                {
+                    lbl_RefreshJobs.Enabled = false;
+                    gridRunningJobs.Enabled = false;
+                }));
 
                 // The grid is switched to mDummyDataSource, which holds a copy of the rows last
                 // shown, before mDataSource is cleared and refilled below. The user keeps seeing
@@ -348,8 +352,11 @@ namespace SolviTor
             }
             finally
             {
-                lbl_RefreshJobs.Enabled = true;
-                gridRunningJobs.Enabled = true;
+                gridRunningJobs.Invoke((Action)(() =>
+                {
+                    lbl_RefreshJobs.Enabled = true;
+                    gridRunningJobs.Enabled = true;
+                }));
             }
         }
 
