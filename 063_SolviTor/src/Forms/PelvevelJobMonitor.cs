@@ -343,7 +343,7 @@ namespace SolviTor.Forms
                     // The return value is not checked. On failure the out table is null, so the
                     // no-jobs label shows and the grid is bound to null, which clears it.
                     CreateDataTableFromJobListResponse(true, oJobList, out oDataSource_bkp);
-                    if (oDataSource_bkp == null || oDataSource_bkp.Rows.Count == 0) lbl_bkpNoJobs.Visible = true;
+                    this.Invoke(new Action(() => lbl_bkpNoJobs.Visible = (oDataSource_bkp == null || oDataSource_bkp.Rows.Count == 0)));
                     this.Invoke(new updateUIWithData(SetDataSourceForGrid), new object[] { backupJobGrid, oDataSource_bkp });
 
                     JobManagerMsg.JobListResponse oRestJobList = null;
@@ -356,7 +356,7 @@ namespace SolviTor.Forms
                         return;
                     }
                     CreateDataTableFromJobListResponse(false, oRestJobList, out oDataSource_rest);
-                    if (oDataSource_rest == null || oDataSource_rest.Rows.Count == 0) lbl_restNoJobs.Visible = true;
+                    this.Invoke(new Action(() => lbl_restNoJobs.Visible = (oDataSource_rest == null || oDataSource_rest.Rows.Count == 0)));
                     this.Invoke(new updateUIWithData(SetDataSourceForGrid), new object[] { restoreHistoryGrid, oDataSource_rest });
                 }
                 else
@@ -374,7 +374,7 @@ namespace SolviTor.Forms
                     // Same rule as the web-service branch: a failed parse leaves the table null
                     // and clears the grid.
                     ConvertTextFileToDataSource(stringResult, true, out oDataSource_bkp);
-                    if (oDataSource_bkp == null || oDataSource_bkp.Rows.Count == 0) lbl_bkpNoJobs.Visible = true;
+                    this.Invoke(new Action(() => lbl_bkpNoJobs.Visible = (oDataSource_bkp == null || oDataSource_bkp.Rows.Count == 0)));
                     this.Invoke(new updateUIWithData(SetDataSourceForGrid), new object[] { backupJobGrid, oDataSource_bkp});
 
                     //Get Restore Job History
@@ -391,7 +391,7 @@ namespace SolviTor.Forms
 
                     AddinLogger.Logger.Debug("PelvevelJobMonitor.updateJobHistoryFunc", "Convert to data source from file :  " + stringResult);
                     ConvertTextFileToDataSource(stringResult, false, out oDataSource_rest);
-                    if (oDataSource_rest == null || oDataSource_rest.Rows.Count == 0) lbl_restNoJobs.Visible = true;
+                    this.Invoke(new Action(() => lbl_restNoJobs.Visible = (oDataSource_rest == null || oDataSource_rest.Rows.Count == 0)));
                     this.Invoke(new updateUIWithData(SetDataSourceForGrid), new object[] { restoreHistoryGrid, oDataSource_rest });
 
                 }
