@@ -34,15 +34,14 @@ namespace SolviTor
         /// </example>
         public static void Initialize(string cultureName)
         {
-            // The UI culture is taken from the thread's current culture, and that culture's name
-            // replaces cultureName. Resources therefore follow the user's formatting culture,
-            // whatever value is passed.
+            // The UI culture is taken from cultureName. When no name is passed, the thread's
+            // current culture name is used instead.
             try
             {
                 //use default language
                 Thread.CurrentThread.CurrentUICulture = CultureInfo.CurrentCulture;
                 //locale
-                cultureName = Thread.CurrentThread.CurrentUICulture.Name;
+                if (string.IsNullOrEmpty(cultureName)) cultureName = Thread.CurrentThread.CurrentUICulture.Name;
 
                 m_resourceManager = new ResourceManager(getResourceFileName(cultureName), Assembly.GetExecutingAssembly());
                 m_CultureInfo = new CultureInfo(cultureName);
@@ -95,8 +94,8 @@ namespace SolviTor
         /// </summary>
         public static void Initialize()
         {
-            // Initialize(string) uses the thread's current culture instead of this value.
-            string sCultureName = "en-US";  //kept en-US for default language
+            // Uses the user's current formatting culture.
+            string sCultureName = CultureInfo.CurrentCulture.Name;
             Initialize(sCultureName);
         }
 
