@@ -2042,7 +2042,9 @@ namespace MivoZa
                     }
                     else if (eHttpStatusCode == HttpStatusCode.NotFound)
                     {
-                        //Proceed
+                        sErrorMessage = string.Format("Failed:    {0}, error [{1}]", sTask, sErrorMessage);
+                        AddinLogger.Logger.Debug(sFunc, sErrorMessage);
+                        return false;
                     }
                     else
                     {
