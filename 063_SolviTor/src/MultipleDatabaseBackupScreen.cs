@@ -553,6 +553,7 @@ namespace SolviTor
                 // The flag is set inside the worker and cleared in finally. FormClosing uses it to
                 // decide whether to cancel this worker.
                 mSubclientLoaderRunning = true;
+                mListBackupModels = null;
 
                 // update text status
                 UpdateStatus(DataProviderMultipleDatabases.MessageIDs.MSG_LOAD_BACKUP_SELECT_DATABASE);
