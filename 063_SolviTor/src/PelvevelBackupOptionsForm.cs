@@ -192,9 +192,9 @@ namespace SolviTor
             }
             finally
             {
-                // The system-menu Close item is restored on every exit, including the tempdb early
-                // return.
-                EnableCloseButton();
+                // The system-menu Close item is restored on every exit that leaves the form open.
+                if (!this.IsDisposed)
+                    EnableCloseButton();
             }
         }
 
@@ -236,10 +236,13 @@ namespace SolviTor
                     throw m_oError;
                 }
 
-                Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-                btn_OK_bkpOptions.Enabled = false;
-                btn_Close_bkpOptions.Enabled = false;
-                btn_back.Enabled = false;
+                Invoke(new Action(() =>
+                {
+                    Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+                    btn_OK_bkpOptions.Enabled = false;
+                    btn_Close_bkpOptions.Enabled = false;
+                    btn_back.Enabled = false;
+                }));
 
                 ds_BackupOptions oArgument = e.Argument as ds_BackupOptions;
 
@@ -319,8 +322,11 @@ namespace SolviTor
             {
                 // Only Close is re-enabled here. OK and Back stay disabled, so the same dialog
                 // cannot start a second submission.
-                btn_Close_bkpOptions.Enabled = true;
-                Cursor.Current = System.Windows.Forms.Cursors.Default;
+                Invoke(new Action(() =>
+                {
+                    btn_Close_bkpOptions.Enabled = true;
+                    Cursor.Current = System.Windows.Forms.Cursors.Default;
+                }));
             }
         }
 
@@ -435,16 +441,19 @@ namespace SolviTor
 
                 // Log backups cannot be taken under the simple recovery model, so that choice is
                 // disabled. The comparison is case-insensitive.
-                if (m_oCvProfile.RecoveryModel.Equals("simple", StringComparison.OrdinalIgnoreCase))
-                    rdBtn_Log_BkpOtions.Enabled = false;
-                if (!oSubclientInfo.isEnabledBackup)
+                Invoke(new Action(() =>
                 {
-                    grpBox_BackupType.Enabled = false;
-                    btn_OK_bkpOptions.Enabled = false;
-                }
-                // A snap-enabled subclient cannot take differential backups from this dialog.
-                if (oSubclientInfo.isSnapBackupEnabled)
-                    rdBtn_Diff_BkpOtions.Enabled = false;
+                    if (m_oCvProfile.RecoveryModel.Equals("simple", StringComparison.OrdinalIgnoreCase))
+                        rdBtn_Log_BkpOtions.Enabled = false;
+                    if (!oSubclientInfo.isEnabledBackup)
+                    {
+                        grpBox_BackupType.Enabled = false;
+                        btn_OK_bkpOptions.Enabled = false;
+                    }
+                    // A snap-enabled subclient cannot take differential backups from this dialog.
+                    if (oSubclientInfo.isSnapBackupEnabled)
+                        rdBtn_Diff_BkpOtions.Enabled = false;
+                }));
 
                 // From here on the model holds exactly one subclient, containing only the
                 // profile's database.
@@ -469,7 +478,8 @@ namespace SolviTor
             }
             finally
             {
-                Invoke(new Action<bool>(ShowWaitImage), new object[] { false });
+                if (!this.IsDisposed)
+                    Invoke(new Action<bool>(ShowWaitImage), new object[] { false });
                 SendMessageToUI("");
             }
         }
