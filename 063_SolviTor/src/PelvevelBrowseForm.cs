@@ -16,6 +16,7 @@ namespace SolviTor
         private int m_nCopyPrecedence;
         private App_SQLBackupBrowseResp m_oBackupBrowse = null;
         private Exception m_oError = null;
+        private bool m_bCloseAfterLoad = false;
 
         /// <summary>
         /// These are Win32 system menu values: the close command, and the flags EnableMenuItem uses
@@ -182,13 +183,17 @@ namespace SolviTor
                 // Both holders are cleared up front, so a failed reload leaves nothing from the
                 // previous copy precedence for the completion handler to show.
                 m_sXMLBrowseData = "";
-                btn_Cancel.Enabled = false;
-                btn_RecoverSelected.Enabled = false;
-                browseListView.Enabled = false;
-                btn_ApplyCopyPrecedence.Enabled = false;
-                // The close item stays greyed until the finally block, so the window cannot be
-                // closed from the system menu while a load runs.
-                DisableCloseButton();
+                m_bCloseAfterLoad = false;
+                this.Invoke(new Action(() =>
+                {
+                    btn_Cancel.Enabled = false;
+                    btn_RecoverSelected.Enabled = false;
+                    browseListView.Enabled = false;
+                    btn_ApplyCopyPrecedence.Enabled = false;
+                    // The close item stays greyed until the finally block, so the window cannot be
+                    // closed from the system menu while a load runs.
+                    DisableCloseButton();
+                }));
                 /*
                 * Get the list of databases for the profile
                 * Add the database objects to the ListView with the object as the tag
@@ -207,7 +212,7 @@ namespace SolviTor
                             new Exception(string.Format(LocalizationHelper.getString("Profile_update_failed"), sXMLError)));
                     // The form closes after the message, and no fetch is attempted.
                     CvSQLAddInUtils.showMessageBox(ex);
-                    CleanupForm();
+                    m_bCloseAfterLoad = true;
                     return;
                 }
                 txt_Progress.Invoke(new Action(() =>
@@ -222,7 +227,7 @@ namespace SolviTor
                 {
                     if (!CvSQLAddInUtils.GetBrowseData(m_oProfile, CopyPrecedence, ref m_oBackupBrowse))
                     {
-                        CleanupForm();
+                        m_bCloseAfterLoad = true;
                         return;
                     }
                 }
@@ -230,7 +235,7 @@ namespace SolviTor
                 {
                     if (!CvSQLAddInUtils.getBrowseData(m_oProfile, CopyPrecedence, out string sXMLBrowseData))
                     {
-                        CleanupForm();
+                        m_bCloseAfterLoad = true;
                         return;
                     }
                     m_sXMLBrowseData = sXMLBrowseData;
@@ -249,18 +254,22 @@ namespace SolviTor
             catch (Exception ex)
             {
                 Logger.Debug("PelvevelBrowseForm",  "Exception  : " + ex.Message);
+                CvSQLAddInUtils.showMessageBox(new Exception(LocalizationHelper.getString("browse_failed"), ex));
             }
             finally
             {
-                btn_Cancel.Enabled = true;
-                btn_RecoverSelected.Enabled = true;
-                btn_ApplyCopyPrecedence.Enabled = true;
-                this.Cursor = Cursors.Arrow;
+                this.Invoke(new Action(() =>
+                {
+                    btn_Cancel.Enabled = true;
+                    btn_RecoverSelected.Enabled = true;
+                    btn_ApplyCopyPrecedence.Enabled = true;
+                    this.Cursor = Cursors.Arrow;
+                }));
                 txt_Progress.Invoke(new Action(() =>
                 {
                     txt_Progress.Text = "";
                 }));
-                EnableCloseButton(); 
+                this.Invoke(new Action(EnableCloseButton));
             }
         }
 
@@ -269,6 +278,16 @@ namespace SolviTor
         {
             try
             {
+                if (m_bCloseAfterLoad)
+                {
+                    CleanupForm();
+                    return;
+                }
+                if (e.Error != null)
+                {
+                    CvSQLAddInUtils.showMessageBox(e.Error);
+                    return;
+                }
                 // An empty XML string means the fetch failed or returned nothing, so nothing is
                 // loaded.
                 if (!string.IsNullOrEmpty(m_sXMLBrowseData))
@@ -440,11 +459,17 @@ namespace SolviTor
             string sCurrMethod = CvSQLAddInUtils.GetCurrentMethod();
             try
             {
+                if (m_bCloseAfterLoad)
+                {
+                    CleanupForm();
+                    return;
+                }
                 if (e.Error != null)
                 {
-                    // A worker exception is kept in m_oError. The list is filled only when a
-                    // browse object was produced.
+                    // A worker exception is kept in m_oError and passed to the handlers below.
+                    // The list is filled only when a browse object was produced.
                     m_oError = e.Error;
+                    throw e.Error;
                 }
                 if (m_oBackupBrowse != null)
                 {
