@@ -61,9 +61,6 @@ namespace SolviTor
         {
             try
             {
-                txt_UserName.Enabled = false;
-                txt_Password.Enabled = false;
-
                 string lastError;
                 // The global flag chooses the web service path or the command tool path. Both
                 // paths fill lastError when sign-in fails.
@@ -85,12 +82,8 @@ namespace SolviTor
             catch (Exception Ex)
             {
                 AddinLogger.Logger.Debug("PelvevelLoginForm.AttemptLogin", "Exception : " + Ex.Message);
-            }
-            finally
-            {
-                this.txt_UserName.Enabled = true;
-                this.txt_Password.Enabled = true;
-                this.btn_OK.Enabled = true;
+                m_sLastError = Ex.Message;
+                e.Result = 1;
             }
         }
 
@@ -102,6 +95,9 @@ namespace SolviTor
         {
             try
             {
+                this.txt_UserName.Enabled = true;
+                this.txt_Password.Enabled = true;
+                this.btn_OK.Enabled = true;
                 if ((int)e.Result == 1)
                 {
                     System.ApplicationException x = new System.ApplicationException(m_sLastError);
@@ -165,7 +161,7 @@ namespace SolviTor
             {
                 // OK stays disabled while a sign-in is running, because RunWorkerAsync throws if
                 // the worker is still busy. It is enabled again on the empty user name path and in
-                // the worker's finally block.
+                // the worker's completion handler.
                 btn_OK.Enabled = false;
                 // The profile gets the typed values before validation, so it holds them even when
                 // the user name is rejected.
@@ -186,6 +182,8 @@ namespace SolviTor
                     return;
                 }
 
+                txt_UserName.Enabled = false;
+                txt_Password.Enabled = false;
                 // Start the process on a background thread
                 mThreadForLoginAttempt.RunWorkerAsync();
 
