@@ -255,7 +255,7 @@ namespace SolviTor
             this.restoreDateTime.CustomFormat = "dddd, MMMM dd, yyyy";
             this.restoreDateTime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.restoreDateTime.Location = new System.Drawing.Point(100, 21);
-            this.restoreDateTime.MaxDate = System.DateTime.MaxValue;
+            this.restoreDateTime.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.restoreDateTime.MinDate = new System.DateTime(2010, 1, 1, 0, 0, 0, 0);
             this.restoreDateTime.Name = "restoreDateTime";
             this.restoreDateTime.Size = new System.Drawing.Size(179, 20);
