@@ -148,7 +148,7 @@ namespace SolviTor
                 // Runs on the submit worker thread, with the close box greyed while the job is
                 // submitted. The finally block closes and disposes the form on every outcome, so
                 // the dialog is used once.
-                DisableCloseButton();
+                this.Invoke(new Action(DisableCloseButton));
 
                 string sConsoleOutput, sErrMessage;
 
@@ -247,8 +247,11 @@ namespace SolviTor
                     txt_Progress.Text = "";
                 }));
 
-                this.Close();
-                this.Dispose();
+                this.Invoke(new Action(() =>
+                {
+                    this.Close();
+                    this.Dispose();
+                }));
             }
 
         }
