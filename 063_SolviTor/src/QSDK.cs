@@ -31,6 +31,9 @@ namespace SolviTor
         public static extern int RegQueryValueEx(int hKey, string lpValueName, int lpReserved, ref uint lpType, StringBuilder lpData, ref uint lpcbData);
 
         [DllImport("Advapi32.dll")]
+        private static extern int RegQueryValueEx(int hKey, string lpValueName, int lpReserved, ref uint lpType, byte[] lpData, ref uint lpcbData);
+
+        [DllImport("Advapi32.dll")]
         public static extern int RegEnumKey(int hKey, int dwIndex, StringBuilder lpData, ref uint cchName);
 
         // for 64 bit machine
@@ -53,7 +56,7 @@ namespace SolviTor
             {
                 List<String> subKeys = new List<string>();
 
-                UInt32 retVal = RegOpenKeyEx(RegHive.HKEY_LOCAL_MACHINE, inKeyName, 0, (int)RegSAM.WOW64_64Key | (int)RegSAM.EnumerateSubKeys, out hkResult);
+                UInt32 retVal = RegOpenKeyEx(inHive, inKeyName, 0, (int)RegSAM.WOW64_64Key | (int)RegSAM.EnumerateSubKeys, out hkResult);
                 if (retVal != 0) { return false; }
 
                 UInt32 sKeyNameLength = 1024;
@@ -84,7 +87,7 @@ namespace SolviTor
             int hkResult = 0;
             try
             {
-                UInt32 retVal = RegOpenKeyEx(RegHive.HKEY_LOCAL_MACHINE, inKeyName, 0, (int)RegSAM.QueryValue | (int)in32or64key, out hkResult);
+                UInt32 retVal = RegOpenKeyEx(inHive, inKeyName, 0, (int)RegSAM.QueryValue | (int)in32or64key, out hkResult);
                 if (retVal != 0) return null;
 
                 UInt32 lpType = 0;
@@ -94,9 +97,9 @@ namespace SolviTor
 
                 if (lpType == 4)
                 {
-                    byte[] bytes = Encoding.ASCII.GetBytes(PropertyValue.ToString());
                     byte[] bytesToConvert = new byte[4];
-                    for (int i = 0; i < bytes.Length; i++) bytesToConvert[i] = bytes[i];
+                    UInt32 cbDword = 4;
+                    RegQueryValueEx(hkResult, inPropertyName, 0, ref lpType, bytesToConvert, ref cbDword);
                     return BitConverter.ToUInt32(bytesToConvert, 0).ToString();
                 }
                 else if (lpType == 11)//64 bit int property
