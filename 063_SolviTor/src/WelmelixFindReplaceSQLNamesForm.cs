@@ -325,9 +325,9 @@ namespace SolviTor
 
                 AddinLogger.Logger.Debug(METHOD_NAME, "Row index init [" + m_nRowIndex + "] Column Index [" + m_nColumnIndex + "]");
 
-                // Same last-row bound as FindNextSearch, but here it reports no match and resets
-                // instead of wrapping.
-                if (m_nRowIndex >= m_oRestoreOptionsForm.dataGrid.RowCount - 1) //no valid index found
+                // Once the saved row is past the last row, it reports no match and resets instead
+                // of wrapping.
+                if (m_nRowIndex >= m_oRestoreOptionsForm.dataGrid.RowCount) //no valid index found
                 {
                     MessageBox.Show("Given pattern is not found.", "No Pattern", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     m_nCursor = 0;
