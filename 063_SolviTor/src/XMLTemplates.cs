@@ -273,7 +273,7 @@ namespace SolviTor
                 subtask2.options.restoreOptions.browseOption = new BrowseOption();
                 subtask2.options.restoreOptions.browseOption.backupset = new BackupSetEntity();
                 subtask2.options.restoreOptions.browseOption.backupset.backupsetName = "defaultBackupSet";
-                subtask2.options.restoreOptions.browseOption.backupset.backupsetName = sClientName;
+                subtask2.options.restoreOptions.browseOption.backupset.clientName = sClientName;
                 subtask2.options.restoreOptions.browseOption.commCellId = 2;
                 subtask2.options.restoreOptions.browseOption.listMedia = false;
                 subtask2.options.restoreOptions.browseOption.mediaOption = new MediaBrowseOption();
@@ -663,7 +663,7 @@ namespace SolviTor
                 oSTF.options.restoreOptions.browseOption = new EvveTix.BrowseOption();
                 oSTF.options.restoreOptions.browseOption.backupset = new CvEntitiesMsg.BackupSetEntity();
                 oSTF.options.restoreOptions.browseOption.backupset.backupsetName = "defaultBackupSet";
-                oSTF.options.restoreOptions.browseOption.backupset.backupsetName = oCvSQLOptions.sClientName;
+                oSTF.options.restoreOptions.browseOption.backupset.clientName = oCvSQLOptions.sClientName;
                 oSTF.options.restoreOptions.browseOption.commCellId = 2;
                 oSTF.options.restoreOptions.browseOption.listMedia = false;
                 oSTF.options.restoreOptions.browseOption.mediaOption = new EvveTix.MediaBrowseOption();
