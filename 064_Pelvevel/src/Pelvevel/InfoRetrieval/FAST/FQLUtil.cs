@@ -605,7 +605,7 @@ namespace Pelvevel.InfoRetrieval.FAST
 
             if (null == paramList)
             {
-                return null;//This is okay. 
+                return searchParams;//This is okay. 
             }
             foreach (IRParameter iRParam in paramList)
             {
