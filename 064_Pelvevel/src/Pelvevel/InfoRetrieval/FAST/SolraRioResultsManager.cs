@@ -274,8 +274,8 @@ namespace Pelvevel.InfoRetrieval.FAST
 
 
 
-                // A TAG_SEARCH only builds the query and never sends it. The result field keeps
-                // whatever an earlier search on this instance left, so later steps may reuse it.
+                // A TAG_SEARCH only builds the query and never sends it. The result field is
+                // cleared so later steps do not reuse an earlier search.
                 if (Context.IRSearchType != IRContextInfo.SearchType.TAG_SEARCH)
                 {
                     DateTime beforeSearchTime = DateTime.Now;
@@ -307,6 +307,7 @@ namespace Pelvevel.InfoRetrieval.FAST
                 }
                 else
                 {
+                    result = null;
                     FASTCommonModule.Recorder.DebugLvl("SolraRioResultsManager:ExecuteSearch", 3,
                  "  Search Simulation Completed... ");
                     FASTCommonModule.Recorder.debugLvl(5, @"Simulated FQL : [{0}]", currentQuery);
@@ -327,7 +328,7 @@ namespace Pelvevel.InfoRetrieval.FAST
 
                 irresultCollection.IndividualResponse.proccessingInfo.pageSize = (int)Context.ProcessingInfo.PageSize;
 
-                // A null result means no search ran on this instance. totalHits, sampledHits and
+                // A null result means no search ran for this request. totalHits, sampledHits and
                 // timeTakenSeconds are then left unset.
                 if (result != null)
                 {
