@@ -28,10 +28,10 @@ namespace TMDBLinq
 		}
 		
 		/// <summary>
-		/// AutoSync.Always re-reads id after every insert and every update. No column is marked as
-		/// the primary key, so the context cannot identify a row to update or delete.
+		/// AutoSync.OnInsert reads id back after every insert. id is the primary key,
+		/// which the context uses to identify a row to update or delete.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int id
 		{
 			get
