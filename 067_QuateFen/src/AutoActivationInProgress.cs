@@ -142,6 +142,7 @@ namespace QuateFen
             if (timer >= MAX_TIMER_VALUE)
             {
                 tmr.Stop();
+                ProgressThreadKillInProgress = true;
                 Program.Log.Debug(method, "User Activation thread exiting");
                 ThreadHelperClass.close(this);
             }
