@@ -44,13 +44,13 @@ namespace QuateFen
             // another edge is used.
             if (Screen.PrimaryScreen.WorkingArea.Left > 0)
             {
-                xLoc = Screen.PrimaryScreen.WorkingArea.Left - Program.DataManager.FormInstance.Width / 2 - this.Width / 2;
+                xLoc = Screen.PrimaryScreen.WorkingArea.Left + Program.DataManager.FormInstance.Width / 2 - this.Width / 2;
                 yLoc = Screen.PrimaryScreen.WorkingArea.Bottom - Program.DataManager.FormInstance.Height / 2 - this.Height / 2;
             }
             else if (Screen.PrimaryScreen.WorkingArea.Top > 0)
             {
                 xLoc = Screen.PrimaryScreen.WorkingArea.Right - Program.DataManager.FormInstance.Width / 2 - this.Width / 2;
-                yLoc = Screen.PrimaryScreen.WorkingArea.Top - Program.DataManager.FormInstance.Height / 2 - this.Height / 2;
+                yLoc = Screen.PrimaryScreen.WorkingArea.Top + Program.DataManager.FormInstance.Height / 2 - this.Height / 2;
             }
             else if (Screen.PrimaryScreen.WorkingArea.Right > 0)
             {
