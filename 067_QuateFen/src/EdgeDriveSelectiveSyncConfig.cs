@@ -435,8 +435,10 @@ namespace QuateFen
 
                     nodeadd.Node = tmp;
                     CloudorLocal flag = CloudorLocal.LocalItemFlag;
-                    PathToItemMap.Add(path, nodeadd);
-                    treeitems.Add(nodeadd);
+                    FolderTree.Invoke(new MethodInvoker(delegate {
+                                                    PathToItemMap.Add(path, nodeadd);
+                                                    treeitems.Add(nodeadd);
+                                                                }));
                     SetIconAndFlagForGivenItem(ref nodeadd, flag);
                     // Local-only folders saved earlier as Admin or Client start out checked, and
                     // they are recorded in the matching "added to tree" map.
@@ -594,7 +596,9 @@ namespace QuateFen
                                             // PathToItemMap.Add throws on a duplicate key. The
                                             // exception is caught by the outer catch, which logs
                                             // it and stops filling this node.
-                                            PathToItemMap.Add(name, tempitem);
+                                            FolderTree.Invoke(new MethodInvoker(delegate {
+                                                                            PathToItemMap.Add(name, tempitem);
+                                                                        }));
 
                                             // A cloud folder that also exists on disk gets the
                                             // Local bit as well. It is then removed from the local
@@ -602,7 +606,7 @@ namespace QuateFen
                                             // folders that exist locally and not in the cloud.
                                             foreach ( KeyValuePair<WhereOccured, int> pair in PathToIsLocalEdgeDriveFolder)
                                             {
-                                                if (pair.Key == name)
+                                                if (String.Equals(pair.Key, name, StringComparison.OrdinalIgnoreCase))
                                                 {
                                                     flag |= CloudorLocal.LocalItemFlag;
                                                     SetIconAndFlagForGivenItem(ref tempitem, flag);
@@ -615,7 +619,9 @@ namespace QuateFen
                                                                              tempitem.Node.Nodes.Add("X", "Loading your folders...");
                                                                         }));
 
-                                            treeitems.Add(tempitem);
+                                            FolderTree.Invoke(new MethodInvoker(delegate {
+                                                                            treeitems.Add(tempitem);
+                                                                        }));
                                             // Folders saved earlier as Admin or Client are checked
                                             // again when they appear. Admin ones also get the
                                             // Admin bit and are marked as shown in the tree.
@@ -708,6 +714,7 @@ namespace QuateFen
                     Dictionary<WhereOccured, int> PathToIsLocalEdgeDriveFolder = new Dictionary<WhereOccured, int>((IEqualityComparer<WhereOccured>)StringComparer.OrdinalIgnoreCase);
 
                     DoLocalEdgeDriveBrowseForGivenPath(CurrentNode.Path, ref PathToIsLocalEdgeDriveFolder);
+                    this.addLocalEdgeDriveFoldersToTree(ref CurrentNode, ref PathToIsLocalEdgeDriveFolder);
 
                     tp.Nodes.RemoveByKey("X");
                     CurrentNode.expanded = true;
