@@ -88,6 +88,7 @@ namespace QuateFen
                     // untouched and to skip error text on an automatic logon. tmr_Tick clears it
                     // when the attempt ends.
                     Program.DataManager.IsAutoLoginInProgress = true;
+                    PopulateCredsField(Username, Password);
                     Program.Log.Debug(methodName, "Initiating Auto login of user: [{0}]" , Username);
                     retCode = 0;
                     Vpn_Thread = new Thread(this.vpnLogin);
@@ -633,6 +634,7 @@ namespace QuateFen
                 // swapped.
                 if (Progress_Thread != null && Progress_Thread.IsAlive)
                 {
+                    ProgressThreadKillInProgress = true;
                     tmr.Interval = 300;
                     tmr.Start();
                     return;
@@ -903,7 +905,7 @@ namespace QuateFen
                 return false;
             }
 
-            // The app key is sent base64 encoded from its UTF-8 bytes, so it fits in the query
+            // The app key is sent base64 encoded from its UTF-8 bytes, escaped for the query
             // string.
             byte[] apppkey = System.Text.Encoding.UTF8.GetBytes(appKey);
             samlAppKey = System.Convert.ToBase64String(apppkey);
@@ -912,7 +914,7 @@ namespace QuateFen
             deviceIdStr = Utilities.GetStringFromPtr(GetDeviceId());
 
             String redirectUrlPartial =
-              "/webconsole/initiateMobileSaml.do?consoleType=" + consoleType.ToString() + "&samlAppKey=" + samlAppKey + "&deviceId=" + deviceIdStr + "&username=" + userName;
+              "/webconsole/initiateMobileSaml.do?consoleType=" + consoleType.ToString() + "&samlAppKey=" + Uri.EscapeDataString(samlAppKey) + "&deviceId=" + deviceIdStr + "&username=" + userName;
 
             redirectUrlForSAML = webconsoleURL + redirectUrlPartial;
 
