@@ -327,7 +327,7 @@ namespace QuateFen
             // DownHelpMenu
             // 
             this.DownHelpMenu.BackColor = System.Drawing.Color.Transparent;
-            this.DownHelpMenu.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.DownHelpMenu.DialogResult = System.Windows.Forms.DialogResult.None;
             this.DownHelpMenu.FlatAppearance.BorderSize = 0;
             this.DownHelpMenu.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.DownHelpMenu.Image = global::QuateFen.Properties.Resources.dropdownMenu_icon;
