@@ -228,8 +228,8 @@ namespace QuateFen
         {
             String FunctionName = "LoginOfflineMode::StartOfflineMode_ThreadWithSeleSync()";
             // Configuration is serialized with the main form through its lockObject. If the lock
-            // is not obtained within 2 seconds, this thread ends without touching the result
-            // fields and only logs.
+            // is not obtained within 2 seconds, this thread logs and marks the attempt as failed
+            // through errstatus.
             if (Monitor.TryEnter(Program.DataManager.FormInstance.lockObject, 2000))
             {
                 try
@@ -265,7 +265,10 @@ namespace QuateFen
                 }
             }
             else
+            {
+                errstatus = false;
                 Program.Log.Debug(FunctionName, "Unable to acquire GUI Thread session");
+            }
         }
 
         private void StartOfflineMode_Thread()
@@ -303,7 +306,10 @@ namespace QuateFen
                 }
             }
             else
+            {
+                errstatus = false;
                 Program.Log.Debug(FunctionName, "Unable to acquire GUI Thread session");
+            }
         }
 
         /// <summary>
