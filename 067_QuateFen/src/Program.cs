@@ -115,7 +115,7 @@ namespace QuateFen
             LocaleNameId.Add("de-ch", 9);
             LocaleNameId.Add("ru", 10);
             LocaleNameId.Add("ru-ru", 10);
-            LocaleNameId.Add("ko-ko", 11);
+            LocaleNameId.Add("ko-kr", 11);
             LocaleNameId.Add("pt-br", 12);
             LocaleNameId.Add("nl-nl", 14);
             LocaleNameId.Add("nl-be", 14);
