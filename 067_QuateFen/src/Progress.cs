@@ -136,7 +136,7 @@ namespace QuateFen
             if (Screen.PrimaryScreen.WorkingArea.Left > 0)
             {
                 // Taskbar is on left.
-                x = Screen.PrimaryScreen.WorkingArea.Left - (MyInstance.Width / 2) - (this.Width / 2);
+                x = Screen.PrimaryScreen.WorkingArea.Left + (MyInstance.Width / 2) - (this.Width / 2);
                 // The anchor form is assumed to sit in the working-area corner by the taskbar, so
                 // its centre is the corner minus half its size.
                 y = Screen.PrimaryScreen.WorkingArea.Bottom - (MyInstance.Height / 2) - (this.Height / 2);
@@ -145,7 +145,7 @@ namespace QuateFen
             {
                 // Taskbar is on top.
                 x = Screen.PrimaryScreen.WorkingArea.Right - (MyInstance.Width / 2) - (this.Width / 2);
-                y = Screen.PrimaryScreen.WorkingArea.Top - (MyInstance.Height / 2) - (this.Height / 2);
+                y = Screen.PrimaryScreen.WorkingArea.Top + (MyInstance.Height / 2) - (this.Height / 2);
             }
             else if (Screen.PrimaryScreen.WorkingArea.Right > 0)
             {
