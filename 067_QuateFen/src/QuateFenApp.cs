@@ -2575,7 +2575,7 @@ namespace QuateFen
             // are on.
             if (bStartOption)
             {
-                int minutesSinceBackup = (DateTime.Now - Program.DataManager.lastBackup).Minutes;
+                int minutesSinceBackup = (int)(DateTime.Now - Program.DataManager.lastBackup).TotalMinutes;
                 if (minutesSinceBackup > 1440)
                 {
                     Program.Log.DebugLvl(strFunctionName, 5, "Backup has not been done for long time backup now.");
