@@ -260,6 +260,8 @@ namespace QuateFen
         {
             // Clears cache and cookies and turns caching off before the first navigation so each
             // login starts with no stored session; the three calls run together.
+            if (!e.IsSuccess)
+                return;
             Task taskClearCache = webView2Browser.CoreWebView2.CallDevToolsProtocolMethodAsync("Network.clearBrowserCache", "{}");
             Task taskClearCookies = webView2Browser.CoreWebView2.CallDevToolsProtocolMethodAsync("Network.clearBrowserCookies", "{}");
             Task taskDisableCache = webView2Browser.CoreWebView2.CallDevToolsProtocolMethodAsync("Network.setCacheDisabled", "{\"cacheDisabled\":true}");
