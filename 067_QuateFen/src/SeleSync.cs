@@ -234,11 +234,14 @@ namespace QuateFen
             {
                 Program.Log.Debug(function, "Exception occured whille getting selective sync content : " + ex.ToString());
             }
-            // Runs after the try as well, so a failed or empty response can still end with the
-            // default sync path in place.
-            if (syncpath != null && syncpath == "")
+            finally
             {
-                syncpath = Utilities.GetStringFromPtr(GetDefaultSyncPath());
+                // Runs after the early return and a failure as well, so an empty or failed
+                // response still ends with the default sync path in place.
+                if (String.IsNullOrEmpty(syncpath))
+                {
+                    syncpath = Utilities.GetStringFromPtr(GetDefaultSyncPath());
+                }
             }
         }
         #endregion
@@ -432,8 +435,7 @@ namespace QuateFen
                     CloudorLocal localFlag = CloudorLocal.LocalItemFlag;
                     // Add throws if the path is already in the map; that exception reaches the
                     // caller's catch and ends the rest of that browse.
-                    PathToItemMap.Add(tmpPath, nodeadd);
-                    treeitems.Add(nodeadd);
+                    FolderTree.Invoke((MethodInvoker)delegate { PathToItemMap.Add(tmpPath, nodeadd); treeitems.Add(nodeadd); });
                     SetIconAndFlagForGivenItem(ref nodeadd, localFlag);
                     if (PathtoContentTypeAfterConfig.ContainsKey(item.Key))
                     {
@@ -443,13 +445,11 @@ namespace QuateFen
                             {
                                 localFlag |= CloudorLocal.AdminItemFlag;
                                 SetIconAndFlagForGivenItem(ref nodeadd, localFlag);
-                                if (!adminPolicyContentsToIsaddedInTreeMap.ContainsKey(item.Key))
-                                    adminPolicyContentsToIsaddedInTreeMap.Add(item.Key, (int)adminPolicyContent.adminPolicyContentAddedToTree);
+                                adminPolicyContentsToIsaddedInTreeMap[item.Key] = (int)adminPolicyContent.adminPolicyContentAddedToTree;
                             }
                             else if (PathtoContentTypeAfterConfig[item.Key] == AppMsg.SelectiveSyncContentType.Client)
                             {
-                                if (!selectiveSyncContentsWithContentTypeClientToIsAddedInTreeMap.ContainsKey(item.Key))
-                                    selectiveSyncContentsWithContentTypeClientToIsAddedInTreeMap.Add(item.Key, (int)clientTypeContent.clientTypeContentAddedToTree);
+                                selectiveSyncContentsWithContentTypeClientToIsAddedInTreeMap[item.Key] = (int)clientTypeContent.clientTypeContentAddedToTree;
                             }
                             FolderTree.Invoke((MethodInvoker)delegate { nodeadd.Node.Checked = true; });
                         }
@@ -567,14 +567,14 @@ namespace QuateFen
                                                     tempitem.expanded = false;
                                                     CloudorLocal flagtobeset = CloudorLocal.CloudItemFlag;
                                                     SetIconAndFlagForGivenItem(ref tempitem, flagtobeset);
-                                                    PathToItemMap.Add(mayaname, tempitem);
+                                                    FolderTree.Invoke((MethodInvoker)delegate { PathToItemMap.Add(mayaname, tempitem); });
                                                     // A cloud child with a local directory of the same
                                                     // path gets both flags, and the directory is taken
                                                     // out of the map so addLocalEdgeDriveFoldersToTree
                                                     // does not add it a second time.
                                                     foreach (KeyValuePair<string, int> localItem in PathToIsLocalEdgeDriveFolder)
                                                     {
-                                                        if (localItem.Key == mayaname)
+                                                        if (String.Equals(localItem.Key, mayaname, StringComparison.OrdinalIgnoreCase))
                                                         {
                                                             flagtobeset |= CloudorLocal.LocalItemFlag;
                                                             SetIconAndFlagForGivenItem(ref tempitem, flagtobeset);
@@ -590,7 +590,7 @@ namespace QuateFen
                                                     {
                                                         Program.Log.DebugLvl(function, 4, "Eception occured while invoking add loading item : " + ex);
                                                     }
-                                                    treeitems.Add(tempitem);
+                                                    FolderTree.Invoke((MethodInvoker)delegate { treeitems.Add(tempitem); });
 
                                                     // Items named in the saved configuration start
                                                     // checked; the others take on the parent's check
@@ -679,13 +679,14 @@ namespace QuateFen
                 {
                     return;
                 }
-                // The local listing here is not added to the tree; the placeholder is removed and
-                // the node marked expanded.
+                // The local listing is added to the tree here; the placeholder is removed and the
+                // node marked expanded.
                 if (CurrentNode.CloudOrLocal == CloudorLocal.LocalItemFlag || CurrentNode.CloudOrLocal == (CloudorLocal.LocalItemFlag | CloudorLocal.AdminItemFlag))
                 {
                     // do local browse
                     System.Collections.Generic.Dictionary<string, int> PathToIsLocalEdgeDriveFolder = new(StringComparer.OrdinalIgnoreCase);
                     DoLocalEdgeDriveBrowseForGivenPath(CurrentNode.Path, ref PathToIsLocalEdgeDriveFolder);
+                    addLocalEdgeDriveFoldersToTree(ref CurrentNode, ref PathToIsLocalEdgeDriveFolder);
                     Program.Log.Debug(function,"Local item browse for path of current node :"+ CurrentNode.Path);
                     curNode.Nodes.RemoveByKey("X");
                     CurrentNode.expanded = true;
@@ -930,7 +931,7 @@ namespace QuateFen
         }
 
         /// <summary>
-        /// For each admin item never shown, walks up its path until it reaches a node that is in
+        /// For each client content item never shown, walks up its path until it reaches a node that is in
         /// the tree; the item is added only if that ancestor is checked. Nothing is added for an
         /// ancestor that is unchecked.
         /// </summary>
@@ -938,9 +939,9 @@ namespace QuateFen
         {
             string function = "SeleSync::getContentTypeClientContentsNotAddedToBrowseTree()";
             Program.Log.Debug(function,"start");
-            foreach (var item in adminPolicyContentsToIsaddedInTreeMap)
+            foreach (var item in selectiveSyncContentsWithContentTypeClientToIsAddedInTreeMap)
             {
-                if (item.Value == (int)adminPolicyContent.adminPolicyContentNotAddedToTree)
+                if (item.Value == (int)clientTypeContent.clientTypeContentNotAddedToTree)
                 {
                     string tmp = item.Key;
                     // Stops at the sync root length so the climb never goes above the root.
@@ -960,9 +961,6 @@ namespace QuateFen
                                 else
                                     FlagVector = new int[1];
                                 PathVector[PathVector.Length - 1] = item.Key;
-                                // The indexer throws if GetCheckedNodes already removed this key
-                                // from PathtoContentTypeAfterConfig; the okbutton_Click thread
-                                // does not catch that.
                                 FlagVector[FlagVector.Length - 1] = (int)PathtoContentTypeAfterConfig[item.Key];
                             }
                             break;
