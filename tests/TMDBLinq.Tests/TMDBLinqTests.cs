@@ -46,6 +46,15 @@ public class TMDBLinqTests
     }
 
     [Fact]
+    public void TMDataContext_QueuesGlobalParamInsert()
+    {
+        var db = Offline(new TMDataContext(new SqlConnection()));
+        var p = new GXGlobalParam { name = "WebConsoleURL", value = "http://cs/webconsole" };
+        db.GXGlobalParams.InsertOnSubmit(p);
+        Assert.Same(p, db.GetChangeSet().Inserts.Single());
+    }
+
+    [Fact]
     public void AppServerDataContext_TranslatesSmartFolderQuery()
     {
         var db = Offline(new AppServerDataContext(new SqlConnection()));
