@@ -100,10 +100,8 @@ namespace InstallCommon
 					return null;
 				}
 
-				if (waitForExit)
-					process.WaitForExit ();
 				if (bLogStandardOutput) {
-					// Output is read only after WaitForExit. The caller still gets the same stdout
+					// Output is read before WaitForExit. The caller still gets the same stdout
 					// reader back, so when logging is on, that stream is already drained and the
 					// caller reads nothing more from it.
 					var stdErrorTask = process.StandardError.ReadToEndAsync ();
@@ -114,7 +112,9 @@ namespace InstallCommon
 					if (!string.IsNullOrWhiteSpace (stdError))
 						CommonUtils.Log (stdError);
 				}
-				if (bLogCommandline)
+				if (waitForExit)
+					process.WaitForExit ();
+				if (bLogCommandline && process.HasExited)
 					CommonUtils.Log ("Process ExitCode: " + process.ExitCode.ToString ());
 				// The returned reader belongs to the started process. GenerateCRCChecksum depends
 				// on stdout being left unread, which is why it passes bLogStandardOutput as false.
@@ -172,7 +172,8 @@ namespace InstallCommon
 			if (reader != null) {
 				// The CRC tool is expected to print the file path followed by the checksum on its
 				// first line. Removing the path and trimming leaves only the checksum.
-				checksum = reader.ReadLine ().Replace (file, "").Trim ();
+				string line = reader.ReadLine ();
+				checksum = line != null ? line.Replace (file, "").Trim () : "Failed to get the checksum";
 			}
 			if (checksum.Equals("Failed to get the checksum")) {
 				CommonUtils.LogWarning("Failed to get the checksum for the file: " + file);				
