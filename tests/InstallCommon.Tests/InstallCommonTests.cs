@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Xml.Linq;
 using InstallCommon;
 using InstallCommon.Features;
+using Microsoft.Win32;
 using Xunit;
 
 public class InstallCommonTests
@@ -128,5 +129,30 @@ public class InstallCommonTests
         Assert.Equal("16", oem.OEMId);
         Assert.Equal("Acme Backup", oem.OEMProductName);
         Assert.Equal("Pro", oem.OEMEditionName);
+    }
+
+    [Fact]
+    public void SnmpAgentIsAddedBesideTheAgentsAlreadyListedAndRemovedAlone()
+    {
+        var agents = Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Services\SNMP\Parameters\ExtensionAgents");
+        foreach (string name in agents.GetValueNames()) agents.DeleteValue(name);
+        agents.SetValue("1", @"SOFTWARE\Microsoft\LANManagerMIB2Agent\CurrentVersion");
+        TaskCheckPoint.DeletePhase("CommServeSNMPEnabler");
+        Feature snmp = Feature.CreateFeatureBase("CommServeSNMPEnabler", (int)PackageId.CommServeSNMPEnabler);
+        Assert.True(snmp.DoLocalConfig(null));
+        Assert.Equal(@"SOFTWARE\Microsoft\LANManagerMIB2Agent\CurrentVersion", agents.GetValue("1"));
+        Assert.EndsWith(@"CvXSnmp\CurrentVersion", (string)agents.GetValue("2"));
+
+        snmp.DoLocalDeConfig(null);
+        Assert.Equal(new[] { "1" }, agents.GetValueNames());
+    }
+
+    [Fact]
+    public void UninstallRemovesTheSearchAliasesWhenTheSearchContextIsAbsent()
+    {
+        string xml = Path.Combine(NewDir(), "server.xml");
+        File.WriteAllText(xml, "<Server><Service><Engine><Host name='localhost'><Context path='/webconsole'/><Context path='/compliancesearch'/><Context path='/searchadmin'/><Context path='/restore'/></Host></Engine></Service></Server>");
+        Assert.True(ApacheWrapper.RemoveWebAlias(PackageId.ComplianceSearch, xml));
+        Assert.Equal(new[] { "/webconsole" }, XDocument.Load(xml).Descendants("Context").Select(c => (string)c.Attribute("path")));
     }
 }
