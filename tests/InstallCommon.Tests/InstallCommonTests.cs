@@ -155,4 +155,26 @@ public class InstallCommonTests
         Assert.True(ApacheWrapper.RemoveWebAlias(PackageId.ComplianceSearch, xml));
         Assert.Equal(new[] { "/webconsole" }, XDocument.Load(xml).Descendants("Context").Select(c => (string)c.Attribute("path")));
     }
+
+    [Fact]
+    public void UpdateIniWithASectionHeaderAndABlankLineIsRead()
+    {
+        string file = Path.Combine(NewDir(), "update.ini");
+        File.WriteAllLines(file, new[] { "[ADD_INFO]", "NAME=win7[x64]_11.32.5_release15", "VERSION=11.32.5", "", "REQUIRES=update12" });
+        var info = new UpdateInfo();
+        Assert.True(info.Init(file));
+        Assert.Equal("11.32.5", info.Version);
+        Assert.Equal(new[] { "update12" }, info.Requires);
+    }
+
+    [Fact]
+    public void DeletingAnotherInstancesValueLeavesTheCurrentInstancesValue()
+    {
+        GalaxyKeyValue.sPhysicalNodeName.Value = "node1";
+        var other = GalaxyKeyValue.sPhysicalNodeName.WithInstance("Instance077");
+        other.Value = "node77";
+        Assert.True(other.DeleteValue());
+        Assert.False(other.IsValueExist());
+        Assert.Equal("node1", GalaxyKeyValue.sPhysicalNodeName.Value);
+    }
 }
