@@ -221,9 +221,7 @@ namespace InstallCommon.Features
                     return false;
                 }
                 CommonUtils.Log("Set database registry keys.");
-                // This writes to checkPoint rather than the local checkpoint, so this step is
-                // repeated on a resume.
-                checkPoint["SetDatabaseKeyValues"] = true;
+                checkpoint["SetDatabaseKeyValues"] = true;
             }
 
             if (!checkpoint["CreateJobManagerDSN"])
