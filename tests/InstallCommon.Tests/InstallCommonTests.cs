@@ -177,4 +177,24 @@ public class InstallCommonTests
         Assert.False(other.IsValueExist());
         Assert.Equal("node1", GalaxyKeyValue.sPhysicalNodeName.Value);
     }
+
+    [Fact]
+    public void NewApplicationGetsThePoolAndTheSitesOtherApplicationsKeepTheirs()
+    {
+        string file = Path.Combine(NewDir(), "iis.xml");
+        File.WriteAllText(file, "<pools><site name=\"Default Web Site\" id=\"1\"><application path=\"/\" applicationPool=\"DefaultAppPool\"/></site></pools>");
+        Environment.SetEnvironmentVariable("IIS_APPPOOLS", file);
+        try
+        {
+            using (var manager = new Microsoft.Web.Administration.ServerManager())
+                Assert.NotNull(IISUtils.GetSite(manager, null).CreateApplication("CVRS", "/srv/cvrs", "Pelvevel"));
+            var pools = XDocument.Load(file).Descendants("application").ToDictionary(a => (string)a.Attribute("path"), a => (string)a.Attribute("applicationPool"));
+            Assert.Equal("DefaultAppPool", pools["/"]);
+            Assert.Equal("Pelvevel", pools["/CVRS"]);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("IIS_APPPOOLS", null);
+        }
+    }
 }
