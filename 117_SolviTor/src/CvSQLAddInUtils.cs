@@ -431,8 +431,8 @@ namespace SolviTor
         public static List<CvSQLSubclientInfo> GetSubclientList(ref CvSQLProfile oCvProfile,ulong clientID, ulong instanceID)
         {
             // This returns whatever subclients were collected before an error, and only
-            // LoginRequiredException escapes. The QCommand listing below runs whether or not
-            // RunpluginOnREST is set.
+            // LoginRequiredException escapes. The QCommand listing below runs only when
+            // RunpluginOnREST is not set.
             string methodname = "SolviTor.CvSQLAddInUtils.GetSubclientList";
             List<CvSQLSubclientInfo> subclientList = new List<CvSQLSubclientInfo>();
             try
@@ -522,6 +522,7 @@ namespace SolviTor
                             }
                         }
                     }
+                    return subclientList;
                 }
 
                 string outXmlData;
@@ -1716,6 +1717,7 @@ namespace SolviTor
                                     {
                                         if (String.Equals(instanceInfo.instance.appName, "SQL SERVER", StringComparison.OrdinalIgnoreCase))
                                         {
+                                            oInstanceInfo = new CvSQLInstanceInfo_V1();
                                             AppMsg.GetInstancePropertiesResponse oInstance = null;
                                             if (!MivoZa.SSMSWebServiceHelper.GetInstanceForInstanceId(ref oCvProfile, (ulong)instanceInfo.instance.instanceId, out oInstance, out sError))
                                             {
@@ -1784,7 +1786,10 @@ namespace SolviTor
             {
                 if (CvSQLAddInGlobals.getInstance().RunpluginOnREST)
                 {
-                    CacheSQLServerAndSQLInstancesThroughRest_v2(ref oCvProfile, out sError);
+                    if (!CacheSQLServerAndSQLInstancesThroughRest_v2(ref oCvProfile, out sError))
+                    {
+                        return false;
+                    }
                 }
                 else
                 {
