@@ -272,9 +272,9 @@ namespace SolviTor
                 }
                 TreeView treeview = (TreeView)tree.GetValue(objectExplorer);
 
-                // Runs on every context change, and each run adds another AfterSelect
-                // subscription. AddToContextMenu's per-slot null checks keep later calls from
-                // adding a menu item again.
+                // Runs on every context change. The handler is removed before it is added, so
+                // the tree keeps one AfterSelect subscription.
+                treeview.AfterSelect -= new TreeViewEventHandler(tree_AfterSelect);
                 treeview.AfterSelect += new TreeViewEventHandler(tree_AfterSelect);
 
             }
