@@ -32,8 +32,8 @@ namespace SolviTor
         /// </summary>
         ulong mnJobIDSelected = 0;
         /// <summary>
-        /// The timer's Elapsed event fires on a thread-pool thread, not the UI thread. The next
-        /// refresh comes 61 seconds after each start.
+        /// The timer's Elapsed event fires on the UI thread. The next refresh comes 61 seconds
+        /// after each start.
         /// </summary>
         System.Timers.Timer mTimer = new System.Timers.Timer(61 * 1000);
         /// <summary>
@@ -50,6 +50,7 @@ namespace SolviTor
             mLoadJobs.DoWork += new DoWorkEventHandler(mLoadJobs_DoWork);
             mLoadJobs.RunWorkerCompleted += new RunWorkerCompletedEventHandler(mLoadJobs_RunWorkerCompleted);
 
+            mTimer.SynchronizingObject = this;
             mTimer.Enabled = true;
             mTimer.Elapsed += new System.Timers.ElapsedEventHandler(mTimer_Elapsed);
             InitializeGridview();
@@ -155,9 +156,8 @@ namespace SolviTor
         {
             try
             {
-                lbl_RefreshJobs.Enabled = false;
                 // Both controls are re-enabled in the finally block, whatever the outcome.
-                gridRunningJobs.Enabled = false;
+                gridRunningJobs.Invoke(new Action(() => { lbl_RefreshJobs.Enabled = false; gridRunningJobs.Enabled = false; }));
 
                 //Remove the datasource
                 gridRunningJobs.Invoke(new Action(() => { gridRunningJobs.ClearSelection(); gridRunningJobs.DataSource = mDummyDataSource; }));
@@ -257,8 +257,7 @@ namespace SolviTor
             }
             finally
             {
-                lbl_RefreshJobs.Enabled = true;
-                gridRunningJobs.Enabled = true;
+                gridRunningJobs.Invoke(new Action(() => { lbl_RefreshJobs.Enabled = true; gridRunningJobs.Enabled = true; }));
             }
         }
         void RerunTask()
