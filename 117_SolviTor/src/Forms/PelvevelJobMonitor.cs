@@ -349,10 +349,7 @@ namespace SolviTor.Forms
 
                     // A failed conversion leaves the table null. The grid is still bound, which
                     // clears it, and the label is shown.
-                    if (oDataSource_bkp == null || oDataSource_bkp.Rows.Count == 0)
-                    {
-                        this.lbl_bkpNoJobs.Visible = true;
-                    }
+                    this.Invoke(new Action(() => this.lbl_bkpNoJobs.Visible = (oDataSource_bkp == null || oDataSource_bkp.Rows.Count == 0)));
 
                     // Grid binding must run on the UI thread because this method runs inside
                     // DoWork.
@@ -368,10 +365,7 @@ namespace SolviTor.Forms
 
                     CreateDataTableFromJobListResponse(false, oJobListResponse_rest, out oDataSource_rest);
 
-                    if (oDataSource_rest == null || oDataSource_rest.Rows.Count == 0)
-                    {
-                        this.lbl_restNoJobs.Visible = true;
-                    }
+                    this.Invoke(new Action(() => this.lbl_restNoJobs.Visible = (oDataSource_rest == null || oDataSource_rest.Rows.Count == 0)));
 
                     this.Invoke(new Action<DataGridView, DataTable>(this.SetDataSourceForGrid), this.restoreHistoryGrid, this.oDataSource_rest);
                 }
@@ -389,10 +383,7 @@ namespace SolviTor.Forms
                     AddinLogger.Logger.DebugLow("PelvevelJobMonitor.updateJobHistoryFunc", "Convert to data source from filr " + sJobListResponsePath);
                     ConvertTextFileToDataSource(sJobListResponsePath, true, out oDataSource_bkp);
 
-                    if (oDataSource_bkp == null || oDataSource_bkp.Rows.Count == 0)
-                    {
-                        this.lbl_bkpNoJobs.Visible = true;
-                    }
+                    this.Invoke(new Action(() => this.lbl_bkpNoJobs.Visible = (oDataSource_bkp == null || oDataSource_bkp.Rows.Count == 0)));
 
                     this.Invoke(new Action<DataGridView, DataTable>(this.SetDataSourceForGrid), this.backupJobGrid, this.oDataSource_bkp);
 
@@ -406,10 +397,7 @@ namespace SolviTor.Forms
                     AddinLogger.Logger.Debug("PelvevelJobMonitor.updateJobHistoryFunc", "Convert to data source from file :  " + sJobListResponsePath);
                     ConvertTextFileToDataSource(sJobListResponsePath, false, out oDataSource_rest);
 
-                    if (oDataSource_rest == null || oDataSource_rest.Rows.Count == 0)
-                    {
-                        this.lbl_restNoJobs.Visible = true;
-                    }
+                    this.Invoke(new Action(() => this.lbl_restNoJobs.Visible = (oDataSource_rest == null || oDataSource_rest.Rows.Count == 0)));
 
                     this.Invoke(new Action<DataGridView, DataTable>(this.SetDataSourceForGrid), this.restoreHistoryGrid, this.oDataSource_rest);
                 }
