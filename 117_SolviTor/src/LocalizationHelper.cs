@@ -48,9 +48,9 @@ namespace SolviTor
                 System.Threading.Thread.CurrentThread.CurrentUICulture
                    = System.Globalization.CultureInfo.CurrentCulture;
 
-                // This is read after the reset above, so the name used is always that of
-                // CurrentCulture.
-                cultureName = System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
+                // With no name passed, the name read after the reset above, that of
+                // CurrentCulture, is used.
+                if (string.IsNullOrEmpty(cultureName)) cultureName = System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
 
                 m_resourceManager = new ResourceManager(getResourceFileName(cultureName),
                     Assembly.GetExecutingAssembly());
@@ -98,7 +98,7 @@ namespace SolviTor
 
         public static void Initialize()
         {
-            string cuu = "en-US";
+            string cuu = CultureInfo.CurrentCulture.Name;
             Initialize(cuu);
         }
 
