@@ -2135,11 +2135,6 @@ namespace MivoZa
                         CvSQLAddInGlobals.getInstance().ReloginRequired = true;
                         throw new LoginRequiredException("Auth Token has expired. Need to login Again.");
                     }
-                    else if (eHttpStatusCode == System.Net.HttpStatusCode.NotFound)
-                    {
-                        // Don't return false as this could be a job that is removed from job queue when it was released.
-                        // Treat it like it is not supported since there is no way to get results about a released job.
-                    }
                     else
                     {
                         AddinLogger.Logger.Debug(sMethod, "Failed:    {0}, error [{1}]", sOpDesc, sErrorMessage);
