@@ -614,6 +614,7 @@ namespace SolviTor
                 // Reset in the finally block, so FormClosing sees false once the worker has ended
                 // by any path.
                 mSubclientLoaderRunning = true;
+                mListBackupModels = null;
                 UpdateStatus(DataProviderMultipleDatabases.MessageIDs.MSG_LOAD_BACKUP_SELECT_DATABASE);
 
                 if (mLoadSubclientBackup.CancellationPending == true)
@@ -698,8 +699,8 @@ namespace SolviTor
             catch (System.Exception ex)
             {
                 AddinLogger.Logger.Debug(CvSQLAddInUtils.GetCurrentMethod(), "Exception caught : " + ex.Message);
-                // On any error mListBackupModels keeps whatever it held before, null if no earlier
-                // run set it, so the completed handler then just hides the form.
+                // On any error mListBackupModels stays null, so the completed handler then just
+                // hides the form.
                 return;
             }
             finally
