@@ -271,8 +271,8 @@ namespace SolviTor
         {
             try
             {
-                // Close is greyed while loading. The finally block re-enables it on every exit,
-                // including the tempdb return and failures.
+                // Close is greyed while loading. The finally block re-enables it on every exit
+                // that leaves the form open.
                 DisableCloseButton();
                 //Temporary DB are ignored
                 if (string.Equals(m_oCvProfile.DatabaseName, c_sTempDb, StringComparison.OrdinalIgnoreCase))
@@ -303,7 +303,8 @@ namespace SolviTor
             }
             finally
             {
-                EnableCloseButton();
+                if (!IsDisposed)
+                    EnableCloseButton();
             }
         }
 
@@ -360,10 +361,13 @@ namespace SolviTor
                 }
 
                 //Changing the mouse as Wait Mode so that User can't key in kind of operation
-                Cursor.Current = Cursors.WaitCursor;
-                btn_OK_bkpOptions.Enabled = false;
-                btn_Close_bkpOptions.Enabled = false;
-                btn_back.Enabled = false;
+                Invoke(new Action(() =>
+                {
+                    Cursor.Current = Cursors.WaitCursor;
+                    btn_OK_bkpOptions.Enabled = false;
+                    btn_Close_bkpOptions.Enabled = false;
+                    btn_back.Enabled = false;
+                }));
 
                 ds_BackupOptions dsBkpOption = e.Argument as ds_BackupOptions;
 
@@ -449,10 +453,13 @@ namespace SolviTor
             finally
             {
                 //Once the job processing ends the close button must be enabled again.
-                btn_Close_bkpOptions.Enabled = true;
                 // Close is re-enabled but Run and Back stay off. The completion handler then
                 // closes the form.
-                Cursor.Current = Cursors.Default;
+                Invoke(new Action(() =>
+                {
+                    btn_Close_bkpOptions.Enabled = true;
+                    Cursor.Current = Cursors.Default;
+                }));
             }
 
         }
@@ -587,23 +594,26 @@ namespace SolviTor
 
                 m_oCvProfile.SubClientName = oSubclient.m_sSubclientName;
                 //Disable the Logbackup if the recovery model is simple for the database associated with the subclient
-                if (m_oCvProfile.RecoveryModel.Equals("simple", StringComparison.OrdinalIgnoreCase))
+                Invoke(new Action(() =>
                 {
-                    rdBtn_Log_BkpOtions.Enabled = false;
-                }
+                    if (m_oCvProfile.RecoveryModel.Equals("simple", StringComparison.OrdinalIgnoreCase))
+                    {
+                        rdBtn_Log_BkpOtions.Enabled = false;
+                    }
 
-                // A subclient with backup disabled leaves the backup type and Run unusable.
-                if (oSubclient.isEnabledBackup == false)
-                {
-                    grpBox_BackupType.Enabled = false;
-                    btn_OK_bkpOptions.Enabled = false;
-                }
+                    // A subclient with backup disabled leaves the backup type and Run unusable.
+                    if (oSubclient.isEnabledBackup == false)
+                    {
+                        grpBox_BackupType.Enabled = false;
+                        btn_OK_bkpOptions.Enabled = false;
+                    }
 
-                // Differential backup is not offered for a subclient with snap backup enabled.
-                if (oSubclient.isSnapBackupEnabled == true)
-                {
-                    rdBtn_Diff_BkpOtions.Enabled = false;
-                }
+                    // Differential backup is not offered for a subclient with snap backup enabled.
+                    if (oSubclient.isSnapBackupEnabled == true)
+                    {
+                        rdBtn_Diff_BkpOtions.Enabled = false;
+                    }
+                }));
                 // The model is replaced by one subclient holding only the profile's database.
                 moModel.Clear();
 
@@ -629,7 +639,8 @@ namespace SolviTor
             finally
             {
                 //call the proc on the UI thread and cleanup the wait screen message
-                Invoke((Action<bool>)ShowWaitImage, false);
+                if (!IsDisposed)
+                    Invoke((Action<bool>)ShowWaitImage, false);
                 SendMessageToUI("");
             }
 
