@@ -25,6 +25,7 @@ namespace SolviTor
         private CvSQLAddInGlobals m_oGlobals;
         private CvSQLProfile m_oProfile;
         private Exception m_oError;
+        private bool m_bCloseAfterLoad;
         /// <summary>
         /// One worker serves the first load on Load and every reload from Apply.
         /// </summary>
@@ -149,11 +150,15 @@ namespace SolviTor
                 // Emptied before each fetch. If the XML call fails, the completion handler sees ""
                 // and skips LoadGUI.
                 m_sXMLBrowseData = "";
-                btn_Cancel.Enabled = false;
-                btn_RecoverSelected.Enabled = false;
-                browseListView.Enabled = false;
-                btn_ApplyCopyPrecedence.Enabled = false;
-                DisableCloseButton();
+                m_bCloseAfterLoad = false;
+                this.Invoke(new Action(() =>
+                {
+                    btn_Cancel.Enabled = false;
+                    btn_RecoverSelected.Enabled = false;
+                    browseListView.Enabled = false;
+                    btn_ApplyCopyPrecedence.Enabled = false;
+                    DisableCloseButton();
+                }));
 
                 // Update token and adjust client name
                 txt_Progress.Invoke(new Action(() =>
@@ -163,7 +168,8 @@ namespace SolviTor
 
                 string failedReason;
                 // Refreshes the token and adjusts the client name in m_oProfile. On failure the
-                // browse is never attempted, and the form closes after the message.
+                // browse is never attempted, and the form closes after the message once the
+                // worker has completed.
                 if (!CvSQLAddInUtils.updateCvProfile(ref m_oProfile, m_oProfile.Context, out failedReason, true))
                 {
                     AddinLogger.Logger.Debug("PelvevelBrowseForm.doLoadBrowseData",
@@ -173,7 +179,7 @@ namespace SolviTor
                         new Exception(string.Format(LocalizationHelper.getString("Profile_update_failed"), failedReason)));
 
                     CvSQLAddInUtils.showMessageBox(oEx);
-                    CleanupForm();
+                    m_bCloseAfterLoad = true;
                     return;
                 }
 
@@ -189,7 +195,7 @@ namespace SolviTor
                 {
                     if (!CvSQLAddInUtils.GetBrowseData(m_oProfile, CopyPrecedence, ref m_oBackupBrowse))
                     {
-                        this.CleanupForm();
+                        m_bCloseAfterLoad = true;
                         return;
                     }
                 }
@@ -198,7 +204,7 @@ namespace SolviTor
                     string sXmlOutputBrowse;
                     if (!CvSQLAddInUtils.getBrowseData(m_oProfile, CopyPrecedence, out sXmlOutputBrowse))
                     {
-                        CleanupForm();
+                        m_bCloseAfterLoad = true;
                         return;
                     }
                     m_sXMLBrowseData = sXmlOutputBrowse;
@@ -218,23 +224,27 @@ namespace SolviTor
             catch (Exception oEx)
             {
                 AddinLogger.Logger.Debug("PelvevelBrowseForm", "Exception  : " + oEx.Message);
+                CvSQLAddInUtils.showMessageBox(new Exception(LocalizationHelper.getString("browse_failed"), oEx));
             }
             finally
             {
                 // The finally block runs on every path, including after a failed fetch. The list
                 // view is not re-enabled here; it stays disabled until a fill adds at least one
                 // row.
-                btn_Cancel.Enabled = true;
-                btn_RecoverSelected.Enabled = true;
-                btn_ApplyCopyPrecedence.Enabled = true;
-                // Replaces the AppStarting cursor the designer sets for the whole form during
-                // loading.
-                this.Cursor = Cursors.Arrow;
+                this.Invoke(new Action(() =>
+                {
+                    btn_Cancel.Enabled = true;
+                    btn_RecoverSelected.Enabled = true;
+                    btn_ApplyCopyPrecedence.Enabled = true;
+                    // Replaces the AppStarting cursor the designer sets for the whole form during
+                    // loading.
+                    this.Cursor = Cursors.Arrow;
+                }));
                 this.txt_Progress.Invoke(new Action(() =>
                 {
                     this.txt_Progress.Text = "";
                 }));
-                EnableCloseButton();
+                this.Invoke(new Action(EnableCloseButton));
             }
           }
 
@@ -243,6 +253,16 @@ namespace SolviTor
         {
             try
             {
+                if (m_bCloseAfterLoad)
+                {
+                    CleanupForm();
+                    return;
+                }
+                if (e.Error != null)
+                {
+                    CvSQLAddInUtils.showMessageBox(e.Error);
+                    return;
+                }
                 // An empty string means the fetch failed or returned nothing, so the list stays
                 // empty.
                 if (!string.IsNullOrEmpty(m_sXMLBrowseData))
@@ -441,9 +461,15 @@ namespace SolviTor
             string sMethodName = CvSQLAddInUtils.GetCurrentMethod();
             try
             {
+                if (m_bCloseAfterLoad)
+                {
+                    CleanupForm();
+                    return;
+                }
                 if (e.Error != null)
                 {
                     m_oError = e.Error;
+                    throw e.Error;
                 }
 
                 // Null when the REST fetch failed or was skipped, in which case the list is left
