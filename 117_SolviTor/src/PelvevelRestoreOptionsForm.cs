@@ -167,7 +167,7 @@ namespace SolviTor
 
             try
             {
-                DisableCloseButton();
+                this.Invoke(new Action(DisableCloseButton));
 
                 String jobId;
                 string sErrorMessage;
@@ -253,8 +253,11 @@ namespace SolviTor
                 {
                     txt_Progress.Text = "";
                 }));
-                Close();
-                Dispose();
+                this.Invoke(new Action(() =>
+                {
+                    Close();
+                    Dispose();
+                }));
             }
         }
         
