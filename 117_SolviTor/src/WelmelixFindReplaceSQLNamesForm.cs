@@ -336,9 +336,9 @@ namespace SolviTor
             try
             {
                 AddinLogger.Logger.Debug(sFunctionName, "Row index init [" + m_nRowIndex + "] Column Index [" + m_nColumnIndex + "]");
-                // Same wrap rule as Find Next: from the last row on, the dialog reports no match
-                // and restarts at row 0 without replacing.
-                if (m_nRowIndex >= m_oRestoreOptionsForm.dataGrid.RowCount - 1)
+                // Once the saved row is past the last row, the dialog reports no match and
+                // restarts at row 0 without replacing.
+                if (m_nRowIndex >= m_oRestoreOptionsForm.dataGrid.RowCount)
                 {
                     MessageBox.Show("Given pattern is not found.",
                                 "No Pattern",
