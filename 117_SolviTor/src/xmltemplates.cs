@@ -391,7 +391,6 @@ namespace SolviTor
                 oSubTaskInfo.options.restoreOptions.browseOption = new EvveTix.BrowseOption();
                 oSubTaskInfo.options.restoreOptions.browseOption.backupset = new CvEntitiesMsg.BackupSetEntity();
                 oSubTaskInfo.options.restoreOptions.browseOption.backupset.backupsetName = "defaultBackupSet";
-                oSubTaskInfo.options.restoreOptions.browseOption.backupset.backupsetName = sClientName;
                 oSubTaskInfo.options.restoreOptions.browseOption.commCellId = 2;
                 oSubTaskInfo.options.restoreOptions.browseOption.listMedia = false;
                 oSubTaskInfo.options.restoreOptions.browseOption.mediaOption = new EvveTix.MediaBrowseOption();
@@ -877,7 +876,6 @@ namespace SolviTor
 				oSubTaskInfo.options.restoreOptions.browseOption = new EvveTix.BrowseOption();
                 oSubTaskInfo.options.restoreOptions.browseOption.backupset = new CvEntitiesMsg.BackupSetEntity();
                 oSubTaskInfo.options.restoreOptions.browseOption.backupset.backupsetName = "defaultBackupSet";
-                oSubTaskInfo.options.restoreOptions.browseOption.backupset.backupsetName = oCvSQLOptions.sClientName;
                 oSubTaskInfo.options.restoreOptions.browseOption.commCellId = 2;
                 oSubTaskInfo.options.restoreOptions.browseOption.listMedia = false;
                 oSubTaskInfo.options.restoreOptions.browseOption.mediaOption = new EvveTix.MediaBrowseOption();
