@@ -897,7 +897,7 @@ SELECT @SPVersionTableExists";
                 if (pDataSet == null)
                     return false;
 
-                if (pDataSet.Tables[0].Rows.Count == 0)
+                if (pDataSet.Tables[0].Rows.Count > 0)
                     return true;
             }
             catch (Exception exp)
