@@ -173,6 +173,36 @@ public class SolviTorTests
         }
     }
 
+    // Replace after Find Next changes the row found, the last one too; a "not found" box is answered OK.
+    [Fact]
+    public void ReplaceChangesTheLastRowFound()
+    {
+        const BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Instance;
+        using (var restore = new PelvevelRestoreOptionsForm(new[] { "db1" }, "", Profile()))
+        using (var find = new WelmelixFindReplaceSQLNamesForm(restore))
+        using (var boxes = new Timer { Interval = 100, Enabled = true })
+        {
+            boxes.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray()) f.Close(); };
+            restore.dataGrid.DataSource = new System.ComponentModel.BindingList<PelvevelRestoreOptionsForm.fileInfo>
+                { new PelvevelRestoreOptionsForm.fileInfo("db1", "db1", @"D:\Data\db1.mdf"), new PelvevelRestoreOptionsForm.fileInfo("db1", "db1_log", @"C:\Old\db1.ldf") };
+            restore.Show();
+            ((TextBox)find.GetType().GetField("txt_FindWhat", Own).GetValue(find)).Text = @"c:\old";
+            ((TextBox)find.GetType().GetField("txt_ReplaceWith", Own).GetValue(find)).Text = @"E:\Logs\";
+            foreach (string click in new[] { "btn_FindNext_Click", "btn_Replace_Click" })
+                find.GetType().GetMethod(click, Own).Invoke(find, new object[] { null, EventArgs.Empty });
+            Assert.Equal(new[] { @"D:\Data\db1.mdf", @"E:\Logs\db1.ldf" }, restore.dataGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
+        }
+    }
+
+    // The REST restore request browses the default backup set; the client is not its name.
+    [Fact]
+    public void RestoreRequestBrowsesTheDefaultBackupSet()
+    {
+        var options = new ds_RestoreOptions { sDatabases = new List<string> { "db1" }, restoreType = "1", sToDateTime = "07/06/2015-14:51:00" };
+        Assert.True(XMLTemplates.CreateRestoreCreateTaskTemplate("client1", "SQL1", "default", options, out var request, out string error), error);
+        Assert.Equal("defaultBackupSet", request.taskInfo.subTasks[0].options.restoreOptions.browseOption.backupset.backupsetName);
+    }
+
     // The history window's backup job list: the script output between the first "jobID" and "GetJobList completed".
     [Fact]
     public void HistoryKeepsTheJobListOfTheScriptOutput()
