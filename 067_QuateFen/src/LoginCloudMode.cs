@@ -303,6 +303,7 @@ namespace QuateFen
                 IsActivationFailed = true;
                 
                 IntPtr ptrErrorStr = IntPtr.Zero;
+                retCode = -1;
                 ptrErrorStr = GetEdgeDriveSetupFailLocalisedMsg();
                 LabelMessage = Utilities.StringFromNativeUtf8(ref ptrErrorStr);
             }
@@ -449,10 +450,11 @@ namespace QuateFen
                         Program.DataManager.FormInstance.Show();
                         Program.DataManager.FormInstance.BringToFront();
                         Program.DataManager.FormInstance.Activate();
-                        // This method closes the form after the success dialogs, but the status
-                        // branch still goes on to the second restart prompt below.
+                        // This method closes the form after the success dialogs and returns, so the
+                        // restart prompt below is shown only on the failure path.
                         ShowRestartExplorerDialogBox();
                         ThreadHelperClass.close(this);
+                        return;
                     }
                     else
                     {
@@ -760,7 +762,7 @@ namespace QuateFen
                 // Append the username to construct the query string
                 strResponse = "";
                 string queryStringfornumberofSAMLapps = "/webconsole/api/commcellredirect/redirectlistforuser?user=";
-                userName = userName.Replace("\\","%5c");
+                userName = Uri.EscapeDataString(userName);
                 queryStringfornumberofSAMLapps += userName;
                
 
@@ -833,7 +835,7 @@ namespace QuateFen
                 strDeviceId = Utilities.GetStringFromPtr(GetDeviceId());
                 // Kept so StartCloudMode_Thread can pass the same device ID to SetAuthToken.
                 m_strDeviceId = strDeviceId;
-                queryStringfornumberofSAMLapps = "/webconsole/initiateMobileSaml.do?consoleType=" + consoleType + "&samlAppKey=" + samlAppKey_Base64Encoded + "&deviceId=" + strDeviceId + "&username=" + userName;
+                queryStringfornumberofSAMLapps = "/webconsole/initiateMobileSaml.do?consoleType=" + consoleType + "&samlAppKey=" + Uri.EscapeDataString(samlAppKey_Base64Encoded) + "&deviceId=" + strDeviceId + "&username=" + userName;
                 redirectUrlForSAML = csOsArch + queryStringfornumberofSAMLapps;
 
               
