@@ -506,15 +506,15 @@ namespace QuateFen
             // TrySamlLogin logs that at debug level, and the normal password entry follows.
             if (appType == (int)SAMLAppType.APPTYPE_SAML)
             {
-                // The app key is sent as Base64 of its UTF-8 bytes, so characters that are special
-                // in a URL never appear raw in the query.
+                // The app key is sent as Base64 of its UTF-8 bytes, escaped, so characters that are
+                // special in a URL never appear raw in the query.
                 byte[] arr = Encoding.UTF8.GetBytes(appKey);
                 samlAppKey = Convert.ToBase64String(arr);
                 consoletype = (int)ConsoleType.WBEBCONSOLE;
                 IntPtr ptrDeviceId = GetDeviceId();
                 deviceId = Utilities.GetStringFromPtr(ptrDeviceId);
                 // userName here is already in its %5c-escaped form from the start of this method.
-                string uri = "/webconsole/initiateMobileSaml.do?consoleType=" + consoletype.ToString() + "&samlAppKey=" + samlAppKey + "&deviceId=" + deviceId + "&username=" + userName;
+                string uri = "/webconsole/initiateMobileSaml.do?consoleType=" + consoletype.ToString() + "&samlAppKey=" + Uri.EscapeDataString(samlAppKey) + "&deviceId=" + deviceId + "&username=" + userName;
                 redirectUrlForSAML = webguiUrl + uri;
                 return true;
             }
@@ -1026,7 +1026,7 @@ namespace QuateFen
 
             // A server name read from the registry takes priority over anything typed into the
             // backup server box.
-            if (backupserver.Text != "" && string.IsNullOrEmpty(cshostname))
+            if (backupserver.Text != "" && backupserver.Text != Program.GetLocalizeText(100664078u) && string.IsNullOrEmpty(cshostname))
             {
                 m_csHostName = backupserver.Text;
             }
