@@ -63,7 +63,7 @@ namespace Pelvevel.Exchange
 
             try
             {
-                hrefs = LookupAutoDiscoverUrlListFromAD();
+                hrefs = LookupAutoDiscoverUrlListFromAD(adServer);
             }
             catch (Exception ex)
             {
@@ -149,6 +149,11 @@ namespace Pelvevel.Exchange
 
         public bool Discover(string smtpAddrOrLegacyDN, string autoDiscoverUrl)
         {
+            return Discover(smtpAddrOrLegacyDN, autoDiscoverUrl, new HashSet<string>(StringComparer.OrdinalIgnoreCase));
+        }
+
+        private bool Discover(string smtpAddrOrLegacyDN, string autoDiscoverUrl, HashSet<string> visited)
+        {
             if (smtpAddrOrLegacyDN == string.Empty)
             {
                 throw new ArgumentException("Argument could not be empty","smtpAddr");               
@@ -173,7 +178,16 @@ namespace Pelvevel.Exchange
             AutoDiscoverRedirect redirect = ReadRedirect();
             if (redirect != null)
             {
-                return Discover(redirect.RedirectAddr, redirect.RedirectURL);
+                string redirectUrl = string.IsNullOrEmpty(redirect.RedirectURL)
+                    ? GetDiscoverUrlFromSmtpAddr(redirect.RedirectAddr)
+                    : redirect.RedirectURL;
+                if (!visited.Add(redirect.RedirectAddr + " " + redirectUrl))
+                {
+                    _Error.Code = "-1";
+                    _Error.Message = "Autodiscover redirect loop";
+                    return false;
+                }
+                return Discover(redirect.RedirectAddr, redirectUrl, visited);
             }
             else
             {
@@ -789,6 +803,11 @@ namespace Pelvevel.Exchange
             else
                 req.UseDefaultCredentials = true;
                 
+            if (req.RequestUri.Scheme != Uri.UriSchemeHttps)
+            {
+                req.UseDefaultCredentials = false;
+                req.Credentials = null;
+            }
             System.Net.ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptAllCertifications);
             req.Method = "POST";
             req.ContentType = "text/xml; charset=utf-8";
