@@ -124,6 +124,36 @@ namespace Exchange.Tests
             }
         }
 
+        // POX autodiscover: a server that keeps redirecting to the same address and URL ends the lookup with a failure.
+        [Fact]
+        public void AutoDiscover_RedirectLoopFails()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port, requests = 0;
+            probe.Stop();
+            string url = $"http://127.0.0.1:{port}/autodiscover/autodiscover.xml";
+            using (var listener = new HttpListener())
+            {
+                listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+                listener.Start();
+                Task.Run(() =>
+                {
+                    while (true)
+                    {
+                        var context = listener.GetContext();
+                        requests++;
+                        byte[] body = Encoding.UTF8.GetBytes("<Autodiscover xmlns='http://schemas.microsoft.com/exchange/autodiscover/responseschema/2006'><Response xmlns='http://schemas.microsoft.com/exchange/autodiscover/outlook/responseschema/2006a'>"
+                            + $"<Account><Action>redirectAddr</Action><RedirectAddr>ann@x.com</RedirectAddr><RedirectURL>{url}</RedirectURL></Account></Response></Autodiscover>");
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                });
+                Assert.False(new Pelvevel.Exchange.Autodiscover().Discover("ann@x.com", url));
+                Assert.Equal(2, requests);
+            }
+        }
+
         [Fact]
         public void AgentlessUI_OnPremisesDiscoveryRunsToTheDirectoryLookup()
         {
