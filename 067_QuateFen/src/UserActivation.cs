@@ -460,7 +460,7 @@ namespace QuateFen
                 samlAppKey = System.Convert.ToBase64String(bytes); ;
                 consoleTypeAV = 34; //Edge MonitorConsole Type
                 deviceId = Utilities.GetStringFromPtr(GetDeviceId());
-                string samlRedirectRequestBodyTail = "/webconsole/initiateMobileSaml.do?consoleType=" + consoleTypeAV + "&samlAppKey=" + samlAppKey + "&deviceId=" + deviceId;
+                string samlRedirectRequestBodyTail = "/webconsole/initiateMobileSaml.do?consoleType=" + consoleTypeAV + "&samlAppKey=" + Uri.EscapeDataString(samlAppKey) + "&deviceId=" + deviceId;
                 redirectUrlForSAML = WebGuiUrl + samlRedirectRequestBodyTail;
                 return true;
             }
