@@ -831,7 +831,7 @@ namespace ConfigureClientTool.ViewModels
                 base64encodedString = Convert.ToBase64String(bytes);
                 consoleType = 3;
                 string devId = Marshal.PtrToStringAnsi(GetDeviceId());
-                url = "/webconsole/initiateMobileSaml.do?consoleType=" + consoleType.ToString() + "&samlAppKey=" + base64encodedString + "&deviceId=" + devId;
+                url = "/webconsole/initiateMobileSaml.do?consoleType=" + consoleType.ToString() + "&samlAppKey=" + Uri.EscapeDataString(base64encodedString) + "&deviceId=" + devId;
                 redirectUrlForSAML = (myUrl + url);
                 return true;
             }
