@@ -289,15 +289,15 @@ namespace MigrationToolV2
                     appType = redForUser.AvailableRedirects[0].appType;
                 }
             }
-            // The SSO path is taken only when appType is 2. The app key is sent Base64-encoded,
-            // and the other query values are added as they are.
+            // The SSO path is taken only when appType is 2. The app key is sent Base64-encoded and
+            // escaped, and the other query values are added as they are.
             if (appType == 2)
             {
                 byte[] temp_1 = Encoding.UTF8.GetBytes(samlAppKey);
                 rawSAMLAppKey = System.Convert.ToBase64String(temp_1);
                 consoleType = 34;
                 deviceId = migrationToolViewModel.getDeviceId();
-                string tq = "/webconsole/initiateMobileSaml.do?consoleType=" + consoleType.ToString() + "&samlAppKey=" + rawSAMLAppKey + "&deviceId=" + deviceId + "&username=" + MigrationToolViewModel.strUserName;
+                string tq = "/webconsole/initiateMobileSaml.do?consoleType=" + consoleType.ToString() + "&samlAppKey=" + Uri.EscapeDataString(rawSAMLAppKey) + "&deviceId=" + deviceId + "&username=" + MigrationToolViewModel.strUserName;
                 MigrationToolViewModel.strRedirectUrlForSAML = csWebGuiUrl + tq;
                 MigrationToolViewModel.bSAMLFlag = true;
             }
