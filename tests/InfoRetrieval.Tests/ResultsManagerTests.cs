@@ -71,6 +71,39 @@ public class ResultsManagerTests
             Assert.Equal("http://admin:16089/ViewSourceServlet?id=1", r.IndividualResponse.resultItems.resultItem[0].viewsourceurl);
         }
     }
+
+    [Fact]
+    public void SearchWithoutQueryParametersStillAsksForItsPage()
+    {
+        using (var s = new QrServer())
+        {
+            Serve(s);
+            var mgr = new SolraRioResultsManager { ID = "7", Name = "FAST5" };
+            IRContextInfo ctx = Context("FAST5", "127.0.0.1:" + s.Port);
+            ctx.ProcessingInfo.QueryParameters = null;
+            ctx.ProcessingInfo.ResultOffset = 1;
+            Assert.True(mgr.InitializeSearchResultsManager(ctx));
+            mgr.ExecuteSearch(FqlBuilderTests.Criteria("invoice"));
+            Assert.Contains("offset=1&hits=10&", s.Requests.Last());
+        }
+    }
+
+    [Fact]
+    public void TagSearchAfterASearchReturnsNoOldDocuments()
+    {
+        using (var s = new QrServer())
+        {
+            Serve(s);
+            var mgr = new SolraRioResultsManager { ID = "7", Name = "FAST5" };
+            IRContextInfo ctx = Context("FAST5", "127.0.0.1:" + s.Port);
+            Assert.True(mgr.InitializeSearchResultsManager(ctx));
+            Assert.Equal(2, mgr.ExecuteSearch(FqlBuilderTests.Criteria("invoice")).IndividualResponse.proccessingInfo.totalHits);
+            ctx.IRSearchType = IRContextInfo.SearchType.TAG_SEARCH;
+            IRResultCollection r = mgr.ExecuteSearch(FqlBuilderTests.Criteria("invoice"));
+            Assert.Equal(0, r.IndividualResponse.proccessingInfo.totalHits);
+            Assert.Null(r.IndividualResponse.resultItems);
+        }
+    }
 }
 
 public class Fast4ManagerTests
