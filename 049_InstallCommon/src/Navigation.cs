@@ -814,7 +814,7 @@ namespace InstallCommon
             // progress.
             if (!m_quit && !string.IsNullOrWhiteSpace(stepName))
             {
-                InstallKey.SetStepStatus(stepName, state.ToString());
+                InstallKey.SetStepStatus(stepName, StateName.Of(state));
             }
         }
 

@@ -26,4 +26,11 @@ namespace InstallCommon
         // the installer's names
         Completed = Complete, Failed = Incomplete, NotStarted = Notstart, Skip = Skipped, Success = Complete, finished = Complete, skipped = Skipped
     }
+
+    /// <summary>The name a step status is stored under: its value's first name, which GetStepStatus reads back.</summary>
+    public static class StateName
+    {
+        static readonly string[] names = { "Complete", "Incomplete", "Notstart", "Skipped", "NotSelected" };
+        public static string Of(State state) { return names[(int)state]; }
+    }
 }
