@@ -105,14 +105,11 @@ namespace InstallCommon
     public partial class CommonUtils
     {
         #region Installer sessions (named mutexes)
-        /// <summary>Creates the named mutex; null when another installer already holds it.</summary>
+        /// <summary>Creates the named mutex, owned by this installer, or opens the one another installer holds.</summary>
         public static System.Threading.Mutex CheckAndCreateMutex(string name)
         {
             bool created;
-            var mutex = new System.Threading.Mutex(true, name, out created);
-            if (created) return mutex;
-            mutex.Dispose();
-            return null;
+            return new System.Threading.Mutex(true, name, out created);
         }
 
         public static bool CheckExistingMutex(string name)
@@ -123,16 +120,14 @@ namespace InstallCommon
             return true;
         }
 
-        /// <summary>Waits up to the given seconds for the named mutex to be released; true once it is free.</summary>
+        /// <summary>Waits up to the given seconds to hold the named mutex; true once this installer holds it or it is gone.</summary>
         public static bool CheckMutexAndWait(string name, int seconds, bool log = false)
         {
-            for (int i = 0; i <= seconds; i++)
-            {
-                if (!CheckExistingMutex(name)) return true;
-                if (log) Log("Waiting for [{0}] to be released", name);
-                System.Threading.Thread.Sleep(1000);
-            }
-            return false;
+            System.Threading.Mutex m;
+            if (!System.Threading.Mutex.TryOpenExisting(name, out m)) return true;
+            if (log) Log("Waiting for [{0}] to be released", name);
+            try { return m.WaitOne(seconds * 1000); }
+            catch (System.Threading.AbandonedMutexException) { return true; }
         }
         #endregion
 
