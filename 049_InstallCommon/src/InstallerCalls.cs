@@ -126,8 +126,11 @@ namespace InstallCommon
             System.Threading.Mutex m;
             if (!System.Threading.Mutex.TryOpenExisting(name, out m)) return true;
             if (log) Log("Waiting for [{0}] to be released", name);
-            try { return m.WaitOne(seconds * 1000); }
-            catch (System.Threading.AbandonedMutexException) { return true; }
+            using (m)
+            {
+                try { return m.WaitOne(seconds * 1000); }
+                catch (System.Threading.AbandonedMutexException) { return true; }
+            }
         }
         #endregion
 
