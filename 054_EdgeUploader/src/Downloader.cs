@@ -696,8 +696,8 @@ namespace EdgeUploader
 
         private bool IsFileQueued(string fileGUID)
         {
-            return taskList.Any(t => !t.IsCompleted && t.AsyncState is Tuple<DownloadFile[], CancellationTokenSource>
-                && ((Tuple<DownloadFile[], CancellationTokenSource>)t.AsyncState).Item1.Any(f => f._fileData["FileGUID"].ToString() == fileGUID));
+            return taskList.Any(t => !t.IsCompleted && t.AsyncState is Tuple<DownloadFile[], CancellationTokenSource> group
+                && group.Item1.Any(f => f._fileData["FileGUID"].ToString() == fileGUID));
         }
 
         public void Pause()
