@@ -263,9 +263,8 @@ namespace QuateFen
                 }
                 else
                 {
-                    // displaySAMLLoginPage starts its own STA thread, so this thread only disables
-                    // the inputs and returns. SAMLThread can then finish while the dialog is still
-                    // open.
+                    // displaySAMLLoginPage runs the dialog on its own STA thread and waits for it,
+                    // so SAMLThread stays alive until the dialog has closed.
                     var ts = new Thread(() =>
                     {
                         ThreadHelperClass.disabled(this, password);
@@ -275,6 +274,7 @@ namespace QuateFen
                         displaySAMLLoginPage(ref redirectUrlForSAML);
                     });
                     ts.Start();
+                    ts.Join();
                 }
             }
             stopWatch.Stop();
@@ -560,6 +560,7 @@ namespace QuateFen
             ts.SetApartmentState(ApartmentState.STA);
             ts.IsBackground = true;
             ts.Start(redirectUrl);
+            ts.Join();
         }
 
         /// <summary>
@@ -648,6 +649,7 @@ namespace QuateFen
                 {
                     if (IsActivationDeferred)
                     {
+                        ProgressThreadKillInProgress = true;
                         pb_progress_bar.Hide();
                         ThreadHelperClass.SetText(this, Loadinglabel1, LabelMessage.ToString());
                         // AutoSize grows the label with the text. When it gets wider than the
@@ -1194,6 +1196,7 @@ namespace QuateFen
             this.username.Text = "Username";
             this.username.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.username.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Userame_KeyPressed);
+            this.username.TextChanged += new System.EventHandler(this.username_TextChanged);
             this.username.Enter += new System.EventHandler(this.username_Enter);
             this.username.Leave += new System.EventHandler(this.username_Leave);
             // 
