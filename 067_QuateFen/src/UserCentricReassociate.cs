@@ -544,10 +544,20 @@ namespace QuateFen
                 {
                     try
                     {
-                        Program.Log.DebugLvl(methodName, 10, "Selected index Element ClientId: " + m_userCentricActivateResp.associatedClients.ElementAt(radiobox.SelectedIndex - 1).clientId);
-                        Program.Log.DebugLvl(methodName, 10, "Selected index Element ClientName: " + m_userCentricActivateResp.associatedClients.ElementAt(radiobox.SelectedIndex - 1).clientName);
-                        m_selectedClientId = m_userCentricActivateResp.associatedClients.ElementAt(radiobox.SelectedIndex - 1).clientId;
-                        m_displayName = m_userCentricActivateResp.associatedClients.ElementAt(radiobox.SelectedIndex - 1).displayName;
+                        if (m_userCentricActivateResp.isassociatedClientsSet)
+                        {
+                            Program.Log.DebugLvl(methodName, 10, "Selected index Element ClientId: " + m_userCentricActivateResp.associatedClients.ElementAt(radiobox.SelectedIndex - 1).clientId);
+                            Program.Log.DebugLvl(methodName, 10, "Selected index Element ClientName: " + m_userCentricActivateResp.associatedClients.ElementAt(radiobox.SelectedIndex - 1).clientName);
+                            m_selectedClientId = m_userCentricActivateResp.associatedClients.ElementAt(radiobox.SelectedIndex - 1).clientId;
+                            m_displayName = m_userCentricActivateResp.associatedClients.ElementAt(radiobox.SelectedIndex - 1).displayName;
+                        }
+                        else
+                        {
+                            Program.Log.DebugLvl(methodName, 10, "Selected index Element ClientId: " + m_userCentricActivateResp.userCentricClient.ElementAt(radiobox.SelectedIndex - 1).clientId);
+                            Program.Log.DebugLvl(methodName, 10, "Selected index Element ClientName: " + m_userCentricActivateResp.userCentricClient.ElementAt(radiobox.SelectedIndex - 1).clientName);
+                            m_selectedClientId = m_userCentricActivateResp.userCentricClient.ElementAt(radiobox.SelectedIndex - 1).clientId;
+                            m_displayName = m_userCentricActivateResp.userCentricClient.ElementAt(radiobox.SelectedIndex - 1).displayName;
+                        }
                     }
                     catch(Exception ex)
                     {
