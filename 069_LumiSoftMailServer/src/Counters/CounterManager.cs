@@ -79,7 +79,8 @@ namespace LumiSoft.MailServer.Counters
         /// </summary>
         public void StopTicker()
         {
-            _tickTimer.Enabled = false;
+            if (_tickTimer != null)
+                _tickTimer.Enabled = false;
         }
 
         /// <summary>
