@@ -121,7 +121,7 @@ namespace LumiSoft.MailServer
 							backupSources.Add(bs);
 						}
 
-						_userInfo.TimeStamp = DateTime.Now;
+						_userInfo.TimeStamp = DateTime.UtcNow;
 						UpdateClientIP(clientIP);
 
 						cache.UpdateBackupSources(backupSources);
@@ -212,7 +212,7 @@ namespace LumiSoft.MailServer
 				// selectable by name.
 				cache.AddFolders(folderList);
 
-				_userInfo.LastListFolderTime = DateTime.Now;
+				_userInfo.LastListFolderTime = DateTime.UtcNow;
                 cache.UpdateMailbox(_userInfo);
 			}
 			else
@@ -410,7 +410,7 @@ namespace LumiSoft.MailServer
 						f.CutOffRetrieveEndTime = cutOff.UpdateRetrieveEndTime;
 						f.LastBackupTime = mbx.LastSuccessBackupTime;
 						f.LastMessageTime = lastMessageTime;
-						f.TimeStamp = DateTime.Now;
+						f.TimeStamp = DateTime.UtcNow;
 
 						cache.UpdateFolder(f);
 
@@ -664,11 +664,11 @@ namespace LumiSoft.MailServer
                             }
 
                             var messageList = cache.GetMessagesInFolder(_folder, cutOff.StartTime, cutOff.EndTime).ToList();
-                            int end = (int)(v.End == long.MaxValue ? messageList.Count - 1 : v.End);
+                            int end = (int)(v.End == long.MaxValue ? messageList.Count : v.End);
 
                             if (end < 1)
                                 end = 1;
-                            foreach (var m in messageList.Skip((int)v.Start).Take((int)(end - v.Start + 1)))
+                            foreach (var m in messageList.Skip((int)v.Start - 1).Take((int)(end - v.Start + 1)))
                             {
                                 searchEvent.AddMessage(m.UID);
                             }

@@ -57,6 +57,7 @@ public class ImapGatewayTests : IDisposable
             // searches go to the web service, which applies them to the mailbox; a bracketed list is one group
             Assert.StartsWith("* SEARCH 1\n", cmd("a7 SEARCH (FROM \"alice\" NOT SUBJECT \"Lunch\")"));
             Assert.StartsWith("* SEARCH\n", cmd("a8 SEARCH BODY \"pizza\""));
+            Assert.StartsWith("* SEARCH 1\n", cmd("a9 SEARCH (1)")); // sequence numbers count from 1
             string fetched = cmd("a5 FETCH 1 (UID BODY[])");
             Assert.Contains("Subject: Budget 2025", fetched);
             Assert.Contains("Numbers attached", fetched);
