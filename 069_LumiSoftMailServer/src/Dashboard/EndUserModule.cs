@@ -99,7 +99,7 @@ namespace LumiSoft.MailServer.Dashboard
             if (String.IsNullOrEmpty(source))
                 return false;
 
-            return cache.Mailbox.UpdateSource.IndexOf(clientIP) != -1;
+            return source.Split(',').Contains(clientIP);
         }
 
         private bool IsSameUser(string user1, string user2)
