@@ -186,8 +186,8 @@ namespace LumiSoft.MailServer {
         }
 
         /// <summary>
-        /// Falls back to an empty database when the file is absent or cannot be read. Errors other
-        /// than a missing file are logged.
+        /// Falls back to an empty database when the file is absent. Errors other than a missing
+        /// file are logged and rethrown.
         /// </summary>
         public static MailUIDDB LoadDB(string sMailboxGUID)
         {
@@ -199,8 +199,7 @@ namespace LumiSoft.MailServer {
             {
                 if (File.Exists(UIDMap.m_gsDBFolder + sMailboxGUID))
                 {
-                    // FileShare.None makes a concurrent open fail, and that failure also ends in
-                    // an empty database.
+                    // FileShare.None makes a concurrent open fail, and that failure is rethrown.
                     Stream stream = new FileStream(UIDMap.m_gsDBFolder + sMailboxGUID,
                                     FileMode.Open, FileAccess.Read, FileShare.None);
                     if (stream != null)
@@ -214,7 +213,10 @@ namespace LumiSoft.MailServer {
             {
                 // mailUIDDB has not been created before
                 if (!(ex is FileNotFoundException))
+                {
                     Error.DumpError(ex);
+                    throw;
+                }
             }
 
             return mailUIDDB;
