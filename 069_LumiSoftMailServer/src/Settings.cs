@@ -414,7 +414,7 @@ namespace LumiSoft.MailServer
                         certificate = PaseCertificate(file);
                     }
                    
-                    if (certificate == null && ((byte[])dr[m_gsXML_SSL_CERTIFICATE]).Length != 0)
+                    if (certificate == null && dr[m_gsXML_SSL_CERTIFICATE] != DBNull.Value && ((byte[])dr[m_gsXML_SSL_CERTIFICATE]).Length != 0)
                     {
                         certificate = PaseCertificate(dr[m_gsXML_SSL_CERTIFICATE]);
                     }
@@ -461,7 +461,7 @@ namespace LumiSoft.MailServer
             {
                 foreach (DataRow dr in _settingDS.Tables[m_gsXML_IMAP_BINDINGS].Rows)
                 {
-                    if (dr[m_gsXML_SSL_CERTIFICATE_FILE].ToString().Length > 0 || ((byte[])dr[m_gsXML_SSL_CERTIFICATE]).Length != 0)
+                    if (dr[m_gsXML_SSL_CERTIFICATE_FILE].ToString().Length > 0 || (dr[m_gsXML_SSL_CERTIFICATE] != DBNull.Value && ((byte[])dr[m_gsXML_SSL_CERTIFICATE]).Length != 0))
                         return true;
                 }
                 return false;

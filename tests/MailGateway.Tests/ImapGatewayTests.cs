@@ -81,6 +81,13 @@ public class ImapGatewayTests : IDisposable
                 Assert.Contains("from 30 to 2 days before today", web.DownloadString("/enduser/cutoff/bob%40corp"));
                 Assert.Contains("alice is not signed in", web.DownloadString("/enduser/cutoff/alice"));
             }
+
+            // a binding whose stored certificate is cleared is plain TCP
+            var type = typeof(ImapServer).Assembly.GetType("LumiSoft.MailServer.Settings");
+            object settings = type.GetProperty("Instance").GetValue(null);
+            type.GetProperty("Certificate").SetValue(settings, null);
+            Assert.False((bool)type.GetProperty("HasCertificate").GetValue(settings));
+            Assert.Single((System.Collections.IList)type.GetProperty("BindInfos").GetValue(settings));
         }
     }
 }
