@@ -43,4 +43,13 @@ public class FqlBuilderTests
         var raw = new IRContextInfo { IRSearchType = IRContextInfo.SearchType.GALAXY_RAW_QUERY, RawQuery = "title:\"a\"" };
         Assert.Equal("title:\"a\"", new MasterFQLBuilder(c, raw).BuildQuery());
     }
+
+    // a group whose auxiliary groups are all empty keeps its own field criteria
+    [Fact]
+    public void GroupWithEmptyAuxiliaryGroupsKeepsItsFields()
+    {
+        var c = Criteria("x");
+        foreach (var g in c.ContentFilterCriteriaBinding["COMMON"].Value) g.AuxCriteria.Add(new IRFilterCriteriaGroup());
+        Assert.Contains("clid:or(string(\"2\"), string(\"5\"))", new MasterFQLBuilder(c, new IRContextInfo { IRSearchType = IRContextInfo.SearchType.STANDARD }).BuildQuery());
+    }
 }

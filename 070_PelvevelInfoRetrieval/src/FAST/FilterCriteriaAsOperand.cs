@@ -104,8 +104,8 @@ namespace Pelvevel.InfoRetrieval.FAST
                     {
                         strOperand = critGp.GroupingName + ":" + critGp.AuxBindingBooleanOperator.ToString() + ":Operation";
                     }
-                    // An aux set with no operands leaves res null even when outOperand was built,
-                    // so the field operand is lost in that case.
+                    // An aux set with no operands falls back to the field operand alone,
+                    // which may itself be null.
                     if(auxOperand.Operands != null && auxOperand.Operands.Count > 0)
                     {
                         if (outOperand == null)
@@ -120,6 +120,10 @@ namespace Pelvevel.InfoRetrieval.FAST
                             res.AddOperand(outOperand);
                             res.AddOperand(auxOperand);
                         }
+                    }
+                    else
+                    {
+                        res = outOperand;
                     }
                 }
             }
