@@ -133,7 +133,7 @@ namespace Pelvevel.InfoRetrieval.FAST
             {
                 if (string.IsNullOrEmpty (paramValue) == false )
                 {
-                    if (flag = map.TryGetValue (paramValue, out paramValEquiv) == false ) 
+                    if ((flag = map.TryGetValue (paramValue, out paramValEquiv)) == false ) 
                     {
                         paramValEquiv = paramValue ;
                     }
