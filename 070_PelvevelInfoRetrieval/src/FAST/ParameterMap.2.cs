@@ -49,8 +49,7 @@ namespace Pelvevel.InfoRetrieval.FAST
       try
       {
         if (!String.IsNullOrEmpty(paramValue))
-          bPMapContainsKey=true;
-        map.TryGetValue(paramValue, out paramValEquiv);
+          bPMapContainsKey = map.TryGetValue(paramValue, out paramValEquiv);
       }
       catch (Exception)
       {
