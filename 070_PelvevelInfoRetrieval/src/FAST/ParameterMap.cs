@@ -42,7 +42,7 @@ namespace Pelvevel.InfoRetrieval.FAST
                     flag = true;
                 }
                 
-                map.TryGetValue (paramValue, out paramValEquiv) ;
+                flag = map.TryGetValue (paramValue, out paramValEquiv) && flag ;
             }
             catch (System.Exception )
             {
