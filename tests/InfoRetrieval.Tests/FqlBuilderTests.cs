@@ -44,6 +44,14 @@ public class FqlBuilderTests
         Assert.Equal("title:\"a\"", new MasterFQLBuilder(c, raw).BuildQuery());
     }
 
+    // reserved words at both ends are quoted, and the words still get their implicit AND
+    [Fact]
+    public void KeywordWithReservedWordsAtBothEndsIsSplitIntoWords()
+    {
+        var b = new MasterFQLBuilder(Criteria("max Invoice min"), new IRContextInfo { IRSearchType = IRContextInfo.SearchType.STANDARD });
+        Assert.StartsWith("and((\"max\" AND Invoice AND \"min\"), ", b.BuildQuery());
+    }
+
     // a group whose auxiliary groups are all empty keeps its own field criteria
     [Fact]
     public void GroupWithEmptyAuxiliaryGroupsKeepsItsFields()

@@ -312,6 +312,7 @@ namespace Pelvevel.InfoRetrieval.FAST.StringProcessors
         /// <returns></returns>
         private static List<string> ProcessStringAsWordTokens(string strInput)
         {
+            bool wasQuoted = !string.IsNullOrEmpty(strInput) && strInput.StartsWith("\"") && strInput.EndsWith("\"");
             strInput = ProcessReservedWords(strInput);
 
             List<string> tokenized = new List<string>();
@@ -322,7 +323,7 @@ namespace Pelvevel.InfoRetrieval.FAST.StringProcessors
             }
 
             // A quoted token is kept whole rather than split; an empty pair "" yields no token.
-            if ((strInput.StartsWith("\"") && strInput.EndsWith("\"")))
+            if (wasQuoted)
             {
                 if (strInput.Length != 2)
                 {
