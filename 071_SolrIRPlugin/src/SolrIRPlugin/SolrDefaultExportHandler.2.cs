@@ -242,6 +242,7 @@ namespace SolrIRPlugin
             catch (Exception e)
             {
                 LogUtil.getLogger().DebugLvl("SolrDefaultExportHandler:exportStream_ProcessComplete", 1, "Exception thrown {0}", e.Message);
+                this.OnComplete(null);
             }
             finally
             {
@@ -368,14 +369,18 @@ namespace SolrIRPlugin
 
                             // Start a parallel task to process it now .
                             logger.DebugLvl("SolrDefaultExportHandler:Export", 1, "{0} : Export query returned. Starting new task to process the result", core);
-                            // The lambda reads this.exportStream when the task runs, not when it
-                            // is created, so the task may see the stream of a later host.
-                            this.coreTasks.Add(core, taskFactory.StartNew(() => this.exportStream.Process(), this.coreToken.Token));
-                            this.currentParallelCores++;
+                            // The lambda captures the current host's stream when the task is
+                            // created.
+                            SolrExportStream coreStream = this.exportStream;
+                            this.coreTasks.Add(core, taskFactory.StartNew(() => coreStream.Process(), this.coreToken.Token));
+                            lock (syncObj)
+                            {
+                                this.currentParallelCores++;
+                            }
 
                             // Allows at most two hosts to be processed at a time, checking once a
                             // second, and stops waiting once a cancellation is requested.
-                            while ((this.currentParallelCores >= 2) && (!this.coreToken.IsCancellationRequested))
+                            while ((Thread.VolatileRead(ref this.currentParallelCores) >= 2) && (!this.coreToken.IsCancellationRequested))
                             {
                                 logger.DebugLvl("SolrDefaultExportHandler:Export", 5, "2 cores requests are being processed. Wait for one of them to complete");
                                 Thread.Sleep(1000);
@@ -390,9 +395,12 @@ namespace SolrIRPlugin
                 }
 
                 logger.DebugLvl("SolrDefaultExportHandler:Export", 2, "Submitted requested to all cores. Waiting for complete event");
-                // Waits up to 2400000 ms, which is 40 minutes. The return value is ignored, so a
-                // timeout continues with whatever output has been set by then.
-                completeEvent.WaitOne(2400000);
+                // Waits up to 2400000 ms, which is 40 minutes. A timeout fails the export, which
+                // cancels the remaining hosts and the merge.
+                if (!completeEvent.WaitOne(2400000))
+                {
+                    throw new Exception("Export did not complete within the wait period");
+                }
 
                 if (this.numberOfCores == 1)
                 {
