@@ -334,12 +334,15 @@ namespace SolrIRPlugin
                         InitializeSolrEngine(h);
                         var input = base.Export(queryString, 0, 0, expInput);
                         exportStream = CreateExportStream(coreName, input);
-                        if (this.coreStreams == null)
+                        lock (this.syncObj)
                         {
-                            this.coreStreams = new Dictionary<string, SolrExportStream>();
-                        }
+                            if (this.coreStreams == null)
+                            {
+                                this.coreStreams = new Dictionary<string, SolrExportStream>();
+                            }
 
-                        this.coreStreams[coreName] = exportStream;
+                            this.coreStreams[coreName] = exportStream;
+                        }
 
                         // Synchronous mode and single-node exports process each result before the
                         // next host is queried.
@@ -357,7 +360,10 @@ namespace SolrIRPlugin
                             var coreStream = exportStream;
                             this.coreTasks.Add(coreName, tf.StartNew(() => coreStream.Process(false), this.coreToken.Token));
 
-                            this.currentParallelCores++;
+                            lock (this.syncObj)
+                            {
+                                this.currentParallelCores++;
+                            }
                             // At most two cores are processed at once. This polls every second and
                             // stops waiting on cancellation.
                             while (currentParallelCores >= 2 && !this.coreToken.IsCancellationRequested)
@@ -379,10 +385,13 @@ namespace SolrIRPlugin
                 {
                     logger.DebugLvl("SolrDefaultExportHandler:Export", (uint)MessageLevel.Debug, $"Submitted requested to all cores. Waiting for complete event");
                     // The wait is ExportMergeTimeout minutes, default 40, which gives 40 × 60 ×
-                    // 1000 = 2,400,000 ms. The result of WaitOne is not checked, so after a
-                    // timeout the code goes on with mergedOuput as it stands.
+                    // 1000 = 2,400,000 ms. On a timeout the export throws, and the catch below
+                    // cancels the cores and the merge.
                     var waitInMinutes = dmConf.GetWebSearchServerRegistrySettingAsNumber("ExportMergeTimeout", 40);
-                    completeEvent.WaitOne((int)waitInMinutes * 60 * 1000);
+                    if (!completeEvent.WaitOne((int)waitInMinutes * 60 * 1000))
+                    {
+                        throw new Exception("Export merge did not complete within the configured timeout");
+                    }
                 }
 
                 if (this.numberOfCores == 1)
