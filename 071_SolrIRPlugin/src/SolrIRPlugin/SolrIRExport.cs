@@ -232,13 +232,13 @@ namespace SolrIRPlugin
                         {
                             value = value.Replace("\"", "\"\"");
                         }
-                        if (value.Contains(","))
+                        if (value.Contains(",") || value.Contains("\""))
                         {
                             value = string.Format("\"{0}\"", value);
                         }
                         // Only Environment.NewLine is checked, so a value holding a bare "\n" on
                         // Windows is written unquoted.
-                        if (value.Contains(Environment.NewLine))
+                        else if (value.Contains(Environment.NewLine))
                         {
                             value = string.Format("\"{0}\"", value);
                         }
@@ -250,9 +250,9 @@ namespace SolrIRPlugin
                 resultObject.Append(',');
             }
 
-            // TrimEnd removes every trailing comma, so trailing empty columns are dropped too;
-            // e.g. fields a,b,c with only a set give "x" rather than "x,,".
-            return resultObject.ToString().TrimEnd(',');
+            // Only the separator after the last field is removed, so trailing empty columns keep
+            // their place; e.g. fields a,b,c with only a set give "x,,".
+            return resultObject.Length > 0 ? resultObject.ToString(0, resultObject.Length - 1) : string.Empty;
         }
 
         protected override void Write(object obj)
@@ -344,13 +344,13 @@ namespace SolrIRPlugin
             {
                 // format - cvturboguid, compound id, afid, afof, contentid
                 // get cvturboguid from doc
-                string cvturboguid = Fields.Contains("cvturboguid") ? Convert.ToString(((JValue)doc["cvturboguid"]).Value) : string.Empty;
+                string cvturboguid = Fields.Contains("cvturboguid") && doc["cvturboguid"] != null ? Convert.ToString(((JValue)doc["cvturboguid"]).Value) : string.Empty;
                 // Numeric-looking fields default to "0" and string ids to empty when not
                 // requested, so the record always has five columns.
-                string ccn = Fields.Contains("ccn") ? ((JValue)doc["ccn"]).Value.ToString() : "0";
-                string afid = Fields.Contains("afid") ? ((JValue)doc["afid"]).Value.ToString() : "0";
-                string afof = Fields.Contains("afof") ? ((JValue)doc["afof"]).Value.ToString() : "0";
-                string contentid = Fields.Contains("contentid") ? Convert.ToString(((JValue)doc["contentid"]).Value) : string.Empty;
+                string ccn = Fields.Contains("ccn") && doc["ccn"] != null ? ((JValue)doc["ccn"]).Value.ToString() : "0";
+                string afid = Fields.Contains("afid") && doc["afid"] != null ? ((JValue)doc["afid"]).Value.ToString() : "0";
+                string afof = Fields.Contains("afof") && doc["afof"] != null ? ((JValue)doc["afof"]).Value.ToString() : "0";
+                string contentid = Fields.Contains("contentid") && doc["contentid"] != null ? Convert.ToString(((JValue)doc["contentid"]).Value) : string.Empty;
                 string csvRecord = string.Format("{0},{1},{2},{3},{4}", cvturboguid, ccn, afid, afof, contentid);
 
                 commentsWriterfile.WriteLine(csvRecord);
