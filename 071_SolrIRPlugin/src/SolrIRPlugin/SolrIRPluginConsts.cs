@@ -52,20 +52,23 @@ namespace SolrIRPlugin
         /// <returns>A boolean indicating success.</returns>
         public static bool GetValueFor(string paramValue, out string paramValEquiv)
         {
-            // The result reflects only whether the input was non-empty, not whether the map held
-            // it, so an unknown name still returns true with an empty equivalent.
+            // The result reflects whether the map held the input, so an unknown name returns
+            // false with an empty equivalent.
             bool found = false;
             paramValEquiv = string.Empty;
 
             try
             {
-                if (!string.IsNullOrEmpty(paramValue))
+                if (!string.IsNullOrEmpty(paramValue) && map.TryGetValue(paramValue, out paramValEquiv))
                 {
                     found = true;
                 }
-                // On a miss TryGetValue sets the out value to null, replacing the empty string set
-                // above; a null key throws and is caught below.
-                map.TryGetValue(paramValue, out paramValEquiv);                
+                else
+                {
+                    // On a miss TryGetValue sets the out value to null, so the empty string is
+                    // restored here.
+                    paramValEquiv = string.Empty;
+                }
             }
             catch (Exception)
             {
