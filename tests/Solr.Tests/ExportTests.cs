@@ -11,7 +11,7 @@ namespace Solr.Tests
 {
     public class ExportTests
     {
-        const string SelectJson = @"{""responseHeader"":{""status"":0,""QTime"":2},""response"":{""numFound"":2,""start"":0,""docs"":[
+        const string SelectJson = @"{""responseHeader"":{""status"":0,""QTime"":2,""params"":{""rows"":""100""}},""response"":{""numFound"":2,""start"":0,""docs"":[
             {""contentid"":""c1"",""FileName"":""a,b.doc""},{""contentid"":""c2"",""FileName"":[""x"",""y""]}]}}";
 
         [Fact]
@@ -35,7 +35,7 @@ namespace Solr.Tests
 
                 string post = HttpUtility.UrlDecode(solr.Requests.Single(r => r.StartsWith("/solr/core/select")));
                 Assert.Contains("wt=json", post);
-                // One row per doc in field order; a value with a comma is quoted, an array is joined in quotes.
+                // One row per doc in field order (fewer than the rows Solr echoes); a value with a comma is quoted, an array is joined in quotes.
                 Assert.Equal("c1,\"a,b.doc\"\nc2,\"x,y\"\n", csv.Replace("\r", ""));
             }
         }

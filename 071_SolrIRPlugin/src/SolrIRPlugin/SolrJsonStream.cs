@@ -53,7 +53,7 @@ namespace SolrIRPlugin
         /// <summary>
         /// The writer is closed before subscribers are told, and Status is set last. Read treats
         /// Completed or Failed as the end of data, so the file must be complete by then. Errors
-        /// here are only logged.
+        /// here are logged and mark the run Failed.
         /// </summary>
         protected virtual void OnProcessComplete(bool success)
         {
@@ -72,6 +72,7 @@ namespace SolrIRPlugin
             catch (Exception ex)
             {
                 LogUtil.getLogger().DebugLvl("OnProcessComplete", 1, "Failed to mark process complete {0}", ex.Message);
+                Status = FileProcessingStates.Failed;
 
             }
         }
@@ -257,6 +258,7 @@ namespace SolrIRPlugin
                     }
                     if (Status != FileProcessingStates.NotStarted)
                     {
+                        FileProcessingStates statusBeforeRead = Status;
                         //If the stream ouput files are null, wait for initialized output csv files before
                         //reading from it                    
                         if (outCsvStream == null && ReportWriter != null && ReportWriter.WrittenFiles != null &&
@@ -278,7 +280,7 @@ namespace SolrIRPlugin
                             read = outCsvStream.Read(buffer, offset, count);
                         }
                         //In the failed case, processing loop gets cancelled abnormally and may not release all outputs
-                        if (read == 0 && (Status == FileProcessingStates.Failed || Status == FileProcessingStates.Completed))
+                        if (read == 0 && (statusBeforeRead == FileProcessingStates.Failed || statusBeforeRead == FileProcessingStates.Completed))
                         {
                             // A read of 0 before completion means the writer has not caught up
                             // yet, so the loop waits instead of ending the stream.
@@ -559,7 +561,7 @@ namespace SolrIRPlugin
 
         /// <summary>
         /// When rows is 0, the count must equal numFound. Otherwise, when there are hits, it must
-        /// equal rows. For example, with rows=100 and numFound=250, exactly 100 docs must be read.
+        /// not exceed rows. For example, with rows=100 and numFound=250, at most 100 docs may be read.
         /// </summary>
         protected virtual void ValidateItemCount(ulong count, string step)
         {
@@ -568,7 +570,7 @@ namespace SolrIRPlugin
                 throw new Exception(String.Format("{0}: Number of objects {1} from stream [{2}] doesnt match totalHits in solr response {3}",
                     CoreName, step, count, TotalHits));
             }
-            else if (Rows != 0 && TotalHits != 0 && Rows != (long)count)
+            else if (Rows != 0 && TotalHits != 0 && (long)count > Rows)
             {
                 throw new Exception(String.Format("{0}: Number of objects {1} from stream [{2}] doesnt match rows in solr response {3}",
                   CoreName, step, count, Rows));
@@ -599,7 +601,7 @@ namespace SolrIRPlugin
                     {
                         JArray tokenValues = (JArray)token;
                         if (tokenValues != null)
-                            sbCSVRecord.Append(string.Format("\"{0}\"", string.Join(",", tokenValues)));
+                            sbCSVRecord.Append(string.Format("\"{0}\"", string.Join(",", tokenValues).Replace("\"", "\"\"")));
                     }
                     else if (token is JValue)
                     {
