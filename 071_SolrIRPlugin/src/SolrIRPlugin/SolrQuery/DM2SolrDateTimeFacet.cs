@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using org.apache.solr.SolrSharp.Query;
 using System.Web;
+using System.Globalization;
 
 namespace SolrIRPlugin.SolrQuery
 {
@@ -181,7 +182,7 @@ namespace SolrIRPlugin.SolrQuery
                 }
                 // If only the start is given, the end defaults to DateTime.MaxValue. If only the
                 // end is given, the start defaults to DateTime.MinValue. Both defaults are
-                // formatted with the current culture. With neither, no range is sent.
+                // formatted in the ISO UTC form. With neither, no range is sent.
                 if (!string.IsNullOrEmpty(StartDateTime))
                 {
                     AddToFacetParam(UrlParamFieldPreset + SOLR_FACET_DATE_START, StartDateTime);
@@ -191,14 +192,14 @@ namespace SolrIRPlugin.SolrQuery
                     }
                     else
                     {
-                        AddToFacetParam(UrlParamFieldPreset + SOLR_FACET_DATE_END, DateTime.MaxValue.ToString());
+                        AddToFacetParam(UrlParamFieldPreset + SOLR_FACET_DATE_END, DateTime.MaxValue.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture));
                     }
                 }
                 else
                 {
                     if (!string.IsNullOrEmpty(EndDateTime))
                     {
-                        AddToFacetParam(UrlParamFieldPreset + SOLR_FACET_DATE_START, DateTime.MinValue.ToString());
+                        AddToFacetParam(UrlParamFieldPreset + SOLR_FACET_DATE_START, DateTime.MinValue.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'", CultureInfo.InvariantCulture));
                         AddToFacetParam(UrlParamFieldPreset + SOLR_FACET_DATE_END, EndDateTime);
                     }
                 }
