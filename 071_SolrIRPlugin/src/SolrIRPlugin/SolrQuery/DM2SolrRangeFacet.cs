@@ -125,7 +125,7 @@ namespace SolrIRPlugin.SolrQuery
       }
       set
       {
-        _rangeStart = value.ToString();
+        _rangeStart = value;
       }
     }
 
@@ -140,7 +140,7 @@ namespace SolrIRPlugin.SolrQuery
       }
       set
       {
-        _rangeEnd = value.ToString();
+        _rangeEnd = value;
       }
     }
 
