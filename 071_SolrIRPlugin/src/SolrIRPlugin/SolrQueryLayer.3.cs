@@ -353,11 +353,11 @@ namespace SolrIRPlugin
             }
 
             char[] wildcardsChar = { '*', '?' };
-            // The value is quoted when it has a space or has no wildcard, so plain terms and
-            // phrases match exactly. A single token with '*' or '?' stays unquoted so the wildcard
+            // The value is quoted when it has no wildcard, so plain terms and
+            // phrases match exactly. A value with '*' or '?' stays unquoted so the wildcard
             // still expands.
             if (!retVal.StartsWith("\"") &&
-                (retVal.Contains(" ") || (retVal.IndexOfAny(wildcardsChar) < 0)))
+                (retVal.IndexOfAny(wildcardsChar) < 0))
             {
                 retVal = "\"" + retVal + "\"";
             }
@@ -553,11 +553,12 @@ namespace SolrIRPlugin
                     DM2WebLib.HttpUtil.HttpResp httpres = DM2WebLib.HttpUtil.HttpPostString(new DM2WebLib.HttpUtil.HttpReq { bodyData = bodyData, contentType = "application/json", inputUrl = inputUrl, logReq = true, logResp = true, timeOut = 60 * 1000 });
 
 
-                    // A non-OK status here is only logged, and resp is returned without an error.
-                    // This differs from EditConfig, which sets error code 12608.
+                    // A non-OK status is logged and returned as error 12605 that carries both
+                    // the HTTP code and the response body.
                     if (httpres.statusCode != System.Net.HttpStatusCode.OK)
                     {
                         LogUtil.getLogger().DebugLvl(src, 1, "Exception happened during post, response [{0}] for request [{1}]", httpres.responseString, bodyData);
+                        resp.error = new ErrorObj { errorCode = 12605, errorMsg = string.Format("Error during scheme operation with http code [{0}] and response [{1}]", httpres.statusCode, httpres.responseString) };
                     }
                     else
                     {
