@@ -207,7 +207,13 @@ namespace SolrIRPlugin
                 CacheImpl.Add(cacheKey, exportFieldMapping);
             }
 
-            if (!exportFieldMapping.ContainsKey(solrFieldName))
+            string cachedFieldName;
+            bool isCached;
+            lock (exportFieldMapping)
+            {
+                isCached = exportFieldMapping.TryGetValue(solrFieldName, out cachedFieldName);
+            }
+            if (!isCached)
             {
 
                 SolrField field = solrSearcher.SolrSchema.GetSolrField(solrFieldName);
@@ -261,12 +267,15 @@ namespace SolrIRPlugin
                     returnFieldName = finalMatchingCopyFields[0].DestinationField.Name;
 
                     logger.DebugLvl("SolrQueryLayer:GetSolrFieldForExport", 2, "Using field {0} instead of {1} to use in export API", returnFieldName, solrFieldName);
-                    exportFieldMapping[solrFieldName] = returnFieldName;
+                    lock (exportFieldMapping)
+                    {
+                        exportFieldMapping[solrFieldName] = returnFieldName;
+                    }
                 }
             }
             else
             {
-                returnFieldName = exportFieldMapping[solrFieldName];
+                returnFieldName = cachedFieldName;
             }
             return returnFieldName;
         }
