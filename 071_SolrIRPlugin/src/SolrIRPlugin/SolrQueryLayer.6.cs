@@ -795,11 +795,13 @@ namespace SolrIRPlugin
                 queryBuilder.AddStats(deafultStatField);
 
                 List<string> statsQueryParam = new List<string>();
-                // statsFacets and statsQueryParam are created outside the loop, so each later
-                // stats field also receives the facets and queries of the fields before it.
+                // statsFacets and statsQueryParam are renewed for each stats field, so each
+                // stats field receives only its own facets and queries.
                 List<StatsFacetRequestHolder> statsFacets = new List<StatsFacetRequestHolder>();
                 foreach (KeyValuePair<string, StatsRequestHolder> item in statsRequests)
                 {
+                    statsQueryParam = new List<string>();
+                    statsFacets = new List<StatsFacetRequestHolder>();
                     // Process the facet fields
                     if(item.Value.statsFacet != null && item.Value.statsFacet.Count > 0)
                     {
