@@ -651,8 +651,9 @@ namespace SolrIRPlugin
             }                
             else if(jsonResponse["errorMessages"] != null)
             {
-                schError.custom = ((JArray)jsonResponse["errorMessages"]).Where(item => item["errorMessages"] != null)
-                    .SelectMany(item => ((JArray)item["errorMessages"]).ToObject<List<string>>()).ToList();
+                // Each entry is a message, or a command with its own errorMessages array.
+                schError.custom = ((JArray)jsonResponse["errorMessages"]).SelectMany(item => item.Type == JTokenType.String ? new List<string> { (string)item }
+                    : item["errorMessages"] != null ? ((JArray)item["errorMessages"]).ToObject<List<string>>() : new List<string>()).ToList();
                 schError.error = new ErrorObj() { errorCode = 12605, errorMsg = "Error during config operation." };
             }
         }
