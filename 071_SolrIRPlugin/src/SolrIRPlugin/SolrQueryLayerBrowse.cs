@@ -169,7 +169,7 @@ namespace SolrIRPlugin
                             {
                                 StringParameter param = (StringParameter)valueQueried;
                                 nearestFolder = param.name;
-                                level = nearestFolder.Count<char>(f => f == '\\') + 1;
+                                level = nearestFolder.Count<char>(f => f == (IsNonWindowsSystem ? '/' : '\\')) + 1;
                             }
                         }
 
@@ -213,6 +213,7 @@ namespace SolrIRPlugin
                                 ulong oldValue = (ulong)htFirstLevelFolders[subfolder];
                                 oldValue += (ulong)excludedFacets.ElementAt(i).Value;
                                 htFirstLevelFolders[subfolder] = oldValue;
+                                facetInfo.stringParameter.First(p => p.name == subfolder).count += excludedFacets.ElementAt(i).Value;
                             }
                         }
                     }
@@ -412,12 +413,11 @@ namespace SolrIRPlugin
                         // is "0/".
                         fileFolderFacet.Prefix = string.Format("{0}/{1}", level, prefix); //FFS format: 50/laptop/C/users
 
-                        // Unlike the other cases, this lookup is keyed by the Solr field name, not
-                        // the client name.
-                        if (facetsAdditionalInfo.ContainsKey(s))
+                        // As in the other cases, this lookup is keyed by the client field name.
+                        if (facetsAdditionalInfo.ContainsKey(clientFacet))
                         {
-                            fileFolderFacet.Offset = facetsAdditionalInfo[s].offset;
-                            fileFolderFacet.Limit = facetsAdditionalInfo[s].count;
+                            fileFolderFacet.Offset = facetsAdditionalInfo[clientFacet].offset;
+                            fileFolderFacet.Limit = facetsAdditionalInfo[clientFacet].count;
                         }
                         else
                         {
