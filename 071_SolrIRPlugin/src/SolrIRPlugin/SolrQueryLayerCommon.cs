@@ -122,10 +122,10 @@ namespace SolrIRPlugin
 
             if (IsCloudMode)
             {
-                // This looks up the key whose value is "ab", whatever solrFieldName is. When
+                // This looks up the key whose value is solrFieldName. When
                 // several keys share that value, the first one in enumeration order is used. An
                 // empty or whitespace result falls back to the base mapping.
-                retval = PrivateIndexProfileMap.FirstOrDefault(x => x.Value == "ab").Key;
+                retval = PrivateIndexProfileMap.FirstOrDefault(x => x.Value == solrFieldName).Key;
                 if (string.IsNullOrWhiteSpace(retval))
                 {
                     retval = base.GetClientFieldName(solrFieldName);
