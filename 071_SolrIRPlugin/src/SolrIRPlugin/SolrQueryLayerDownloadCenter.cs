@@ -310,7 +310,7 @@ namespace SolrIRPlugin
 
             for (int i = 0; i < packages.Count; i++)
             {
-                for (int j = 0; j < packages[i].platforms.Count; j++)
+                for (int j = 0; packages[i].platforms != null && j < packages[i].platforms.Count; j++)
                 {
                     // A mapping id maps to the package that owns it. If two packages share an id,
                     // the package added last wins.
@@ -1187,7 +1187,9 @@ namespace SolrIRPlugin
                                 selected = ((StringParameter)facetParamValue).selected;
 
                                 //Build the query from the value
-                                queryString = BuildPackageStatusQuery((DCPackageStatus)int.Parse(paramValue));
+                                int statusValue;
+                                if (int.TryParse(paramValue.Trim(new char[] { '"' }), out statusValue))
+                                    queryString = BuildPackageStatusQuery((DCPackageStatus)statusValue);
 
                                 //Update selected facets
                                 AddToSelectedFacetList("PKG_STATUS",
