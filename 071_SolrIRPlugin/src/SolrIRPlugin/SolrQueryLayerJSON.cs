@@ -511,10 +511,28 @@ namespace SolrIRPlugin
         {
             if(!fieldValue.Contains("*"))
             {
-                fieldValue = "\"" + fieldValue + "\"";
+                fieldValue = "\"" + fieldValue.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+            }
+            else
+            {
+                fieldValue = EscapeWildcardValue(fieldValue);
             }
 
             return fieldValue;
+        }
+
+        private static string EscapeWildcardValue(string value)
+        {
+            var escaped = new System.Text.StringBuilder();
+            foreach (char c in value)
+            {
+                if (c != '*' && c != '?' && "+-&|!(){}[]^\"~:\\/".IndexOf(c) >= 0)
+                {
+                    escaped.Append('\\');
+                }
+                escaped.Append(c);
+            }
+            return escaped.ToString();
         }
 
         /// <summary>
