@@ -198,7 +198,7 @@ namespace SolrIRPlugin.SolrResults
 
         /// <summary>
         /// Null, empty or exactly "NaN" gives 0, so a 0 here cannot be told apart from a missing
-        /// value. The current culture's decimal separator applies, and there is no thousands
+        /// value. The invariant culture's decimal separator applies, and there is no thousands
         /// separator or whitespace.
         /// </summary>
         public static double doubleParseIgnoreNaN(string value)
@@ -208,7 +208,7 @@ namespace SolrIRPlugin.SolrResults
 
             if (!string.IsNullOrEmpty(value) && string.Compare(NaN, value) != 0)
             {
-                returnDouble = double.Parse(value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent);
+                returnDouble = double.Parse(value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, CultureInfo.InvariantCulture);
             }
 
             return returnDouble;
