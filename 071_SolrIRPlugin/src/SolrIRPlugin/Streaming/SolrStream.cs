@@ -133,7 +133,7 @@ namespace SolrIRPlugin.Streaming
                 {
                     var dict = doc.ToObject<Dictionary<string, object>>();
                     var keys = (from r in dict
-                                where r.Value.GetType() == typeof(JArray)
+                                where r.Value is JArray
                                 select r.Key).ToList();
                     foreach (var key in keys)
                     {
