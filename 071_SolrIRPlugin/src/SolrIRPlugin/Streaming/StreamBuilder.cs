@@ -783,8 +783,9 @@ namespace SolrIRPlugin.Streaming
                 qParam = new List<string>(QueryFilters.Count());
                 foreach (Query q in QueryFilters)
                 {
-                    qParam.Add(HttpUtility.UrlDecode(q.ToString()));
+                    qParam.Add("(" + HttpUtility.UrlDecode(q.ToString()) + ")");
                 }
+                _overQ.Insert(0, "(").Append(")");
                 _overQ.Append(" AND ");
                 _overQ.Append(string.Join(" AND ", qParam.ToArray()));
                 
