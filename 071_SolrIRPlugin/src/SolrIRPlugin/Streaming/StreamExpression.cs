@@ -164,8 +164,10 @@ namespace SolrIRPlugin.Streaming
         {
             if (!string.IsNullOrEmpty(QueryString))
             {
-                // Only the main query is URL-encoded; filter queries go in raw.
-                AddParameter(QueryBuilder.SOLR_PARAM_QUERY,HttpUtility.UrlEncode(QueryString));
+                // Only the main query is URL-encoded; filter queries go in raw. Quotes (from the
+                // filters a stats stream's query holds) are escaped as the expression parser reads
+                // them once the body is decoded.
+                AddParameter(QueryBuilder.SOLR_PARAM_QUERY,HttpUtility.UrlEncode(QueryString.Replace("\"", "\\\"")));
             }
         }
 
@@ -175,8 +177,9 @@ namespace SolrIRPlugin.Streaming
             {
                 foreach (string fq in FilterQueryString)
                 {
-                    // Each filter query becomes its own fq parameter, one per entry.
-                    AddParameter(string.Format("{0}=\"{1}\"", QueryBuilder.SOLR_PARAM_QUERY_FILTER, fq));
+                    // Each filter query becomes its own fq parameter, one per entry. A filter
+                    // arrives raw or URL-encoded, so both forms of its quotes are escaped.
+                    AddParameter(string.Format("{0}=\"{1}\"", QueryBuilder.SOLR_PARAM_QUERY_FILTER, fq.Replace("\"", "\\\"").Replace("%22", "%5c%22")));
                 }
             }
         }
