@@ -23,6 +23,7 @@ namespace Solr.Tests
                 var reader = (SolrSearchResponseStreamReader)layer.Execute(SearchType.Stream, "FileName:a*", 10, 0);
                 reader.BeginRead();
                 CVSearchResp batch = reader.ReadNext();
+                Assert.Null(reader.ReadNext()); // the end of the stream
                 reader.Close();
 
                 string post = HttpUtility.UrlDecode(solr.Requests.Single(r => r.StartsWith("/solr/core/stream")));

@@ -83,8 +83,7 @@ namespace SolrIRPlugin.Streaming.StreamResults
                     streamResult.ProcessResponse(_endRead.Token);
 
                     // A batch can come back empty when the stream is at its end or the read was
-                    // cancelled mid-batch; no response is queued for it, and the loop condition
-                    // decides whether to go on.
+                    // cancelled mid-batch; no response is queued for it, and reading stops.
                     if (streamResult.SearchRecords.Count() > 0)   // Encapsulate each document in stream in CvSearchResp
                     {
                         logger.DebugLvl("SolrStreamReader:StartRead", 2, "Creating CVSearchResponse from XMLNode List ");
@@ -96,7 +95,10 @@ namespace SolrIRPlugin.Streaming.StreamResults
                         _cvsearchResp.Add(searchRes, _endRead.Token);                        
                     }
                     else
+                    {
                         logger.DebugLvl("SolrStreamReader:StartRead", 2, "XMLNode list is empty. Stop reading from stream and closing it");
+                        break;
+                    }
                 }
             }
             catch (Exception ex)
@@ -131,8 +133,11 @@ namespace SolrIRPlugin.Streaming.StreamResults
             }
             
             // Throws OperationCanceledException rather than returning null if EndRead is called
-            // while this call waits, or if adding completes with nothing left to take.
-            return _cvsearchResp.Take(_endRead.Token);
+            // while this call waits; returns null if adding completes with nothing left to take.
+            CVSearchResp next;
+            if (_cvsearchResp.TryTake(out next, Timeout.Infinite, _endRead.Token))
+                return next;
+            return null;
         }
 
         /// <summary>
