@@ -78,6 +78,8 @@ namespace DraneRen
                     int retentionCycles = 1;
                     // These are the caller's values, saved before any override so they can be
                     // restored after creation.
+                    if (primaryCopy.retentionRules == null)
+                        primaryCopy.retentionRules = new AppMsg.RetentionRules();
                     long srcRetentionDays = primaryCopy.retentionRules.retainBackupDataForDays;
                     long srcRetentionCycles = primaryCopy.retentionRules.retainBackupDataForCycles;
                     if (laptopPlan)
@@ -139,7 +141,8 @@ namespace DraneRen
                     {
                         // The media agent is resolved only for copies that do not use a global
                         // dedup store. An id of 0 means it is looked up from the library.
-                        if (cspR.storagePolicyCopyInfo.dedupeFlags.useGlobalDedupStore != AppMsg.FlagEnum.Active)
+                        if (cspR.storagePolicyCopyInfo.dedupeFlags == null
+                            || cspR.storagePolicyCopyInfo.dedupeFlags.useGlobalDedupStore != AppMsg.FlagEnum.Active)
                         {
                             if (cspR.storagePolicyCopyInfo.mediaAgent == null)
                             {
@@ -222,7 +225,8 @@ namespace DraneRen
                         cspR.storagePolicyCopyInfo.active = AppMsg.FlagEnum.Active;
 
                         // Adjust storage policy copy type according to deduplication settings
-                        if (cspR.storagePolicyCopyInfo.dedupeFlags.useGlobalDedupStore == AppMsg.FlagEnum.Active)
+                        if (cspR.storagePolicyCopyInfo.dedupeFlags != null
+                            && cspR.storagePolicyCopyInfo.dedupeFlags.useGlobalDedupStore == AppMsg.FlagEnum.Active)
                         {
                             cspR.storagePolicyCopyInfo.DDBPartitionInfo = null;
                             cspR.storagePolicyCopyInfo.copyType = AppMsg.CopyType.Primary;
