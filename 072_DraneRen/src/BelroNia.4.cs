@@ -203,10 +203,11 @@ namespace DraneRen
                             }
 
                             // The stored stub, which holds little more than the id, is replaced by
-                            // the full policy details.
-                            plan.storage = storageInfo;
+                            // the full policy details when the fetch returns them.
+                            if (storageInfo.storagePolicy != null)
+                                plan.storage = storageInfo;
 
-                            if (plan.storage != null)
+                            if (storageInfo.storagePolicy != null)
                                 logger.Debug("DraneRen.BelroNia.GetPlanObject",
                                     "Storage policy information retrieved successfully : [{0}] - [{1}]",
                                     plan.storage.storagePolicy.storagePolicyId, plan.storage.storagePolicy.storagePolicyName);
@@ -291,9 +292,10 @@ namespace DraneRen
                                 }
                             }
 
-                            plan.database.storageLog = storageInfo;
+                            if (storageInfo.storagePolicy != null)
+                                plan.database.storageLog = storageInfo;
 
-                            if (plan.database.storageLog != null)
+                            if (storageInfo.storagePolicy != null)
                                 logger.Debug("DraneRen.BelroNia.GetPlanObject",
                                     "Log storage policy information retrieved successfully : [{0}] - [{1}]",
                                     plan.database.storageLog.storagePolicy.storagePolicyId, plan.database.storageLog.storagePolicy.storagePolicyName);
@@ -435,7 +437,7 @@ namespace DraneRen
                             EvveTix.GetTaskDetailResp scTasks = new EvveTix.GetTaskDetailResp();
                             XmlManagedMsg.XMLDecoder.ReadXml(vmHandler.getSchedulePolicyProperties(copyTaskId, planOwnerId, localeId), scTasks);
 
-                            if (scTasks.taskInfo.subTasks != null)
+                            if (scTasks.taskInfo != null && scTasks.taskInfo.subTasks != null)
                             {
                                 foreach (EvveTix.SubTaskInfo spSubTask in scTasks.taskInfo.subTasks)
                                 {
@@ -449,7 +451,8 @@ namespace DraneRen
 
                             // Subtasks are appended in copy order after any subtasks the main
                             // schedule already had.
-                            plan.schedule.subTasks.AddRange(scTasks.taskInfo.subTasks);
+                            if (scTasks.taskInfo != null && scTasks.taskInfo.subTasks != null)
+                                plan.schedule.subTasks.AddRange(scTasks.taskInfo.subTasks);
                         }
                     }
                 }
@@ -526,7 +529,8 @@ namespace DraneRen
                             XmlManagedMsg.XMLDecoder.ReadXml(vmHandler.getSchedulePolicyProperties(copyTaskId, planOwnerId, localeId), scTasks);
                             // Unlike the storage copies, these subtasks are appended without being
                             // stamped with the copy's task id.
-                            plan.database.scheduleLog.subTasks.AddRange(scTasks.taskInfo.subTasks);
+                            if (scTasks.taskInfo != null && scTasks.taskInfo.subTasks != null)
+                                plan.database.scheduleLog.subTasks.AddRange(scTasks.taskInfo.subTasks);
                         }
                     }
                 }
