@@ -111,10 +111,11 @@ namespace DraneRen
                 /*
                  * Presuming that for a new plan there should not be existing locations listing
                  */
-                request.plan.replicationTargets.replicationLocations = new List<ApiMsg.PlanReplicationLocation>();
+                if (null == request.plan.replicationTargets.replicationLocations)
+                    request.plan.replicationTargets.replicationLocations = new List<ApiMsg.PlanReplicationLocation>();
                 // Only the first subtask, detail, operation sequence and alert operation are read.
-                // Each subscriber becomes one replication location. The list is rebuilt on every
-                // call, so after the ForEach at 479 only the last task's subscribers remain.
+                // Each subscriber becomes one replication location. The list is reset once before
+                // the ForEach over the tasks below, so the subscribers of every task are kept.
                 foreach (var iter1 in taskInfo.subTasks[0].taskDetail[0].operationSequence[0].alertOperation[0].subscription.subscriberList)
                 {
 
@@ -531,6 +532,7 @@ namespace DraneRen
             {
                 // This runs before the request is encoded at 496, so the locations it writes are
                 // part of the saved plan definition.
+                request.plan.replicationTargets.replicationLocations = new List<ApiMsg.PlanReplicationLocation>();
                 request.plan.replicationTargets.taskInfo.ForEach(addReplServerLocationFcn);
             }
             #endregion
