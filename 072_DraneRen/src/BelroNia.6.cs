@@ -224,7 +224,7 @@ namespace DraneRen
             {
                 backupStorageResult = planop_CreateStoragePolicy(request.database.storageLog, false, useExistingStoragePolicy,
                             false,
-                            (((int)request.summary.subtype & (int)ApiMsg.PlanSubtype.database) == 0) ? 30 : 90,
+                            (((int)currentPlanInfo.summary.subtype & (int)ApiMsg.PlanSubtype.database) == 0) ? 30 : 90,
                             String.Format("Log {0}", ((prependPlanNameToEntity) ? request.summary.plan.planName : String.Empty)),
                 userId, localeId);
             }
@@ -500,6 +500,7 @@ namespace DraneRen
             logger.Debug("DraneRen.BelroNia.UpdatePlan",
                 "Edge drive feature : update is {0}requested for plan {1}", (null == request.featureInfo || null == request.featureInfo.edgedriveInfo) ? @"not " : String.Empty, request.summary.plan.planId);
 
+            List<ApiMsg.PlanComponentError> collectedErrors = validationResult.errors;
             //Update plan accordingly to request
             using (TMDBLinq.TMDataContext tmModel = new TMDBLinq.TMDataContext())
             {
@@ -511,8 +512,8 @@ namespace DraneRen
                 tmModel.AppPlanUpdate(userId, localeId, ref xmlReq);
                 ApiMsg.PlanComponentErrorList errList = new ApiMsg.PlanComponentErrorList();
                 // The stored procedure writes its reply into xmlReq. The error list collected
-                // above is replaced here by the list decoded from that reply.
-                validationResult.errors = (XMLDecoder.ReadXml(xmlReq.ToString(), errList) as ApiMsg.PlanComponentErrorList).error;
+                // above is set aside and appended after the client sync below.
+                validationResult.errors = (XMLDecoder.ReadXml(xmlReq.ToString(), errList) as ApiMsg.PlanComponentErrorList).error ?? new List<ApiMsg.PlanComponentError>();
                 // The update counts as successful when the procedure reports no errors, or exactly
                 // one entry whose code is 0.
                 if ((0 == validationResult.errors.Count)
@@ -530,12 +531,15 @@ namespace DraneRen
                 }
             }
 
-            // The sync runs only after the stored procedure has been called and only if its first
-            // error entry has code 0.
-            if (null != request.laptop && (null != request.laptop.features || null != request.laptop.users) && validationResult.errors[0].status.errorCode == 0)
+            // The sync runs only after the stored procedure has been called and only if it
+            // reports no error entry or its first one has code 0.
+            if (null != request.laptop && (null != request.laptop.features || null != request.laptop.users)
+                && (0 == validationResult.errors.Count || validationResult.errors[0].status.errorCode == 0))
             {
                 ReflectChangesToClient(ref currentPlanInfo, ref request, userId, localeId, oldClientList);
             }
+
+            validationResult.errors.AddRange(collectedErrors);
 
             // getInfoResponse is reused for the refreshed plan, and its status is not checked
             // here.
@@ -586,6 +590,7 @@ namespace DraneRen
                                 if (null != validationResult.plan.laptop.users
                                     && null != validationResult.plan.laptop.users.users)
                                 {
+                                    List<AppMsg.ExternalGroupCapability> externalGroupCapabilities = null;
                                     foreach (var currentUser in validationResult.plan.laptop.users.users)
                                     {
                                         if (null != currentUser.userGroup)
@@ -600,7 +605,8 @@ namespace DraneRen
 
                                         if (null != currentUser.externalUserGroup)
                                         {
-                                            request.featureInfo.edgedriveInfo.externalGroupCapabilities = new List<AppMsg.ExternalGroupCapability>();
+                                            if (null == externalGroupCapabilities)
+                                                request.featureInfo.edgedriveInfo.externalGroupCapabilities = externalGroupCapabilities = new List<AppMsg.ExternalGroupCapability>();
 
                                             AppMsg.ExternalGroupCapability externalGroupCapability = new AppMsg.ExternalGroupCapability();
                                             externalGroupCapability.externalGroup = new AppMsg.ExternalGroups();
@@ -621,9 +627,6 @@ namespace DraneRen
                                 {
                                     logger.Error("DraneRen.BelroNia.UpdatePlan", "Error: Setting up edge drive");
 
-                                    // The error list decoded from the stored procedure may be
-                                    // null, so it is created before the edge drive error is
-                                    // appended.
                                     if (null == validationResult.errors) validationResult.errors = new List<ApiMsg.PlanComponentError>();
 
                                     ApiMsg.GenericResp errorResponse = new ApiMsg.GenericResp();
