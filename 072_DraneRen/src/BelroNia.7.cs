@@ -286,6 +286,10 @@ namespace DraneRen
                     xmlReply = respXml;
                 }
             }
+            else
+            {
+                xmlReply = XMLEncoder.encode(resp);
+            }
             return xmlReply;
         }
         /// <summary>
