@@ -67,7 +67,7 @@ namespace DraneRen
                     // controller of that library, or 0. {0} and {1} are passed to ExecuteQuery as
                     // parameters.
                     string query = @"SELECT  SP.id AS StoragePolicyId, SP.name AS StoragePolicyName, SP.defaultCopy AS CopyId, CP.name AS CopyName,
-                                                              (SELECT TOP 1 ISNULL(ClientId, 0) FROM MMLibraryController WHERE LibraryId = LIB.LibraryId AND LibraryControllerActive <> 0) AS MediaAgentId, 
+                                                              ISNULL((SELECT TOP 1 ClientId FROM MMLibraryController WHERE LibraryId = LIB.LibraryId AND LibraryControllerActive <> 0), 0) AS MediaAgentId, 
                                                                LIB.LibraryId AS LibraryId, LIB.LibraryName AS LibraryName
                                                        FROM    archGroup SP (NOLOCK) INNER JOIN archGroupCopy  CP  (NOLOCK) ON CP.id = SP.defaultCopy
                                                                                      INNER JOIN MMDataPath     DP  (NOLOCK) ON DP.CopyId = SP.defaultCopy
@@ -85,7 +85,7 @@ namespace DraneRen
                         // A move request is built only when the current library differs from the
                         // requested one. Asking for the library already in use changes retention
                         // only.
-                        if (storagePolicyInfo.LibraryId != nNewLibraryId.Value)
+                        if (storagePolicyInfo != null && storagePolicyInfo.LibraryId != nNewLibraryId.Value)
                         {
                             changeLibrawReqMsg = new AppMsg.UpdateStoragePolicyCopyReq()
                                 {
@@ -100,7 +100,7 @@ namespace DraneRen
                             // columns let the row map onto the same result type as the query
                             // above.
                             query = @"SELECT  CAST(0 AS smallint) AS StoragePolicyId, '' AS StoragePolicyName, CAST(0 AS smallint) AS CopyId, '' AS CopyName,
-                                                                (SELECT TOP 1 ISNULL(ClientId, 0) FROM MMLibraryController WHERE LibraryId = L.LibraryId AND LibraryControllerActive <> 0) AS MediaAgentId,
+                                                                ISNULL((SELECT TOP 1 ClientId FROM MMLibraryController WHERE LibraryId = L.LibraryId AND LibraryControllerActive <> 0), 0) AS MediaAgentId,
                                                                 L.LibraryId   AS LibraryId, L.LibraryName AS LibraryName
                                                        FROM MMLibrary L 
                                                        WHERE LibraryId = {0}";
@@ -109,6 +109,8 @@ namespace DraneRen
                             if (libraryQuery != null)
                             {
                                 __stub__StoragePolicyInfo libraryInfo = libraryQuery.FirstOrDefault();
+                                if (libraryInfo != null)
+                                {
                                 // The first entry adds the new library as a data path and makes it
                                 // the default. The second removes the old one, and the Count == 2
                                 // check below requires both.
@@ -125,6 +127,7 @@ namespace DraneRen
                                     library = new LibraryEntity() { libraryId = storagePolicyInfo.LibraryId, libraryName = storagePolicyInfo.LibraryName },
                                     mediaAgent = new MediaAgentEntity() { mediaAgentId = storagePolicyInfo.MediaAgentId, mediaAgentName = subDB.ExecuteQuery<string>("SELECT ISNULL((SELECT name FROM APP_Client WHERE id = {0}), '')", (int)storagePolicyInfo.MediaAgentId).FirstOrDefault() }
                                 });
+                                }
                             }
                         }
                     }
@@ -185,6 +188,7 @@ namespace DraneRen
                 }
                 else
                 {
+                    respMsg.errorCode = processResult;
                     logger.Error(MethodInfo.GetCurrentMethodString(), "Storage policy update failed. error {0} - {1}", respMsg.errorCode, respMsg.errorMessage);
                 }
             }
@@ -247,7 +251,7 @@ namespace DraneRen
                                                                                      INNER JOIN MMDrivePool    DRP (NOLOCK) ON DRP.DrivePoolId = DP.DrivePoolId
                                                                                      INNER JOIN MMMasterPool   MP  (NOLOCK) ON MP.MasterPoolId = DRP.MasterPoolId
                                                                                      INNER JOIN MMLibrary      LIB (NOLOCK) ON LIB.LibraryId = MP.LibraryId
-                                                                                     INNER JOIN (SELECT TOP 1 * FROM MMLibraryController WHERE LibraryControllerActive <> 0) MA ON MA.LibraryId = LIB.LibraryId
+                                                                                     OUTER APPLY (SELECT TOP 1 * FROM MMLibraryController WHERE LibraryId = LIB.LibraryId AND LibraryControllerActive <> 0) MA
                                                        WHERE   SP.id = (SELECT  CAST(attrVal AS INT) FROM App_PlanProp WHERE componentNameId = {0} AND attrType = {1})
                                                                AND LIB.LibraryId != {2}";
 
@@ -276,13 +280,15 @@ namespace DraneRen
                                                                 MA.ClientId AS MediaAgentId,
                                                                 (SELECT name FROM APP_Client WHERE id = ISNULL(MA.ClientId, 0) ) AS MediaAgentName,                                                                
                                                                 L.LibraryId   AS LibraryId, L.LibraryName AS LibraryName
-                                                       FROM     MMLibrary L INNER JOIN (SELECT TOP 1 * FROM MMLibraryController WHERE LibraryControllerActive <> 0) MA ON MA.LibraryId = L.LibraryId
+                                                       FROM     MMLibrary L CROSS APPLY (SELECT TOP 1 * FROM MMLibraryController WHERE LibraryId = L.LibraryId AND LibraryControllerActive <> 0) MA
                                                        WHERE L  .LibraryId = {0}";
 
                             IEnumerable<__stub__StoragePolicyInfo> libraryQuery = subDB.ExecuteQuery<__stub__StoragePolicyInfo>(query, nNewLibraryId.Value);
                             if (libraryQuery != null)
                             {
                                 __stub__StoragePolicyInfo libraryInfo = libraryQuery.FirstOrDefault();
+                                if (libraryInfo != null)
+                                {
                                 changeLibrawReqMsg.storagePolicyCopyInfo.dataPathProperties.Add(new AppMsg.DataPathProperties()
                                 {
                                     operationFlags = new AppMsg.DataPathOperationType() { addDataPath = true, setDefault = true },
@@ -296,6 +302,7 @@ namespace DraneRen
                                     library = new LibraryEntity() { libraryId = storagePolicyInfo.LibraryId, libraryName = storagePolicyInfo.LibraryName },
                                     mediaAgent = new MediaAgentEntity() { mediaAgentId = storagePolicyInfo.MediaAgentId, mediaAgentName = storagePolicyInfo.MediaAgentName }
                                 });
+                                }
                             }
                         }
                     }
@@ -345,6 +352,7 @@ namespace DraneRen
                 }
                 else
                 {
+                    respMsg.errorCode = processResult;
                     logger.Error(MethodInfo.GetCurrentMethodString(), "Storage policy update failed. error {0} - {1}", respMsg.errorCode, respMsg.errorMessage);
                 }
             }
@@ -544,7 +552,8 @@ namespace DraneRen
                     };
 
 
-                    if (requestHandler.Process<AppMsg.UpdateSubclientPolicyReq>(updateSubclientMsg, ref respMsgXml, out pendingId, userId, localeId) == Constants.CV_SUCCESS)
+                    int processResult = requestHandler.Process<AppMsg.UpdateSubclientPolicyReq>(updateSubclientMsg, ref respMsgXml, out pendingId, userId, localeId);
+                    if (processResult == Constants.CV_SUCCESS)
                     {
                         AppMsg.UpdateSubclientPolicyResp respMsg1 = XMLDecoder.ReadXml(respMsgXml, new AppMsg.UpdateSubclientPolicyResp()) as AppMsg.UpdateSubclientPolicyResp;
                         // Only a non-zero error from the modify response replaces the success code
@@ -554,6 +563,10 @@ namespace DraneRen
                             respMsg.errorCode = respMsg1.error.errorCode;
                             respMsg.errorMessage = respMsg1.error.errorMessage;
                         }
+                    }
+                    else
+                    {
+                        respMsg.errorCode = processResult;
                     }
                 }
 
