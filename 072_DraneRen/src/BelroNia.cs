@@ -534,6 +534,9 @@ namespace DraneRen
                         mediaAgent = oldCopy.mediaAgent
                     };
 
+                    request.storagePolicyCopyInfo.dataPathProperties.Add(newDataPath);
+                    request.storagePolicyCopyInfo.dataPathProperties.Add(oldDataPath);
+
                     // The log below reads index 0 as the new path and index 1 as the old one, so
                     // that order must hold in dataPathProperties.
                     if(request != null && request.storagePolicyCopyInfo != null && request.storagePolicyCopyInfo.dataPathProperties != null && request.storagePolicyCopyInfo.dataPathProperties.Count == 2)
