@@ -876,8 +876,9 @@ namespace DraneRen
                         bool IsSucceeded = true;
                         if (responseinfo.response != null)
                         {
-                            for (int i = 0; i < responseinfo.response.Count && responseinfo.response[i].errorCode != 0; i++)
+                            for (int i = 0; i < responseinfo.response.Count; i++)
                             {
+                                if (responseinfo.response[i].errorCode == 0) continue;
                                 logger.Debug(Method, "Specified Subclient [{0}] FAILED to Update one or more SubClients. Error Code - {1}", responseinfo.response[i].entity != null ? responseinfo.response[i].entity.subclientId : 0, responseinfo.response[i].errorCode);
                                 IsSucceeded = false;
                             }
@@ -1223,7 +1224,7 @@ namespace DraneRen
 
                     var data = new System.IO.MemoryStream(Encoding.ASCII.GetBytes(string.Format("SubclientId={0}", subclientIds)));
                     data.Seek(0, System.IO.SeekOrigin.Begin);
-                    string result = Util.MessageToString(schedules(planInfo.schedule.task.taskId.ToString(), data, false, false, true, 0));
+                    string result = Util.MessageToString(schedules(planInfo.schedule.task.taskId.ToString(), data, false, false, true, ownerId));
                     logger.DebugLvl(Method, 10, "Status of adding associations between schedule policy {0} and subclient {1} is {2}", planInfo.schedule.task.taskId, subclientIds, result);
                 }
                 else
@@ -1314,9 +1315,11 @@ namespace DraneRen
                                                                ON APP.componentNameId = AP.id
                                                      WHERE      ASCP.componentNameId IN ({0})
                                                             AND ASCP.modified = 0 
-                                                            AND ASCP.attrName = {1}",
+                                                            AND ASCP.attrName = {1}
+                                                            AND APP.attrName = {2}",
                                                      subClientIds,
-                                                     "'Associated plan'");
+                                                     "'Associated plan'",
+                                                     "'Schedule policy'");
 
                     resultSetSubClient = db.ExecuteQuery<__PlanAssociation>(qry).ToList();
                 }
@@ -1412,6 +1415,8 @@ namespace DraneRen
                             if (result != null)
                             {
                                 var engineObj = result.FirstOrDefault();
+                                if (engineObj != null)
+                                {
                                 // The engine id is widened to the unsigned type the message uses.
                                 subclientupdate.subClientProperties.commonProperties.snapEngineId = (ulong)Convert.ToInt64(engineObj.EngineId);
 
@@ -1429,6 +1434,7 @@ namespace DraneRen
 
                                 subclientupdate.subClientProperties.commonProperties.snapCopyInfo.snapToTapeSelectedEngine.snapShotEngineId = engineObj.EngineId;
                                 subclientupdate.subClientProperties.commonProperties.snapCopyInfo.snapToTapeSelectedEngine.snapShotEngineName = engineObj.EngineName;
+                                }
 
                                 string[] subIdArr = subClientIds.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                                 for (int i = 0; i < subIdArr.Length && resultSetSubClient.Where(ci => ci.PlanType != (int)planInfo.summary.type && ci.SubClientId == Convert.ToInt32(subIdArr[i])) != null; i++)
@@ -1502,8 +1508,9 @@ namespace DraneRen
                             bool IsSucceeded = true;
                             if (responseinfo.response != null)
                             {
-                                for (int i = 0; i < responseinfo.response.Count && responseinfo.response[i].errorCode != 0; i++)
+                                for (int i = 0; i < responseinfo.response.Count; i++)
                                 {
+                                    if (responseinfo.response[i].errorCode == 0) continue;
                                     logger.Debug(Method, "Specified Subclient [{0}] FAILED to Update one or more SubClients. Error Code - {1}", responseinfo.response[i].entity != null ? responseinfo.response[i].entity.subclientId : 0, responseinfo.response[i].errorCode);
                                     IsSucceeded = false;
                                 }
@@ -1690,7 +1697,7 @@ namespace DraneRen
                         // policy is read. The media agent is the first active controller of that
                         // library.
                         string sql = string.Format(@"SELECT  SP.id AS StoragePolicyId, SP.name AS StoragePolicyName, SP.defaultCopy AS CopyId, CP.name AS CopyName,
-                                                              (SELECT TOP 1 ISNULL(ClientId, 0) FROM MMLibraryController WHERE LibraryId = LIB.LibraryId AND LibraryControllerActive <> 0) AS MediaAgentId, 
+                                                              ISNULL((SELECT TOP 1 ClientId FROM MMLibraryController WHERE LibraryId = LIB.LibraryId AND LibraryControllerActive <> 0), 0) AS MediaAgentId, 
                                                                LIB.LibraryId AS LibraryId, LIB.LibraryName AS LibraryName
                                                        FROM    archGroup SP (NOLOCK) INNER JOIN archGroupCopy  CP  (NOLOCK) ON CP.id = SP.defaultCopy
                                                                                      INNER JOIN MMDataPath     DP  (NOLOCK) ON DP.CopyId = SP.defaultCopy
@@ -1708,7 +1715,7 @@ namespace DraneRen
 
                             // When the requested library differs from the current one, a copy
                             // update is built that adds the new data path and removes the old one.
-                            if (info.LibraryId != libraryId.Value)
+                            if (info != null && info.LibraryId != libraryId.Value)
                             {
                                 library = new UpdateStoragePolicyCopyReq
                                 {
@@ -1729,7 +1736,7 @@ namespace DraneRen
                                 // The storage policy and copy columns are placeholders, cast to
                                 // smallint so the row maps onto the Int16 properties.
                                 sql = string.Format(@"SELECT  CAST(0 AS smallint) AS StoragePolicyId, '' AS StoragePolicyName, CAST(0 AS smallint) AS CopyId, '' AS CopyName,
-                                                                (SELECT TOP 1 ISNULL(ClientId, 0) FROM MMLibraryController WHERE LibraryId = L.LibraryId AND LibraryControllerActive <> 0) AS MediaAgentId,
+                                                                ISNULL((SELECT TOP 1 ClientId FROM MMLibraryController WHERE LibraryId = L.LibraryId AND LibraryControllerActive <> 0), 0) AS MediaAgentId,
                                                                 L.LibraryId   AS LibraryId, L.LibraryName AS LibraryName
                                                        FROM MMLibrary L 
                                                        WHERE LibraryId = {0}", libraryId.Value);
@@ -1744,6 +1751,8 @@ namespace DraneRen
                                     // Entry 0 adds the new library as the default data path, and
                                     // entry 1 removes the old one. The request is sent only when
                                     // both entries exist.
+                                    if (libInfo != null)
+                                    {
                                     library.storagePolicyCopyInfo.dataPathProperties.Add(
                                         new DataPathProperties
                                         {
@@ -1761,6 +1770,7 @@ namespace DraneRen
                                             library = new LibraryEntity { libraryId = info.LibraryId, libraryName = info.LibraryName },
                                             mediaAgent = new MediaAgentEntity { mediaAgentId = info.MediaAgentId, mediaAgentName = db.ExecuteQuery<string>("SELECT ISNULL((SELECT name FROM APP_Client WHERE id = {0}), '')", info.MediaAgentId).FirstOrDefault() }
                                         });
+                                    }
                                 }
                             }
                         }
@@ -1798,8 +1808,8 @@ namespace DraneRen
                     logger.Debug(Method, "Request to update library in plan [{0}] storage policy : [{1}]", planId, xml.write(library, false, true));
                 }
 
-                // A non-zero processor result is only logged. The returned result then still holds
-                // the procedure's outcome.
+                // A non-zero processor result replaces the procedure's outcome in the returned
+                // result.
                 var isSuccess = requestHandler.Process<UpdateStoragePolicyCopyReq>(library, ref result2, out errorString, userId, localeId);
 
                 if (isSuccess == 0)
@@ -1817,6 +1827,8 @@ namespace DraneRen
                 }
                 else
                 {
+                    result.errorCode = isSuccess;
+                    result.errorMessage = errorString;
                     logger.Error(Method, "Storage policy update failed. error {0} - {1}", result.errorCode, result.errorMessage);
                 }
             }
@@ -1885,7 +1897,7 @@ namespace DraneRen
                                                                                      INNER JOIN MMDrivePool    DRP (NOLOCK) ON DRP.DrivePoolId = DP.DrivePoolId
                                                                                      INNER JOIN MMMasterPool   MP  (NOLOCK) ON MP.MasterPoolId = DRP.MasterPoolId
                                                                                      INNER JOIN MMLibrary      LIB (NOLOCK) ON LIB.LibraryId = MP.LibraryId
-                                                                                     INNER JOIN (SELECT TOP 1 * FROM MMLibraryController WHERE LibraryControllerActive <> 0) MA ON MA.LibraryId = LIB.LibraryId
+                                                                                     CROSS APPLY (SELECT TOP 1 * FROM MMLibraryController WHERE LibraryId = LIB.LibraryId AND LibraryControllerActive <> 0) MA
                                                        WHERE   SP.id = (SELECT  CAST(attrVal AS INT) FROM App_PlanProp WHERE componentNameId = {0} AND attrName = '{1}')
                                                                AND LIB.LibraryId != {2}", planId, logStoragePolicy ? Property.LogStoragePolicy : Property.StoragePolicy, libraryId.Value);
 
@@ -1920,7 +1932,7 @@ namespace DraneRen
                                                                 MA.ClientId AS MediaAgentId,
                                                                 (SELECT name FROM APP_Client WHERE id = ISNULL(MA.ClientId, 0) ) AS MediaAgentName,                                                                
                                                                 L.LibraryId   AS LibraryId, L.LibraryName AS LibraryName
-                                                       FROM     MMLibrary L INNER JOIN (SELECT TOP 1 * FROM MMLibraryController WHERE LibraryControllerActive <> 0) MA ON MA.LibraryId = L.LibraryId
+                                                       FROM     MMLibrary L CROSS APPLY (SELECT TOP 1 * FROM MMLibraryController WHERE LibraryId = L.LibraryId AND LibraryControllerActive <> 0) MA
                                                        WHERE L  .LibraryId = {0}", libraryId.Value);
 
                                 // exec entity
@@ -1929,7 +1941,8 @@ namespace DraneRen
                                 if (entities != null)
                                 {
                                     var libInfo = entities.FirstOrDefault();
-
+                                    if (libInfo != null)
+                                    {
                                     library.storagePolicyCopyInfo.dataPathProperties.Add(
                                         new DataPathProperties
                                         {
@@ -1945,6 +1958,7 @@ namespace DraneRen
                                             library = new LibraryEntity { libraryId = info.LibraryId, libraryName = info.LibraryName },
                                             mediaAgent = new MediaAgentEntity { mediaAgentId = info.MediaAgentId, mediaAgentName = libInfo.MediaAgentName }
                                         });
+                                    }
                                 }
                             }
                         }
@@ -1992,6 +2006,8 @@ namespace DraneRen
                 }
                 else
                 {
+                    result.errorCode = isSuccess;
+                    result.errorMessage = errorString;
                     logger.Error(Method, "Storage policy update failed. error {0} - {1}", result.errorCode, result.errorMessage);
                 }
             }
@@ -2587,6 +2603,7 @@ namespace DraneRen
             // fill. The procedure's error is decoded first, then the client list.
             const string Method = "BelroNiaV2.GetListOfClientsAssociatedWithPlan";
             XElement outputXml = null;
+            ApiMsg.GenericResp output = null;
 
             //PHASE 2:  Processing
             using (var db = new TMDataContext())
@@ -2601,7 +2618,7 @@ namespace DraneRen
 
                     // Codes map to statuses: 2 is NotFound, 5 is AccessDenied, and others are
                     // ServiceError.
-                    ApiMsg.GenericResp output = XMLDecoder.ReadXml(outputXml.ToString(), new GenericResp()) as GenericResp;
+                    output = XMLDecoder.ReadXml(outputXml.ToString(), new GenericResp()) as GenericResp;
                     if (output.errorCode != 0)
                     {
                         if (output.errorCode == 0) throw SetStatus(OperationStatus.Error.ServiceError, "Unexpected internal error", output);
@@ -2615,6 +2632,7 @@ namespace DraneRen
                 }
                 catch (Exception e)
                 {
+                    if (output != null && output.errorCode != 0) throw;
                     throw SetStatus(OperationStatus.Error.DatabaseError, e.Message, string.Format("Database error occured while retrieving clients associated with plan. Error : {0}", e.Message));
                 }
             }
@@ -2781,6 +2799,7 @@ namespace DraneRen
             // Same flow as GetListOfAssociatedClients, using AppPlanGetSubclientsAssociated.
             const string Method = "BelroNiaV2.GetListOfSubclientsAssociatedWithPlan";
             XElement outputXml = null;
+            ApiMsg.GenericResp output = null;
 
             //PHASE 2:  Processing
             using (var db = new TMDataContext())
@@ -2793,7 +2812,7 @@ namespace DraneRen
 
                     db.AppPlanGetSubclientsAssociated(planId, (int)planSubType, userId, ref outputXml);
 
-                    ApiMsg.GenericResp output = XMLDecoder.ReadXml(outputXml.ToString(), new GenericResp()) as GenericResp;
+                    output = XMLDecoder.ReadXml(outputXml.ToString(), new GenericResp()) as GenericResp;
                     if (output.errorCode != 0)
                     {
                         if (output.errorCode == 0) throw SetStatus(OperationStatus.Error.ServiceError, "Unexpected internal error", output);
@@ -2807,6 +2826,7 @@ namespace DraneRen
                 }
                 catch (Exception e)
                 {
+                    if (output != null && output.errorCode != 0) throw;
                     throw SetStatus(OperationStatus.Error.DatabaseError, e.Message, string.Format("Database error occured while retrieving clients associated with plan. Error : {0}", e.Message));
                 }
             }

@@ -23,6 +23,17 @@ public class PlanHandlerTests
     }
 
     [Fact]
+    public void UpdateSubclientsPostArrayMapping_FailsWhenALaterSubclientFails()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<App_UpdateSubClientPropertiesResponse><response errorCode=\"0\"/><response errorCode=\"7\"/></App_UpdateSubClientPropertiesResponse>"))
+        {
+            int code = 0;
+            new BelroNiaV2(new CommServeRequestHandler(cs.Url)).UpdateSubclientsPostArrayMapping(5, false, "11,12", 1, 0, ref code);
+            Assert.Equal(2000, code);
+        }
+    }
+
+    [Fact]
     public void DeletePlan_RunsToThePlanProcedure_AndReportsADatabaseError()
     {
         // No SQL Server here: the CommServe database setting points at a closed port on this machine.
