@@ -512,7 +512,7 @@ namespace DraneRen
                     flatCountResp.browseResult.queryId = "countQuery";
                     flatCountResp.browseResult.aggrResultSet = new List<AggregateResult>();
                     AggregateResult aggRes = new AggregateResult();
-                    aggRes.result = (long)(itemsCount);
+                    aggRes.result = (long)(folderCount + fileCount);
                     flatCountResp.browseResult.aggrResultSet.Add(aggRes);
                     flatCountResp.session = session;
 
@@ -653,6 +653,8 @@ namespace DraneRen
             resData.name = item.name;
             resData.path = path;
             
+            if (!String.IsNullOrEmpty(path) && !path.EndsWith(delimiter))
+                resData.path += delimiter;
             resData.path += item.name;
 
             logger.DebugLvl("CVBrowse::CreateDataResultSet", 10, "Got path [{0}] item name [{1}] resp path [{2}] isMacOrUnix [{3}]", 

@@ -29,6 +29,20 @@ public class SessionBrowseTests
     }
 
     [Fact]
+    public void MachineBrowse_FlatPageAfterTheFirst_CountsAllItems_AndJoinsPaths()
+    {
+        var items = new System.Collections.Generic.List<AppMsg.MachineBrowseItem>();
+        foreach (var n in new[] { "d1", "d2", "f1", "f2", "f3" }) items.Add(new AppMsg.MachineBrowseItem { name = n, fileType = n[0] == 'd' ? 1 : 0 });
+        DM2WebLib.DM2Cache.CacheImpl.Add("browse-1", new AppMsg.MachineBrowseResp { path = "C:\\data", browseItems = items });
+        Func<string, uint, databrowseMsg.Query> q = (id, skip) => new databrowseMsg.Query { queryId = id, dataParam = new databrowseMsg.DataParam { paging = new databrowseMsg.BrowsePaging { pageSize = 2, skipNode = skip } } };
+        var resp = new CVBrowse().MachineToDataBrowse(new databrowseMsg.BrowseRequest { session = new databrowseMsg.BrowseSession { sessionId = "browse-1" },
+            paths = new System.Collections.Generic.List<databrowseMsg.BrowsePath> { new databrowseMsg.BrowsePath { path = "C:\\data" } }, entity = new CvEntitiesMsg.GenericEntity(),
+            queries = new System.Collections.Generic.List<databrowseMsg.Query> { q("dataQuery", 1), q("countQuery", 0) } }).browseResponses;
+        Assert.Equal("C:\\data\\d2", resp[0].browseResult.dataResultSet[0].path);
+        Assert.Equal(5L, resp[1].browseResult.aggrResultSet[0].result);
+    }
+
+    [Fact]
     public void EDiscovery_AsksForAllClientsOrOne_AndRunsToItsProcedure()
     {
         var ed = new eDiscovery();
