@@ -198,7 +198,7 @@ namespace DraneRen
                                 ccinstalltime = (uint)regInfo.commCellInstallTime,
                                 majorbrandid = (uint)regInfo.commCellBrandId,
                                 minibrandid = (uint)regInfo.commCellMiniBrandId,
-                                password = Encoding.ASCII.GetBytes(password),
+                                password = Encoding.UTF8.GetBytes(password),
                                 emailAddress = email,
                                 isRegistered = regiser,
                                 activationCode = activationCode
@@ -460,7 +460,13 @@ namespace DraneRen
                 }
                 else
                 {
-                    SetCloudRegistrationInfo(commCellId, userId, localeId, srRequest, ref xmlStr);
+                    if (!SetCloudRegistrationInfo(commCellId, userId, localeId, srRequest, ref xmlStr))
+                    {
+                        resp.errorCode = 1;
+                        resp.errorMessage = "Could not register contact details.";
+
+                        return XMLEncoder.encode(resp);
+                    }
                 }
 
                 // The XML from either branch is decoded as GenericResp, and its errorCode decides
@@ -500,9 +506,10 @@ namespace DraneRen
             }
             catch (Exception e)
             {
-                // Exceptions are logged and not rethrown, so the caller gets resp in whatever
-                // state it had reached.
+                // Exceptions are logged and not rethrown, and the caller gets errorCode 1.
                 logger.logException("DraneRen.CVCloudConnector.CloudRegistrationAndLink", e);
+                resp.errorCode = 1;
+                resp.errorMessage = e.Message;
             }
 
             return XMLEncoder.encode(resp);
