@@ -189,6 +189,7 @@ namespace DraneRen
             string errorMessage = string.Empty;
 
             XElement reply = null;
+            Exception statusException = null;
             try
             {
                 using (TMDBLinq.TMDataContext DM2DbContext = new TMDBLinq.TMDataContext())
@@ -206,16 +207,18 @@ namespace DraneRen
                     }
                     else if (5 == errorCode)
                     {
-                        throw SetStatus(OperationStatus.Error.AccessDenied, errorMessage, reply.ToString());
+                        throw statusException = SetStatus(OperationStatus.Error.AccessDenied, errorMessage, reply.ToString());
                     }
                     else
                     {
-                        throw SetStatus(OperationStatus.Error.ServiceError, errorMessage, reply.ToString());
+                        throw statusException = SetStatus(OperationStatus.Error.ServiceError, errorMessage, reply.ToString());
                     }
                 }
             }
             catch(Exception e)
             {
+                if (e == statusException)
+                    throw;
                 throw SetStatus(OperationStatus.Error.DatabaseError, e.Message, string.Format("Database error occured while updating Company information. Error : {0}", e.Message));
             }
             return reply.ToString();
@@ -232,6 +235,7 @@ namespace DraneRen
 
             XElement reply = null;
             reply = new XElement("EVGui_UMDSProviderListResp");
+            Exception statusException = null;
             try
             {
                 logger.DebugLvl("DraneRen.CVCompanySettings.GetOrganizationDetails", 3, string.Format("Input to  AppGetCompanyProperties - userId {0}, companyId {1}", userId, organizationID));
@@ -248,16 +252,18 @@ namespace DraneRen
                     }
                     else if (errorCode == 5)
                     {
-                        throw SetStatus(OperationStatus.Error.AccessDenied,errorMessage, reply);
+                        throw statusException = SetStatus(OperationStatus.Error.AccessDenied,errorMessage, reply);
                     }
                     else
                     {
-                        throw SetStatus(OperationStatus.Error.DatabaseError, errorMessage,reply);
+                        throw statusException = SetStatus(OperationStatus.Error.DatabaseError, errorMessage,reply);
                     }
                 }
             }
             catch (Exception e)
             {
+                if (e == statusException)
+                    throw;
                 throw SetStatus(OperationStatus.Error.DatabaseError, e.Message, string.Format("Database error occured while retrieving Company information. Error : {0}", e.Message));
             }
             return reply.ToString();
