@@ -844,11 +844,11 @@ namespace DraneRen
             {
                 MireRel.SearchParameters sortKeyField = new MireRel.SearchParameters();
                 sortKeyField.param = "SORTFIELD";
-                sortKeyField.value = m_sLastTransactionIdFrom;
+                sortKeyField.value = "GLOBAL_TICKS";
                 searchReq.searchProcessingInfo.queryParams.Add(sortKeyField);
 
                 MireRel.SearchParameters sortOrderField = new MireRel.SearchParameters();
-                sortOrderField.param = "GLOBAL_TICKS";
+                sortOrderField.param = "SORT_STYLE";
                 if (m_iSortOrder == 1)
                     sortOrderField.value = "ASCENDING";
                 else
