@@ -113,7 +113,7 @@ namespace DraneRen
                 else
                 {
                     logger.DebugLvl("CVHttpTunnelHandler::UpdatePendingEdit", (int)LogDetailLevel.CV_DLOG_LEVEL_NONE, String.Format("SP for pending EDIT failed. Return string for - [{0}] ", returnMessage));
-                    objGenericResp.errorCode = returnValue.Value;
+                    objGenericResp.errorCode = returnValue ?? (int)CVExitCode.eFailure;
                     objGenericResp.errorMessage = returnMessage;
                     resp = XMLHelper.encode(objGenericResp);
                     SetStatus(OperationStatus.Error.DatabaseError, string.Empty, resp);
