@@ -682,7 +682,7 @@ namespace DraneRen
 
             // An empty cloud list also covers a disabled global policy, since the same message is
             // given for both.
-            if (cloudClientInfoListResp.cloudClientList.Count == 0)
+            if (cloudClientInfoListResp == null || cloudClientInfoListResp.cloudClientList == null || cloudClientInfoListResp.cloudClientList.Count == 0)
             {
                 resp.errorCode = -1;
                 resp.errorString = "Cloud list is empty for the global monitoring policy Id or the Global Monitoring Policy is disabled";
@@ -819,7 +819,7 @@ namespace DraneRen
             xmlReq = Util.ConvertEntityNameToId(xmlReq);
             logger.DebugLvl("CVLM::SolrData", 20, "NametoIdxml Output [{0}]", xmlReq);
             // The request is re-read from the converted XML before its policy id and rows are used
-            // in the URL.
+            // in the URL; the re-read appends each filter again, so the list holds them twice.
             XmlManagedMsg.XMLDecoder.ReadXml(xmlReq, req);
 
             //Rest API to hit CRE
