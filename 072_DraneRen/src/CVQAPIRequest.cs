@@ -272,7 +272,7 @@ namespace DraneRen
                 case "jobhistory":
                     return Convert.ToInt32(QAPI_ListSubType.QAPI_LIST_JOBHISTORY).ToString();
                 case "lastjob":
-                    return Convert.ToInt32(QAPI_ListSubType.QAPI_LIST_JOBHISTORY).ToString();
+                    return Convert.ToInt32(QAPI_ListSubType.QAPI_LIST_LASTBACKUPJOB).ToString();
                 case "clientgroup":
                     return Convert.ToInt32(QAPI_ListSubType.QAPI_LIST_CLIENTGROUP).ToString();
                 case "globalfilter":
@@ -871,6 +871,9 @@ namespace DraneRen
                 en.commCellId = commcellId;
             if (clientId != 0)
                 en.clientId = clientId;
+
+            if (iDataAgentId != 0)
+                en.applicationId = iDataAgentId;
 
             if (instanceId != 0)
                 en.instanceId = instanceId;
