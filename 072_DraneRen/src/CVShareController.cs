@@ -72,7 +72,7 @@ namespace DraneRen
                 // group entries never compare equal to anything, so the Union and Distinct calls
                 // below merge duplicate email invitees but keep every user and group row,
                 // including repeats across shares.
-                return (userType == AppMsg.ShareUserType.email && !string.IsNullOrWhiteSpace(item.email) && email.Equals(item.email));
+                return (userType == AppMsg.ShareUserType.email && item.userType == AppMsg.ShareUserType.email && !string.IsNullOrWhiteSpace(item.email) && email.Equals(item.email));
             }
 
             public override bool Equals(object obj)
