@@ -194,6 +194,13 @@ namespace DraneRen
                 // inputContents carries the request in and the reply out, and the reply is then
                 // read as a GenericResp. errorCode 0 returns a response with no error set.
                 nResult = XMLHandler.HandleXMLReq((uint)callerUserId, localeId, StartWorkflowReqType, ref inputContents, ref errorString);
+                if (nResult != 0)
+                {
+                    startStorageReplicationWorkflowResp.error = new AppMsg.GenericResp();
+                    startStorageReplicationWorkflowResp.error.errorCode = 1;
+                    startStorageReplicationWorkflowResp.error.errorMessage = errorString;
+                    return startStorageReplicationWorkflowResp;
+                }
                 AppMsg.GenericResp errorObj = new AppMsg.GenericResp();
                 XmlManagedMsg.XMLDecoder.ReadXml(inputContents, errorObj);
                 if (errorObj.errorMessage != null || errorObj.errorMessage != "")
