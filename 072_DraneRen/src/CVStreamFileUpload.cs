@@ -185,7 +185,9 @@ namespace DraneRen
             logger.DebugLvl(functionName, MascotLog.LogLevel.INFO, "Moving file to cache ");
 
             // The directory comes first, then the file, then the row, so the row gets the final
-            // path and byte count. The duplicate check runs only after the file has been written.
+            // path and byte count. The duplicate check runs before the directory and file are created.
+            checkDuplicateRequest(m_requestId);
+
             createLocalFilePath(m_requestId);
 
             WriteFileToCache(FileContent);
@@ -218,6 +220,18 @@ namespace DraneRen
                 logAndThrowEx("CVStreamFileUpload::WriteDataToCache()",
                     EdgeErrorCodeConstants.SyncUploadErrors.CacheDirectoryCreationFailed,
                     String.Format("Unable to create directory in cache for requestId[{0}]",requestId));
+        }
+
+        private void checkDuplicateRequest(String requestId)
+        {
+            String cacheDirectory = String.Empty;
+            Int32 state = 0;
+            Int64 size = 0;
+            Int64 totalAttempted = 0;
+            new dmSyncUploadInfo().GetCacheInfoPath(requestId, ref cacheDirectory, ref state, ref size, ref totalAttempted);
+            if (!String.IsNullOrEmpty(cacheDirectory))
+                logAndThrowEx("CVStreamFileUpload::checkDuplicateRequest()", (int)SyncUploadErrorCodes.DuplicateFoundInCache,
+                       String.Format(" RequestId[{0}] already exists in DB ,Ignoring this request.", requestId));
         }
 
         private void addDm2SyncUploadInfo(String requestId)
