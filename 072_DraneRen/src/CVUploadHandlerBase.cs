@@ -193,6 +193,12 @@ namespace DraneRen
                             level = 3;
                         }
                     }
+                    else
+                    {
+                        uploadFileResponse.errorCode = (int)DM2ErrorCode.ERROR_CONTENT_UPLOAD_INVALID_REQUEST;
+                        uploadFileResponse.errorString = uploadErrorMessage;
+                        goto end;
+                    }
                     logger.logRequest("CVUploadHandlerBase::UploadFile", "UploadFile", traceParam, level);
 
                     if (!CacheDataAndNotify())
@@ -563,6 +569,8 @@ namespace DraneRen
                             }
                             else {
                                 retVal = false; // default subclient Id is required to do any encryption.
+                                uploadFileResponse.errorCode = (int)DM2ErrorCode.ERROR_CONTENT_UPLOAD_CACHE_DATA_FAILED;
+                                uploadFileResponse.errorString = uploadErrorMessage;
                             }
                         }
                     }
@@ -941,6 +949,7 @@ namespace DraneRen
                 uploadResp.errorString = m_errorString;
             }
 
+            uploadResp.errorCode = m_errorCode;
             return uploadResp;
         }
 

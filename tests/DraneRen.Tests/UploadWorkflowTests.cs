@@ -10,15 +10,15 @@ using Xunit;
 public class UploadWorkflowTests
 {
     // A sync-upload header chunk: version, message type 1 (header), eof, the XML's length, the XML.
-    static Message Header(string xml)
+    static Message Header(string xml, byte type = 1)
     {
         byte[] x = Encoding.UTF8.GetBytes(xml);
-        byte[] data = new byte[] { 1, 1, 0 }.Concat(BitConverter.GetBytes(x.Length)).Concat(x).ToArray();
+        byte[] data = new byte[] { 1, type, 0 }.Concat(BitConverter.GetBytes(x.Length)).Concat(x).ToArray();
         return Message.CreateMessage(MessageVersion.None, "upload", XmlReader.Create(new StringReader("<Binary>" + Convert.ToBase64String(data) + "</Binary>")));
     }
 
     [Fact]
-    public void UploadHeader_WhoseDestinationIsNoClient_IsRejectedAsInvalid()
+    public void UploadHeader_WhoseDestinationIsNoClient_OrAChunkOfNoKnownType_IsRejectedAsInvalid()
     {
         var resp = new CVUploadHandlerBase().UploadFile(Header(
             "<DM2ContentIndexing_UploadFileReq destFilePath=\"W\"><destEntity _type_=\"USERS\" clientId=\"5\"/>" +
@@ -26,6 +26,8 @@ public class UploadWorkflowTests
 
         Assert.Equal(EdgeErrorCodeConstants.REST_ERROR_CODES.INVALID_REQUEST, resp.errorCode);
         Assert.Equal("Failed to get entity info from request.", resp.errorString);
+        // a chunk of no known message type is refused
+        Assert.Equal(EdgeErrorCodeConstants.REST_ERROR_CODES.INVALID_REQUEST, new CVUploadHandlerBase().UploadFile(Header("data", 9)).errorCode);
     }
 
     class DeniedUpload : CVStreamFileUpload
