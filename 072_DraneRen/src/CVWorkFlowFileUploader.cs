@@ -108,6 +108,10 @@ namespace DraneRen
             m_WFClient = wfUploadFileReq.wfEngineClientId;
             m_WFJobId = wfUploadFileReq.jobId;
             m_FolderName = wfUploadFileReq.folderName;
+            if (!string.IsNullOrEmpty(m_FolderName) && (System.IO.Path.IsPathRooted(m_FolderName) || m_FolderName.Split('\\', '/').Any(s => s.Trim() == "..")))
+            {
+                logAndThrowEx(functionName, UNAUTHORIZED_USER_ERR, string.Format("Invalid folder name [{0}] given for uploading workflow file.", m_FolderName));
+            }
             uploadFileReq.destEntity = new CvEntitiesMsg.GenericEntity();
             uploadFileReq.destEntity._type_ = EntityType.ENTITY_CLIENT;
             uploadFileReq.destEntity.clientId = m_WFClient;
