@@ -35,6 +35,7 @@ namespace DraneRen
             if (!objCVSearch.DoEdgeSearchList(appId, lstDocGuids, userInfo, out result, resultColumns, true, false) || result == null || result.resultItem == null || result.resultItem.Count == 0)
             {
                 logger.Error("EdgeRecallHandler:GetOriginalPath", "Search failed to lookup guids to filenames, failing download...");
+                throw new Exception("Search failed to lookup guids to filenames, failing download...");
             }
 
             // Only the first search hit is used, and only its file path.
