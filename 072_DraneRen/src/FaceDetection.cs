@@ -273,7 +273,7 @@ namespace DraneRen
         }
 
         /// <summary>
-        /// Ids are parsed only when both are non-null; if either is null both stay 0. An image with
+        /// Each id is parsed only when it is non-null; a null id stays 0. An image with
         /// several faces in the cluster is listed once per face.
         /// </summary>
         public GetPhotosForClusterReponse getPhotosForCluster(string uId, string cId)
@@ -282,9 +282,9 @@ namespace DraneRen
             ret.images = new List<FaceDetectionImage>();
             int clusterId = 0;
             int userId = 0;
-            if (cId != null && uId != null)
+            if (cId != null || uId != null)
             {
-                if (!int.TryParse(cId, out clusterId) || !int.TryParse(uId, out userId))
+                if ((cId != null && !int.TryParse(cId, out clusterId)) || (uId != null && !int.TryParse(uId, out userId)))
                 {
                     ret.genericError = new GenericResp();
                     ret.genericError.errorCode = 1;
