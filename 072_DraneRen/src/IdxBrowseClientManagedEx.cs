@@ -239,6 +239,7 @@ namespace DraneRen
                 InitializeUsingIndexingBrowseReq(indexingBrowseReqXml);
                 logger.DebugLvl(@"CVBrowse::BrowseResponseList", 10, @"Send indexing browse request.");
                 Browse(idxBrowseClientReq, ref responseXml);
+                idxBrowseClientReq.Dispose();
             }
             else
             {
