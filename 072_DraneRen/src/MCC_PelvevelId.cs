@@ -56,10 +56,17 @@ namespace DraneRen
             string userInfo = XMLHelper.encode(userinfo);
 
             LinkPelvevelIdResp resp = new LinkPelvevelIdResp();
-            // When the call returns false, resp is returned empty with no error set.
+            // When the call returns false, resp carries an error.
             if (webServerInstance.linkPelvevelId(ref response, pelvevelId, commcellId, userInfo) == true)
             {
                 XMLHelper.ReadXml(response, resp); // deserialized linkPelvevelIdResp reponse
+            }
+            else
+            {
+                GenericResp errResp = new GenericResp();
+                errResp.errorCode = 1;
+                errResp.errorMessage = "Failed to link PelvevelId";
+                resp.error = errResp;
             }
 
             return resp;
@@ -75,10 +82,15 @@ namespace DraneRen
             dmWebServer webServerInstance = new dmWebServer();
 
             GenericResp resp = new GenericResp();
-            // The same rule applies here: a false return yields an empty GenericResp.
+            // The same rule applies here: a false return yields an error.
             if (webServerInstance.unlinkPelvevelId(ref response, commcellId, localUserGuid, pelvevelIdGuid) == true)
             {
                 XMLHelper.ReadXml(response, resp);// deserialized UnLinkPelvevelIdResp reponse
+            }
+            else
+            {
+                resp.errorCode = 1;
+                resp.errorMessage = "Failed to unlink PelvevelId";
             }
 
             return resp;
