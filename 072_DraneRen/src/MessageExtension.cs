@@ -37,7 +37,7 @@ namespace DraneRen
                         forbidden = new List<ApiMsg.PlanEntities>(basePlan.ForbiddenEntities ?? new ApiMsg.PlanEntities[] { }),
                         possible
                             = new List<ApiMsg.PlanEntities>(
-                                (basePlan.ForbiddenEntities != null) ?
+                                (basePlan.PlanPossibleEntities != null) ?
                                   basePlan.PlanPossibleEntities : new ApiMsg.PlanEntities[] { })
                     };
 
@@ -75,7 +75,7 @@ namespace DraneRen
                         forbidden = new List<ApiMsg.PlanEntities>(basePlan.ForbiddenEntities ?? new ApiMsg.PlanEntities[] { }),
                         possible
                             = new List<ApiMsg.PlanEntities>(
-                                (basePlan.ForbiddenEntities != null) ?
+                                (basePlan.PlanPossibleEntities != null) ?
                                   basePlan.PlanPossibleEntities : new ApiMsg.PlanEntities[] { })
                     };
 
