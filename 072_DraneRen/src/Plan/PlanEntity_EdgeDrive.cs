@@ -137,7 +137,7 @@ namespace DraneRen.Plan
         }
         public override ProcessingInfoBase GetDefintion(ApiMsg.PlanInfo plan, bool doNotReturnNull = true)
         {
-            return plan.replicationTargets ?? (doNotReturnNull ? new ApiMsg.PlanReplicationTargets() : null);
+            return (plan.featureInfo != null ? plan.featureInfo.edgedriveInfo : null) ?? (doNotReturnNull ? new AppMsg.EdgeDriveAssociation() : null);
         }
         /// <summary>
         /// Returns Ignore for a null request. If the entity is forbidden for the subtype or blocked
@@ -304,7 +304,7 @@ namespace DraneRen.Plan
                     {
                         // The decoded response has its own error code, separate from the
                         // processing code checked above.
-                        edgedriveInfo.clientEntity.clientId = (createPseudoClientResponse.response.errorCode == 0) ? createPseudoClientResponse.response.entity.clientId : (int)createPseudoClientResponse.response.errorCode;
+                        edgedriveInfo.clientEntity.clientId = (createPseudoClientResponse.response.errorCode == 0) ? createPseudoClientResponse.response.entity.clientId : 0;
                         edgedriveInfo.clientEntity.clientName = (createPseudoClientResponse.response.errorCode == 0) ? createPseudoClientResponse.response.entity.clientName : string.Empty;
                     }
                 }
