@@ -586,7 +586,7 @@ namespace DraneRen.Plan
 
             _logger.DebugLvl(__function__, 2,
                 "[{0}]:[exchange ]: creating {1} configuration policy for user {2}.",
-                    update.summary.plan.planId, Id, userId);
+                    plan.summary.plan.planId, Id, userId);
 
             if ((update != null) && (update.exchange != null))
             {
@@ -709,7 +709,7 @@ namespace DraneRen.Plan
 
             _logger.DebugLvl(__function__, 2,
                 "[{0}]:[exchange ]: updating {1} configuration policy for user {2}.",
-                    update.summary.plan.planId, Id, userId);
+                    plan.summary.plan.planId, Id, userId);
 
             if ((update != null) && (update.exchange != null))
             {
