@@ -257,11 +257,11 @@ namespace DraneRen.Plan
 
         public override ProcessingInfoBase GetDefintion(ApiMsg.PlanInfo plan, bool doNotReturnNull = true)
         {
-            // grab the edge drive entity
-            AppMsg.EdgeDriveAssociation edgedrive = (plan.featureInfo != null && plan.featureInfo.edgedriveInfo != null ? plan.featureInfo.edgedriveInfo : null);
+            // grab the replication targets entity
+            ApiMsg.PlanReplicationTargets targets = plan.replicationTargets;
 
             // get
-            return edgedrive != null ? edgedrive : doNotReturnNull == false ? null : new AppMsg.EdgeDriveAssociation();
+            return targets != null ? targets : doNotReturnNull == false ? null : new ApiMsg.PlanReplicationTargets();
         }
 
         #endregion
@@ -307,9 +307,9 @@ namespace DraneRen.Plan
                 }
                 else
                 {
-                    // The update's storage policy supplies the policy id used to resolve a copy
-                    // that is given only by name.
-                    AppMsg.StoragePolicyInfoResp sp = update.storage;
+                    // The update's storage policy, else the plan's, supplies the policy id used to
+                    // resolve a copy that is given only by name.
+                    AppMsg.StoragePolicyInfoResp sp = update.storage ?? plan.storage;
 
                     // list of task info
                     List<EvveTix.TaskInfo> taskInfo = new List<EvveTix.TaskInfo>(update.replicationTargets.planReplicationTargets.taskInfo.Count);
@@ -334,10 +334,10 @@ namespace DraneRen.Plan
                                 if (subtask.options != null && subtask.options.restoreOptions != null && subtask.options.restoreOptions.storagePolicy != null)
                                 {
                                     // verify that copy id exist
-                                    if (subtask.options.restoreOptions.storagePolicy.copyId <= 0 && string.IsNullOrEmpty(subtask.options.restoreOptions.storagePolicy.copyName) == false)
+                                    if (subtask.options.restoreOptions.storagePolicy.copyId <= 0 && string.IsNullOrEmpty(subtask.options.restoreOptions.storagePolicy.copyName) == false && sp != null && sp.storagePolicy != null)
                                     {
                                         // A copy given by name with no id (copyId <= 0) is looked
-                                        // up under the update's storage policy. The id found is
+                                        // up under that storage policy. The id found is
                                         // written back into the request's subtask.
                                         using (TMDataContext xdb = new TMDataContext())
                                             subtask.options.restoreOptions.storagePolicy.copyId = (int)LinqQueryUtil.GetCopyIdForName(xdb, sp.storagePolicy.storagePolicyId, subtask.options.restoreOptions.storagePolicy.copyName);
@@ -427,7 +427,7 @@ namespace DraneRen.Plan
                 catch (Exception exc)
                 {
                     // log
-                    _logger.DebugLvl(__function__, SCommon.DBG_EXT0, "{0,5} [replicate] : failure to retrieve task [{2}] association. Error [{3}]", plan.summary.plan.planId, taskId, exc.Message);
+                    _logger.DebugLvl(__function__, SCommon.DBG_EXT0, "{0,5} [replicate] : failure to retrieve task [{1}] association. Error [{2}]", plan.summary.plan.planId, taskId, exc.Message);
                 }
             }
 
