@@ -351,8 +351,9 @@ namespace DraneRen.Plan
                     }
                     else
                     {
-                        generic.errorCode = (int)response.response[0].errorCode;
-                        generic.errorMessage = response.response[0].errorString;
+                        bool hasEntry = response.response != null && response.response.Count > 0;
+                        generic.errorCode = hasEntry ? (int)response.response[0].errorCode : -1;
+                        generic.errorMessage = hasEntry ? response.response[0].errorString : "Unexpected processing error";
                     }
                 }
                 else
@@ -444,10 +445,13 @@ namespace DraneRen.Plan
                     var response = XMLDecoder.ReadXml(message, new GenericResponse()) as GenericResponse;
                     if (!(response.response != null && response.response.Count == 1) || response.response[0].errorCode != 0)
                     {
-                        generic.errorCode = (int)response.response[0].errorCode;
-                        generic.errorMessage = response.response[0].errorString;
+                        bool hasEntry = response.response != null && response.response.Count > 0;
+                        generic.errorCode = hasEntry ? (int)response.response[0].errorCode : -1;
+                        generic.errorMessage = hasEntry ? response.response[0].errorString : "Unexpected processing error";
                     }
                 }
+
+                result = generic.errorCode == 0;
 
                 if (generic.errorCode != 0)
                     _logger.DebugLvl(__function__, 1, "[{0}]:[{1}]: role update failed. Error [{2}:{3}].", plan.summary.plan.planId, roleName, generic.errorCode, generic.errorMessage);
