@@ -209,7 +209,7 @@ namespace DraneRen.Plan
             }
 
             _logger.DebugLvl(__function__, 2, "[{0}]:[schedule]: plan update request {1} sufficient schedule policy definition for {2}.",
-                plan.summary.plan.planId, bHasDefinition ? "contains" : "does not contain", Id);
+                (plan != null && plan.summary != null && plan.summary.plan != null) ? (object)plan.summary.plan.planId : "noname", bHasDefinition ? "contains" : "does not contain", Id);
             return bHasDefinition;
 
         }
@@ -481,6 +481,7 @@ namespace DraneRen.Plan
             // A taskId of 0 means a new schedule policy must be created. A nonzero id, for example
             // one set by ApplyParameter from a template, is used as is, and no create request is
             // sent for the main policy.
+            if (schedule.task == null) schedule.task = new TMMsg.Task();
             if (schedule.task.taskId == 0)
             {
                 string planName = (plan.summary != null && plan.summary.plan != null) ? plan.summary.plan.planName : string.Empty;
@@ -510,7 +511,6 @@ namespace DraneRen.Plan
                     }
                 }
 
-                schedule.task = schedule.task ?? new TMMsg.Task();
                 if (diag == 0)
                 {
                     TMMsg.CreateTaskResp createTaskResp = new TMMsg.CreateTaskResp();
