@@ -976,14 +976,15 @@ namespace DraneRen.Plan
 			{
 				AppMsg.StoragePolicyInfoResp storage = null;
 				
-				// Only the storage of this entity's kind is created. Success is visible only
-				// through the policy id written into that storage object.
+				// Only the storage of this entity's kind is created. Success is read from the
+				// policy id written into that storage object.
 				if (Id == ApiMsg.PlanEntities.Storage) storage = update.storage;
 				else if (Id == ApiMsg.PlanEntities.DBStorage && update.database != null) storage = update.database.storageLog;
 				
 				if ( storage != null )
 				{
 					Create_implement(storage, plan, options, handler, userId, localeId, __function__);
+					result = storage.storagePolicy != null && storage.storagePolicy.storagePolicyId > 0;
 				}
 			}
 			
@@ -1162,8 +1163,8 @@ namespace DraneRen.Plan
 				
 				if ( storage != null )
 				{
-					if (Id == ApiMsg.PlanEntities.Schedule) update.schedule = null;
-					else update.database.scheduleLog = null;
+					if (Id == ApiMsg.PlanEntities.Storage) update.storage = null;
+					else update.database.storageLog = null;
 				}
 			}
 			
