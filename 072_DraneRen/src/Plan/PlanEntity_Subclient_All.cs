@@ -226,6 +226,7 @@ namespace DraneRen.Plan
                         // userGroup, externalUserGroup. For example, an entry whose user has id 0
                         // counts as unresolved even if a group is also set.
                         int count = 0;
+                        if (null != update.laptop.users.users)
                         foreach (var item in update.laptop.users.users)
                         {
                             count += ((null != item.user) ? ((item.user.userId > 0) ? 1 : 0) :
@@ -234,7 +235,7 @@ namespace DraneRen.Plan
                         }
 
                         _logger.DebugLvl(logTag, 2, "[{0}]:[users    ]: users resolving and invitation succeeded for [{1}] out of [{2}] users and user groups.",
-                                plan.summary.plan.planId, count, update.laptop.users.users.Count);
+                                plan.summary.plan.planId, count, (null == update.laptop.users.users) ? 0 : update.laptop.users.users.Count);
                     }
                     else _logger.DebugLvl(logTag, 1, "[{0}]:[users    ]: user resolving and invitation failed. Error [{1}:{2}].",
                             plan.summary.plan.planId, errorResult.errorCode, errorResult.errorMessage);
