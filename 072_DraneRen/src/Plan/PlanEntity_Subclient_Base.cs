@@ -322,12 +322,12 @@ namespace DraneRen.Plan
         {
             var mxml = new XmlManagedMsg.XMLEncoder();
             mxml.SetNoIndent();
+            if (e.subClientPolicy == null) e.subClientPolicy = new AppMsg.BackupSetInfo();
+            if (e.subClientPolicy.backupSetEntity == null) e.subClientPolicy.backupSetEntity = new CvEntitiesMsg.BackupSetEntity();
             if (e.subClientPolicy.backupSetEntity.backupsetId <= 0)
             {
                 if (sp != null && sp.storagePolicy != null && sp.storagePolicy.storagePolicyId >= 0)
                 {
-                    if (e.subClientPolicy == null) e.subClientPolicy = new AppMsg.BackupSetInfo();
-                    if (e.subClientPolicy.backupSetEntity == null) e.subClientPolicy.backupSetEntity = new CvEntitiesMsg.BackupSetEntity();
                     if (e.subClientPolicy.subClientList == null) e.subClientPolicy.subClientList = new List<AppMsg.SubClientInfo>();
                     // All settings below go to subclient index 0, so it must exist.
                     if (e.subClientPolicy.subClientList.Count == 0) e.subClientPolicy.subClientList.Add(new AppMsg.SubClientInfo());
@@ -475,9 +475,10 @@ namespace DraneRen.Plan
                 else
                 {
                     _logger.DebugLvl(__function__, 2, "[{0}]:[subclient][{1}]: subclient policy update succeeded. Entity [{2}:{3}].", plan.summary.plan.planId, e.idatype, e.subClientPolicy.backupSetEntity.backupsetId, e.subClientPolicy.backupSetEntity.backupsetName);
+                    result = true;
                     if (e.subClientPolicy.subClientList != null && e.subClientPolicy.subClientList.Count > 0 && e.subClientPolicy.subClientList[0].fsSubClientProp != null && e.subClientPolicy.subClientList[0].fsSubClientProp.keepAtLeastPreviousVersions != 0)
                     {
-                        var policyInPlan = plan.laptop.content.backupContent.FirstOrDefault(s => s.subClientPolicy.backupSetEntity.backupsetId == e.subClientPolicy.backupSetEntity.backupsetId && s.subClientPolicy.subClientList[0].fsSubClientProp.keepAtLeastPreviousVersions == e.subClientPolicy.subClientList[0].fsSubClientProp.keepAtLeastPreviousVersions);
+                        var policyInPlan = plan.laptop.content.backupContent.FirstOrDefault(s => s.subClientPolicy != null && s.subClientPolicy.backupSetEntity != null && s.subClientPolicy.backupSetEntity.backupsetId == e.subClientPolicy.backupSetEntity.backupsetId && s.subClientPolicy.subClientList != null && s.subClientPolicy.subClientList.Count > 0 && s.subClientPolicy.subClientList[0].fsSubClientProp != null && s.subClientPolicy.subClientList[0].fsSubClientProp.keepAtLeastPreviousVersions == e.subClientPolicy.subClientList[0].fsSubClientProp.keepAtLeastPreviousVersions);
                         if (policyInPlan == null)
                         {
                             try
