@@ -307,10 +307,10 @@ namespace DraneRen
             }
             
             int lastAt = param.LastIndexOf('/');            
-            if (lastAt != -1)
+            if (lastAt != -1 && param.Substring(lastAt + 1).StartsWith("@", StringComparison.Ordinal))
             {
                 string path1 = param.Substring(0, lastAt);
-                string path2 = param.Substring(lastAt + 1);
+                string path2 = param.Substring(lastAt + 2);
 
                 list = xd.SelectNodes(path1);
                 foreach(XmlNode node in list)
@@ -338,7 +338,7 @@ namespace DraneRen
             {
                 using (StringWriter sw = new StringWriter())
                 {
-                    using (XmlWriter xtw = XmlWriter.Create(sw))
+                    using (XmlWriter xtw = XmlWriter.Create(sw, new XmlWriterSettings { OmitXmlDeclaration = true }))
                     {
                         xd.WriteTo(xtw);
                         xtw.Flush();
@@ -377,7 +377,7 @@ namespace DraneRen
                         {
                             method = 3;
                             // this name is xpath within req but is simple
-                            updated = ApplyQueryParameters_ProcessSimple(obj, name, value);
+                            updated = ApplyQueryParameters_ProcessSimple(obj, name.Substring(2), value);
                         }
                         else if (specialCharIndex != -1 || xpathIndex != -1)
                         {
@@ -386,8 +386,8 @@ namespace DraneRen
                             string requeststr = XMLEncoder.encode(request);
                             if (updated = ApplyQueryParameters_ProcessXPath(ref requeststr, name, value))
                             {
-                                // deserialize it back to the request
-                                XMLDecoder.ReadXml(requeststr, request);
+                                // deserialize it back into a new request: reading into the old one appends to its lists
+                                request = (T)XMLDecoder.ReadXml(requeststr, Activator.CreateInstance(request.GetType()));
                             }
                         }
                         else

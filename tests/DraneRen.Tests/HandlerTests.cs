@@ -83,6 +83,12 @@ public class HandlerTests
             Assert.Contains("errorCode=\"9\"", cs.Requests[0]);
             Assert.Contains("kept", cs.Requests[0]);
             Assert.Equal("<Reply/>", message);
+
+            message = "<LogMonitoring_IndexedData><filter name=\"a\"/></LogMonitoring_IndexedData>";
+            query = new NameValueCollection { { "//rows", "7" }, { "/LogMonitoring_IndexedData/filter/@value", "v" } };
+            new CommServeRequestHandler(cs.Url).Process(new LogMonitoringMsg.IndexedData(), ref message, out error, 1, 0, query);
+            Assert.Contains("rows=\"7\"", cs.Requests[1]);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(cs.Requests[1], "<filter name=\"a\" value=\"v\"").Cast<object>());
         }
     }
 
