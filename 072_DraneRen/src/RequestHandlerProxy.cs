@@ -24,8 +24,9 @@ namespace DraneRen
                 {
                     if (instance_ == null)
                     {
-                        instance_ = new T();
-                        instance_.Service = service;
+                        RequestHandler handler = new T();
+                        handler.Service = service;
+                        instance_ = handler;
                     }
                 }
             }
@@ -33,6 +34,6 @@ namespace DraneRen
         }
 
         private static object lock_ = new object();
-        private static RequestHandler instance_ = null;
+        private static volatile RequestHandler instance_ = null;
     }    
 }
