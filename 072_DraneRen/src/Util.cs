@@ -146,13 +146,10 @@ namespace DraneRen
                 return string.Empty;
             string retVal = string.Empty;
             DataContractJsonSerializer serializer = new DataContractJsonSerializer(obj.GetType());
-            using (StringWriter sw = new StringWriter())
+            using (MemoryStream ms = new MemoryStream())
             {
-                using (XmlTextWriter writer = new XmlTextWriter(sw))
-                {
-                    serializer.WriteObject((XmlWriter)writer, obj);
-                    retVal = sw.ToString();
-                }
+                serializer.WriteObject(ms, obj);
+                retVal = Encoding.UTF8.GetString(ms.ToArray());
             }
             return retVal;
 
@@ -492,15 +489,15 @@ namespace DraneRen
 
             if (string.Compare(type, "LastYear") == 0)
             {
-                currentTime = new DateTime(currentTime.Year - 1, 12, System.DateTime.DaysInMonth(currentTime.Year - 1, 12));
+                currentTime = new DateTime(currentTime.Year - 1, 12, System.DateTime.DaysInMonth(currentTime.Year - 1, 12), 23, 59, 59);
             }
             else if (string.Compare(type, "Last2Years") == 0)
             {
-                currentTime = new DateTime(currentTime.Year - 2, 12, System.DateTime.DaysInMonth(currentTime.Year - 2, 12));
+                currentTime = new DateTime(currentTime.Year - 1, 12, System.DateTime.DaysInMonth(currentTime.Year - 1, 12), 23, 59, 59);
             }
             else if (string.Compare(type, "Last5Years") == 0)
             {
-                currentTime = new DateTime(currentTime.Year - 5, 12, System.DateTime.DaysInMonth(currentTime.Year - 5, 12));
+                currentTime = new DateTime(currentTime.Year - 1, 12, System.DateTime.DaysInMonth(currentTime.Year - 1, 12), 23, 59, 59);
             }
             else if (string.Compare(type, "Yesterday") == 0)
             {
@@ -513,22 +510,22 @@ namespace DraneRen
             }
             else if (string.Compare(type, "ThisMonth") == 0)
             {
-                currentTime = new DateTime(currentTime.Year, currentTime.Month, System.DateTime.DaysInMonth(currentTime.Year, currentTime.Month));
+                currentTime = new DateTime(currentTime.Year, currentTime.Month, System.DateTime.DaysInMonth(currentTime.Year, currentTime.Month), 23, 59, 59);
 
             }
             else if (string.Compare(type, "ThisYear") == 0)
             {
-                currentTime = new DateTime(currentTime.Year, 12, System.DateTime.DaysInMonth(currentTime.Year, 12));
+                currentTime = new DateTime(currentTime.Year, 12, System.DateTime.DaysInMonth(currentTime.Year, 12), 23, 59, 59);
             }
             else if (string.Compare(type, "LastWeek") == 0)
             {
                 currentTime = currentTime.StartOfWeek(DayOfWeek.Monday);
-                currentTime = currentTime.AddDays(-1);
+                currentTime = currentTime.AddSeconds(-1);
             }
             else if (string.Compare(type, "LastMonth") == 0)
             {
                 DateTime lastMonthDateTime = currentTime.AddMonths(-1);
-                currentTime = new DateTime(lastMonthDateTime.Year, lastMonthDateTime.Month, System.DateTime.DaysInMonth(lastMonthDateTime.Year, lastMonthDateTime.Month));
+                currentTime = new DateTime(lastMonthDateTime.Year, lastMonthDateTime.Month, System.DateTime.DaysInMonth(lastMonthDateTime.Year, lastMonthDateTime.Month), 23, 59, 59);
             }
             else if (string.Compare(type, "Today") == 0)
             {
@@ -556,18 +553,18 @@ namespace DraneRen
                     request.Method = method;
                 }
 
+                if (includeLoginToken)
+                {
+                    string LoginToken = WebSessionInfo.GetLoginToken();
+                    logger.DebugLvl("Util:SendHTTPRequest", 5, "Adding Login Token.");
+                    request.Headers.Add("Cookie2", LoginToken);
+                }
                 if (bodyData != null && method.ToUpper() != "GET")
                 {
                     logger.DebugLvl("Util:SendHTTPRequest", 10, "Request:{0}", bodyData);
                     byte[] toSend = System.Text.Encoding.UTF8.GetBytes(bodyData);
                     request.GetRequestStream().Write(toSend, 0, toSend.Length);
                     request.GetRequestStream().Close();
-                }
-                if (includeLoginToken)
-                {
-                    string LoginToken = WebSessionInfo.GetLoginToken();
-                    logger.DebugLvl("Util:SendHTTPRequest", 5, "Adding Login Token.");
-                    request.Headers.Add("Cookie2", LoginToken);
                 }
 
                 DateTime startTime = DateTime.Now;
@@ -613,11 +610,16 @@ namespace DraneRen
             }
             else
             {
-                Stream tempStream = response.GetResponseStream();
-                if (tempStream != null)
+                using (response)
                 {
-                    StreamReader sr = new StreamReader(tempStream);
-                    respStr = sr.ReadToEnd();
+                    Stream tempStream = response.GetResponseStream();
+                    if (tempStream != null)
+                    {
+                        using (StreamReader sr = new StreamReader(tempStream))
+                        {
+                            respStr = sr.ReadToEnd();
+                        }
+                    }
                 }
             }
             logger.DebugLvl("Util:DoHttpPost", 10, "Response:{0}", respStr);
