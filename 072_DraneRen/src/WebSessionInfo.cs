@@ -133,6 +133,7 @@ namespace DraneRen
             string tokenPrefix = string.Empty;
             string token = string.Empty;
             session = string.Empty;
+            samlUserId = -1;
 
             GetTokenParts(authToken, out tokenPrefix, out token);
             bool isQSDKTokenType = IsQSDKTokenType(tokenPrefix);
@@ -226,6 +227,7 @@ namespace DraneRen
         {
             string localCsName = string.Empty;
             string localCsHostName = string.Empty;
+            // A token names the CommServe by its host name, so csName is compared with the host name.
             getLocalCsInfo(ref localCsHostName, ref localCsName);
 
             if (!(!string.IsNullOrEmpty(csName) && !string.Equals(csName, localCsName, StringComparison.OrdinalIgnoreCase)) ||
@@ -758,7 +760,7 @@ namespace DraneRen
         }
         public static bool GetSamlUserNameFromId(ref int userId, ref string userName)
         {
-            if (-1 != samlUserId)
+            if (samlUserId > 0)
             {
                 userId = samlUserId;
             }
@@ -946,6 +948,8 @@ select @userMail as userMail, @commcellNumber as commcellNumber";
         public static string GetClientIP()
         {
             OperationContext context = OperationContext.Current;
+            if (context == null)
+                return string.Empty;
             MessageProperties prop = context.IncomingMessageProperties;
             RemoteEndpointMessageProperty endpoint = prop[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty;
             string ip = string.Empty;
@@ -1406,6 +1410,7 @@ select @userMail as userMail, @commcellNumber as commcellNumber";
             return true;
         }
 
+        [ThreadStatic]
         private static int samlUserId = -1;
         private static int SALT_LENGTH = 8;
     }
