@@ -153,7 +153,8 @@ namespace DraneRen
             using (TMDataContext dataContext = new TMDBLinq.TMDataContext())
             {
                 XElement vmBkpInfoXML = null;
-                vmBkpInfoXML = dataContext.AppGetVMInfo(userId, vmDisplayName, vmName).FirstOrDefault().xml;
+                var vmInfoRow = dataContext.AppGetVMInfo(userId, vmDisplayName, vmName).FirstOrDefault();
+                vmBkpInfoXML = vmInfoRow == null ? null : vmInfoRow.xml;
                 if (vmBkpInfoXML == null)
                     return null;
 
