@@ -1743,18 +1743,18 @@ namespace DraneRen
                                     && (u.attrName == "UploadUsageQuota"
                                         || u.attrName == "DownloadUsageQuota"))
                                 select new { u.attrName, u.attrVal };
-                    int val = 0;
+                    long val = 0;
                     if (usage != null && usage.Count() > 0)
                     {
                         foreach (var a in usage)
                         {
                             // The query admits only the two quota names, so any row that is not
                             // the upload row is the download row. UpdateUsageQuota stores Int64
-                            // totals; a stored value that is not a number, or is beyond the Int32
-                            // range, fails this parse and reads as 0.
+                            // totals; a stored value that is not a number fails this parse and
+                            // reads as 0.
                             if(a.attrName == "UploadUsageQuota")
                             {
-                                if (Int32.TryParse(a.attrVal, out val))
+                                if (Int64.TryParse(a.attrVal, out val))
                                 {
                                     resp.usage.uploadQuota = val;
                                 }
@@ -1765,7 +1765,7 @@ namespace DraneRen
                             }
                             else
                             {
-                                if(Int32.TryParse(a.attrVal, out val))
+                                if(Int64.TryParse(a.attrVal, out val))
                                 {
                                     resp.usage.downloadQuota = val;
                                 }
