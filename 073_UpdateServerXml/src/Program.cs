@@ -826,6 +826,7 @@ namespace UpdateServerXml
                     else
                     {
                         LogInternal("Critical condition:Unable to locate XML node: {0}", servicepath);
+                        return;
                     }
                 }
                 else
@@ -1040,7 +1041,7 @@ namespace UpdateServerXml
                     var child = currsor.XPathSelectElement(testpath);
                     if (child == null)
                     {
-                        child = new XElement(paths[i]);
+                        child = createStepElement(paths[i]);
                         currsor.Add(child);
                         LogInternal("Creating {0} element", paths[i]);
                     }
@@ -1050,6 +1051,27 @@ namespace UpdateServerXml
                 }
 
                 element = currsor;
+            }
+            return element;
+        }
+
+        /// <summary>
+        /// Builds the element for one path step. A step such as add[@key='X'] becomes an add
+        /// element carrying that attribute.
+        /// </summary>
+        private static XElement createStepElement(string step)
+        {
+            int open = step.IndexOf('[');
+            if (open < 0)
+            {
+                return new XElement(step);
+            }
+            XElement element = new XElement(step.Substring(0, open));
+            string predicate = step.Substring(open + 1).TrimEnd(']');
+            int eq = predicate.IndexOf('=');
+            if (predicate.StartsWith("@") && eq > 1)
+            {
+                element.SetAttributeValue(predicate.Substring(1, eq - 1).Trim(), predicate.Substring(eq + 1).Trim().Trim('\'', '"'));
             }
             return element;
         }

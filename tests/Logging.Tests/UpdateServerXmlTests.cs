@@ -51,6 +51,31 @@ public class UpdateServerXmlTests
     }
 
     [Fact]
+    public void AddsInstanceNameToASearchConfigWithoutItOrTheWebService()
+    {
+        string instance = "UsxTest" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        string home = Path.Combine(Path.GetTempPath(), instance);
+        Directory.CreateDirectory(Path.Combine(home, "CVSearchService"));
+        File.WriteAllText(Path.Combine(home, "CVSearchService", "web.config"), "<configuration><appSettings/><system.serviceModel><extensions><behaviorExtensions>"
+            + "<add name='messageInspector' type='CVInfoMgmtService.Inspector'/></behaviorExtensions></extensions></system.serviceModel></configuration>");
+        string key = @"Software\PelveVel Systems\Galaxy\" + instance;
+        using (var k = Registry.LocalMachine.CreateSubKey(key + @"\Base"))
+            k.SetValue("dGALAXYHOME", home);
+        try
+        {
+            Assert.Equal(0, ProgramRunner.Run(ProgramRunner.Load("UpdateServerXml"), out _, instance));
+            var search = XDocument.Load(Path.Combine(home, "CVSearchService", "web.config")).Root;
+            Assert.Equal(instance, (string)search.XPathSelectElement("appSettings/add[@key='INSTANCE_NAME']").Attribute("value"));
+            Assert.NotNull(search.XPathSelectElement("system.serviceModel/bindings/webHttpBinding"));
+        }
+        finally
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(key);
+            Directory.Delete(home, true);
+        }
+    }
+
+    [Fact]
     public void UnknownInstanceHasNoHomeAndExitsWithMinusThree()
     {
         Assert.Equal(-3, ProgramRunner.Run(ProgramRunner.Load("UpdateServerXml"), out string output, "NoSuchInstance"));
