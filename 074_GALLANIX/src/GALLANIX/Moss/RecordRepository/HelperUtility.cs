@@ -68,13 +68,13 @@ namespace GALLANIX.Moss.RecordRepository
             xml = xml.Replace("&", "&#38;");
            xml = xml.Replace("©", "&#169;");
            xml = xml.Replace("®", "&#174;");
-           xml = xml.Replace("™", "&#153;");
+           xml = xml.Replace("™", "&#8482;");
            xml = xml.Replace("<", "&#60;");
             xml = xml.Replace(">", "&#62;");
             xml = xml.Replace("\"", "&quot;");
            xml = xml.Replace("'", "&apos;");
             xml = xml.Replace("£", "&#163;");
-            xml = xml.Replace("€", "&#128;");
+            xml = xml.Replace("€", "&#8364;");
            xml = xml.Replace("¥", "&#165;");
 
             return xml;
