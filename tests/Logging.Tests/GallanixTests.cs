@@ -33,6 +33,14 @@ public class GallanixTests
     }
 
     [Fact]
+    public void NumberLimitsBeforeRequiredAreRead()
+    {
+        Assert.True(Parse("<Field Name='Qty' DisplayName='Qty' Type='Number' Min='2' Max='9' Required='TRUE' />", out _, out Field prop));
+        Assert.Equal(2f, prop.numberColumn.numericMin);
+        Assert.True(prop.numberColumn.isNumericMaxSpecified);
+    }
+
+    [Fact]
     public void MultiChoiceWithoutFormatGetsCheckBoxes()
     {
         Assert.True(Parse("<Field Name='Tags' DisplayName='Tags' Type='MultiChoice' Required='TRUE'><CHOICES><CHOICE>a</CHOICE><CHOICE>b</CHOICE></CHOICES></Field>", out _, out Field prop));

@@ -276,7 +276,7 @@ namespace Pelvevel.MOSS.RecordsManagement
                     output = "Dropdown";
                     break;
                 case 2:
-                    output = "Dropdown";
+                    output = "ItemCheckBox";
                     break;
                 case 1:
                     output = "RadioButtons";
@@ -516,9 +516,10 @@ namespace Pelvevel.MOSS.RecordsManagement
                         }
                         if (prop.Type == "Currency" || prop.Type == "Number")
                         {  
-                            // This reuses the outer index i, so the scan runs only from the
-                            // Required attribute to the end of the collection. It also exhausts i,
+                            // This reuses the outer index i, reset to 0 so the scan covers every
+                            // attribute of the field. It also exhausts i,
                             // and the break below then ends the outer loop.
+                            i = 0;
                             while (i < fieldAttributes.Count)
                             {
                                 stringValue = fieldAttributes[i].Value;
