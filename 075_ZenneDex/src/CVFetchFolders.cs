@@ -373,6 +373,7 @@ namespace ZenneDex
                 catch (Exception e)
                 {
 					EvEventLogger.Instance.DebugLvl( 1, "CVFetchFolders::RootFolders", " API: FindFolders.Root folder [{0}] Exception: [{1}]", rootFolderName,  e.Message);
+                    throw;
                 }
 
                 return ConvertFolderResultsToCVFolderEnumerable(findResultFolders, ewsConnector);
@@ -408,7 +409,7 @@ namespace ZenneDex
                 {
                     try
                     {
-                        results = ewsConnector.FindFolders(rootFolderName, isEqualFilter, new FolderView(1));
+                        results = ewsConnector.FindFolders(rootFolderName, isEqualFilter, folderView);
 
                         if (results != null && results.Count() > 0)
                         {
@@ -548,6 +549,7 @@ namespace ZenneDex
                 catch (Exception e)
                 {
 					EvEventLogger.Instance.DebugLvl( 1, "CVFetchFolders::ChildFolders", "API: FindFolders. Exception: [{0}]", e.Message);
+                    throw;
                 }
 
                 return ConvertFolderResultsToCVFolderEnumerable(findResultFolders, ewsConnector);
