@@ -86,9 +86,9 @@ namespace ZenneDex
                 throw new Exception("The impersonated user exchange version and service account exchange version are different.");
             }
             
-            // This sets the identity on the same object the first constructor placed in
-            // ConnectionManager, so anyone holding it from there acts as this user too.
-            _serviceConnector.ImpersonatedUserId = new ImpersonatedUserId(ConnectingIdType.SmtpAddress, impersonatedUserSMTPAddress);
+            // A separate connection is made for the impersonated user, so the object the first
+            // constructor placed in ConnectionManager keeps its own identity.
+            _serviceConnector = EWSService.ConnectToServiceWithImpersonation(_user, impersonatedUserSMTPAddress);
         }
 
         protected ExchangeService GetConnector()
