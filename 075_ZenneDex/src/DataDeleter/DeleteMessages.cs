@@ -53,14 +53,21 @@ namespace ZenneDex.DataDeleter
         }
 
         /// <summary>
-        /// Re-queues a whole batch. Each item goes through DeleteItem, so each one raises the total
-        /// item count again.
+        /// Re-queues a whole batch, skipping items that were already re-queued retryCount times.
+        /// Each item goes through DeleteItem, so each one raises the total item count again.
         /// </summary>
         private static void AddRequest(IEnumerable<DeleteItemRequest> itemRequests)
         {
             if (itemRequests.Count() > 0)
                 foreach (var itemRequest in itemRequests)
-                    DeleteItem(itemRequest);
+                    if (CanRequeue(itemRequest))
+                        DeleteItem(itemRequest);
+        }
+
+        private static bool CanRequeue(DeleteItemRequest itemRequest)
+        {
+            int requeued = requeueCounts.AddOrUpdate(itemRequest.ItemID, 1, (key, count) => count + 1);
+            return requeued <= retryCount;
         }
 
         public static int GetTotalItemsCount()
@@ -117,8 +124,8 @@ namespace ZenneDex.DataDeleter
         }
 
         /// <summary>
-        /// Drops every queued request and every mailbox queue. Counters are left as they are, so
-        /// the total item count still includes the dropped items.
+        /// Drops every queued request, every mailbox queue and the re-queue counts. The other
+        /// counters are left as they are, so the total item count still includes the dropped items.
         /// </summary>
         public static void ClearOutstandingTasks()
         {
@@ -137,6 +144,7 @@ namespace ZenneDex.DataDeleter
             }
 
             workLoad.Clear();
+            requeueCounts.Clear();
         }
 
         /// <summary>
@@ -330,7 +338,7 @@ namespace ZenneDex.DataDeleter
 
         /// <summary>
         /// Tallies results and re-queues failed items, except ErrorItemNotFound ones, because those
-        /// items are already gone. Every non-success raises the failed count, so an item that fails
+        /// items are already gone, and ones already re-queued retryCount times. Every non-success raises the failed count, so an item that fails
         /// twice and then succeeds adds 2 failed and 1 processed.
         /// </summary>
         private static void ValidateDeletedItems(IEnumerable<DeleteItemRequest> itemRequests, ref Dictionary<string, DeleteItemResponse> itemResponses)
@@ -352,7 +360,9 @@ namespace ZenneDex.DataDeleter
                         itemsToRetry.Add(item);
                         // Re-queues the original request, which keeps its mailbox, server version
                         // and mailbox type for the retry.
-                        AddRequest(itemRequests.First(x => x.ItemID == item.ItemId));
+                        var retryRequest = itemRequests.First(x => x.ItemID == item.ItemId);
+                        if (CanRequeue(retryRequest))
+                            AddRequest(retryRequest);
                     }
                     ++totalFailedCount;
                 }
@@ -560,7 +570,8 @@ namespace ZenneDex.DataDeleter
         #endregion
 
         /// <summary>
-        /// Extra attempts allowed per DeleteItem call after the first one.
+        /// Extra attempts allowed per DeleteItem call after the first one, and the times one item
+        /// may be re-queued.
         /// </summary>
         private static int retryCount = 4;
         private static int totalRetryCount = 0;
@@ -578,5 +589,6 @@ namespace ZenneDex.DataDeleter
         /// One queue per mailbox SMTP address.
         /// </summary>
         private static ConcurrentDictionary<string, ConcurrentQueue<DeleteItemRequest>> workLoad = new ConcurrentDictionary<string, ConcurrentQueue<DeleteItemRequest>>();
+        private static ConcurrentDictionary<string, int> requeueCounts = new ConcurrentDictionary<string, int>();
     }
 }
