@@ -214,7 +214,10 @@ namespace ZenneDex.DataPuller
         private static void RemoveFinishedTasks()
         {
             // Pruned after every batch so submittedTasks keeps only unfinished tasks.
-            submittedTasks.RemoveAll((x) => x.IsCompleted);
+            lock (submittedTasks)
+            {
+                submittedTasks.RemoveAll((x) => x.IsCompleted);
+            }
         }
 
         /// <summary>
@@ -277,7 +280,7 @@ namespace ZenneDex.DataPuller
             // unprocessedBatches right after starting a batch already sees it counted.
             // ProcessLeftOver and IsTimeForBatchExport rely on that to throttle against
             // maxBatchCount.
-            unprocessedBatches++;
+            Interlocked.Increment(ref unprocessedBatches);
 
             // All requests in a batch come from one mailbox queue. The first request's server
             // version, mailbox and type therefore stand for the whole batch.
@@ -338,7 +341,7 @@ namespace ZenneDex.DataPuller
 
             RemoveFinishedTasks();
 
-            unprocessedBatches--;
+            Interlocked.Decrement(ref unprocessedBatches);
         }
 
         private static bool IsTimeForBatchExport(ExportItemRequest itemRequest)
@@ -392,7 +395,12 @@ namespace ZenneDex.DataPuller
         /// </summary>
         public static bool ProcessLeftOver()
         {
-            Task.WhenAll(submittedTasks.ToArray()).Wait();
+            Task[] pendingTasks;
+            lock (submittedTasks)
+            {
+                pendingTasks = submittedTasks.ToArray();
+            }
+            Task.WhenAll(pendingTasks).Wait();
 
             int totalItems = workLoad.Sum(x => x.Value.Count);
             while (totalItems > 0)
@@ -469,7 +477,10 @@ namespace ZenneDex.DataPuller
             {
                 IEnumerable<ExportItemRequest> itemRequests = GetWorkLoad(itemRequest.MailboxSmtp, UtilityFunctions.maxBatchItemCount);
                 Task task = BatchExportAsFile(itemRequests);
-                submittedTasks.Add(task);
+                lock (submittedTasks)
+                {
+                    submittedTasks.Add(task);
+                }
             }
             return true;
         }
