@@ -554,7 +554,7 @@ namespace ZenneDex.DataUploader
                                     // A null definition or a null value means nothing is set and
                                     // the property is dropped.
                                     if (null != extendedPropertyDef &&
-                                        null != propValue && string.Empty != (string)propValue)
+                                        null != propValue && string.Empty != (propValue as string))
                                     {
                                         item.SetExtendedProperty(extendedPropertyDef, propValue);
                                     }
