@@ -171,6 +171,22 @@ public class ZenneDexTests : IDisposable
     }
 
     [Fact]
+    public void RestoresToTheArchiveAfterThePrimaryFolderOfTheSamePath()
+    {
+        Folders(5);
+        restoreAPIs.strUserSMTP = null;   // the store is new: no folder id cached by another test
+        XDocument doc = XDocument.Load(store);
+        doc.Descendants("mailbox").Last().Add(new XElement("archive"));
+        doc.Save(store);
+        string staged = Path.Combine(dir, "item.bin");
+        File.WriteAllText(staged, "<item class='IPM.Note' subject='Restored' size='10' />");
+        Assert.True(restoreAPIs.restoreItems(ann, "Drafts", staged, false, "IPM.Note"));
+        var archive = new CVMailboxTag("ann@contoso.com", "Exchange2013_SP1", DataModelConstants.MailboxType.ARCHIVE);
+        Assert.True(restoreAPIs.restoreItems(archive, "Drafts", staged, false, "IPM.Note"));
+        Assert.Single(XDocument.Load(store).Descendants("archive").Descendants("item"));
+    }
+
+    [Fact]
     public void ListsTheVisibleFirstLevelPublicFolders()
     {
         ZenneDex.Utils.PublicFolder.saSmtpToHierarchyHeaders["svc@contoso.com"] = Tuple.Create("pf@contoso.com", "pfguid@contoso.com");

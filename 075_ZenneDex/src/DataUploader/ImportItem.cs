@@ -33,13 +33,15 @@ namespace ZenneDex.DataUploader
             bool bIsSucceeded = false;
             try
             {
-                // Folder resolution is skipped when this call targets the same SMTP address and
-                // destination folder as the previous one. The folder ID and content mailbox SMTP
+                // Folder resolution is skipped when this call targets the same SMTP address,
+                // mailbox kind (archive or not) and destination folder as the previous one, whose
+                // lookup succeeded. The folder ID and content mailbox SMTP
                 // stored in EntryPoint.restoreAPIs are then reused, so consecutive items for one
                 // folder cost a single lookup.
                 if (!(!string.IsNullOrEmpty(EntryPoint.restoreAPIs.strUserSMTP) &&
                     !string.IsNullOrEmpty(EntryPoint.restoreAPIs.parentFolderPath) &&
                     EntryPoint.restoreAPIs.strUserSMTP == mailboxTag.SmtpAddress &&
+                    EntryPoint.restoreAPIs.bIsArchive == (DataModelConstants.MailboxType.ARCHIVE == mailboxTag.mailboxType) &&
                     destFolder == EntryPoint.restoreAPIs.parentFolderPath))
                 {
                     // The tag is passed by ref and updated here before GetCloneAdditionalArgs
@@ -61,6 +63,7 @@ namespace ZenneDex.DataUploader
                     if (string.IsNullOrWhiteSpace(EntryPoint.restoreAPIs.parentFolderID))
                     {
                         EvEventLogger.Instance.DebugLvl(1, "ImportItem::UploadItem", "Failed to find parent folder ID to upload the item");
+                        EntryPoint.restoreAPIs.strUserSMTP = string.Empty;
                         return false;
                     }
 
@@ -84,6 +87,7 @@ namespace ZenneDex.DataUploader
             catch (Exception ex)
             {
                 EvEventLogger.Instance.DebugLvl(1, "ImportItem::UploadItem", ex.Message);
+                EntryPoint.restoreAPIs.strUserSMTP = string.Empty;
             }
            
 
