@@ -85,15 +85,17 @@ public class ZenneDexTests : IDisposable
         Assert.Contains("Recent", data);
     }
 
-    [Fact]
-    public void IndexDiffListsIndexedItemsNoLongerInTheFolder()
+    [Theory]
+    [InlineData("")]
+    [InlineData("1!")]   // a line with a prefix up to '!' stands for the same message
+    public void IndexDiffListsIndexedItemsNoLongerInTheFolder(string prefix)
     {
         Folders(0);
         ZenneDex.Utils.CVFetchFolders.opSpecificSearchFilter = null;   // a job of its own: no cleanup policy's filter left over
         CVFolder inbox = BackupCleanupCommonAPIs.mailboxFolders[ann].Values.Single(f => f.DisplayName == "Inbox");
         var reader = new FolderReader(new MailboxReader(BackupCleanupCommonAPIs.ewsProvider, ann), inbox) { _upperCutOffTime = DateTime.UtcNow };
         string index = Path.Combine(dir, "index.txt");
-        File.WriteAllLines(index, new[] { "objectGUID", ZenneDex.Utils.MAPIUtils.FrameGUID(reader.Messages.First().EntryId), "deadbeef" });
+        File.WriteAllLines(index, new[] { "objectGUID", prefix + ZenneDex.Utils.MAPIUtils.FrameGUID(reader.Messages.First().EntryId), "deadbeef" });
 
         HashSet<string> diff = idxSyncAPIS.GetIdxExchFolderItemsDiffList("ann@contoso.com", "Exchange2013_SP1", 0, ZenneDex.Utils.MAPIUtils.FrameGUID(inbox.EntryId),
             index, (uint)ZenneDex.Utils.UtilityFunctions.DateTimeToUnixTime(DateTime.UtcNow));

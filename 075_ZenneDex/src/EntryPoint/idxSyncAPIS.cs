@@ -175,9 +175,9 @@ namespace ZenneDex.EntryPoint
                             foreach (ZenneDex.DataModel.CVMessage item in exchFolderReader.Messages)
                             {
                                 objectGUID = ZenneDex.Utils.MAPIUtils.FrameGUID(item.EntryId);
-                                // A message counts as missing unless its framed GUID appears as an
-                                // exact line of the index.
-                                if (!idxItemList.Contains(objectGUID) || string.IsNullOrEmpty(idxItemList.First(x => RemoveSepFromObjectGUID(x) == objectGUID)))
+                                // A message counts as missing unless its framed GUID matches a line
+                                // of the index, ignoring any prefix that ends with '!'.
+                                if (!idxItemList.Any(x => RemoveSepFromObjectGUID(x) == objectGUID))
                                 {
                                     string ItemSubmitTime = item.ClientSubmitTime.ToString();
                                     string ItemEntryID = item.EntryId.ToString();
@@ -200,7 +200,7 @@ namespace ZenneDex.EntryPoint
                                     {
                                         // Matched lines are removed, so whatever remains in
                                         // idxItemList afterwards has no live message.
-                                        idxItemList.Remove(objectGUID);
+                                        idxItemList.RemoveWhere(x => (objectGUID == RemoveSepFromObjectGUID(x)));
                                     }
                                 }
                                 _totalExchangeCount++;
@@ -208,9 +208,11 @@ namespace ZenneDex.EntryPoint
                         }
                         catch (Exception exception)
                         {
-                            // Enumeration errors are only printed: bIsError is not set, and the
-                            // partial lists are still used.
+                            // Enumeration errors set bIsError, and the partial lists are discarded.
                             Console.WriteLine("Exception [{0}] generated while enumerating messages", exception.Message);
+                            bIsError = true;
+                            idxExchDiffList.Clear();
+                            return idxExchDiffList;
                         }
 
                         ManagedLogging.EvEventLogger.Instance.DebugLvl(ConstDef.TLS_LOG_TYPE.LOW, "GetFolderItems",
