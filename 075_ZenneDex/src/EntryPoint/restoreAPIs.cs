@@ -34,8 +34,9 @@ namespace ZenneDex.EntryPoint
 
         /// <summary>
         /// These fields cache the mailbox and folder that FindDuplicateItem resolved last. A call
-        /// with the same SMTP address and folder path reuses parentFolderID and contentMailboxSmtp
-        /// instead of looking the folder up again.
+        /// with the same SMTP address, archive flag and folder path reuses parentFolderID and
+        /// contentMailboxSmtp instead of looking the folder up again. A failed lookup clears
+        /// strUserSMTP, so the next call looks again.
         /// </summary>
         public static string strUserSMTP = null;
         public static string parentFolderPath=null;
@@ -145,9 +146,9 @@ namespace ZenneDex.EntryPoint
 
                 EWSServiceCloneAdditionalArgs additionalArgs = UtilityFunctions.GetCloneAdditionalArgs(mailboxTag);
                 ExchangeService tmpService = EWSService.Clone(BackupCleanupCommonAPIs.ewsProvider._serviceConnector, additionalArgs);
-                // Folder resolution and public folder header setup run only when the SMTP address
-                // or folder path differs from the cached pair.
-                if (!(!string.IsNullOrEmpty(strUserSMTP) && !string.IsNullOrEmpty(parentFolderPath) && strUserSMTP == mailboxTag.SmtpAddress && parentFolder == parentFolderPath))
+                // Folder resolution and public folder header setup run only when the SMTP address,
+                // archive flag or folder path differs from the cached ones.
+                if (!(!string.IsNullOrEmpty(strUserSMTP) && !string.IsNullOrEmpty(parentFolderPath) && strUserSMTP == mailboxTag.SmtpAddress && parentFolder == parentFolderPath && restoreAPIs.bIsArchive == isArchive))
                 {
                     if(mailboxType == DataModelConstants.MailboxType.PUBLICFOLDER)
                     {
@@ -166,6 +167,7 @@ namespace ZenneDex.EntryPoint
                     if (String.IsNullOrWhiteSpace(parentFolderID))
                     {
                         ManagedLogging.EvEventLogger.Instance.DebugLvl(ConstDef.TLS_LOG_TYPE.LOW, MethodBase.GetCurrentMethod().Name, "Unable to find Parent folder id");
+                        strUserSMTP = null;
                         success = false;
                         return false;
                     }
