@@ -51,10 +51,7 @@ namespace ZenneDex.Enumerators
 
             foreach (Item result in findResults)
             {
-                if (_messages[j] == null)
-                {
-                    _messages[j] = new CVMessage();
-                }
+                _messages[j] = new CVMessage();
 
                 // Results come newest first, so the first item older than the lower cutoff ends
                 // the whole enumeration. Items before it in this batch are kept.
