@@ -6,7 +6,7 @@ namespace ZenneDex.MiscData
     /// </summary>
     public static class UploadItemsXMLElements
     {
-        public const string UPLOADITEMSRESPONSEMESSAGE = "ExportItemsResponseMessage";
+        public const string UPLOADITEMSRESPONSEMESSAGE = "UploadItemsResponseMessage";
         public const string RESPONSECODE = "ResponseCode";
         public const string MESSAGETEXT = "MessageText";
 
