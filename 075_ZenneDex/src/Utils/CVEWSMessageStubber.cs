@@ -136,8 +136,8 @@ namespace ZenneDex.Utils
             // Items with no stub properties leave the batch here without being counted as failed.
             EntryID_Item_Map = EntryID_Item_Map.Keys.Intersect(EntryID_StubPropsMap.Keys).ToDictionary(t => t, t => EntryID_Item_Map[t]);
 
-            ExtendedPropertyDefinition stub_info_prop_def = new ExtendedPropertyDefinition(DefaultExtendedPropertySet.PublicStrings, DataModel.DataModelConstants.CVSTUBINFO, MapiPropertyType.StringArray);
-            ExtendedPropertyDefinition datahdr_prop_def = new ExtendedPropertyDefinition(DefaultExtendedPropertySet.PublicStrings, DataModel.DataModelConstants.CVDATAHEADER, MapiPropertyType.StringArray);
+            ExtendedPropertyDefinition stub_info_prop_def = new ExtendedPropertyDefinition(DefaultExtendedPropertySet.PublicStrings, DataModel.DataModelConstants.CVSTUBINFO, MapiPropertyType.String);
+            ExtendedPropertyDefinition datahdr_prop_def = new ExtendedPropertyDefinition(DefaultExtendedPropertySet.PublicStrings, DataModel.DataModelConstants.CVDATAHEADER, MapiPropertyType.String);
             foreach (string EntryID in EntryID_Item_Map.Keys)
             {
                 try
@@ -443,13 +443,14 @@ namespace ZenneDex.Utils
             foreach (KeyValuePair<string, Item> kvp in EntryID_Item_Map)
             {
                 ZenneDex.DataModel.CVMessage cvMsg = new ZenneDex.DataModel.CVMessage();
-                if (MessageCleaner.Eligible_EntryId_CVMessage_Map.TryGetValue(kvp.Key, out cvMsg))
+                int itemSize;
+                if (MessageCleaner.Eligible_EntryId_CVMessage_Map.TryGetValue(kvp.Key, out cvMsg) && kvp.Value.TryGetProperty(ItemSchema.Size, out itemSize))
                 {
                     // Only shrinkage counts. An item that was 50,000 and is now 8,000 adds 42,000.
                     // An item that grew adds nothing.
-                    if (kvp.Value.Size < cvMsg.Size)
+                    if (itemSize < cvMsg.Size)
                     {
-                        MessageCleaner.cleanupStats.savedSpace += (cvMsg.Size - kvp.Value.Size);
+                        MessageCleaner.cleanupStats.savedSpace += (cvMsg.Size - itemSize);
                     }
                 }
             }
