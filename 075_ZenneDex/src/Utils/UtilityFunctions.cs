@@ -273,7 +273,7 @@ namespace ZenneDex.Utils
                 ns.Add("", "");
                 XmlSerializer xs = new XmlSerializer(obj.GetType());
                 xs.Serialize(xmlTextWriter, obj, ns);
-                string xmlizedString = Encoding.ASCII.GetString(memoryStream.ToArray());
+                string xmlizedString = Encoding.UTF8.GetString(memoryStream.ToArray());
                 return xmlizedString;
             }
         }
@@ -283,7 +283,7 @@ namespace ZenneDex.Utils
             // Parsing through XElement first means malformed XML throws here, and any XML
             // declaration is dropped before deserializing.
             var xmlElement = System.Xml.Linq.XElement.Parse(xmlString);
-            using (var memoryStream = new MemoryStream(Encoding.ASCII.GetBytes(xmlElement.ToString())))
+            using (var memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlElement.ToString())))
             {
                 XmlSerializer xs = new XmlSerializer(typeof(T));
                 return (T)xs.Deserialize(memoryStream);
@@ -528,6 +528,8 @@ namespace ZenneDex.Utils
             {
                 try
                 {
+                    ParentFolderId = GetRootFolderId(mbtype, RootFolderType.IPM_SUBTREE, restoreAPIs.strUserSMTP);
+                    bFolderExist = true;
                     string[] aSubFolders = szFolderPath.Split(backSlash);
                     string szCurFolderName = string.Empty;
                     for (int i = 0; i < aSubFolders.GetLength(0); i++)
