@@ -296,11 +296,14 @@ namespace DalriNia
 
                 m_sFilePath = BraleNex.AppendPath(m_currentItemDir, m_sFileName);
 
-                // Paths containing RALNEREXDummyFolder are accepted without writing. Because the
-                // last type and name stay unchanged, every later buffer for such a path returns
-                // here too.
+                // Paths containing RALNEREXDummyFolder are accepted without writing. The last type
+                // and name are recorded so that later buffers for such a path skip this block too.
                 if (m_sFilePath.IndexOf("RALNEREXDummyFolder") != -1)
+                {
+                    m_lastBufferType = bufferType;
+                    m_lastBufferName = bufferName;
                     return true;
+                }
 
                 if (m_currentItemFileList.IndexOf(m_sFilePath) != -1)
                 {
@@ -378,13 +381,13 @@ namespace DalriNia
 
                     FileInfo fileInfo = new FileInfo(sFilePath);
 
-                    fileInfo.Attributes = m_FileFolderMetaProperty.Attributes;
                     fileInfo.CreationTime = m_FileFolderMetaProperty.CreationTime;
                     fileInfo.CreationTimeUtc = m_FileFolderMetaProperty.CreationTimeUtc;
                     fileInfo.LastAccessTime = m_FileFolderMetaProperty.LastAccessTime;
                     fileInfo.LastAccessTimeUtc = m_FileFolderMetaProperty.LastAccessTimeUtc;
                     fileInfo.LastWriteTime = m_FileFolderMetaProperty.LastWriteTime;
                     fileInfo.LastWriteTimeUtc = m_FileFolderMetaProperty.LastWriteTimeUtc;
+                    fileInfo.Attributes = m_FileFolderMetaProperty.Attributes;
                 }
 
                 m_FileFolderMetaProperty = null;

@@ -4,6 +4,7 @@ using System.IO;
 using AltaTix;
 using DalriNia;
 using MileRelInterfaceNamespace;
+using System.Xml.Serialization;
 using Xunit;
 
 public class DalriNiaTests
@@ -56,5 +57,18 @@ public class DalriNiaTests
         Assert.True(writer.SetWFEFileFolderMetaData(restored));
         Assert.Equal("hello staged", File.ReadAllText(restored));
         Assert.Equal(written, File.GetLastWriteTimeUtc(restored));
+    }
+
+    [Fact]
+    public void AclWriterTakesEveryChunkOfADummyFolderItem()
+    {
+        var writer = new RALNEREXStageFilesWriter(NewDir("acl"));
+        var xml = new MemoryStream();
+        new XmlSerializer(typeof(MetaProperty)).Serialize(xml, new MetaProperty { sBufferName = "RALNEREXDummyFolder/a.txt" });
+        byte[] meta = xml.ToArray(), data = new byte[8];
+        string name = BraleNex.ConvertStringToGuid("RALNEREXDummyFolder/a.txt");
+        Assert.True(writer.WriteACL(RALNEREXBufferType.EXPORT_FILE_META_PROPERTY, "metadata_a", meta.Length, meta));
+        Assert.True(writer.WriteACL(RALNEREXBufferType.EXPORT_FILE_WITHACL, name, data.Length, data));
+        Assert.True(writer.WriteACL(RALNEREXBufferType.EXPORT_FILE_WITHACL, name, data.Length, data));
     }
 }
