@@ -92,7 +92,8 @@ namespace CVSeaInstallUtil
 						    if (type == "")
 							    return;
 						    PerformOperation performer = getPerformer(type);
-						    performer.perform(false);
+						    if (performer != null)
+							    performer.perform(false);
                         }
 					}
 					
