@@ -81,7 +81,10 @@ namespace util
 					string[] sections = theKeys.Split('\0');
 					foreach (string key in sections)
 					{
-						keys.Add(key.Substring(0, key.IndexOf("=")));
+						int indexOfEqual = key.IndexOf("=");
+						if (indexOfEqual < 0)
+							continue;
+						keys.Add(key.Substring(0, indexOfEqual));
 					}
 				}
 			}
