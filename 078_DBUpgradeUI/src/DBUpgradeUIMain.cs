@@ -69,6 +69,8 @@ namespace DBUpgradeUI
                 //
                 if (ps.HasExited)
                 {                                           
+                    this.Invoke((MethodInvoker)delegate
+                    {
                     String phase = getSelectedPhaseName();
 
                     // These phases must match the ones given -XMLOutput 2 in LaunchDBUCommand,
@@ -126,6 +128,7 @@ namespace DBUpgradeUI
                         MessageBox.Show("DatabaseUpgrade terminated abnormally. Please check the logs for more information", 
                             "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
+                    });
                 }
 
                 bw.ReportProgress(percentComplete);
@@ -619,6 +622,7 @@ namespace DBUpgradeUI
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return;
                 }
 
             }
@@ -670,6 +674,7 @@ namespace DBUpgradeUI
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                    return;
                 }
             }
 
@@ -722,12 +727,12 @@ namespace DBUpgradeUI
                     }
 
                     SqlDataReader dr2 = cmd.ExecuteReader();
-                    dr2.Read();
+                    bool hasRow = dr2.Read();
 
                     // A database is listed when the first column of the first row is 0. A query
                     // failure for one database is shown and logged, and the loop moves on to the
                     // next.
-                    if (0 == dr2.GetInt32(0))
+                    if (hasRow && 0 == dr2.GetInt32(0))
                     {
                         cmbBoxDB.Items.Add(dr1["database_name"]);
                     }

@@ -76,4 +76,34 @@ public class DBUpgradeUITests
             Environment.CurrentDirectory = oldDir;
         }
     }
+
+    [Fact]
+    public void WizardStartsWhenTheSqlServerCannotBeReached()
+    {
+        string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "dbu" + Path.GetRandomFileName())).FullName;
+        File.WriteAllText(Path.Combine(dir, "DBProducts.ini"), "[SupportedProducts]\nProductName=CommServ,\n[CommServ]\nDBName=CommServ\n");
+        string oldDir = Environment.CurrentDirectory;
+        Environment.CurrentDirectory = dir;
+        // An instance registered here with no server listening: each failed connection is shown in a box, closed here.
+        var sql = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Microsoft SQL Server\Instance Names\SQL");
+        sql.SetValue("MSSQLSERVER", "MSSQL15.MSSQLSERVER");
+        var app = new Thread(() => { try { ProgramRunner.Run(ProgramRunner.Load("DBUpgradeUI"), out _); } catch { } });
+        app.SetApartmentState(ApartmentState.STA);
+        app.Start();
+        Form form = null;
+        for (int i = 0; i < 600 && form == null && app.IsAlive; i++)
+        {
+            Thread.Sleep(100);
+            foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                if (f.GetType().Name != "DBUpgradeUIMain") f.BeginInvoke((Action)f.Close); else if (f.Visible) form = f;
+        }
+        try { Assert.NotNull(form); }
+        finally
+        {
+            form?.Invoke((Action)form.Close);
+            app.Join(5000);
+            sql.DeleteValue("MSSQLSERVER");
+            Environment.CurrentDirectory = oldDir;
+        }
+    }
 }
