@@ -25,9 +25,9 @@ namespace SelreTix
         /// </summary>
         public int RunNetworkConnectivityCheck(String targetInterfaceName, uint targetPlatformType, String relayInterfaceName, uint relayPlatformType, uint flags, string sourceInterfaceName, string relayServiceName, ref string errMessage)
         {
-            // Starting at success means a failed argument check still returns 1 and only
+            // Starting at a failure value means a failed argument check does not return 1 and
             // errMessage reports the problem.
-            int retVal = NetCheckSucceeded;
+            int retVal = 0;
 
 
             // Initialize C-style strings
