@@ -45,12 +45,17 @@ namespace SelreTix
 		{
 			// The list is cleared before its native message is destructed, on both the dispose and
 			// finalize paths.
+			if (m_pAdvList == null)
+			{
+				return;
+			}
 			clear();
 			CVGui.AlertEvAlertExList* ptr = m_pAdvList;
 			if (ptr != null)
 			{
 				CNMessageBase.Destruct((CNMessageBase*)ptr);
 				CppRuntime.Delete(ptr);
+				m_pAdvList = null;
 			}
 		}
 
