@@ -57,6 +57,7 @@ namespace SelreTix
 			CVGui.AlertEvAlertEx* ptr = m_pAdv;
 			if (ptr != null)
 			{
+				m_pAdv = null;
 				CNMessageBase.Destruct((CNMessageBase*)ptr);
 				CppRuntime.Delete(ptr);
 			}
