@@ -92,7 +92,8 @@ namespace SelreTix
         {
             // Sync info is cleared before the object is destroyed; clear dereferences m_pSyncAdv
             // without a null check.
-            clear();
+            if (this.m_pSyncAdv != null)
+                clear();
 
             SyncSRMClientAdvisories* syncAdv = this.m_pSyncAdv;
             if (syncAdv != null)
@@ -101,6 +102,7 @@ namespace SelreTix
                 // memory.
                 Module_CVLibWin32.DestroyMessageBase((CNMessageBase*)syncAdv);
                 Module_CVLibWin32.delete(syncAdv, SyncAdvisoriesSize);
+                this.m_pSyncAdv = null;
             }
 
 
