@@ -38,13 +38,15 @@ namespace SelreTix
         }
         private void ReleaseOnDispose()
         {
-            // clear dereferences m_pSyncAdv before the null check below, so it must already point
-            // to a valid object.
-            clear();
+            // clear dereferences m_pSyncAdv, so it is only called when the pointer
+            // is set.
+            if (this.m_pSyncAdv != null)
+                clear();
 
             SyncSRMSourceAdvisories* syncAdv = this.m_pSyncAdv;
             if (syncAdv != null)
             {
+                this.m_pSyncAdv = null;
                 // Destroy first, then free the memory with the same size used at allocation.
                 Module_CVLibWin32.DestroyMessageBase((CNMessageBase*)syncAdv);
                 Module_CVLibWin32.delete(syncAdv, SyncAdvisoriesSize);
