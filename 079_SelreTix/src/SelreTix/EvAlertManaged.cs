@@ -57,6 +57,7 @@ namespace SelreTix
                     Client9.destroyMEvAlertEx(_pEvAlert);
                     if ((true || false))
                         TalkToSDKCpp.delete(_pEvAlert, 2736);
+                    m_pEvAlert = null;
                 }
             }
             // Keeps this wrapper reachable until the native calls return, so the finalizer cannot
