@@ -11,9 +11,9 @@ namespace SelreTix
     public partial class EvEventManaged : IDisposable
     {
         /// <summary>
-        /// Owned by this wrapper and released by DestroyNativeEvent or FinalizeNativeEvent. Nothing
-        /// shown sets it back to null after release, so a second Dispose would pass the same freed
-        /// pointer to the native side again.
+        /// Owned by this wrapper and released by DestroyNativeEvent or FinalizeNativeEvent.
+        /// DestroyNativeEvent sets it back to null after release, so a second Dispose does not
+        /// pass the same freed pointer to the native side again.
         /// </summary>
         unsafe EvEvent* m_pEvEvent;
         public enum CV_MSGS
@@ -476,6 +476,7 @@ namespace SelreTix
                 // The 104 must match the size of the native EvEvent allocation. If the native
                 // layout grows, this size has to change with it.
                 MarshalManaged.delete(pEvEvent_member, 104ul);
+                m_pEvEvent = null;
             }
 
             GC.KeepAlive(this);
@@ -1197,7 +1198,7 @@ namespace SelreTix
         }
         /// <summary>
         /// SuppressFinalize is called after the native release, so the finalizer path will not run
-        /// for an object already disposed. Calling Dispose twice still frees the pointer twice.
+        /// for an object already disposed. Calling Dispose twice frees the pointer only once.
         /// </summary>
         public void Dispose()
         {
