@@ -231,7 +231,7 @@ namespace SelreTix
 
         /// <summary>
         /// This runs on the Dispose path and releases the native container owned by this object.
-        /// The field is left unchanged afterwards.
+        /// The field is cleared afterwards.
         /// </summary>
         private unsafe void DestroyContainer()
         {
@@ -246,6 +246,7 @@ namespace SelreTix
                 // 1088 is the size handed to the native delete. It must stay equal to the size of
                 // the native container, or the sized delete gets a wrong size.
                 Module1.delete((void*) evMessageContainer, 1088UL);
+                m_pEvMessageContainer = null;
             }
             // GC.KeepAlive keeps this object reachable until the native calls above have finished.
             // Without it the finalizer could run on another thread while the pointer is still in
