@@ -66,7 +66,7 @@ namespace GraphHelper
 		/// </summary>
 		private static List<Microsoft.Graph.Group> GLOBAL_GROUP_LIST = new List<Microsoft.Graph.Group>();
 		private const string GET_ONLY_OFFICE365USERS = "userType eq 'Member'";
-		private const string GETUSER_ATTRIBUTES = "id,displayName,mail,mailnickname,userprincipalname,userType";
+		private const string GETUSER_ATTRIBUTES = "id,displayName,mail,mailnickname,userprincipalname,userType,proxyAddresses";
 		/// <summary>
 		/// A proxy address with this prefix supplies the user's DistinguishedName.
 		/// </summary>
@@ -149,7 +149,7 @@ namespace GraphHelper
 			}
 		}
 		/// <summary>
-		/// Returns false for users with no mail or a system-mailbox prefix. Otherwise copies the
+		/// Returns false for users with no mail, a system-mailbox prefix or a non-member user type. Otherwise copies the
 		/// Graph fields into cvUser and returns true.
 		/// </summary>
 		private bool GetUserMailbox(Microsoft.Graph.User graphUser, ref UserMailbox cvUser)
@@ -188,6 +188,7 @@ namespace GraphHelper
 				Office365UserType.Equals(graphUser.UserType, StringComparison.InvariantCultureIgnoreCase) == false)
 			{
 				EvEventLogger.Instance.DebugLvl(CvConstants.DEFAULT_DEBUG_LEVEL, "GetUserMailbox", "Skipping user {0} {1}", graphUser.Mail, graphUser.UserType);
+				return (false);
 			}
 
 			cvUser.Alias = graphUser.MailNickname;
@@ -277,7 +278,8 @@ namespace GraphHelper
 		public int GetAllGroups(ref List<DistributionList> allGroupsList)
 		{
 			var groupsList = new List<Microsoft.Graph.Group>();
-			GetDistributionList(ref groupsList, false);
+			if (GetDistributionList(ref groupsList, false) < 0)
+				return -1;
 			foreach (var group in groupsList)
 			{
 				// Check for null and empty values

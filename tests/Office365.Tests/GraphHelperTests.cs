@@ -24,9 +24,9 @@ public class GraphHelperTests : IDisposable
             string path = req.Url.AbsolutePath, raw = Uri.UnescapeDataString(req.RawUrl);
             if (path == "/v1.0/users" && !raw.Contains("page=2"))
                 return ++usersCalls == 1 ? Tuple.Create(503, "{}")   // the retry handler sends again
-                    : Responder.Json("{'value':[{'id':'u1','displayName':'Ann','mail':'ann@x.com','mailNickname':'ann','userPrincipalName':'ann@x.com','userType':'Member'," +
-                        "'proxyAddresses':['SMTP:ann@x.com','x500:/o=ExchangeLabs/ou=Exchange Administrative Group (FYDIBOHF23SPDLT)/cn=Recipients/cn=ann']}," +
-                        "{'id':'u2','displayName':'No Mail'}],'@odata.nextLink':'" + graph.Url + "/v1.0/users?page=2'}");
+                    : Responder.Json("{'value':[{'id':'u1','displayName':'Ann','mail':'ann@x.com','mailNickname':'ann','userPrincipalName':'ann@x.com','userType':'Member'" + (raw.Contains(",proxyAddresses") ?   // only what $select names comes back
+                        ",'proxyAddresses':['SMTP:ann@x.com','x500:/o=ExchangeLabs/ou=Exchange Administrative Group (FYDIBOHF23SPDLT)/cn=Recipients/cn=ann']" : "") + "}," +
+                        "{'id':'u2','displayName':'No Mail'},{'id':'u5','mail':'guest@y.com','userType':'Guest'}],'@odata.nextLink':'" + graph.Url + "/v1.0/users?page=2'}");
             if (path == "/v1.0/users")
                 return Responder.Json("{'value':[{'id':'u3','mail':'HealthMailbox0a1@x.com'},{'id':'u4','displayName':'Bob','mail':'bob@x.com','mailNickname':'bob','userPrincipalName':'bob@x.com'}]}");
             if (path == "/v1.0/groups" && raw.Contains("$expand=members"))
