@@ -12,7 +12,7 @@ namespace GraphHelper
 		public static void ProcessThisException(ServiceException ex)
 		{
 			//check exception details and response so that application has information to act on
-			Console.WriteLine(ex.Error.Code, ex.Error.Message);
+			Console.WriteLine("{0} {1}", ex.Error.Code, ex.Error.Message);
 		}
     }
 }
