@@ -45,6 +45,7 @@ namespace EvTaskCLR
         private unsafe void DisposeNative()
         {
             CVPI_DataBase* pCVPI_DataBase1 = _database;
+            _database = null;
 
             if (pCVPI_DataBase1 != null)
             {
