@@ -24,6 +24,7 @@ namespace EvTaskCLR
 						// Both branches run the same teardown call before delete, so the object is
 						// released the same way whether disposal comes from Dispose or another
 						// path.
+						m_pEdgeQuota = null;
 						NativeMethods.osl(pNativePtr);
 						NativeMethods.delete((void*)pNativePtr);
 					}
