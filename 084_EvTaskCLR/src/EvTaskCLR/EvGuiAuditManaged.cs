@@ -45,6 +45,7 @@ namespace EvTaskCLR
         private unsafe void DisposeNative()
         {
             EvGuiAudit* pEvGuiAudit1 = _evGuiAudit;
+            _evGuiAudit = null;
 
             if (pEvGuiAudit1 != null)
             {
