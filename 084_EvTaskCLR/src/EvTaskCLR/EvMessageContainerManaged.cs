@@ -138,7 +138,7 @@ namespace EvTaskCLR
         }
 
         /// <summary>
-        /// The container is destructed through its ArgumentInfo view; the pointer is not cleared
+        /// The container is destructed through its ArgumentInfo view; the pointer is cleared
         /// afterwards.
         /// </summary>
         private unsafe void DisposeNative()
@@ -150,6 +150,7 @@ namespace EvTaskCLR
                 ((ArgumentInfo*)pArgumentInfo1)->Destruct();
 
                 NativeHeap.Delete(pArgumentInfo1);
+                m_pEvMessageContainer = null;
             }
         }
 
