@@ -58,6 +58,7 @@ namespace EvTaskCLR
 
             if (pEvQCliScript1 != null)
             {
+                _evQCli = null;
                 pEvQCliScript1->Destruct();
 
                 NativeHeap.Delete(pEvQCliScript1);
@@ -141,8 +142,8 @@ namespace EvTaskCLR
         }
 
         /// <summary>
-        /// The native object is released once; the pointer is not cleared, so call Dispose only
-        /// once.
+        /// The native object is released once; the pointer is cleared, so later calls do
+        /// nothing.
         /// </summary>
         public void Dispose()
         {
