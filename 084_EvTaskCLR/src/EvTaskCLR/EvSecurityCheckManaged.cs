@@ -21,10 +21,11 @@ namespace EvTaskCLR
 					EvSecurityCheck* pNativePtr = _evSecurityCheck;
 					if (pNativePtr != null)
 					{
-						// Teardown runs before delete in both branches; the pointer is not reset
-						// to null afterwards, so this object must not be disposed twice.
+						// Teardown runs before delete in both branches; the pointer is reset
+						// to null afterwards, so a second dispose does nothing.
 						NativeMethods.osw(pNativePtr);
 						NativeMethods.delete((void*)pNativePtr);
+						_evSecurityCheck = null;
 					}
 				}
 			}
@@ -37,6 +38,7 @@ namespace EvTaskCLR
 					{
 						NativeMethods.osw(pNativePtr);
 						NativeMethods.delete((void*)pNativePtr);
+						_evSecurityCheck = null;
 					}
 				}
 			}
