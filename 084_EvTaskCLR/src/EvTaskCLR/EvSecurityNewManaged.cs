@@ -34,6 +34,7 @@ namespace EvTaskCLR
                         // freeing the object.
                         NativeMethods.osw(pNativePtr);
                         NativeMethods.delete((void*)pNativePtr);
+                        _evSecurityNew = null;
                     }
                 }
             }
