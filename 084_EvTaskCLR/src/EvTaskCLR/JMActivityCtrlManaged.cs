@@ -21,6 +21,7 @@ namespace EvTaskCLR
                     {
                         NativeMethods.oxb(pNativePtr);
                         NativeMethods.delete((void*)pNativePtr);
+                        _jmActivityCtrl = null;
                     }
                 }
             }
