@@ -817,7 +817,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool EqualsHandleA(HandleA* a, HandleA* _Right)
 	{
-		return ((*(long*)a == *(long*)_Right) ? 1 : 0) == 0;
+		return ((*(long*)a == *(long*)_Right) ? 1 : 0) != 0;
 	}
 
 	internal static unsafe TreeNodeHolder* CopyZvHandleTo(TreeNodePointer* a, TreeNodeHolder* b)
@@ -829,7 +829,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool EqualsHandleB(HandleB* a, HandleB* _Right)
 	{
-		return ((*(long*)a == *(long*)_Right) ? 1 : 0) == 0;
+		return ((*(long*)a == *(long*)_Right) ? 1 : 0) != 0;
 	}
 
 	internal static unsafe AayHandle* CopyAaxHandleTo(AaxHandle* a, AayHandle* b)
