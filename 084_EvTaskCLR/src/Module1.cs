@@ -278,12 +278,11 @@ internal partial class Module1
 	[System.Runtime.CompilerServices.SpecialName()]
 	internal static unsafe _variant_t* AssignVariant(_variant_t* target, _variant_t* varSrc)
 	{
-		// The target is initialised before the copy so that VariantCopy, which clears its
-		// destination first, sees a valid empty variant instead of leftover memory.
-		VariantInit((tagVARIANT*)target);
+		// VariantCopy clears the target first, so its previous contents are released (and a
+		// self-assignment leaves it as it is).
 		int hr;
 		hr = VariantCopy((tagVARIANT*)target, (tagVARIANT*)varSrc);
-		// On failure the error is raised after target was initialised, so target holds an empty
+		// On failure the error is raised after target was cleared, so target holds an empty
 		// variant and not partly copied data.
 		if (hr < 0) {
 			_com_issue_error(hr);
