@@ -618,7 +618,7 @@ namespace WebReportMsg
 
 					if (fieldId == 13727754)
 					{
-						return  new Fdef("lunCount", PrimitiveType.SINT32, 13727754 ,false, false);
+						return  new Fdef("lunCount", PrimitiveType.LONG, 13727754 ,false, false);
 					}
 
 					if (fieldId == 12730014)
@@ -641,7 +641,7 @@ namespace WebReportMsg
 
 					if (fieldId == 3117906)
 					{
-						return  new Fdef("jobCount", PrimitiveType.SINT32, 3117906 ,false, false);
+						return  new Fdef("jobCount", PrimitiveType.LONG, 3117906 ,false, false);
 					}
 					break;
 
@@ -649,7 +649,7 @@ namespace WebReportMsg
 
 					if (fieldId == 12500837)
 					{
-						return  new Fdef("snapCount", PrimitiveType.SINT32, 12500837 ,false, false);
+						return  new Fdef("snapCount", PrimitiveType.LONG, 12500837 ,false, false);
 					}
 
 					if (fieldId == 15958287)
@@ -670,12 +670,12 @@ namespace WebReportMsg
 			 	fdefList.Add( new Fdef("arrayVolumeName", PrimitiveType.STRING, 15510526 ,false, false));
 			 	fdefList.Add( new Fdef("snapSizeMB", PrimitiveType.SINT64, 1329600 ,false, false));
 			 	fdefList.Add( new Fdef("hostClientId", PrimitiveType.UINT32, 5531662 ,false, false));
-			 	fdefList.Add( new Fdef("snapCount", PrimitiveType.SINT32, 12500837 ,false, false));
-			 	fdefList.Add( new Fdef("lunCount", PrimitiveType.SINT32, 13727754 ,false, false));
+			 	fdefList.Add( new Fdef("snapCount", PrimitiveType.LONG, 12500837 ,false, false));
+			 	fdefList.Add( new Fdef("lunCount", PrimitiveType.LONG, 13727754 ,false, false));
 			 	fdefList.Add( new Fdef("usedSpaceMB", PrimitiveType.SINT64, 12730014 ,false, false));
 			 	fdefList.Add( new Fdef("freeSpaceMB", PrimitiveType.SINT64, 15958287 ,false, false));
 			 	fdefList.Add( new Fdef("arrayId", PrimitiveType.UINT32, 3754324 ,false, false));
-			 	fdefList.Add( new Fdef("jobCount", PrimitiveType.SINT32, 3117906 ,false, false));
+			 	fdefList.Add( new Fdef("jobCount", PrimitiveType.LONG, 3117906 ,false, false));
 			return fdefList;
 		}
 
