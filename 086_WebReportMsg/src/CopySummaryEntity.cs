@@ -107,8 +107,8 @@ namespace WebReportMsg {
         }
         
         /// <summary>
-        /// snapSizeMB is declared as a signed long, but its field definition reports uInt64. Any
-        /// code that works from getFieldDef sees a different type than the property itself.
+        /// snapSizeMB is declared as a signed long, and its field definition reports sInt64. Any
+        /// code that works from getFieldDef sees the same type as the property itself.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [ProtoMember(1329600)]
@@ -351,7 +351,7 @@ namespace WebReportMsg {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 1329600) {
-                        return new Fdef("snapSizeMB", PrimitiveType.uInt64, 1329600, false, false);
+                        return new Fdef("snapSizeMB", PrimitiveType.sInt64, 1329600, false, false);
                     }
                     break;
                 case 1:
@@ -394,7 +394,7 @@ namespace WebReportMsg {
             fields.Add(new Fdef("copyId", PrimitiveType.uInt32, 4239216, false, false));
             fields.Add(new Fdef("policyId", PrimitiveType.uInt32, 10037741, false, false));
             fields.Add(new Fdef("copyName", PrimitiveType.sString, 13949856, false, false));
-            fields.Add(new Fdef("snapSizeMB", PrimitiveType.uInt64, 1329600, false, false));
+            fields.Add(new Fdef("snapSizeMB", PrimitiveType.sInt64, 1329600, false, false));
             fields.Add(new Fdef("copyType", PrimitiveType.uInt32, 14151759, false, false));
             fields.Add(new Fdef("snapCount", PrimitiveType.sInt64, 12500837, false, false));
             fields.Add(new Fdef("jobCount", PrimitiveType.sInt64, 3117906, false, false));
