@@ -1390,7 +1390,7 @@ namespace WebReportMsg {
                     break;
                 case 8:
                     if ((fieldId == 6020748)) {
-                        return new Fdef("maxPageRows", PrimitiveType.Bool, 6020748, false, false);
+                        return new Fdef("maxPageRows", PrimitiveType.Int32, 6020748, false, false);
                     }
                     if ((fieldId == 5084088)) {
                         return new Fdef("PredictionSteps", PrimitiveType.Int32, 5084088, false, false);
@@ -1426,7 +1426,7 @@ namespace WebReportMsg {
             fieldDefs.Add(new Fdef("pageSize", PrimitiveType.Int64, 3790640, false, false));
             fieldDefs.Add(new Fdef("tableFilter", PrimitiveType.Enum, 15294694, false, true));
             fieldDefs.Add(new Fdef("sortDirection", PrimitiveType.Enum, 1287041, false, true));
-            fieldDefs.Add(new Fdef("maxPageRows", PrimitiveType.Bool, 6020748, false, false));
+            fieldDefs.Add(new Fdef("maxPageRows", PrimitiveType.Int32, 6020748, false, false));
             fieldDefs.Add(new Fdef("IncLogDelClients", PrimitiveType.Int32, 10114755, false, false));
             fieldDefs.Add(new Fdef("ClientsXML", PrimitiveType.Char, 9800975, false, false));
             fieldDefs.Add(new Fdef("ShowGridLines", PrimitiveType.Int32, 10973372, false, false));
