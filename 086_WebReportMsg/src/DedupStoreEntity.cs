@@ -674,9 +674,9 @@ public override Cdef getClassDef()
                 }
                 if (fieldId == 3676514)
                 {
-                    // This field is described here as Int32Type, while the property itself is
-                    // declared long.
-                    return new Fdef("averageQITime", PrimitiveType.Int32Type, 3676514, false, false);
+                    // This field is described here as LongType, matching the property itself,
+                    // which is declared long.
+                    return new Fdef("averageQITime", PrimitiveType.LongType, 3676514, false, false);
                 }
                 break;
 
@@ -785,8 +785,8 @@ public override Cdef getClassDef()
             basedef.Add(new Fdef("primaryRecords", PrimitiveType.LongType, 1655264, false,  
             false));
 
-            // Described as Int32Type here as well, matching getFieldDef for this id.
-            basedef.Add(new Fdef("averageQITime", PrimitiveType.Int32Type, 3676514, false,  
+            // Described as LongType here as well, matching getFieldDef for this id.
+            basedef.Add(new Fdef("averageQITime", PrimitiveType.LongType, 3676514, false,  
             false));
 
             basedef.Add(new Fdef("dedupDBSizeMB", PrimitiveType.LongType, 15330130, false,  
