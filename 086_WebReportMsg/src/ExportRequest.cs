@@ -1117,8 +1117,8 @@ public class ExportRequest : ProcessingInfoBase {
     /// </summary>
     /// <param name="fieldId">The proto id of the field to retrieve the definition of</param>
     public override Fdef getFieldDef(int fieldId) {
-        // Type codes here must match getAllFields. cvpassword is described as UTF8String while the
-        // other strings are NtString, so the two passwords are described differently.
+        // Type codes here must match getAllFields. All string fields, including both passwords,
+        // are described as NtString.
         switch (fieldId % 10) {
 
             case 0:
@@ -1191,7 +1191,7 @@ public class ExportRequest : ProcessingInfoBase {
 
                     if ( fieldId ==  8102926) // string (optional value, string, got NullTerminatedUnicodeString, useEnum=false)
                     {
-                        return new Fdef("cvpassword", XmlManagedMsg.PrimitiveType.UTF8String, 8102926, /* isElement= */false, /* enumValueFlag= */false);
+                        return new Fdef("cvpassword", XmlManagedMsg.PrimitiveType.NtString, 8102926, /* isElement= */false, /* enumValueFlag= */false);
                     }
 
                     if ( fieldId ==  6556626) // string (optional value, string, got NullTerminatedUnicodeString, useEnum=false)
@@ -1312,7 +1312,7 @@ public class ExportRequest : ProcessingInfoBase {
 
         fields.Add(new Fdef("requestStr", XmlManagedMsg.PrimitiveType.NtString, 3544354, /* isElement= */false, /* enumValueFlag= */false));
 
-        fields.Add(new Fdef("cvpassword", XmlManagedMsg.PrimitiveType.UTF8String, 8102926, /* isElement= */false, /* enumValueFlag= */false));
+        fields.Add(new Fdef("cvpassword", XmlManagedMsg.PrimitiveType.NtString, 8102926, /* isElement= */false, /* enumValueFlag= */false));
 
         fields.Add(new Fdef("localeLanguage", XmlManagedMsg.PrimitiveType.NtString, 6556626, /* isElement= */false, /* enumValueFlag= */false));
 
