@@ -991,7 +991,7 @@ namespace WebReportMsg
               {
                  case 6020748:
                  {
-                   return new  Fdef("maxPageRows", PrimitiveType.BOOL, 6020748, false, false); 
+                   return new  Fdef("maxPageRows", PrimitiveType.INT, 6020748, false, false); 
                  }
                  default:
                     break;
@@ -1040,7 +1040,7 @@ namespace WebReportMsg
             fieldDefs.Add(fd);
             fd = new Fdef("pagingOn", PrimitiveType.BOOL, 8285835, false, false); 
             fieldDefs.Add(fd);
-            fd = new Fdef("maxPageRows", PrimitiveType.BOOL, 6020748, false, false); 
+            fd = new Fdef("maxPageRows", PrimitiveType.INT, 6020748, false, false); 
             fieldDefs.Add(fd);
             fd = new Fdef("currency", PrimitiveType.STRING, 4976657, false, false); 
             fieldDefs.Add(fd);
