@@ -860,7 +860,7 @@ namespace WebReportMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.BookmarkAttribute(key="startTime",type=XmlManagedMsg.ParameterType.LONG)]
+        [XmlManagedMsg.BookmarkAttribute(key="endTime",type=XmlManagedMsg.ParameterType.LONG)]
         [XmlManagedMsg.ProtoMember(3369544)]
         public long endTime {
             get {
@@ -1943,7 +1943,7 @@ namespace WebReportMsg {
                     {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.BOOKMARK_ATTR:
-                                return new XmlManagedMsg.BookmarkAttribute() { key = "startTime", type = XmlManagedMsg.ParameterType.LONG };
+                                return new XmlManagedMsg.BookmarkAttribute() { key = "endTime", type = XmlManagedMsg.ParameterType.LONG };
                             case XmlManagedMsg.AttributeEnum.XMLATTR:
                                 return new System.Xml.Serialization.XmlAttributeAttribute() { };
                             case XmlManagedMsg.AttributeEnum.PROTO_MEMBER_ATTR:
