@@ -603,7 +603,7 @@ namespace WebReportMsg {
                     break;
                 case 8:
                     if (fieldId == 6020748) {
-                        return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.boolType, 6020748, false, false);
+                        return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.int32Type, 6020748, false, false);
                     }
                     break;
                 case 9:
@@ -624,7 +624,7 @@ namespace WebReportMsg {
             retVal.Add(new XmlManagedMsg.Fdef("sortColumn", XmlManagedMsg.PrimitiveType.enumType, 15107732, false, true));
             retVal.Add(new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.enumType, 1287041, false, true));
             retVal.Add(new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.boolType, 8285835, false, false));
-            retVal.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.boolType, 6020748, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.int32Type, 6020748, false, false));
             retVal.Add(new XmlManagedMsg.Fdef("reportNodeType", XmlManagedMsg.PrimitiveType.enumType, 14230960, false, true));
             retVal.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.int64Type, 3790640, false, false));
             retVal.Add(new XmlManagedMsg.Fdef("tableFilter", XmlManagedMsg.PrimitiveType.enumType, 15294694, false, true));
