@@ -1018,7 +1018,7 @@ namespace WebReportMsg {
                     // 6020748
                     // 112798
                     if (fieldId == 6020748) {
-                        return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.Boolean, 6020748u, false, false);
+                        return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.Int, 6020748u, false, false);
                     }
                     if (fieldId == 112798) {
                         return new XmlManagedMsg.Fdef("req", XmlManagedMsg.PrimitiveType.Message, 112798u, false, false);
@@ -1050,7 +1050,7 @@ namespace WebReportMsg {
             res.Add(new XmlManagedMsg.Fdef("sortColumn", XmlManagedMsg.PrimitiveType.Enum, 15107732u, false, true));
             res.Add(new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.Enum, 1287041u, false, true));
             res.Add(new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.Boolean, 8285835u, false, false));
-            res.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.Boolean, 6020748u, false, false));
+            res.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.Int, 6020748u, false, false));
             res.Add(new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.Int, 13835884u, false, false));
             res.Add(new XmlManagedMsg.Fdef("reportPaging", XmlManagedMsg.PrimitiveType.Message, 13083104u, false, false));
             res.Add(new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.Message, 1090555u, true, false));
