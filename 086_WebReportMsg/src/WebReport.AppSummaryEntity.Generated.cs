@@ -550,13 +550,13 @@ namespace WebReportMsg
                 }
                 if (fieldId == 3117906)
                 {
-                    return new Fdef("jobCount", PrimitiveType.TypeInt32, 3117906, false, false);
+                    return new Fdef("jobCount", PrimitiveType.TypeLong, 3117906, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 12500837)
                 {
-                    return new Fdef("snapCount", PrimitiveType.TypeInt32, 12500837, false, false);
+                    return new Fdef("snapCount", PrimitiveType.TypeLong, 12500837, false, false);
                 }
                 break;
             case 8:
@@ -583,8 +583,8 @@ namespace WebReportMsg
             fields.Add(new Fdef("appTypeId", PrimitiveType.TypeUint32, 6306678, false, false));
             fields.Add(new Fdef("appTypeName", PrimitiveType.TypeString, 4292134, false, false));
             fields.Add(new Fdef("arrayName", PrimitiveType.TypeString, 953476, false, false));
-            fields.Add(new Fdef("snapCount", PrimitiveType.TypeInt32, 12500837, false, false));
-            fields.Add(new Fdef("jobCount", PrimitiveType.TypeInt32, 3117906, false, false));
+            fields.Add(new Fdef("snapCount", PrimitiveType.TypeLong, 12500837, false, false));
+            fields.Add(new Fdef("jobCount", PrimitiveType.TypeLong, 3117906, false, false));
             fields.Add(new Fdef("sourceClientId", PrimitiveType.TypeUint32, 14661505, false, false));
             return fields;
         }
