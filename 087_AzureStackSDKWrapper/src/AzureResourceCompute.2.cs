@@ -672,8 +672,8 @@ namespace AzureStackSDKWrapper
                 {
                     // Spaces are removed and the text is lowercased, e.g. "My Net" becomes
                     // "mynet".
-                    networkCardInfo.networkName = networkCardInfo.networkName.Replace(" ", "").ToLower();
-                    networkCardInfo.subnet = networkCardInfo.subnet.Replace(" ", "").ToLower();
+                    networkCardInfo.networkName = networkCardInfo.networkName?.Replace(" ", "").ToLower();
+                    networkCardInfo.subnet = networkCardInfo.subnet?.Replace(" ", "").ToLower();
                     // With reuse on and an existing ID, the interface keeps its current resource
                     // name; otherwise it is named after the VM.
                     if (!string.IsNullOrEmpty(networkCardInfo.id) & bReuseNICs)
