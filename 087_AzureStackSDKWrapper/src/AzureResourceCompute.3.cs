@@ -198,10 +198,23 @@ namespace AzureStackSDKWrapper
         //
         private bool DeployVM(ref SVMInfoLib vmInfo, string templateId, bool useExistingOSDisk, bool bCreatePublicIP, bool bReuseNICs, ref Microsoft.Azure.Management.Compute.Models.VirtualMachine vmParameters, bool bRestoreAsManagedVM = false, bool bCleanupStagingBlobs = false)
         {
-            // Filled by InitDeploymentParams. The failure paths delete the NICs it lists, and it
-            // stays null if the exception came before or during that call.
+            // Filled by InitDeploymentParams. The failure paths delete the NICs it lists, except
+            // those that existed before this deploy, and it stays null if the exception came
+            // before or during that call.
             Microsoft.Azure.Management.Compute.Models.NetworkProfile networkProfile = null;
             bool bCreated = false;
+            // NICs that existed before this deploy are kept on the failure paths.
+            HashSet<string> existingNICIds = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            if (bReuseNICs && vmInfo.networkCards != null)
+            {
+                foreach (SNetworkCardInfoLib card in vmInfo.networkCards)
+                {
+                    if (!string.IsNullOrEmpty(card.id) && m_network.GetNetworkInterfaceForId(card.id) != null)
+                    {
+                        existingNICIds.Add(card.id);
+                    }
+                }
+            }
             try
             {
                 if (InitDeploymentParams(ref vmInfo, templateId, useExistingOSDisk, bCreatePublicIP, bReuseNICs, ref vmParameters, ref networkProfile, bRestoreAsManagedVM))
@@ -282,6 +295,10 @@ namespace AzureStackSDKWrapper
 
                             foreach (NetworkInterfaceReference networkInterface in networkProfile.NetworkInterfaces)
                             {
+                                if (existingNICIds.Contains(networkInterface.Id))
+                                {
+                                    continue;
+                                }
                                 AzureLogger.debug("Deleting NIC [{0}]", networkInterface.Id);
                                 m_network.DeleteNetworkInterface(networkInterface.Id);
                             }
@@ -324,6 +341,10 @@ namespace AzureStackSDKWrapper
                 {
                     foreach (NetworkInterfaceReference networkInterface in networkProfile.NetworkInterfaces)
                     {
+                        if (existingNICIds.Contains(networkInterface.Id))
+                        {
+                            continue;
+                        }
                         m_network.DeleteNetworkInterface(networkInterface.Id);
                     }
                 }
@@ -546,7 +567,8 @@ namespace AzureStackSDKWrapper
                 // update the disks on the VM as needed
                 //
 
-                if (!UpdateVMDisks(newVMInfo, vmInfo))
+                bool bDisksUpdated = newVMInfo.bManagedVM ? UpdateVMDisksForManagedVM(newVMInfo, vmInfo) : UpdateVMDisks(newVMInfo, vmInfo);
+                if (!bDisksUpdated)
                 {
                     AzureLogger.error("Failed to update VM disk list");
                     return false;
