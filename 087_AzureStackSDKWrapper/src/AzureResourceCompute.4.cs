@@ -623,11 +623,11 @@ namespace AzureStackSDKWrapper
                 AzureLogger.debugLow("Blob URI : [{0}]", oneDisk.strMediaLink);
 
                 bool createEmptyDisk = false;
-                // The blob is looked up in vhdsContainerName, not in strContainer. If it is absent
+                // The blob is looked up in strContainer. If it is absent
                 // there, an empty disk of diskSizeInGB is created instead of an import. An empty
                 // strName skips the check and always imports.
                 if (!String.IsNullOrEmpty(oneDisk.strName) &&
-                    !m_storage.CheckIfBlobExists(oneDisk.strStorageAccount, vhdsContainerName, oneDisk.strName))
+                    !m_storage.CheckIfBlobExists(oneDisk.strStorageAccount, oneDisk.strContainer, oneDisk.strName))
                 {
                     createEmptyDisk = true;
                 }
@@ -767,7 +767,7 @@ namespace AzureStackSDKWrapper
                 // Recording the ID marks the disk as managed. PrepareManagedVMRestore skips disks
                 // that have an ID, and CleanupStagingBlobs acts only on them.
                 oneDisk.strManagedDiskID = result.Id;
-                oneDisk.strStorageAccountType = result.GetType().ToString();
+                oneDisk.strStorageAccountType = result.Sku != null ? result.Sku.Name : skuForDisk.Name;
                 oneDisk.isManagedDisk = true;
             }
             catch (Exception e)
