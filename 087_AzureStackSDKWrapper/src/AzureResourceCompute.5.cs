@@ -38,6 +38,7 @@ namespace AzureStackSDKWrapper
         public bool CreateManagedDiskFromSnapshot(string strSourceDiskID, string strSnapshotGUID, string strManagedDiskName, string strResourceGroup, string strVMSize, string strDiskSku, bool bSnapBackup, bool bOSDisk, bool bManagedDiskSnapshot, bool bIsInPlaceRestore, out string strManagedDiskID)
         {
             strManagedDiskID = "";
+            string strTempBlobName = "";
 
             try
             {
@@ -56,7 +57,6 @@ namespace AzureStackSDKWrapper
 
                 string strSnapshotID = "";
                 CreationData creationData = new CreationData();
-                string strTempBlobName = "";
 
                 if (bManagedDiskSnapshot)
                 {
@@ -186,6 +186,10 @@ namespace AzureStackSDKWrapper
                 {
                     m_lastErrorString = String.Format("Failed to create managed disk from Snapshot [{0}]", strSnapshotID);
                     AzureLogger.error(m_lastErrorString);
+                    if (!bManagedDiskSnapshot && !string.IsNullOrEmpty(strTempBlobName))
+                    {
+                        m_storage.DeleteBlob(strTempBlobName);
+                    }
                     return false;
                 }
                 AzureLogger.debug("Managed Disk with name [{0}] created successfully for Snapshot [{1}]", strManagedDiskName, strSnapshotID);
@@ -205,6 +209,10 @@ namespace AzureStackSDKWrapper
             {
                 m_lastErrorString = exp.Message;
                 AzureLogger.error("CreateManagedDiskFromSnapshot Exception- {0}", exp.ToString());
+                if (!bManagedDiskSnapshot && !string.IsNullOrEmpty(strTempBlobName))
+                {
+                    m_storage.DeleteBlob(strTempBlobName);
+                }
                 return false;
             }
             return true;
@@ -693,7 +701,7 @@ namespace AzureStackSDKWrapper
                         }
                         else if (string.IsNullOrEmpty(destNIC.publicIpAllocationType))
                         {
-                            destNIC.privateIPAllocType = IP_ALLOCATION_METHOD_STATIC;
+                            destNIC.publicIpAllocationType = IP_ALLOCATION_METHOD_STATIC;
                         }
                     }
 
