@@ -629,6 +629,8 @@ namespace AzureStackSDKWrapper
                             // parameter, so all hosts see the same value.
                             nBasicPropFlags |= (UInt64)EVMBasicInfoProps.eVMStorageAccountAvailable;
                             var hostInfo = GetHostInfoForHost(strHostName, nBasicPropFlags, nExPropFlags);
+                            if (null == hostInfo)
+                                return;
                             foreach (SVMInfoLib oneVM in hostInfo.vmInfoList)
                             {
                                 if (string.Compare(oneVM.strStorageAccount, strStorageAccount, true) == 0)
