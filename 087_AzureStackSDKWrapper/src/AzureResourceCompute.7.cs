@@ -96,7 +96,7 @@ internal partial class AzureResourceCompute : AzureResourceBase, AzureSDKWrapper
                 {
                     LastErrorString = SnapshotCommon.LastErrorString;
                     // Remove the failed snapshot from the Azure
-                    SnapshotCommon.DeleteSnapshotByName(createSnapshotCtx.strResourceGroup,
+                    SnapshotCommon.DeleteSnapshotByName(strResourceGroupID,
                                                         snapshotName,
                                                         true);
                     // The retry decision depends only on the latest failure's code and message. A
@@ -546,7 +546,9 @@ internal partial class AzureResourceCompute : AzureResourceBase, AzureSDKWrapper
             }
             else
             {
-                return _GetSASTokenURI(strResourceGroup, strResourceName, accessDuration, ref strSASTokenURI, AzureSDKWrapper.EResourceType.EResourceType_Snapshot);
+                // Only a managed disk is asked for as a disk; the snapshot types keep the snapshot request.
+                return _GetSASTokenURI(strResourceGroup, strResourceName, accessDuration, ref strSASTokenURI,
+                    resourceType == AzureSDKWrapper.EResourceType.ASM_RESOURCE_TYPE_MANAGED_VM_DISK ? resourceType : AzureSDKWrapper.EResourceType.EResourceType_Snapshot);
             }
         }
 
@@ -588,11 +590,12 @@ internal partial class AzureResourceCompute : AzureResourceBase, AzureSDKWrapper
                                      strResourceName, strResourceGroup, accessDuration, resourceTypeString);
 
                 // For example, group "rg1", name "snap1" and type "Snapshot" give
-                // "resourceGroups/rg1/providers/Microsoft.Compute/Snapshot/snap1/beginGetAccess".
+                // "resourceGroups/rg1/providers/Microsoft.Compute/Snapshot/snap1/beginGetAccess";
+                // a managed disk goes to "Microsoft.Compute/disks".
                 string strURLPath = String.Format("resourceGroups/{0}/providers/Microsoft.Compute/{2}/{1}/beginGetAccess",
                                                   strResourceGroup,
                                                   strResourceName,
-                                                  resourceTypeString);
+                                                  resourceType == AzureSDKWrapper.EResourceType.EResourceType_Snapshot ? resourceTypeString : "disks");
                 string strOutput = "";
                 string urlPath = String.Format(REST_API_URL_TEMPLATE_AZURESTACK, m_connection.GetSubscriptionId(), strURLPath, "2017-03-30");
                 AzureLogger.debug("Fetching SAS Token URI for url [{0}]", urlPath);
@@ -664,10 +667,9 @@ internal partial class AzureResourceCompute : AzureResourceBase, AzureSDKWrapper
                 // Check to see if the URI was returned...
                 if (bRetVal)
                 {
-                    // GetValues returns null when the response has no Location header. Count()
-                    // then throws, and the outer catch returns false. A 200 response therefore
-                    // needs a Location header to reach the body read below.
-                    string[] asyncGetURLs = response.Headers.GetValues("Location");
+                    // GetValues returns null when the response has no Location header. That is
+                    // treated as an empty list, so a 200 response still reaches the body read below.
+                    string[] asyncGetURLs = response.Headers.GetValues("Location") ?? new string[0];
                     if (asyncGetURLs.Count() == 0)
                     {
                         AzureLogger.Debug("GetSASTokenURI", "API response: [{0}], No Async GET URL returned", response.StatusCode);
@@ -682,14 +684,14 @@ internal partial class AzureResourceCompute : AzureResourceBase, AzureSDKWrapper
                         bool bRetVals = false;
                         int nRetriesAsync = 0;
                         int nMaxRetriesAsync = 10;
-                        HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create(asyncGetURLs.ElementAt(0));
-                        request1.Headers.Add(HttpRequestHeader.Authorization, "Bearer " + m_connection.GetToken());
-                        request1.Method = "GET";
-
                         while (!bRetVals && nRetriesAsync < nMaxRetriesAsync)
                         {
                             nRetriesAsync++;
                             Thread.Sleep(30000);
+
+                            HttpWebRequest request1 = (HttpWebRequest)WebRequest.Create(asyncGetURLs.ElementAt(0));
+                            request1.Headers.Add(HttpRequestHeader.Authorization, "Bearer " + m_connection.GetToken());
+                            request1.Method = "GET";
 
                             var asyncResponse = (HttpWebResponse)request1.GetResponse();
                             if (HttpStatusCode.OK == asyncResponse.StatusCode)
@@ -705,6 +707,7 @@ internal partial class AzureResourceCompute : AzureResourceBase, AzureSDKWrapper
                                     bRetVals = true;
                                 }
                             }
+                            asyncResponse.Close();
                         }
                     }
                     else if (response.StatusCode == HttpStatusCode.OK)
@@ -725,6 +728,7 @@ internal partial class AzureResourceCompute : AzureResourceBase, AzureSDKWrapper
                         if ((JsonObject != null) && (JsonObject["accessSAS"] != null))
                             strSASTokenURI = (string)JsonObject["accessSAS"];
                     }
+                    response.Close();
                 }
 
                 // Make sure we have a URI

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using AzureSDKWrapper;
+using AzureStackSDKWrapper;
 using Microsoft.Azure.Management.Compute;
 using Microsoft.Azure.Management.Compute.Models;
 using Microsoft.Azure.Management.Network;
@@ -87,5 +89,17 @@ public class AzureStackJobTests
         Assert.Contains("?snapshot=", disks.Single().strMediaLink);
         Assert.Equal(id, AzureStack.Responder.Blobs.Single(b => b.Key.StartsWith("/snapsa/vhds/os.vhd?")).Value.Meta["__GX_BACKUP__"]);
         Assert.DoesNotContain(AzureStack.Responder.Blobs.Keys, k => k.StartsWith("/snapsa/vhds/data.vhd?"));
+    }
+
+    [Fact]
+    public void ManagedDiskReadAccessIsAskedOfTheDiskAndTakenFromAPlainOKReply()
+    {
+        var w = AzureStack.Connect();
+        // beginGetAccess answered at once (200, no Location header); the link names the resource type asked for.
+        AzureStack.Responder.Arm = (q, h) => q.Path.EndsWith("/beginGetAccess") ? "{\"accessSAS\":\"" + q.Path.Split('/')[7] + "\"}" : null;
+        object compute = typeof(CAzureStackWrapper).GetField("m_compute", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(w);
+        var args = new object[] { "diskrg", "disk1", 60, null, EResourceType.ASM_RESOURCE_TYPE_MANAGED_VM_DISK };
+        Assert.True((bool)compute.GetType().GetMethod("GetSASTokenURI").Invoke(compute, args));
+        Assert.Equal("disks", args[3]);
     }
 }
