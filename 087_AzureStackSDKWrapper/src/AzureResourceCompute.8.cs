@@ -485,7 +485,9 @@ namespace AzureStackSDKWrapper
                 sourceVMConfiguration = vmConfiguration,
                 bCreatePublicIP = bCreatePublicIP,
                 bIsInPlaceRestore = bIsInPlaceRestore,
-                bRestoreAsManagedVM = bRestoreAsManagedVM
+                bRestoreAsManagedVM = bRestoreAsManagedVM,
+                strDekBkp = dekBkp,
+                strKekBkp = kekBkp
             };
 
             try
@@ -777,6 +779,8 @@ namespace AzureStackSDKWrapper
                 // wins.
                 foreach (var tag in tags)
                     managedDisk.Tags[tag.name] = tag.Id;
+
+                GetComputeClient().Disks.Update(resourceGroup, diskName, new DiskUpdate() { Tags = managedDisk.Tags });
             }
             catch (Exception ex)
             {

@@ -106,6 +106,7 @@ namespace Microsoft.Azure.Management.Compute
         public DisksOperations(ComputeManagementClient client) { m_client = client; }
         public Disk Get(string resourceGroupName, string diskName) { return ComputeManagementClient.DiskStore.Get(resourceGroupName, diskName); }
         public Disk CreateOrUpdate(string resourceGroupName, string diskName, Disk disk) { return ComputeManagementClient.DiskStore.Put(m_client.SubscriptionId, resourceGroupName, diskName, disk); }
+        public Disk Update(string resourceGroupName, string diskName, DiskUpdate disk) { Disk d = Get(resourceGroupName, diskName); d.Tags = disk.Tags ?? d.Tags; return d; }
         public IPage<Disk> List() { return new ListPage<Disk>(ComputeManagementClient.DiskStore.List()); }
         public Task DeleteAsync(string resourceGroupName, string diskName, CancellationToken cancellationToken = default(CancellationToken))
         {
@@ -242,6 +243,7 @@ namespace Microsoft.Azure.Management.Compute.Models
         }
     }
 
+    public class DiskUpdate { public IDictionary<string, string> Tags { get; set; } }
     public class DiskSku { public string Name { get; set; } public string Tier { get; set; } public DiskSku() { } public DiskSku(string name = null, string tier = null) { Name = name; Tier = tier; } }
 
     public class CreationData
