@@ -300,6 +300,7 @@ namespace AzureStackSDKWrapper
                     catch (Exception ex)
                     {
                         AzureLogger.Error("GetVMNameFromGUID", "Error calling VirtualMachines List API.  Exception - [{0}]", ex.ToString());
+                        throw;
                     }
                 }
                 // Every VM scanned before the match is added to the cache, so later lookups for
