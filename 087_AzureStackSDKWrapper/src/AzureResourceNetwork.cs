@@ -100,8 +100,14 @@ namespace AzureStackSDKWrapper
             try
             {
                 IPage<NetworkSecurityGroup> lstResourceGroups = GetNetworkClient().NetworkSecurityGroups.ListAll();
+                List<NetworkSecurityGroup> allGroups = new List<NetworkSecurityGroup>(lstResourceGroups);
+                while (lstResourceGroups.NextPageLink != null)
+                {
+                    lstResourceGroups = GetNetworkClient().NetworkSecurityGroups.ListAllNext(lstResourceGroups.NextPageLink);
+                    allGroups.AddRange(lstResourceGroups);
+                }
                 // Locations compare case-insensitively.
-                foreach (var grp in lstResourceGroups.Where(s => string.Compare(s.Location, location, true) == 0))
+                foreach (var grp in allGroups.Where(s => string.Compare(s.Location, location, true) == 0))
                 {
                     SNetworkSecurityGroupInfoLib nsg = new SNetworkSecurityGroupInfoLib();
                     nsg.strName = grp.Name;
@@ -1190,7 +1196,7 @@ namespace AzureStackSDKWrapper
                     publicIPInfo.strAddress = publicIp.IpAddress;
                     publicIPInfo.strVersion = publicIp.PublicIPAddressVersion;
                     publicIPInfo.strAllocationMethod = publicIp.PublicIPAllocationMethod;
-                    publicIPInfo.strSKU = publicIp.Sku.Name;
+                    publicIPInfo.strSKU = publicIp.Sku == null ? null : publicIp.Sku.Name;
                     publicIPinfolist.Add(publicIPInfo);
                 }
             }

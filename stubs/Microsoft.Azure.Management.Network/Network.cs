@@ -147,6 +147,7 @@ namespace Microsoft.Azure.Management.Network
     {
         public NetworkSecurityGroup Get(string resourceGroupName, string name) { return NetworkManagementClient.Nsgs.Get(resourceGroupName + "/" + name); }
         public IPage<NetworkSecurityGroup> ListAll() { return new ListPage<NetworkSecurityGroup>(NetworkManagementClient.Nsgs.List()); }
+        public IPage<NetworkSecurityGroup> ListAllNext(string nextPageLink) { return new ListPage<NetworkSecurityGroup>(new NetworkSecurityGroup[0]); }
     }
 }
 
