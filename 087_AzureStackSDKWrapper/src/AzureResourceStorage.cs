@@ -217,20 +217,6 @@ namespace AzureStackSDKWrapper
 			storagekey = "";
 			try
 			{
-				// Arguments fill the template's placeholders in order: subscription id, resource
-				// group, account name, API version.
-				HttpWebRequest webrequest = (HttpWebRequest)WebRequest.Create(string.Format(REST_API_STORAGE_URL_VM_INFO_AZURESTACK
-				, this.m_connection.GetSubscriptionId(), resourceGroup, storageAccount, REST_API_VERSION));
-
-				webrequest.Headers.Add(HttpRequestHeader.Authorization, "Bearer " + this.m_connection.GetToken());
-				webrequest.KeepAlive = true;
-				webrequest.Method = "POST";
-
-				// The key listing is a POST with no body, so the length is set to zero explicitly.
-				webrequest.ContentLength = 0;
-				webrequest.ContentType = "application/json";
-				webrequest.UserAgent = REST_API_STORAGE_USER_CLIENT;
-
 				// Retry for at max 2 mins
 				int nRetryCount = 0;
 				HttpWebResponse response = null;
@@ -245,6 +231,20 @@ namespace AzureStackSDKWrapper
 						break;
 					}
 
+					// Arguments fill the template's placeholders in order: subscription id, resource
+					// group, account name, API version.
+					HttpWebRequest webrequest = (HttpWebRequest)WebRequest.Create(string.Format(REST_API_STORAGE_URL_VM_INFO_AZURESTACK
+					, this.m_connection.GetSubscriptionId(), resourceGroup, storageAccount, REST_API_VERSION));
+
+					webrequest.Headers.Add(HttpRequestHeader.Authorization, "Bearer " + this.m_connection.GetToken());
+					webrequest.KeepAlive = true;
+					webrequest.Method = "POST";
+
+					// The key listing is a POST with no body, so the length is set to zero explicitly.
+					webrequest.ContentLength = 0;
+					webrequest.ContentType = "application/json";
+					webrequest.UserAgent = REST_API_STORAGE_USER_CLIENT;
+
 					try
 					{
 						response = (HttpWebResponse)webrequest.GetResponse();
@@ -252,11 +252,19 @@ namespace AzureStackSDKWrapper
 					catch (Exception ex)
 					{
 						AzureLogger.error("Exception- {0}", ex.ToString());
+						WebException webEx = ex as WebException;
+						HttpWebResponse errorResponse = webEx != null ? webEx.Response as HttpWebResponse : null;
+						if (errorResponse == null || errorResponse.StatusCode != (HttpStatusCode)429)
+						{
+							throw;
+						}
+						response = errorResponse;
 					}
 
 					if (response.StatusCode == (HttpStatusCode)429)
 					{
 						AzureLogger.debug("Request is throttled in Azure. Request will be retried after 10 seconds");
+						response.Close();
 
 						// 10 seconds delay
 						Thread.Sleep(10000);
