@@ -210,8 +210,9 @@ namespace AzureStackSDKWrapper
 
         /// <summary>
         /// Runs api up to GetAPIRetryLimit() times. It returns false only when the first attempt
-        /// succeeds. It returns true after a later success, and also when attempts run out or
-        /// TimeToQuit stops the loop. An exception that is not judged retryable is rethrown as is.
+        /// succeeds. It returns true after a later success, and also when TimeToQuit stops the
+        /// loop. An exception that is not judged retryable, or that ends the last attempt, is
+        /// rethrown as is.
         /// </summary>
         public bool RetryOnThrottle(Action api, ProcessExceptionForRetry exceptionHandler = null)
         {
@@ -287,7 +288,7 @@ namespace AzureStackSDKWrapper
                         }
                     }
 
-                    if (bToThrow) throw;
+                    if (bToThrow || retryCount >= retryMaxCount) throw;
 
                     // An interval of zero or below falls back to the default, so "Retry-After: 0"
                     // waits 30 seconds unless the registry sets another value.
