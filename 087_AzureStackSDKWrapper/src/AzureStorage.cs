@@ -628,14 +628,14 @@ namespace AzureStackSDKWrapper
         /// <summary>
         /// First tries one request over the whole blob. If that throws, it falls back to 150 MB
         /// segments, which needs the blob size. The size comes from the caller first, then from the
-        /// reference or a listing. Results from either path are cached for 60 seconds.
+        /// reference or a listing. Results from start offset 0 are cached for 60 seconds.
         /// </summary>
         private bool GetBlobPageRanges(CloudPageBlob pageBlob, long startOffset, ref List<SBlobPageRangeLib> blobPageRanges, long inputBlobSize = 0)
         {
             try
             {
                 // Get from cache if available
-                if (GetBlobPageRangesFromCache(pageBlob, ref blobPageRanges))
+                if (startOffset == 0 && GetBlobPageRangesFromCache(pageBlob, ref blobPageRanges))
                 {
                     return true;
                 }
@@ -696,8 +696,11 @@ namespace AzureStackSDKWrapper
 
                 // The cache stores this same list object, so the caller and the cache share it
                 // until the entry expires or an upload drops it.
-                m_blobPageRanges[pageBlob] = blobPageRanges;
-                m_blobPageRangescachedTime[pageBlob.Uri] = DateTime.Now;
+                if (startOffset == 0)
+                {
+                    m_blobPageRanges[pageBlob] = blobPageRanges;
+                    m_blobPageRangescachedTime[pageBlob.Uri] = DateTime.Now;
+                }
 
                 return true;
             }
@@ -1115,8 +1118,8 @@ namespace AzureStackSDKWrapper
                 {
                     AzureLogger.error("Failed to download page [{0}]. Retrying after {1} seconds...", page, nConfiguredDownloadDelay);
                     System.Threading.Thread.Sleep(nConfiguredDownloadDelay * 1000);
-                    nAttempt++;
                 }
+                nAttempt++;
             }
             return fDownloadSuccess;
         }
@@ -1142,7 +1145,7 @@ namespace AzureStackSDKWrapper
                 }
                 byte[] bufferTemp = new byte[pageSize];
 
-                long partialSrcDataRegionCount = pageSize / segSize;
+                long partialSrcDataRegionCount = (pageSize + segSize - 1) / segSize;
                 for (int i = 0; i < partialSrcDataRegionCount; i++)
                 {
                     partialSrcDataRegions.Add(i * segSize);
@@ -1160,12 +1163,13 @@ namespace AzureStackSDKWrapper
                     {
                         // Each part gets its own array and is copied into bufferTemp at its own
                         // offset, so the parallel bodies never write the same bytes.
-                        byte[] chunkBuffer = new byte[segSize];
+                        long chunkLength = Math.Min(segSize, pageSize - sOffset);
+                        byte[] chunkBuffer = new byte[chunkLength];
                         // Parts that start past the blob's length are not requested and stay zero.
                         // Example: with a 10 MiB blob and seekOffset 8 MiB, the parts at +4, +8
                         // and +12 MiB are skipped.
                         if(BlobSize >= (seekOffset + sOffset))
-                            pageBlob.DownloadRangeToByteArrayAsync(chunkBuffer, 0, seekOffset + sOffset, segSize, null, GetBlobRequestDownloadOptions(), null, CancellationTokenSource.Token).Wait();
+                            pageBlob.DownloadRangeToByteArrayAsync(chunkBuffer, 0, seekOffset + sOffset, chunkLength, null, GetBlobRequestDownloadOptions(), null, CancellationTokenSource.Token).Wait();
 
                         chunkBuffer.CopyTo(bufferTemp, sOffset);
                     });
@@ -1978,7 +1982,7 @@ namespace AzureStackSDKWrapper
                 if (blobClient == null)
                 {
                     AzureLogger.error("Couldn't find storage account [{0}]", storageAccountName);
-                    return true;
+                    return false;
                 }
 
                 string strContainerName;
@@ -3127,7 +3131,9 @@ namespace AzureStackSDKWrapper
                     AzureLogger.error("Failed to get blob client for storage account [{0}]", storageAccountName);
                     return 0;
                 }
-                return blobClient.GetContainerReference(containerName).GetBlockBlobReference(blobName).Properties.Length;
+                CloudBlockBlob blockBlob = blobClient.GetContainerReference(containerName).GetBlockBlobReference(blobName);
+                blockBlob.FetchAttributes();
+                return blockBlob.Properties.Length;
             }
             catch (Exception ex)
             {

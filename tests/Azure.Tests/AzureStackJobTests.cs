@@ -102,4 +102,18 @@ public class AzureStackJobTests
         Assert.True((bool)compute.GetType().GetMethod("GetSASTokenURI").Invoke(compute, args));
         Assert.Equal("disks", args[3]);
     }
+
+    [Fact]
+    public void APageThatIsNoMultipleOf4MiBIsDownloadedToItsLastByte()
+    {
+        var w = AzureStack.Connect();
+        AzureStack.AddStorageAccount(w, "pagerg", "pagesa");
+        AzureStack.Responder.Containers.Add("/pagesa/vhds");
+        var blob = new BlobResponder.Blob { Size = 12 << 20 };
+        blob.Chunks[2] = new byte[4 << 20]; blob.Chunks[2][(2 << 20) - 1] = 7;
+        lock (AzureStack.Responder) AzureStack.Responder.Blobs["/pagesa/vhds/big.vhd"] = blob;
+        byte[] buffer = null;
+        Assert.True(w.DownloadBlobPageToBufferForURI("http://pagesa.blob.local/vhds/big.vhd", 0, 10 << 20, ref buffer));
+        Assert.Equal(7, buffer[(10 << 20) - 1]);
+    }
 }
