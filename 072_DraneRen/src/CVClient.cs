@@ -723,6 +723,10 @@ namespace DraneRen
                     }
                 }
             }
+            catch (WebFault)
+            {
+                throw;
+            }
             catch (Exception ex)
             {
                 throw SetStatus(OperationStatus.Error.DatabaseError, ex.Message, string.Format("Database error occurred while updating Task information. Error : {0}", ex.Message));
@@ -860,6 +864,10 @@ namespace DraneRen
 
                     if (new CVSecurity().UserHasCapabilityOnClient(userId, clientId, CVSecurity.Capabilities.EV_ANY_CAPABILITY, context) == false)
                         throw SetStatus(OperationStatus.Error.AccessDenied, "Access denied", string.Format("Unable to retrieve appication properties on client [{0}], instance [{1}]. User [{2}] has no necessary permissions.", clientId, applicationId, userId));
+                }
+                catch (WebFault)
+                {
+                    throw;
                 }
                 catch (Exception ex)
                 {
