@@ -111,7 +111,13 @@ namespace AzureStackSDKWrapper
         {
             try
             {
-                var listOfManagedDisks = GetComputeClient().Disks.List().ToList<Microsoft.Azure.Management.Compute.Models.Disk>();
+                Microsoft.Rest.Azure.IPage<Microsoft.Azure.Management.Compute.Models.Disk> page = GetComputeClient().Disks.List();
+                var listOfManagedDisks = page.ToList<Microsoft.Azure.Management.Compute.Models.Disk>();
+                while (page.NextPageLink != null)
+                {
+                    page = GetComputeClient().Disks.ListNext(page.NextPageLink);
+                    listOfManagedDisks.AddRange(page);
+                }
                 if (listOfManagedDisks == null)
                 {
                     return false;

@@ -698,7 +698,13 @@ namespace AzureStackSDKWrapper
         {
             // Lists disks without a resource group filter, while deletion below uses the
             // resourceGroup argument.
-            var diskList = GetComputeClient().Disks.List().ToList();
+            IPage<Microsoft.Azure.Management.Compute.Models.Disk> page = GetComputeClient().Disks.List();
+            var diskList = page.ToList();
+            while (page.NextPageLink != null)
+            {
+                page = GetComputeClient().Disks.ListNext(page.NextPageLink);
+                diskList.AddRange(page);
+            }
             if (diskList == null)
                 return false;
 

@@ -108,6 +108,7 @@ namespace Microsoft.Azure.Management.Compute
         public Disk CreateOrUpdate(string resourceGroupName, string diskName, Disk disk) { return ComputeManagementClient.DiskStore.Put(m_client.SubscriptionId, resourceGroupName, diskName, disk); }
         public Disk Update(string resourceGroupName, string diskName, DiskUpdate disk) { Disk d = Get(resourceGroupName, diskName); d.Tags = disk.Tags ?? d.Tags; return d; }
         public IPage<Disk> List() { return new ListPage<Disk>(ComputeManagementClient.DiskStore.List()); }
+        public IPage<Disk> ListNext(string nextPageLink) { return new ListPage<Disk>(new Disk[0]); }
         public Task DeleteAsync(string resourceGroupName, string diskName, CancellationToken cancellationToken = default(CancellationToken))
         {
             ComputeManagementClient.DiskStore.Delete(resourceGroupName, diskName); return Task.CompletedTask;
