@@ -150,12 +150,13 @@ namespace ZenneDex.DataUploader
                 ExchangeService svc = EWSService.Clone(EntryPoint.BackupCleanupCommonAPIs.ewsProvider._serviceConnector, args);
                 
                 // The folder lookup is repeated only when any cached value is empty, or when the
-                // mailbox SMTP or the folder path differs from the previous call. Consecutive
+                // mailbox SMTP, archive flag or folder path differs from the previous call. Consecutive
                 // items for the same folder reuse the cached folder ID and content mailbox.
                 if ((String.IsNullOrEmpty(EntryPoint.restoreAPIs.parentFolderID)) ||
                    (String.IsNullOrEmpty(EntryPoint.restoreAPIs.strUserSMTP)) ||
                    (String.IsNullOrEmpty(EntryPoint.restoreAPIs.parentFolderPath)) ||
                    (EntryPoint.restoreAPIs.strUserSMTP != mailboxTag.SmtpAddress) ||
+                   (EntryPoint.restoreAPIs.bIsArchive != (mailboxTag.mailboxType == DataModelConstants.MailboxType.ARCHIVE)) ||
                    (destFolder != EntryPoint.restoreAPIs.parentFolderPath))
                 {
                     // The hierarchy headers must be on the service before FindOrCreateFolderPath
