@@ -324,7 +324,7 @@ namespace ZenneDex.DataUploader
                             case XmlNodeType.Element:
                                 switch (doc.LocalName)
                                 {
-                                    case "ExportItemsResponseMessage":
+                                    case "UploadItemsResponseMessage":
 
                                         responseClass = doc["ResponseClass"];
 
@@ -399,7 +399,7 @@ namespace ZenneDex.DataUploader
                                 // Per-message state is reset at the end of each response message,
                                 // so a later message does not inherit the previous one's class or
                                 // code.
-                                if (doc.LocalName == "ExportItemsResponseMessage")
+                                if (doc.LocalName == "UploadItemsResponseMessage")
                                 {
                                     responseClass = string.Empty;
 
