@@ -821,7 +821,7 @@ namespace WebReportMsg {
                     if(fieldId == 6020748) {
                         // maxPageRows is described as TYPE_BOOLEAN though the property is int with
                         // default 1000.
-                        return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 6020748, false, false);
+                        return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.TYPE_INT32, 6020748, false, false);
                     }
                     break;
                 case 9:
@@ -847,7 +847,7 @@ namespace WebReportMsg {
             tmp.Add(new XmlManagedMsg.Fdef("sortColumn", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 15107732, false, true));
             tmp.Add(new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.TYPE_ENUM, 1287041, false, true));
             tmp.Add(new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 8285835, false, false));
-            tmp.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.TYPE_BOOLEAN, 6020748, false, false));
+            tmp.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.TYPE_INT32, 6020748, false, false));
             tmp.Add(new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.TYPE_INT64, 13835884, false, false));
             tmp.Add(new XmlManagedMsg.Fdef("request", XmlManagedMsg.PrimitiveType.TYPE_MESSAGE, 5173903, false, false));
             tmp.Add(new XmlManagedMsg.Fdef("reportPaging", XmlManagedMsg.PrimitiveType.TYPE_MESSAGE, 13083104, false, false));
