@@ -730,7 +730,7 @@ namespace WebReportMsg
                     return new XmlManagedMsg.Fdef("reportNodeType",XmlManagedMsg.PrimitiveType.ENUM,14230960,false,true);
                 }
                 if (fieldId == 3790640) {
-                    return new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.INTEGER,3790640,false,false);
+                    return new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.LONG,3790640,false,false);
                 }
                 if (fieldId == 8762670) {
                     return new XmlManagedMsg.Fdef("ccInfo",XmlManagedMsg.PrimitiveType.COMPLEX,8762670,false,false);
@@ -760,7 +760,7 @@ namespace WebReportMsg
                     return new XmlManagedMsg.Fdef("tableFilter",XmlManagedMsg.PrimitiveType.ENUM,15294694,false,true);
                 }
                 if (fieldId == 13835884) {
-                    return new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.INTEGER,13835884,false,false);
+                    return new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.LONG,13835884,false,false);
                 }
                 break;
             }
@@ -809,13 +809,13 @@ namespace WebReportMsg
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> container = base.getAllFields();
         container.Add(new XmlManagedMsg.Fdef("reportNodeType",XmlManagedMsg.PrimitiveType.ENUM,14230960,false,true));
-        container.Add(new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.INTEGER,3790640,false,false));
+        container.Add(new XmlManagedMsg.Fdef("pageSize",XmlManagedMsg.PrimitiveType.LONG,3790640,false,false));
         container.Add(new XmlManagedMsg.Fdef("tableFilter",XmlManagedMsg.PrimitiveType.ENUM,15294694,false,true));
         container.Add(new XmlManagedMsg.Fdef("sortColumn",XmlManagedMsg.PrimitiveType.ENUM,15107732,false,true));
         container.Add(new XmlManagedMsg.Fdef("sortDirection",XmlManagedMsg.PrimitiveType.ENUM,1287041,false,true));
         container.Add(new XmlManagedMsg.Fdef("pagingOn",XmlManagedMsg.PrimitiveType.SHORT,8285835,false,false));
         container.Add(new XmlManagedMsg.Fdef("maxPageRows",XmlManagedMsg.PrimitiveType.SHORT,6020748,false,false));
-        container.Add(new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.INTEGER,13835884,false,false));
+        container.Add(new XmlManagedMsg.Fdef("lastUpdateTime",XmlManagedMsg.PrimitiveType.LONG,13835884,false,false));
         container.Add(new XmlManagedMsg.Fdef("reportPaging",XmlManagedMsg.PrimitiveType.COMPLEX,13083104,false,false));
         container.Add(new XmlManagedMsg.Fdef("filters",XmlManagedMsg.PrimitiveType.COMPLEX,1090555,true,false));
         container.Add(new XmlManagedMsg.Fdef("ccInfo",XmlManagedMsg.PrimitiveType.COMPLEX,8762670,false,false));
