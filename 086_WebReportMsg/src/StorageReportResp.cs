@@ -947,7 +947,7 @@ namespace WebReportMsg {
                         return new XmlManagedMsg.Fdef("reportNodeType", XmlManagedMsg.PrimitiveType.Enum, 14230960u, false, true);
                     }
                     if (fieldId == 3790640) {
-                        return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640u, false, false);
+                        return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Long, 3790640u, false, false);
                     }
                     if (fieldId == 4162370) {
                         return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.Message, 4162370u, false, false);
@@ -983,7 +983,7 @@ namespace WebReportMsg {
                         return new XmlManagedMsg.Fdef("mediaList", XmlManagedMsg.PrimitiveType.Message, 9503394u, false, false);
                     }
                     if (fieldId == 13835884) {
-                        return new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.Int, 13835884u, false, false);
+                        return new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.Long, 13835884u, false, false);
                     }
                     break;
                 }
@@ -1044,14 +1044,14 @@ namespace WebReportMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             var res = base.getAllFields();
             res.Add(new XmlManagedMsg.Fdef("reportNodeType", XmlManagedMsg.PrimitiveType.Enum, 14230960u, false, true));
-            res.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Int, 3790640u, false, false));
+            res.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.Long, 3790640u, false, false));
             res.Add(new XmlManagedMsg.Fdef("securityFlag", XmlManagedMsg.PrimitiveType.Enum, 2509516u, false, true));
             res.Add(new XmlManagedMsg.Fdef("tableFilter", XmlManagedMsg.PrimitiveType.Enum, 15294694u, false, true));
             res.Add(new XmlManagedMsg.Fdef("sortColumn", XmlManagedMsg.PrimitiveType.Enum, 15107732u, false, true));
             res.Add(new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.Enum, 1287041u, false, true));
             res.Add(new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.Boolean, 8285835u, false, false));
             res.Add(new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.Int, 6020748u, false, false));
-            res.Add(new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.Int, 13835884u, false, false));
+            res.Add(new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.Long, 13835884u, false, false));
             res.Add(new XmlManagedMsg.Fdef("reportPaging", XmlManagedMsg.PrimitiveType.Message, 13083104u, false, false));
             res.Add(new XmlManagedMsg.Fdef("filters", XmlManagedMsg.PrimitiveType.Message, 1090555u, true, false));
             res.Add(new XmlManagedMsg.Fdef("mediaList", XmlManagedMsg.PrimitiveType.Message, 9503394u, false, false));
