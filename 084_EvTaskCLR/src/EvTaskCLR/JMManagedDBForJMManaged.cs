@@ -47,12 +47,12 @@ namespace EvTaskCLR
         }
 
         /// <summary>
-        /// Runs on explicit Dispose; the pointer is not cleared afterwards, so a second Dispose
-        /// would destruct and free it again.
+        /// Runs on explicit Dispose; the pointer is cleared, so a second Dispose does nothing.
         /// </summary>
         private unsafe void DisposeNative()
         {
             CVManageDBForJM* pCVManageDBForJM1 = _jmManageDBForJM;
+            _jmManageDBForJM = null;
 
             if (pCVManageDBForJM1 != null)
             {
