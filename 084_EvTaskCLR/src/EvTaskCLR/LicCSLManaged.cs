@@ -49,11 +49,12 @@ namespace EvTaskCLR
         }
 
         /// <summary>
-        /// The pointer is not reset, so Dispose must be called at most once.
+        /// The pointer is reset, so a second Dispose does nothing.
         /// </summary>
         private unsafe void DisposeNative()
         {
             CVCsl* pCVCsl1 = _csl;
+            _csl = null;
 
             if (pCVCsl1 != null)
             {
