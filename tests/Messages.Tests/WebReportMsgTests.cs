@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using WebReportMsg;
 using WebReportMsg.Requests;
@@ -36,5 +37,18 @@ public class WebReportMsgTests
             var m = d.dataSourceList[0];
             Assert.Equal(5, m.reportId); Assert.Equal("ds", m.dataSourceName); Assert.Equal(2, (int)m.type); Assert.Equal("tb", m.metaData.tableName);
         }
+    }
+
+    [Theory]
+    [InlineData(typeof(ArrayVolumeSummaryEntity), "lunCount")]
+    [InlineData(typeof(AppSummaryEntity), "jobCount")]
+    [InlineData(typeof(DedupStoreEntity), "averageQITime")]
+    [InlineData(typeof(StorageReportResp), "lastUpdateTime")]
+    [InlineData(typeof(JobReportResp), "pageSize")]
+    public void LongFieldsKeepValuesPast32BitsInXml(Type type, string field)
+    {
+        var o = Activator.CreateInstance(type);
+        type.GetProperty(field).SetValue(o, 5000000000L);
+        Assert.Equal(5000000000L, type.GetProperty(field).GetValue(XMLDecoder.ReadXml(XMLEncoder.encode(o), Activator.CreateInstance(type))));
     }
 }
