@@ -66,7 +66,8 @@ namespace LumiSoft.MailServer.Counters
 
         public void StopTicker()
         {
-            _tickTimer.Enabled = false;
+            if (_tickTimer != null)
+                _tickTimer.Enabled = false;
         }
 
         public List<CounterBase> GetCounterList()
