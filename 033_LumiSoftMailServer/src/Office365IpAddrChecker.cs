@@ -64,7 +64,7 @@ namespace LumiSoft.MailServer
 
         public void StopTicker()
         {
-            _tickTimer.Enabled = false;
+            if (_tickTimer != null) _tickTimer.Enabled = false;
         }
 
         void _tickTimer_Elapsed(object sender, ElapsedEventArgs e)
