@@ -133,16 +133,16 @@ namespace Pelvevel.InfoRetrieval.FAST
 
     public static bool GetValueFor(String paramValue, out String paramValEquiv)
     {
-      bool bNoMapping = false;
+      bool bMapped = false;
       paramValEquiv = paramValue;
 
       try
       {
         if (!String.IsNullOrEmpty(paramValue))
         {
-          bNoMapping = !map.TryGetValue(paramValue, out paramValEquiv);
+          bMapped = map.TryGetValue(paramValue, out paramValEquiv);
           // Fall back to the value itself when no mapping exists
-          if (bNoMapping)
+          if (!bMapped)
             paramValEquiv = paramValue;
         }
       }
@@ -150,7 +150,7 @@ namespace Pelvevel.InfoRetrieval.FAST
       {
         paramValEquiv = paramValue;
       }
-      return bNoMapping;
+      return bMapped;
     }
   }
 }
