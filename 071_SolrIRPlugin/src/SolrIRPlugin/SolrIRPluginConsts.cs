@@ -336,7 +336,7 @@ namespace SolrIRPlugin
         /// </summary>
         /// <param name="paramValue">The generic parameter value.</param>
         /// <param name="paramValEquiv">The SOLR specific equivalent of the parameter value.</param>
-        /// <returns>A boolean indicating that no equivalent was found and the value is returned as is.</returns>
+        /// <returns>A boolean indicating that an equivalent was found; otherwise the value is returned as is.</returns>
         public static bool GetValueFor(string paramValue, out string paramValEquiv)
         {
             bool success = false;            
@@ -348,9 +348,7 @@ namespace SolrIRPlugin
             {
                 if (!string.IsNullOrEmpty(paramValue))
                 {
-                    // The assignment makes the result true only on a miss, so true means "passed
-                    // through as is" and false means "translated or empty".
-                    if(success = !map.TryGetValue(paramValue, out paramValEquiv)) 
+                    if(!(success = map.TryGetValue(paramValue, out paramValEquiv))) 
                     {
                         //Return the parameter value as default
                         paramValEquiv = paramValue;
@@ -363,8 +361,8 @@ namespace SolrIRPlugin
                 paramValEquiv = paramValue;
             }            
 
-            // For example, ParameterValue.On gives "on" and false, while an unmapped "xyz" gives
-            // "xyz" and true.
+            // For example, ParameterValue.On gives "on" and true, while an unmapped "xyz" gives
+            // "xyz" and false.
             return success;
         }
     }
