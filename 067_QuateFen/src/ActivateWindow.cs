@@ -1147,6 +1147,7 @@ namespace QuateFen
                 {
                     if (IsActivationDeferred)
                     {
+                        ProgressThreadKillInProgress = true;
                         pb_progress_bar.Hide();
                         ThreadHelperClass.SetText(this, Loadinglabel1, LabelMessage.ToString());
                         // A message too wide for the form moves to the multiline text box, which
