@@ -216,9 +216,10 @@ namespace SolrIRPlugin
                     catch (Exception e)
                     {
 
-                        // Exceptions are only logged, so the lock is released and the finally
-                        // block still runs.
+                        // The export fails at once instead of waiting out the merge timeout; the
+                        // lock is released and the finally block still runs.
                         LogUtil.getLogger().DebugLvl("SolrDefaultExportHandler:exportStream_ProcessComplete", 1, $"Exception thrown {e.Message}");
+                        this.OnComplete(null);
                     }
                 }
             }
