@@ -83,12 +83,8 @@ static class Program
                 layer.SortFields = new Dictionary<string, int> { { "contentid", 0 } };
                 var stream = (SolrIRPlugin.Streaming.StreamResults.SolrSearchResponseStreamReader)layer.Execute(SearchType.Stream, lines[0], 10, 0);
                 stream.BeginRead();
-                try
-                {
-                    for (CVSearchResp batch; (batch = stream.ReadNext()) != null;)
-                        Print(batch);
-                }
-                catch (InvalidOperationException) { } // the reader finished while the next batch was awaited
+                for (CVSearchResp batch; (batch = stream.ReadNext()) != null;)
+                    Print(batch);
                 stream.Close();
                 return true;
             case "compliance":
