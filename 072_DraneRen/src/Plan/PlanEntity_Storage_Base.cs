@@ -711,9 +711,7 @@ namespace DraneRen.Plan
 			                numberOfStreams = 50
 			            };
 			            
-			            // dedupeFlags is dereferenced here and below, so the primary copy must
-			            // carry it.
-			            if (spReq.storagePolicyCopyInfo.dedupeFlags.useGlobalDedupStore != AppMsg.FlagEnum.eSetBoolean_TRUE)
+			            if (spReq.storagePolicyCopyInfo.dedupeFlags == null || spReq.storagePolicyCopyInfo.dedupeFlags.useGlobalDedupStore != AppMsg.FlagEnum.eSetBoolean_TRUE)
 			            {
 				            if (spReq.storagePolicyCopyInfo.mediaAgent == null) spReq.storagePolicyCopyInfo.mediaAgent = new CvEntitiesMsg.MediaAgentEntity();
 				            
@@ -743,7 +741,7 @@ namespace DraneRen.Plan
 			            // Because of the step above, that happens only when dedup was not enabled,
 			            // and this block then turns on deduplication, client-side dedup and DASH
 			            // full.
-			            if ((options & Entity.OperationFlag.AutoFillAccessPathInfo) != 0 && spReq.storagePolicyCopyInfo.dedupeFlags.useGlobalDedupStore != AppMsg.FlagEnum.eSetBoolean_TRUE)
+			            if ((options & Entity.OperationFlag.AutoFillAccessPathInfo) != 0 && (spReq.storagePolicyCopyInfo.dedupeFlags == null || spReq.storagePolicyCopyInfo.dedupeFlags.useGlobalDedupStore != AppMsg.FlagEnum.eSetBoolean_TRUE))
 			            {
 			            	if (spReq.storagePolicyCopyInfo.DDBPartitionInfo == null)
 			            	{
@@ -777,7 +775,7 @@ namespace DraneRen.Plan
 			            
 			            // With the global dedup store, partition info is dropped and the type is
 			            // ePrimary. Only the else branch keeps partition info for the steps below.
-			            if (spReq.storagePolicyCopyInfo.dedupeFlags.useGlobalDedupStore == AppMsg.FlagEnum.eSetBoolean_TRUE)
+			            if (spReq.storagePolicyCopyInfo.dedupeFlags != null && spReq.storagePolicyCopyInfo.dedupeFlags.useGlobalDedupStore == AppMsg.FlagEnum.eSetBoolean_TRUE)
 			            {
 			            	spReq.storagePolicyCopyInfo.DDBPartitionInfo = null;
 			            	spReq.storagePolicyCopyInfo.copyType = AppMsg.CopyType.ePrimary;
