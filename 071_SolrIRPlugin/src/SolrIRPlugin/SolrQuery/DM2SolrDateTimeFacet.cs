@@ -51,9 +51,8 @@ namespace SolrIRPlugin.SolrQuery
             }
             set
             {
-                // Calling ToString means assigning null throws NullReferenceException. The same
-                // applies to EndDateTime.
-                _dateStart = value.ToString();
+                // A null clears the bound, as for EndDateTime.
+                _dateStart = value;
             }
         }
 
@@ -66,7 +65,7 @@ namespace SolrIRPlugin.SolrQuery
             }
             set
             {
-                _dateEnd = value.ToString();
+                _dateEnd = value;
             }
         }
 
