@@ -111,13 +111,7 @@ namespace AzureStackSDKWrapper
         {
             try
             {
-                Microsoft.Rest.Azure.IPage<Microsoft.Azure.Management.Compute.Models.Disk> page = GetComputeClient().Disks.List();
-                var listOfManagedDisks = page.ToList<Microsoft.Azure.Management.Compute.Models.Disk>();
-                while (page.NextPageLink != null)
-                {
-                    page = GetComputeClient().Disks.ListNext(page.NextPageLink);
-                    listOfManagedDisks.AddRange(page);
-                }
+                var listOfManagedDisks = ListAllManagedDisks();
                 if (listOfManagedDisks == null)
                 {
                     return false;
@@ -130,6 +124,21 @@ namespace AzureStackSDKWrapper
                 AzureLogger.error("CheckIfManagedDiskExists Exception- {0}", e.ToString());
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Every managed disk the client lists, read page by page.
+        /// </summary>
+        private List<Microsoft.Azure.Management.Compute.Models.Disk> ListAllManagedDisks()
+        {
+            Microsoft.Rest.Azure.IPage<Microsoft.Azure.Management.Compute.Models.Disk> page = GetComputeClient().Disks.List();
+            var disks = page.ToList<Microsoft.Azure.Management.Compute.Models.Disk>();
+            while (page.NextPageLink != null)
+            {
+                page = GetComputeClient().Disks.ListNext(page.NextPageLink);
+                disks.AddRange(page);
+            }
+            return disks;
         }
 
         /// <summary>

@@ -698,13 +698,7 @@ namespace AzureStackSDKWrapper
         {
             // Lists disks without a resource group filter, while deletion below uses the
             // resourceGroup argument.
-            IPage<Microsoft.Azure.Management.Compute.Models.Disk> page = GetComputeClient().Disks.List();
-            var diskList = page.ToList();
-            while (page.NextPageLink != null)
-            {
-                page = GetComputeClient().Disks.ListNext(page.NextPageLink);
-                diskList.AddRange(page);
-            }
+            var diskList = ListAllManagedDisks();
             if (diskList == null)
                 return false;
 
