@@ -369,7 +369,6 @@ namespace DraneRen
             XElement respXml = null;
             using (TMDataContext context = new TMDataContext())
             {
-                Exception statusEx = null;
                 try
                 {
                     logger.DebugLvl("BelroNia.GetListOfClientsAssociatedWithPlan", 1, "Calling database stored procedure 'dbo.AppPlanGetClientsAssociated' for planId = {0}, planType = {1} and userId = {2}.",
@@ -387,18 +386,21 @@ namespace DraneRen
                     if (xmlResp.IndexOf("<Api_GenericResp", StringComparison.InvariantCultureIgnoreCase) != -1)
                     {
                         GenericResp genericResp = XmlManagedMsg.XMLDecoder.ReadXml(xmlResp, new GenericResp()) as GenericResp;
-                        if (genericResp.errorCode == 0) throw statusEx = SetStatus(OperationStatus.Error.ServiceError, "Unexpected internal error", genericResp);
-                        if (genericResp.errorCode == 2) throw statusEx = SetStatus(OperationStatus.Error.NotFound, "Not found", genericResp);
-                        if (genericResp.errorCode == 5) throw statusEx = SetStatus(OperationStatus.Error.AccessDenied, "Acceess denied", genericResp);
-                        throw statusEx = SetStatus(OperationStatus.Error.ServiceError, "Unexpected error", genericResp);
+                        if (genericResp.errorCode == 0) throw SetStatus(OperationStatus.Error.ServiceError, "Unexpected internal error", genericResp);
+                        if (genericResp.errorCode == 2) throw SetStatus(OperationStatus.Error.NotFound, "Not found", genericResp);
+                        if (genericResp.errorCode == 5) throw SetStatus(OperationStatus.Error.AccessDenied, "Acceess denied", genericResp);
+                        throw SetStatus(OperationStatus.Error.ServiceError, "Unexpected error", genericResp);
                     }
 
                     //success case
                     SetStatus(OperationStatus.Error.Success, string.Empty, XmlManagedMsg.XMLDecoder.ReadXml(xmlResp, new GetAssociatedClientListResp()));
                 }
+                catch (WebFault)
+                {
+                    throw;
+                }
                 catch (Exception ex)
                 {
-                    if (statusEx != null && ex == statusEx) throw;
                     throw SetStatus(OperationStatus.Error.DatabaseError, ex.Message, string.Format("Database error occured while retrieving clients associated with plan. Error : {0}", ex.Message));
                 }
             }
@@ -533,7 +535,6 @@ namespace DraneRen
             XElement respXml = null;
             using (TMDataContext context = new TMDataContext())
             {
-                Exception statusEx = null;
                 try
                 {
                     logger.DebugLvl("BelroNia.GetListOfSubclientsAssociatedWithPlan", 1, "Calling database stored procedure 'dbo.AppPlanGetSubclientsAssociated' for planId = {0}, planType = {1} and userId = {2}.",
@@ -547,18 +548,21 @@ namespace DraneRen
                     if (xmlResp.IndexOf("<Api_GenericResp", StringComparison.InvariantCultureIgnoreCase) != -1)
                     {
                         GenericResp genericResp = XmlManagedMsg.XMLDecoder.ReadXml(xmlResp, new GenericResp()) as GenericResp;
-                        if (genericResp.errorCode == 0) throw statusEx = SetStatus(OperationStatus.Error.ServiceError, "Unexpected internal error", genericResp);
-                        if (genericResp.errorCode == 2) throw statusEx = SetStatus(OperationStatus.Error.NotFound, "Not found", genericResp);
-                        if (genericResp.errorCode == 5) throw statusEx = SetStatus(OperationStatus.Error.AccessDenied, "Acceess denied", genericResp);
-                        throw statusEx = SetStatus(OperationStatus.Error.ServiceError, "Unexpected error", genericResp);
+                        if (genericResp.errorCode == 0) throw SetStatus(OperationStatus.Error.ServiceError, "Unexpected internal error", genericResp);
+                        if (genericResp.errorCode == 2) throw SetStatus(OperationStatus.Error.NotFound, "Not found", genericResp);
+                        if (genericResp.errorCode == 5) throw SetStatus(OperationStatus.Error.AccessDenied, "Acceess denied", genericResp);
+                        throw SetStatus(OperationStatus.Error.ServiceError, "Unexpected error", genericResp);
                     }
 
                     //success case
                     SetStatus(OperationStatus.Error.Success, string.Empty, XmlManagedMsg.XMLDecoder.ReadXml(xmlResp, new GetAssociatedSubclientsListResp()));
                 }
+                catch (WebFault)
+                {
+                    throw;
+                }
                 catch (Exception ex)
                 {
-                    if (statusEx != null && ex == statusEx) throw;
                     throw SetStatus(OperationStatus.Error.DatabaseError, ex.Message, string.Format("Database error occured while retrieving clients associated with plan. Error : {0}", ex.Message));
                 }
             }

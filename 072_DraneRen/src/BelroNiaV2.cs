@@ -2603,7 +2603,6 @@ namespace DraneRen
             // fill. The procedure's error is decoded first, then the client list.
             const string Method = "BelroNiaV2.GetListOfClientsAssociatedWithPlan";
             XElement outputXml = null;
-            ApiMsg.GenericResp output = null;
 
             //PHASE 2:  Processing
             using (var db = new TMDataContext())
@@ -2618,7 +2617,7 @@ namespace DraneRen
 
                     // Codes map to statuses: 2 is NotFound, 5 is AccessDenied, and others are
                     // ServiceError.
-                    output = XMLDecoder.ReadXml(outputXml.ToString(), new GenericResp()) as GenericResp;
+                    ApiMsg.GenericResp output = XMLDecoder.ReadXml(outputXml.ToString(), new GenericResp()) as GenericResp;
                     if (output.errorCode != 0)
                     {
                         if (output.errorCode == 0) throw SetStatus(OperationStatus.Error.ServiceError, "Unexpected internal error", output);
@@ -2630,9 +2629,12 @@ namespace DraneRen
                     
                     SetStatus(OperationStatus.Error.Success, string.Empty, XMLDecoder.ReadXml(outputXml.ToString(), new GetAssociatedClientListResp()));
                 }
+                catch (WebFault)
+                {
+                    throw;
+                }
                 catch (Exception e)
                 {
-                    if (output != null && output.errorCode != 0) throw;
                     throw SetStatus(OperationStatus.Error.DatabaseError, e.Message, string.Format("Database error occured while retrieving clients associated with plan. Error : {0}", e.Message));
                 }
             }
@@ -2799,7 +2801,6 @@ namespace DraneRen
             // Same flow as GetListOfAssociatedClients, using AppPlanGetSubclientsAssociated.
             const string Method = "BelroNiaV2.GetListOfSubclientsAssociatedWithPlan";
             XElement outputXml = null;
-            ApiMsg.GenericResp output = null;
 
             //PHASE 2:  Processing
             using (var db = new TMDataContext())
@@ -2812,7 +2813,7 @@ namespace DraneRen
 
                     db.AppPlanGetSubclientsAssociated(planId, (int)planSubType, userId, ref outputXml);
 
-                    output = XMLDecoder.ReadXml(outputXml.ToString(), new GenericResp()) as GenericResp;
+                    ApiMsg.GenericResp output = XMLDecoder.ReadXml(outputXml.ToString(), new GenericResp()) as GenericResp;
                     if (output.errorCode != 0)
                     {
                         if (output.errorCode == 0) throw SetStatus(OperationStatus.Error.ServiceError, "Unexpected internal error", output);
@@ -2824,9 +2825,12 @@ namespace DraneRen
 
                     SetStatus(OperationStatus.Error.Success, string.Empty, XMLDecoder.ReadXml(outputXml.ToString(), new GetAssociatedSubclientsListResp()));
                 }
+                catch (WebFault)
+                {
+                    throw;
+                }
                 catch (Exception e)
                 {
-                    if (output != null && output.errorCode != 0) throw;
                     throw SetStatus(OperationStatus.Error.DatabaseError, e.Message, string.Format("Database error occured while retrieving clients associated with plan. Error : {0}", e.Message));
                 }
             }

@@ -189,7 +189,6 @@ namespace DraneRen
             string errorMessage = string.Empty;
 
             XElement reply = null;
-            Exception statusException = null;
             try
             {
                 using (TMDBLinq.TMDataContext DM2DbContext = new TMDBLinq.TMDataContext())
@@ -207,18 +206,20 @@ namespace DraneRen
                     }
                     else if (5 == errorCode)
                     {
-                        throw statusException = SetStatus(OperationStatus.Error.AccessDenied, errorMessage, reply.ToString());
+                        throw SetStatus(OperationStatus.Error.AccessDenied, errorMessage, reply.ToString());
                     }
                     else
                     {
-                        throw statusException = SetStatus(OperationStatus.Error.ServiceError, errorMessage, reply.ToString());
+                        throw SetStatus(OperationStatus.Error.ServiceError, errorMessage, reply.ToString());
                     }
                 }
             }
+            catch (WebFault)
+            {
+                throw;
+            }
             catch(Exception e)
             {
-                if (e == statusException)
-                    throw;
                 throw SetStatus(OperationStatus.Error.DatabaseError, e.Message, string.Format("Database error occured while updating Company information. Error : {0}", e.Message));
             }
             return reply.ToString();
@@ -235,7 +236,6 @@ namespace DraneRen
 
             XElement reply = null;
             reply = new XElement("EVGui_UMDSProviderListResp");
-            Exception statusException = null;
             try
             {
                 logger.DebugLvl("DraneRen.CVCompanySettings.GetOrganizationDetails", 3, string.Format("Input to  AppGetCompanyProperties - userId {0}, companyId {1}", userId, organizationID));
@@ -252,18 +252,20 @@ namespace DraneRen
                     }
                     else if (errorCode == 5)
                     {
-                        throw statusException = SetStatus(OperationStatus.Error.AccessDenied,errorMessage, reply);
+                        throw SetStatus(OperationStatus.Error.AccessDenied,errorMessage, reply);
                     }
                     else
                     {
-                        throw statusException = SetStatus(OperationStatus.Error.DatabaseError, errorMessage,reply);
+                        throw SetStatus(OperationStatus.Error.DatabaseError, errorMessage,reply);
                     }
                 }
             }
+            catch (WebFault)
+            {
+                throw;
+            }
             catch (Exception e)
             {
-                if (e == statusException)
-                    throw;
                 throw SetStatus(OperationStatus.Error.DatabaseError, e.Message, string.Format("Database error occured while retrieving Company information. Error : {0}", e.Message));
             }
             return reply.ToString();
