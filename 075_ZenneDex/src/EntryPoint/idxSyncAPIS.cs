@@ -191,17 +191,9 @@ namespace ZenneDex.EntryPoint
                                 }
                                 else
                                 {
-                                    //Added this check to remove item with matching objectGUID irrespective of delete '!'
-                                    if (objectGUID.Contains("!"))
-                                    {
-                                        idxItemList.RemoveWhere(x => (objectGUID == RemoveSepFromObjectGUID(x)));
-                                    }
-                                    else
-                                    {
-                                        // Matched lines are removed, so whatever remains in
-                                        // idxItemList afterwards has no live message.
-                                        idxItemList.RemoveWhere(x => (objectGUID == RemoveSepFromObjectGUID(x)));
-                                    }
+                                    // Lines matching objectGUID are removed irrespective of delete '!', so
+                                    // whatever remains in idxItemList afterwards has no live message.
+                                    idxItemList.RemoveWhere(x => (objectGUID == RemoveSepFromObjectGUID(x)));
                                 }
                                 _totalExchangeCount++;
                             }
