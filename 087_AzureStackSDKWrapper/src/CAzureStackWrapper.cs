@@ -639,7 +639,7 @@ namespace AzureStackSDKWrapper
                     return _DeleteDiskSnapshot(snapshotId);
                 }
 
-                Tuple<string, string> metadataMatchTuple = new Tuple<string, string>("__GX_BACKUP__", snapshotId);
+                Tuple<string, string> metadataMatchTuple = new Tuple<string, string>(isSnapBackup ? "__GX_BACKUP__SNAP__" : "__GX_BACKUP__", snapshotId);
                 foreach (SDiskInfoLib diskInfo in vmInfo.diskList)
                 {
                     if (diskInfo.isManagedDisk)
@@ -1707,6 +1707,7 @@ namespace AzureStackSDKWrapper
                     if (blobList == null || blobList.Count == 0)
                     {
                         AzureLogger.DebugLow("GetUnmanagedVMSnapshotCount", "Blob [{0}] doesn't have any snapshot", diskInfo.strName);
+                        snapshotCount = 0;
                         return true;
                     }
 
@@ -2420,7 +2421,7 @@ namespace AzureStackSDKWrapper
             {
                 // 1. Check if config file exists
                 AzureLogger.Debug(tracer, "Checking for config file [{0}] in storage account [{1}]", configFile, storageAccount);
-                if (!DoesBlobExist("", storageAccount, "vhds", configFile))
+                if (!DoesBlobExist("", storageAccount, container, configFile))
                 {
                     AzureLogger.Error(tracer, "VM Config [{0}] doesn't exist in storage account [{1}]", configFile, storageAccount);
                     return false;
@@ -2455,7 +2456,10 @@ namespace AzureStackSDKWrapper
                 SVirtualMachineConfiguration vmConfig = new SVirtualMachineConfiguration();
 
                 // 1. Download the config
-                DownloadVMConfig(storageAccount, container, configFile, ref vmConfig);
+                if (!DownloadVMConfig(storageAccount, container, configFile, ref vmConfig))
+                {
+                    return false;
+                }
                 vm = vmConfig.virtualMachine;
                 AzureLogger.DebugLow(tracer, "SVMInfo from Configuration JSON - [{0}]", JsonConvert.SerializeObject(vm));
             }

@@ -92,6 +92,22 @@ public class AzureStackJobTests
     }
 
     [Fact]
+    public void VMConfigIsReadFromTheContainerGivenAndAMissingOneFails()
+    {
+        var w = AzureStack.Connect();
+        AzureStack.AddStorageAccount(w, "cfgrg", "cfgsa");
+        AzureStack.Responder.Containers.Add("/cfgsa/configs");
+        byte[] json = System.Text.Encoding.Unicode.GetBytes("{'virtualMachine':{'strName':'vm9'}}");
+        var blob = new BlobResponder.Blob { Type = "BlockBlob", Size = json.Length };
+        blob.Chunks[0] = new byte[4 << 20]; json.CopyTo(blob.Chunks[0], 0);
+        lock (AzureStack.Responder) AzureStack.Responder.Blobs["/cfgsa/configs/vm9.json"] = blob;
+        SVMInfoLib vm = null;
+        Assert.True(w.BuildVMInfoFromConfig("cfgsa", "configs", "vm9.json", ref vm));
+        Assert.Equal("vm9", vm.strName);
+        Assert.False(w.BuildVMInfoFromConfig("cfgsa", "configs", "none.json", ref vm));
+    }
+
+    [Fact]
     public void ManagedDiskReadAccessIsAskedOfTheDiskAndTakenFromAPlainOKReply()
     {
         var w = AzureStack.Connect();
