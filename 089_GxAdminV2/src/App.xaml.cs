@@ -99,8 +99,8 @@ namespace GxAdminV2
                 GxLogger.ErrorWithException("InitializeApp", exp, "Failed to initialize EvEvent");
             }
 
-            // Any exception from theme setup, console mode or window launch is swallowed here, and
-            // the app keeps whatever state it reached.
+            // Any exception from theme setup, console mode or window launch is logged here, and
+            // the app shuts down.
             try
             {
                 //Initialize themes
@@ -149,7 +149,11 @@ namespace GxAdminV2
                     }
                 }
             }
-            catch (Exception) { } ;
+            catch (Exception exp)
+            {
+                GxLogger.ErrorWithException("InitializeApp", exp, "Failed to start GxAdmin");
+                this.Shutdown();
+            }
         }
 
 
