@@ -23,6 +23,8 @@ namespace GxAdminV2
         /// Becomes true only after the view model is bound to DataContext.
         /// </summary>
         protected bool bInitialized = false;
+        private volatile int loadVersion = 0;
+        private readonly object loadLock = new object();
         public string instancename 
         {
             get
@@ -42,18 +44,19 @@ namespace GxAdminV2
         }
 
         /// <summary>
-        /// Each change of instancename starts a new load. An earlier load may still finish and bind
-        /// too.
+        /// Each change of instancename starts a new load. An earlier load that finishes later is
+        /// discarded.
         /// </summary>
         private static void SetDataContext(DependencyObject source, DependencyPropertyChangedEventArgs e)
         {
             string instance = (string)e.NewValue;
             DelayInitGxTab view = source as DelayInitGxTab;
+            int version = ++view.loadVersion;
             BackgroundWorker bw = new BackgroundWorker();
             bw.WorkerSupportsCancellation = true;
             bw.DoWork += tabLoader_DoWork;
             bw.RunWorkerCompleted += tabLoader_RunWorkerCompleted;
-            bw.RunWorkerAsync(new object[] { instance, view });
+            bw.RunWorkerAsync(new object[] { instance, view, version });
         }
 
         /// <summary>
@@ -64,11 +67,12 @@ namespace GxAdminV2
         {
             object[] result = e.Result as object[];
             bool done = (bool)result[1];
+            DelayInitGxTab objDelayInitGxTab = (DelayInitGxTab)result[0];
             // When view model creation fails, the tab keeps its old DataContext and bInitialized
             // stays false.
-            if (done)
+            if (done && (int)result[2] == objDelayInitGxTab.loadVersion)
             {
-                DelayInitGxTab objDelayInitGxTab = (DelayInitGxTab)result[0];
+                objDelayInitGxTab.ViewModel = (IGenericViewModel)result[3];
                 objDelayInitGxTab.DataContext = objDelayInitGxTab.ViewModel;
                 objDelayInitGxTab.bInitialized = true;
                 objDelayInitGxTab.DoPostInitSteps();
@@ -82,9 +86,21 @@ namespace GxAdminV2
             string instance = args[0] as string;
             // This runs on a background thread, so view model constructors must not touch UI
             // elements.
-            bool done = view.CreateAndSetViewModel(instance);
+            int version = (int)args[2];
+            bool done;
+            IGenericViewModel vm;
+            lock (view.loadLock)
+            {
+                IGenericViewModel previous = view.ViewModel;
+                done = view.CreateAndSetViewModel(instance);
+                vm = view.ViewModel;
+                if (version != view.loadVersion)
+                {
+                    view.ViewModel = previous;
+                }
+            }
             //This is the result object which is then accessed from Dowork_Complete event
-            e.Result = new object[] { view, done };
+            e.Result = new object[] { view, done, version, vm };
         }
 
         public virtual bool CreateAndSetViewModel(string instance)
