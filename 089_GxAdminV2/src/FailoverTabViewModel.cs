@@ -439,8 +439,11 @@ namespace GxAdminV2
         /// </summary>
         protected override void DisposeManaged()
         {
-            statusUpdater.Stop();
-            statusUpdater.Tick -= this.statusUpdater_TimerTick;
+            if (statusUpdater != null)
+            {
+                statusUpdater.Stop();
+                statusUpdater.Tick -= this.statusUpdater_TimerTick;
+            }
         }
 
         public void ViewDetails()
@@ -553,6 +556,7 @@ namespace GxAdminV2
             }
             catch (Exception exception)
             {
+                GxLogger.ErrorWithException("FailoverTabViewModel.execAPI_DoWork", exception, "Failover operation failed");
                 MessageBox.Show(String.Format("Failover operation failed, exception encountered : {0}", exception.Message), StringResources.GxAdmin_MessageBox_ErrorHeader, MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
@@ -564,7 +568,7 @@ namespace GxAdminV2
             // The retry paths return before the UI is re-enabled, so the status pane, busy
             // indicator and IsOperationTriggeredFromThisNode stay in their running state until the
             // rerun completes and this handler runs again.
-            int returnValue = (int)e.Result;
+            int returnValue = e.Result is int ? (int)e.Result : int.MinValue;
             switch (FailoverType)
             {
                 case "Production":
@@ -599,10 +603,10 @@ namespace GxAdminV2
                                 // time.
                                 DateTime lastSyncTime = DateTime.ParseExact(PassiveNodes.SingleOrDefault(x => x.NameString == this.FailoverSelectedNode).LastSyncTimeString, "d MMMM yyyy HH:mm:ss", null);
                                 TimeSpan timeElapsedSinceLastSync = (DateTime.Now - lastSyncTime);
-                                // Only the Hours, Minutes and Seconds components are shown, so
-                                // whole days are dropped. A gap of 1 day 2 h 3 min shows as 2 h 3
-                                // min.
-                                result = MessageBox.Show(String.Format(StringResources.GxAdmin_Failover_ProductionNodeUnreachableMessage, timeElapsedSinceLastSync.Hours, timeElapsedSinceLastSync.Minutes, timeElapsedSinceLastSync.Seconds), StringResources.GxAdmin_MessageBox_ConfirmHeader, MessageBoxButton.YesNo, MessageBoxImage.Question);
+                                // Whole hours, including those of any full days, are shown with
+                                // the Minutes and Seconds components. A gap of 1 day 2 h 3 min
+                                // shows as 26 h 3 min.
+                                result = MessageBox.Show(String.Format(StringResources.GxAdmin_Failover_ProductionNodeUnreachableMessage, (int)timeElapsedSinceLastSync.TotalHours, timeElapsedSinceLastSync.Minutes, timeElapsedSinceLastSync.Seconds), StringResources.GxAdmin_MessageBox_ConfirmHeader, MessageBoxButton.YesNo, MessageBoxImage.Question);
                             }
                             catch (Exception exception)
                             {
