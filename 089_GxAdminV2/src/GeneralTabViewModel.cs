@@ -359,10 +359,15 @@ namespace GxAdminV2
         }
         /// <summary>
         /// Runs on the thread that started the worker, so setting fmtDbsize raises PropertyChanged
-        /// there. If DoWork threw, reading e.Result throws.
+        /// there. If DoWork threw, the error is logged and the placeholders stay.
         /// </summary>
         private void bg_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                GxLogger.ErrorWithException("GeneralTabViewModel::bg_RunWorkerCompleted()", e.Error, "Failed to get database size");
+                return;
+            }
             object[] ret = e.Result as object[];
             csDbSize = ret[0].ToString();
             tempDbSize = ret[1].ToString();
