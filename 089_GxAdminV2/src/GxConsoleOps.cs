@@ -1207,7 +1207,7 @@ namespace GxAdminV2
             string FUNCTION_TAG = "GxConsole.ResetConfig";
             // Reset is allowed only when CheckIsNodeActive returns 1; any other value, including
             // errors, is treated as passive. This path returns without setting the exit code to
-            // Failure, and so do the reset failures below.
+            // Failure.
             if(failoverCtrl.CheckIsNodeActive(localInstanceName) != 1)
             {
                 GxLogger.Error(FUNCTION_TAG, "Can't complete this command from passive node. Execute this command from the production node");
@@ -1229,6 +1229,7 @@ namespace GxAdminV2
                 {
                     GxLogger.Error(FUNCTION_TAG, "Could not reset configuration file");
                     Console.WriteLine("Could not reset configuration file");
+                    this.ExitCode = GxConsoleOps.ExitCodes.Failure;
                     return;
                 }
             }
@@ -1238,6 +1239,7 @@ namespace GxAdminV2
                 {
                     GxLogger.Error(FUNCTION_TAG, "Could not reset configuration file");
                     Console.WriteLine("Could not reset configuration file");
+                    this.ExitCode = GxConsoleOps.ExitCodes.Failure;
                     return;
                 }
             }
