@@ -114,8 +114,8 @@ namespace GxAdminV2
             }
         }
         /// <summary>
-        /// Every visibility setter calls ChangeSelection before it notifies. The check therefore
-        /// still sees the tab's old IsVisible state, because binding has not yet hidden the tab.
+        /// Every visibility setter notifies before it calls ChangeSelection. The check therefore
+        /// sees the tab's new IsVisible state, because binding has already updated the tab.
         /// </summary>
         public bool GeneralTabVisibility
         {
@@ -126,8 +126,8 @@ namespace GxAdminV2
             set
             {
                 generalTabVisibility = value;
-                ChangeSelection(generalTabVisibility);  
                 OnPropertyChanged("GeneralTabVisibility");
+                ChangeSelection(generalTabVisibility);  
             }
         }
         public bool ProcessTabVisibility
@@ -139,8 +139,8 @@ namespace GxAdminV2
             set
             {
                 processTabVisibility = value;
-                ChangeSelection(processTabVisibility);  
                 OnPropertyChanged("ProcessTabVisibility");
+                ChangeSelection(processTabVisibility);  
             }
         }
         public bool ServiceTabVisibility
@@ -152,8 +152,8 @@ namespace GxAdminV2
             set
             {
                 serviceTabVisibility = value;
-                ChangeSelection(serviceTabVisibility);  
                 OnPropertyChanged("ServiceTabVisibility");
+                ChangeSelection(serviceTabVisibility);  
             }
         }
         public bool LoggingTabVisibility
@@ -165,8 +165,8 @@ namespace GxAdminV2
             set
             {
                 loggingTabVisibility = value;
-                ChangeSelection(loggingTabVisibility);  
                 OnPropertyChanged("LoggingTabVisibility");
+                ChangeSelection(loggingTabVisibility);  
             }
         }
         public bool PluginTabVisibility
@@ -178,8 +178,8 @@ namespace GxAdminV2
             set
             {
                 pluginTabVisibility = value;
-                ChangeSelection(pluginTabVisibility);  
                 OnPropertyChanged("PluginTabVisibility");
+                ChangeSelection(pluginTabVisibility);  
             }
         }
 
@@ -192,8 +192,8 @@ namespace GxAdminV2
             set
             {
                 registerTabVisibility = value;
-                ChangeSelection(registerTabVisibility);  
                 OnPropertyChanged("RegisterTabVisibility");
+                ChangeSelection(registerTabVisibility);  
             }
         }
 
@@ -206,8 +206,8 @@ namespace GxAdminV2
             set
             {
                 troubleshootTabVisibility = value;
-                ChangeSelection(troubleshootTabVisibility);  
                 OnPropertyChanged("TroubleshootTabVisibility");
+                ChangeSelection(troubleshootTabVisibility);  
             }
         }
 
@@ -220,8 +220,8 @@ namespace GxAdminV2
             set
             {
                 readstreamsTabVisibility = value;
-                ChangeSelection(readstreamsTabVisibility);  
                 OnPropertyChanged("ReadstreamsTabVisibility");
+                ChangeSelection(readstreamsTabVisibility);  
             }
         }
 
@@ -234,8 +234,8 @@ namespace GxAdminV2
             set
             {
                 failoverTabVisibility = value;
-                ChangeSelection(failoverTabVisibility);  
                 OnPropertyChanged("FailoverTabVisibility");
+                ChangeSelection(failoverTabVisibility);  
             }
         }
 
@@ -248,8 +248,8 @@ namespace GxAdminV2
             set
             {
                 writestreamsTabVisibility = value;
-                ChangeSelection(writestreamsTabVisibility);  
                 OnPropertyChanged("WritestreamsTabVisibility");
+                ChangeSelection(writestreamsTabVisibility);  
             }
         }
 
@@ -263,10 +263,11 @@ namespace GxAdminV2
         {
             bool foundIndex = false;
                 int currentSelectionIndex = this.TabSelectionIndex;
-                // Nothing happens when the tab at the stored index is not the selected one, or
-                // when a tab was made visible; only hiding a tab can leave the selection on a
-                // hidden tab.
-                if (!((TabItem)(tabControlMain.Items[currentSelectionIndex])).IsSelected || newval==true)
+                // Nothing happens when the tab at the stored index is not the selected one, when
+                // a tab was made visible, or when the selected tab is still visible; only hiding
+                // the selected tab can leave the selection on a hidden tab.
+                if (!((TabItem)(tabControlMain.Items[currentSelectionIndex])).IsSelected || newval==true
+                    || ((TabItem)(tabControlMain.Items[currentSelectionIndex])).IsVisible)
                 {
                     return;
                 }
