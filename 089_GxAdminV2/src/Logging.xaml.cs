@@ -198,7 +198,7 @@ namespace GxAdminV2
             if (logsgrid.Columns.IndexOf(e.Column) == 0)
             {
                 if(e.Row.GetIndex() == (logsgrid.Items.Count -2)) //come to the new Row
-                    return;
+                    IsCellEditMode = true;
                 else
                     e.Cancel = true;
             }
