@@ -202,8 +202,8 @@ namespace GxAdminV2
 
             string timeShiftStr = "";
             // If info is still null here (for example, when the GxClientInfo constructor threw a
-            // non-fatal GxException), this call throws a NullReferenceException.
-            if (info.IsTimeShiftDetected(ref timeShiftStr))
+            // non-fatal GxException), the time shift check is skipped.
+            if (info != null && info.IsTimeShiftDetected(ref timeShiftStr))
             {
                 (new Thread(() =>
                 {
