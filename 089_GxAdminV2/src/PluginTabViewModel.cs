@@ -272,7 +272,7 @@ namespace GxAdminV2
             string vpnkey = string.Format(@"{0}\{1}\{2}", HelperFuncs.CommonName, GlobalConfigsCache.LocalInstanceName, "Session");
             using (RegistryKey vperegistrykey = Registry.LocalMachine.OpenSubKey(vpnkey))
             {
-                object bShowVPNSettings = vperegistrykey.GetValue("bShowVPNSettings");
+                object bShowVPNSettings = vperegistrykey != null ? vperegistrykey.GetValue("bShowVPNSettings") : null;
                 if (bShowVPNSettings != null)
                 {
                     // Only a value of exactly 1 turns VPN on; any other value or a missing value
