@@ -1160,6 +1160,8 @@ namespace GxAdminV2
         private void killproc_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e)
         {
             object[] paramsList = e.Result as object[];
+            if (paramsList == null)
+                return;
             string name = paramsList[1].ToString();
             string pid = paramsList[0].ToString();
 
@@ -1167,8 +1169,8 @@ namespace GxAdminV2
                             Properties.StringResources.GxAdmin_MessageBox_SuccessHeader, MessageBoxButton.OK);
         }
         /// <summary>
-        /// The kill runs off the UI thread. e.Result is set even after a GxException, so the
-        /// completion handler always receives the parameters.
+        /// The kill runs off the UI thread. e.Result is left unset after a GxException, so the
+        /// completion handler reports success only when the kill succeeded.
         /// </summary>
         private void killproc_DoWork(object? sender, DoWorkEventArgs e)
         {
@@ -1182,7 +1184,7 @@ namespace GxAdminV2
             {
                 MessageBox.Show(string.Format(Properties.StringResources.GxAdmin_MessageBox_KillProcessFailureMsg, ex.Message),
                         Properties.StringResources.GxAdmin_MessageBox_ErrorHeader, MessageBoxButton.OK, MessageBoxImage.Hand);
-
+                return;
             }
             e.Result = paramsList;
         }
@@ -1242,9 +1244,9 @@ namespace GxAdminV2
         private void dumpproc_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e)
         {
             object[] paramsList = e.Result as object[];
-            string name = paramsList[1].ToString();
-            string location = paramsList[0].ToString();
-            string pid = paramsList[2].ToString();
+            string name = paramsList[2].ToString();
+            string location = paramsList[1].ToString();
+            string pid = paramsList[0].ToString();
             MessageBox.Show(string.Format(Properties.StringResources.GxAdmin_MessageBox_DumpProcessSuccessMsg, pid, location, name),
                             Properties.StringResources.GxAdmin_MessageBox_SuccessHeader, MessageBoxButton.OK);
         }
