@@ -86,8 +86,8 @@ namespace GxAdminV2
 
             // The watcher is stopped before it is disposed, and this happens whether or not the
             // tab went idle.
-            watch.Stop();
-            watch.Dispose();
+            watch?.Stop();
+            watch?.Dispose();
             GxLogger.Debug(methodName, "Successfully disposed service watcher managed resource");
         }
 
@@ -146,11 +146,12 @@ namespace GxAdminV2
             {
                 svc = new GxSvcCtrl("GxAdmin", instance, true);
             })).Wait(TimeSpan.FromMinutes(10));
-            // A timeout only logs and shows a message. Construction of the tab continues after it.
+            // A timeout logs, shows a message and leaves the tab empty without further setup.
             if (!svcCtrlCreated)
             {
                 GxLogger.Error(methodName, "Timed out while enumerating Pelvevel services. This can happen due to WMI service so you may try recycling the service and restarting Process Manager subsequently.");
                 MessageBox.Show(GxAdminV2.Properties.StringResources.GxAdmin_Service_Controller_Init_Timeout, GxAdminV2.Properties.StringResources.GxAdmin_MessageBox_MessageHeader, MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                return;
             }
 
             GlobalConfigsCache.GetInstanceInfo(instance, ref sInfo);
