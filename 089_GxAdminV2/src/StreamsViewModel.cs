@@ -135,9 +135,12 @@ namespace GxAdminV2
                 if (tail_it == null)
                 {
                     tail_it = new TreeItem();
+                    tail_it.Jobid = e.jinfo.JobId;
+                    root_it.Children.Add(tail_it);
                 }
 
                 tail_it.Streams = "Completed Streams";
+                tail_it.Processedtime = currenttime;
                 tail_it.Data = e.jinfo.SizeProcessedByDroppedConnections;
             }
 
