@@ -385,7 +385,7 @@ namespace GxAdminV2
 
                 // The platform type defaults to 0 when the value is absent; the port check is
                 // added only when both low bits are zero.
-                ntype = System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(o.Name, "nPLATTYPE", (int)0));
+                ntype = o == null ? 0 : System.Convert.ToInt32(Microsoft.Win32.Registry.GetValue(o.Name, "nPLATTYPE", (int)0));
                 string checkcmd = (ntype & 3) != 0 ? " " : " -checkPorts ";
 
                 Process proc = new Process();
