@@ -23,7 +23,7 @@ namespace WMI.Win32
         }
 
         /// <summary>
-        /// svcname is passed to Init but the query is only narrowed by path when svcname is empty.
+        /// A non-empty svcname narrows the query to that service; otherwise it is narrowed by path.
         /// </summary>
         public ServiceWatcher(string svcname, string basepath)
         {
@@ -39,6 +39,8 @@ namespace WMI.Win32
             // example C:\Prog becomes C:\\Prog.
             if (String.IsNullOrEmpty(svcname))
                 Query.QueryString = string.Format(WMI_SVC_EVENT_QUERY + " AND TargetInstance.PathName LIKE '%{0}%'", welmelixBase.Replace("\\", "\\\\"));
+            else
+                Query.QueryString = string.Format(WMI_SVC_EVENT_QUERY + " AND TargetInstance.Name = '{0}'", svcname);
 
             EventArrived += new EventArrivedEventHandler(watcher_EventArrived);
         }
