@@ -497,6 +497,8 @@ namespace HyperVSDKWrapper
                 {
                     HyperVLogger.debug("Could not find VM [{0}] after destroying cluster resource group", vmName);
                     m_lastErrorString = "VM not found";
+                    if (deleteFromDisk == false)
+                        m_hyperVUtils.SetFileAttributes(diskList, ref diskFileToAttribMap);
                     return false;
                 }
             }
@@ -505,6 +507,8 @@ namespace HyperVSDKWrapper
             {
                 HyperVLogger.debug("Failed to delete VM [{0}] Err [{1}]", vmName, m_operations.GetLastErrorString());
                 m_lastErrorString = m_operations.GetLastErrorString();
+                if (deleteFromDisk == false)
+                    m_hyperVUtils.SetFileAttributes(diskList, ref diskFileToAttribMap);
                 return false;
             }
 
