@@ -272,8 +272,9 @@ namespace HyperVSDKWrapper
                 // The process is started on the connected host, not on the local machine.
                 ManagementBaseObject output = mo.InvokeMethod("Create", methodParameters, null);
 
-                // Any non-null output object counts as success, and processId is taken from it.
-                if (output != null)
+                // Only an output object with a ReturnValue of zero counts as success, and
+                // processId is taken from it.
+                if (output != null && GetUIntProperty(output, "ReturnValue") == 0)
                 {
                     // WMI property names are case-insensitive, so this reads the ProcessId out
                     // parameter.
