@@ -185,8 +185,8 @@ namespace HyperVSDKWrapper
         }
 
         /// <summary>
-        /// The list is filled only while it is empty and is never cleared, so node states are a
-        /// snapshot from the first read. A node that goes down later still reads as it did then.
+        /// The list is filled only while it is empty. CheckClusterNodeState clears it before each
+        /// check, so node states are read again there.
         /// </summary>
         List<ClusterNode> m_clusterNodes = new List<ClusterNode>();
 
@@ -277,6 +277,8 @@ namespace HyperVSDKWrapper
             {
                 if (!IsConnected())
                     return false;
+
+                m_clusterNodes.Clear();
 
                 if (!CacheClusterNodes())
                     return false;
