@@ -1397,10 +1397,10 @@ namespace HyperVSDKWrapper
                     diskChanges.changedInfoList.Add(diskChangeExtent);
                 }
 
-                if ((Int64)processedLength != disk.llMaxSizeInBytes)
+                if ((Int64)(startOffset + processedLength) != disk.llMaxSizeInBytes)
                 {
                     HyperVLogger.debug("Queried changes till virtual disk offset {0}. Requerying", processedLength);
-                    // When the service reports less than the full disk size as processed, the
+                    // When startOffset plus the processed length is less than the full disk size, the
                     // method calls itself from startOffset + processedLength with the same
                     // diskChanges. Extents from later calls are appended after earlier ones. If a
                     // later call fails, that is logged, and this call still returns true with the
