@@ -123,6 +123,7 @@ namespace HyperVSDKWrapper
                         // through the time checks below, not through a count of passes.
                         Thread.Sleep(5);
                         bRetry = false;
+                        vm.Get();
                     }
 
 
