@@ -298,7 +298,7 @@ namespace HyperVSDKWrapper
                 return false;
             }
             // Address carries the controller bus number, which FindDiskController later matches
-            // on.
+            // on for IDE controllers; SCSI controllers it matches by position.
             diskController["Address"] = nControllerBusNumber;
 
             if (!m_hyperVUtils.AddVirtualSystemResource(vmObject, ref diskController))

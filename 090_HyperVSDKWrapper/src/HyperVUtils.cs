@@ -661,7 +661,7 @@ namespace HyperVSDKWrapper
             string query = string.Format("select * from Msvm_ResourcePool where ResourceType = '{0}' and ResourceSubType ='{1}' and OtherResourceType = '{2}'", resourceType, resourceSubType, otherResourceType);
             if (resourceType == 1)
             {
-                query = string.Format("select * from Msvm_ResourcePool where ResourceType = '{0}' and ResourceSubType = null and OtherResourceType = {1}", resourceType, otherResourceType);
+                query = string.Format("select * from Msvm_ResourcePool where ResourceType = '{0}' and ResourceSubType = null and OtherResourceType = '{1}'", resourceType, otherResourceType);
             }
             else
             {
@@ -2260,8 +2260,8 @@ namespace HyperVSDKWrapper
         }
 
         /// <summary>
-        /// Compares Address for both controller types, while the disk and controller lists number
-        /// SCSI controllers by position.
+        /// Compares Address for IDE controllers and, like the disk and controller lists, position
+        /// for SCSI controllers.
         /// </summary>
         public ManagementObject FindDiskController(ManagementObject vm, string controllerType, int controllerNumber)
         {
@@ -2271,6 +2271,7 @@ namespace HyperVSDKWrapper
             if (vmSettings != null)
             {
                 var resourceSettingsList = vmSettings.GetRelated("Msvm_ResourceAllocationSettingData");
+                int scsiIndex = 0;
                 
                 foreach (ManagementObject resourceObj in resourceSettingsList)
                 {
@@ -2278,6 +2279,8 @@ namespace HyperVSDKWrapper
                     if (rt == resourceType)
                     {
                         var address = GetIntProperty(resourceObj, "Address");
+                        if (rt == (ushort) HyperVResourceType.ScsiController)
+                            address = scsiIndex++;
                         
                         if (address == controllerNumber)
                             return (resourceObj);
