@@ -631,8 +631,12 @@ namespace HyperVSDKWrapper
                 if (renamedFileList == null)
                     return true;
 
+                List<XmlNode> fileNodes = new List<XmlNode>();
+                foreach (XmlNode fileNode in renamedFileList)
+                    fileNodes.Add(fileNode);
+
                 int index = 0;
-                foreach (XmlNode renamedFile in renamedFileList)
+                foreach (XmlNode renamedFile in fileNodes)
                 {
                     //Original node name was file0, file1 ....
                     string newNodeName = string.Format("{0}{1}", VMBCD_ELEM_FILE, index);
