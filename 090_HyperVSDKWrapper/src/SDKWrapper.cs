@@ -611,7 +611,7 @@ namespace HyperVSDKWrapper
         protected int FindNodeAndGetContentAsInt(string xpath)
         {
             XmlNode xmlNode = m_xmlDoc.SelectSingleNode(xpath);
-            return FindNodeAndGetContentAsInt(xmlNode, xpath);
+            return FindNodeAndGetContentAsInt(xmlNode, ".");
         }
 
         /// <summary>
