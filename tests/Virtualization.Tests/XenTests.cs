@@ -80,6 +80,8 @@ public class XenTests
         Assert.Equal("VM started", err);
         Assert.Equal(1, xen.shutdownVM("vm-2", ref err));
         Assert.Equal("Halted", xen.GetVMDetails("vm-2", ref err).power_state);
+        Assert.Equal(0, xen.restartVM("vm-2", ref err));    // a halted VM is started
+        Assert.Equal("Running", xen.GetVMDetails("vm-2", ref err).power_state);
 
         Assert.Equal(1, xen.createVM("app", "new vm", "host-1", ref newUuid, ref err));
         var rec = xen.GetVMDetails(newUuid, ref err);
@@ -99,6 +101,7 @@ public class XenTests
     {
         var xen = Connect("xen1");
         string err = "", snap = "", vdi = "";
+        Assert.Equal(0, xen.takeVMSnapshot("vm-none", ref snap, ref err));
         Assert.Equal(1, xen.takeVMSnapshot("vm-1", ref snap, ref err));   // no quiesce without PV drivers: plain snapshot
         var snapRec = xen.GetVMDetails(snap, ref err);
         Assert.True(snapRec.is_a_snapshot);

@@ -1792,8 +1792,9 @@ namespace XenSDKWrapper
                 _handleFailure(strFunc, f);
                 return 0;
             }
-            _destroyVBD(vbdRef);
-            return 1;
+            if (vbdRef == null)
+                return 0;
+            return _destroyVBD(vbdRef);
             
         }
 
@@ -1820,6 +1821,7 @@ namespace XenSDKWrapper
             catch (Failure f)
             {
                 _handleFailure(strFunc, f);
+                return 0;
             }
 
             logger.DebugLvl(strFunc, 5, "Destroyed the old VBD");
@@ -2645,11 +2647,25 @@ namespace XenSDKWrapper
             {
                 VM vmInfo = VM.get_record(_mSession, vmRef);
 
+                if (vmInfo.power_state == vm_power_state.Halted)
+                {
+                    strErr = "VM [" + vmInfo.uuid + "] is already halted.";
+                    logger.DebugLvl(strFunc, 5, strErr);
+                    ret_code = 1;
+                }
+
                 if (vmInfo.power_state != vm_power_state.Halted)
                 {
                     logger.DebugLvl(strFunc, 5, "Going for a clean shutdown.");
                     //Gracefully shutdown
-                    VM.clean_shutdown(_mSession, vmRef);
+                    try
+                    {
+                        VM.clean_shutdown(_mSession, vmRef);
+                    }
+                    catch (Failure f)
+                    {
+                        _handleFailure(strFunc, f);
+                    }
 
                     int tickCount = 0;
                     while (vmInfo.power_state != vm_power_state.Halted && tickCount < 300)
@@ -2703,7 +2719,9 @@ namespace XenSDKWrapper
             XenRef<VM> vmRef = _getVMRefFromUUID(vmUUID);
             if (vmRef == null)
             {
-                return 1;
+                strErr = "Could not get VM reference for uuid=" + vmUUID;
+                logger.DebugLvl(strFunc, -1, strErr);
+                return 0;
             }
 
             VM vmInfo = VM.get_record(_mSession, vmRef);
