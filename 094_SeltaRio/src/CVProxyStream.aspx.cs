@@ -51,13 +51,14 @@ namespace SeltaRio
         
         private string _requestId;
         private long _timeout;
+        private int _timerStarts;
 
         public HttpWebResponse WebServerResp { get; private set; }
 
         public DownloadStreamInfo(int timeout, HttpWebResponse WebServerResp, string loginToken, string requestId)
         {
             //We only go for 1 shot timer here
-            _timer = new System.Threading.Timer(new System.Threading.TimerCallback(OnTimeOutEvent), null, timeout * 1000, -1);
+            _timer = new System.Threading.Timer(new System.Threading.TimerCallback(OnTimeOutEvent), _timerStarts, timeout * 1000, -1);
             // The timer is already counting from construction, so the first chunk must be read
             // within the timeout.
             _timeout = timeout;
@@ -72,7 +73,8 @@ namespace SeltaRio
         {
             // Restarts the full countdown; with the default of 60 the stream closes 60 s after the
             // last chunk is served.
-            _timer.Change(_timeout * 1000, -1);
+            _timer.Dispose();
+            _timer = new System.Threading.Timer(new System.Threading.TimerCallback(OnTimeOutEvent), ++_timerStarts, _timeout * 1000, -1);
         }
 
         public void StopTimer()
@@ -88,9 +90,15 @@ namespace SeltaRio
         /// </summary>
         private void OnTimeOutEvent(object state)
         {
-            Utility.Logger.LogFunction($"DownloadStreamInfo:OnTimeOutEvent", 0, $"No request for [{_requestId}] for [{_timeout}]s. Close connection");
-            CloseStreamConnection();
-            TimeOutEvent?.Invoke(this, new TimeOutHandlerArgs(_requestId));
+            // A chunk request holds this object's lock while it reads. The stream is closed only if
+            // no request restarted or stopped the timer since this countdown began.
+            lock (this)
+            {
+                if (!Equals(state, _timerStarts) || _timer == null) return;
+                Utility.Logger.LogFunction($"DownloadStreamInfo:OnTimeOutEvent", 0, $"No request for [{_requestId}] for [{_timeout}]s. Close connection");
+                CloseStreamConnection();
+                TimeOutEvent?.Invoke(this, new TimeOutHandlerArgs(_requestId));
+            }
         }
 
         public void CloseStreamConnection()
@@ -233,7 +241,8 @@ namespace SeltaRio
                     {
                         DownloadStreamInfo currentDownload = _streamLookup[requestId];
                         ValidateRequestForInProgressDownload(currentDownload);
-                        openFileResp = GetFileBufferFromStoredDownloadStream(currentDownload, requestId, function);
+                        lock (currentDownload)
+                            openFileResp = GetFileBufferFromStoredDownloadStream(currentDownload, requestId, function);
                     }
                     else
                     {
@@ -253,7 +262,8 @@ namespace SeltaRio
                             // No need to GetOrAdd here cause we are already lock this section
                             _streamLookup.TryAdd(requestId, downloadInfo);
 
-                            openFileResp = GetFileBufferFromStoredDownloadStream(downloadInfo, requestId, function);
+                            lock (downloadInfo)
+                                openFileResp = GetFileBufferFromStoredDownloadStream(downloadInfo, requestId, function);
                         }
                         else
                         {
@@ -273,10 +283,11 @@ namespace SeltaRio
                 }
                 finally
                 {
-                    // Removed after each request so the lock map does not keep an entry for every
-                    // id seen.
+                    // Removed once the download is gone so the lock map does not keep an entry for
+                    // every id seen.
                     object _;
-                    _lockObject.TryRemove(requestId, out _);
+                    if (!_streamLookup.ContainsKey(requestId))
+                        _lockObject.TryRemove(requestId, out _);
                 }
             }
         }
@@ -404,6 +415,7 @@ namespace SeltaRio
         private void TimeOutEventHandler(object sender, TimeOutHandlerArgs e)
         {
             _streamLookup.TryRemove(e?.RequestId, out DownloadStreamInfo _);
+            _lockObject.TryRemove(e?.RequestId, out object _);
         }
         #endregion
     }
