@@ -135,10 +135,10 @@ namespace SeltaRio
         private void ParseParamsAndSetClientLabels(){
             //Parse input params and set labels
             var lastSyncTimeStr = Request["lastSyncTimeStr"];
-            lblLastSyncTime.Text = lastSyncTimeStr ?? string.Empty;
+            lblLastSyncTime.Text = HttpUtility.HtmlEncode(lastSyncTimeStr ?? string.Empty);
             var dateTimeOffset = Request["dateTimeOffset"];
             var logFilePath = Request["logFilePath"] ?? string.Empty;
-            lblLogFileLocation.Text = logFilePath;
+            lblLogFileLocation.Text = HttpUtility.HtmlEncode(logFilePath);
         }
         private void setServiceStatus(ServiceStatus status){
             if(status == ServiceStatus.OK){
