@@ -158,7 +158,7 @@ public class Proxy : BasePage
 
     protected virtual void DelegateRequest()
     {
-        string url = Request.RawUrl.ToLower();
+        string url = Request.RawUrl;
         string requestPayload = string.Empty;
         string api = String.Empty;
         HttpWebResponse Originalresponse = null;
@@ -246,7 +246,7 @@ public class Proxy : BasePage
                         {
                             Logger.LogFunction(LogLevelDebug, "Proxy::DelegateRequest", 0,
                                 "UploadLogs request : ");
-                            var index = url.IndexOf("&");
+                            var index = url.IndexOf("?");
                             string queryString = url.Substring(++index);
                             System.Collections.Specialized.NameValueCollection queryParamAndValues = System.Web.HttpUtility.ParseQueryString(queryString);
 
@@ -404,12 +404,12 @@ public class Proxy : BasePage
                 httpReq.Headers.Add("CompanyName", companyName);
             }
             httpReq.Headers["CVChunkResponse"] = false.ToString();
+            PopulateAppSpecificRequestHeaders(httpReq, app);
             if (bodyBytes != null && method.ToUpper() != "GET")
             {
                 httpReq.GetRequestStream().Write(bodyBytes, 0, bodyBytes.Length);
                 httpReq.GetRequestStream().Close();
             }
-            PopulateAppSpecificRequestHeaders(httpReq, app);
             var tt = DateTime.Now;
             response = (HttpWebResponse)httpReq.GetResponse();
 
@@ -461,7 +461,7 @@ public class Proxy : BasePage
             {
                 serviceUrl = ConfigurationManager.AppSettings["CUSTOMIZATION_SERVICE_URL"];
             }
-            else if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings[appName.ToUpper()]))
+            else if (IsServiceUrl(ConfigurationManager.AppSettings[appName.ToUpper()]))
             {
                 serviceUrl = ConfigurationManager.AppSettings[appName.ToUpper()];
             }
@@ -473,6 +473,13 @@ public class Proxy : BasePage
         }
 
         return serviceUrl;
+    }
+
+    private static bool IsServiceUrl(string value)
+    {
+        Uri uri;
+        return Uri.TryCreate(value, UriKind.Absolute, out uri)
+            && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps);
     }
 
     private void PopulateAppSpecificRequestHeaders(HttpWebRequest httpReq, string appName)
