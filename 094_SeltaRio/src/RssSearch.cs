@@ -87,10 +87,13 @@ namespace SeltaRio
         {
             bool retVal = false;
 
-            if(securityTokenCache.ContainsKey(key))
+            lock (securityTokenCache)
             {
-                value = securityTokenCache[key];
-                retVal = true;
+                if(securityTokenCache.ContainsKey(key))
+                {
+                    value = securityTokenCache[key];
+                    retVal = true;
+                }
             }
             return retVal;
         }
