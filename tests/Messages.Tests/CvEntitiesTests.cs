@@ -42,4 +42,11 @@ public class CvEntitiesTests
         Assert.Equal("c1", d.clientName); Assert.Equal(4, d.clientId); Assert.Equal("n", d.owner.userName); Assert.Equal(9, d.owner.userId);
         Assert.Equal(2, d.tags.Count); Assert.Equal("t1", d.tags[0].name); Assert.Equal(5, d.tags[1].id); Assert.True(d.flags.disabled); Assert.False(d.isclientGroupIdSet);
     }
+
+    [Fact]
+    public void EmptyEnumElementKeepsTheNextField()
+    {
+        var u = (UserEntity)XMLDecoder.ReadXml("<CvEntities_UserEntity><_type_/><userName>n</userName></CvEntities_UserEntity>", new UserEntity());
+        Assert.Equal("n", u.userName);
+    }
 }

@@ -553,7 +553,7 @@ namespace XmlManagedMsg
                             // first other node, which stays current. With no CDATA an empty string
                             // is added.
                             string cdataValue = string.Empty;
-                            while (reader.Read())
+                            while (!isEmptyElement && reader.Read())
                             {
                                 if (reader.NodeType != XmlNodeType.CDATA)
                                 {
@@ -595,7 +595,7 @@ namespace XmlManagedMsg
                         while (reader.MoveToNextAttribute())
                         {
                         }
-                        if (!isEmptyElement)
+                        if (!isEmptyElement && field.PrimitiveType != PrimitiveType.cdata_)
                         {
                             reader.Read();
                         }
@@ -733,7 +733,8 @@ namespace XmlManagedMsg
                     string fieldValueStr = reader.Value;
 
                     #region ElementBasedTagSupportForEnumField
-                    if (reader.NodeType == XmlNodeType.Element && string.IsNullOrEmpty(reader.Value))
+                    if (reader.NodeType == XmlNodeType.Element && string.IsNullOrEmpty(reader.Value) &&
+                    !(reader.IsEmptyElement && !reader.HasAttributes))
                     {
                         MoveToNextTag();
                         if (reader.NodeType != XmlNodeType.Text)
