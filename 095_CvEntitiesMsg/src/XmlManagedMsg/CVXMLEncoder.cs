@@ -154,13 +154,16 @@ namespace XmlManagedMsg
                         type_map = field.MapValueType;
                         value = dictValue.Value;
                     }
-                    // Here type is still map_, so the default branch does not take its float or
-                    // double paths for the selected value.
-                    if (type_map == PrimitiveType.longlong_)
-                        goto default;
-                    else if (type_map == PrimitiveType.string_)
+                    // The selected type replaces map_, so each branch formats the key or value
+                    // by its own type.
+                    type = type_map;
+                    if (type_map == PrimitiveType.string_ || type_map == PrimitiveType.wstring_)
                         goto case PrimitiveType.string_;
-                    break;
+                    else if (type_map == PrimitiveType.boolean_)
+                        goto case PrimitiveType.boolean_;
+                    else if (type_map == PrimitiveType.enum_)
+                        goto case PrimitiveType.enum_;
+                    goto default;
 
                 default:
                     if (type == PrimitiveType.float_)
