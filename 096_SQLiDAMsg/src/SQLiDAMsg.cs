@@ -3499,8 +3499,9 @@ namespace SQLiDAMsg {
         }
 
         /// <summary>
-        /// The unboxing casts must match: mempoolSize takes long, TunableParameters takes
-        /// SQLTunableParameters or null, and the other fields handled here take int.
+        /// The unboxing casts must match: mempoolSize and jobId take long, endLogsOnly and
+        /// isDifferentialRestore take bool, TunableParameters takes SQLTunableParameters or null,
+        /// and the other fields handled here take int.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch((fieldId % 10)) {
