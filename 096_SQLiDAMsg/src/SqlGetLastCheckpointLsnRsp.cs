@@ -204,7 +204,7 @@ namespace SQLiDAMsg
 				{
 					switch(attributeName)
 					{
-					case AttributeEnum.REQUIRED:
+					case AttributeEnum.XMLATTRIBUTE:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.PROTO_MEMBER:
 						return new ProtoMember(8332432);
