@@ -821,7 +821,7 @@ namespace AltaTix
             if (GetSPAgentRegistryValue("nBackupRetryNumber", 0, ref dwValue) == false)
                 return retVal;
 
-            if (dwValue == 1)
+            if (dwValue > 0)
                 retVal = dwValue;
 
             return retVal;
@@ -902,6 +902,8 @@ namespace AltaTix
             RegistryKey key = null;
 
             key = Registry.LocalMachine.OpenSubKey(regPath);
+            if (key == null)
+                return new Dictionary<String, Object>();
             return key.GetValueNames().ToDictionary(name => name, key.GetValue);
         }
 

@@ -144,13 +144,14 @@ public class AltaTixTests
         ManagedLogger.LogDirectory = NewDir();
         RALNEREXLogger.Initialize("SPTest", "Instance001", 77);
         using (var key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\PelveVel Systems\\Galaxy\\Instance001\\MSSharepointDocAgent"))
-            key.SetValue("nSPBackupRetryNumber", "40");
+        { key.SetValue("nSPBackupRetryNumber", "40"); key.SetValue("nBackupRetryNumber", 5); }
         RALNEREXLogger.Error("Test.Method", "value {0}", 5);
         RALNEREXLogger.Flush();
         string log = string.Join("\n", Directory.GetFiles(ManagedLogger.LogDirectory).Where(f => f.Contains("SPTest")).Select(File.ReadAllText));
         Assert.Contains("value 5", log);
         Assert.Equal(40, CVSPRegistry.GetCachedRegistryIntValue("nSPBackupRetryNumber", 3, 1, 99));
         Assert.Equal(99, CVSPRegistry.GetCachedRegistryIntValue("nSPBackupRetryNumber2", 500, 1, 99)); // clamped
+        Assert.Equal(5, CVSPRegistry.GetBackupRetryNumber());
     }
 
     [Fact]
