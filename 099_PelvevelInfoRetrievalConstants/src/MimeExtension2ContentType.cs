@@ -161,7 +161,7 @@ namespace Pelvevel.InfoRetrieval.Constants
                 {
                     // TryGetValue sets paramValEquiv to null when the key is missing, so the next
                     // line puts the input back.
-                    if ((ret = !map.TryGetValue(paramValue, out paramValEquiv)))
+                    if (!(ret = map.TryGetValue(paramValue, out paramValEquiv)))
                     {
                         paramValEquiv = paramValue;
                     }

@@ -51,9 +51,9 @@ public class LibrariesTests
     [Fact]
     public void ContentTypeLookupIsExactAndPassesUnknownThrough()
     {
-        Assert.False(MimeExtension2ContentType.GetValueFor("pdf", out string v));
+        Assert.True(MimeExtension2ContentType.GetValueFor("pdf", out string v));
         Assert.Equal("application/pdf", v);
-        Assert.True(MimeExtension2ContentType.GetValueFor("PDF", out v));
+        Assert.False(MimeExtension2ContentType.GetValueFor("PDF", out v));
         Assert.Equal("PDF", v);
         Assert.Contains("SPP", Engines.Set);
     }
