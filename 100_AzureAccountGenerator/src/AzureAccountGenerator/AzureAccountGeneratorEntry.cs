@@ -168,7 +168,7 @@ namespace AzureAccountGenerator
                 default:
                     serviceAccountCreationResp.errorCode = 1;
                     serviceAccountCreationResp.errorMessage = "Wrong Operation Type";
-                    break;
+                    return;
             }
             // An unset region falls back to the global cloud. An unset password is passed to the
             // provider as an empty string.
