@@ -34,7 +34,7 @@ namespace DM2WebDB.Cloud
 
         static CurrencyCodeMapper()
         {
-            var regions = CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(x => new RegionInfo(x.LCID));
+            var regions = CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(x => new RegionInfo(x.Name));
 
             foreach (var region in regions)
                 if (!SymbolsByCode.ContainsKey(region.ISOCurrencySymbol))
