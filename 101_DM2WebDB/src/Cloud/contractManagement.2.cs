@@ -78,10 +78,11 @@ namespace DM2WebDB.Cloud
         private const int FINAL_TABLE_FOR_QUARTER = 30;
         private const string CURRENCY = "Currency";
         /// <summary>
-        /// These two are static and shared by every call, so one request's currency and culture
-        /// stay in effect for whatever formats next on any thread.
+        /// These two are kept per thread, and each call sets them before anything is formatted.
         /// </summary>
+        [ThreadStatic]
         private static string CURRENCY_CODE = "USD";
+        [ThreadStatic]
         private static string USER_CULTURE = "en-US";
 
         /// <summary>
@@ -683,8 +684,9 @@ namespace DM2WebDB.Cloud
             try
             {
                 string useAsPO = "";
+                CURRENCY_CODE = "USD";
                 // For a monthly call, CURRENCY_CODE is set here, before any header or table is
-                // formatted; if the final table lacks one row, the previous call's currency stays.
+                // formatted; if the final table lacks one row, USD is used.
                 if (iQuarter == 0)
                 {
                     if (ds.Tables[FINAL_TABLE_FOR_MONTH].Rows.Count == 1)
