@@ -15,6 +15,8 @@ namespace DM2WebDB
     /// Keys are ccn and values are ccid; getCCN looks up by value and getCCId by key.
     /// </summary>
     private static BiDirectionalCollection<Int32, Int32> cellMap = new BiDirectionalCollection<Int32, int>();
+
+    private static volatile bool cellsLoaded = false;
     
     public static void putEntry(Int32 ccn, Int32 ccid)
     {
@@ -28,13 +30,14 @@ namespace DM2WebDB
     public static Int32 getCCN(Int32 ccid)
     {
       Int32 ccn = -1;
-      if (cellMap.Count == 0) {
+      if (!cellsLoaded) {
         // Double-checked lock so only one caller loads all cells when the map is empty; the load
         // is expected to fill the map through putEntry.
         lock (cellMap) {
           if (cellMap.Count == 0) {
             new dmClient().GetAllCells();
           }
+          cellsLoaded = cellMap.Count > 0;
         }
       }
 
