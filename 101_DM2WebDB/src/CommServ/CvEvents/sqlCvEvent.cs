@@ -1208,7 +1208,7 @@ namespace DM2WebDB.CommServ.CvEvents
                                                     {
                                                          //For other type we allow multiple entry so we first remove the existing
                                                          //Entry for the other and then add new one
-                                                         currentEventMailContentData.mailContentList = new List<CvEventMailTypeWithContent>();
+                                                         currentEventMailContentData.mailContentList.Remove(eventMailTypeWithContent);
                                                          CvEventMailTypeWithContent newEventMailTypeWithContent = new CvEventMailTypeWithContent();
                                                          newEventMailTypeWithContent.mailContent = curEvent.eventMailContent.cvEventMailContentData.mailContentList[0].mailContent;
                                                          newEventMailTypeWithContent.mailContentType = curEvent.eventMailContent.cvEventMailContentData.mailContentList[0].mailContentType;
@@ -2127,7 +2127,7 @@ namespace DM2WebDB.CommServ.CvEvents
                     // for a positive id.
                     ceventreq.eventID = 0;
                     
-                    int questions = ceventreq.eventQuestions.Count;
+                    int questions = ceventreq.eventQuestions != null ? ceventreq.eventQuestions.Count : 0;
                     for (int i = 0; i < questions; i++)
                     {
                         // Question ids are reset for the same reason, so the procedure stores new
