@@ -910,9 +910,12 @@ select value as FullImportNeeded from GXGlobalParam WITH(NOLOCK) where name = @p
                         // to false, so the true default must be put back here if the logged
                         // fallback is to hold.
                         if (!Boolean.TryParse(dataTable.Rows[0][0].ToString(), out isFullImportMandatory))
+                        {
+                            isFullImportMandatory = true;
                             LogUtil.getLogger().DebugLvl("csDataSource::IsDCFullImportNeededPostUpgrade", 1,
                                 "Could not parse property [{0}] value [{1}], client will perform full import for safety",
                                 DOWNLOAD_CENTER_FULL_IMPORT_NEEDED, dataTable.Rows[0][0].ToString());
+                        }
                     }
                 }
             }
