@@ -124,7 +124,7 @@ namespace DM2WebDB.CommServ
                 authRequest.Headers.Add("Authorization", "Basic " + dmConf.encodePass(usercred));
                 // GetResponse throws WebException for 4xx and 5xx statuses. Those errors land in
                 // the catch below, not in the non-OK branch.
-                HttpWebResponse authResponse = authRequest.GetResponse() as HttpWebResponse;
+                using (HttpWebResponse authResponse = authRequest.GetResponse() as HttpWebResponse)
                 if (authResponse.StatusCode.Equals(HttpStatusCode.OK))
                 {
                     System.Net.WebHeaderCollection httpHeaders = authResponse.Headers;
@@ -149,7 +149,7 @@ namespace DM2WebDB.CommServ
                         authTokenValidationRequest.Method = "GET";
                         authTokenValidationRequest.Accept = contentType;
                         authTokenValidationRequest.Headers.Add(vcloudHeaderKey, vcloudAuth);
-                        HttpWebResponse authTokenValidationResponse = authTokenValidationRequest.GetResponse() as HttpWebResponse;
+                        using (HttpWebResponse authTokenValidationResponse = authTokenValidationRequest.GetResponse() as HttpWebResponse)
                         if (authTokenValidationResponse.StatusCode.Equals(HttpStatusCode.OK))
                         {
                             logger.DebugLvl("ExternalAuthentication::doExternalLogin", 2, "Vcloud external login for user with username [{0}] is successful.", loginReq.username);
