@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Net;
+using System.Net.Security;
 using System.IO;
 using DM2ContentIndexingMsg;
 using System.Security.Cryptography.X509Certificates;
@@ -253,12 +254,12 @@ namespace DM2WebDB.CommServ
 
         /// <summary>
         /// The certificate server url is HTTPS and the SSL certificate expired.
-        /// This method relaxes some SSL rules in .NET in order to bypass the expired certificate issue.
+        /// This method sets the TLS protocols used and keeps the standard certificate validation in .NET.
         /// </summary>
         private void relaxSSLWarning()
         {
             ServicePointManager.ServerCertificateValidationCallback =
-               (s, certificate, chain, sslPolicyErrors) => true;
+               (s, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None;
 
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls |
                                                     SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
@@ -304,7 +305,7 @@ namespace DM2WebDB.CommServ
                 webRequest.Accept = vcloudAccept;
                 webRequest.Headers.Add("Authorization", "Basic " + dmConf.encodePass(credentials));
 
-                HttpWebResponse httpWebResponse = webRequest.GetResponse() as HttpWebResponse;
+                using (HttpWebResponse httpWebResponse = webRequest.GetResponse() as HttpWebResponse)
                 if (httpWebResponse.StatusCode.Equals(HttpStatusCode.OK))
                 {
                     WebHeaderCollection header = httpWebResponse.Headers;
@@ -331,7 +332,7 @@ namespace DM2WebDB.CommServ
                         vcloudTokenValidationRequest.Method = "GET";
                         vcloudTokenValidationRequest.Accept = vcloudAccept;
                         vcloudTokenValidationRequest.Headers.Add(headerName, vcloudAuthHeaderValue);
-                        HttpWebResponse vcloudValidationResp = vcloudTokenValidationRequest.GetResponse() as HttpWebResponse;
+                        using (HttpWebResponse vcloudValidationResp = vcloudTokenValidationRequest.GetResponse() as HttpWebResponse)
 
                         if (vcloudValidationResp.StatusCode.Equals(HttpStatusCode.OK))
                         {
