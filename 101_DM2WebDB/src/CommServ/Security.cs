@@ -277,10 +277,9 @@ namespace DM2WebDB.CommServ
                 }
                 else if (jobid > 0)
                 {
-                    // The job key leaves out serverClientId, although the procedure still receives
-                    // it. Two calls for the same job that differ only in serverClientId therefore
-                    // share one cached entry.
-                    cacheKey = string.Format(JobToCloudStorage, jobid, reqType, fetchConfigForMigration);
+                    // The job key is extended with serverClientId, so calls for the same job that
+                    // differ in serverClientId use separate cached entries.
+                    cacheKey = string.Format(JobToCloudStorage, jobid, reqType, fetchConfigForMigration) + "_" + serverClientId;
                 }
                 else if (clientid > 0)
                 {
