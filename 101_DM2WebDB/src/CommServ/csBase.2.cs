@@ -38,8 +38,8 @@ namespace DM2WebDB.CommServ
       connectionMap cMap  = new connectionMap(this);
           DataTable     selectData = new DataTable();
 
-          // A failed Fill is logged and swallowed, so callers get an empty table back and cannot
-          // tell a failure from a query with no rows.
+          // A failed Fill is logged and then rethrown, so callers can tell a failure from a query
+          // with no rows.
           using (SqlConnection sqlConnection = new SqlConnection(cMap.GetDBConnectionString()))
           {
               SqlDataAdapter ada = new SqlDataAdapter(sel, sqlConnection);
@@ -64,6 +64,7 @@ namespace DM2WebDB.CommServ
                       debugInfo.Error("csBase::doSelect", "InnerException is [{0}]. Error message ...\n\t{1}", ex.InnerException.GetType(), ex.InnerException.Message);
                       debugInfo.DebugLvl("csBase::doSelect", 1, "InnerException [{0}] stack trace \n{1}", ex.InnerException.GetType(), ex.InnerException.StackTrace);
                   }
+                  throw;
               }
               finally
               {
