@@ -517,6 +517,7 @@ namespace DM2WebDB.CommServ
                     restoreOption.restoreACLsType = RestoreACLsType.DONT_RESTORE;
                 }
 
+                restoreOption.commonOptions = restoreOption.commonOptions ?? new RestoreCommonOptions();
                 restoreOption.commonOptions.convertToEml = powerRestoreReq?.DownloadOptions?.zipEML ?? false;
                 restoreOption.commonOptions.convertToPDF = powerRestoreReq.ConvertToPDF;
                 restoreOption.commonOptions.folderHierarchy = powerRestoreReq?.DownloadOptions?.folderHierarchy ?? false;

@@ -1,0 +1,23 @@
+using System;
+using System.Reflection;
+using DM2WebDB;
+using Xunit;
+
+public class CommServTests
+{
+    static object Call(string type, object target, string method, params object[] args)
+    {
+        var t = typeof(dbBase).Assembly.GetType(type);
+        var flags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance;
+        try { return t.GetMethod(method, flags).Invoke(target, args); }
+        catch (TargetInvocationException e) { throw e.InnerException; }
+    }
+
+    [Fact]
+    public void PowerRestoreWithoutExtendedOptionsBuildsItsTask()
+    {
+        var task = (EvveTix.TaskInfo)Call("DM2WebDB.CommServ.csBase", null, "CreateTaskInfo", null, new StartPowerRstSearchReq(), null,
+            EvveTix.TaskOperationType.POWER_RESTORE, default(EvveTix.SubTaskType), "s", false, false, 0);
+        Assert.True(task.subTasks[0].options.restoreOptions.commonOptions.skipErrorsAndContinue);
+    }
+}
