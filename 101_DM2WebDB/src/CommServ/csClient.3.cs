@@ -471,9 +471,10 @@ namespace DM2WebDB.CommServ
                     string.Format(", list of attribute names: [{0}]", attributeList));
 
                 // prepare select query
-                string cmdText = string.Format("SELECT TOP 1 {0}, {1} ", APP_PlanProp.attrName.ToString(), APP_PlanProp.attrVal.ToString()) +
+                string cmdText = string.Format("SELECT {0}, {1} ", APP_PlanProp.attrName.ToString(), APP_PlanProp.attrVal.ToString()) +
                                 "FROM APP_PlanProp " +
                                 string.Format("WHERE {0} = {1} ", APP_PlanProp.componentNameId.ToString(), compNameId) +
+                                string.Format("AND {0} = 0 ", APP_PlanProp.modified.ToString()) +
                                 string.Format("AND {0} ", APP_PlanProp.attrName.ToString()) +
                                 string.Format("IN (SELECT Data FROM dbo.split({0},'{1}'))", attributeName, delimiterInSqlString);
 
