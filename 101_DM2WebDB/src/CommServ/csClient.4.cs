@@ -596,8 +596,8 @@ WHERE E.userGuid = @UserGUID AND E.modified = 0";
                 logger.DebugLvl("csClient::SetInstanceProperty", 5, "Received input param: instanceId:[{0}], propertyName:[{1}], value:[{2}]", instanceId,
                     propertyName == null ? "null" : propertyName, value == null ? "null" : value);
                 DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, 0);
-                // Elapsed time since the 1970 epoch, measured from DateTime.Now.
-                TimeSpan epches = DateTime.Now - epoch;
+                // Elapsed time since the 1970 epoch, measured from DateTime.UtcNow.
+                TimeSpan epches = DateTime.UtcNow - epoch;
                 string queryStr = "exec AppInsertInstanceProp @componentId, @isPIT, @createdTime, @attrName, @attrType, @newAttrVal";
                 SqlCommand sqlCmd = new SqlCommand(queryStr);
                 sqlCmd.Parameters.AddWithValue("@componentId", instanceId);
