@@ -1020,7 +1020,7 @@ WHERE A.id = @id",
                 // When there is no such index database row, the answer comes from the client's
                 // 'System Drive Type' property instead. That result is assigned to an
                 // IndexingClientType, so the two enums must keep compatible members.
-                result = GetObjectStoreType(subClientId);
+                result = (IndexingClientType)GetObjectStoreType(subClientId);
             }
 
             return result;
