@@ -898,9 +898,9 @@ namespace DM2WebDB.CommServ
                     legalHold.backupsetId = (uint)dr.Field<int>(dmLegalHold.Columns.BackupsetId.ToString());
                     legalHoldDeleteReq.legalHolds.Add(legalHold);
                     int uiId=0;
-                    // The request is stopped here only when GetUserInfo returns true and still
-                    // yields a user id of 0 or less.
-                    if (dmSecurity.GetUserInfo(ref uiId, ref userGUID, ref userName) && uiId <= 0)
+                    // The request is stopped here when GetUserInfo returns false or yields a user
+                    // id of 0 or less.
+                    if (!dmSecurity.GetUserInfo(ref uiId, ref userGUID, ref userName) || uiId <= 0)
                     {
                         errStr = string.Format("userInformation couldnot be fetched for the user. UserName - [{0}], userGuid - [{1}]", userName, userGUID.getLogValue());
                         dbg.Error("csLegalHold::deleteLegalhold", errStr);
