@@ -20,4 +20,12 @@ public class CommServTests
             EvveTix.TaskOperationType.POWER_RESTORE, default(EvveTix.SubTaskType), "s", false, false, 0);
         Assert.True(task.subTasks[0].options.restoreOptions.commonOptions.skipErrorsAndContinue);
     }
+
+    [Fact]
+    public void SessionCreationFailsWhenTheDatabaseCannotBeReached()
+    {
+        var sec = Activator.CreateInstance(typeof(dbBase).Assembly.GetType("DM2WebDB.CommServ.csSecurity"), true);
+        var args = new object[] { "guid", 5, "user", "host", 60, 1, null, true, "" };
+        Assert.False((bool)Call("DM2WebDB.CommServ.csSecurity", sec, "CreateSession", args));
+    }
 }

@@ -724,10 +724,12 @@ namespace DM2WebDB.CommServ
             catch (Exception exp)
             {
                 evDebug.Error(strFunction, string.Format("Failed to create session for user # {0} / username: {1}. Exception: {2}", userId, userName, exp.ToString()));
+                token = string.Empty;
+                return false;
             }
 
-            // True is also returned after a caught exception and when constructToken is false. In
-            // both cases token is empty, so callers that need a token must check it.
+            // True is also returned when constructToken is false. In that case token is empty, so
+            // callers that need a token must check it.
             return true;
         }
 
