@@ -453,6 +453,13 @@ namespace DM2WebDB.CommServ
                 l.DebugLvl("csSecurity::EmailTFADetails", CvDebug.Debug2, "Customized email template for TFA was not found. Could be first login of the domain user.");
                 useDefaultTemplate = false;
             }
+            else if (renderedResp.errorCode != (int)CvRespErrorCodes.DM_NO_ERR)
+            {
+                l.DebugLvl("csSecurity::EmailTFADetails", CvDebug.Debug1, "Sending TFA email using the email template failed.");
+                errorString = "Could not email TFA details";
+                errorCode = (int)CvRespErrorCodes.DM_SERVICE_NOT_FOUND;
+                return;
+            }
 
             if (!useDefaultTemplate)
             {
