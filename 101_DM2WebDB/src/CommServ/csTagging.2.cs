@@ -223,7 +223,7 @@ namespace DM2WebDB.CommServ
                 // fetched while parsing.
                 errorXML.XmlResolver = null;
                 errorXML.LoadXml(genErrString);
-                if (errorXML != null && errorXML.DocumentElement.Name == "CVGui_GenericResp")
+                if (errorXML != null && errorXML.DocumentElement.Name == "CVGui_GenericResp" && errorXML.DocumentElement.Attributes["errorMessage"] != null)
                 {
                     errorMessage = errorXML.DocumentElement.Attributes["errorMessage"].Value;
                 }
