@@ -207,7 +207,7 @@ namespace DM2WebDB.CommServ
 
         /// <summary>
         /// Returns the first cell of the first result row as the message. A fixed error text is
-        /// returned only when the procedure cannot be resolved.
+        /// returned when the procedure cannot be resolved or its execution throws.
         /// </summary>
         internal string SaveTag(string tagOperationXml)
         {
@@ -238,9 +238,10 @@ namespace DM2WebDB.CommServ
             }
             catch (Exception ex)
             {
-                // An exception is logged at debug level 1 only and yields an empty string, the
-                // same value as a result with no rows.
-                logger.DebugLvl(method_name, 1, "Unexpected error occurred: [{0}]", ex.ToString());
+                // An exception is logged and yields the fixed error text, so it is not mistaken
+                // for a result with no rows.
+                logger.Error(method_name, "Unexpected error occurred: [{0}]", ex.ToString());
+                errorMessage = "Unexpected error while performing save tag operation.";
             }
             return errorMessage;
 
