@@ -46,6 +46,7 @@ namespace DM2WebDB.CommServ
                 string jobIdsList = "";
 
                 int jobId = 0;
+                List<string> jobIdsBatches = new List<string>();
                 // Builds a comma list of positive job ids. For example, rows with ids 12, 0 and 15
                 // give "12,15". Ids of zero or below are skipped here and in the update loop, so
                 // both passes cover the same jobs.
@@ -54,6 +55,13 @@ namespace DM2WebDB.CommServ
                     jobId = Convert.ToInt32(dtRestoreJob.Rows[ind][dmRestoreJob.Columns.RestoreJobId.ToString()]);
                     if (jobId <= 0)
                         continue;
+
+                    // Starts a new batch when the bracketed list would not fit in 2048 characters.
+                    if (jobIdsList.Length > 0 && jobIdsList.Length + jobId.ToString().Length + 3 > 2048)
+                    {
+                        jobIdsBatches.Add("(" + jobIdsList + ")");
+                        jobIdsList = "";
+                    }
 
                     if (jobIdsList.Length > 0)
                         jobIdsList += ",";
@@ -65,18 +73,31 @@ namespace DM2WebDB.CommServ
                 {
                     // The procedure takes the list in parentheses, for example "(12,15)".
                     if (jobIdsList.Length > 0)
-                        jobIdsList = "(" + jobIdsList + ")";
+                        jobIdsBatches.Add("(" + jobIdsList + ")");
 
-                    SqlCommand cmd = new SqlCommand(l_strStoredProceduteName);
-                    cmd.CommandType = CommandType.StoredProcedure;
+                    DataTable dtStatus = null;
+                    foreach (string jobIdsBatch in jobIdsBatches)
+                    {
+                        SqlCommand cmd = new SqlCommand(l_strStoredProceduteName);
+                        cmd.CommandType = CommandType.StoredProcedure;
 
-                    // This is a fixed-length char parameter of 2048, so the whole bracketed list
-                    // has to fit in it.
-                    SqlParameter param_jobIds = new SqlParameter("@i_JobIds", SqlDbType.Char, 2048);
-                    param_jobIds.Value = jobIdsList;
-                    cmd.Parameters.Add(param_jobIds);
+                        // This is a fixed-length char parameter of 2048, so each bracketed batch
+                        // has to fit in it.
+                        SqlParameter param_jobIds = new SqlParameter("@i_JobIds", SqlDbType.Char, 2048);
+                        param_jobIds.Value = jobIdsBatch;
+                        cmd.Parameters.Add(param_jobIds);
 
-                    DataTable dtStatus = doSelectCommand(cmd);
+                        DataTable dtBatch = doSelectCommand(cmd);
+                        if (dtBatch == null)
+                        {
+                            dtStatus = null;
+                            break;
+                        }
+                        if (dtStatus == null)
+                            dtStatus = dtBatch;
+                        else
+                            dtStatus.Merge(dtBatch);
+                    }
 
                     // When the query returns null, no row is updated and no id is marked invalid.
                     if (dtStatus != null)
