@@ -60,7 +60,7 @@ namespace DM2WebDB.CommServ.sea
             command.Parameters.Add(errCode);
 
             // Error string
-            SqlParameter errString = new SqlParameter("@o_errString", string.Empty) { Direction = ParameterDirection.Output };
+            SqlParameter errString = new SqlParameter("@o_errString", string.Empty) { Size = -1, Direction = ParameterDirection.Output };
             command.Parameters.Add(errString);
 
             // Execute
