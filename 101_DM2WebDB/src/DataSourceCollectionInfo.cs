@@ -141,9 +141,12 @@ namespace DM2WebDB
                 // Seeds the per-id cache from the same rows. The map filled below lets a later
                 // delete find this list.
                 CacheDBData(cloudInfo.ToDictionary(item => item.DataSourceId, item => item));
-                foreach(var cloud in cloudInfo)
+                lock (dataSourceToCloudInfoMap)
                 {
-                    dataSourceToCloudInfoMap[cloud.DataSourceId] = Tuple.Create(cloud.CloudId, cloud.SourceType, cloud.SubSourceType);
+                    foreach(var cloud in cloudInfo)
+                    {
+                        dataSourceToCloudInfoMap[cloud.DataSourceId] = Tuple.Create(cloud.CloudId, cloud.SourceType, cloud.SubSourceType);
+                    }
                 }
             }
             return cloudInfo;
@@ -161,9 +164,14 @@ namespace DM2WebDB
             _instance.RemoveCache(datasourceId);
             // Ids never loaded through a per-cloud lookup have no entry here, so only their per-id
             // cache is cleared.
-            if (dataSourceToCloudInfoMap.ContainsKey(datasourceId))
+            Tuple<Int32, CloudSourceType, CloudSubSourceType> value;
+            bool found;
+            lock (dataSourceToCloudInfoMap)
             {
-                var value = dataSourceToCloudInfoMap[datasourceId];
+                found = dataSourceToCloudInfoMap.TryGetValue(datasourceId, out value);
+            }
+            if (found)
+            {
                 var cacheKey = String.Format(CacheKey, Tuple.Create(value.Item1, value.Item2, value.Item3));
                 var cloudInfo = DM2WebLib.DM2Cache.CacheImpl.Get(cacheKey, this.CacheEntity) as List<DataSourceCollectionInfo>;
                 if (cloudInfo?.Count > 0)
