@@ -123,7 +123,7 @@ namespace DM2WebDB.CommServ
             }
         }
 
-        public SessionManager() : this(240)//default check timeout is set to 4 minutes
+        public SessionManager() : this(240 * 1000)//default check timeout is set to 4 minutes
         {
         }
 
