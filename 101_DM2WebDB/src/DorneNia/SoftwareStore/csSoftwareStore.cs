@@ -66,9 +66,8 @@ namespace DM2WebDB.DorneNia.SoftwareStore
                 DataTable dt = null;
                 try
                 {
-                    // A database failure is caught here, leaving dt null. Control then reaches the
-                    // no-rows branch, which replaces the DB_ERROR code and message with
-                    // DB_NO_ROWS.
+                    // A database failure is caught here; its DB_ERROR code and message are logged
+                    // and returned at once.
                     dt = doSelectCommand(sqlCmd);
                 }
                 catch (Exception dtabseX)
@@ -76,6 +75,8 @@ namespace DM2WebDB.DorneNia.SoftwareStore
                     output.errorDetail = new AppMsg.GenericResp();
                     output.errorDetail.errorCode = (int)(ErrorMessageFramework.ErrorCode.ErrorCodeConstants.GEN_OPERATION_CODE.DB_ERROR);
                     output.errorDetail.errorMessage = dtabseX.ToString();
+                    logger.DebugLvl("csDataSource::GetStoreCategories", 1, output.errorDetail.errorMessage);
+                    return output;
                 }
 
                 #region GET List and Group by CATEGORY ID
