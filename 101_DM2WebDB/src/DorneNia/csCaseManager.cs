@@ -44,6 +44,7 @@ namespace DM2WebDB.CommServ
         {
             caseName = string.Empty;
             SqlCommand cmd = new SqlCommand("DM2DetermineCaseClientSharing");
+            cmd.CommandType = CommandType.StoredProcedure;
             cmd.Parameters.AddWithValue("@i_CaseId", caseId);
             SqlParameter param1 = new SqlParameter();
             param1.ParameterName = "@i_CaseXML";
@@ -53,6 +54,9 @@ namespace DM2WebDB.CommServ
             param2.ParameterName = "@o_CaseName";
             param2.Value = string.Empty;
             param2.Direction = ParameterDirection.InputOutput;
+            param2.Size = -1;
+            cmd.Parameters.Add(param1);
+            cmd.Parameters.Add(param2);
             DataTable retVal = doSelectCommand(cmd);
             // The case name stays empty when the output value is DBNull.
             if (param2.Value != System.DBNull.Value)
