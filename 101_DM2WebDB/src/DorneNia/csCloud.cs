@@ -583,7 +583,7 @@ namespace DM2WebDB.CommServ
                     LiteralProperties = row.Field<string>(dmCloud.EAppGetDataSourceInfoBySubclientInfos.LiteralProperties.ToString()),
                     indexServerClientId = row.Field<int?>(dmCloud.EAppGetDataSourceInfoBySubclientInfos.IndexServerClientId.ToString()) ?? 0,
                     internalCloudName = row.Field<string>(dmCloud.EAppGetDataSourceInfoBySubclientInfos.InternalCloudName.ToString()),
-                    DCPlanId = row.Field<int>(dmCloud.EAppGetDataSourceInfoBySubclientInfos.DCPlanId.ToString())
+                    DCPlanId = row.Field<int?>(dmCloud.EAppGetDataSourceInfoBySubclientInfos.DCPlanId.ToString()) ?? 0
                 };
                 datasource.datasourceName = row.Field<string>(dmCloud.EAppGetDataSourceInfoBySubclientInfos.datasourceName.ToString());
                 // The type is always SolrCloud, independent of the serverType column read above.
