@@ -188,7 +188,7 @@ namespace DM2WebDB.DorneNia
                 // value rather than sent to SQL Server, whose datetime type cannot hold year 1.
                 if (retainDate.Date == DateTime.MinValue.Date)
                 {
-                    cmd.Parameters.AddWithValue("@" + dmLegalHold.Columns.RetainUntil, null);
+                    cmd.Parameters.AddWithValue("@" + dmLegalHold.Columns.RetainUntil, DBNull.Value);
                 }
                 else
                 {
@@ -285,7 +285,7 @@ namespace DM2WebDB.DorneNia
                 // DateTime.MinValue's date is sent as null, meaning no retain date.
                 if (RetainUntil.Date == DateTime.MinValue.Date)
                 {
-                    cmd.Parameters.AddWithValue("@" + dmLegalHold.Columns.RetainUntil, null);
+                    cmd.Parameters.AddWithValue("@" + dmLegalHold.Columns.RetainUntil, DBNull.Value);
                 }
                 else
                 {
