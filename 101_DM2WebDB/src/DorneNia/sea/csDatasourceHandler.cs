@@ -1602,8 +1602,9 @@ namespace DM2WebDB.CommServ.sea
 
                 LogUtil.getLogger().DebugLvl(MN, 5, $"Response: [{resultXml}]");
 
-                DM2ContentIndexingMsg.GenericResp respInfo = null;
-                XMLDecoder.ReadXml(resultXml, respInfo);
+                DM2ContentIndexingMsg.GenericResp respInfo = new DM2ContentIndexingMsg.GenericResp();
+                respInfo = XMLDecoder.ReadXml(resultXml, respInfo) as DM2ContentIndexingMsg.GenericResp;
+                resultInfo = respInfo;
 
                 if (respInfo != null)
                 {
