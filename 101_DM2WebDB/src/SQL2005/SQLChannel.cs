@@ -289,8 +289,7 @@ namespace DM2WebDB.SQL2005
                             // ids onto matching migration rows in the same command. Only rows
                             // whose ContainerId is still null are updated, so ids already set are
                             // never overwritten and a rerun changes nothing.
-                            sqlStr.Append(";\r\n update DMMigrationContainers set ContainerId = c.ContainerId from DMMigrationContainers mc inner join @ContainerTable c on c.ContainerGuid = mc.ContainerGuid where mc.ContainerId is null;");
-                            command = new SqlCommand(sqlStr.ToString());
+                            command = new SqlCommand(sqlStr.ToString() + ";\r\n update DMMigrationContainers set ContainerId = c.ContainerId from DMMigrationContainers mc inner join @ContainerTable c on c.ContainerGuid = mc.ContainerGuid where mc.ContainerId is null;");
                             command.Parameters.AddRange(parameters.ToArray());
                             doCommand(command);
                             // The counter, parameter list and SQL text are reset only after
@@ -310,6 +309,9 @@ namespace DM2WebDB.SQL2005
                         }
                         finally
                         {
+                            // Frees the parameters, so a failed batch's rows can be sent again
+                            // with the next one.
+                            command.Parameters.Clear();
                             command.Dispose();
                         }
                     }
