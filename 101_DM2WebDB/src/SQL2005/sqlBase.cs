@@ -236,7 +236,7 @@ namespace DM2WebDB.SQL2005 {
 
         /// <summary>
         /// The cast to T throws when the result is DBNull or of a different type. The connection is
-        /// disposed only on the failure path.
+        /// disposed on both the success and the failure path.
         /// </summary>
         internal static T ExecuteScalar<T>(string sql)
         {
@@ -251,7 +251,10 @@ namespace DM2WebDB.SQL2005 {
                 conn.Open();
 
                 cmd = new SqlCommand(sql, conn);
-                return (T)cmd.ExecuteScalar();
+                T result = (T)cmd.ExecuteScalar();
+                cmd.Dispose();
+                conn.Dispose();
+                return result;
             }
             catch (Exception)
             {
