@@ -135,7 +135,7 @@ namespace DM2WebDB.SQL2005
                     command.Parameters.AddWithValue("@criteriaFieldId" + i, ToSqlText(filterCriteria.CriteriaFieldId));
                     command.Parameters.AddWithValue("@isRange" + i, filterCriteria.IsRange);
                     command.Parameters.AddWithValue("@seperator" + i, ToSqlText(filterCriteria.Seperator));
-                    command.Parameters.AddWithValue("@filterValues" + i, filterCriteria.FilterValues);
+                    command.Parameters.AddWithValue("@filterValues" + i, ToSqlText(filterCriteria.FilterValues));
                     command.Parameters.AddWithValue("@groupId" + i, filterCriteria.GroupId);
                     // The operator is stored as its integer value.
                     command.Parameters.AddWithValue("@intraFieldOperator" + i, (int)filterCriteria.intraFieldOperator);
