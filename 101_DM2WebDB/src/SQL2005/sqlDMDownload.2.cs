@@ -444,9 +444,9 @@ namespace DM2WebDB.SQL2005
             dm2Get.Parameters.AddWithValue("@i_DownloadID", downloadID);
             dm2Get.Parameters.AddWithValue("@i_Status", (int)status);
             DataTable resultTable = doSelectCommand(dm2Get);
-            if (resultTable != null && resultTable.Rows != null)
+            if (resultTable != null && resultTable.Rows != null && resultTable.Rows.Count > 0)
             {
-                // Rows is never null on a DataTable, so an empty result set gets to Rows[0] here.
+                // Rows is never null on a DataTable; an empty result set leaves totalCount at 0.
                 Int32.TryParse(resultTable.Rows[0][0].ToString(), out totalCount);
             }
 
