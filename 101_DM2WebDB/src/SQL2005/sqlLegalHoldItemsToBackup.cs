@@ -501,7 +501,7 @@ namespace DM2WebDB.SQL2005
 
         /// <summary>
         /// A blank id skips the procedure and still returns true. If the procedure throws, the
-        /// exception is only logged and the result stays true.
+        /// exception is logged and the method returns false.
         /// </summary>
         internal bool Delete(string CompPolicyID)
         {
@@ -523,6 +523,7 @@ namespace DM2WebDB.SQL2005
                 catch (Exception ex)
                 {
                     Logger.logException("sqlLegalHoldItemsToBackup::Delete(1)", ex);
+                    bSuccess = false;
                 }
             }
             else
