@@ -320,9 +320,9 @@ namespace DM2WebDB.SQL2005 {
             string sql = "UPDATE DMQuery SET Query = @queryXml, LegacyQuery = @legacyQuery , UpgradeFailReason = @failureReason  WHERE QueryID = @queryId ";
             SqlCommand sqlCommand = new SqlCommand(sql);
             sqlCommand.CommandType = CommandType.Text;
-            sqlCommand.Parameters.AddWithValue("@queryXml", queryXml);
-            sqlCommand.Parameters.AddWithValue("@legacyQuery", legacyQuery);
-            sqlCommand.Parameters.AddWithValue("@failureReason", failureReason);
+            sqlCommand.Parameters.AddWithValue("@queryXml", (object)queryXml ?? DBNull.Value);
+            sqlCommand.Parameters.AddWithValue("@legacyQuery", (object)legacyQuery ?? DBNull.Value);
+            sqlCommand.Parameters.AddWithValue("@failureReason", (object)failureReason ?? DBNull.Value);
             sqlCommand.Parameters.AddWithValue("@queryId", queryId);
 
             bool isUpdate = sqlBase.doCommand(sqlCommand);
