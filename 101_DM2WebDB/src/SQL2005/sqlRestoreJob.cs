@@ -115,8 +115,8 @@ namespace DM2WebDB.SQL2005
             }
             catch (System.Exception e)
             {
-                // Exceptions are logged and swallowed, and the method returns true whether or not
-                // the update ran.
+                // Exceptions are logged and swallowed, and the method returns false so callers
+                // know the update did not complete.
                 lEvDebugDM2Wrapper.Error("sqlRestoreJob::UpdateJobStatus", "Failed to execute the command [UpdateJMRestoreStatus].");
                 lEvDebugDM2Wrapper.Error("sqlRestoreJob::UpdateJobStatus", "Exception [{0}]. Error message ...\n\t{1}", e.GetType(), e.Message);
                 lEvDebugDM2Wrapper.DebugLvl("sqlRestoreJob::UpdateJobStatus", 3, "Exception [{0}] stack trace \n{1}", e.GetType(), e.StackTrace);
@@ -125,6 +125,7 @@ namespace DM2WebDB.SQL2005
                     lEvDebugDM2Wrapper.Error("sqlRestoreJob::UpdateJobStatus", "InnerException is [{0}]. Error message ...\n\t{1}", e.InnerException.GetType(), e.InnerException.Message);
                     lEvDebugDM2Wrapper.DebugLvl("sqlRestoreJob::UpdateJobStatus", 3, "InnerException [{0}] stack trace \n{1}", e.InnerException.GetType(), e.InnerException.StackTrace);
                 }
+                return false;
             }
             return true;
         }
