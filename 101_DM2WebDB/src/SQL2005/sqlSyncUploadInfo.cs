@@ -63,6 +63,7 @@ namespace DM2WebDB.SQL2005
                         chunkOffset = (long)result.Rows[0]["CHUNKOFFSET"];
 
                     logger.DebugLvl("sqlSyncUploadInfo::GetCacheInfoPath", 5, "Output: cachePath[{0}], flag[{1}], fileSize[{2}], chunkOffset[{3}]", cachePath, flag, fileSize, chunkOffset);
+                    rv = true;
                 }
             }
             catch (Exception ex)
@@ -128,6 +129,7 @@ namespace DM2WebDB.SQL2005
                     logger.DebugLvl("sqlSyncUploadInfo::GetCacheInfoPath", 5, @"Output: entityType[{0}] entityId[{1}] userId[{2}] destPath[{3}] localPath[{4}] fileSize[{5}] chunkOffset[{6}] flag[{7}] created[{8}] modified[{9}]",
                                                                                 syncUploadInfo.entityType, syncUploadInfo.entityId, syncUploadInfo.userId, syncUploadInfo.destPath, syncUploadInfo.localPath, syncUploadInfo.fileSize,
                                                                                 syncUploadInfo.chunkOffset, syncUploadInfo.flag, syncUploadInfo.created, syncUploadInfo.modified);
+                    rv = true;
                 }
             }
             catch (Exception ex)
@@ -231,6 +233,7 @@ namespace DM2WebDB.SQL2005
                     // The first column of the first row holds the @@ROWCOUNT value.
                     logger.DebugLvl("sqlSyncUploadInfo::DeleteCacheForDuplicateInfo", 5, "Deleted {0} requestIds", result.Rows[0][0]);
                 }
+                rv = true;
             }
             catch (Exception ex)
             {
@@ -327,7 +330,7 @@ namespace DM2WebDB.SQL2005
                         noOFVersions = (int)result.Rows[0]["noOfVersions"];
 
                     // Only noOFVersions is supplied for the format string.
-                    logger.DebugLvl("sqlSyncUploadInfo::GetVersionsInCache", 5, "Output: noOFVersions[{0}], entityId[{1}] filePath[{2}]].", noOFVersions);
+                    logger.DebugLvl("sqlSyncUploadInfo::GetVersionsInCache", 5, "Output: noOFVersions[{0}].", noOFVersions);
                 }
                 // True even when the count is 0.
                 rv = true;
@@ -456,7 +459,7 @@ namespace DM2WebDB.SQL2005
                 return 1;
             }
 
-            logger.DebugLvl("sqlSyncUploadInfo::AddCacheInfo", 5, @"Received Parameters: header[{0}], entityId[{1}], entityType[{2}], requestId[{3}], userId[{4}], requestId[{5}], destPath[{6}], localPath[{7}], fileSize[{8}], chunkOffset[{9}], flag[{10}], timestamp[{11}]",
+            logger.DebugLvl("sqlSyncUploadInfo::AddCacheInfo", 5, @"Received Parameters: header[{0}], entityId[{1}], entityType[{2}], userId[{3}], requestId[{4}], destPath[{5}], localPath[{6}], fileSize[{7}], chunkOffset[{8}], flag[{9}], timestamp[{10}]",
                                                                      header, entityId, entityType, userId, requestId, destPath, localPath, fileSize, chunkOffset, flag, timestamp);
             try
             {
