@@ -481,6 +481,7 @@ namespace DM2WebDB.SQL2005
                     if (invalidSessIds.Count() > 0)
                         invalidSessionIds.AddRange(invalidSessIds.AsEnumerable());
                 }
+                retValue = true;
             }
             catch (Exception ex)
             {
