@@ -84,8 +84,8 @@ namespace DM2WebDB
                 if (string.IsNullOrWhiteSpace(sessionId))
                     return false;
                 DateTime lastAccessTime = DateTime.MinValue;
-                // A cache hit counts as an access and has already refreshed the stored time to
-                // now.
+                // A cache hit counts as an access and returns the previous time; the stored time
+                // is refreshed to now only while the session is within the timeout.
                 if (!getLastAccessTime(sessionId, ref lastAccessTime))
                 {
                     // On a cache miss the database decides validity using the session timeout. A
@@ -105,7 +105,7 @@ namespace DM2WebDB
                 {
                     // Valid only while idle time is under TimeOut minutes; for example, with a
                     // 30-minute timeout a session last used 31 minutes ago is rejected. After a
-                    // cache hit, lastAccessTime is now, so this check passes.
+                    // cache hit, lastAccessTime is the previous access time.
                     if (lastAccessTime != DateTime.MinValue && ((DateTime.UtcNow - lastAccessTime).TotalMinutes) < TimeOut)
                     {
                         logger.DebugLvl(methodName, 10, "Valid sesssion for sessionid [{0}], accesstime [{1}] ", sessionId, lastAccessTime);
@@ -151,9 +151,11 @@ namespace DM2WebDB
                         if (sessionIdMap.ContainsKey(sessionId))
                         {
                             dataExists = true;
-                            // The caller gets the new time, not the previous one.
-                            lastAccessTime = DateTime.UtcNow;
-                            sessionIdMap[sessionId] = lastAccessTime;
+                            // The caller gets the previous time; the stored time is refreshed only
+                            // while the session is still within the timeout.
+                            lastAccessTime = sessionIdMap[sessionId];
+                            if ((DateTime.UtcNow - lastAccessTime).TotalMinutes < TimeOut)
+                                sessionIdMap[sessionId] = DateTime.UtcNow;
                         }
                     }
                 }
