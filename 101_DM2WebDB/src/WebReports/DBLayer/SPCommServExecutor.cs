@@ -1056,6 +1056,7 @@ namespace DM2WebDB.WebReports.DBLayer
                         datasourceId = Convert.ToInt32(row["SlrDataSourceID"]);
                         ReportDSList.Add(new System.Collections.Generic.KeyValuePair<int, int>(reportId, datasourceId));
                     }
+                    result = true;
                 }
             }
             catch (Exception ex)
