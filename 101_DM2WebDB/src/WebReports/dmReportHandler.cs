@@ -37,10 +37,9 @@ namespace DM2WebDB.WebReports
             }
             else
             {
-                // The group name is placed into the attribute as given. A name containing a quote
-                // or ampersand yields XML the procedure may reject.
+                // The group name is escaped before it is placed into the attribute.
                 group = "<DeletedGroup GroupName=\"";
-                group += groupName;
+                group += System.Security.SecurityElement.Escape(groupName);
                 group += "\" />";
             }
 
@@ -447,11 +446,14 @@ namespace DM2WebDB.WebReports
                             // ReadOuterXml moves the reader past the element it returns. Each pass
                             // therefore appends one top-level node, and sibling fragments are
                             // joined with nothing between them.
-                            while (reader.Read())
+                            while (!reader.EOF)
                             {
                                 // Text appended during a failed attempt is not cleared before the
                                 // next attempt.
-                                retVal = retVal + reader.ReadOuterXml();
+                                if (reader.NodeType == XmlNodeType.Element)
+                                    retVal = retVal + reader.ReadOuterXml();
+                                else
+                                    reader.Read();
                             }
 
                         }
