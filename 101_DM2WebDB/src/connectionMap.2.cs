@@ -45,14 +45,13 @@ namespace DM2WebDB
                             Object obj = DBList[strDBName.ToString()];
                             Dictionary<string, string> identifierMap = (Dictionary<string, string>)obj;
                             // A row is only added to a database's map when that map is already
-                            // non-empty. New keys are stored under determineIdentifier, but the
-                            // existence check uses getIdentifier.
+                            // non-empty. New keys are stored and checked under getIdentifier.
                             if (identifierMap != null && identifierMap.Count > 0)
                             {
                                 // Duplicate identifiers for the same database are skipped, so the
                                 // first row returned wins.
                                 if (!identifierMap.ContainsKey(connBuilder.getIdentifier()))
-                                    identifierMap.Add(Convert.ToString(connBuilder.determineIdentifier()), Convert.ToString(strConnObj));
+                                    identifierMap.Add(Convert.ToString(connBuilder.getIdentifier()), Convert.ToString(strConnObj));
                             }
                         }
                         else
