@@ -844,7 +844,7 @@ namespace DM2WebDB
                 if (retryCount < 5)
                 {
                     // If it is a Deadlock, then increase the Commandtimeout
-                    commandTimeout = commandTimeout * retryCount * 10;
+                    commandTimeout = commandTimeout + commandTimeout / retryCount;
                     debug.DebugLvl(function, 2, "Retrying the sql command for [{0}] time.", retryCount);
                     debug.DebugLvl(function, 1, "CommandTime increased to [{0}]sec.", commandTimeout);
                 }
