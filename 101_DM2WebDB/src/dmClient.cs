@@ -815,7 +815,7 @@ namespace DM2WebDB
             SecurityAssociationForEntityList secAssoc = null;
 
             // Check in cache
-            string cacheKey = string.Format("SECURITY_ASSOCIATION_FOR_ENTITY_{0}_{1}_{2}", userId, entityId, getAssociationTypeFilter);
+            string cacheKey = string.Format("SECURITY_ASSOCIATION_FOR_ENTITY_{0}_{1}_{2}_{3}", userId, entityType, entityId, getAssociationTypeFilter);
             object secAssocObj = DM2Cache.CacheImpl.Get(cacheKey, DM2Cache.CacheImpl.CacheEntity.Entity_Client);
 
             // If cache says the type, then return
@@ -2389,7 +2389,7 @@ namespace DM2WebDB
 
             if (uncachedUserGuids.Count > 0)
             {
-                DataTable dtCoreIds = new csClient().GetCoreIds(userGuids);
+                DataTable dtCoreIds = new csClient().GetCoreIds(uncachedUserGuids);
 
                 List<string> validUserGuids = new List<string>();
                 if (dtCoreIds != null && dtCoreIds.Rows != null && dtCoreIds.Rows.Count > 0)
