@@ -108,9 +108,9 @@ namespace  DM2WebDB
 
         public DataTable GetFastServers(bool returnAll, bool returnExchangeIndexServers = true)
         {
-            // The key holds only returnAll, so the first call decides whether Exchange index
-            // servers are in the cached table for both values of that flag.
-            string cacheKey = string.Format("CI_SERVER_NODES_INFO_{0}", returnAll);
+            // The key holds returnAll and, when Exchange index servers are left out, a suffix,
+            // so each combination of flags has its own cached table.
+            string cacheKey = string.Format("CI_SERVER_NODES_INFO_{0}{1}", returnAll, returnExchangeIndexServers ? "" : "_NoExchange");
             DataTable tmpdt = CacheImpl.Get(cacheKey, CacheImpl.CacheEntity.CI_SERVERS) as DataTable;
 
             object dbLockObject = (returnAll ? dmFastServer.dbLockObjectFastServers : dmFastServer.dbLockObjectAdminFastServers);
