@@ -72,7 +72,8 @@ namespace DM2WebDB
                     jobStartTime = resp.jobInfoList[0]?.jobStartTime ?? 0;
                     jobEndTime =  resp.jobInfoList[0]?.jobEndTime ?? 0;
                     // The whole JobInfo is cached so that a cache hit can read both times from it.
-                    CacheImpl.AddWithExpiry(cacheId, resp.jobInfoList[0], CacheImpl.CacheEntity.LongLived, 0, 1800);
+                    if (jobEndTime > 0)
+                        CacheImpl.AddWithExpiry(cacheId, resp.jobInfoList[0], CacheImpl.CacheEntity.LongLived, 0, 1800);
                 }
                 else
                 {
