@@ -100,9 +100,10 @@ namespace DM2WebDB
                             else
                             {
                                 // An empty list is cached when there are no rows, so later calls
-                                // do not query the database again. That caller still gets null,
-                                // though, because dynamicDisplayColumns is never assigned here.
-                                CacheImpl.AddWithNoExpiration(key, new List<string>());
+                                // do not query the database again. The same empty list is
+                                // returned to this caller.
+                                dynamicDisplayColumns = new List<string>();
+                                CacheImpl.AddWithNoExpiration(key, dynamicDisplayColumns);
                             }
                         }
                     }
