@@ -68,8 +68,8 @@ namespace DM2WebDB
         public dmQuery()
         {
             this[Columns.QueryID.ToString()] = Guid.NewGuid().ToString();
-            this[Columns.CreateTime.ToString()] = DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
-            this[Columns.CommentsTime.ToString()] = DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss");
+            this[Columns.CreateTime.ToString()] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            this[Columns.CommentsTime.ToString()] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             this[Columns.QuerySummary.ToString()] = "";
         }
 
@@ -279,8 +279,8 @@ namespace DM2WebDB
             dmQuery query = new dmQuery();
             ProcessExitCode procStatus = ProcessExitCode.Success;
 
-            // The offset stays zero on every pass. The loop ends only when a select returns no
-            // rows.
+            // The offset advances past rows that stay legacy after a failure. The loop ends only
+            // when a select returns no rows.
             int queryResultSetCount = 0;
             DataTable queriesTable = null;
             var logger = LogUtil.getLogger();
@@ -334,12 +334,14 @@ namespace DM2WebDB
                                 // A false update marks the whole run failed, and the loop moves on
                                 // to the next row.
                                 procStatus = ProcessExitCode.Fail;
+                                queryResultSetCount++;
                                 logger.DebugLvl("dmQuery.migrateQueries", 4, "Updating Migrated Query for QueryId = [{0}] has failed", queryId);
                             }
                         }
                         catch (Exception ex)
                         {
                             procStatus = ProcessExitCode.Fail;
+                            queryResultSetCount++;
                             logger.DebugLvl("dmQuery.migrateQueries", 4, "Migrating Query for QueryId = [{0}] has failed", queryId);
                             logger.logException("dmQuery.migrateQueries", ex);
 
