@@ -461,7 +461,7 @@ namespace DM2WebDB
         internal DataTable SelectNonRestoredItemsByContainerId(string containerId, bool isCmpliancePolicy)
         {
             sqlResultSet sqlRSet = new sqlResultSet(this);
-            return sqlRSet.SelectNonRestoredItemsByContainerId(containerId, false);
+            return sqlRSet.SelectNonRestoredItemsByContainerId(containerId, isCmpliancePolicy);
         }
 
         internal DataTable SelectNonRestoredItemsByResultSetItemsList(string resultSetItemList, string containerID)
