@@ -98,11 +98,6 @@ namespace DM2WebDB
                     // pathCounter rises with i and is never reset, so it always equals i.
                     for (int i = 0; i < rstRequest.RestoreItemCount; i++, pathCounter++) 
                     {
-                        // Only two items can pass this test: index 500, and the last item when
-                        // there are at most 501. With 3 items only index 2 is added; with 1000
-                        // items only index 500 is added.
-                        if ((i == rstRequest.RestoreItemCount - 1 && pathCounter <= 500) || (pathCounter == 500)) 
-                        {
                             finalPathRequest.paths.Add(new VelraTro.PowerRstSearchItem
                                                         {
                                                             ccNumber = rstRequest[i].ccNumber,
@@ -112,8 +107,6 @@ namespace DM2WebDB
                                                             turboguid = String.Empty,
                                                             appType = rstRequest[i].appType
                                                         });
-
-                        }
                     }
                     // Runs even when no item was added, passing an empty path list.
                     new sqlResultSet(this).BulkUpdateRestoreJobID(userGUID, jobId, finalPathRequest);
