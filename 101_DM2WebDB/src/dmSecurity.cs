@@ -120,6 +120,7 @@ namespace DM2WebDB
                     }
                     if (isMissingInCache)
                     {
+                        result.Remove(key);
                         smtpUser = new CvEventUser()
                         {
                             smtpAddress = smtpVal
@@ -1215,6 +1216,7 @@ namespace DM2WebDB
                             response.err = new DM2ContentIndexingMsg.Error();
                             response.err.errorCode = 10204;
                             response.err.errLogMessage = "Invalid SiteMode";
+                            return response;
                         }
                     }
 

@@ -16,3 +16,13 @@ public class UserSessionCacheHandlerTests
         Assert.True(UserSessionCacheHandler.isSessionValid("recent-session"));
     }
 }
+
+public class dmSecurityTests
+{
+    [Fact]
+    public void AnUnknownSiteModeIsReportedAndNotQueriedAsAnyCapability()
+    {
+        var resp = new dmSecurity().getGroupForAnalytics("user-guid", 99, 0, "", "");
+        Assert.Equal(10204, resp.err.errorCode);
+    }
+}
