@@ -219,9 +219,9 @@ namespace CVSPServerInterfaceNamespace
                 // A data file name is taken even when no document row was found, so every call
                 // uses up one counter value.
                 DataFileName = GetNextDataFileName();
-                // The whole schema byte is compared, not FileSchemaMask alone, so a value with
-                // cell or blob-store bits set, such as 0x41, takes the shredded branch.
-                if (StreamSchema == FileStreamSchema.FileSchemaNative)
+                // Only the FileSchemaMask bits are compared, so a value with cell or blob-store
+                // bits set, such as 0x41, still takes the native branch.
+                if ((StreamSchema & FileStreamSchema.FileSchemaMask) == FileStreamSchema.FileSchemaNative)
                 {
                     FileReadType = CVSPReadFileType.SQLBlob;
                     // {0} is DocId and {1} is the HistVersion read by GetDocInfoFor2013, which is
