@@ -202,11 +202,22 @@ namespace FenlaVan
                 string sAddinPath = "";
                 if (nVersion == 11)
                 {
-                    CreateAddin2012File(out sAddinPath);
+                    if (!CreateAddin2012File(out sAddinPath))
+                    {
+                        return false;
+                    }
                 }
                 else if (nVersion == 12)
                 {
-                    CreateAddin2014File(out sAddinPath);
+                    if (!CreateAddin2014File(out sAddinPath))
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    SqlConfigLogger.WriteLine("Version is not supported.");
+                    return false;
                 }
              
 
