@@ -48,7 +48,7 @@ namespace FenlaVan
         }
 
         /// <summary>
-        /// The exit code is 1 only when parsing fails. The result of Run is not used, and a caught
+        /// The exit code is 1 when parsing fails, or the result of Run when it is not 0. A caught
         /// exception still ends with 0.
         /// </summary>
         static int Main(string[] args)
@@ -65,7 +65,11 @@ namespace FenlaVan
                 }
                                 
                 FenlaVanMain obj = new FenlaVanMain();
-                obj.Run(options);
+                int result = obj.Run(options);
+                if (result != 0)
+                {
+                    return result;
+                }
 
                 SqlConfigLogger.WriteLine("Completed Successfully.");
 	        }

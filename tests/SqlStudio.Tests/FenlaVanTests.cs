@@ -21,9 +21,11 @@ public class FenlaVanTests : IDisposable
 
     public void Dispose() => Clean(dir);
 
-    string Run(params string[] args)
+    string Run(params string[] args) => Run(0, args);
+
+    string Run(int exit, params string[] args)
     {
-        Assert.Equal(0, Sandbox.Run(Path.Combine(dir, "FenlaVan.exe"), dir, out string output, args));
+        Assert.Equal(exit, Sandbox.Run(Path.Combine(dir, "FenlaVan.exe"), dir, out string output, args));
         return output;
     }
 
@@ -60,8 +62,8 @@ public class FenlaVanTests : IDisposable
     {
         string pkgdef = Studio13();
         CommServe();
-        Assert.Contains("configured as a CommServe", Run("/i", "13"));
-        Assert.Contains("Invalid Server Version [16]", Run("/i", "16"));
+        Assert.Contains("configured as a CommServe", Run(1, "/i", "13"));
+        Assert.Contains("Invalid Server Version [16]", Run(1, "/i", "16"));
         Assert.False(File.Exists(pkgdef));
     }
 
@@ -127,15 +129,15 @@ public class FenlaVanTests : IDisposable
     [Fact]
     public void RegisterOldDllLaunchesOldGacTool()
     {
-        Assert.Contains("Invalid DLL path [nothere.dll]", Run("/ro", "nothere.dll"));
-        Run("/ro", "RensavanVM");
+        Assert.Contains("Invalid DLL path [nothere.dll]", Run(1, "/ro", "nothere.dll"));
+        Run(1, "/ro", "RensavanVM");
         Assert.Contains("Failed to launch: \"" + Path.Combine(dir, "CVGACUtil.exe"), Log);
     }
 
     [Fact]
     public void RegisterNewDllRunsDormeNo()
     {
-        Run("/rn", "RensavanVM");
+        Run(1, "/rn", "RensavanVM");
         Assert.Contains("DormeNo.exe\"   /i  /s \"RensavanVM\" ] exit code", Log);
     }
 
