@@ -246,7 +246,7 @@ namespace SolreRen
                 // reveal who made the backup.
                 if (string.IsNullOrEmpty(slast_lsn))
                 {
-                    if (sBackupsetName != sSQLIDA_BACKUPSET_NAME && sBackupsetName != sGALAXY_BACKUPSET_NAME)
+                    if (!sBackupsetName.StartsWith(sSQLIDA_BACKUPSET_NAME, StringComparison.Ordinal) && sBackupsetName != sGALAXY_BACKUPSET_NAME)
                     {
                         // This is to check if the log backup is still performed through other backup method.
                         m_sErrorString = "Latest last LSN [" + slast_lsn_New + "] found with name [" + sBackupsetName + "], user_name [" + user_name + "], description [" + sDescription + "] and backup_finish_date [" + backupFinishDate + "] for database [" + sDatabaseName + "]. This is not a backup done by Pelvevel MSSQL agent";
