@@ -379,7 +379,7 @@ namespace ApiMsg
            {
              case 1827214:
                  {
-                    return new Fdef("payload",PrimitiveType.TypeDateTime,1827214,false,false);
+                    return new Fdef("payload",PrimitiveType.TypeString,1827214,false,false);
                  }
              }
              break;
@@ -435,7 +435,7 @@ namespace ApiMsg
    {
       List<Fdef> thisList = base.getAllFields();
       thisList.Add( new Fdef("webhookId",PrimitiveType.TypeInt,9518578,false,false));
-      thisList.Add( new Fdef("payload",PrimitiveType.TypeDateTime,1827214,false,false));
+      thisList.Add( new Fdef("payload",PrimitiveType.TypeString,1827214,false,false));
       thisList.Add( new Fdef("alertName",PrimitiveType.TypeString,13789703,false,false));
       thisList.Add( new Fdef("retryCount",PrimitiveType.TypeInt,10594119,false,false));
       thisList.Add( new Fdef("lastTriggerTime",PrimitiveType.TypeLong,13122607,false,false));
@@ -943,7 +943,7 @@ namespace ApiMsg
               {
                 case 3373707:
                     {
-                       return new Fdef("name",PrimitiveType.TypeDateTime,3373707,false,false);
+                       return new Fdef("name",PrimitiveType.TypeString,3373707,false,false);
                     }
                 }
                 break;
@@ -957,7 +957,7 @@ namespace ApiMsg
    public override List<Fdef> getAllFields()
    {
       List<Fdef> thisList = base.getAllFields();
-      thisList.Add( new Fdef("name",PrimitiveType.TypeDateTime,3373707,false,false));
+      thisList.Add( new Fdef("name",PrimitiveType.TypeString,3373707,false,false));
       return thisList;
    }
 
