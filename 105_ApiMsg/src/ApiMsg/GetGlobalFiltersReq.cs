@@ -109,7 +109,7 @@ namespace ApiMsg {
 			switch (fieldId % 10){
 				case 1 :
 					if (10347491 == fieldId){
-                		return new Fdef("entity", PrimitiveType.Class, 10347491, false, false);
+                		return new Fdef("entity", PrimitiveType.CLASS, 10347491, false, false);
 					}
 					break;
 			}
@@ -117,7 +117,7 @@ namespace ApiMsg {
 		}
 		public override System.Collections.Generic.List<Fdef> getAllFields(){
 			System.Collections.Generic.List<Fdef> fdef = base.getAllFields();
-			fdef.Add(new Fdef("entity", PrimitiveType.Class, 10347491, false, false));
+			fdef.Add(new Fdef("entity", PrimitiveType.CLASS, 10347491, false, false));
 			return fdef;
 		}
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
