@@ -311,7 +311,7 @@ namespace ApiMsg
 				{
 					if (fieldId == 7186125)
 					{
-						return new XmlManagedMsg.Fdef("commservName", XmlManagedMsg.PrimitiveType.longtype, 7186125, false, false);
+						return new XmlManagedMsg.Fdef("commservName", XmlManagedMsg.PrimitiveType.stringtype, 7186125, false, false);
 					}
 				}
 				break;
@@ -341,7 +341,7 @@ namespace ApiMsg
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> baseFields = base.getAllFields();
-			baseFields.Add(new XmlManagedMsg.Fdef("commservName", XmlManagedMsg.PrimitiveType.longtype, 7186125, false, false));
+			baseFields.Add(new XmlManagedMsg.Fdef("commservName", XmlManagedMsg.PrimitiveType.stringtype, 7186125, false, false));
 			baseFields.Add(new XmlManagedMsg.Fdef("GCMHubServerURL", XmlManagedMsg.PrimitiveType.stringtype, 9831240, false, false));
 			baseFields.Add(new XmlManagedMsg.Fdef("csGuid", XmlManagedMsg.PrimitiveType.stringtype, 6709017, false, false));
 			baseFields.Add(new XmlManagedMsg.Fdef("errorResponse", XmlManagedMsg.PrimitiveType.messagetype, 8897129, false, false));
