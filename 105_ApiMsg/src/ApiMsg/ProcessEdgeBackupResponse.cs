@@ -226,10 +226,10 @@ public class ProcessEdgeBackupResponse : XmlManagedMsg.ProcessingInfoBase {
         break;
       case 6:
         if (fieldId == 11205066) {
-          // This Fdef declares uploadDeleteList with PrimitiveType.NULL, while the otherwise
-          // identical turboGuidList uses STRING. Code that dispatches on the element type will
-          // treat the two lists differently.
-          return new XmlManagedMsg.Fdef("uploadDeleteList", XmlManagedMsg.PrimitiveType.NULL, 11205066, true, false);
+          // This Fdef declares uploadDeleteList with PrimitiveType.STRING, like the otherwise
+          // identical turboGuidList. Code that dispatches on the element type will
+          // treat the two lists alike.
+          return new XmlManagedMsg.Fdef("uploadDeleteList", XmlManagedMsg.PrimitiveType.STRING, 11205066, true, false);
         }
         break;
       case 7:
@@ -247,7 +247,7 @@ public class ProcessEdgeBackupResponse : XmlManagedMsg.ProcessingInfoBase {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields(){
       List<XmlManagedMsg.Fdef> superFields = base.getAllFields();
-      superFields.Add(new XmlManagedMsg.Fdef("uploadDeleteList", XmlManagedMsg.PrimitiveType.NULL, 11205066, true, false));
+      superFields.Add(new XmlManagedMsg.Fdef("uploadDeleteList", XmlManagedMsg.PrimitiveType.STRING, 11205066, true, false));
       superFields.Add(new XmlManagedMsg.Fdef("turboGuidList", XmlManagedMsg.PrimitiveType.STRING, 11485957, true, false));
       superFields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.MESSAGE, 12898824, false, false));
       return superFields;
