@@ -664,7 +664,7 @@ namespace ApiMsg {
              case 9:
             switch (fieldId) {
               case 5445859: {
-                return new Fdef ("backupSize", PrimitiveType.Double, 5445859, false, false);
+                return new Fdef ("backupSize", PrimitiveType.Int64, 5445859, false, false);
               }
               case 14546539: {
                 return new Fdef ("sfOrgType", PrimitiveType.Enum, 14546539, false, true);
@@ -681,7 +681,7 @@ namespace ApiMsg {
     /// </summary>
     public override List<Fdef> getAllFields () {
             List<Fdef> allFields =  base.getAllFields ();
-          allFields.Add (new Fdef ("backupSize", PrimitiveType.Double, 5445859, false, false));
+          allFields.Add (new Fdef ("backupSize", PrimitiveType.Int64, 5445859, false, false));
           allFields.Add (new Fdef ("slaStatus", PrimitiveType.Fixed32, 2882362, false, false));
           allFields.Add (new Fdef ("endPoint", PrimitiveType.String, 273781, false, false));
           allFields.Add (new Fdef ("filesPerBackup", PrimitiveType.Fixed32, 2835592, false, false));
