@@ -153,7 +153,7 @@ namespace ApiMsg
                     if (fieldId == 10459828) {
                         // Complex type. The fourth argument is true only for this field across
                         // these classes, matching its list type.
-                        return new XmlManagedMsg.Fdef("countries", XmlManagedMsg.PrimitiveType.Complex, 10459828, true, false);
+                        return new XmlManagedMsg.Fdef("countries", XmlManagedMsg.PrimitiveType.OBJECT, 10459828, true, false);
                     }
                     break;
                 }
@@ -164,7 +164,7 @@ namespace ApiMsg
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("countries", XmlManagedMsg.PrimitiveType.Complex, 10459828, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("countries", XmlManagedMsg.PrimitiveType.OBJECT, 10459828, true, false));
             return fields;
         }
         
