@@ -235,9 +235,9 @@ namespace ApiMsg
           return new ProtoContract();
         case AttributeEnum.ProtoClass:
           return new ProtoClass(1992390370);
-        case AttributeEnum.SerializableAttribute:
+        case AttributeEnum.Serializable:
           return new System.SerializableAttribute();
-        case AttributeEnum.XmlRootAttribute:
+        case AttributeEnum.XmlRoot:
           return new System.Xml.Serialization.XmlRootAttribute("Api_ValidateEdgeDriveQuotaResponse"){ Namespace = "", IsNullable = false };
         default:
           return null;
