@@ -240,7 +240,7 @@ public class ActiveDirectoryManageComparisonsResp: ProcessingInfoBase {
         return new Fdef("errorMessage", PrimitiveType.String, 12053727U, false, false);
       }
       if (fieldId == 6447307) {
-        return new Fdef("warningMessage", PrimitiveType.StringMap, 6447307U, false, false);
+        return new Fdef("warningMessage", PrimitiveType.String, 6447307U, false, false);
       }
       break;
     }
@@ -254,7 +254,7 @@ public class ActiveDirectoryManageComparisonsResp: ProcessingInfoBase {
     res.Add(new Fdef("warningCode", PrimitiveType.Int, 5022633U, false, false));
     res.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727U, false, false));
     res.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693U, false, false));
-    res.Add(new Fdef("warningMessage", PrimitiveType.StringMap, 6447307U, false, false));
+    res.Add(new Fdef("warningMessage", PrimitiveType.String, 6447307U, false, false));
     res.Add(new Fdef("adCompareDetails", PrimitiveType.Message, 12406944U, true, false));
     return res;
   }
