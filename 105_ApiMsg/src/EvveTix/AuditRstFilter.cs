@@ -209,7 +209,7 @@ namespace EvveTix {
 
         /// <summary>
         /// filterValues is the only field here whose fourth Fdef argument is true. filterName uses
-        /// Ref rather than String, unlike oopTenantURL in the restore options, so both files must
+        /// String, like oopTenantURL in the restore options, so both files must
         /// stay consistent with their own property types.
         /// </summary>
         public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId)
@@ -231,7 +231,7 @@ namespace EvveTix {
                 case 9:
                     if ((fieldId == 7028259))
                     {
-                        return new global::XmlManagedMsg.Fdef("filterName", global::XmlManagedMsg.PrimitiveType.Ref, 7028259, false, false);
+                        return new global::XmlManagedMsg.Fdef("filterName", global::XmlManagedMsg.PrimitiveType.String, 7028259, false, false);
                     }
                     break;
             }
@@ -246,7 +246,7 @@ namespace EvveTix {
         {
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> all = base.getAllFields();
             // Primitive fields
-            all.Add(new global::XmlManagedMsg.Fdef("filterName", global::XmlManagedMsg.PrimitiveType.Ref, 7028259, false, false));
+            all.Add(new global::XmlManagedMsg.Fdef("filterName", global::XmlManagedMsg.PrimitiveType.String, 7028259, false, false));
             all.Add(new global::XmlManagedMsg.Fdef("filterOperator", global::XmlManagedMsg.PrimitiveType.Enum, 2515004, false, true));
             // Complex fields
             all.Add(new global::XmlManagedMsg.Fdef("filterValues", global::XmlManagedMsg.PrimitiveType.Ref, 3857082, true, false));
