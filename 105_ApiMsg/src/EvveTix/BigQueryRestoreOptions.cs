@@ -601,7 +601,7 @@ namespace EvveTix
                     }
                     if (fieldId==13864770) {
                         switch (attributeName) {
-                            case AttributeEnum.XmlTextAttribute:
+                            case AttributeEnum.TextAttribute:
                                 // This corresponds to the TextAttribute on pointInTime. The text
                                 // and locale message id must stay in step with the property
                                 // declaration.
