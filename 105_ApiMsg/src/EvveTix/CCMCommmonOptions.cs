@@ -1243,7 +1243,7 @@ namespace EvveTix {
                     }
                     if ((fieldId == 12849040))
                     {
-                        return new XmlManagedMsg.Fdef("sGRCName", XmlManagedMsg.PrimitiveType.t_float, 12849040, false, false);
+                        return new XmlManagedMsg.Fdef("sGRCName", XmlManagedMsg.PrimitiveType.t_string, 12849040, false, false);
                     }
                     break;
                 }
@@ -1251,7 +1251,7 @@ namespace EvveTix {
                 {
                     if ((fieldId == 8072891))
                     {
-                        return new XmlManagedMsg.Fdef("passWord", XmlManagedMsg.PrimitiveType.t_float, 8072891, false, false);
+                        return new XmlManagedMsg.Fdef("passWord", XmlManagedMsg.PrimitiveType.t_string, 8072891, false, false);
                     }
                     if ((fieldId == 9686271))
                     {
@@ -1279,7 +1279,7 @@ namespace EvveTix {
                     }
                     if ((fieldId == 15473653))
                     {
-                        return new XmlManagedMsg.Fdef("sIMAName", XmlManagedMsg.PrimitiveType.t_float, 15473653, false, false);
+                        return new XmlManagedMsg.Fdef("sIMAName", XmlManagedMsg.PrimitiveType.t_string, 15473653, false, false);
                     }
                     break;
                 }
@@ -1287,11 +1287,11 @@ namespace EvveTix {
                 {
                     if ((fieldId == 1768694))
                     {
-                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.t_float, 1768694, false, false);
+                        return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.t_string, 1768694, false, false);
                     }
                     if ((fieldId == 248534))
                     {
-                        return new XmlManagedMsg.Fdef("sReserved1", XmlManagedMsg.PrimitiveType.t_float, 248534, false, false);
+                        return new XmlManagedMsg.Fdef("sReserved1", XmlManagedMsg.PrimitiveType.t_string, 248534, false, false);
                     }
                     if ((fieldId == 1159944))
                     {
@@ -1307,11 +1307,11 @@ namespace EvveTix {
                     }
                     if ((fieldId == 248535))
                     {
-                        return new XmlManagedMsg.Fdef("sReserved2", XmlManagedMsg.PrimitiveType.t_float, 248535, false, false);
+                        return new XmlManagedMsg.Fdef("sReserved2", XmlManagedMsg.PrimitiveType.t_string, 248535, false, false);
                     }
                     if ((fieldId == 4384255))
                     {
-                        return new XmlManagedMsg.Fdef("sPODCellName", XmlManagedMsg.PrimitiveType.t_float, 4384255, false, false);
+                        return new XmlManagedMsg.Fdef("sPODCellName", XmlManagedMsg.PrimitiveType.t_string, 4384255, false, false);
                     }
                     break;
                 }
@@ -1319,7 +1319,7 @@ namespace EvveTix {
                 {
                     if ((fieldId == 16278106))
                     {
-                        return new XmlManagedMsg.Fdef("pushbackDumpPath", XmlManagedMsg.PrimitiveType.t_float, 16278106, false, false);
+                        return new XmlManagedMsg.Fdef("pushbackDumpPath", XmlManagedMsg.PrimitiveType.t_string, 16278106, false, false);
                     }
                     if ((fieldId == 13986786))
                     {
@@ -1377,25 +1377,25 @@ namespace EvveTix {
             // Base fields come first, then this class's fields in this fixed order. Each call
             // builds new Fdef objects on top of the list the base returned.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("passWord", XmlManagedMsg.PrimitiveType.t_float, 8072891, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("passWord", XmlManagedMsg.PrimitiveType.t_string, 8072891, false, false));
             fields.Add(new XmlManagedMsg.Fdef("otherSqlInstance", XmlManagedMsg.PrimitiveType.t_bool, 15935315, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("pushbackDumpPath", XmlManagedMsg.PrimitiveType.t_float, 16278106, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("pushbackDumpPath", XmlManagedMsg.PrimitiveType.t_string, 16278106, false, false));
             fields.Add(new XmlManagedMsg.Fdef("bRoboJob", XmlManagedMsg.PrimitiveType.t_bool, 16035153, false, false));
             fields.Add(new XmlManagedMsg.Fdef("importFileType", XmlManagedMsg.PrimitiveType.t_enum, 6110619, false, true));
             fields.Add(new XmlManagedMsg.Fdef("databaseConfiguredRemote", XmlManagedMsg.PrimitiveType.t_bool, 3585983, false, false));
             fields.Add(new XmlManagedMsg.Fdef("remoteDBLocalPath", XmlManagedMsg.PrimitiveType.t_string, 8785740, false, false));
             fields.Add(new XmlManagedMsg.Fdef("pathType", XmlManagedMsg.PrimitiveType.t_enum, 9686271, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.t_float, 1768694, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.t_string, 1768694, false, false));
             fields.Add(new XmlManagedMsg.Fdef("dumpFolder", XmlManagedMsg.PrimitiveType.t_string, 5438338, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sGRCName", XmlManagedMsg.PrimitiveType.t_float, 12849040, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sReserved2", XmlManagedMsg.PrimitiveType.t_float, 248535, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sReserved1", XmlManagedMsg.PrimitiveType.t_float, 248534, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sGRCName", XmlManagedMsg.PrimitiveType.t_string, 12849040, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sReserved2", XmlManagedMsg.PrimitiveType.t_string, 248535, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sReserved1", XmlManagedMsg.PrimitiveType.t_string, 248534, false, false));
             fields.Add(new XmlManagedMsg.Fdef("remoteDBUNCPath", XmlManagedMsg.PrimitiveType.t_string, 4042827, false, false));
             fields.Add(new XmlManagedMsg.Fdef("ccmflags", XmlManagedMsg.PrimitiveType.t_int, 15560346, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sIMAName", XmlManagedMsg.PrimitiveType.t_float, 15473653, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sIMAName", XmlManagedMsg.PrimitiveType.t_string, 15473653, false, false));
             fields.Add(new XmlManagedMsg.Fdef("splitCSDB", XmlManagedMsg.PrimitiveType.t_int, 1159944, false, false));
             fields.Add(new XmlManagedMsg.Fdef("lReserved1", XmlManagedMsg.PrimitiveType.t_int64, 111357, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("sPODCellName", XmlManagedMsg.PrimitiveType.t_float, 4384255, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("sPODCellName", XmlManagedMsg.PrimitiveType.t_string, 4384255, false, false));
             fields.Add(new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.t_struct, 5421428, false, false));
             fields.Add(new XmlManagedMsg.Fdef("remoteDBPathLogin", XmlManagedMsg.PrimitiveType.t_struct, 13528928, false, false));
             fields.Add(new XmlManagedMsg.Fdef("userAccount", XmlManagedMsg.PrimitiveType.t_struct, 13986786, false, false));
