@@ -1005,8 +1005,8 @@ namespace EvveTix {
         }
         
         /// <summary>
-        /// The Fdef for this field gives MSG_INT32 as its primitive type, while the property and
-        /// the List attribute give String. Readers that go by getFieldDef see the int type.
+        /// The Fdef for this field gives MSG_STRING as its primitive type, matching the property
+        /// and the List attribute.
         /// </summary>
         [System.Xml.Serialization.XmlElement("rebuildTablespaces", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("String")]
@@ -2441,7 +2441,7 @@ namespace EvveTix {
                         return new XmlManagedMsg.Fdef("alternateLogFile", XmlManagedMsg.PrimitiveType.MSG_STRING, ((uint)(10781958)), false, false);
                     }
                     if ((fieldId == 3625568)) {
-                        return new XmlManagedMsg.Fdef("rebuildTablespaces", XmlManagedMsg.PrimitiveType.MSG_INT32, ((uint)(3625568)), true, false);
+                        return new XmlManagedMsg.Fdef("rebuildTablespaces", XmlManagedMsg.PrimitiveType.MSG_STRING, ((uint)(3625568)), true, false);
                     }
                     if ((fieldId == 13365138)) {
                         return new XmlManagedMsg.Fdef("storageGroupInfo", XmlManagedMsg.PrimitiveType.MSG_OBJECT, ((uint)(13365138)), false, false);
@@ -2530,7 +2530,7 @@ namespace EvveTix {
             allFields.Add(new XmlManagedMsg.Fdef("restorePriorityList", XmlManagedMsg.PrimitiveType.MSG_OBJECT, ((uint)(519696)), true, false));
             allFields.Add(new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.MSG_OBJECT, ((uint)(3193881)), false, false));
             allFields.Add(new XmlManagedMsg.Fdef("databaseTableRstOptions", XmlManagedMsg.PrimitiveType.MSG_OBJECT, ((uint)(7405630)), false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("rebuildTablespaces", XmlManagedMsg.PrimitiveType.MSG_INT32, ((uint)(3625568)), true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("rebuildTablespaces", XmlManagedMsg.PrimitiveType.MSG_STRING, ((uint)(3625568)), true, false));
             allFields.Add(new XmlManagedMsg.Fdef("storageGroupInfo", XmlManagedMsg.PrimitiveType.MSG_OBJECT, ((uint)(13365138)), false, false));
             allFields.Add(new XmlManagedMsg.Fdef("rollForwardTime", XmlManagedMsg.PrimitiveType.MSG_OBJECT, ((uint)(808565)), false, false));
             allFields.Add(new XmlManagedMsg.Fdef("timeStamps", XmlManagedMsg.PrimitiveType.MSG_STRING, ((uint)(4253245)), true, false));
@@ -3633,8 +3633,8 @@ namespace EvveTix {
                                 xmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlElementAttribute;
                             }
-                            // The List attribute says String here even though the Fdef says
-                            // MSG_INT32.
+                            // The List attribute says String here, the same as the Fdef's
+                            // MSG_STRING.
                             case XmlManagedMsg.AttributeEnum.List: {
                                 XmlManagedMsg.ListAttribute listAttribute = new XmlManagedMsg.ListAttribute("String");
                                 return listAttribute;
