@@ -46,6 +46,15 @@ public class DeclaredKindTests
             (ApiMsg.AccessNodeReq)CVJsonDecoder.ReadJson(CVJsonEncoder.Write(o), new ApiMsg.AccessNodeReq()) })
             Assert.Equal(4000000000u, d.limitResponse);
     }
+
+    // recoveryPointId is a long declared INT64 like the other longs of its class, so ids past 2^31 come back whole.
+    [Fact]
+    public void LongDeclaredAsLongKeepsItsHighBits()
+    {
+        var o = new EvveTix.ExchangeRstOption { recoveryPointId = 5000000000L };
+        Assert.Equal(5000000000L, ((EvveTix.ExchangeRstOption)XMLDecoder.ReadXml(XMLEncoder.encode(o), new EvveTix.ExchangeRstOption())).recoveryPointId);
+        Assert.Equal(5000000000L, ((EvveTix.ExchangeRstOption)new CVBinaryDecoder().UnserializeObject(new CVBinaryEncoder().SerializeObject(o), new EvveTix.ExchangeRstOption())).recoveryPointId);
+    }
 }
 
 public class EnumKindTests

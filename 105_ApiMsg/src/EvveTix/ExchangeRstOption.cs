@@ -1438,7 +1438,7 @@ namespace EvveTix
             return new XmlManagedMsg.Fdef("pstSize",XmlManagedMsg.PrimitiveType.INT32,8468082,false,false);
           }
           if ((fieldId == 9146742)) {
-            return new XmlManagedMsg.Fdef("recoveryPointId",XmlManagedMsg.PrimitiveType.INT,9146742,false,false);
+            return new XmlManagedMsg.Fdef("recoveryPointId",XmlManagedMsg.PrimitiveType.INT64,9146742,false,false);
           }
           break;
         }
@@ -1571,7 +1571,7 @@ namespace EvveTix
       vt_7199664.Add(new XmlManagedMsg.Fdef("diskFilePath",XmlManagedMsg.PrimitiveType.ENCODEDSTRING,13317246,false,false));
       vt_7199664.Add(new XmlManagedMsg.Fdef("pstRestoreOption",XmlManagedMsg.PrimitiveType.ENUM,15334738,false,true));
       vt_7199664.Add(new XmlManagedMsg.Fdef("pstFilePath",XmlManagedMsg.PrimitiveType.ENCODEDSTRING,1009074,false,false));
-      vt_7199664.Add(new XmlManagedMsg.Fdef("recoveryPointId",XmlManagedMsg.PrimitiveType.INT,9146742,false,false));
+      vt_7199664.Add(new XmlManagedMsg.Fdef("recoveryPointId",XmlManagedMsg.PrimitiveType.INT64,9146742,false,false));
       vt_7199664.Add(new XmlManagedMsg.Fdef("option",XmlManagedMsg.PrimitiveType.INT64,13273205,false,false));
       vt_7199664.Add(new XmlManagedMsg.Fdef("externalOnPremServerVersion",XmlManagedMsg.PrimitiveType.MESSAGE,2528289,false,false));
       vt_7199664.Add(new XmlManagedMsg.Fdef("externalExchangeCredentials",XmlManagedMsg.PrimitiveType.MESSAGE,4496142,false,false));
