@@ -1792,7 +1792,7 @@ namespace EvveTix
 					{
 						// This field is stored as a long, and the int branch widens the value to
 						// long.
-						this.installUpdateOptions = ((installUpdateOptions.GetType() == ((long)(fieldValue)).GetType()) ? ((long)(fieldValue)) : ((long)(((int)(fieldValue)))));
+						this.installUpdateOptions = ((installUpdateOptions.GetType() == fieldValue.GetType()) ? ((long)(fieldValue)) : ((long)(((int)(fieldValue)))));
 						return;
 					}
 					else if ((fieldId == 2504278))
