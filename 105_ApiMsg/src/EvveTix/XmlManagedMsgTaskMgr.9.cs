@@ -31,6 +31,7 @@ namespace EvveTix {
       
       private bool caCertificateFieldSpecified = false;
 
+[Sensitive()]
 [XmlManagedMsg.LocaleMsgAttribute(messageId=1744833921L)]
       [System.Xml.Serialization.XmlAttributeAttribute()]
       [ProtoMember(2977244L)]
@@ -58,7 +59,7 @@ namespace EvveTix {
       }
 
 /// <summary>
-/// Sensitive is declared on certificate and caCertificate only, and getFieldAttribute mirrors this
+/// Sensitive is declared on privateKey, certificate and caCertificate, and getFieldAttribute mirrors this
 /// exactly. The two places must be kept in step.
 /// </summary>
 [Sensitive()]
@@ -296,7 +297,7 @@ namespace EvveTix {
          case 1: 
             if (fieldId == 6242711) { /* certificate */
                switch (attributeName) {
-               // privateKey and firewallConfig have no sensitive case, so a request for it falls
+               // firewallConfig has no sensitive case, so a request for it falls
                // to the default and returns null.
                case AttributeEnum.sensitive: return new SensitiveAttribute();
                case AttributeEnum.xmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -311,6 +312,7 @@ namespace EvveTix {
          case 4: 
             if (fieldId == 2977244) { /* privateKey */
                switch (attributeName) {
+               case AttributeEnum.sensitive: return new SensitiveAttribute();
                case AttributeEnum.xmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                case AttributeEnum.localeMsgAttribute: return new LocaleMsgAttribute() {messageId=1744833921};
                case AttributeEnum.protoMember: return new ProtoMember(2977244);
