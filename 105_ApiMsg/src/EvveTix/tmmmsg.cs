@@ -612,7 +612,7 @@ namespace EvveTix
         [StringValue("The recovery options include a mix of create-new and custom configurations.")]
         RESOURCE_RECOVERY_OPTION_MISMATCH = 0x8000,
         [StringValue("The scale options includes a mix of create-new and custom configurations.")]
-        RESOURCE_SCALE_OPTION_MISMATCH = 0x10064
+        RESOURCE_SCALE_OPTION_MISMATCH = 0x10000
     };
     /**********************************************************************/
     [XmlType]
