@@ -1332,7 +1332,7 @@ public class JMBkpAttemptInfo: ProcessingInfoBase
                     return new Fdef("drivePool", PrimitiveType.Entity, 8442054, false, false);
                 }
                 if (fieldId == 2955084) {
-                    return new Fdef("writeTime", PrimitiveType.Double, 2955084, false, false);
+                    return new Fdef("writeTime", PrimitiveType.Long, 2955084, false, false);
                 }
                 if (fieldId == 10793104) {
                     return new Fdef("storageCopy", PrimitiveType.Entity, 10793104, false, false);
@@ -1371,7 +1371,7 @@ public class JMBkpAttemptInfo: ProcessingInfoBase
                     return new Fdef("attemptNum", PrimitiveType.Int, 1331577, false, false);
                 }
                 if (fieldId == 1505897) {
-                    return new Fdef("elapsedTime", PrimitiveType.Double, 1505897, false, false);
+                    return new Fdef("elapsedTime", PrimitiveType.Long, 1505897, false, false);
                 }
                 break;
             case ((int) 8):
@@ -1411,7 +1411,7 @@ public class JMBkpAttemptInfo: ProcessingInfoBase
         l.Add(new Fdef("nwTransTime", PrimitiveType.Long, 9480652, false, false));
         l.Add(new Fdef("maxStreamsUsed", PrimitiveType.Int, 13683532, false, false));
         l.Add(new Fdef("phaseNum", PrimitiveType.Int, 1405963, false, false));
-        l.Add(new Fdef("writeTime", PrimitiveType.Double, 2955084, false, false));
+        l.Add(new Fdef("writeTime", PrimitiveType.Long, 2955084, false, false));
         l.Add(new Fdef("unCompBytes", PrimitiveType.Long, 10526723, false, false));
         l.Add(new Fdef("clientId", PrimitiveType.Int, 2438726, false, false));
         l.Add(new Fdef("physicalWriteTime", PrimitiveType.Long, 10311733, false, false));
@@ -1425,7 +1425,7 @@ public class JMBkpAttemptInfo: ProcessingInfoBase
         l.Add(new Fdef("sidbLookupTime", PrimitiveType.Long, 10503131, false, false));
         l.Add(new Fdef("phaseName", PrimitiveType.String, 10011302, false, false));
         l.Add(new Fdef("status", PrimitiveType.Int, 13488114, false, false));
-        l.Add(new Fdef("elapsedTime", PrimitiveType.Double, 1505897, false, false));
+        l.Add(new Fdef("elapsedTime", PrimitiveType.Long, 1505897, false, false));
         l.Add(new Fdef("drivePool", PrimitiveType.Entity, 8442054, false, false));
         l.Add(new Fdef("library", PrimitiveType.Entity, 15213755, false, false));
         l.Add(new Fdef("storagePolicy", PrimitiveType.Entity, 6802317, false, false));
