@@ -267,7 +267,7 @@ public class PagingConfig : ProcessingInfoBase {
             case 0x6: {
                 // 14978556
                 if ((fieldId == 14978556)) {
-                    return new XmlManagedMsg.Fdef("sortField", PrimitiveType.TYPE_LIST, 14978556, false, false);
+                    return new XmlManagedMsg.Fdef("sortField", PrimitiveType.TYPE_STRING, 14978556, false, false);
                 }
                 break;
             }
@@ -291,7 +291,7 @@ public class PagingConfig : ProcessingInfoBase {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> allFdefs = base.getAllFields();
         allFdefs.Add(new XmlManagedMsg.Fdef("sortDirection", PrimitiveType.TYPE_ENUM, 1287041, false, true));
         allFdefs.Add(new XmlManagedMsg.Fdef("offset", PrimitiveType.TYPE_INT32, 3630227, false, false));
-        allFdefs.Add(new XmlManagedMsg.Fdef("sortField", PrimitiveType.TYPE_LIST, 14978556, false, false));
+        allFdefs.Add(new XmlManagedMsg.Fdef("sortField", PrimitiveType.TYPE_STRING, 14978556, false, false));
         allFdefs.Add(new XmlManagedMsg.Fdef("limit", PrimitiveType.TYPE_INT32, 2313147, false, false));
         return allFdefs;
     }
