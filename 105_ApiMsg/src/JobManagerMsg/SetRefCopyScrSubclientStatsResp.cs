@@ -156,7 +156,7 @@ namespace JobManagerMsg
                         // kinds return null for this id.
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlElementAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember((int)5097152);
@@ -177,9 +177,9 @@ namespace JobManagerMsg
                     return new ProtoContract();
                 case AttributeEnum.ProtoClass:
                     return new ProtoClass((int)353159840);
-                case AttributeEnum.SerializableAttribute:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XmlRootAttribute:
+                case AttributeEnum.XmlRoot:
                     // This must match the XmlRoot on the class so both serialization paths use the
                     // same element name.
                     return new System.Xml.Serialization.XmlRootAttribute("JobManager_SetRefCopyScrSubclientStatsResp") {Namespace="", IsNullable=false};
