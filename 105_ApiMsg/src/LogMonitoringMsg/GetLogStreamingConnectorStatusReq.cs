@@ -333,7 +333,7 @@ namespace LogMonitoringMsg
                 case 2:
                     if ((fieldId == 4209912))
                     {
-                        // reqType is the only field marked true in the isMap position, and its
+                        // reqType is a scalar field, neither list nor map, and its
                         // type is ENUM. Any change here must match the same entry in getAllFields.
                         return new Fdef("reqType", PrimitiveType.ENUM, ((System.UInt32)(4209912)), false, true);
                     }
