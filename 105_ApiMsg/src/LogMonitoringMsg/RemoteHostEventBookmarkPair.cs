@@ -154,9 +154,9 @@ namespace LogMonitoringMsg {
             switch(fieldId % 10) {
                 case 2:
                     if ((fieldId == 773902)) {
-                        // The field definition types remoteHost as U32, while the property holds a
-                        // string. Code that relies on this definition sees U32 and not STRING.
-                        return new XmlManagedMsg.Fdef("remoteHost", XmlManagedMsg.PrimitiveType.U32, 773902, false, false);
+                        // The field definition types remoteHost as STRING, matching the property,
+                        // which holds a string.
+                        return new XmlManagedMsg.Fdef("remoteHost", XmlManagedMsg.PrimitiveType.STRING, 773902, false, false);
                     }
                     break;
                 case 4:
@@ -173,7 +173,7 @@ namespace LogMonitoringMsg {
             // The entries appear in declaration order, bookmark before remoteHost. This order is
             // not the same as the ascending id order.
             l.Add(new XmlManagedMsg.Fdef("bookmark", XmlManagedMsg.PrimitiveType.STRING, 8889654, false, false));
-            l.Add(new XmlManagedMsg.Fdef("remoteHost", XmlManagedMsg.PrimitiveType.U32, 773902, false, false));
+            l.Add(new XmlManagedMsg.Fdef("remoteHost", XmlManagedMsg.PrimitiveType.STRING, 773902, false, false));
             return l;
         }
         
