@@ -414,11 +414,11 @@ namespace LogMonitoringMsg
                     break;
                 case 4:
                     if (fieldId == 13482734) {
-                        // matchedData is described as dt_map here and in getAllFields, while the
-                        // property itself is a string handled as a plain value by getFieldValue
+                        // matchedData is described as dt_string here and in getAllFields, matching
+                        // the string property handled as a plain value by getFieldValue
                         // and setFieldValue. Keep the two descriptions consistent with each other
                         // if the type is changed.
-                        return new XmlManagedMsg.Fdef("matchedData", PrimitiveType.dt_map, 13482734, false, false);
+                        return new XmlManagedMsg.Fdef("matchedData", PrimitiveType.dt_string, 13482734, false, false);
                     }
                     break;
                 case 5:
@@ -449,7 +449,7 @@ namespace LogMonitoringMsg
             List<Fdef> allFieldsList = base.getAllFields();
             allFieldsList.Add(new XmlManagedMsg.Fdef("severity", PrimitiveType.dt_enum, 1905405, false, true));
             allFieldsList.Add(new XmlManagedMsg.Fdef("conditionsXML", PrimitiveType.dt_string, 14484031, false, false));
-            allFieldsList.Add(new XmlManagedMsg.Fdef("matchedData", PrimitiveType.dt_map, 13482734, false, false));
+            allFieldsList.Add(new XmlManagedMsg.Fdef("matchedData", PrimitiveType.dt_string, 13482734, false, false));
             allFieldsList.Add(new XmlManagedMsg.Fdef("criteriaId", PrimitiveType.dt_uint64, 6261978, false, false));
             allFieldsList.Add(new XmlManagedMsg.Fdef("criteriaName", PrimitiveType.dt_string, 11667082, false, false));
             allFieldsList.Add(new XmlManagedMsg.Fdef("lastMatchedTime", PrimitiveType.dt_uint64, 3398043, false, false));
