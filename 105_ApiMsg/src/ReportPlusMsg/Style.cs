@@ -158,13 +158,13 @@ namespace ReportPlusMsg
             case 5:
                 switch (fieldId) {
                 case 11309425:
-                    return new global::XmlManagedMsg.Fdef ("value",  global::XmlManagedMsg.PrimitiveType.String, 11309425, false, false);
+                    return new global::XmlManagedMsg.Fdef ("value",  global::XmlManagedMsg.PrimitiveType.scm_string, 11309425, false, false);
                 }
                 break;
             case 7:
                 switch (fieldId) {
                 case 3373707:
-                    return new global::XmlManagedMsg.Fdef ("name",  global::XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
+                    return new global::XmlManagedMsg.Fdef ("name",  global::XmlManagedMsg.PrimitiveType.scm_string, 3373707, false, false);
                 }
                 break;
             }
@@ -177,8 +177,8 @@ namespace ReportPlusMsg
             System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
             {
                 // The list order is name then value, unlike the switch order above.
-                allFields.Add(new global::XmlManagedMsg.Fdef ("name",  global::XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
-                allFields.Add(new global::XmlManagedMsg.Fdef ("value",  global::XmlManagedMsg.PrimitiveType.String, 11309425, false, false));
+                allFields.Add(new global::XmlManagedMsg.Fdef ("name",  global::XmlManagedMsg.PrimitiveType.scm_string, 3373707, false, false));
+                allFields.Add(new global::XmlManagedMsg.Fdef ("value",  global::XmlManagedMsg.PrimitiveType.scm_string, 11309425, false, false));
             }
             return allFields;
         }
