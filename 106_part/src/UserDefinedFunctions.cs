@@ -16,7 +16,7 @@ public class UserDefinedFunctions
         catch (TimeZoneNotFoundException)
         {
             // Only an unknown zone name falls back to server local time; other errors propagate.
-            localDateTime = TimeZoneInfo.ConvertTime(UTCDateTime, TimeZoneInfo.Local);
+            localDateTime = TimeZoneInfo.ConvertTimeFromUtc(UTCDateTime, TimeZoneInfo.Local);
             return localDateTime;
         }
     }
@@ -46,7 +46,7 @@ public class UserDefinedFunctions
         }
         catch (TimeZoneNotFoundException)
         {
-            UTCDateTime = TimeZoneInfo.ConvertTime(LocalDateTime, TimeZoneInfo.Local);
+            UTCDateTime = TimeZoneInfo.ConvertTimeToUtc(LocalDateTime, TimeZoneInfo.Local);
             return UTCDateTime;
         }
     }
