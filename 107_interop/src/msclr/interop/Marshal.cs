@@ -56,7 +56,11 @@ namespace msclr.interop
 
 		private void Release()
 		{
-			NativeHeap.Free((void*)_ptr);
+			if (_ptr != null)
+			{
+				NativeHeap.Free((void*)_ptr);
+				_ptr = null;
+			}
 		}
 
 		protected virtual void Dispose(bool disposing)
@@ -95,6 +99,7 @@ namespace msclr.interop
 			if (_ip != IntPtr.Zero)
 			{
 				Marshal.FreeHGlobal(_ip);
+				_ip = IntPtr.Zero;
 			}
 		}
 
