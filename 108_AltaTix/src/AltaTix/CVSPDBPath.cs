@@ -285,16 +285,16 @@ namespace AltaTix
 
         public bool IsPathForGacAsseblies()
         {
-            // m_spPath always starts with "\MB" after the path constructors, so this prefix test
-            // is meant for paths set some other way.
-            if (m_spPath.StartsWith(K_SP_GAC))
+            // m_spPath always starts with "\MB" after the path constructors, so the prefix test
+            // includes it.
+            if (m_spPath.StartsWith("\\MB\\" + K_SP_GAC))
                 return true;
             return false;
         }
 
         public bool IsPathForCustomFeatures()
         {
-            if (m_spPath.StartsWith(K_CUSTOM_FEATURES))
+            if (m_spPath.StartsWith("\\MB\\" + K_CUSTOM_FEATURES))
                 return true;
             return false;
         }
@@ -302,7 +302,7 @@ namespace AltaTix
 
         public bool IsPathForSiteDefinitions()
         {
-            if (m_spPath.StartsWith(K_SP_SITE_DEFS))
+            if (m_spPath.StartsWith("\\MB\\" + K_SP_SITE_DEFS))
                 return true;
 
             return false;
