@@ -163,11 +163,11 @@ namespace AltaTix
         }
         public bool IsTopFolder()
         {
-            // A top folder is a non-empty subPath holding no backslash.
+            // A top folder is a non-empty subPath holding no slash or backslash.
             if (string.IsNullOrEmpty(m_subPath))
                 return false;
             else
-                return !m_subPath.Contains('\\');
+                return !m_subPath.Contains('\\') && !m_subPath.Contains('/');
         }
         public bool IsRoot()
         {
@@ -216,7 +216,7 @@ namespace AltaTix
             // The extra 1 skips the backslash between parent and child. This is a plain string
             // prefix test, so a sibling name that shares the prefix is trimmed as well.
             if (m_spPath.StartsWith(strParentPath))
-                nDropCount = strParentPath.Length + 1;
+                nDropCount = Math.Min(strParentPath.Length + 1, m_spPath.Length);
             return m_spPath.Substring(nDropCount);
         }
         public static string GetEncodedPath(string spPath)
