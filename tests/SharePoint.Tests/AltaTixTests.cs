@@ -159,6 +159,6 @@ public class AltaTixTests
     {
         string cmd = "";
         new CVSPPowershellWrapper("http://srv").UpdateCommandForBatchRoleAssgn(3, 200, "/Docs/x", "", ref cmd);
-        Assert.Equal("\n\"index:3\"\n$items | where {$_.Url -Match  \"/Docs/x\" } |", cmd.Substring(0, cmd.IndexOf('|', cmd.IndexOf('|') + 1) + 1));
+        Assert.Equal("\n\"index:3\"\n$items | where {$_.Url -eq  \"/Docs/x\" } |", cmd.Substring(0, cmd.IndexOf('|', cmd.IndexOf('|') + 1) + 1));
     }
 }

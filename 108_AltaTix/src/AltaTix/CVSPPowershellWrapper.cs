@@ -141,9 +141,9 @@ namespace AltaTix
                     break;
                 case 200:
                 case 201:
-                    // With no objectId, the item is matched by Url instead. -Match treats the
-                    // value as a regex, so special characters in it act as patterns.
-                    command += string.Format("$items | {0} \"{1}\" }} |", (String.IsNullOrEmpty(objectId) ? @"where {$_.Url -Match " : @"where {$_.UniqueId -Match "), EscapeForPowerShellString(String.IsNullOrEmpty(objectId) ? objectUrl : objectId));
+                    // With no objectId, the item is matched by Url instead. The Url is compared
+                    // exactly with -eq, so it is not treated as a pattern.
+                    command += string.Format("$items | {0} \"{1}\" }} |", (String.IsNullOrEmpty(objectId) ? @"where {$_.Url -eq " : @"where {$_.UniqueId -Match "), EscapeForPowerShellString(String.IsNullOrEmpty(objectId) ? objectUrl : objectId));
                     break;
 
 
