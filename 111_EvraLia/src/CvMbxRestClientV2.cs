@@ -285,6 +285,10 @@ namespace EvraLia
             // This must be the exact slash-separated path that ListFolders returns.
             AddFilter("FOLDER_PATH", folderPath, DM2ContentIndexingMsg.IRBooleanOperator.AND, searchGrp);
 
+            // An omitted end date (the default) means no upper bound.
+            if (end == default(DateTime))
+                end = DateTime.MaxValue;
+
             List<string> searhModificationTimeList = new List<string>();
             // The order matters: the first value is the lower bound and the second the upper.
             // isRange makes the server read the pair as bounds rather than alternatives.

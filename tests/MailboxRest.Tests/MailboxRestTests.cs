@@ -43,6 +43,14 @@ public class MailboxRestTests : IDisposable
     }
 
     [Fact]
+    public void EnumerateMessageInfo_WithoutDatesListsTheWholeFolder()
+    {
+        svc.Messages.Add(Mail(1, "Inbox", "false"));
+        client.Login("u@dom", "pw");
+        Assert.Single(client.EnumerateMessageInfo("Inbox"));
+    }
+
+    [Fact]
     public void BackupInfoAndPreviewFlag()
     {
         Assert.Single(client.ListBackupInfo());
