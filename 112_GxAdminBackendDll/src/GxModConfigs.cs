@@ -52,6 +52,11 @@ namespace GxAdminBackendDll
             List<string> logList = new List<string>();
             string regPath = String.Format("{0}\\{1}\\EventManager", "SOFTWARE\\PelveVel Systems\\Galaxy", instanceName);
             RegistryKey key = GetHKLMRegistryKey(regPath, false);
+            if (key == null)
+            {
+                GxLogger.Error(mod, "Error reading registry {0}", regPath);
+                return logList;
+            }
             // A missing dEVLOGDIR falls back to "<dGALAXYHOME>\Log Files\". For example, a home of
             // "C:\G" gives "C:\G\Log Files\".
             string logDir = (string)key.GetValue("dEVLOGDIR", "");
@@ -60,11 +65,18 @@ namespace GxAdminBackendDll
                 // get from Base
                 regPath = String.Format("{0}\\{1}\\Base", "SOFTWARE\\PelveVel Systems\\Galaxy", instanceName);
                 key = GetHKLMRegistryKey(regPath, false);
-                string galaxyDir = (string)key.GetValue("dGALAXYHOME", "");
-                logDir = String.Format("{0}\\Log Files\\", galaxyDir);
+                if (key != null)
+                {
+                    string galaxyDir = (string)key.GetValue("dGALAXYHOME", "");
+                    logDir = String.Format("{0}\\Log Files\\", galaxyDir);
+                }
+                else
+                {
+                    GxLogger.Error(mod, "Error reading registry {0}", regPath);
+                }
             }
             string searchPattern = "*.log";
-            foreach (var logFile in Directory.GetFiles(logDir, searchPattern, SearchOption.TopDirectoryOnly))
+            foreach (var logFile in String.IsNullOrEmpty(logDir) ? new string[0] : Directory.GetFiles(logDir, searchPattern, SearchOption.TopDirectoryOnly))
             {
                 GxLogger.Trace(mod, "Found in Log Files directory : {0} ", logFile);
                 try

@@ -120,6 +120,10 @@ namespace GxAdmin.Tests
             var list = mods.GetSimpanaModulesLogList("Instance041");
             Assert.Equal(new[] { "CLMGR", "Cvd", "JobMgr" }, list.Where(m => m == "CLMGR" || m.StartsWith("Cvd") || m.StartsWith("JobMgr")).OrderBy(m => m, StringComparer.Ordinal));
             Assert.DoesNotContain("Simpana_Data_Protection", list);
+            // An instance without an EventManager key, or with one but no log folder and no Base key, has no modules.
+            Assert.Empty(mods.GetSimpanaModulesLogList("Instance044"));
+            Registry.LocalMachine.CreateSubKey(@"SOFTWARE\PelveVel Systems\Galaxy\Instance043\EventManager").Dispose();
+            Assert.Empty(mods.GetSimpanaModulesLogList("Instance043"));
 
             var plugin = new GxPluginCtrl("GxAdmin", "Instance041", false);
             using (var k = Registry.LocalMachine.CreateSubKey(Galaxy + @"\Plugin")) k.SetValue("bRegistered", "2");
