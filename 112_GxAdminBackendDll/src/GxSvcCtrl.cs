@@ -1107,24 +1107,38 @@ namespace GxAdminBackendDll
             {
                 GxLogger.ErrorWithException(funcName, ioe, "Service stop attempt for service {0} raised an exception (Service not found)", svcname);
                 ioe.Data["Service"] = svcname;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Stop failed \n ", ioe, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, svcname) + " : Stop failed \n ", ioe, GxError.ERROR);
             }
             catch (System.ServiceProcess.TimeoutException te)
             {
                 GxLogger.ErrorWithException(funcName, te, "Service stop attempt for service {0} or one of its dependent services timed out", svcname);
                 te.Data["Service"] = svcname;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Stop failed \n ", te, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, svcname) + " : Stop failed \n ", te, GxError.ERROR);
             }
             catch (Exception e)
             {
                 GxLogger.ErrorWithException(funcName, e, "Service stop attempt for service {0} raised an exception", svcname);
                 e.Data["Service"] = svcname;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Stop failed \n ", e, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, svcname) + " : Stop failed \n ", e, GxError.ERROR);
             }
             finally
             {
                 if (ctrl != null)
                     ctrl.Dispose();
+            }
+        }
+
+        private static string GetServiceLabel(ServiceController ctrl, string svcname)
+        {
+            try
+            {
+                string displayName = ctrl.DisplayName;
+                int idx = displayName.IndexOf("(");
+                return idx >= 0 ? displayName.Substring(0, idx) : displayName;
+            }
+            catch (Exception)
+            {
+                return svcname;
             }
         }
 
@@ -1177,17 +1191,18 @@ namespace GxAdminBackendDll
             string funcName = "GxSvcCtrl.WaitForStopServiceStatus()";
             try
             {
-                // Stop waits are not wrapped like start waits: a timeout without the kill option
-                // leaves this method as a raw TimeoutException, not a GxException, so
-                // StopServices' GxException catch does not collect it.
+                // A timeout without the kill option leaves this method as a GxException, which
+                // StopServices' GxException catch collects.
                 ctrl.WaitForStatus(ServiceControllerStatus.Stopped,
                                     ServiceStatusTimeoutInterval);
             }
-            catch (System.ServiceProcess.TimeoutException)
+            catch (System.ServiceProcess.TimeoutException te)
             {
                 if (!KillServiceOnStopTimeout)
                 {
-                    throw;
+                    GxLogger.ErrorWithException(funcName, te, "Service stop attempt for service {0} timed out", ctrl.ServiceName);
+                    te.Data["Service"] = ctrl.ServiceName;
+                    throw new GxException(GetServiceLabel(ctrl, ctrl.ServiceName) + " : Stop failed \n ", te, GxError.ERROR);
                 }
 
                 GxLogger.Debug(funcName,

@@ -103,6 +103,8 @@ namespace GxAdmin.Tests
             Assert.Contains("Successfully restarted service group All", Run("-restartsvcgrp", "All"));
             // A named service goes to the service control manager, which Mono does not implement.
             Assert.Contains("Error occurred during operation : The method or operation is not implemented", Run("-startsvc", "GxCVD(Instance041)"));
+            // A failed stop comes back as the product's error, not the raw one, even where the display name can't be read.
+            Assert.Contains("GxCVD(Instance041) : Stop failed", Run("-stopsvc", "GxCVD(Instance041)"));
             Assert.DoesNotContain("Error", Run("-setsvcstartmode", "Manual"));
         }
 
