@@ -1022,6 +1022,7 @@ namespace AltaTix
             RegistryKey registryKey;
 
             registryKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(regPath);
+            if (registryKey == null) return new Dictionary<string, object>();
              string[] valueNames = registryKey.GetValueNames();
              return valueNames.ToDictionary(name => name, registryKey.GetValue);
         }
