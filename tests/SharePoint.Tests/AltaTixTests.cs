@@ -44,6 +44,20 @@ public class AltaTixTests
     }
 
     [Fact]
+    public void Office365V2SubsitePathParsesBack()
+    {
+        bool v2 = RALNEREXOffice365Path.m_indexingV2;
+        RALNEREXOffice365Path.m_indexingV2 = true;
+        try
+        {
+            string p = RALNEREXOffice365Path.GeneratePath("https://t.sharepoint.com/sites/a", "/w/v", "Lib/x.docx");
+            RALNEREXOffice365Path.ParsePath(p, out string sc, out string web, out string sub);
+            Assert.Equal(new[] { "https://t.sharepoint.com/sites/a", "/w/v", "Lib/x.docx" }, new[] { sc, web, sub });
+        }
+        finally { RALNEREXOffice365Path.m_indexingV2 = v2; }
+    }
+
+    [Fact]
     public void ComUtilsFillTheJobPropertyBag()
     {
         var com = new CVSPComUtils2013();

@@ -220,9 +220,9 @@ namespace AltaTix
             if (String.IsNullOrEmpty(m_subPath))
                 return false;
 
-            // Only a backslash counts as a separator here. "Docs" and "Docs/f" are top folders,
-            // but "Docs\f" is not.
-            return !m_subPath.Contains('\\');
+            // Either slash counts as a separator here. "Docs" is a top folder, but "Docs/f" and
+            // "Docs\f" are not.
+            return !m_subPath.Contains('\\') && !m_subPath.Contains('/');
         }
 
         public bool IsRoot()
@@ -269,7 +269,7 @@ namespace AltaTix
             // The extra 1 skips the separator after the parent path: "\MB\a\b" under "\MB\a" gives
             // "b". A path outside the parent is returned whole.
             if (m_spPath.StartsWith(path1))
-                offset = path1.Length + 1;
+                offset = Math.Min(path1.Length + 1, m_spPath.Length);
 
             return m_spPath.Substring(offset);
         }
@@ -533,12 +533,13 @@ namespace AltaTix
                         //0--------1-n-2-----3-n-4--5----6--7-------n----n+1-----------
                         //sometimes path can be \Site\Subsite\Subsite\List\topfolder\
                        
-                        bool expect = false;
-                        // Counting from the first segment after the site collection, even
-                        // positions are always web names. At odd positions, "Contents" or
-                        // "Projects" ends the web and "Subsites" is skipped. So
-                        // A\Subsites\B\Contents\Docs\f gives web "/A/B" and subPath "Docs/f". A
-                        // keyword at an even position is taken as a web name.
+                        bool expect = split.Length > n && (split[n] == "Subsites" || split[n] == "Contents" || split[n] == "Projects");
+                        // If the first segment after the site collection is a keyword, keywords
+                        // are expected at even positions, otherwise at odd ones. Between keyword
+                        // positions are web names. "Contents" or "Projects" ends the web and
+                        // "Subsites" is skipped. So A\Subsites\B\Contents\Docs\f and
+                        // Subsites\A\Subsites\B\Contents\Docs\f give web "/A/B" and subPath
+                        // "Docs/f". A keyword at a web-name position is taken as a web name.
                         while (split.Length > n)
                         {
                             bool addBackSlash = true;
