@@ -213,9 +213,9 @@ namespace AltaTix
             if (String.IsNullOrEmpty(m_subPath))
                 return false;
 
-            // Only a backslash counts here. "Docs" and "Docs/f" are top folders, but "Docs\f" is
+            // Either slash counts here. "Docs" is a top folder, but "Docs/f" and "Docs\f" are
             // not.
-            return !m_subPath.Contains('\\');
+            return !m_subPath.Contains('\\') && !m_subPath.Contains('/');
         }
 
         public bool IsRoot()
@@ -274,8 +274,10 @@ namespace AltaTix
             int offset = 0;
             // The extra 1 skips the separator after the parent: "\MB\w\a" under "\MB\w" gives "a".
             // A path outside the parent is returned whole.
-            if (m_spPath.StartsWith(path1))
+            if (m_spPath.StartsWith(path1 + "\\"))
                 offset = path1.Length + 1;
+            else if (m_spPath == path1)
+                offset = path1.Length;
 
             return m_spPath.Substring(offset);
         }
