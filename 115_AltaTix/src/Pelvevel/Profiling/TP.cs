@@ -178,7 +178,7 @@ namespace Pelvevel.Profiling
             try
             {
                 string dirPath = Path.GetDirectoryName(filePath);
-                if (!Directory.Exists(dirPath)) Directory.CreateDirectory(dirPath);
+                if (!string.IsNullOrEmpty(dirPath) && !Directory.Exists(dirPath)) Directory.CreateDirectory(dirPath);
                 else
                 {
                     if (File.Exists(filePath)) File.Delete(filePath);
