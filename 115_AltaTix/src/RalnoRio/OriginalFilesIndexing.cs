@@ -52,6 +52,7 @@ namespace RalnoRio
             try
             {
                 PushResponseCount = 0;
+                IndexFailedFiles = new List<FileVersionData>();
                 BackupTime = DateTime.Now;
                 UserLogins = userLogins;
                 UserSIDs = userSIDs;
