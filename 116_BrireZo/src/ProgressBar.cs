@@ -74,6 +74,7 @@ namespace BrireZo
         {
             RTLog.Log("Entered CloseFormInternal.", RTLog.LogLevel.DEBUG_LOW);
             splashForm.Close();
+            splashForm = null;
             RTLog.Log("Leaving CloseFormInternal.", RTLog.LogLevel.DEBUG_LOW);
         }
 
