@@ -539,6 +539,7 @@ namespace BrireZo
             else
             {
                 MessageBox.Show("Failed to import retention tags, please check BrireZo.log for more details.");
+                return;
             }
 
             // Same filter as the send loop, so only rows that were sent are updated. Resetting the
@@ -690,6 +691,7 @@ namespace BrireZo
             else
             {
                 MessageBox.Show("Failed to delete retention tags, please check BrireZo.log for more details.");
+                return;
             }
 
             foreach (DataGridViewRow row in Gridview.Rows)
