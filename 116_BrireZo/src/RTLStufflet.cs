@@ -182,7 +182,7 @@ namespace BrireZo
             u.time_mid = (UInt16) ((u64val >> 32) &  0xffff); //32 to 47 bits
             u.time_hi_and_version = (UInt16)((u64val >> 48) & 0x0FFF) ;
             u.time_hi_and_version |= (1 << 12) ;
-            string cvGuidStr = string.Format("{0, 8:x}-{1, 4:x}-{2, 4:x}-", u.time_low, u.time_mid, u.time_hi_and_version) + CV_RENTATIONTAG_MARKER;
+            string cvGuidStr = string.Format("{0:x8}-{1:x4}-{2:x4}-", u.time_low, u.time_mid, u.time_hi_and_version) + CV_RENTATIONTAG_MARKER;
             return (new Guid( cvGuidStr));
         }
     }
