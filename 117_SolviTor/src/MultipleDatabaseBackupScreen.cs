@@ -764,6 +764,8 @@ namespace SolviTor
                     // the selection.
                     if (_result == DialogResult.Cancel)
                     {
+                        browseListView.Enabled = true;
+                        btn_BkpSelected.Enabled = true;
                         return;
                     }
 
@@ -773,6 +775,10 @@ namespace SolviTor
 
                 // Reached when no models were produced, or after the backup screen has been shown.
                 Hide();
+            }
+            catch (LoginRequiredException)
+            {
+                RerunTask();
             }
             catch (System.Exception ex)
             {
