@@ -435,9 +435,9 @@ namespace SolviTor
 
                     //Sending message to UI for waitscreen
                     SendMessageToUI(LocalizationHelper.getString("Submit_Job_Success"));
-
-                    MessageBox.Show(strSuccessMessage, LocalizationHelper.getString("job_summary_bkp"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
+
+                MessageBox.Show(strSuccessMessage, LocalizationHelper.getString("job_summary_bkp"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
 
 
@@ -656,7 +656,7 @@ namespace SolviTor
             {
                 
                 // While busy, all three buttons are disabled.
-                btn_OK_bkpOptions.Enabled = !value;
+                btn_OK_bkpOptions.Enabled = !value && grpBox_BackupType.Enabled;
                 btn_Close_bkpOptions.Enabled = !value;
                 btn_back.Enabled = !value;
                 if(!value)

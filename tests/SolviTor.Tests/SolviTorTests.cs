@@ -141,6 +141,31 @@ public class SolviTorTests
         Assert.Equal(new[] { "db1", "1", "1" }, new[] { opts.Attribute("DataBaseName").Value, opts.Attribute("backupLevel").Value, opts.Element("dataOpt").Attribute("copyOnly").Value });
     }
 
+    // A subclient whose submit fails still ends with the summary box, which names the failure.
+    [Fact]
+    public void BackupSummaryShowsAFailedSubmit()
+    {
+        Tools("");
+        var model = new BackupOptionsDataModel();
+        model.setSubclientName("default");
+        model.addDatabaseToList("db1");
+        CvSQLProfile p = Profile();
+        var boxes = new List<string>();
+        CvSQLAddInGlobals.getInstance().RunpluginOnREST = false;
+        try
+        {
+            using (var form = new PelvevelBackupOptionsForm(ref p, new List<BackupOptionsDataModel> { model }))
+            using (var timer = new Timer { Interval = 100, Enabled = true })
+            {
+                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray()) { boxes.Add(f.Text); f.Close(); } };
+                Assert.NotEqual(IntPtr.Zero, form.Handle);
+                form.GetType().GetMethod("doJobProcessing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, new System.ComponentModel.DoWorkEventArgs(new ds_BackupOptions { m_sBackupLevel = "FULL" }) });
+            }
+        }
+        finally { CvSQLAddInGlobals.getInstance().RunpluginOnREST = true; }
+        Assert.Equal(new[] { "job summary bkp" }, boxes);
+    }
+
     [Fact]
     public void RestoreRunsQoperationWithTheRestoreRequest()
     {
