@@ -177,10 +177,11 @@ namespace DM2WebDB.Cloud
         private const int FINAL_TABLE_FOR_MONTH = 10;
         private const int FINAL_TABLE_FOR_QUARTER = 30;
         /// <summary>
-        /// These are static, so they keep the last value assigned and every formatting helper reads
-        /// them. They must be set before any amount is formatted.
+        /// These are kept per thread, and each call sets them before any amount is formatted.
         /// </summary>
+        [ThreadStatic]
         private static string CURRENCY_CODE = "USD";
+        [ThreadStatic]
         private static string USER_CULTURE = "en-US";
         private const string CURRENCY = "Currency";
 
@@ -848,8 +849,7 @@ namespace DM2WebDB.Cloud
 
         /// <summary>
         /// With iQuarter 0 the data set must hold at least 11 tables, and with 1 at least 31. Any
-        /// other value takes neither branch, so CURRENCY_CODE keeps its previous value and usePO
-        /// stays empty.
+        /// other value takes neither branch, so CURRENCY_CODE stays USD and usePO stays empty.
         /// </summary>
         private static WebReportMsg.BillingResp getBillingResponse(DataSet ds, int iMonth = 0, int iYear = 0, int iQuarter = 0)
         {
@@ -862,6 +862,7 @@ namespace DM2WebDB.Cloud
             try
             {
                 string usePO = "";
+                CURRENCY_CODE = "USD";
 
                 if (iQuarter == 0) //month-wise
                 {
