@@ -168,8 +168,8 @@ namespace DM2WebDB.CommServ
 
             HttpWebRequest webRequest = createHTTPGetRequest(versionUrl);
 
-            HttpWebResponse httpWebResponse = webRequest.GetResponse() as HttpWebResponse;
             string responseString = string.Empty;
+            using (HttpWebResponse httpWebResponse = webRequest.GetResponse() as HttpWebResponse)
             if (httpWebResponse.StatusCode.Equals(HttpStatusCode.OK))
             {
                 using (StreamReader streamReader = new StreamReader(httpWebResponse.GetResponseStream(), System.Text.Encoding.UTF8))
