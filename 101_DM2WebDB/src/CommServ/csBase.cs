@@ -24,8 +24,8 @@ namespace DM2WebDB.CommServ
     {
         
         /// <summary>
-        /// Query errors are logged and swallowed. On failure the caller gets an empty or partly
-        /// filled table and cannot tell it apart from a query that returned no rows.
+        /// Query errors are logged and rethrown, so the caller can tell a failure from a query that
+        /// returned no rows.
         /// </summary>
         internal DataTable doSelectCheck(string sel)
         {
@@ -63,6 +63,7 @@ namespace DM2WebDB.CommServ
                         log.Error("csBase::doSelect", "InnerException is [{0}]. Error message ...\n\t{1}", e.InnerException.GetType(), e.InnerException.Message);
                         log.DebugLvl("csBase::doSelect", 1, "InnerException [{0}] stack trace \n{1}", e.InnerException.GetType(), e.InnerException.StackTrace);
                     }
+                    throw;
                 }
                 finally
                 {
