@@ -1000,16 +1000,12 @@ namespace DM2WebDB.DorneNia
                     legalhold.backupsetId = (uint)legalholdDetails.Field<int>(dmLegalHold.Columns.BackupsetId.ToString());
                     request.legalHolds.Add(legalhold);
                     Int32 userId = 0;
-                    // A user id of zero or less is rejected only when GetUserInfo reports success.
-                    // If GetUserInfo returns false, the delete still goes ahead with userId 0.
-                    if (dmSecurity.GetUserInfo(ref userId, ref userGUID, ref userName))
+                    // The delete is stopped when GetUserInfo fails or yields a user id of zero or less.
+                    if (!dmSecurity.GetUserInfo(ref userId, ref userGUID, ref userName) || userId <= 0)
                     {
-                        if (userId <= 0)
-                        {
-                            errStr = string.Format("userInformation couldnot be fetched for the user. UserName - [{0}], userGuid - [{1}]", userName, userGUID);
-                            logger.Error("csLegalHold::deleteLegalhold", errStr);
-                            return false;
-                        }
+                        errStr = string.Format("userInformation couldnot be fetched for the user. UserName - [{0}], userGuid - [{1}]", userName, userGUID);
+                        logger.Error("csLegalHold::deleteLegalhold", errStr);
+                        return false;
                     }
                     string spName = "DM2PerformLegalHoldDelete";
                     string xmlText = XMLHelper.encode(request);
