@@ -249,8 +249,8 @@ namespace DM2WebDB.CommServ
 
         /// <summary>
         /// The first cell must hold well-formed XML, or LoadXml throws; nothing here catches it. A
-        /// message is returned only when the root element is CVGui_GenericResp, and that element
-        /// must carry an errorMessage attribute. Any other root gives an empty string.
+        /// message is returned only when the root element is CVGui_GenericResp with an errorMessage
+        /// attribute. Anything else gives an empty string.
         /// </summary>
         internal string getErrorString(DataTable genErrTable)
         {
@@ -260,7 +260,7 @@ namespace DM2WebDB.CommServ
                 string genXMLResponseMessage = genErrTable.Rows.Count > 0 ? genErrTable.Rows[0][0].ToString() : string.Empty;
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(genXMLResponseMessage);
-                if (doc != null && doc.DocumentElement.Name == "CVGui_GenericResp")
+                if (doc != null && doc.DocumentElement.Name == "CVGui_GenericResp" && doc.DocumentElement.Attributes["errorMessage"] != null)
                 {
                     errorMessage = doc.DocumentElement.Attributes["errorMessage"].Value;
                 }
