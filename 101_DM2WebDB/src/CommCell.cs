@@ -61,11 +61,12 @@ namespace DM2WebDB
         if (ccn == -1)
           ccid = 2;
         else {
-          if (cellMap.Count == 0) {
+          if (!cellsLoaded) {
             lock (cellMap) {
               if (cellMap.Count == 0) {
                 new dmClient().GetAllCells();
               }
+              cellsLoaded = cellMap.Count > 0;
             }
           }
           ccid = cellMap.getByKey(ccn); 
