@@ -71,6 +71,8 @@ namespace DM2WebDB.CommServ.SoftwareStore
                         errorCode = 10063,
                         errorMessage = e.ToString()
                     };
+                    logger.DebugLvl("csDataSource::GetStoreCategories", 1, result.errorDetail.errorMessage);
+                    return result;
                 }
 
                 if (results != null && results.Rows != null && results.Rows.Count > 0)
