@@ -124,8 +124,9 @@ namespace DM2WebDB
                             else
                             {
                                 // No rows caches an empty list, so later calls skip the database.
-                                // This call still returns null.
-                                CacheImpl.AddWithNoExpiration(cacheKey, new List<string>());
+                                // This call returns the same empty list.
+                                columnList = new List<string>();
+                                CacheImpl.AddWithNoExpiration(cacheKey, columnList);
                             }
                         }
                     }
