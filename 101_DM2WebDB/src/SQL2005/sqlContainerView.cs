@@ -230,7 +230,7 @@ namespace DM2WebDB.SQL2005
 
                     
 
-                        QuoteSqlValue(vfc.RequestId), QuoteSqlValue(vfc.CriteriaFieldId), dbBase.FormatBooleanForSQL(vfc.IsRange), QuoteSqlValue(vfc.Seperator), vfc.FilterValues.Replace("'", "''"),
+                        QuoteSqlValue(vfc.RequestId), QuoteSqlValue(vfc.CriteriaFieldId), dbBase.FormatBooleanForSQL(vfc.IsRange), QuoteSqlValue(vfc.Seperator), QuoteSqlValue(vfc.FilterValues),
 
                         vfc.GroupId, ((int)vfc.intraFieldOperator));
 
