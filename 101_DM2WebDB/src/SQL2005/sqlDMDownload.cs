@@ -492,7 +492,7 @@ namespace DM2WebDB.SQL2005
 
             DataTable tbl = doSelectCommand(cmd);
 
-            if (tbl != null && tbl.Rows != null)
+            if (tbl != null && tbl.Rows != null && tbl.Rows.Count > 0)
             {
                 // TryParse leaves the count at 0 when the first cell is not a number; for example,
                 // DBNull converts to an empty string.
@@ -518,7 +518,7 @@ namespace DM2WebDB.SQL2005
 
             DataTable tbl = doSelectCommand(cmd);
 
-            if (tbl != null && tbl.Rows != null)
+            if (tbl != null && tbl.Rows != null && tbl.Rows.Count > 0)
             {
                 Int32.TryParse(tbl.Rows[0][0].ToString(), out totalItemCount);
             }
