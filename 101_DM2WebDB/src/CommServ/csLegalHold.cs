@@ -177,7 +177,7 @@ namespace DM2WebDB.CommServ
                 // A date equal to DateTime.MinValue's date means no retain date was given, so null
                 // is passed instead of the date.
                 if (scheduleEnd.Equals(DateTime.MinValue.Date))
-                    objCom.Parameters.AddWithValue("@" + dmLegalHold.Columns.RetainUntil, null);
+                    objCom.Parameters.AddWithValue("@" + dmLegalHold.Columns.RetainUntil, DBNull.Value);
                 else
                     objCom.Parameters.AddWithValue("@" + dmLegalHold.Columns.RetainUntil, retainDate);
                 objCom.Parameters.AddWithValue("@" + dmLegalHold.Columns.UserGUID, UserGUID);
@@ -258,7 +258,7 @@ namespace DM2WebDB.CommServ
                 scheduleEnd = RetainUntil.Date;
                 // DateTime.MinValue's date again stands for no retain date and is sent as null.
                 if (scheduleEnd.Equals(DateTime.MinValue.Date))
-                    objCom.Parameters.AddWithValue("@" + dmLegalHold.Columns.RetainUntil, null);
+                    objCom.Parameters.AddWithValue("@" + dmLegalHold.Columns.RetainUntil, DBNull.Value);
                 else
                     objCom.Parameters.AddWithValue("@" + dmLegalHold.Columns.RetainUntil, RetainUntil);
                 objCom.Parameters.AddWithValue("@" + dmLegalHold.Columns.Attribute, Attribute);
