@@ -349,9 +349,8 @@ namespace DM2WebDB.WebReports
         {
             EvDebugDM2Wrapper Log = LogUtil.getLogger();
             int count = 0;              //number of retry before return failure
-            // The timeout grows after each failure. It starts at 120 s, then becomes 1200 s after
-            // failure 1, 24000 s after failure 2, 720000 s after failure 3 and 288000000 s after
-            // failure 4. It is multiplied by the running count, not reset.
+            // The timeout grows after each failure by the starting 120 s: 240 s after failure 1,
+            // up to 600 s after failure 4.
             int CommandTimeout = 120;    //secs, user variable to avoid SQL timeouts
             bool bRet = false;
 
@@ -389,9 +388,8 @@ namespace DM2WebDB.WebReports
                         {
                             Log.DebugLvl("dmReportHandler::executeCommandInCVCloudDB", 3, "Retrying the sql command for [{0}] time.", count);
 
-                            // The multiplier uses the count after the increment, so the first
-                            // retry multiplies by 10 and the second by 20 on top of that.
-                            CommandTimeout = CommandTimeout * count * 10;
+                            // Each retry adds the first timeout again: 240, 360, 480 and 600 seconds.
+                            CommandTimeout = CommandTimeout + CommandTimeout / count;
                             Log.DebugLvl("dmReportHandler::executeCommandInCVCloudDB", 1, "CommandTime increased to [{0}]sec.", CommandTimeout);
 
                             continue;
@@ -466,9 +464,8 @@ namespace DM2WebDB.WebReports
                         {
                             Log.DebugLvl("dmReportHandler::executeCommandInCVCloudDBforxmlReader", 3, "Retrying the sql command for [{0}] time.", count);
 
-                            // The same growth as the cloud non-query path: 120, 1200, 24000,
-                            // 720000 and 288000000 seconds.
-                            CommandTimeout = CommandTimeout * count * 10;
+                            // The same growth as the cloud non-query path.
+                            CommandTimeout = CommandTimeout + CommandTimeout / count;
                             Log.DebugLvl("dmReportHandler::executeCommandInCVCloudDBforxmlReader", 1, "CommandTime increased to [{0}]sec.", CommandTimeout);
 
                             continue;
@@ -533,9 +530,9 @@ namespace DM2WebDB.WebReports
                         {
                             Log.DebugLvl("dmReportHandler::executeCommandInLicDB", 3, "Retrying the sql command for [{0}] time.", count);
 
-                            // The timeout grows to 1200, 24000, 720000 and then 288000000 seconds
-                            // across the retries.
-                            CommandTimeout = CommandTimeout * count * 10;
+                            // The timeout grows to 240, 360, 480 and then 600 seconds across the
+                            // retries.
+                            CommandTimeout = CommandTimeout + CommandTimeout / count;
                             Log.DebugLvl("dmReportHandler::executeCommandInLicDB", 1, "CommandTime increased to [{0}]sec.", CommandTimeout);
 
                             continue;
