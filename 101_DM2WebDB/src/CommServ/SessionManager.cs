@@ -32,8 +32,7 @@ namespace DM2WebDB.CommServ
         public SessionManager(int sessionCheckTimeout)
         {
             this.sessionCheckTimeout = sessionCheckTimeout;
-            // The interval is in milliseconds. The parameterless constructor passes 240, so by
-            // default the check runs about every quarter second.
+            // The interval is in milliseconds; the parameterless constructor passes four minutes.
             timeoutTimer = new System.Timers.Timer(this.sessionCheckTimeout);
             timeoutTimer.Elapsed += new ElapsedEventHandler(timeoutTimer_Elapsed);
             timeoutTimer.Enabled = true;
@@ -97,7 +96,7 @@ namespace DM2WebDB.CommServ
         }
 
         public SessionManager()
-            : this(240)
+            : this(240 * 1000)
         {
         }
 
