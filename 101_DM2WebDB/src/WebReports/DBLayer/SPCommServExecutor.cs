@@ -1216,8 +1216,8 @@ namespace DM2WebDB.WebReports.DBLayer
             try
             {
                 // Picks the most recent credentials among enabled users whose flags contain all
-                // bits of 67. The refs change only when a row is found. The method's return value
-                // stays false in every path.
+                // bits of 67. The refs change, and the method returns true, only when a row is
+                // found.
                 SqlCommand cmd = new SqlCommand("SELECT TOP 1 login, userGUID from UMUsers WHERE (FLAGS & 67) = 67 AND enabled = 1 ORDER BY credSetTime DESC");
                 cmd.CommandType = CommandType.Text;
 
@@ -1228,7 +1228,7 @@ namespace DM2WebDB.WebReports.DBLayer
                 {
                     userName = Convert.ToString(dataTable.Rows[0][0]);
                     userGUID = Convert.ToString(dataTable.Rows[0][1]);
-
+                    result = true;
                 }
             }
             catch (Exception ex)
