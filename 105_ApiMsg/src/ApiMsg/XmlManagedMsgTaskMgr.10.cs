@@ -19,6 +19,7 @@ namespace ApiMsg
 
         private GenericResp errorField;
 
+        [global::XmlManagedMsg.SensitiveAttribute()]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.ProtoMemberAttribute(2977244L)]
         public string privateKey
@@ -302,6 +303,10 @@ namespace ApiMsg
                     {
                         switch (((int)(attributeName)))
                         {
+                            case ((int)(global::XmlManagedMsg.AttributeEnum.SENSITIVE)):
+                            {
+                                return new global::XmlManagedMsg.SensitiveAttribute();
+                            }
                             case ((int)(global::XmlManagedMsg.AttributeEnum.XmlAttribute)):
                             {
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
