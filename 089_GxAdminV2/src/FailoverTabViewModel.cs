@@ -631,7 +631,7 @@ namespace GxAdminV2
                             {
                                 DateTime lastSyncTime = DateTime.ParseExact(PassiveNodes.SingleOrDefault(x => x.NameString == this.FailoverSelectedNode).LastSyncTimeString, "d MMMM yyyy HH:mm:ss", null);
                                 TimeSpan timeElapsedSinceLastSync = (DateTime.Now - lastSyncTime);
-                                message = String.Format(StringResources.GxAdmin_Failover_Sync_Failed, timeElapsedSinceLastSync.Hours, timeElapsedSinceLastSync.Minutes, timeElapsedSinceLastSync.Seconds);
+                                message = String.Format(StringResources.GxAdmin_Failover_Sync_Failed, (int)timeElapsedSinceLastSync.TotalHours, timeElapsedSinceLastSync.Minutes, timeElapsedSinceLastSync.Seconds);
                             }
                             catch (Exception exception)
                             {
