@@ -1237,6 +1237,7 @@ namespace GxAdminV2
             {
                 MessageBox.Show(string.Format(Properties.StringResources.GxAdmin_MessageBox_DumpProcessFailureMsg, ex.Message),
                         Properties.StringResources.GxAdmin_MessageBox_ErrorHeader, MessageBoxButton.OK, MessageBoxImage.Hand);
+                return;
             }
             e.Result = paramsList;
         }
@@ -1244,6 +1245,8 @@ namespace GxAdminV2
         private void dumpproc_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e)
         {
             object[] paramsList = e.Result as object[];
+            if (paramsList == null)
+                return;
             string name = paramsList[2].ToString();
             string location = paramsList[1].ToString();
             string pid = paramsList[0].ToString();
