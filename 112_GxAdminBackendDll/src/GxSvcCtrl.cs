@@ -663,19 +663,19 @@ namespace GxAdminBackendDll
             {
                 GxLogger.ErrorWithException(funcName, ioe, "Service start attempt for service {0} raised an InvalidOperationException", svcname);
                 ioe.Data["Service"] = svcname;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Start failed \n ", ioe, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, svcname) + " : Start failed \n ", ioe, GxError.ERROR);
             }
             catch (System.ServiceProcess.TimeoutException te)
             {
                 GxLogger.ErrorWithException(funcName, te, "Service start attempt for service {0} or one of the services it depends upon timed out", svcname);
                 te.Data["Service"] = svcname;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Start failed \n ", te, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, svcname) + " : Start failed \n ", te, GxError.ERROR);
             }
             catch (Exception e)
             {
                 GxLogger.ErrorWithException(funcName, e, "Service start attempt for service {0} raised an exception", svcname);
                 e.Data["Service"] = svcname;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Start failed \n ", e, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, svcname) + " : Start failed \n ", e, GxError.ERROR);
             }
             finally
             {
@@ -780,19 +780,19 @@ namespace GxAdminBackendDll
             {
                 GxLogger.ErrorWithException(funcName, ioe, "Service start attempt for service {0} raised an InvalidOperationException", name);
                 ioe.Data["Service"] = name;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Start failed \n ", ioe, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, name) + " : Start failed \n ", ioe, GxError.ERROR);
             }
             catch (System.ServiceProcess.TimeoutException te)
             {
                 GxLogger.ErrorWithException(funcName, te, "Service start attempt for service {0} or one of the services it depends upon timed out", name);
                 te.Data["Service"] = name;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Start failed \n ", te, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, name) + " : Start failed \n ", te, GxError.ERROR);
             }
             catch (Exception e)
             {
                 GxLogger.ErrorWithException(funcName, e, "Service start attempt for service {0} raised an exception", name);
                 e.Data["Service"] = name;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Start failed \n ", e, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, name) + " : Start failed \n ", e, GxError.ERROR);
             }
             finally
             {
@@ -861,19 +861,19 @@ namespace GxAdminBackendDll
             {
                 GxLogger.ErrorWithException(funcName, ioe, "Service start attempt for service {0} raised an InvalidOperationException", name);
                 ioe.Data["Service"] = name;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Start failed \n ", ioe, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, name) + " : Start failed \n ", ioe, GxError.ERROR);
             }
             catch (System.ServiceProcess.TimeoutException te)
             {
                 GxLogger.ErrorWithException(funcName, te, "Service start attempt for service {0} or one of the services it depends upon timed out", name);
                 te.Data["Service"] = name;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Start failed \n ", te, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, name) + " : Start failed \n ", te, GxError.ERROR);
             }
             catch (Exception e)
             {
                 GxLogger.ErrorWithException(funcName, e, "Service start attempt for service {0} raised an exception", name);
                 e.Data["Service"] = name;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Start failed \n ", e, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, name) + " : Start failed \n ", e, GxError.ERROR);
             }
         }
 
@@ -1278,20 +1278,20 @@ namespace GxAdminBackendDll
                 GxLogger.ErrorWithException(funcName, ioe, 
                     "Service stop attempt for service {0} raised an exception (Service not found)", name);
                 ioe.Data["Service"] = name;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Stop failed \n ", ioe, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, name) + " : Stop failed \n ", ioe, GxError.ERROR);
             }
             catch (System.ServiceProcess.TimeoutException te)
             {
                 GxLogger.ErrorWithException(funcName, te, 
                     "Service stop attempt for service {0} or one of its dependent services timed out", name);
                 te.Data["Service"] = name;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Stop failed \n ", te, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, name) + " : Stop failed \n ", te, GxError.ERROR);
             }
             catch (Exception e)
             {
                 GxLogger.ErrorWithException(funcName, e, "Service stop attempt for service {0} raised an exception", name);
                 e.Data["Service"] = name;
-                throw new GxException(ctrl.DisplayName.Substring(0, ctrl.DisplayName.IndexOf("(")) + " : Stop failed \n ", e, GxError.ERROR);
+                throw new GxException(GetServiceLabel(ctrl, name) + " : Stop failed \n ", e, GxError.ERROR);
             }
         }
 
