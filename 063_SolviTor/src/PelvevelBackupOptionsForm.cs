@@ -302,11 +302,10 @@ namespace SolviTor
                     AddinLogger.Logger.Debug("PelvevelBackupOptionsForm.doJobProcessing", "Backup job started with jobID :" + sJobId);
                     sSummaryMesssageDetail = sSummaryMesssageDetail + Environment.NewLine + string.Format(LocalizationHelper.getString("job_submit_success"), sJobId, oModel.getSubclientName());
                     SendMessageToUI(LocalizationHelper.getString("Submit_Job_Success"));
-
-                    // The summary accumulates across subclients, so after each successful submit
-                    // the box shows every result so far.
-                    MessageBox.Show(sSummaryMesssageDetail, LocalizationHelper.getString("job_summary_bkp"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
+
+                // The summary accumulates across subclients and is shown once, after the last.
+                MessageBox.Show(sSummaryMesssageDetail, LocalizationHelper.getString("job_summary_bkp"), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (LoginRequiredException expLogin)
             {
@@ -488,7 +487,7 @@ namespace SolviTor
         {
             try
             {
-                btn_OK_bkpOptions.Enabled = !value;
+                btn_OK_bkpOptions.Enabled = !value && grpBox_BackupType.Enabled;
                 btn_Close_bkpOptions.Enabled = !value;
                 btn_back.Enabled = !value;
                 // When waiting ends, Back returns to its constructor-time state rather than simply
