@@ -702,6 +702,10 @@ namespace SolviTor
 
                 Hide();
             }
+            catch (LoginRequiredException)
+            {
+                RerunTask();
+            }
             catch (Exception backupException)
             {
                 AddinLogger.Logger.Debug(CvSQLAddInUtils.GetCurrentMethod(), "Exception caught : " + backupException.Message);
