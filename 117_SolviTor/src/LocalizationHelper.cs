@@ -98,7 +98,7 @@ namespace SolviTor
 
         public static void Initialize()
         {
-            string cuu = CultureInfo.CurrentCulture.Name;
+            string cuu = "en-US";
             Initialize(cuu);
         }
 
@@ -154,8 +154,8 @@ namespace SolviTor
         // Return Resource Data based on Key as input
         public static string getString(string name)
         {
-            // Lazy start: a lookup with no prior Initialize call initializes from the current
-            // culture.
+            // Lazy start: a lookup with no prior Initialize call initializes with the English
+            // default.
             if (!m_initialized)
             {
                 Initialize();
