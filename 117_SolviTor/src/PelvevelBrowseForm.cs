@@ -258,6 +258,12 @@ namespace SolviTor
                     CleanupForm();
                     return;
                 }
+                if (e.Error is LoginRequiredException)
+                {
+                    this.CleanupForm();
+                    RerunTask();
+                    return;
+                }
                 if (e.Error != null)
                 {
                     CvSQLAddInUtils.showMessageBox(e.Error);
