@@ -77,7 +77,7 @@ public class UserDefinedFunctions
         catch (TimeZoneNotFoundException)
         {
             // unsupported local timezone, convert to client local time
-            return TimeZoneInfo.ConvertTime(UTCDateTime, TimeZoneInfo.Local);
+            return TimeZoneInfo.ConvertTimeFromUtc(UTCDateTime, TimeZoneInfo.Local);
         }
     }
 
@@ -101,8 +101,8 @@ public class UserDefinedFunctions
         }
         catch (TimeZoneNotFoundException)
         {
-            // unsupported local timezone, convert to client local time
-            return TimeZoneInfo.ConvertTime(LocalDateTime, TimeZoneInfo.Local);
+            // unsupported timezone, convert from server local time
+            return TimeZoneInfo.ConvertTimeToUtc(LocalDateTime, TimeZoneInfo.Local);
         }
     }
 

@@ -24,7 +24,7 @@ public class CVLicensingTests
     {
         var t = new DateTime(2008, 11, 1, 10, 0, 0);
         Assert.Equal(new DateTime(2008, 11, 1, 1, 0, 0), UserDefinedFunctions.LocalToUTCDateTimeConversion(t, "W. Australia Standard Time"));
-        Assert.Equal(TimeZoneInfo.ConvertTime(t, TimeZoneInfo.Local), UserDefinedFunctions.UTCToLocalDateTimeConversion(t, "No/Such_Zone"));
+        Assert.Equal(TimeZoneInfo.ConvertTimeFromUtc(t, TimeZoneInfo.Local), UserDefinedFunctions.UTCToLocalDateTimeConversion(t, "No/Such_Zone"));
         Assert.Equal(1, UserDefinedFunctions.IsInvalidTime(new DateTime(2024, 3, 31, 2, 30, 0), "Europe/Berlin"));
         Assert.Equal(0, UserDefinedFunctions.IsInvalidTime(new DateTime(2024, 3, 31, 3, 30, 0), "Europe/Berlin"));
     }
