@@ -43,11 +43,12 @@ namespace msclr.interop
 
         private void destroy()
         {
-            // Guards against freeing a zero handle, but _ip is not reset after freeing, so
-            // disposing twice frees the same block twice.
+            // Guards against freeing a zero handle; _ip is reset after freeing, so disposing
+            // twice frees the block once.
             if (_ip != IntPtr.Zero)
             {
                 Marshal.FreeHGlobal(_ip);
+                _ip = IntPtr.Zero;
             }
         }
 
