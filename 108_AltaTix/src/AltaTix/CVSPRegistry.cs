@@ -728,9 +728,11 @@ namespace AltaTix
         
         public static Dictionary<string, object> GetAllRegistryValues(string regPath)
         {
-            // A missing key gives null here and the next line throws NullReferenceException. Value
-            // names are unique within a key, so ToDictionary does not meet a duplicate.
+            // A missing key gives an empty dictionary. Value names are unique within a key, so
+            // ToDictionary does not meet a duplicate.
             RegistryKey regKey = Registry.LocalMachine.OpenSubKey(regPath);
+            if (regKey == null)
+                return new Dictionary<string, object>();
 
             var dict = regKey.GetValueNames().ToDictionary(name => name, regKey.GetValue);
 
