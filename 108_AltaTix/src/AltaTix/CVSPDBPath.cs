@@ -669,7 +669,7 @@ namespace AltaTix
             // If m_spPath does not start with the parent path, the whole path is used. The +1
             // skips the separator.
             if (m_spPath.StartsWith(sParentSPPath))
-                nIndexOfSubSPPath = sParentSPPath.Length + 1;
+                nIndexOfSubSPPath = Math.Min(sParentSPPath.Length + 1, m_spPath.Length);
 
             sTempRelativePath = m_spPath.Substring(nIndexOfSubSPPath);
             sRelativePath = GenerateXmlDecodedPath(sTempRelativePath);
