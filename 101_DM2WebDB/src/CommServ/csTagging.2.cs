@@ -169,8 +169,8 @@ namespace DM2WebDB.CommServ
 
         /// <summary>
         /// Returns the first cell of the first result row as the error code. It returns an empty
-        /// string when there are no rows or the call throws, and a fixed message when the stored
-        /// procedure cannot be resolved.
+        /// string when there are no rows, and a fixed message when the stored procedure cannot be
+        /// resolved or the call throws.
         /// </summary>
         internal string SaveTag(string tagOperationXml)
         {
@@ -198,7 +198,8 @@ namespace DM2WebDB.CommServ
             }
             catch (Exception ex)
             {
-                logger.DebugLvl("csTagging::SaveTag", 1, "Unexpected error occurred: [{0}]", ex.ToString());
+                logger.Error("csTagging::SaveTag", "Unexpected error occurred: [{0}]", ex.ToString());
+                errorCode = "Unexpected error while performing save tag operation.";
             }
            
             return errorCode;
