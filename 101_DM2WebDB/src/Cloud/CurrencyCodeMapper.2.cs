@@ -36,7 +36,7 @@ namespace DM2WebDB.Cloud
             SymbolsByCode = new Dictionary<string, string>();
             var cultures = CultureInfo
                 .GetCultures(CultureTypes.SpecificCultures)
-                .Select(x => new RegionInfo(x.LCID));
+                .Select(x => new RegionInfo(x.Name));
 
             foreach (var culture in cultures)
                 if (!SymbolsByCode.ContainsKey(culture.ISOCurrencySymbol))
