@@ -515,9 +515,12 @@ namespace DM2WebDB.WebReports
                     {
                         using (XmlReader reader = cmd.ExecuteXmlReader())
                         { //Execute the stored prodcedure
-                            while (reader.Read())
+                            while (!reader.EOF)
                             {
-                                retVal = retVal + reader.ReadOuterXml();
+                                if (reader.NodeType == XmlNodeType.Element)
+                                    retVal = retVal + reader.ReadOuterXml();
+                                else
+                                    reader.Read();
                             }
 
                         }
