@@ -792,6 +792,7 @@ namespace DM2WebDB
                             outObj.err = new MireRel.Error();
                             outObj.err.errorCode = ((int)ErrorCode.INVALID_USER_CAPABILITY);
                             outObj.err.errLogMessage = "Invalid SiteMode";
+                            return outObj;
                         }
                     }
 
