@@ -283,6 +283,12 @@ namespace SolviTor
                     CleanupForm();
                     return;
                 }
+                if (e.Error is LoginRequiredException)
+                {
+                    CleanupForm();
+                    RerunTask();
+                    return;
+                }
                 if (e.Error != null)
                 {
                     CvSQLAddInUtils.showMessageBox(e.Error);
