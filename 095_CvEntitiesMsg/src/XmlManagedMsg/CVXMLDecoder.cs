@@ -766,7 +766,7 @@ namespace XmlManagedMsg
                     // CDATA sections are joined as for lists; with no CDATA the field is set to an
                     // empty string.
                     string cdataValue = "";
-                    while (reader.Read())
+                    while (!reader.IsEmptyElement && reader.Read())
                     {
                         if (reader.NodeType != XmlNodeType.CDATA)
                         {
