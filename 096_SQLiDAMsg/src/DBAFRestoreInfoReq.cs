@@ -374,7 +374,7 @@ namespace SQLiDAMsg
 
 
 		/// <summary>
-		/// Mirrors the attributes on the properties. REQUIRED gives the XML attribute marker for
+		/// Mirrors the attributes on the properties. XMLATTRIBUTE gives the XML attribute marker for
 		/// the three attribute fields, and FORM gives the unqualified element for
 		/// dbLastRestoreInfo. Any other attribute name on a known id returns null without asking
 		/// the base class.
@@ -388,7 +388,7 @@ namespace SQLiDAMsg
 				{
 					switch(attributeName)
 					{
-					case AttributeEnum.REQUIRED:
+					case AttributeEnum.XMLATTRIBUTE:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.PROTO_MEMBER:
 						return new ProtoMember(8319360);
@@ -420,7 +420,7 @@ namespace SQLiDAMsg
 				{
 					switch(attributeName)
 					{
-					case AttributeEnum.REQUIRED:
+					case AttributeEnum.XMLATTRIBUTE:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.PROTO_MEMBER:
 						return new ProtoMember(12831888);
@@ -438,7 +438,7 @@ namespace SQLiDAMsg
 				{
 					switch(attributeName)
 					{
-					case AttributeEnum.REQUIRED:
+					case AttributeEnum.XMLATTRIBUTE:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.PROTO_MEMBER:
 						return new ProtoMember(11080059);

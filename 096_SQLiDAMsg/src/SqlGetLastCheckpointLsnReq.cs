@@ -307,7 +307,7 @@ namespace SQLiDAMsg
 
 
 		/// <summary>
-		/// REQUIRED returns the XML attribute marker matching the declared XmlAttribute. Other
+		/// XMLATTRIBUTE returns the XML attribute marker matching the declared XmlAttribute. Other
 		/// attribute names on these ids return null rather than reaching the base class.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -319,7 +319,7 @@ namespace SQLiDAMsg
 				{
 					switch(attributeName)
 					{
-					case AttributeEnum.REQUIRED:
+					case AttributeEnum.XMLATTRIBUTE:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.PROTO_MEMBER:
 						return new ProtoMember(11373916);
@@ -336,7 +336,7 @@ namespace SQLiDAMsg
 				{
 					switch(attributeName)
 					{
-					case AttributeEnum.REQUIRED:
+					case AttributeEnum.XMLATTRIBUTE:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.PROTO_MEMBER:
 						return new ProtoMember(3050537);
@@ -354,7 +354,7 @@ namespace SQLiDAMsg
 				{
 					switch(attributeName)
 					{
-					case AttributeEnum.REQUIRED:
+					case AttributeEnum.XMLATTRIBUTE:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case AttributeEnum.PROTO_MEMBER:
 						return new ProtoMember(12831888);
