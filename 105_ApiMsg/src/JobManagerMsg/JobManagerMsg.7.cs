@@ -264,14 +264,14 @@ public class JMUpdateClientAccessControl:ProcessingInfoBase {
 			
 			case 5:
 				if (fieldId == 13885545){
-					return new Fdef("accessedClientId",XmlManagedMsg.PrimitiveType.INTEGER,13885545,false,false);
+					return new Fdef("accessedClientId",XmlManagedMsg.PrimitiveType.LONG,13885545,false,false);
 				} else {
 					break;
 				}
 			
 			case 7:
 				if (fieldId == 8124217){
-					return new Fdef("privilegedClientId",XmlManagedMsg.PrimitiveType.INTEGER,8124217,false,false);
+					return new Fdef("privilegedClientId",XmlManagedMsg.PrimitiveType.LONG,8124217,false,false);
 				} else {
 					break;
 				}
@@ -297,8 +297,8 @@ public class JMUpdateClientAccessControl:ProcessingInfoBase {
 	public override List<Fdef> getAllFields() {
 		List<Fdef> fields = base.getAllFields();
 		fields.Add(new Fdef("jobID",XmlManagedMsg.PrimitiveType.LONG,633240,false,false));
-		fields.Add(new Fdef("privilegedClientId",XmlManagedMsg.PrimitiveType.INTEGER,8124217,false,false));
-		fields.Add(new Fdef("accessedClientId",XmlManagedMsg.PrimitiveType.INTEGER,13885545,false,false));
+		fields.Add(new Fdef("privilegedClientId",XmlManagedMsg.PrimitiveType.LONG,8124217,false,false));
+		fields.Add(new Fdef("accessedClientId",XmlManagedMsg.PrimitiveType.LONG,13885545,false,false));
 		fields.Add(new Fdef("token",XmlManagedMsg.PrimitiveType.STRING,9878009,false,false));
 		return fields;
 	}
