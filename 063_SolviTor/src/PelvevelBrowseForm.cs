@@ -264,12 +264,12 @@ namespace SolviTor
                     btn_RecoverSelected.Enabled = true;
                     btn_ApplyCopyPrecedence.Enabled = true;
                     this.Cursor = Cursors.Arrow;
+                    EnableCloseButton();
                 }));
                 txt_Progress.Invoke(new Action(() =>
                 {
                     txt_Progress.Text = "";
                 }));
-                this.Invoke(new Action(EnableCloseButton));
             }
         }
 

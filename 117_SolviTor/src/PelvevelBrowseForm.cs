@@ -239,12 +239,12 @@ namespace SolviTor
                     // Replaces the AppStarting cursor the designer sets for the whole form during
                     // loading.
                     this.Cursor = Cursors.Arrow;
+                    EnableCloseButton();
                 }));
                 this.txt_Progress.Invoke(new Action(() =>
                 {
                     this.txt_Progress.Text = "";
                 }));
-                this.Invoke(new Action(EnableCloseButton));
             }
           }
 
