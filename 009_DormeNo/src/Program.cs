@@ -231,21 +231,6 @@ namespace DormeNo
                 // below.
                 p.GacInstall(sAssemblyPath);
 
-                string sAssemblyName = "";
-                // This is the file name without its extension. For example,
-                // C:\libs\Foo.Bar.dll gives "Foo.Bar". With no backslash or no dot, the name stays
-                // empty. The check below uses the assembly's own name instead.
-                int nLastIndex = sAssemblyPath.LastIndexOf('\\');
-                if (nLastIndex != -1)
-                {
-                    string sName = sAssemblyPath.Substring(nLastIndex + 1);
-                    int nLastDot = sName.LastIndexOf('.');
-                    if (nLastDot != -1)
-                    {
-                        sAssemblyName = sName.Substring(0, nLastDot);
-                    }
-                }
-
                 //Check if assemebly is registered correctly in GAC.
                 if (!IsInGac(a.GetName().Name))
                 {
