@@ -110,10 +110,7 @@ namespace CvSQLStudioConfig
                     {
                         int superiorVershion = Run.getSuperiorVersion();
                         InternalLogger.Logger.trace("Configure the plugin for given version [{0}].", superiorVershion);
-                        if (!Run.ConfigurePlugin(superiorVershion))
-                        {
-                            throw new Exception("Failed to configure the plugin for version [" + superiorVershion + "].");
-                        }
+                        Run.ConfigurePlugin(superiorVershion);
                     }
                     else
                     {
@@ -121,10 +118,8 @@ namespace CvSQLStudioConfig
                         foreach(int version in versionList)
                         {
                             InternalLogger.Logger.trace("Configure the plugin for given version [{0}].", version);
-                            if (!Run.ConfigurePlugin(version))
-                            {
-                                throw new Exception("Failed to configure the plugin for version [" + version + "].");
-                            }
+                            // The bool result is ignored; only an exception changes the outcome.
+                            Run.ConfigurePlugin(version);
                         }
                     }
 
@@ -139,10 +134,7 @@ namespace CvSQLStudioConfig
                 {
                     int superiorVershion = Run.getSuperiorVersion();
                     InternalLogger.Logger.trace("Configure the plugin for given version [{0}].", superiorVershion);
-                    if (!Run.ConfigurePlugin(superiorVershion))
-                    {
-                        throw new Exception("Failed to configure the plugin for version [" + superiorVershion + "].");
-                    }
+                    Run.ConfigurePlugin(superiorVershion);
 
                     InternalLogger.Logger.trace("Plugin Installed Successfully.");
                     Console.WriteLine("Plugin Installed Successfully.");
@@ -155,10 +147,7 @@ namespace CvSQLStudioConfig
                     // unsupported.
                     Int32 version = Run.optionParser.getPluginVersion("p");
                     InternalLogger.Logger.trace("Configure the plugin for given version [{0}].", version);
-                    if (!Run.ConfigurePlugin(version))
-                    {
-                        throw new Exception("Failed to configure the plugin for version [" + version + "].");
-                    }
+                    Run.ConfigurePlugin(version);
 
                     InternalLogger.Logger.trace("Plugin Installed Successfully.");
                     Console.WriteLine("Plugin Installed Successfully.");
@@ -535,7 +524,7 @@ CvSQLStudioConfig /m /kl /sc ";
             // Short-circuits: a step returning false skips the rest.
             if (!plugin.PreConfigure() || !plugin.Configure() || !plugin.PostConfigure())
             {
-                return false;
+                throw new Exception("Failed to configure the plugin for version [" + nVersion + "].");
             }
             return true;
         }
