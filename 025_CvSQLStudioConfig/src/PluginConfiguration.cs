@@ -270,14 +270,14 @@ namespace CvSQLStudioConfig
                 string strStandardError = errorTask != null ? errorTask.Result : proc.StandardError.ReadToEnd();
                 if (!String.IsNullOrEmpty(strStandardError))
                 {
-                    InternalLogger.Logger.warn(String.Format("{0} ", strStandardError.Replace("{", "{{").Replace("}", "}}")));
+                    InternalLogger.Logger.warn("{0} ", strStandardError);
                 }
                 StandardError = strStandardError;
 
                 string strStandardOutput = outputTask != null ? outputTask.Result : proc.StandardOutput.ReadToEnd();
                 if (!String.IsNullOrEmpty(strStandardOutput))
                 {
-                    InternalLogger.Logger.warn(String.Format("{0} ", strStandardOutput.Replace("{", "{{").Replace("}", "}}")));
+                    InternalLogger.Logger.warn("{0} ", strStandardOutput);
                 }
                 StandardOutput = strStandardOutput;
 
