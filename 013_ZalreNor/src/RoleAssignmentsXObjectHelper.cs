@@ -23,7 +23,6 @@ namespace ZalreNor
     {
         #region Private Fields and Properties
 
-        private const int K_BatchSize = 100;
         private RALNEREXSqlSessionWrapper SQLSession { get; set; }
         private Guid m_guidScopeCur = Guid.Empty;
 
@@ -60,35 +59,22 @@ namespace ZalreNor
         {
             try
             {
-                bool bStop = false;
-                while (!bStop)
+                // The query parameters come only from BackupManager and ExportObject,
+                // so a second run would return the same rows; the query runs once.
+                using (SqlCommand command = GetNextBatchQuery())
                 {
-                    int recordsRead = 0;
-
-                    using (SqlCommand command = GetNextBatchQuery())
+                    using (SqlDataReader reader = SQLSession.ExecuteReader(command))
                     {
-                        using (SqlDataReader reader = SQLSession.ExecuteReader(command))
+                        if (reader != null)
                         {
-                            if (reader == null)
-                            {
-                                bStop = true;
-                                continue;
-                            }
-
                             while (reader.Read())
                             {
                                 XElement xSPRoleAssignment = GetSPRoleAssignmentXNode(reader);
                                 if (xSPRoleAssignment != null)
                                     this.ExportObject.SPObjectNode.Add(xSPRoleAssignment);
-
-                                recordsRead++;
                             }
 
                             reader.Close();
-
-                            // The query parameters come only from BackupManager and ExportObject,
-                            // so a second run would return the same rows; one pass ends the loop.
-                            bStop = true;
                         }
                     }
                 }

@@ -21,7 +21,6 @@ namespace ZalreNor
     {
         #region Private Fields and Properties
 
-        private const int K_BatchSize = 100;
         private RALNEREXSqlSessionWrapper SQLSession { get; set; }
         /// <summary>
         /// This field is never assigned in this class, so it stays -1.
@@ -59,35 +58,22 @@ namespace ZalreNor
         {
             try
             {
-                bool bStop = false;
-                while (!bStop)
+                // The query parameters come only from BackupManager and ExportObject,
+                // so a second run would return the same rows; the query runs once.
+                using (SqlCommand command = GetNextBatchQuery())
                 {
-                    int recordsRead = 0;
-
-                    using (SqlCommand command = GetNextBatchQuery())
+                    using (SqlDataReader reader = SQLSession.ExecuteReader(command))
                     {
-                        using (SqlDataReader reader = SQLSession.ExecuteReader(command))
+                        if (reader != null)
                         {
-                            if (reader == null)
-                            {
-                                bStop = true;
-                                continue;
-                            }
-
                             while (reader.Read())
                             {
                                 XElement xSPRolesX = GetSPRoleXNode(reader);
                                 if (xSPRolesX != null)
                                     ExportObject.SPObjectNode.Add(xSPRolesX);
-                                   
-                                recordsRead++;
                             }
 
                             reader.Close();
-
-                            // The query parameters come only from BackupManager and ExportObject,
-                            // so a second run would return the same rows; one pass ends the loop.
-                            bStop = true;
                         }
                     }
                 }
