@@ -127,9 +127,6 @@ namespace CvRTCServer
                     {
                         RTCServer.logger.LogFunction(LogFilterType.TextFileDebug, "GetConnectionIds", 0, "connected user {0}", guid);
                     }
-                }
-                lock (syncObj)
-                {
                     List<string> ids = userGuids.Intersect(userGuidToConnId.Keys).ToList();
                     RTCServer.logger.LogFunction(LogFilterType.TextFileDebug, "GetConnectionIds", 0, "Commands will be dispatched to connected users {0} ", String.Join(",", ids.ToArray()));
                     IEnumerable<List<string>> connectionIds = ids.Select(guid => userGuidToConnId[guid].ToList()).ToList();
