@@ -152,12 +152,7 @@ namespace DM2WebLib
         public virtual void Add(string str)
         {
             // Queued like WriteLine; starts the writer thread if it is not running yet.
-            if (processThread == null)
-            {
-                processThread = new Thread(Process);
-                processThread.Start();
-            }
-            strings.Add(str);
+            WriteLine(str);
         }
 
         private void Process()
