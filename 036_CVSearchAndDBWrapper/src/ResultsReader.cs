@@ -172,11 +172,7 @@ namespace CVSearchAndDBWrapper
                             sb.AppendFormat("Results XML Parsing from result XML File:[{0}] FAILED ", xmlFileStream.Name);
                             Logger.instance().DebugLvl(methodName, (int)Diagnostics.DebugLevel.DBG_ENTERING, sb.ToString());
                             sb = null;
-                            totalPageCount--;
-                            if (totalPageCount == currResultPageCount)
-                            {
-                                OnResultPageFetch(null, true);
-                            }
+                            SkipFailedPage();
                         }
                     }
                 }
@@ -189,12 +185,21 @@ namespace CVSearchAndDBWrapper
                     // A malformed file is skipped as one that fails to parse; anything else ends the walk.
                     if (!(exp is XmlException))
                         throw;
-                    totalPageCount--;
-                    if (totalPageCount == currResultPageCount)
-                    {
-                        OnResultPageFetch(null, true);
-                    }
+                    SkipFailedPage();
                 }
+            }
+        }
+
+        /// <summary>
+        /// A file that fails to parse no longer counts toward the total. When it was the last one
+        /// outstanding, subscribers get the null final page.
+        /// </summary>
+        private void SkipFailedPage()
+        {
+            totalPageCount--;
+            if (totalPageCount == currResultPageCount)
+            {
+                OnResultPageFetch(null, true);
             }
         }
 
