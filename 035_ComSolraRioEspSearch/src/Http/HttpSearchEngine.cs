@@ -184,11 +184,7 @@ namespace Com.SolraRio.Esp.Search.Http
 				{
 					retValue = param.Name + "=" + HttpUtility.UrlEncode(param.StringValue, Encoding.GetEncoding(enc.StringValue));
 				}
-				catch (NotSupportedException endsb) 
-				{
-					retValue = param.Name + "=" + HttpUtility.UrlEncode(param.StringValue);
-				}
-				catch (ArgumentException encae) 
+				catch (Exception encex) when (encex is NotSupportedException || encex is ArgumentException)
 				{
 					retValue = param.Name + "=" + HttpUtility.UrlEncode(param.StringValue);
 				}
