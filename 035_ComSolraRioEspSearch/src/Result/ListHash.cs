@@ -188,6 +188,8 @@ namespace Com.SolraRio.Esp.Search.Result
 			ArrayList vals = new ArrayList(GetValues(key));
 			GetValues(key).Clear();
 			CleanupKey(key);
+			// The values still held under other keys; the loop below does not change them.
+			ArrayList remaining = reversible ? null : (ArrayList) Values;
 			System.Collections.IEnumerator e = vals.GetEnumerator();
 			while (e.MoveNext())
 			{
@@ -200,7 +202,7 @@ namespace Com.SolraRio.Esp.Search.Result
 						empties.Add(val);
 					}
 				}
-				else if (!empties.Contains(val) && !((ArrayList) Values).Contains(val))
+				else if (!empties.Contains(val) && !remaining.Contains(val))
 				{
 					empties.Add(val);
 				}
