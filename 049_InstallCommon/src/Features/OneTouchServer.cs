@@ -287,24 +287,24 @@ namespace InstallCommon.Features
                 result = false;
 
             CommonUtils.Log("Unmounting OneTouch Boot Image " + processorType);
-            passedArgs = InstallKey.InstallInstance + " " + processorType + " UnMount Commit";
-            if (!CommonUtils.LaunchAppWait(appToRun, passedArgs, out exitcode) || exitcode != 0)
-            {
-                CommonUtils.LogError("Failed to unmount boot-image.");
+            if (!UnmountBootImage(processorType))
                 return false;
-            }
             return result;
         }
 
         /// <summary>
-        /// Unmounts the boot image after a failed patch step, logging any failure.
+        /// Commits and unmounts the boot image; a failure is logged and gives false.
         /// </summary>
-        private void UnmountBootImage(string processorType)
+        private bool UnmountBootImage(string processorType)
         {
             int exitcode = 0;
             string passedArgs = InstallKey.InstallInstance + " " + processorType + " UnMount Commit";
             if (!CommonUtils.LaunchAppWait(Target.fMountImage, passedArgs, out exitcode) || exitcode != 0)
+            {
                 CommonUtils.LogError("Failed to unmount boot-image.");
+                return false;
+            }
+            return true;
         }
 
         /// <summary>
