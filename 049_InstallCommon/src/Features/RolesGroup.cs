@@ -325,8 +325,6 @@ namespace InstallCommon.Features
             this.IsUserSelected = false;
             this.AddOrRemovePackagesToSelectedList();
             this.SelectStateToReg();
-            foreach (PackageId package in m_SelectedPackages.Where(entry => entry.Value.Count == 0).Select(entry => entry.Key).ToList())
-                m_SelectedPackages.Remove(package);
         }
 
         public bool IsPackageIsPartOfThisGroup(PackageId package)
