@@ -477,13 +477,9 @@ namespace InstallerBA.Classes
                     break;
                 }
             }
-            foreach (System.Net.IPEndPoint listener in ipGlobalProperties.GetActiveTcpListeners())
+            if (CVlibs.IsPortInUse(port))
             {
-                if (listener.Port == port)
-                {
-                    result = false;
-                    break;
-                }
+                result = false;
             }
             return result;
         }
