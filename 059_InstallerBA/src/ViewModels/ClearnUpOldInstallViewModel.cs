@@ -913,7 +913,9 @@ namespace InstallerBA.ViewModels
                 int iWebServerEndIndex = webServerUrl.IndexOf(":", webServerUrl.IndexOf(":")+1);
                 //Without a port, the name ends at the next / or at the end of the url
                 if (iWebServerEndIndex < 0)
-                    iWebServerEndIndex = webServerUrl.IndexOf("/", iWebServerStartIndex) < 0 ? webServerUrl.Length : webServerUrl.IndexOf("/", iWebServerStartIndex);
+                    iWebServerEndIndex = webServerUrl.IndexOf("/", iWebServerStartIndex);
+                if (iWebServerEndIndex < 0)
+                    iWebServerEndIndex = webServerUrl.Length;
                 string sWebsername = webServerUrl.Substring(iWebServerStartIndex, iWebServerEndIndex - iWebServerStartIndex);
                 //By this point we get webservername
                 InstallKey.sWebServername.Value = sWebsername;
