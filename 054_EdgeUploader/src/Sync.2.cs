@@ -1574,15 +1574,14 @@ namespace EdgeUploader
                                 conn.Open();
                             lock (lockObject)
                             {
+                                Data["Flag"] = 1;
                                 if (!_isDeviceContent)
                                 {
-                                    Data["Flag"] = 1;
                                     Condition["FileFRN"] = _fileData["FileFRN"];
                                     Sync.Update("File", Data, Condition, true, sh);
                                 }
                                 else
                                 {
-                                    Data["Flag"] = 1;
                                     Condition["UID"] = _fileData["UID"];
                                     Condition["FriendlyName"] = _fileData["FriendlyName"];
                                     Sync.Update("UsbDeviceContent", Data, Condition, true, sh);

@@ -2264,15 +2264,14 @@ namespace EdgeUploader
                                 conn.Open();
                             lock (lockObject)
                             {
+                                valuePairs["Flag"] = 1;
                                 if (!_isDeviceContent)
                                 {
-                                    valuePairs["Flag"] = 1;
                                     condition["FileFRN"] = _fileData["FileFRN"];
                                     Update("File", valuePairs, condition, true, sh);
                                 }
                                 else
                                 {
-                                    valuePairs["Flag"] = 1;
                                     condition["UID"] = _fileData["UID"];
                                     condition["FriendlyName"] = _fileData["FriendlyName"];
                                     Update("UsbDeviceContent", valuePairs, condition, true, sh);
