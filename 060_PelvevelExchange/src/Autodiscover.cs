@@ -797,16 +797,13 @@ namespace Pelvevel.Exchange
         private string PerformWebRequest(string request, string url)
         {                        
             HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(url);
-            if (_Credential != null)
-                req.Credentials = _Credential;
-                
-            else
-                req.UseDefaultCredentials = true;
-                
-            if (req.RequestUri.Scheme != Uri.UriSchemeHttps)
+            // Credentials are sent only over https.
+            if (req.RequestUri.Scheme == Uri.UriSchemeHttps)
             {
-                req.UseDefaultCredentials = false;
-                req.Credentials = null;
+                if (_Credential != null)
+                    req.Credentials = _Credential;
+                else
+                    req.UseDefaultCredentials = true;
             }
             System.Net.ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(AcceptAllCertifications);
             req.Method = "POST";
