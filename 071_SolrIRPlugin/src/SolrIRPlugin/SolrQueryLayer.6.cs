@@ -794,14 +794,12 @@ namespace SolrIRPlugin
                 // exists.
                 queryBuilder.AddStats(deafultStatField);
 
-                List<string> statsQueryParam = new List<string>();
-                // statsFacets and statsQueryParam are renewed for each stats field, so each
-                // stats field receives only its own facets and queries.
-                List<StatsFacetRequestHolder> statsFacets = new List<StatsFacetRequestHolder>();
                 foreach (KeyValuePair<string, StatsRequestHolder> item in statsRequests)
                 {
-                    statsQueryParam = new List<string>();
-                    statsFacets = new List<StatsFacetRequestHolder>();
+                    // statsFacets and statsQueryParam are renewed for each stats field, so each
+                    // stats field receives only its own facets and queries.
+                    List<string> statsQueryParam = new List<string>();
+                    List<StatsFacetRequestHolder> statsFacets = new List<StatsFacetRequestHolder>();
                     // Process the facet fields
                     if(item.Value.statsFacet != null && item.Value.statsFacet.Count > 0)
                     {
