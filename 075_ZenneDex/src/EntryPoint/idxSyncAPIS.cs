@@ -175,9 +175,10 @@ namespace ZenneDex.EntryPoint
                             foreach (ZenneDex.DataModel.CVMessage item in exchFolderReader.Messages)
                             {
                                 objectGUID = ZenneDex.Utils.MAPIUtils.FrameGUID(item.EntryId);
-                                // A message counts as missing unless its framed GUID matches a line
-                                // of the index, ignoring any prefix that ends with '!'.
-                                if (!idxItemList.Any(x => RemoveSepFromObjectGUID(x) == objectGUID))
+                                // Lines matching objectGUID are removed irrespective of delete '!', so
+                                // whatever remains in idxItemList afterwards has no live message. A
+                                // message counts as missing when no line of the index matched it.
+                                if (idxItemList.RemoveWhere(x => (objectGUID == RemoveSepFromObjectGUID(x))) == 0)
                                 {
                                     string ItemSubmitTime = item.ClientSubmitTime.ToString();
                                     string ItemEntryID = item.EntryId.ToString();
@@ -188,12 +189,6 @@ namespace ZenneDex.EntryPoint
                                     idxExchDiffList.Add(ItemSubject + ZenneDex.DataModel.DataModelConstants.folderDelStr + ItemEntryID);
 
                                     ManagedLogging.EvEventLogger.Instance.DebugLvl(ConstDef.TLS_LOG_TYPE.MIDLOW, "GetFolderItems", "Item object {0} is not present in index folder {1}", objectGUID, curFolder.DisplayName);
-                                }
-                                else
-                                {
-                                    // Lines matching objectGUID are removed irrespective of delete '!', so
-                                    // whatever remains in idxItemList afterwards has no live message.
-                                    idxItemList.RemoveWhere(x => (objectGUID == RemoveSepFromObjectGUID(x)));
                                 }
                                 _totalExchangeCount++;
                             }
