@@ -161,6 +161,7 @@ namespace SolrIRPlugin
                         string ownerfacetResult = GetClientFieldName("cvowner");
                         string nearestFolder = string.Empty;
                         int level = 0;
+                        char separatorToUse = (IsNonWindowsSystem) ? '/' : '\\';
                         //find the max depth of folders
                         if (facets.ContainsKey(actualResultName) && facets[actualResultName] != null && facets[actualResultName].Count > 0)
                         {
@@ -169,11 +170,9 @@ namespace SolrIRPlugin
                             {
                                 StringParameter param = (StringParameter)valueQueried;
                                 nearestFolder = param.name;
-                                level = nearestFolder.Count<char>(f => f == (IsNonWindowsSystem ? '/' : '\\')) + 1;
+                                level = nearestFolder.Count<char>(f => f == separatorToUse) + 1;
                             }
                         }
-
-                        char separatorToUse = (IsNonWindowsSystem) ? '/' : '\\';
 
                         //parse all exlcuded results
                         for (int i = 0; i < excludedFacets.Count; i++)
