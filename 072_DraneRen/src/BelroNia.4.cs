@@ -205,12 +205,12 @@ namespace DraneRen
                             // The stored stub, which holds little more than the id, is replaced by
                             // the full policy details when the fetch returns them.
                             if (storageInfo.storagePolicy != null)
+                            {
                                 plan.storage = storageInfo;
-
-                            if (storageInfo.storagePolicy != null)
                                 logger.Debug("DraneRen.BelroNia.GetPlanObject",
                                     "Storage policy information retrieved successfully : [{0}] - [{1}]",
                                     plan.storage.storagePolicy.storagePolicyId, plan.storage.storagePolicy.storagePolicyName);
+                            }
                             else
                                 logger.Error("DraneRen.BelroNia.GetPlanObject",
                                     "Storage policy information could not be retrieved. Check [dbo.archGroup] table for existance of id = [{0}]",
@@ -293,12 +293,12 @@ namespace DraneRen
                             }
 
                             if (storageInfo.storagePolicy != null)
+                            {
                                 plan.database.storageLog = storageInfo;
-
-                            if (storageInfo.storagePolicy != null)
                                 logger.Debug("DraneRen.BelroNia.GetPlanObject",
                                     "Log storage policy information retrieved successfully : [{0}] - [{1}]",
                                     plan.database.storageLog.storagePolicy.storagePolicyId, plan.database.storageLog.storagePolicy.storagePolicyName);
+                            }
                             else
                                 logger.Error("DraneRen.BelroNia.GetPlanObject",
                                     "Log storage policy information could not be retrieved. Check [dbo.archGroup] table for existance of id = [{0}]",
@@ -447,12 +447,11 @@ namespace DraneRen
                                     if (spSubTask.subTask != null && spSubTask.subTask.subTask != null)
                                         spSubTask.subTask.subTask.taskId = copyTaskId;
                                 }
-                            }
 
-                            // Subtasks are appended in copy order after any subtasks the main
-                            // schedule already had.
-                            if (scTasks.taskInfo != null && scTasks.taskInfo.subTasks != null)
+                                // Subtasks are appended in copy order after any subtasks the main
+                                // schedule already had.
                                 plan.schedule.subTasks.AddRange(scTasks.taskInfo.subTasks);
+                            }
                         }
                     }
                 }
