@@ -108,11 +108,6 @@ namespace DraneRen
                 }
                 #endregion
 
-                /*
-                 * Presuming that for a new plan there should not be existing locations listing
-                 */
-                if (null == request.plan.replicationTargets.replicationLocations)
-                    request.plan.replicationTargets.replicationLocations = new List<ApiMsg.PlanReplicationLocation>();
                 // Only the first subtask, detail, operation sequence and alert operation are read.
                 // Each subscriber becomes one replication location. The list is reset once before
                 // the ForEach over the tasks below, so the subscribers of every task are kept.
@@ -532,6 +527,9 @@ namespace DraneRen
             {
                 // This runs before the request is encoded at 496, so the locations it writes are
                 // part of the saved plan definition.
+                /*
+                 * Presuming that for a new plan there should not be existing locations listing
+                 */
                 request.plan.replicationTargets.replicationLocations = new List<ApiMsg.PlanReplicationLocation>();
                 request.plan.replicationTargets.taskInfo.ForEach(addReplServerLocationFcn);
             }
