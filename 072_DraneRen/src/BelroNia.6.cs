@@ -627,8 +627,6 @@ namespace DraneRen
                                 {
                                     logger.Error("DraneRen.BelroNia.UpdatePlan", "Error: Setting up edge drive");
 
-                                    if (null == validationResult.errors) validationResult.errors = new List<ApiMsg.PlanComponentError>();
-
                                     ApiMsg.GenericResp errorResponse = new ApiMsg.GenericResp();
                                     // Edge drive failures are always reported with the fixed code
                                     // 1010 and entity type edgeDriveApp.
