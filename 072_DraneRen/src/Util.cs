@@ -487,15 +487,7 @@ namespace DraneRen
             long localTimeOff = (long)(DateTime.UtcNow - DateTime.Now).TotalSeconds;
             long secsFromLocalMidnight = 0;
 
-            if (string.Compare(type, "LastYear") == 0)
-            {
-                currentTime = new DateTime(currentTime.Year - 1, 12, System.DateTime.DaysInMonth(currentTime.Year - 1, 12), 23, 59, 59);
-            }
-            else if (string.Compare(type, "Last2Years") == 0)
-            {
-                currentTime = new DateTime(currentTime.Year - 1, 12, System.DateTime.DaysInMonth(currentTime.Year - 1, 12), 23, 59, 59);
-            }
-            else if (string.Compare(type, "Last5Years") == 0)
+            if (string.Compare(type, "LastYear") == 0 || string.Compare(type, "Last2Years") == 0 || string.Compare(type, "Last5Years") == 0)
             {
                 currentTime = new DateTime(currentTime.Year - 1, 12, System.DateTime.DaysInMonth(currentTime.Year - 1, 12), 23, 59, 59);
             }
