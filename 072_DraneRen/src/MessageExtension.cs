@@ -36,9 +36,7 @@ namespace DraneRen
                         required = new List<ApiMsg.PlanEntities>(basePlan.RequiredEntities ?? new ApiMsg.PlanEntities[] { }),
                         forbidden = new List<ApiMsg.PlanEntities>(basePlan.ForbiddenEntities ?? new ApiMsg.PlanEntities[] { }),
                         possible
-                            = new List<ApiMsg.PlanEntities>(
-                                (basePlan.PlanPossibleEntities != null) ?
-                                  basePlan.PlanPossibleEntities : new ApiMsg.PlanEntities[] { })
+                            = new List<ApiMsg.PlanEntities>(basePlan.PlanPossibleEntities ?? new ApiMsg.PlanEntities[] { })
                     };
 
                 // Inheritance was assigned whole above, so it is skipped here. Every other
@@ -74,9 +72,7 @@ namespace DraneRen
                         required = new List<ApiMsg.PlanEntities>(basePlan.RequiredEntities ?? new ApiMsg.PlanEntities[] { }),
                         forbidden = new List<ApiMsg.PlanEntities>(basePlan.ForbiddenEntities ?? new ApiMsg.PlanEntities[] { }),
                         possible
-                            = new List<ApiMsg.PlanEntities>(
-                                (basePlan.PlanPossibleEntities != null) ?
-                                  basePlan.PlanPossibleEntities : new ApiMsg.PlanEntities[] { })
+                            = new List<ApiMsg.PlanEntities>(basePlan.PlanPossibleEntities ?? new ApiMsg.PlanEntities[] { })
                     };
 
                 foreach (var entityId
