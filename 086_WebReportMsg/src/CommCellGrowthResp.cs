@@ -819,8 +819,8 @@ namespace WebReportMsg {
                     break;
                 case 8:
                     if(fieldId == 6020748) {
-                        // maxPageRows is described as TYPE_BOOLEAN though the property is int with
-                        // default 1000.
+                        // maxPageRows is described as TYPE_INT32, like the property, which is int
+                        // with default 1000.
                         return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.TYPE_INT32, 6020748, false, false);
                     }
                     break;
