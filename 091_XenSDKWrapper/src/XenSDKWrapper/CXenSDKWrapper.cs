@@ -2653,8 +2653,7 @@ namespace XenSDKWrapper
                     logger.DebugLvl(strFunc, 5, strErr);
                     ret_code = 1;
                 }
-
-                if (vmInfo.power_state != vm_power_state.Halted)
+                else
                 {
                     logger.DebugLvl(strFunc, 5, "Going for a clean shutdown.");
                     //Gracefully shutdown
