@@ -94,9 +94,7 @@ namespace DM2WebDB
                 else 
                 {
                     // Save the final searchMessage against job id.
-                    int pathCounter = 0;
-                    // pathCounter rises with i and is never reset, so it always equals i.
-                    for (int i = 0; i < rstRequest.RestoreItemCount; i++, pathCounter++) 
+                    for (int i = 0; i < rstRequest.RestoreItemCount; i++) 
                     {
                             finalPathRequest.paths.Add(new VelraTro.PowerRstSearchItem
                                                         {
