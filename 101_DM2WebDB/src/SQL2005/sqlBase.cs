@@ -251,21 +251,20 @@ namespace DM2WebDB.SQL2005 {
                 conn.Open();
 
                 cmd = new SqlCommand(sql, conn);
-                T result = (T)cmd.ExecuteScalar();
-                cmd.Dispose();
-                conn.Dispose();
-                return result;
+                return (T)cmd.ExecuteScalar();
             }
             catch (Exception)
             {
-                if (cmd != null) cmd.Dispose();
-                if (conn != null) conn.Dispose();
-
                 if (lEvDebugDM2Wrapper.GetLogLevel() < 5)
                 {
                     dbBase.GetSQLString(cmd, "sqlBase::ExecuteScala", lEvDebugDM2Wrapper, true);
                 }
                 throw;
+            }
+            finally
+            {
+                if (cmd != null) cmd.Dispose();
+                if (conn != null) conn.Dispose();
             }
         }
 
