@@ -19,8 +19,8 @@ namespace SolviTor
         /* Variable to hold the addin profile data for target/selected sql servers in OE */
         private CvSQLProfile m_oProfile = null;
         /// <summary>
-        /// Only the parameterized constructor sets this. The default constructor leaves it null, so
-        /// every click handler checks for null before using it.
+        /// Only the parameterized constructor creates this, and Clone shares it. The default constructor
+        /// alone leaves it null, so every click handler checks for null before using it.
         /// </summary>
         private SQLStudioBridgeClass oHelper = null;
 
@@ -56,9 +56,11 @@ namespace SolviTor
          */
         public override object Clone()
         {
-            // The copy has no profile and no options. With moOptions at 0 it lists no backup item,
-            // and its handlers take the null-helper error branch.
-            return new PelvevelSQLPluginMenuItems();
+            PelvevelSQLPluginMenuItems oClone = new PelvevelSQLPluginMenuItems();
+            oClone.m_oProfile = m_oProfile;
+            oClone.moOptions = moOptions;
+            oClone.oHelper = oHelper;
+            return oClone;
         }
 
         /* Function : GetMenuItems

@@ -33,7 +33,7 @@ namespace SolviTor
         /// <summary>
         /// Leaves the profile, options and helper unset. With options at 0 the built menu has no
         /// backup item and no current-database restore item. Every handler that reaches the helper
-        /// check shows the helper error.
+        /// check shows the helper error. Clone copies them over.
         /// </summary>
         public PelvevelSQLPluginMenuItems() 
         {
@@ -60,7 +60,11 @@ namespace SolviTor
 
         public override object Clone() 
         {            
-            return new PelvevelSQLPluginMenuItems();
+            PelvevelSQLPluginMenuItems oClone = new PelvevelSQLPluginMenuItems();
+            oClone.m_oProfile = m_oProfile;
+            oClone.moOptions = moOptions;
+            oClone.oHelper = oHelper;
+            return oClone;
         }
 
         /// <summary>

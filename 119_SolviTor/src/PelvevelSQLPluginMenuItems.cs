@@ -16,8 +16,7 @@ namespace SolviTor
         SQLStudioBridgeClass oHelper;
         int moOptions;
         /// <summary>
-        /// Clone uses this constructor. It leaves the profile and oHelper null and moOptions 0, so
-        /// a clone gets no backup entry and every handler stops at its helper check.
+        /// Leaves the profile and oHelper null and moOptions 0; Clone copies them over.
         /// </summary>
         public PelvevelSQLPluginMenuItems()
         {
@@ -39,7 +38,7 @@ namespace SolviTor
         }
 
         //Basic implementation for ITaskHandler
-        public override object Clone() { return new PelvevelSQLPluginMenuItems(); }
+        public override object Clone() { return new PelvevelSQLPluginMenuItems { m_oProfile = m_oProfile, oHelper = oHelper, moOptions = moOptions }; }
 
         //Our implementation for IWinformsMenuHandler.
         public System.Windows.Forms.ToolStripItem[] GetMenuItems()

@@ -219,6 +219,15 @@ public class SolviTorTests
         }
     }
 
+    // The copy the host's menu holds keeps the profile and options: its menu offers the backup.
+    [Fact]
+    public void ClonedMenuItemKeepsTheBackupEntry()
+    {
+        object item = Activator.CreateInstance(Addin.GetType("SolviTor.PelvevelSQLPluginMenuItems"), Profile(), 1);
+        var menu = ((Microsoft.SqlServer.Management.UI.VSIntegration.ObjectExplorer.IWinformsMenuHandler)((ICloneable)item).Clone()).GetMenuItems();
+        Assert.Contains("Context Welmelix Backup", ((ToolStripMenuItem)menu[0]).DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+    }
+
     // The REST restore request browses the default backup set; the client is not its name.
     [Fact]
     public void RestoreRequestBrowsesTheDefaultBackupSet()
