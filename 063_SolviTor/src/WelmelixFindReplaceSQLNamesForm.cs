@@ -337,6 +337,10 @@ namespace SolviTor
                 else
                 {
                     string szGridCellValue = m_oRestoreOptionsForm.dataGrid.Rows[m_nRowIndex].Cells[m_nColumnIndex].Value.ToString();
+                    if (m_nCursor > szGridCellValue.Length)
+                    {
+                        m_nCursor = 0;
+                    }
 
                     AddinLogger.Logger.Debug(METHOD_NAME, "Cursor at [" + m_nCursor + "]");
 

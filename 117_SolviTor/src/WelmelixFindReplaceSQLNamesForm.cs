@@ -163,7 +163,7 @@ namespace SolviTor
             }
             catch (Exception exp)
             {
-                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + exp.InnerException.Message);
+                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + (exp.InnerException != null ? exp.InnerException.Message : ""));
             }
         }
 
@@ -200,7 +200,7 @@ namespace SolviTor
             }
             catch (Exception exp)
             {
-                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + exp.InnerException.Message);
+                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + (exp.InnerException != null ? exp.InnerException.Message : ""));
             }
         }
 
@@ -231,7 +231,7 @@ namespace SolviTor
             }
             catch (Exception exp)
             {
-                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + exp.InnerException.Message);
+                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + (exp.InnerException != null ? exp.InnerException.Message : ""));
             }
         }
         #endregion
@@ -318,7 +318,7 @@ namespace SolviTor
             }
             catch (Exception exp)
             {
-                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + exp.InnerException.Message);
+                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + (exp.InnerException != null ? exp.InnerException.Message : ""));
             }
         }
 
@@ -352,6 +352,10 @@ namespace SolviTor
                     int nIndex = -1;
                     int nEditedRowIndex = m_nRowIndex;
                     string sStringToSearch = m_oRestoreOptionsForm.dataGrid.Rows[m_nRowIndex].Cells[m_nColumnIndex].Value.ToString();
+                    if (m_nCursor > sStringToSearch.Length)
+                    {
+                        m_nCursor = 0;
+                    }
                     AddinLogger.Logger.Debug(sFunctionName, "Cursor at [" + m_nCursor + "]");
                   
                     if (m_bMatchCase)
@@ -409,7 +413,7 @@ namespace SolviTor
             }
             catch (Exception exp)
             {
-                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + exp.InnerException.Message);
+                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + (exp.InnerException != null ? exp.InnerException.Message : ""));
             }
         }
 
@@ -470,7 +474,7 @@ namespace SolviTor
             }
             catch (Exception exp)
             {
-                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + exp.InnerException.Message);
+                AddinLogger.Logger.Debug(sFunctionName, exp.Message + " : " + (exp.InnerException != null ? exp.InnerException.Message : ""));
             }
         }
 

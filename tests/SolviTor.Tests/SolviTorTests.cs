@@ -219,6 +219,26 @@ public class SolviTorTests
         }
     }
 
+    // Replace after a Find Next far into a path, in the shorter name column: it starts at the cell's start.
+    [Fact]
+    public void ReplaceInTheNameColumnAfterAFindInAPath()
+    {
+        const BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Instance;
+        using (var restore = new PelvevelRestoreOptionsForm(new[] { "db1" }, "", Profile()))
+        using (var find = new WelmelixFindReplaceSQLNamesForm(restore))
+        {
+            restore.dataGrid.DataSource = new System.ComponentModel.BindingList<PelvevelRestoreOptionsForm.fileInfo>
+                { new PelvevelRestoreOptionsForm.fileInfo("db1", "db1", @"C:\Data\Old\db1.mdf"), new PelvevelRestoreOptionsForm.fileInfo("db2", "db2", @"C:\db2.mdf") };
+            restore.dataGrid.BindingContext = new BindingContext();
+            ((TextBox)find.GetType().GetField("txt_FindWhat", Own).GetValue(find)).Text = "db";
+            ((TextBox)find.GetType().GetField("txt_ReplaceWith", Own).GetValue(find)).Text = "xy";
+            find.GetType().GetMethod("btn_FindNext_Click", Own).Invoke(find, new object[] { null, EventArgs.Empty });
+            ((RadioButton)find.GetType().GetField("rdBtn_DatabaseName", Own).GetValue(find)).Checked = true;
+            find.GetType().GetMethod("btn_Replace_Click", Own).Invoke(find, new object[] { null, EventArgs.Empty });
+            Assert.Equal(new[] { "xy1", "db2" }, restore.dataGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value));
+        }
+    }
+
     // The copy the host's menu holds keeps the profile and options: its menu offers the backup.
     [Fact]
     public void ClonedMenuItemKeepsTheBackupEntry()
