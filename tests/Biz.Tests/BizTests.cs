@@ -49,6 +49,7 @@ public class BizTests
     {
         Assert.Equal("false", Param(new ExchangeClassicCaseManagerImportIndexHandler(Import(4, "JOURNAL"), true), "mergeAllFields"));
         Assert.Equal("true", Param(new ExchangeClassicCaseManagerImportIndexHandler(Import(4, "JOURNAL"), false), "mergeAllFields"));
+        Assert.Equal("true", Param(new ExchangeClassicCaseManagerImportIndexHandler(new CVImportIndexReq { searchReq = new CVSearchReq() }, true), "mergeAllFields"));
         var user = new ExchangeClassicCaseManagerImportIndexHandler(Import(0, "USER_MAILBOXES"), false);
         Assert.Equal("false", Param(user, "mergeAllFields"));
         Assert.Equal("transformfieldnames", Param(user, "processor"));

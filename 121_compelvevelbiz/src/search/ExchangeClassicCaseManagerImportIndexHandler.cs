@@ -23,14 +23,14 @@ namespace com.pelvevel.biz.search
         {
             bool retVal = false;
 
-            // The request must list at least one CI server, since the first entry is read with no
-            // count check. Merging is skipped for a user mailbox, or when both the first server
+            // The first CI server listed in the request, if any, is checked for cloud mode.
+            // Merging is skipped for a user mailbox, or when both the first server
             // and this handler are in cloud mode.
             List<CIServer> ciServers = importReq?.searchReq?.listOfCIServer;
 
             // if the source server is cloud and cloud mode is true then skip copying index entries from source to destination.
             // Copy index entries is applicable for fullcvibackup and not for cloudmount (cvibackup)
-            if (AnalyticsEngineImpl.IsCloudMode(ciServers[0].cloudID) && cloudMode || IsUserMailBox()) {
+            if (ciServers?.Count > 0 && AnalyticsEngineImpl.IsCloudMode(ciServers[0].cloudID) && cloudMode || IsUserMailBox()) {
                 retVal = true;
             }
             return retVal;
