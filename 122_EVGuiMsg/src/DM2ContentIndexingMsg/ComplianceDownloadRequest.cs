@@ -512,7 +512,7 @@ namespace DM2ContentIndexingMsg {
                         return new Fdef("destContainer",PrimitiveType.Class,3916799,false,false);
                     }
                     if (fieldId==15604569) {
-                        return new Fdef("downLoadDesc",PrimitiveType.DateTime,15604569,false,false);
+                        return new Fdef("downLoadDesc",PrimitiveType.String,15604569,false,false);
                     }
                     break;
                 }
@@ -530,7 +530,7 @@ namespace DM2ContentIndexingMsg {
             fields.Add(new Fdef("restoreToInboxClientId",PrimitiveType.Int,9654211,false,false));
             fields.Add(new Fdef("mode",PrimitiveType.Enum,3357091,false,true));
             fields.Add(new Fdef("restoreType",PrimitiveType.Int,11198184,false,false));
-            fields.Add(new Fdef("downLoadDesc",PrimitiveType.DateTime,15604569,false,false));
+            fields.Add(new Fdef("downLoadDesc",PrimitiveType.String,15604569,false,false));
             fields.Add(new Fdef("destinationPath",PrimitiveType.String,15689043,false,false));
             fields.Add(new Fdef("grouping",PrimitiveType.Enum,3054851,false,true));
             fields.Add(new Fdef("destContainer",PrimitiveType.Class,3916799,false,false));
