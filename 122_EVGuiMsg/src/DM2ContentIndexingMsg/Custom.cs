@@ -1501,7 +1501,7 @@ namespace DM2ContentIndexingMsg {
 
             case 2:
                 if (fieldId == 8277372) {
-                    return new Fdef("paramDatas", PrimitiveType.Byte, 8277372, true, false);
+                    return new Fdef("paramDatas", PrimitiveType.String, 8277372, true, false);
                 }
 
                 break;
@@ -1519,7 +1519,7 @@ namespace DM2ContentIndexingMsg {
             // The XML attribute paramMsgId is listed before the element list paramDatas, the
             // reverse of the declaration order.
             tmpList.Add(new Fdef("paramMsgId", PrimitiveType.Int, 334831, false, false));
-            tmpList.Add(new Fdef("paramDatas", PrimitiveType.Byte, 8277372, true, false));
+            tmpList.Add(new Fdef("paramDatas", PrimitiveType.String, 8277372, true, false));
             return tmpList;
         } // getAllFields
 
