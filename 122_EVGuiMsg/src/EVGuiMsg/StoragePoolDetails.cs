@@ -1539,7 +1539,7 @@ namespace EVGuiMsg
 			case 2:
 				if (fieldId == 12059632L)
 				{
-					return new Fdef ("lastDayThroughput", PrimitiveType.CVSPPROTOBUFF_FIXED64, 12059632, false, false);
+					return new Fdef ("lastDayThroughput", PrimitiveType.CVSPPROTOBUFF_STRING, 12059632, false, false);
 				}
 				if (fieldId == 4251422L)
 				{
@@ -1652,7 +1652,7 @@ namespace EVGuiMsg
 		{
 			List<Fdef> tmp =  base.getAllFields();
 			tmp.Add(new Fdef ("numOfCleaningMedia", PrimitiveType.CVSPPROTOBUFF_INT32, 11290990, false, false));
-			tmp.Add(new Fdef ("lastDayThroughput", PrimitiveType.CVSPPROTOBUFF_FIXED64, 12059632, false, false));
+			tmp.Add(new Fdef ("lastDayThroughput", PrimitiveType.CVSPPROTOBUFF_STRING, 12059632, false, false));
 			tmp.Add(new Fdef ("sizeOnDisk", PrimitiveType.CVSPPROTOBUFF_INT64, 3247997, false, false));
 			tmp.Add(new Fdef ("numOfSpareMedia", PrimitiveType.CVSPPROTOBUFF_INT32, 12479274, false, false));
 			tmp.Add(new Fdef ("totalCapacity", PrimitiveType.CVSPPROTOBUFF_INT64, 8966174, false, false));
