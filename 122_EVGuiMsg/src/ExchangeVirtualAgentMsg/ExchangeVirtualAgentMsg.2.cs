@@ -865,7 +865,7 @@ namespace ExchangeVirtualAgentMsg
             switch (fieldId % 10) {
             case 4:
                 if (fieldId == 9515264) {
-                    return new XmlManagedMsg.Fdef("totalSizeGB", XmlManagedMsg.PrimitiveType.Int32, 9515264, false, false);
+                    return new XmlManagedMsg.Fdef("totalSizeGB", XmlManagedMsg.PrimitiveType.Int64, 9515264, false, false);
                 }
                 if (fieldId == 10381344) {
                     return new XmlManagedMsg.Fdef("SpacePercentage", XmlManagedMsg.PrimitiveType.UInt32, 10381344, false, false);
@@ -889,7 +889,7 @@ namespace ExchangeVirtualAgentMsg
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> ret = base.getAllFields();
-            ret.Add(new XmlManagedMsg.Fdef("totalSizeGB", XmlManagedMsg.PrimitiveType.Int32, 9515264, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("totalSizeGB", XmlManagedMsg.PrimitiveType.Int64, 9515264, false, false));
             ret.Add(new XmlManagedMsg.Fdef("SmtpContentDirectory", XmlManagedMsg.PrimitiveType.String, 2096266, false, false));
             ret.Add(new XmlManagedMsg.Fdef("minimumSpaceGB", XmlManagedMsg.PrimitiveType.Int64, 281715, false, false));
             ret.Add(new XmlManagedMsg.Fdef("SpacePercentage", XmlManagedMsg.PrimitiveType.UInt32, 10381344, false, false));
