@@ -1022,7 +1022,7 @@ namespace ExchangeVirtualAgentMsg
                 case 9:
                     if(fieldId == 9891609)
                     {
-                        return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt32, 9891609u, false, false);
+                        return new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt64, 9891609u, false, false);
                     }
                     break;
             }
@@ -1037,7 +1037,7 @@ namespace ExchangeVirtualAgentMsg
             fieldDefList.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt64, 13406677, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("itemSize", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt64, 3083700, false, false));
             fieldDefList.Add(new XmlManagedMsg.Fdef("parentId", XmlManagedMsg.PrimitiveType.PrimitiveTypeString, 757605, false, false));
-            fieldDefList.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt32, 9891609, false, false));
+            fieldDefList.Add(new XmlManagedMsg.Fdef("objectType", XmlManagedMsg.PrimitiveType.PrimitiveTypeInt64, 9891609, false, false));
             // In this list idxmetadata comes last, after the attribute fields, which is not its
             // declaration order. Consumers that rely on position see this order.
             fieldDefList.Add(new XmlManagedMsg.Fdef("idxmetadata", XmlManagedMsg.PrimitiveType.PrimitiveTypeClass, 12518636, false, false));
