@@ -914,7 +914,7 @@ namespace IdaMsg
                 {
                     if (fieldId == 14107612)
                     {
-                        return new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.DateTime, 14107612, false, false);
+                        return new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.String, 14107612, false, false);
                     }
                     break;
                 }
@@ -938,7 +938,7 @@ namespace IdaMsg
             // Base-class fields come first, then isEncrypted and encryptionKey.
             s.Add(new XmlManagedMsg.Fdef("isEncrypted", XmlManagedMsg.PrimitiveType.Boolean, 7175098, false, false));
 
-            s.Add(new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.DateTime, 14107612, false, false));
+            s.Add(new XmlManagedMsg.Fdef("encryptionKey", XmlManagedMsg.PrimitiveType.String, 14107612, false, false));
 
             return s;
         }
@@ -1467,7 +1467,7 @@ namespace IdaMsg
                 {
                     if (fieldId == 5341657)
                     {
-                        return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.DateTime, 5341657, false, false);
+                        return new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.String, 5341657, false, false);
                     }
                     break;
                 }
@@ -1498,7 +1498,7 @@ namespace IdaMsg
 
             s.Add(new XmlManagedMsg.Fdef("sequence", XmlManagedMsg.PrimitiveType.Int, 7370689, false, false));
 
-            s.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.DateTime, 5341657, false, false));
+            s.Add(new XmlManagedMsg.Fdef("networkName", XmlManagedMsg.PrimitiveType.String, 5341657, false, false));
 
             s.Add(new XmlManagedMsg.Fdef("vmCount", XmlManagedMsg.PrimitiveType.Int, 257176, false, false));
 
