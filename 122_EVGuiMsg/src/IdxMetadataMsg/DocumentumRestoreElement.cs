@@ -42,6 +42,7 @@ namespace IdxMetadataMsg
         /// The setter is empty, so writing this property does nothing. The flag changes only
         /// through the docVersionList setter.
         /// </summary>
+        [XmlIgnoreAttribute()]
         public bool isdocVersionListSet
         {
             get { return this.docVersionListFieldSpecified; }
@@ -67,6 +68,7 @@ namespace IdxMetadataMsg
             }
         }
 
+        [XmlIgnoreAttribute()]
         public bool isdocNameSet
         {
             get { return this.docNameFieldSpecified; }
@@ -88,6 +90,7 @@ namespace IdxMetadataMsg
             }
         }
 
+        [XmlIgnoreAttribute()]
         public bool isrecentVersionSet
         {
             get { return this.recentVersionFieldSpecified; }

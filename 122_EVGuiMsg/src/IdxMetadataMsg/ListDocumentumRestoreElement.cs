@@ -40,6 +40,7 @@ namespace IdxMetadataMsg
         /// The setter is empty, so writing this property does nothing. The flag follows only the
         /// restoreList setter.
         /// </summary>
+        [XmlIgnoreAttribute()]
         public bool isrestoreListSet
         {
             get { return this.restoreListFieldSpecified; }
