@@ -369,7 +369,7 @@ namespace IndexingMsg
             case 1: if (fieldId == 7317271) { return (new Fdef("idxDbEngineType",PrimitiveType.EnumType,(UInt32)7317271,false,true)); } break;
             case 2: if (fieldId == 3587322) { return (new Fdef("errorLvl",PrimitiveType.Int32Type,(UInt32)3587322,false,false)); } break;
             case 7: if (fieldId == 1237027) { return (new Fdef("idxSrvrCN",PrimitiveType.StringType,(UInt32)1237027,false,false)); } if (fieldId == 10289337) { return (new Fdef("errorDesc",PrimitiveType.StringType,(UInt32)10289337,false,false)); } if (fieldId == 3050537) { return (new Fdef("dbName",PrimitiveType.StringType,(UInt32)3050537,false,false)); } break;
-            case 8: if (fieldId == 4170528) { return (new Fdef("failedPlaybackJobId",PrimitiveType.Float64Type,(UInt32)4170528,false,false)); } break;
+            case 8: if (fieldId == 4170528) { return (new Fdef("failedPlaybackJobId",PrimitiveType.Int64Type,(UInt32)4170528,false,false)); } break;
             default: break;
             }
 
@@ -386,7 +386,7 @@ namespace IndexingMsg
             fdefList.Add((new Fdef("dbName",PrimitiveType.StringType,(UInt32)3050537,false,false)));
             fdefList.Add((new Fdef("idxDbEngineType",PrimitiveType.EnumType,(UInt32)7317271,false,true)));
             fdefList.Add((new Fdef("errorLvl",PrimitiveType.Int32Type,(UInt32)3587322,false,false)));
-            fdefList.Add((new Fdef("failedPlaybackJobId",PrimitiveType.Float64Type,(UInt32)4170528,false,false)));
+            fdefList.Add((new Fdef("failedPlaybackJobId",PrimitiveType.Int64Type,(UInt32)4170528,false,false)));
             return fdefList;
         }
 
