@@ -1503,7 +1503,7 @@ namespace MediaManagerMsg
                     {
                         return new Fdef(
                             "reserve", 
-                            PrimitiveType.UInt,
+                            PrimitiveType.Long,
                             6556860,
                             false,
                             false);
@@ -1523,7 +1523,7 @@ namespace MediaManagerMsg
 
             fdefs.Add(new Fdef(
                     "reserve", 
-                    PrimitiveType.UInt,
+                    PrimitiveType.Long,
                     6556860,
                     false,
                     false));
