@@ -856,7 +856,7 @@ namespace MediaManagerMsg  {
 				case 0:
 					
 					if ((fieldId == 6556860)) {
-						return new Fdef("reserve", PrimitiveType.Double, 6556860u, false, false);
+						return new Fdef("reserve", PrimitiveType.Long, 6556860u, false, false);
 					}
 					
 					break;
@@ -866,7 +866,7 @@ namespace MediaManagerMsg  {
 		
 		public override List<Fdef> getAllFields() {
 			List<Fdef> l = base.getAllFields();
-			l.Add(new Fdef("reserve", PrimitiveType.Double, 6556860u, false, false));
+			l.Add(new Fdef("reserve", PrimitiveType.Long, 6556860u, false, false));
 			return l;
 		}
 		
