@@ -68,7 +68,7 @@ namespace SRMReportsMsg {
 				default:
 					return base.getFieldValue(fieldId, ref fieldValue);
 			}
-			return true;
+			return base.getFieldValue(fieldId, ref fieldValue);
 		}
 		
 		public override void setFieldValue(int fieldId, object fieldValue) {
