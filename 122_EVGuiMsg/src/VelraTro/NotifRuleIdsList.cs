@@ -129,6 +129,8 @@ namespace VelraTro {
                                 return new XmlElementAttribute("ruleIds") {Form=XmlSchemaForm.Unqualified};
                             case AttributeEnum.ListAttribute:
                                 return new ListAttribute("int");
+                            case AttributeEnum.LocaleMsg:
+                                return new LocaleMsgAttribute() {messageId=1962935139L};
                             case AttributeEnum.ProtoMemberField:
                                 return new ProtoMember(5133852L);
                         }
