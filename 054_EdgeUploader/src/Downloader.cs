@@ -159,7 +159,6 @@ namespace EdgeUploader
                     downloadCache = localPath + Constants.DownloadCacheFolder;
 
                     // Step 2: Update File FRN to empty and download_flag = 1 in database before download
-                    fileGUID = _fileData["FileGUID"].ToString();
                     // DownloadFlag 3 marks the file as in progress. GetFilesToDownload takes only
                     // flags 1 and 2, so a re-query does not return this row. The listener treats a
                     // new version arriving for a flag-3 row as a cancelled download.
