@@ -274,7 +274,6 @@ namespace InstallCommon
                         if (WindowsIdentity.GetCurrent().IsSystem)
                         {
                             CommonUtils.Log("Creating task with system account");
-                            m_taskDef.Principal.LogonType = _TASK_LOGON_TYPE.TASK_LOGON_SERVICE_ACCOUNT;
                         }
 
                         bootTrigger = (IBootTrigger)m_taskDef.Triggers.Create(_TASK_TRIGGER_TYPE2.TASK_TRIGGER_BOOT); 
