@@ -336,7 +336,7 @@ namespace InstallCommon
             }
             return true;
         }
-        private static string EscapeCommandLineArgument(string value)
+        internal static string EscapeCommandLineArgument(string value)
         {
             // A null or empty value becomes "", which on the command line is an empty quoted
             // argument.

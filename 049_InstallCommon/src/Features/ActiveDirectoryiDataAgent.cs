@@ -72,7 +72,7 @@ namespace InstallCommon.Features
             // always passes its own port.
             string portNrStr = nPort != -1 ? $"-port {nPort}" : string.Empty; // if is -1 (AD instance) then is not necessary to be set (default port is 389)
 
-            string cvADLDAPToolArg = $@"{QuoteArg($@"{domainName}\{userName}")} {QuoteArg(password)} -adam -setschema {schemaValue} {portNrStr}";
+            string cvADLDAPToolArg = $@"""{CVlibs.EscapeCommandLineArgument($@"{domainName}\{userName}")}"" ""{CVlibs.EscapeCommandLineArgument(password)}"" -adam -setschema {schemaValue} {portNrStr}";
 
             if (!CommonUtils.LaunchAppWaitAndOutput(Target.fADLDAPTool, cvADLDAPToolArg, out int exitCode, out string output, out _, password) || exitCode != 0)
             {
@@ -153,29 +153,6 @@ namespace InstallCommon.Features
         const string SUBKEY_PARAMETERS = "Parameters";
 
         const string VALUE_PORTLDAP = "Port LDAP";                               // DWORD (ADAM) value name which holds the instance LDAP port number
-        // Wraps a value in quotes for the command line; backslashes before a quote or the end are doubled.
-        private static string QuoteArg(string arg)
-        {
-            var sb = new System.Text.StringBuilder("\"");
-            int backslashes = 0;
-            foreach (char c in arg ?? string.Empty)
-            {
-                if (c == '\\')
-                {
-                    backslashes++;
-                    continue;
-                }
-                if (c == '"')
-                    sb.Append('\\', backslashes * 2 + 1);
-                else
-                    sb.Append('\\', backslashes);
-                sb.Append(c);
-                backslashes = 0;
-            }
-            sb.Append('\\', backslashes * 2).Append('"');
-            return sb.ToString();
-        }
-
         private int ReadADAMLDAPPortNoFromRegistry(string pszADAMInstanceName)
         {
             string regkey = $@"{REG_SYSTEM_SERVICES}\{pszADAMInstanceName}\{SUBKEY_PARAMETERS}";
