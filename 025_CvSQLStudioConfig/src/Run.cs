@@ -118,7 +118,6 @@ namespace CvSQLStudioConfig
                         foreach(int version in versionList)
                         {
                             InternalLogger.Logger.trace("Configure the plugin for given version [{0}].", version);
-                            // The bool result is ignored; only an exception changes the outcome.
                             Run.ConfigurePlugin(version);
                         }
                     }
@@ -505,7 +504,7 @@ CvSQLStudioConfig /m /kl /sc ";
             throw new Exception("No valid PelveVel Instances found.");
         }
 
-        static bool ConfigurePlugin(int nVersion)
+        static void ConfigurePlugin(int nVersion)
         {
             // The instance is checked before the version, so a missing or unconfigured instance is
             // reported even for an unsupported version.
@@ -526,7 +525,6 @@ CvSQLStudioConfig /m /kl /sc ";
             {
                 throw new Exception("Failed to configure the plugin for version [" + nVersion + "].");
             }
-            return true;
         }
 
         static bool DeconfigurePlugin(Int32 nVersion)
