@@ -449,7 +449,8 @@ namespace EdgeUploader
                                     "Where fi.Flag!=3 AND fo.Flag=1 AND fi.Size>0 AND strftime('%s','now', '-{1} minute') > fi.ModifiedTime {0} UNION ALL select FileName, Size FROM " +
                                     "UsbdeviceContent WHERE Flag!=3 AND Size>0 \r\n                    AND IsDownloaded=1 AND strftime('%s','now', '-{1} minute') > ModifiedTime );", GetFilterCondition(),
                                     AppSettingsReader.Instance.GetSettingValue("SkipUploadModifiedInMins")));
-                            totalFilesLeftToUpload = fileToUploadRemainingDT == null ? totalFilesLeftToUpload : Convert.ToInt32(fileToUploadRemainingDT.Rows[0]["Total"]);
+                            if (fileToUploadRemainingDT != null)
+                                totalFilesLeftToUpload = Convert.ToInt32(fileToUploadRemainingDT.Rows[0]["Total"]);
                             if (fileToUploadRemainingDT != null && totalFilesLeftToUpload > 0)
                             {
                                 totalBytesLeftToUpload = Convert.ToInt64(fileToUploadRemainingDT.Rows[0]["TotalSize"]);
