@@ -301,8 +301,6 @@ namespace InstallCommon
                 if (application == null)
                 {
                     application = applications.Add("/" + applicationName, path);
-                    m_serverManager.CommitChanges();
-
                     // The pool is set only for a new application; an existing one keeps its pool.
                     application.ApplicationPoolName = applicationPoolName;
                     m_serverManager.CommitChanges();
