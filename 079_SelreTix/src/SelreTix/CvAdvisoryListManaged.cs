@@ -45,14 +45,10 @@ namespace SelreTix
 		{
 			// The list is cleared before its native message is destructed, on both the dispose and
 			// finalize paths.
-			if (m_pAdvList == null)
-			{
-				return;
-			}
-			clear();
 			CVGui.AlertEvAlertExList* ptr = m_pAdvList;
 			if (ptr != null)
 			{
+				clear();
 				CNMessageBase.Destruct((CNMessageBase*)ptr);
 				CppRuntime.Delete(ptr);
 				m_pAdvList = null;

@@ -90,14 +90,12 @@ namespace SelreTix
         }
         private void ReleaseOnDispose()
         {
-            // Sync info is cleared before the object is destroyed; clear dereferences m_pSyncAdv
-            // without a null check.
-            if (this.m_pSyncAdv != null)
-                clear();
-
             SyncSRMClientAdvisories* syncAdv = this.m_pSyncAdv;
             if (syncAdv != null)
             {
+                // Sync info is cleared before the object is destroyed; clear dereferences
+                // m_pSyncAdv, so it is only called when the pointer is set.
+                clear();
                 // Destroy runs before delete so the message's own members are released before its
                 // memory.
                 Module_CVLibWin32.DestroyMessageBase((CNMessageBase*)syncAdv);

@@ -38,14 +38,11 @@ namespace SelreTix
         }
         private void ReleaseOnDispose()
         {
-            // clear dereferences m_pSyncAdv, so it is only called when the pointer
-            // is set.
-            if (this.m_pSyncAdv != null)
-                clear();
-
             SyncSRMSourceAdvisories* syncAdv = this.m_pSyncAdv;
             if (syncAdv != null)
             {
+                // clear dereferences m_pSyncAdv, so it is only called when the pointer is set.
+                clear();
                 this.m_pSyncAdv = null;
                 // Destroy first, then free the memory with the same size used at allocation.
                 Module_CVLibWin32.DestroyMessageBase((CNMessageBase*)syncAdv);
