@@ -30,16 +30,7 @@ namespace DM2WebDB
     public static Int32 getCCN(Int32 ccid)
     {
       Int32 ccn = -1;
-      if (!cellsLoaded) {
-        // Double-checked lock so only one caller loads all cells when the map is empty; the load
-        // is expected to fill the map through putEntry.
-        lock (cellMap) {
-          if (cellMap.Count == 0) {
-            new dmClient().GetAllCells();
-          }
-          cellsLoaded = cellMap.Count > 0;
-        }
-      }
+      loadCells();
 
       // Only a positive result counts as a match; zero or a negative value falls back to -1.
       Int32 defValue = cellMap.getByValue(ccid);
@@ -61,20 +52,27 @@ namespace DM2WebDB
         if (ccn == -1)
           ccid = 2;
         else {
-          if (!cellsLoaded) {
-            lock (cellMap) {
-              if (cellMap.Count == 0) {
-                new dmClient().GetAllCells();
-              }
-              cellsLoaded = cellMap.Count > 0;
-            }
-          }
+          loadCells();
           ccid = cellMap.getByKey(ccn); 
         }
       } catch (Exception ex) {
         LogUtil.getLogger().logException("CommCell::getCCId", ex);
       }
       return ccid;
+    }
+
+    private static void loadCells()
+    {
+      if (!cellsLoaded) {
+        // Double-checked lock so only one caller loads all cells when the map is empty; the load
+        // is expected to fill the map through putEntry.
+        lock (cellMap) {
+          if (cellMap.Count == 0) {
+            new dmClient().GetAllCells();
+          }
+          cellsLoaded = cellMap.Count > 0;
+        }
+      }
     }
   }
 
