@@ -265,16 +265,11 @@ namespace QuateFen
                 {
                     // displaySAMLLoginPage runs the dialog on its own STA thread and waits for it,
                     // so SAMLThread stays alive until the dialog has closed.
-                    var ts = new Thread(() =>
-                    {
-                        ThreadHelperClass.disabled(this, password);
-                        ThreadHelperClass.disabled(this, activatebutton);
-                        ThreadHelperClass.disabled(this, username);
-                        ThreadHelperClass.disabled(this, close);
-                        displaySAMLLoginPage(ref redirectUrlForSAML);
-                    });
-                    ts.Start();
-                    ts.Join();
+                    ThreadHelperClass.disabled(this, password);
+                    ThreadHelperClass.disabled(this, activatebutton);
+                    ThreadHelperClass.disabled(this, username);
+                    ThreadHelperClass.disabled(this, close);
+                    displaySAMLLoginPage(ref redirectUrlForSAML);
                 }
             }
             stopWatch.Stop();
