@@ -224,6 +224,8 @@ namespace DraneRen
 
         private void checkDuplicateRequest(String requestId)
         {
+            // A non-empty cache directory means a row for this request id already exists, so the
+            // upload is rejected with 2002.
             String cacheDirectory = String.Empty;
             Int32 state = 0;
             Int64 size = 0;
@@ -237,20 +239,7 @@ namespace DraneRen
         private void addDm2SyncUploadInfo(String requestId)
         {
             dmSyncUploadInfo dmSyncUploadInfo = new dmSyncUploadInfo();
-            String cacheDirectory = String.Empty;
-            Int32 state = 0;
-            Int64 size = 0;
-            Int64 totalAttempted = 0;
-
-            // A non-empty cache directory means a row for this request id already exists, so the
-            // upload is rejected with 2002.
-            dmSyncUploadInfo.GetCacheInfoPath(requestId, ref cacheDirectory, ref state, ref size, ref totalAttempted);
-
-            if (!String.IsNullOrEmpty(cacheDirectory))
-            {
-                logAndThrowEx("CVStreamFileUpload::addDm2SyncUploadInfo()", (int)SyncUploadErrorCodes.DuplicateFoundInCache,
-                       String.Format(" RequestId[{0}] already exists in DB ,Ignoring this request.", requestId));
-            }
+            checkDuplicateRequest(requestId);
 
             dmSyncUploadInfo.AddCacheInfo(true, m_EntityId, (int)dmSyncUpload.OperationType.Upload, m_userId, requestId,
                                           m_destPath, m_localFilePath, m_fileLength, m_fileLength, 0, m_timeStamp);
