@@ -232,13 +232,9 @@ namespace SolrIRPlugin
                         {
                             value = value.Replace("\"", "\"\"");
                         }
-                        if (value.Contains(",") || value.Contains("\""))
-                        {
-                            value = string.Format("\"{0}\"", value);
-                        }
                         // Only Environment.NewLine is checked, so a value holding a bare "\n" on
                         // Windows is written unquoted.
-                        else if (value.Contains(Environment.NewLine))
+                        if (value.Contains(",") || value.Contains("\"") || value.Contains(Environment.NewLine))
                         {
                             value = string.Format("\"{0}\"", value);
                         }
