@@ -205,14 +205,11 @@ namespace SolrIRPlugin
                                     facetInfo.stringParameter = new List<StringParameter>();
                                 }
                                 facetInfo.stringParameter.Add(param);
-                                htFirstLevelFolders.Add(subfolder, (ulong)excludedFacets.ElementAt(i).Value);
+                                htFirstLevelFolders.Add(subfolder, param);
                             }
                             else
                             {
-                                ulong oldValue = (ulong)htFirstLevelFolders[subfolder];
-                                oldValue += (ulong)excludedFacets.ElementAt(i).Value;
-                                htFirstLevelFolders[subfolder] = oldValue;
-                                facetInfo.stringParameter.First(p => p.name == subfolder).count += excludedFacets.ElementAt(i).Value;
+                                ((StringParameter)htFirstLevelFolders[subfolder]).count += excludedFacets.ElementAt(i).Value;
                             }
                         }
                     }
