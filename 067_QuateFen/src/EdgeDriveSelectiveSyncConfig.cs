@@ -617,10 +617,7 @@ namespace QuateFen
 
                                             FolderTree.Invoke(new MethodInvoker(delegate {
                                                                              tempitem.Node.Nodes.Add("X", "Loading your folders...");
-                                                                        }));
-
-                                            FolderTree.Invoke(new MethodInvoker(delegate {
-                                                                            treeitems.Add(tempitem);
+                                                                             treeitems.Add(tempitem);
                                                                         }));
                                             // Folders saved earlier as Admin or Client are checked
                                             // again when they appear. Admin ones also get the
