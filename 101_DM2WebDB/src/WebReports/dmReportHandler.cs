@@ -39,7 +39,7 @@ namespace DM2WebDB.WebReports
             {
                 // The group name is escaped before it is placed into the attribute.
                 group = "<DeletedGroup GroupName=\"";
-                group += System.Security.SecurityElement.Escape(groupName);
+                group += EscapeInvalidXMLChar(groupName);
                 group += "\" />";
             }
 
