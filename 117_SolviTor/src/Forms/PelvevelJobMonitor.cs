@@ -349,11 +349,9 @@ namespace SolviTor.Forms
 
                     // A failed conversion leaves the table null. The grid is still bound, which
                     // clears it, and the label is shown.
-                    this.Invoke(new Action(() => this.lbl_bkpNoJobs.Visible = (oDataSource_bkp == null || oDataSource_bkp.Rows.Count == 0)));
-
                     // Grid binding must run on the UI thread because this method runs inside
                     // DoWork.
-                    this.Invoke(new Action<DataGridView, DataTable>(this.SetDataSourceForGrid), this.backupJobGrid, this.oDataSource_bkp);
+                    this.Invoke(new Action<DataGridView, Label, DataTable>(this.SetDataSourceForGrid), this.backupJobGrid, this.lbl_bkpNoJobs, this.oDataSource_bkp);
 
                     JobManagerMsg.JobListResponse oJobListResponse_rest = null;
                     if (!MivoZa.SSMSWebServiceHelper.GetRestoreJobHistory(clientId, out oJobListResponse_rest, out sError))
@@ -365,9 +363,7 @@ namespace SolviTor.Forms
 
                     CreateDataTableFromJobListResponse(false, oJobListResponse_rest, out oDataSource_rest);
 
-                    this.Invoke(new Action(() => this.lbl_restNoJobs.Visible = (oDataSource_rest == null || oDataSource_rest.Rows.Count == 0)));
-
-                    this.Invoke(new Action<DataGridView, DataTable>(this.SetDataSourceForGrid), this.restoreHistoryGrid, this.oDataSource_rest);
+                    this.Invoke(new Action<DataGridView, Label, DataTable>(this.SetDataSourceForGrid), this.restoreHistoryGrid, this.lbl_restNoJobs, this.oDataSource_rest);
                 }
                 else
                 {
@@ -383,9 +379,7 @@ namespace SolviTor.Forms
                     AddinLogger.Logger.DebugLow("PelvevelJobMonitor.updateJobHistoryFunc", "Convert to data source from filr " + sJobListResponsePath);
                     ConvertTextFileToDataSource(sJobListResponsePath, true, out oDataSource_bkp);
 
-                    this.Invoke(new Action(() => this.lbl_bkpNoJobs.Visible = (oDataSource_bkp == null || oDataSource_bkp.Rows.Count == 0)));
-
-                    this.Invoke(new Action<DataGridView, DataTable>(this.SetDataSourceForGrid), this.backupJobGrid, this.oDataSource_bkp);
+                    this.Invoke(new Action<DataGridView, Label, DataTable>(this.SetDataSourceForGrid), this.backupJobGrid, this.lbl_bkpNoJobs, this.oDataSource_bkp);
 
                     AddinLogger.Logger.DebugLow("PelvevelJobMonitor.updateJobHistoryFunc", "get restore job history");
                     if (!QCommandHelper.getRestoreJobHistory(m_oProfile, out sJobListResponsePath, out sError))
@@ -397,9 +391,7 @@ namespace SolviTor.Forms
                     AddinLogger.Logger.Debug("PelvevelJobMonitor.updateJobHistoryFunc", "Convert to data source from file :  " + sJobListResponsePath);
                     ConvertTextFileToDataSource(sJobListResponsePath, false, out oDataSource_rest);
 
-                    this.Invoke(new Action(() => this.lbl_restNoJobs.Visible = (oDataSource_rest == null || oDataSource_rest.Rows.Count == 0)));
-
-                    this.Invoke(new Action<DataGridView, DataTable>(this.SetDataSourceForGrid), this.restoreHistoryGrid, this.oDataSource_rest);
+                    this.Invoke(new Action<DataGridView, Label, DataTable>(this.SetDataSourceForGrid), this.restoreHistoryGrid, this.lbl_restNoJobs, this.oDataSource_rest);
                 }
 
             }
@@ -420,10 +412,11 @@ namespace SolviTor.Forms
                 // RefreshHistory functions
         // ------------------------------------------------------------------------------ //
 
-        private void SetDataSourceForGrid(DataGridView dv, DataTable dt)
+        private void SetDataSourceForGrid(DataGridView dv, Label noJobs, DataTable dt)
         {
             try
             {
+                noJobs.Visible = dt == null || dt.Rows.Count == 0;
                 // Assigning a null table clears the grid.
                 dv.DataSource = dt;
             }
