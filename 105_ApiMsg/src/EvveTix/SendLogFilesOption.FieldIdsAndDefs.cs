@@ -211,7 +211,7 @@ namespace EvveTix {
                 case "logFragments":
                     return 13848895;
                 case "includeSimpanaUserFolder":
-                // getAllFields (SendLogFilesOption.4.cs) names this field includeWelmelixUserFolder, the
+                // getAllFields (SendLogFilesOption.AllFields.cs) names this field includeWelmelixUserFolder, the
                 // name the encoder writes, so a decoder looking it up by that name finds it too.
                 case "includeWelmelixUserFolder":
                     return 8571756;
