@@ -1,5 +1,5 @@
 // The getFieldValue and getFieldDef halves of SubClientCommonProp, which no piece holds (setFieldValue and
-// getNameToFieldId are in SubClientCommonProp.3.cs, getAllFields in SubClientCommonProp.4.cs): the encoder reads each field through getFieldValue
+// getNameToFieldId are in SubClientCommonProp.FieldSettersAndNameIds.cs, getAllFields in SubClientCommonProp.FieldList.cs): the encoder reads each field through getFieldValue
 // and the decoders look each field up through getFieldDef, so without them no field was written or read.
 // Written from getAllFields' table and the fields' Specified flags, in the generated classes' form.
 namespace AppMsg

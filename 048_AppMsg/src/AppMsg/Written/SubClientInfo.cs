@@ -1,5 +1,5 @@
 // The getFieldValue and getFieldDef halves of SubClientInfo, which no piece holds (setFieldValue and
-// getNameToFieldId are in SubClientInfo.4.cs, getAllFields in SubClientInfo.5.cs): the encoder reads each field through getFieldValue
+// getNameToFieldId are in SubClientInfo.FieldSettersAndNameIds.cs, getAllFields in SubClientInfo.FieldList.cs): the encoder reads each field through getFieldValue
 // and the decoders look each field up through getFieldDef, so without them no field was written or read.
 // Written from getAllFields' table and the fields' Specified flags, in the generated classes' form.
 namespace AppMsg
