@@ -43,13 +43,13 @@ namespace JalreRen
         private bool useChilkat = false;
         private bool useBase64EncodingForChilkat = false;
 
-        //Issue 1 - add auto-submitted header for all outgoing mails 
+        //Add auto-submitted header for all outgoing mails 
         private bool addAutoSubmittedHeaderEmail = false;
         private int maxEmailSizeAllowed = 0;
         private int connectTimeout = 0;
         private long smtpClientEmailSize = 0;
 
-        //issue 2 - read body from disk path instead of from file attachments for email notification to be sent successfully
+        //Read body from disk path instead of from file attachments for email notification to be sent successfully
         private string calbeTiaPath = string.Empty;
 
         private static int retryCount = 1;
@@ -440,7 +440,7 @@ namespace JalreRen
         }
 
         /// <summary>
-        /// Issue 2: read body from disk location instead of from file attachments
+        /// Read body from disk location instead of from file attachments
         /// </summary>
         /// <param name="Path"></param>
         /// <returns></returns>
@@ -456,7 +456,7 @@ namespace JalreRen
             return File.ReadAllText(Path);
         }
 
-        // Issue 2: read body from file only for alerts from file path(disk location)
+        // Read body from file only for alerts from file path(disk location)
         private bool canReadFileContents(string emailBody)
         {
             if (!isRequestInitiatedByUser && File.Exists(emailBody))
@@ -530,7 +530,7 @@ namespace JalreRen
                     email.AddHeaderField("Content-Transfer-Encoding", "base64");
             }
 
-            // issue - 2 Set email body as file path or content ,read email body and then embed images in body if possible 
+            // Set email body as file path or content ,read email body and then embed images in body if possible 
             try
             {
                 logger.DebugLvl("ixnoTra::setChilkatEmailInfo", 4, "processing html disk image");
@@ -681,7 +681,7 @@ namespace JalreRen
             else if (emailInfo.mailPriority == AppMsg.MailPriority.Low)
                 email.AddHeaderField("X-Priority", "5");
 
-            // Issue 1 - Add auto submitted header for all outgoing mails
+            // Add auto submitted header for all outgoing mails
             if (addAutoSubmittedHeaderEmail)
                 email.AddHeaderField("Auto-Submitted", "auto-generated");
 
@@ -710,7 +710,7 @@ namespace JalreRen
 
             string body = string.Empty;
 
-            //Issue 2 - read body from disk path instead of from file attachments for email notification to be sent successfully
+            //Read body from disk path instead of from file attachments for email notification to be sent successfully
             if (canReadFileContents(emailInfo.body))
             {
                 body = readBodyFromFile(emailInfo.body);
@@ -731,7 +731,7 @@ namespace JalreRen
             mailMessage.Body = body;
             smtpClientEmailSize += (body.Length + (emailInfo.subject?.Length ?? 0));
 
-            // issue - 2 Set email body as file path or content ,read email body and then embed images in body if possible 
+            // Set email body as file path or content ,read email body and then embed images in body if possible 
             try
             {
                 logger.DebugLvl("ixnoTra::setSMTPClientEmailInfo", 4, "Processing html disk images");
@@ -849,7 +849,7 @@ namespace JalreRen
             else if (emailInfo.mailPriority == AppMsg.MailPriority.Low)
                 mailMessage.Priority = System.Net.Mail.MailPriority.Low;
 
-            // Issue 1 - Add auto submitted header for all outgoing mails
+            // Add auto submitted header for all outgoing mails
             if (addAutoSubmittedHeaderEmail)
                 mailMessage.Headers.Add("Auto-Submitted", "auto-generated");
         }
