@@ -2328,7 +2328,7 @@ namespace XmlManagedMsg
         @elementAttribute = XmlElementAttribute,
         @attributeAttribute = XmlAttributeAttribute,
         @marshalableAttribute = SerializableAttribute,
-        // spellings used fully qualified (XmlManagedMsg.AttributeEnum.X), added by the AppMsg helper
+        // spellings used fully qualified (XmlManagedMsg.AttributeEnum.X)
         @audit = AuditFlagsAttribute,
         @BOOKMARK_ATTR = BookmarkAttribute,
         @FLDBOOKMARKATTRIBUTE = BookmarkAttribute,

@@ -1797,7 +1797,7 @@ namespace XmlManagedMsg
         @_CT_INT32 = int_,
         @_CT_STRING = string_,
         @_CT_MESG = class_,
-        // spellings used fully qualified (XmlManagedMsg.PrimitiveType.X), added by the AppMsg helper
+        // spellings used fully qualified (XmlManagedMsg.PrimitiveType.X)
         @AsBoolean = boolean_,
         @BIT_TYPE = boolean_,
         @BOL = boolean_,
