@@ -49,7 +49,7 @@ namespace DM2WebLib
             return name;
         }
 
-        public static long getUnixTimeFromDateTime(DateTime time) { return (long)DateTimeToUnixTime(time); }
+        public static long getUnixTimeFromDateTime(DateTime time) { return DateTimeToUnixTime(time); }
 
         public static DateTime getDateTimeFromUnixSeconds(long seconds) { return epoch.AddSeconds(seconds); }
 

@@ -77,7 +77,7 @@ namespace DraneRen
         public static int Of(string ns, string name)
         {
             Type t = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(ns + "." + name)).FirstOrDefault(x => x != null);
-            return t == null ? 0 : (int)((global::CSMessageBase)Activator.CreateInstance(t)).getClassDef().ClassId;
+            return t == null ? 0 : ((global::CSMessageBase)Activator.CreateInstance(t)).getClassDef().ClassId;
         }
     }
 
