@@ -1,5 +1,5 @@
 // More of DM2WebDB's own constants and helpers its files use and no file held; written from their callers.
-// Numbers not known from the callers follow declaration order (report of the session that wrote them).
+// Numbers not known from the callers follow declaration order.
 using System;
 using System.Collections.Generic;
 using System.Data;
