@@ -121,11 +121,11 @@ namespace QuateFen
         {
             QuateFenApp app = Program.DataManager.FormInstance;
             ContextMenu menu = new ContextMenu();
-            menu.MenuItems.Add(Program.GetLocalizeText(100664350), app.openEdgeDriveFolder);
-            menu.MenuItems.Add(Program.GetLocalizeText(100664351), app.launchEdgeDriveUrl);
-            menu.MenuItems.Add(Program.GetLocalizeText(100664349), app.SwitchMode);
+            menu.MenuItems.Add(Program.GetLocalizeText((uint)SelreTix.EdgeMonitorEvents.GUI_EDGEMONITOR_LABEL_ICON_EDGEDRIVE_FOLDER), app.openEdgeDriveFolder);
+            menu.MenuItems.Add(Program.GetLocalizeText((uint)SelreTix.EdgeMonitorEvents.GUI_EDGEMONITOR_LABEL_ICON_EDGEDRIVE_ONWEB), app.launchEdgeDriveUrl);
+            menu.MenuItems.Add(Program.GetLocalizeText((uint)SelreTix.EdgeMonitorEvents.GUI_EDGEMONITOR_LABEL_ICON_EDGEDRIVE_DISABLE), app.SwitchMode);
             if (Program.DataManager.mode == (int)EdgeDriveOption.OfflineMode)
-                menu.MenuItems.Add(Program.GetLocalizeText(100664353), app.SeleSyncUI);
+                menu.MenuItems.Add(Program.GetLocalizeText((uint)SelreTix.EdgeMonitorEvents.GUI_EDGEMONITOR_LABEL_ICON_EDGEDRIVE_SELESYNC), app.SeleSyncUI);
             menu.Show(DriveMenuButton, new Point(0, DriveMenuButton.Height));
         }
 

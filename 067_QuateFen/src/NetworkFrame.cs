@@ -19,9 +19,9 @@ namespace QuateFen
         public NetworkFrame()
         {
             Icon = Program.appicon;
-            Text = Program.GetLocalizeText(100664266);
+            Text = Program.GetLocalizeText((uint)SelreTix.EdgeMonitorEvents.MSG_EDGEMONITOR_SSID_IGNORE);
             Size = new Size(320, 300);
-            save.Text = Program.GetLocalizeText(100663639);
+            save.Text = Program.GetLocalizeText((uint)SelreTix.EdgeMonitorEvents.MSG_EDGEMONITOR_SSID_ADD);
             save.BackColor = ColorTranslator.FromHtml(Program.DataManager.m_OEMBanerColor);
             save.ForeColor = ColorTranslator.FromHtml(Program.DataManager.m_OEMButtonTextColor);
             save.Click += (s, e) => { Save(); Close(); };
