@@ -47,7 +47,7 @@ namespace InstallCommon
         }
         public static bool IsADAMorLDSInstalled { get { return ServiceUtils.DoesServiceExist("ADAM") || Directory.Exists(Path.Combine(Environment.SystemDirectory, "ADAM")); } }
         public static bool IsHigherThanWindows2012R2 { get { return IsWindows && CurrentVersion >= new Version(6, 4); } }
-        public static bool IsLowerThanWindows2012 { get { return IsWindows && CurrentVersion < new Version(6, 2); } }
+        public static bool IsLowerThanWindows2012 { get { return IsWindows && CurrentVersion < InstallDefines.Windows2012; } }
         public static bool IsWindows2003 { get { return IsWindows && CurrentVersion.Major == 5 && CurrentVersion.Minor == 2; } }
     }
 
