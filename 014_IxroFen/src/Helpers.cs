@@ -61,8 +61,10 @@ namespace IxroFen
 
         private static readonly Dictionary<char, uint> TagTypeOfPrefix = new Dictionary<char, uint>
         {
-            { 'I', 0x02 }, { 'L', 0x03 }, { 'F', 0x05 }, { 'C', 0x06 }, { 'B', 0x0B }, { 'Q', 0x14 },
-            { 'S', 0x1F }, { 'T', 0x40 }, { 'G', 0x48 }, { 'N', 0x102 },
+            { 'I', (uint)Mapi.MapiType.PT_SHORT }, { 'L', (uint)Mapi.MapiType.PT_LONG }, { 'F', (uint)Mapi.MapiType.PT_DOUBLE },
+            { 'C', (uint)Mapi.MapiType.PT_CURRENCY }, { 'B', (uint)Mapi.MapiType.PT_BOOLEAN }, { 'Q', (uint)Mapi.MapiType.PT_I8 },
+            { 'S', (uint)Mapi.MapiType.PT_UNICODE }, { 'T', (uint)Mapi.MapiType.PT_SYSTIME }, { 'G', (uint)Mapi.MapiType.PT_CLSID },
+            { 'N', (uint)Mapi.MapiType.PT_BINARY },
         };
 
         /// <summary>
