@@ -1,5 +1,5 @@
 // The getFieldValue and getFieldDef halves of GenericEntity, which no piece holds (setFieldValue is in
-// GenericEntity.4.cs, getAllFields in GenericEntity.5.cs): the encoder reads each field through getFieldValue,
+// GenericEntity.FieldAccess.cs, getAllFields in GenericEntity.AllFields.cs): the encoder reads each field through getFieldValue,
 // and the decoders look each field up through getFieldDef, so without them no field of a GenericEntity was
 // written or read. Written from setFieldValue's ids, the fields' Specified flags and getAllFields' table, in
 // the generated classes' form.
