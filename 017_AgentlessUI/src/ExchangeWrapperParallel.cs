@@ -579,7 +579,7 @@ namespace AgentlessUI
                     newMaxParallelism = 5;
                 }
                 Console.WriteLine("Parallel EWS streams : {0}", newMaxParallelism);
-                schedular.SetMaximumConcurrendrameTro(newMaxParallelism);
+                schedular.SetMaximumConcurrencyLevel(newMaxParallelism);
             }
             else
             {

@@ -164,7 +164,7 @@ namespace AgentlessUI
         }
 
         public override int MaximumConcurrencyLevel { get { return m_nMaxDegreeParallelism; } }
-        public void SetMaximumConcurrendrameTro(int value)
+        public void SetMaximumConcurrencyLevel(int value)
         {
             m_nMaxDegreeParallelism = value;
         }

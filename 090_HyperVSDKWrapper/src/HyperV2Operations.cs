@@ -817,7 +817,7 @@ namespace HyperVSDKWrapper
                 ManagementObject snapSettings = m_hyperVUtils.GetClassInstance("Msvm_VirtualSystemSnapshotSettingData", true);
                 if (snapSettings != null)
                 {
-                    snapSettings["ConsistendrameTro"] = snapOptions.consistendrameTro;    //  1 for GenLocked VSS
+                    snapSettings["ConsistencyLevel"] = snapOptions.consistencyLevel;    //  1 for GenLocked VSS
                     snapSettings["IgnoreNonSnapshottableDisks"] = snapOptions.ignoreUnsupportedDisks;
 
                         

@@ -30,7 +30,7 @@ namespace HyperVSDKWrapper
     public enum DiskFormat { Unknown = 0, ISO = 1, VHD = 2, VHDX = 3, VHDSet = 4, Physical = 5 }
     public enum SnapshotType { DiskSnapshot, FullSnapshot, RecoverySnapshot }
     public enum UserSnapshotType { Standard, Production, ProductionFallbackToTest }
-    public enum SnapshotConsistendrameTro { CrashConsistent, ApplicationConsistent }
+    public enum SnapshotConsistencyLevel { CrashConsistent, ApplicationConsistent }
     public enum EthernetSwitchPortACLType { MAC = 1, IPv4 = 2, IPv6 = 3 }
     public enum EthernetSwitchPortACLDirection { Incoming = 1, Outgoing = 2 }
     public enum EthernetSwitchPortACLAction { Allow = 1, Deny = 2, Meter = 3 }

@@ -295,12 +295,12 @@ namespace HyperVSDKWrapper
 	/// </summary>
 	public class SVMSnapshotOptionLib
     {
-        public SnapshotConsistendrameTro consistendrameTro;
+        public SnapshotConsistencyLevel consistencyLevel;
         public SnapshotType snapshotType;
         public bool ignoreUnsupportedDisks;
         public SVMSnapshotOptionLib()
         {
-            consistendrameTro = SnapshotConsistendrameTro.CrashConsistent;
+            consistencyLevel = SnapshotConsistencyLevel.CrashConsistent;
             snapshotType = SnapshotType.DiskSnapshot;
             ignoreUnsupportedDisks = true;
         }
