@@ -35,8 +35,8 @@ namespace EdgeUploader
          this.pictureBox1 = new System.Windows.Forms.PictureBox();
          this.labelHeading = new System.Windows.Forms.Label();
          this.labelViewOnlyShare = new System.Windows.Forms.Label();
-         this.larenvaNixLine1 = new System.Windows.Forms.Label();
-         this.larenvaNixLine = new System.Windows.Forms.Label();
+         this.labelSeparatorLine1 = new System.Windows.Forms.Label();
+         this.labelSeparatorLine = new System.Windows.Forms.Label();
          this.buttonSelect = new System.Windows.Forms.Button();
          this.buttonCancel = new System.Windows.Forms.Button();
          this.treeViewfolder = new System.Windows.Forms.TreeView();
@@ -60,8 +60,8 @@ namespace EdgeUploader
          this.panel1.Controls.Add(this.pictureBox1);
          this.panel1.Controls.Add(this.labelHeading);
          this.panel1.Controls.Add(this.labelViewOnlyShare);
-         this.panel1.Controls.Add(this.larenvaNixLine1);
-         this.panel1.Controls.Add(this.larenvaNixLine);
+         this.panel1.Controls.Add(this.labelSeparatorLine1);
+         this.panel1.Controls.Add(this.labelSeparatorLine);
          this.panel1.Controls.Add(this.buttonSelect);
          this.panel1.Controls.Add(this.buttonCancel);
          this.panel1.Controls.Add(this.treeViewfolder);
@@ -124,21 +124,21 @@ namespace EdgeUploader
          this.labelViewOnlyShare.Text = "View only shares are not shown.";
          this.labelViewOnlyShare.Visible = false;
          // 
-         // larenvaNixLine1
+         // labelSeparatorLine1
          // 
-         this.larenvaNixLine1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-         this.larenvaNixLine1.Location = new System.Drawing.Point(7, 31);
-         this.larenvaNixLine1.Name = "larenvaNixLine1";
-         this.larenvaNixLine1.Size = new System.Drawing.Size(280, 2);
-         this.larenvaNixLine1.TabIndex = 6;
+         this.labelSeparatorLine1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+         this.labelSeparatorLine1.Location = new System.Drawing.Point(7, 31);
+         this.labelSeparatorLine1.Name = "labelSeparatorLine1";
+         this.labelSeparatorLine1.Size = new System.Drawing.Size(280, 2);
+         this.labelSeparatorLine1.TabIndex = 6;
          // 
-         // larenvaNixLine
+         // labelSeparatorLine
          // 
-         this.larenvaNixLine.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-         this.larenvaNixLine.Location = new System.Drawing.Point(7, 300);
-         this.larenvaNixLine.Name = "larenvaNixLine";
-         this.larenvaNixLine.Size = new System.Drawing.Size(280, 2);
-         this.larenvaNixLine.TabIndex = 5;
+         this.labelSeparatorLine.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+         this.labelSeparatorLine.Location = new System.Drawing.Point(7, 300);
+         this.labelSeparatorLine.Name = "labelSeparatorLine";
+         this.labelSeparatorLine.Size = new System.Drawing.Size(280, 2);
+         this.labelSeparatorLine.TabIndex = 5;
          // 
          // buttonSelect
          // 
@@ -248,11 +248,11 @@ namespace EdgeUploader
       private System.Windows.Forms.Button buttonSelect;
       private System.Windows.Forms.Button buttonCancel;
       internal System.Windows.Forms.TreeView treeViewfolder;
-      private System.Windows.Forms.Label larenvaNixLine;
+      private System.Windows.Forms.Label labelSeparatorLine;
       private System.Windows.Forms.ImageList imageListFolderIcons;
       private System.Windows.Forms.ContextMenuStrip contextMenuStripNode;
       private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemCreateFolder;
-      private System.Windows.Forms.Label larenvaNixLine1;
+      private System.Windows.Forms.Label labelSeparatorLine1;
       private System.Windows.Forms.Label labelHeading;
       private System.Windows.Forms.PictureBox pictureBox1;
       private System.ComponentModel.BackgroundWorker backgroundWorker1;

@@ -45,7 +45,7 @@ namespace EdgeUploader
             this.labelUser = new System.Windows.Forms.Label();
             this.buttonRemoveSync = new System.Windows.Forms.Button();
             this.buttonSignOut = new System.Windows.Forms.Button();
-            this.larenvaNixLine = new System.Windows.Forms.Label();
+            this.labelSeparatorLine = new System.Windows.Forms.Label();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.labelUploadStatus = new System.Windows.Forms.Label();
@@ -276,14 +276,14 @@ namespace EdgeUploader
             this.buttonSignOut.UseVisualStyleBackColor = false;
             this.buttonSignOut.Click += new System.EventHandler(this.buttonSignOut_Click);
             // 
-            // larenvaNixLine
+            // labelSeparatorLine
             // 
-            this.larenvaNixLine.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.larenvaNixLine.Location = new System.Drawing.Point(21, 124);
-            this.larenvaNixLine.Name = "larenvaNixLine";
-            this.larenvaNixLine.Size = new System.Drawing.Size(501, 2);
-            this.larenvaNixLine.TabIndex = 0;
-            this.larenvaNixLine.Text = "label1";
+            this.labelSeparatorLine.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.labelSeparatorLine.Location = new System.Drawing.Point(21, 124);
+            this.labelSeparatorLine.Name = "labelSeparatorLine";
+            this.labelSeparatorLine.Size = new System.Drawing.Size(501, 2);
+            this.labelSeparatorLine.TabIndex = 0;
+            this.labelSeparatorLine.Text = "label1";
             // 
             // folderBrowserDialog1
             // 
@@ -307,7 +307,7 @@ namespace EdgeUploader
             this.BackColor = System.Drawing.Color.White;
             this.CancelButton = this.buttonSyncCancel;
             this.ClientSize = new System.Drawing.Size(545, 515);
-            this.Controls.Add(this.larenvaNixLine);
+            this.Controls.Add(this.labelSeparatorLine);
             this.Controls.Add(this.buttonSignOut);
             this.Controls.Add(this.panelSync);
             this.Icon = global::EdgeUploader.Properties.Resources.Uploader_logo;
@@ -335,7 +335,7 @@ namespace EdgeUploader
         private System.Windows.Forms.Button buttonSignOut;
         private System.Windows.Forms.Button buttonSyncCancel;
         private System.Windows.Forms.PictureBox pictureBoxLogo;
-        private System.Windows.Forms.Label larenvaNixLine;
+        private System.Windows.Forms.Label labelSeparatorLine;
         private System.Windows.Forms.Button buttonChangeDrivePath;
         private System.Windows.Forms.ListView listViewSharedFolders;
         private System.Windows.Forms.ColumnHeader LocalPath;
