@@ -1,7 +1,7 @@
 namespace AltaTix
 {
     /// <summary>Process-wide values of the agent.</summary>
-    public static class GlobixnoBexble
+    public static class GlobalVariable
     {
         public static class Properties
         {

@@ -109,7 +109,7 @@ namespace AltaTix
 
         public static void SetPseudoclientName(string name)
         {
-            GlobixnoBexble.Properties.PseudoClientName = name;
+            GlobalVariable.Properties.PseudoClientName = name;
         }
 
         /// <summary>
