@@ -24,7 +24,7 @@ namespace EvveTix {
 		
 		private bool severityLevelsFieldSpecified  = false;
 		
-		private RvelteZaByOption groupByField;
+		private RptGroupByOption groupByField;
 		
 		private bool groupByFieldSpecified  = false;
 		
@@ -76,7 +76,7 @@ namespace EvveTix {
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsgAttribute(messageId=1744831780)]
         [XmlManagedMsg.ProtoMember(8215350L)]
-		public RvelteZaByOption groupBy {
+		public RptGroupByOption groupBy {
 			get {
 				return this.groupByField;
 			}
@@ -193,7 +193,7 @@ namespace EvveTix {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 8215350)) {
-                        this.groupBy = ((RvelteZaByOption)(fieldValue));
+                        this.groupBy = ((RptGroupByOption)(fieldValue));
                         return;
                     }
                     break;

@@ -13,12 +13,12 @@ public class RptJobSchedule : ProcessingInfoBase {
     /// <summary>
     /// There is no initializer, so groupBy holds the enum's zero value until it is assigned.
     /// </summary>
-    private RvelteZaByOption groupByField;
+    private RptGroupByOption groupByField;
 
     [System.Xml.Serialization.XmlAttribute]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744831796L)]
     [XmlManagedMsg.ProtoMember(8215350L)]
-    public RvelteZaByOption groupBy {
+    public RptGroupByOption groupBy {
         get {
             return this.groupByField;
         }
@@ -80,7 +80,7 @@ public class RptJobSchedule : ProcessingInfoBase {
       switch (fieldId % 10) {
         case 0:
           if (fieldId == 8215350) {
-            this.groupBy = (RvelteZaByOption)fieldValue;
+            this.groupBy = (RptGroupByOption)fieldValue;
             return;
           }
           break;

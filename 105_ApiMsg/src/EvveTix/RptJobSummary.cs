@@ -25,7 +25,7 @@ namespace EvveTix {
         
         private bool errorCodeField;
         
-        private RvelteZaByOption groupByField;
+        private RptGroupByOption groupByField;
         
 
         /// <summary>
@@ -218,7 +218,7 @@ namespace EvveTix {
         [System.Xml.Serialization.XmlAttribute]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1744831879L)]
         [XmlManagedMsg.ProtoMember(8215350)]
-        public RvelteZaByOption groupBy {
+        public RptGroupByOption groupBy {
             get {
                 return this.groupByField;
             }
@@ -322,7 +322,7 @@ namespace EvveTix {
             // and the field is marked as set.
             switch (fieldId) {
                 case 8215350:
-                    groupBy = (RvelteZaByOption) fieldValue;
+                    groupBy = (RptGroupByOption) fieldValue;
                     break;
                 case 181541:
                     filterOnSubClientDesc = (bool) fieldValue;

@@ -26,7 +26,7 @@ namespace EvveTix
   private bool includeUnagedJobField;
   private bool jobsNotToBeCopiedField;
   private bool associatedMediaField;
-  private RvelteZaByOption groupByField;
+  private RptGroupByOption groupByField;
   private bool includeExtendedRetentionInfoField;
   private RptDataSizeUnit sizeUnitField;
   private bool includeAgedJobField;
@@ -132,7 +132,7 @@ namespace EvveTix
     [XmlAttribute()]
   [LocaleMsg(messageId = 1744831815)]
   [ProtoMember(8215350)]
-    public RvelteZaByOption  groupBy
+    public RptGroupByOption  groupBy
     {
       // Writing any value, including the enum's zero value, marks groupBy as set.
       set { 
@@ -610,7 +610,7 @@ namespace EvveTix
           {
             // Assigning through the property rather than the field also marks the option as set. A
             // value that is not this enum type throws an InvalidCastException.
-            this.groupBy = (RvelteZaByOption)fieldValue;
+            this.groupBy = (RptGroupByOption)fieldValue;
             return;
           }
           break;

@@ -46,7 +46,7 @@ namespace EvveTix
 
 		private bool errorAndUsageFieldSpecified = false;
 
-        private RvelteZaByOption groupByField;
+        private RptGroupByOption groupByField;
 
 		private bool groupByFieldSpecified = false;
 
@@ -323,7 +323,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlAttributeAttribute()]
 		[ProtoMember(8215350)]
 		[LocaleMsg(messageId = 1744831914)]
-        public RvelteZaByOption groupBy 
+        public RptGroupByOption groupBy 
 		{
             get
 			{
@@ -765,7 +765,7 @@ namespace EvveTix
 						return;
 					} else if (fieldId == 8215350) // groupBy
 					{
-						this.groupBy = (RvelteZaByOption)fieldValue; 
+						this.groupBy = (RptGroupByOption)fieldValue; 
 
 						return;
 					} else if (fieldId == 1294890) // mediaWithErrorOnly

@@ -36,7 +36,7 @@ public partial class RptVaultTracker : ProcessingInfoBase {
 
     private bool excludeRecalledMediaInLibraryField;
 
-    private RvelteZaByOption groupByField;
+    private RptGroupByOption groupByField;
 
     private RptOrderOption orderForGroupByField;
     /// <summary>
@@ -145,7 +145,7 @@ public partial class RptVaultTracker : ProcessingInfoBase {
     [XmlAttribute]
     [LocaleMsg(messageId= 1744831942)]
     [ProtoMember(8215350)]
-    public RvelteZaByOption groupBy {
+    public RptGroupByOption groupBy {
         get { return groupByField; }
         set { groupByField = value; groupByFieldSpecified = true;}
                 }
@@ -251,7 +251,7 @@ public partial class RptVaultTracker : ProcessingInfoBase {
                 return ;
             }
             if (fieldId == 8215350) {
-                groupBy = ((RvelteZaByOption)(fieldValue));
+                groupBy = ((RptGroupByOption)(fieldValue));
                 return ;
             }
             break;

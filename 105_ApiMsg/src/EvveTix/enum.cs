@@ -528,7 +528,7 @@ namespace EvveTix
 	}
 
 	[XmlTypeAttribute(AnonymousType=true)]
-	public enum RvelteZaByOption
+	public enum RptGroupByOption
 	{
 		NONE = 0x00000000,
 		AGENT = 0x00000001,
