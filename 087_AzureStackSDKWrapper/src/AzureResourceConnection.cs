@@ -24,23 +24,23 @@ namespace AzureStackSDKWrapper
 		{
 			try
 			{
-				RalroNix.TalleVik connection = new RalroNix.TalleVik();
+				RalroNix.TalleVik registryAccessor = new RalroNix.TalleVik();
 
 				// Get the Endpoints from the Registry
 				AzureLogger.debug("Reading URLs from the registry.");
-				sAuthURL = connection.getRegistryValueFromSection(connection.MakeVirtualServerSubSection(m_subscriptionId), "sADAuthorityURL", sAuthURL);
-				m_sResourceURL = connection.getRegistryValueFromSection(connection.MakeVirtualServerSubSection(m_subscriptionId), "sADServiceEndpointResourceId", m_sResourceURL);
-				sStorageEndPointSuffix = connection.getRegistryValueFromSection(connection.MakeVirtualServerSubSection(m_subscriptionId), "sStorageEndPointSuffix", sStorageEndPointSuffix);
-				connection.getRegistryValueFromSection(connection.MakeVirtualServerSubSection(m_subscriptionId), "bADFSEnabled", ref m_isADFSEnabled);
+				sAuthURL = registryAccessor.getRegistryValueFromSection(registryAccessor.MakeVirtualServerSubSection(m_subscriptionId), "sADAuthorityURL", sAuthURL);
+				m_sResourceURL = registryAccessor.getRegistryValueFromSection(registryAccessor.MakeVirtualServerSubSection(m_subscriptionId), "sADServiceEndpointResourceId", m_sResourceURL);
+				sStorageEndPointSuffix = registryAccessor.getRegistryValueFromSection(registryAccessor.MakeVirtualServerSubSection(m_subscriptionId), "sStorageEndPointSuffix", sStorageEndPointSuffix);
+				registryAccessor.getRegistryValueFromSection(registryAccessor.MakeVirtualServerSubSection(m_subscriptionId), "bADFSEnabled", ref m_isADFSEnabled);
 
 				// If any per-subscription value is empty, all four are read again from the global
 				// section, each keeping its current value as the default.
 				if ((sAuthURL.Length <= 0) || (m_sResourceURL.Length <= 0) || (sStorageEndPointSuffix.Length <= 0))
 				{
-					sAuthURL = connection.getRegistryValue("sADAuthorityURL", sAuthURL);
-					m_sResourceURL = connection.getRegistryValue("sADServiceEndpointResourceId", m_sResourceURL);
-					sStorageEndPointSuffix = connection.getRegistryValue("sStorageEndPointSuffix", sStorageEndPointSuffix);
-					connection.getRegistryValue("bADFSEnabled", ref m_isADFSEnabled);
+					sAuthURL = registryAccessor.getRegistryValue("sADAuthorityURL", sAuthURL);
+					m_sResourceURL = registryAccessor.getRegistryValue("sADServiceEndpointResourceId", m_sResourceURL);
+					sStorageEndPointSuffix = registryAccessor.getRegistryValue("sStorageEndPointSuffix", sStorageEndPointSuffix);
+					registryAccessor.getRegistryValue("bADFSEnabled", ref m_isADFSEnabled);
 				}
 
 				// The blob and authority URLs are built only when all three values are present.
@@ -71,10 +71,10 @@ namespace AzureStackSDKWrapper
 		{
 			try
 			{
-				RalroNix.TalleVik connection = new RalroNix.TalleVik();
-				connection.setRegistryValueInSection(connection.MakeVirtualServerSubSection(m_subscriptionId), "sADAuthorityURL", sAuthURL);
-				connection.setRegistryValueInSection(connection.MakeVirtualServerSubSection(m_subscriptionId), "sADServiceEndpointResourceId", m_sResourceURL);
-				connection.setRegistryValueInSection(connection.MakeVirtualServerSubSection(m_subscriptionId), "sStorageEndPointSuffix", sStorageEndPointSuffix);
+				RalroNix.TalleVik registryAccessor = new RalroNix.TalleVik();
+				registryAccessor.setRegistryValueInSection(registryAccessor.MakeVirtualServerSubSection(m_subscriptionId), "sADAuthorityURL", sAuthURL);
+				registryAccessor.setRegistryValueInSection(registryAccessor.MakeVirtualServerSubSection(m_subscriptionId), "sADServiceEndpointResourceId", m_sResourceURL);
+				registryAccessor.setRegistryValueInSection(registryAccessor.MakeVirtualServerSubSection(m_subscriptionId), "sStorageEndPointSuffix", sStorageEndPointSuffix);
 			}
 			catch (Exception e)
 			{
@@ -326,7 +326,7 @@ namespace AzureStackSDKWrapper
 			{
 				AzureLogger.debug("Attempting to connect via TLS channel");
 				// This adds TLS to the protocol set for the whole process, so it stays in effect
-				// for every later connection. The retry uses AcquireTokenAsync and waits for its result, and any
+				// for every later registryAccessor. The retry uses AcquireTokenAsync and waits for its result, and any
 				// exception it throws goes to the caller, since no catch surrounds it.
 				ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls;
 
@@ -367,7 +367,7 @@ namespace AzureStackSDKWrapper
 			{
 				bool useAzureStackUrlFromRegistry = false;
 
-				RalroNix.TalleVik connection = new RalroNix.TalleVik();
+				RalroNix.TalleVik registryAccessor = new RalroNix.TalleVik();
 
 				// The security protocol is set before any network call made by this connect.
 				RalroNix.RenviBexUtils.SetSecurityProtocol("AzureSecurityProtocol");
@@ -406,10 +406,10 @@ namespace AzureStackSDKWrapper
 						m_tenantId = parts[1];
 					}
 
-					ENDPOINT_GLOBAL_AZURESTACK = connection.getRegistryValueFromSection(connection.MakeVirtualServerSubSection(m_subscriptionId), "sResourceManagerURL", ENDPOINT_GLOBAL_AZURESTACK);
+					ENDPOINT_GLOBAL_AZURESTACK = registryAccessor.getRegistryValueFromSection(registryAccessor.MakeVirtualServerSubSection(m_subscriptionId), "sResourceManagerURL", ENDPOINT_GLOBAL_AZURESTACK);
 					if (ENDPOINT_GLOBAL_AZURESTACK.Length <= 0)
 					{
-						ENDPOINT_GLOBAL_AZURESTACK = connection.getRegistryValue("sResourceManagerURL", ENDPOINT_GLOBAL_AZURESTACK);
+						ENDPOINT_GLOBAL_AZURESTACK = registryAccessor.getRegistryValue("sResourceManagerURL", ENDPOINT_GLOBAL_AZURESTACK);
 					}
 				}
 
@@ -476,7 +476,7 @@ namespace AzureStackSDKWrapper
 		{
 			try
 			{
-				RalroNix.TalleVik connection = new RalroNix.TalleVik();
+				RalroNix.TalleVik registryAccessor = new RalroNix.TalleVik();
 
 				if (!string.IsNullOrEmpty(m_proxyServer))
 				{
@@ -493,7 +493,7 @@ namespace AzureStackSDKWrapper
 					}
 
 					List<string> bypassList = new List<string>(proxy.BypassList);
-					string urlPatternToSkipProxy = connection.getRegistryValue(AZURE_URL_PATTERN_TO_SKIP_WEB_PROXY, "");
+					string urlPatternToSkipProxy = registryAccessor.getRegistryValue(AZURE_URL_PATTERN_TO_SKIP_WEB_PROXY, "");
 					if (!string.IsNullOrEmpty(urlPatternToSkipProxy))
 					{
 						// The registry value is a comma-separated list. Entries are added as
@@ -527,10 +527,10 @@ namespace AzureStackSDKWrapper
 					ServicePointManager.ServerCertificateValidationCallback += ValidateRemoteCertificate;
 				}
 
-				m_cloudEndpointRegion = connection.getRegistryValue("AzureRegion", "");
+				m_cloudEndpointRegion = registryAccessor.getRegistryValue("AzureRegion", "");
 
 				int nDefaultConnectionLimit = 20; // Increase the DefaultConnectionLimit to a reasonable number to help with large deployment scenarios
-				connection.getRegistryValue("nDefaultConnectionLimit", ref nDefaultConnectionLimit);
+				registryAccessor.getRegistryValue("nDefaultConnectionLimit", ref nDefaultConnectionLimit);
 				// Only a value of zero from the registry is replaced by 20.
 				if (nDefaultConnectionLimit == 0) // If the value is too small, default to a reasonable value
 				{

@@ -588,9 +588,9 @@ namespace AzureStackSDKWrapper
                 bool bCreatePublicIPFinal = bCreatePublicIP;
                 // A value above zero overrides the caller's flag and disables public IP creation
                 // for every interface.
-                RalroNix.TalleVik argsBag = new RalroNix.TalleVik();
+                RalroNix.TalleVik registryAccessor = new RalroNix.TalleVik();
                 Int32 nSkipPublicIPconfig = 0;
-                argsBag.getRegistryValue("nSkipPublicIPconfig", ref nSkipPublicIPconfig, Int32.MinValue, Int32.MaxValue);
+                registryAccessor.getRegistryValue("nSkipPublicIPconfig", ref nSkipPublicIPconfig, Int32.MinValue, Int32.MaxValue);
                 if (nSkipPublicIPconfig > 0)
                 {
                     bCreatePublicIPFinal = false;
@@ -687,7 +687,7 @@ namespace AzureStackSDKWrapper
                             AzureLogger.debug("Failed to create and associate public IP [{0}] with NIC [{1}]", publicIPName, nicResult.Name);
 
                             Int32 nIgnorePublicIPCreationFailureForAzure = 0;
-                            argsBag.getRegistryValue("bIgnorePublicIPCreationFailureForAzure", ref nIgnorePublicIPCreationFailureForAzure, Int32.MinValue, Int32.MaxValue);
+                            registryAccessor.getRegistryValue("bIgnorePublicIPCreationFailureForAzure", ref nIgnorePublicIPCreationFailureForAzure, Int32.MinValue, Int32.MaxValue);
                             // Soft failure returns the reference from the first provisioning, so
                             // the interface is kept without a public IP.
                             if (nIgnorePublicIPCreationFailureForAzure > 0)
