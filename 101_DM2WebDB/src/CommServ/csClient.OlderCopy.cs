@@ -1655,15 +1655,15 @@ END";
                 mailboxTypes.Add((int)MailboxType.ARCHIEVE_MOVED);
             }
 
-            StringBuilder careforb = new StringBuilder();
-            careforb.AppendFormat("select distinct {0} from App_EmailConfigPolicyAssoc(NOLOCK) conf Where conf.mailBoxType in ({1})"
+            StringBuilder query = new StringBuilder();
+            query.AppendFormat("select distinct {0} from App_EmailConfigPolicyAssoc(NOLOCK) conf Where conf.mailBoxType in ({1})"
                 , string.Join(",", selectColumns), string.Join(",", mailboxTypes));
 
             // With onlyactive set, rows whose modified flag is non-zero are left out. Passing
             // false also returns those rows.
             if (onlyactive)
             {
-                careforb.AppendFormat(" AND conf.modified = 0 ");
+                query.AppendFormat(" AND conf.modified = 0 ");
             }
 
             SqlCommand CMD = new SqlCommand();
@@ -1681,11 +1681,11 @@ END";
                 // server-side by dbo.SplitString. Because of this the command text stays the same
                 // size however many users are passed. The GROUP BY is added only on this path,
                 // where userGuid is among the selected columns.
-                careforb.AppendFormat(" AND conf.userGuid in (select data from dbo.SplitString(@guids, ',')) GROUP BY userGuid, subClientId", commaSeparatedUserGuidList);
+                query.AppendFormat(" AND conf.userGuid in (select data from dbo.SplitString(@guids, ',')) GROUP BY userGuid, subClientId", commaSeparatedUserGuidList);
                 CMD.Parameters.AddWithValue("@guids", commaSeparatedUserGuidList);
             }
             CMD.CommandType = CommandType.Text;
-            CMD.CommandText = careforb.ToString();
+            CMD.CommandText = query.ToString();
 
             dataTable = doSelectCommand(CMD);
 
@@ -1717,9 +1717,9 @@ END";
         {
             MailboxType? val = null;
             DataTable dataTable = null;
-            StringBuilder careforb = new StringBuilder();
-            careforb.AppendFormat("select distinct mailboxType from App_EmailConfigPolicyAssoc(NOLOCK) conf Where conf.subClientId=@subclient and ISNULL(mailBoxType,0)<>0");
-            SqlCommand CMD = new SqlCommand(careforb.ToString());
+            StringBuilder query = new StringBuilder();
+            query.AppendFormat("select distinct mailboxType from App_EmailConfigPolicyAssoc(NOLOCK) conf Where conf.subClientId=@subclient and ISNULL(mailBoxType,0)<>0");
+            SqlCommand CMD = new SqlCommand(query.ToString());
             CMD.Parameters.AddWithValue("@subclient", subclientId);
 
             dataTable = doSelectCommand(CMD);
@@ -1736,9 +1736,9 @@ END";
         {
             EvDebugDM2Wrapper eventLogger = LogUtil.getLogger();
             int appType = 0;
-            StringBuilder careforb = new StringBuilder();
-            careforb.AppendFormat("select appTypeId from App_Application (NOLOCK) where id=@subclient");
-            SqlCommand CMD = new SqlCommand(careforb.ToString());
+            StringBuilder query = new StringBuilder();
+            query.AppendFormat("select appTypeId from App_Application (NOLOCK) where id=@subclient");
+            SqlCommand CMD = new SqlCommand(query.ToString());
             CMD.Parameters.AddWithValue("@subclient", subclientId);
 
             DataTable dataTable = doSelectCommand(CMD);

@@ -693,11 +693,11 @@ namespace DM2WebDB.CommServ
             Comm.CommandType = CommandType.Text;
             Comm.Parameters.AddWithValue(paramToken, domainName);
 
-            object objulttt = executeScalar(Comm);
+            object result = executeScalar(Comm);
 
             // A null scalar counts as 0. Only a boxed int equal to 1 returns true, and a result of
             // another type makes the cast throw.
-            return (int)(objulttt ?? 0) == 1;
+            return (int)(result ?? 0) == 1;
 
         }
     }
