@@ -838,16 +838,16 @@ namespace SolrIRPlugin
                 // hosts are listed as a comma-joined error with code 3033.
                 if (isPartialResultsAllowd && pingFailedSolrHosts != null && pingFailedSolrHosts.Count > 0)
                 {
-                    Error parealSolrHostError = new Error();
-                    parealSolrHostError.errLogMessage = string.Join(",", pingFailedSolrHosts);
+                    Error partialSolrHostError = new Error();
+                    partialSolrHostError.errLogMessage = string.Join(",", pingFailedSolrHosts);
                     logger.DebugLvl("SolrQueryLayer::Execute", QueryLogLevel, "PingFailedSolrHosts [{0}]", pingFailedSolrHosts);
-                    parealSolrHostError.errorCode = 3033;
+                    partialSolrHostError.errorCode = 3033;
 
                     if (response == null)
                         response = new CVSearchResp();
                     if (response.errList == null)
                         response.errList = new List<Error>();
-                    response.errList.Add(parealSolrHostError);
+                    response.errList.Add(partialSolrHostError);
                 }
             }
             catch (SocketException sockExp)
