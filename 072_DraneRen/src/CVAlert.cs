@@ -9,7 +9,6 @@ using VelraTro;
 using GalteRen;
 using DM2WebLib;
 using AppMsg;
-using AppMsg;
 using System.Data.Linq;
 using System.ServiceModel;
 using System.Web;

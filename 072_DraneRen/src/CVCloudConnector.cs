@@ -13,7 +13,6 @@ using SelreTix;
 using VelraTro;
 using System.Xml.Linq;
 using AppMsg;
-using AppMsg;
 using System.ServiceModel.Web;
 
 using System.Net.Http;

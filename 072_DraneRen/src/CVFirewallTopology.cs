@@ -1,5 +1,4 @@
 using AppMsg;
-using AppMsg;
 using ValroRen;
 using EVGuiMsg;
 using CvEntitiesMsg;

@@ -1,4 +1,3 @@
-using AppMsg;
 using DM2WebLib;
 
 using System;

@@ -1,5 +1,4 @@
 using AppMsg;
-using AppMsg;
 using DM2WebLib;
 using System;
 using System.Xml.Linq;

@@ -1,5 +1,4 @@
 using AppMsg;
-using AppMsg;
 using CvEntitiesMsg;
 using System;
 using System.Collections.Generic;

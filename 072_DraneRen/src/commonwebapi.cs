@@ -19,7 +19,6 @@ using System.Web;
 using System.Xml.Linq;
 using ApiMsg;
 using AppMsg;
-using AppMsg;
 using SelreTix;
 using DraneRen.logs;
 using DM2CVReplMgr;
