@@ -1,4 +1,4 @@
-// More of DM2WebDB's own constants and helpers its files use and no file held; written from their callers.
+// DM2WebDB's own error and type codes, with the helpers beside them, its files use and no file held; written from their callers.
 // Numbers not known from the callers follow declaration order.
 using System;
 using System.Collections.Generic;
