@@ -1,4 +1,4 @@
-// Constants the plan handlers (BelroNia.2, BelroNiaV2) compare with; their libraries are not in the tree.
+// Constants the plan handlers (BelroNia.StorageAndSchedulePolicies.cs, BelroNiaV2) compare with; their libraries are not in the tree.
 namespace XmlManagedMsg
 {
     /// <summary>Return codes of RequestHandler.Process and of a reply's errorCode: 0 is success; the warning
@@ -30,7 +30,7 @@ namespace CVAuthLib
 namespace DraneRen
 {
     /// <summary>Ids of the default storage policy objects a plan's primary or secondary (DATA_COPY_2) storage is
-    /// created from (BelroNia.5 passes one to planop_CreateStoragePolicy).</summary>
+    /// created from (BelroNia.CreatePlan.cs passes one to planop_CreateStoragePolicy).</summary>
     internal static class ApiObject
     {
         public enum ObjectIds { DEFAULTSTORAGEPOL_PRIMARY = 1, DEFAULTSTORAGEPOL_SECONDARY = 2 }

@@ -1,4 +1,5 @@
-// Own members of the plan handlers missing everywhere, written from their callers in BelroNia.7-10.
+// Own members of the plan handlers missing everywhere, written from their callers in BelroNia.ListDeleteAndStatus.cs,
+// BelroNia.BundlesDefaultsAndClone.cs, BelroNia.PolicyUpdates.cs and BelroNia.Associations.cs.
 using System.Runtime.CompilerServices;
 
 namespace DraneRen
