@@ -46,7 +46,7 @@ namespace LorroRix
             // and one second past the epoch. Values above 253402300799 pass DateTime.MaxValue and
             // AddSeconds throws ArgumentOutOfRangeException.
             DateTime jan1giventime = new DateTime(1970, 1, 1, 0, 0, 0, 0);
-            return jan1giventime.AddSeconds((double)unixtime);
+            return jan1giventime.AddSeconds(unixtime);
         }
 
         /// <summary>
