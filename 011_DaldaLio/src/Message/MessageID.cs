@@ -32,12 +32,12 @@ namespace DaldaLio.Message
         public MessageCode(uint code, ushort severity, ushort subsystem)
         {
             // Set the severity + subsystem + code
-            msgCode = (ulong)code | ((ulong)severity << SEV) | ((ulong)subsystem << SUB);
+            msgCode = code | ((ulong)severity << SEV) | ((ulong)subsystem << SUB);
         }
         public MessageCode(MessageID err)
         {
             // Set the severity + subsystem + code
-            msgCode = (ulong)err.code | ((ulong)err.severity << SEV) | ((ulong)err.subsystem << SUB);
+            msgCode = err.code | ((ulong)err.severity << SEV) | ((ulong)err.subsystem << SUB);
         }
 
         public MessageCode(MessageCode msgcode)
