@@ -168,7 +168,7 @@ namespace ZalreNor
                 return WriteSPObjectXml();
 
             RALNEREXDirectBackupObject bObj = exportObj.SPBackupObject;
-            DataRow listMetadata = exportObj.DataSet.Tables[(int)DataSetTables.ObjectMetaData].Rows[(int)exportObj.DataSetRow];
+            DataRow listMetadata = exportObj.DataSet.Tables[(int)DataSetTables.ObjectMetaData].Rows[exportObj.DataSetRow];
             XElement spList;
             // Unboxing to the enum requires the column to hold the enum's underlying type exactly,
             // otherwise the cast throws InvalidCastException.
@@ -239,22 +239,22 @@ namespace ZalreNor
             if ((flags & (long)SPListFlags.SPListMinorVersion) != 0 ||
                 (flags & (long)SPListFlags.SPListIsContentApprovalEnabled) != 0)
             {
-                if (((long)flags & (long)SPListFlags.SPListReadSecurityAuthor) != 0)
+                if ((flags & (long)SPListFlags.SPListReadSecurityAuthor) != 0)
                 {
                     draftVisibility = "Author";
                 }
-                else if (((long)flags & (long)SPListFlags.SPListReadSecurityApprover) != 0)
+                else if ((flags & (long)SPListFlags.SPListReadSecurityApprover) != 0)
                 {
                     draftVisibility = "Approver";
                 }
             }
 
             XElementUtils.AddXAttributeBool(spList, "RequestAccessEnabled", 
-                ((long)flags & (long)SPListFlags.SPListNoAnonymousAccess) == 0);
+                (flags & (long)SPListFlags.SPListNoAnonymousAccess) == 0);
             XElementUtils.AddXAttribute(spList, "DraftVersionVisibility", draftVisibility.ToString(), false);
             XElementUtils.AddXAttributeBool(spList, "ForceCheckout", (flags & (long)SPListFlags.SPListForceCheckout) != 0);
             XElementUtils.AddXAttributeBool(spList, "ExcludeFromTemplate", 
-                ((long)flags & (long)SPListFlags.SPListPreserveInTemplate) != 0);
+                (flags & (long)SPListFlags.SPListPreserveInTemplate) != 0);
             XElementUtils.AddXAttributeBool(spList, "Hidden", (flags & (long)SPListFlags.SPListHidden) != 0);
             XElementUtils.AddXAttributeBool(spList, "MultipleDataList", (flags & (long)SPListFlags.SPListMultipleDataList) != 0);
             
@@ -304,11 +304,11 @@ namespace ZalreNor
                 } 
             }
             XElementUtils.AddXAttributeBool(spList, "EnableDeployWithDependentList", 
-                ((long)flags & (long)SPListFlags.OnetIgnoreLF_ListEnableDeployWithDependentList) == 0);
+                (flags & (long)SPListFlags.OnetIgnoreLF_ListEnableDeployWithDependentList) == 0);
             XElementUtils.AddXAttributeBool(spList, "EnableFolderCreation", 
-                ((long)flags & (long)SPListFlags.SPListNoFolders) == 0);
+                (flags & (long)SPListFlags.SPListNoFolders) == 0);
             XElementUtils.AddXAttributeBool(spList, "DefaultItemOpenUseListSetting", 
-                ((long)flags & (long)SPListFlags.SPListClientDefaultOverride) != 0);
+                (flags & (long)SPListFlags.SPListClientDefaultOverride) != 0);
             XElementUtils.AddXAttribute(spList, "DefaultItemOpen",
                 ((long)flags & (long)SPListFlags.SPListPreferBrowserSetting) != 0 ? "Browser" : "PreferClient", false);
             bool onQuickLaunch = false;
@@ -334,7 +334,7 @@ namespace ZalreNor
 
             if (!(listMetadata.ItemArray[(int)ListMetaDataColumns.SendToLocation] is DBNull))
             {
-                string[] sendTo = (string[])((string)listMetadata.ItemArray[(int)ListMetaDataColumns.SendToLocation]).Split('|');
+                string[] sendTo = ((string)listMetadata.ItemArray[(int)ListMetaDataColumns.SendToLocation]).Split('|');
                 // The stored value must split into exactly two parts. For example "Name|Target"
                 // gives SendToLocationName "Name" and SendToLocationUrl "Target". Any other count
                 // writes neither attribute.
@@ -346,17 +346,17 @@ namespace ZalreNor
             }
 
             XElementUtils.AddXAttributeBool(spList, "EnableAssignToEmail", 
-                ((long)flags & (long)SPListFlags.SPListEmailInsertsFolder) != 0);
+                (flags & (long)SPListFlags.SPListEmailInsertsFolder) != 0);
             XElementUtils.AddXAttributeBool(spList, "EnableSyndication", 
-                ((long)flags & (long)SPListFlags.SPListSyndicationDisabled) == 0);
-            bool fRMSEnabled = ((long)flags & (long)SPListFlags.SPListRequestIrmFromUser) != 0;
+                (flags & (long)SPListFlags.SPListSyndicationDisabled) == 0);
+            bool fRMSEnabled = (flags & (long)SPListFlags.SPListRequestIrmFromUser) != 0;
             XElementUtils.AddXAttributeBool(spList, "IrmEnabled", fRMSEnabled);
             // IrmExpire and IrmReject are always false while IrmEnabled is false, whatever their
             // own bits hold.
             XElementUtils.AddXAttributeBool(spList, "IrmExpire", 
-                fRMSEnabled && ((long)flags & (long)SPListFlags.SPListRequestIrmExpire) != 0);
+                fRMSEnabled && (flags & (long)SPListFlags.SPListRequestIrmExpire) != 0);
             XElementUtils.AddXAttributeBool(spList, "IrmReject",
-                fRMSEnabled && ((long)flags & (long)SPListFlags.SPListRequestIrmReject) != 0);
+                fRMSEnabled && (flags & (long)SPListFlags.SPListRequestIrmReject) != 0);
             XElementUtils.AddXAttributeBool(spList, "NoCrawl", (flags & (long)SPListFlags.SPListDoNotCrawl) != 0);
             XElementUtils.AddXAttributeBool(spList, "PreserveEmptyValues", 
                 (flags & (long)SPList2Flags.SPListPreserveEmptyValues) != 0);
@@ -614,27 +614,27 @@ namespace ZalreNor
         {
             string viewType = null;
 
-            if ((uint)(flags & 2048u) != 0)
+            if ((flags & 2048u) != 0)
             {
                 viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Grid);
             }
-            else if ((uint)(flags & 131072u) != 0)
+            else if ((flags & 131072u) != 0)
             {
                 viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Chart);
             }
-            else if ((uint)(flags & 524288u) != 0)
+            else if ((flags & 524288u) != 0)
             {
                 viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Calendar);
             }
-            else if ((uint)(flags & 67108864u) != 0)
+            else if ((flags & 67108864u) != 0)
             {
                 viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Gantt);
             }
-            else if ((uint)(flags & 8192u) != 0)
+            else if ((flags & 8192u) != 0)
             {
                 viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Recurrence);
             }
-            else if ((uint)(flags & 1u) != 0)
+            else if ((flags & 1u) != 0)
             {
                 viewType = RALNEREXDirectUtils.ViewTypeToString(ViewType.Html);
             }

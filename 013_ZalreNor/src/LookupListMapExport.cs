@@ -163,7 +163,7 @@ namespace ZalreNor
             finally
             {
                 if (command != null)
-                    ((IDisposable)command).Dispose();
+                    command.Dispose();
             }
 
             foreach (var item in BackupManager.LookUpLists)

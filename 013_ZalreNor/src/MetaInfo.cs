@@ -42,9 +42,9 @@ namespace ZalreNor
         {
             switch (c)
             {
-                case (char)'X':
+                case 'X':
                     return "";
-                case (char)'R':
+                case 'R':
                     return "ReadOnly";
                 default:
                     return "";
@@ -58,21 +58,21 @@ namespace ZalreNor
         {
             switch (c)
             {
-                case (char)'B':
+                case 'B':
                     return "Boolean";
-                case (char)'D':
+                case 'D':
                     return "Double";
-                case (char)'F':
+                case 'F':
                     return "FileSystemTime";
-                case (char)'I':
+                case 'I':
                     return "Integer";
-                case (char)'L':
+                case 'L':
                     return "LongText";
-                case (char)'T':
+                case 'T':
                     return "Time";
-                case (char)'U':
+                case 'U':
                     return "IntegerVector";
-                case (char)'V':
+                case 'V':
                     return "StringVector";
                 default:
                     return "";

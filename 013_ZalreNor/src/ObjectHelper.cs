@@ -133,7 +133,7 @@ namespace ZalreNor
                         reader.Read();
                         // Only the first column of the first row is used, and any further rows are
                         // ignored.
-                        guidWebParent = (Guid)reader.GetGuid(0);
+                        guidWebParent = reader.GetGuid(0);
                     }
                 }
             }
@@ -186,11 +186,11 @@ namespace ZalreNor
                         // list id stays Empty.
                         if (!reader.IsDBNull(0))
                         {
-                            guidWeb = (Guid)reader.GetGuid(0);
+                            guidWeb = reader.GetGuid(0);
                         }
                         if (!reader.IsDBNull(1))
                         {
-                            guidList = (Guid)reader.GetGuid(1);
+                            guidList = reader.GetGuid(1);
                         }
                     }
                 }
@@ -228,11 +228,11 @@ namespace ZalreNor
                         
                         if (!reader.IsDBNull(0))
                         {
-                            guidWeb = (Guid)reader.GetGuid(0);
+                            guidWeb = reader.GetGuid(0);
                         }
                         if (!reader.IsDBNull(1))
                         {
-                            guidList = (Guid)reader.GetGuid(1);
+                            guidList = reader.GetGuid(1);
                         }
                     }
                 }

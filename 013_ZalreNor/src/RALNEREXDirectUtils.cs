@@ -434,8 +434,8 @@ namespace ZalreNor
         static void CharsOfByte(byte b, StringBuilder sb)
         {
             // High nibble first, so 0xA0 is written as "A0".
-            sb.Append(s_mphex2ch[(int)(b >> 4)]);
-            sb.Append(s_mphex2ch[(int)(b & (byte)0xF)]);
+            sb.Append(s_mphex2ch[b >> 4]);
+            sb.Append(s_mphex2ch[b & 0xF]);
         }
 
 

@@ -101,16 +101,16 @@ namespace ZalreNor
         public static RALNEREXExportObject CreateExportObjectFromResultset(SqlDataReader reader)
         {
             RALNEREXExportObject exportObject = new RALNEREXExportObject();
-            exportObject.Id = (Guid)reader.GetGuid(0);
+            exportObject.Id = reader.GetGuid(0);
             exportObject.ObjectType = (SPObjectType)(int)reader.GetByte(1);
             exportObject.SPBackupObject = new RALNEREXDirectBackupObject();
             if (!reader.IsDBNull(2))
             {
-                exportObject.ParentId = (Guid)reader.GetGuid(2);
+                exportObject.ParentId = reader.GetGuid(2);
             }
             if (!reader.IsDBNull(3))
             {
-                exportObject.ParentWebId = (Guid) reader.GetGuid(3);
+                exportObject.ParentWebId = reader.GetGuid(3);
             }
             // Read before the url because the relative url below is cut from it.
             if(!reader.IsDBNull(8)){
