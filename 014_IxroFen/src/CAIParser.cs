@@ -176,7 +176,7 @@ namespace IxroFen
 			{
 				return _exchangeDN + culturalName;
 			}
-			return _exchangeDN.Substring(0, (int)X500DNFromParentOffset) + culturalName;
+			return _exchangeDN.Substring(0, X500DNFromParentOffset) + culturalName;
 		}
 
 		private bool NotFinished
@@ -190,7 +190,7 @@ namespace IxroFen
 
 		private void SetCodePage(ushort cpid)
 		{
-			_encoding = Encoding.GetEncoding((int)cpid);
+			_encoding = Encoding.GetEncoding(cpid);
 		}
 	}
 

@@ -149,9 +149,9 @@ namespace IxroFen
 			
 			// The source key needs the replica GUID for the folder id's replica id. An id missing
 			// from the map throws KeyNotFoundException and stops enumeration.
-			var replId = Helpers.GetReplIdFromExchangeId(MiningExtensions.IdAsULong((FolderTag)folder));
+			var replId = Helpers.GetReplIdFromExchangeId(MiningExtensions.IdAsULong(folder));
 			var replGuid = _replIdGuidDic[replId];
-			folder.SourceKey = Helpers.CreateSourceKey(replGuid, MiningExtensions.IdAsULong((FolderTag)folder));
+			folder.SourceKey = Helpers.CreateSourceKey(replGuid, MiningExtensions.IdAsULong(folder));
 
 			return folder;
         }

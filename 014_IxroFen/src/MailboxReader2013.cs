@@ -377,7 +377,7 @@ namespace IxroFen
                 _namedPropDic = new Dictionary<UInt32, NamedProp>();
                 while (true)
                 {
-                    UInt32 ID = (UInt32)Api.RetrieveColumnAsUInt16(SessionId, tbl.JetTableid, colDic["PropNumber"]).Value;
+                    UInt32 ID = Api.RetrieveColumnAsUInt16(SessionId, tbl.JetTableid, colDic["PropNumber"]).Value;
 
                     Guid guid = Api.RetrieveColumnAsGuid(SessionId, tbl.JetTableid, colDic["PropGuid"]).Value;
 

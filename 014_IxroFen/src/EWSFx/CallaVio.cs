@@ -446,7 +446,7 @@ namespace EWSFx
                     // Convert.ToInt32 throws OverflowException for values outside Int32 range.
                     // That exception is not caught, so the whole WriteProperty call fails.
                     Int32 lvalue = Convert.ToInt32(value);
-                    _binWriter.Write((Int32)lvalue);
+                    _binWriter.Write(lvalue);
                     break;
                 case TypeLongLong:
                     Int64 llvalue = Convert.ToInt64(value);
@@ -593,7 +593,7 @@ namespace EWSFx
             Encoding encoding = (isUnicode) ? System.Text.Encoding.Unicode : System.Text.Encoding.UTF8;
             Byte[] value_bytes = encoding.GetBytes(value);
             int bytelen = (isUnicode)? value_bytes.Length + 2 : value_bytes.Length + 1;
-            writer.Write((int)bytelen);
+            writer.Write(bytelen);
             writer.Write(value_bytes);
             writer.Write((byte)0);
 

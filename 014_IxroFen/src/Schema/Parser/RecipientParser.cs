@@ -232,7 +232,7 @@ namespace IxroFen.Schema.Parser
         }
         val = vals;
         // The tag reports the type that ParseValue returned, not the type in the column.
-        realType = (uint)MapiTags.MV_FLAG | valType;
+        realType = MapiTags.MV_FLAG | valType;
       }
       else
       {
