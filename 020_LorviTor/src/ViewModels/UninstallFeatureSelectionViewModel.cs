@@ -277,7 +277,7 @@ namespace LorviTor.ViewModels
             try
             {
                 // Empty entries between separators are dropped, so "10, 20" yields "10" and "20".
-                string[] packages = ((CommandLine)BaseViewModel.navigation.CommandArgus).PackageList.Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] packages = navigation.CommandArgus.PackageList.Split(new char[] { ' ', ',', ';' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (var item in packages)
                 {
                     //if not a number

@@ -197,8 +197,8 @@ namespace LorviTor.ViewModels
         #region Private methods
         private void InitializeInstances()
         {
-            if (!string.IsNullOrWhiteSpace(((CommandLine)BaseViewModel.navigation.CommandArgus).WixBundleProviderKey))
-                InstallKey.WixBundleProviderKey = ((CommandLine)BaseViewModel.navigation.CommandArgus).WixBundleProviderKey;
+            if (!string.IsNullOrWhiteSpace(navigation.CommandArgus.WixBundleProviderKey))
+                InstallKey.WixBundleProviderKey = navigation.CommandArgus.WixBundleProviderKey;
 
             var thisBundle = InstallKey.WixBundleProviderKey;
             foreach(var inst in GalaxyInstanceList.GetAvailableInstancesList())
@@ -296,9 +296,9 @@ namespace LorviTor.ViewModels
             // A command-line InstanceName replaces the first instance chosen in the constructor.
             // It is not checked against AvailableInstances, but SaveData fails if its install
             // directory is blank.
-            if (!string.IsNullOrWhiteSpace(((CommandLine)BaseViewModel.navigation.CommandArgus).InstanceName))
+            if (!string.IsNullOrWhiteSpace(navigation.CommandArgus.InstanceName))
             {
-                m_SelectedInstance = ((CommandLine)BaseViewModel.navigation.CommandArgus).InstanceName;
+                m_SelectedInstance = navigation.CommandArgus.InstanceName;
             }
 
             return SaveData();
@@ -314,13 +314,13 @@ namespace LorviTor.ViewModels
             //read regkey
             foreach (var f in Feature.AvailableFeatures.Values)
             {
-                string state = Regkey.InstanceInstalledPackages.GetStringData("sInstallState", ((int)f.PackageID).ToString(), "", SelectedInstance);
+                string state = Regkey.InstanceInstalledPackages.GetStringData("sInstallState", f.PackageID.ToString(), "", SelectedInstance);
                 bool otherInstanceHasFeature = false;
                 foreach (string inst in AvailableInstances)
                 {
                     if (inst == SelectedInstance)
                         continue;
-                    string stateOtherInstance = Regkey.InstanceInstalledPackages.GetStringData("sInstallState", ((int)f.PackageID).ToString(), "", inst);
+                    string stateOtherInstance = Regkey.InstanceInstalledPackages.GetStringData("sInstallState", f.PackageID.ToString(), "", inst);
                     if (stateOtherInstance == "Installed")
                     {
                         otherInstanceHasFeature = true;

@@ -166,7 +166,7 @@ namespace LorviTor.ViewModels
         /// </summary>
         public override bool ExecuteSilentInstall()
         {
-            if (string.IsNullOrWhiteSpace(((CommandLine)navigation.CommandArgus).PackageList))
+            if (string.IsNullOrWhiteSpace(navigation.CommandArgus.PackageList))
             {
                 InstallKey.IsUninstallAll = true;
             }

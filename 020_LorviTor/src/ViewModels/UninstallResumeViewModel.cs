@@ -83,7 +83,7 @@ namespace LorviTor.ViewModels
                 {
                     base.CancelButtonClick();
                 }
-                InstallKey.IsSilentInstallMode = ((CommandLine)BaseViewModel.navigation.CommandArgus).IsSilentInstallMode;
+                InstallKey.IsSilentInstallMode = navigation.CommandArgus.IsSilentInstallMode;
             }
             else
             {
