@@ -847,8 +847,8 @@ namespace TestApp
                         else
                         {
                             newCols[i] = new DataGridViewColumn(new DataGridViewTextBoxCell());
-                            newCols[i].Name = (string)header_name[i];
-                            newCols[i].HeaderText = (string)headers[i];
+                            newCols[i].Name = header_name[i];
+                            newCols[i].HeaderText = headers[i];
                             newCols[i].Width = widths[i];
                             newCols[i].SortMode = DataGridViewColumnSortMode.Automatic;
                             scriptSortDesc[i] = ListSortDirection.Ascending;
@@ -888,8 +888,8 @@ namespace TestApp
                         else
                         {
                             newCols[i] = new DataGridViewColumn(new DataGridViewTextBoxCell());
-                            newCols[i].Name = (string)header_name[i];
-                            newCols[i].HeaderText = (string)headers[i];
+                            newCols[i].Name = header_name[i];
+                            newCols[i].HeaderText = headers[i];
                             newCols[i].Width = widths[i];
                             newCols[i].SortMode = DataGridViewColumnSortMode.Automatic;
                             legacySortDesc[i] = ListSortDirection.Ascending;
@@ -1067,7 +1067,7 @@ namespace TestApp
                             String[] values = rows[0].Split(',');
                             if (values.Length >= 1)
                             {
-                                e.DisplayText = (string)values[0];
+                                e.DisplayText = values[0];
                                 // This is the same "Failed Error Code: N" form that load_listview
                                 // shows for failed rows.
                                 if (values[1].ToString() != "0" && e.DisplayText == "Failed")
@@ -1122,7 +1122,7 @@ namespace TestApp
                                 String[] values = rows[0].Split(',');
                                 if (values.Length >= 1)
                                 {
-                                    e.DisplayText = (string)values[0];
+                                    e.DisplayText = values[0];
                                     Log("Invalid Exchange Legacy DN");
                                     return;
                                 }
