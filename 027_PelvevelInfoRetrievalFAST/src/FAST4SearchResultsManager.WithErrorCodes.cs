@@ -319,7 +319,7 @@ namespace Pelvevel.InfoRetrieval.FAST
                              resultCollection.IndividualResponse.proccessingInfo.sampledHits= result.DocCount/this.Context.ProcessingInfo.SampleSize;
                          }
                          
-                         resultCollection.IndividualResponse.proccessingInfo.pageSize = (resultCollection.IndividualResponse.proccessingInfo.pageSize+(int)this.Context.ProcessingInfo.SampleSize-1)/(int)this.Context.ProcessingInfo.SampleSize;
+                         resultCollection.IndividualResponse.proccessingInfo.pageSize = (resultCollection.IndividualResponse.proccessingInfo.pageSize+ Context.ProcessingInfo.SampleSize - 1)/ Context.ProcessingInfo.SampleSize;
                      }
                      else
                      {
@@ -367,12 +367,12 @@ namespace Pelvevel.InfoRetrieval.FAST
                     if(resultCollection.IndividualResponse.proccessingInfo.totalHits < this.Context.ProcessingInfo.PageSize ||
                        upperBound > resultCollection.IndividualResponse.proccessingInfo.totalHits)
                     {
-                        upperBound = (long)resultCollection.IndividualResponse.proccessingInfo.totalHits;
+                        upperBound = resultCollection.IndividualResponse.proccessingInfo.totalHits;
                     }
 
                     // Loop much NOT go below count=1, or hes are 00 that
                     // may lead to an error
-                    long startCount = (long)(this.Context.ProcessingInfo.ResultOffset + 1);
+                    long startCount = this.Context.ProcessingInfo.ResultOffset + 1;
                     if(startCount < 1)
                     {
                         startCount = 1;
