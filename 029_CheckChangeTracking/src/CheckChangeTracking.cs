@@ -301,7 +301,7 @@ namespace CheckChangeTracking
             }
             while (offset < capacity);
 
-            double percent = (double)len / (double)capacity * 100;
+            double percent = len / (double)capacity * 100;
             Console.WriteLine("              {0:n0} of {1:n0} = {2:N}%", len, capacity, percent);
          }
          catch (Exception ex)
@@ -568,18 +568,18 @@ namespace CheckChangeTracking
                service.ReleaseLease(lease.lease);
             }
          }
-         double percent = (double)phyEnd / (double)capacity * 100;
+         double percent = phyEnd / (double)capacity * 100;
          Console.WriteLine("              {0,20:n0} of {1,20:n0} bytes are allocated   = {2:N}%", phyEnd, capacity, percent);
 
          // pyhsAlloc and phyEnd (allocated) should be the same if physical space is contiguous
-         double contigPercent = (double)pyhsAlloc / (double)phyEnd * 100;
+         double contigPercent = pyhsAlloc / (double)phyEnd * 100;
          double fragPercent = 100 - contigPercent;
          Console.WriteLine("              {0,20:n0} of {1,20:n0} bytes are contiguous  = {2:N}% fragmentation", pyhsAlloc, phyEnd, fragPercent);
 
          // LazyZero space did not get read from disk
          if (pyhsLazyZero > 0)
          {
-            double neverWrittenPercent = (double)pyhsLazyZero / (double)phyEnd * 100;
+            double neverWrittenPercent = pyhsLazyZero / (double)phyEnd * 100;
             Console.WriteLine("              {0,20:n0} of {1,20:n0} bytes are lazy zeroed = {2:N}%", pyhsLazyZero, phyEnd, neverWrittenPercent);
          }
 
@@ -589,7 +589,7 @@ namespace CheckChangeTracking
             foreach (string extentKey in extents.Keys)
             {
                long extLen = extents[extentKey];
-               double extPercent = (double)extLen / (double)capacity * 100;
+               double extPercent = extLen / (double)capacity * 100;
 
                Console.WriteLine("              {0,20:n0} bytes  {1,6:N}%  on {2}", extLen, extPercent, extentKey);
 
