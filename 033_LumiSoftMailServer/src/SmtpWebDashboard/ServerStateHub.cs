@@ -404,7 +404,7 @@ namespace LumiSoft.MailServer.SmtpWebDashboard
             if (ServerMonitor.ImapServer != null) {
                 IMAP_Session s = null;
                 try {
-                    s = (IMAP_Session)ServerMonitor.ImapServer.Sessions[id];
+                    s = ServerMonitor.ImapServer.Sessions[id];
 
                     // force disconnecting currently connected session.
                     s.Disconnect();
@@ -419,7 +419,7 @@ namespace LumiSoft.MailServer.SmtpWebDashboard
             if (ServerMonitor.SmtpServer != null) {
                 SMTP_Session s = null;
                 try {
-                    s = (SMTP_Session)ServerMonitor.SmtpServer.Sessions[id];
+                    s = ServerMonitor.SmtpServer.Sessions[id];
 
                     // force disconnecting currently connected session.
                     s.Disconnect();
@@ -434,7 +434,7 @@ namespace LumiSoft.MailServer.SmtpWebDashboard
             if (ServerMonitor.SmtpServer != null) {
                 SMTP_Session s = null;
                 try {
-                    s = (SMTP_Session)ServerMonitor.SmtpServer.Sessions[id];
+                    s = ServerMonitor.SmtpServer.Sessions[id];
                 } catch {
                     return null; // orphaned
                 }
