@@ -52,7 +52,7 @@ namespace Com.SolraRio.Esp.Search
       }
       // The reader is passed as the single constructor argument, so the named class must have a
       // constructor that takes it.
-      return CreateInstance((System.String) vendorProp, new System.Object[]{properties});
+      return CreateInstance(vendorProp, new System.Object[]{properties});
     }
 
     /// <summary> Returns an instance of the factory using the collection given.
@@ -70,14 +70,14 @@ namespace Com.SolraRio.Esp.Search
     {
       // NameValueCollection returns null for a missing key, so an absent setting reaches the
       // default below.
-      System.String vendorProp = (System.String) properties[propName];
+      System.String vendorProp = properties[propName];
       if (vendorProp == null || vendorProp.Length == 0)
       {
         vendorProp = CLASS_NAME;
       }
       // The collection is passed as the single constructor argument, so the named class must have
       // a constructor that takes it.
-      return CreateInstance((System.String) vendorProp, new System.Object[]{properties});
+      return CreateInstance(vendorProp, new System.Object[]{properties});
     }
 
     /// <summary> Returns an instance of the factory using the factory class name given. This is NOT recommended.

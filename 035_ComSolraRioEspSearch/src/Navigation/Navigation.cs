@@ -250,7 +250,7 @@ namespace Com.SolraRio.Esp.Search.Navigation
 				InitBlock(enclosingInstance);
 				this.navigator = navigator;
 				this.enclosingInstance.groups.Add(this);
-				this.enclosingInstance.groupsMap.Add(((INavigator) this.navigator).Name, this);
+				this.enclosingInstance.groupsMap.Add(this.navigator.Name, this);
 				this.enclosingInstance.groupsMap.Add(this.navigator, this);
 			}
 			
@@ -421,7 +421,7 @@ namespace Com.SolraRio.Esp.Search.Navigation
 					Enclosing_Instance.adjustmentMap.Add(this.modifier, this);
 					try
 					{
-						Enclosing_Instance.adjustmentMap.Add(((IModifier) this.modifier).Name, this);
+						Enclosing_Instance.adjustmentMap.Add(this.modifier.Name, this);
 					}
 					catch (System.ArgumentException)
 					{

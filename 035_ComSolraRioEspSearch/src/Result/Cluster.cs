@@ -117,7 +117,7 @@ namespace Com.SolraRio.Esp.Search.Result
             String nid = node.Type;
             // GetValues must return a live list for the type, since the node is added to it
             // directly.
-            System.Collections.ArrayList aTypeList = (System.Collections.ArrayList)typedNodes.GetValues(nid);
+            System.Collections.ArrayList aTypeList = typedNodes.GetValues(nid);
             aTypeList.Add(node);
             theNodes.Add(node);
             if (!types.Contains(nid))
@@ -139,7 +139,7 @@ namespace Com.SolraRio.Esp.Search.Result
         {
             System.String type = ParseUtils.Type(nid);
             int[] pos = ParseUtils.Pos(nid);
-            System.Collections.IList list = (System.Collections.ArrayList)typedNodes.GetValues(type);
+            System.Collections.IList list = typedNodes.GetValues(type);
             // Top-level nodes must arrive in order: the index in the nid must equal the number of
             // nodes of that type so far, e.g. index 2 is accepted only after 0 and 1.
             if (pos.Length == 1)
@@ -161,7 +161,7 @@ namespace Com.SolraRio.Esp.Search.Result
 
         internal ClusterNode GetNode(System.String type, int index)
         {
-            return (ClusterNode)((System.Collections.ArrayList)typedNodes.GetValues(type))[index];
+            return (ClusterNode)typedNodes.GetValues(type)[index];
         }
 
         internal Cluster(String nid, IQueryResult result)
@@ -194,7 +194,7 @@ namespace Com.SolraRio.Esp.Search.Result
         /// <summary> Iterate over the nodes of specified type. </summary>
         public virtual System.Collections.IEnumerator Nodes(System.String type)
         {
-            return ((System.Collections.ArrayList)typedNodes.GetValues(type)).GetEnumerator();
+            return typedNodes.GetValues(type).GetEnumerator();
         }
 
         /// <summary> Iterate over the names of nodes. </summary>
@@ -207,7 +207,7 @@ namespace Com.SolraRio.Esp.Search.Result
         public virtual System.Collections.IEnumerator NodeNames(System.String type)
         {
             // Returns the nodes of the type, not their names.
-            return ((System.Collections.ArrayList)typedNodes.GetValues(type)).GetEnumerator();
+            return typedNodes.GetValues(type).GetEnumerator();
         }
 
         /// <summary> Retrive the cluster node with the name. </summary>
@@ -271,7 +271,7 @@ namespace Com.SolraRio.Esp.Search.Result
         /// <summary> Get the number of nodes of this type in the cluster. </summary>
         public virtual int NodeCount(System.String type)
         {
-            return ((System.Collections.ArrayList)typedNodes.GetValues(type)).Count;
+            return typedNodes.GetValues(type).Count;
         }
 
         /// <summary> Get an iterator over all the different types of nodes in the cluster. </summary>
@@ -313,7 +313,7 @@ namespace Com.SolraRio.Esp.Search.Result
                 buf.Append(indentS);
                 buf.Append(decrementS);
                 buf.Append(typeName + "[\n");
-                System.Collections.IEnumerator g = ((System.Collections.ArrayList)typedNodes.GetValues(typeName)).GetEnumerator();
+                System.Collections.IEnumerator g = typedNodes.GetValues(typeName).GetEnumerator();
                 while (g.MoveNext())
                 {
                     ((ClusterNode)g.Current).WriteToBuffer(indent + increment * 2, increment, buf);

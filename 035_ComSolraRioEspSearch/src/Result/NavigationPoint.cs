@@ -65,7 +65,7 @@ namespace Com.SolraRio.Esp.Search.Result {
 		{
 		    // Example: count 25 of 100 documents gives 0.25. This needs the navigator, so a
 		    // detached point must already hold the ratio.
-		    docRatio = (double)count/(double)navigator.Result.DocCount;   
+		    docRatio = count / (double)navigator.Result.DocCount;   
 		}
 		return docRatio;
 	    }
@@ -146,7 +146,7 @@ namespace Com.SolraRio.Esp.Search.Result {
 	}
 
 	public override bool Equals(System.Object obj) {
-	    if (this == (System.Object)obj) return true;
+	    if (this == obj) return true;
 	    if (obj == null || !(obj is NavigationPoint)) return false;
 	    NavigationPoint m = (NavigationPoint) obj;
 	    // A detached point compares equal to an attached one when all other fields match.

@@ -563,7 +563,7 @@ namespace Com.SolraRio.Esp.Search.Result
 					&& Eq(max, o.max)
 					&& Eq(mean, o.mean)
 					&& Eq(sum, o.sum)
-					&& Eq((double) frequencyError, (double) o.frequencyError)
+					&& Eq(frequencyError, o.frequencyError)
 					&& Eq(entropy, o.entropy);
 			}
 		}

@@ -82,7 +82,7 @@ namespace Com.SolraRio.Esp.Search.View
         internal virtual SimpleField AddField(string name, string type)
         {
             SimpleField field = new SimpleField(name, FieldType.GetType(type));
-            AddField((IField) field);
+            AddField(field);
             simpleFields.Add(field);
             return field;
         }
@@ -90,7 +90,7 @@ namespace Com.SolraRio.Esp.Search.View
         internal virtual ScopeField AddScopeField(string name, string type)
         {
             ScopeField field = new ScopeField(name, FieldType.GetType(type));
-            AddField((IField) field);
+            AddField(field);
             scopeFields.Add(field);
             return field;
         }
@@ -98,7 +98,7 @@ namespace Com.SolraRio.Esp.Search.View
         internal virtual CompositeField AddCompositeField(string name, string type)
         {
             CompositeField field = new CompositeField(name, FieldType.GetType(type));
-            AddField((IField) field);
+            AddField(field);
             compositeFields.Add(field);
             return field;
         }

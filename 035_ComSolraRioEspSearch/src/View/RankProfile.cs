@@ -205,7 +205,7 @@ namespace Com.SolraRio.Esp.Search.View {
 
         internal virtual void AddFieldWeight(int value, IField cf)
         {
-            System.Int32 v = (System.Int32)value;
+            System.Int32 v = value;
             // Adding the same field again replaces its weight.
             contextFields[cf] = v;
         }

@@ -152,7 +152,7 @@ namespace Com.SolraRio.Esp.Search.View
 			get
 			{
 				// The epoch DateTime has an unspecified Kind, so the result carries no time zone.
-				return new DateTime(1970, 1, 1).AddMilliseconds((double)created);
+				return new DateTime(1970, 1, 1).AddMilliseconds(created);
 			}
 			
 		}
@@ -181,7 +181,7 @@ namespace Com.SolraRio.Esp.Search.View
 		{
 			get
 			{
-				return new System.DateTime(1970, 1, 1).AddMilliseconds((double)this.lastSaved);
+				return new System.DateTime(1970, 1, 1).AddMilliseconds(lastSaved);
 			}
 			
 		}
@@ -402,7 +402,7 @@ namespace Com.SolraRio.Esp.Search.View
 		/// <returns>the search results</returns>
 		public virtual IQueryResult Search(IQuery query, Navigation.Navigation nav)
 		{
-			nav.Instrument((Query.IQuery) query);
+			nav.Instrument(query);
 			return this.Search(query);
 		}
 

@@ -248,7 +248,7 @@ namespace Com.SolraRio.Esp.Search.View.Presentation
 				}
 			}
 			
-			rp.SetSummaryFields((System.Collections.ArrayList) (specs));
+			rp.SetSummaryFields(specs);
 		}
 	}
 }

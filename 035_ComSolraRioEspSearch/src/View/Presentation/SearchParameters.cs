@@ -46,7 +46,7 @@ namespace Com.SolraRio.Esp.Search.View.Presentation
 		public virtual IEnumerator GetSearchParameters()
 		{
 			// Hashtable order is unspecified, so callers must not rely on the order of the values.
-			return (IEnumerator) searchParameters.Values.GetEnumerator();
+			return searchParameters.Values.GetEnumerator();
 		}
 		
 		public virtual IEnumerator SearchParameterNames
