@@ -150,7 +150,7 @@ namespace CVSearchAndDBWrapper
                     if (!String.IsNullOrEmpty(xmlResAsString))
                     {
                         ResultSet qResultObj = new ResultSet();
-                        bool parseResult = ((dmResultBase)qResultObj).ParseXML(xmlResAsString);
+                        bool parseResult = qResultObj.ParseXML(xmlResAsString);
                         if (parseResult)
                         {
                             bool lastPage = false;
