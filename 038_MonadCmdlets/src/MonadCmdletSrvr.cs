@@ -272,8 +272,8 @@ namespace MonadCmdlets
                                 // Both lookups throw KeyNotFoundException when the database or
                                 // server was not seen in pass one. The catch then returns the
                                 // entries added before that copy.
-                                tempStatus.iActivationPreference = (int)activationPreferenceDictionary[tempStatus.strDatabaseName][tempStatus.strServerName.ToUpper()];
-                                tempStatus.isCircularLoggingEnabled = (bool)circularLoggingDictionary[tempStatus.strDatabaseName];
+                                tempStatus.iActivationPreference = activationPreferenceDictionary[tempStatus.strDatabaseName][tempStatus.strServerName.ToUpper()];
+                                tempStatus.isCircularLoggingEnabled = circularLoggingDictionary[tempStatus.strDatabaseName];
                                 statusList.Add(tempStatus);
                                 ManagedLogging.EvEventLogger.Instance.DebugLvl(ManagedLogging.ieVerbosity.debug_msg, methodName, "Status for db: {0} Found! Status: [{1}]", tempStatus.strDatabaseName, tempStatus.strStatus);
                             }
@@ -2665,8 +2665,8 @@ namespace MonadCmdlets
                             tempStatus.strStatus = (rsObj.Properties["Status"].Value.ToString());
                             // Throws when a copy's server or database is missing from pass one,
                             // and the catch keeps the rows gathered so far.
-                            tempStatus.iActivationPreference = (int)activationPreferenceDictionary[tempStatus.strDatabaseName][tempStatus.strServerName.ToUpper()];
-                            tempStatus.isCircularLoggingEnabled = (bool)circularLoggingDictionary[tempStatus.strDatabaseName];
+                            tempStatus.iActivationPreference = activationPreferenceDictionary[tempStatus.strDatabaseName][tempStatus.strServerName.ToUpper()];
+                            tempStatus.isCircularLoggingEnabled = circularLoggingDictionary[tempStatus.strDatabaseName];
                             statusList.Add(tempStatus);
                             ManagedLogging.EvEventLogger.Instance.DebugLvl(ManagedLogging.ieVerbosity.debug_msg, methodName, "Status for db: {0} Found! Status: [{1}]", tempStatus.strDatabaseName, tempStatus.strStatus);
                         }
