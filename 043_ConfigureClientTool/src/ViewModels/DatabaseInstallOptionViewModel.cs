@@ -924,7 +924,7 @@ namespace ConfigureClientTool.ViewModels
                 {
                     // A database is disabled when its name is in the list of databases to create
                     // rather than restore. This assumes the key holds a string array.
-                    return !((string[])InstallKey.CreateRestoreDBList.Value).Contains(m_DBItem.DatabaseName);
+                    return !InstallKey.CreateRestoreDBList.Value.Contains(m_DBItem.DatabaseName);
                 }
             }
 

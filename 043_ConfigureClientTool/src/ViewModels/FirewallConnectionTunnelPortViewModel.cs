@@ -483,7 +483,7 @@ namespace ConfigureClientTool.ViewModels
                     // Type 1 records connect-back mode, and the port is saved as the HTTP port.
                     Regkey.InstallData.SetValue("nFirewallConnectionType",
                         1L, Empty, Empty, Empty);
-                    Regkey.InstallData.SetValue("nHTTPPortNumber", (long)port, Empty, Empty, Empty);
+                    Regkey.InstallData.SetValue("nHTTPPortNumber", port, Empty, Empty, Empty);
                 }
                 else
                 {
@@ -706,7 +706,7 @@ namespace ConfigureClientTool.ViewModels
 
         private void UpdateRegFromAnswerFile(string keyName, int numValue)
         {
-            Regkey.InstallData.SetValue(keyName, (long)numValue, "", "", "");
+            Regkey.InstallData.SetValue(keyName, numValue, "", "", "");
             CommonUtils.Log("{0} is set to {1} by XML file", keyName, numValue);
         }
 

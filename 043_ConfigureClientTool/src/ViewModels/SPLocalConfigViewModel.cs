@@ -89,7 +89,7 @@ namespace ConfigureClientTool.ViewModels
                         donePackageIndex++;
                         // Progress runs from 10 to 80 across installed packages. For example, 2 of
                         // 4 done gives 10 + 0.5*70 = 45.
-                        UpdateNotificationCenterWrapper.SetPhaseProgress(10 + (int)((double)donePackageIndex / (double)totalInstalledPackage * 70));
+                        UpdateNotificationCenterWrapper.SetPhaseProgress(10 + (int)(donePackageIndex / (double)totalInstalledPackage * 70));
                     }
                 }
 
