@@ -27,14 +27,14 @@ namespace DM2WebLib
         /// Every code here must be distinct, since building ENCODEMAP uses Add, which throws on a
         /// duplicate key.
         /// </summary>
-        static int[] UNICODECHARACTERCODES = { (int)'!', (int)'"', (int)'#', (int)'$',
-                                            (int)'%', (int)'&', (int)'\'', (int)'(',
-                                            (int)')', (int)'*', (int)'+', (int)',',
-                                            (int)'-', (int)'.', (int)'/', (int)':',
-                                            (int)';', (int)'<', (int)'=', (int)'>',
-                                            (int)'?', (int)'@', (int)'[', (int)'\\',
-                                            (int)']', (int)'^', (int)'_', (int)'`',
-                                            (int)'{', (int)'|', (int)'}', (int)'~' };
+        static int[] UNICODECHARACTERCODES = { '!', '"', '#', '$',
+                                            '%', '&', '\'', '(',
+                                            ')', '*', '+', ',',
+                                            '-', '.', '/', ':',
+                                            ';', '<', '=', '>',
+                                            '?', '@', '[', '\\',
+                                            ']', '^', '_', '`',
+                                            '{', '|', '}', '~' };
 
         static string[] XMLCHARACTERS = { "&#8217;"};
 
@@ -141,7 +141,7 @@ namespace DM2WebLib
             int unicode;
             foreach (char ch in inString)
             {
-                unicode = (int)ch;
+                unicode = ch;
                 if (unicode > 127)
                 {
                     strBldr.Append(string.Format(ENTITYREFERENCEFORMAT, unicode.ToString()));

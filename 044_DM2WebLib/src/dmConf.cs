@@ -607,7 +607,7 @@ namespace DM2WebLib
 
                 for (int inx = 0; inx < path.Length; inx++)
                 {
-                    Int32 ch = (Int32)path[inx];
+                    Int32 ch = path[inx];
                     if (invalidPathChars.Contains(ch))
                     {
                         return true;
@@ -1422,12 +1422,12 @@ namespace DM2WebLib
 
         public static string GetDBConnectionString()
         {
-            return GetDBConnectionString((string)null);
+            return GetDBConnectionString(null);
         }
 
         public static string GetCommServDBConnectionString()
         {
-            return GetCommServDBConnectionString((string)null);
+            return GetCommServDBConnectionString(null);
         }
 
         public static DBInfo GetCommServDBConnectionInfo()
@@ -2943,7 +2943,7 @@ namespace DM2WebLib
             if (m_mode == CALLMODE.SERVICEMODE)
                 return m_dm2StagingPath;
 
-            return getRestoreFolderPath((string)null);
+            return getRestoreFolderPath(null);
         }
 
         public static string getRestoreFolderPath(string instanceName)
@@ -4053,7 +4053,7 @@ namespace DM2WebLib
             var oParam = DM2Cache.CacheImpl.Get("bExternalAuthenticationEnabled", CacheImpl.CacheEntity.Registry);
             if (oParam == null || !bool.TryParse(oParam.ToString(), out isExAuthenticationEnabled))
             { 
-                string isExAuthEnable = RegistryUtils.readRegistry(dmConf.getFocus(), "DM2WebSearchServer", "bExternalAuthenticationEnabled") as string;
+                string isExAuthEnable = RegistryUtils.readRegistry(dmConf.getFocus(), "DM2WebSearchServer", "bExternalAuthenticationEnabled");
                 // Only the exact text "1" enables external authentication.
                 if (!string.IsNullOrWhiteSpace(isExAuthEnable) && isExAuthEnable == "1")
                 {

@@ -20,7 +20,7 @@ namespace DM2WebLib.Result_XML_Classes
 		protected override bool
 			CreateXMLParser ( out IXMLParser xmlParser )
 		{
-			xmlParser = (IXMLParser) new AppTypeSpecificXMLParser ();			
+			xmlParser = new AppTypeSpecificXMLParser();			
 			return true;
 		}
 		protected override bool

@@ -40,7 +40,7 @@ namespace DM2WebLib.Result_XML_Classes
 				return false;
 			}
 
-			IdmResultSetBase [] tagNodes = (IdmResultSetBase []) tags.GetNodeList(typeof(Tag).ToString());
+			IdmResultSetBase [] tagNodes = tags.GetNodeList(typeof(Tag).ToString());
 			if (tagNodes == null)
 			{
 				if (tags.IsOptionalSubNode(typeof(Tag)) == false)

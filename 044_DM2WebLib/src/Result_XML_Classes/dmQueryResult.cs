@@ -137,7 +137,7 @@ namespace DM2WebLib.Result_XML_Classes
 			IXMLBuilder thisNodeXMLBuilder;
 			if ( CreateXMLBuilder ( out thisNodeXMLBuilder ) )
 			{
-				return thisNodeXMLBuilder.BuildXML ( (IdmResultSetBase) this );
+				return thisNodeXMLBuilder.BuildXML (this);
 			}
 			else return null;
 		}
@@ -153,7 +153,7 @@ namespace DM2WebLib.Result_XML_Classes
 			if ( CreateXMLBuilder ( out thisNodeXMLBuilder ) )
 			{
 				dmResultBaseXMLBuilder thisNode = thisNodeXMLBuilder as dmResultBaseXMLBuilder;
-				return thisNode.BuildXML ( ref xmlw, (IdmResultSetBase) this );
+				return thisNode.BuildXML ( ref xmlw, this);
 			}
 			else return false;
 		}
