@@ -731,7 +731,7 @@ namespace InstallCommon
                 {
                     // A 64-bit install on 64-bit Windows reads ProgramW6432 so a 32-bit process
                     // still gets the native Program Files.
-                    destination = (string)Environment.GetEnvironmentVariable("ProgramW6432");
+                    destination = Environment.GetEnvironmentVariable("ProgramW6432");
                 }
 
             }
@@ -803,7 +803,7 @@ namespace InstallCommon
                 if (Enum.IsDefined(typeof(PackageId), packageID))
                 {
                     if (Feature.AvailableFeatures.Keys.Contains(packageID))
-                        return Feature.AvailableFeatures[(PackageId)packageID].DisplayName;
+                        return Feature.AvailableFeatures[packageID].DisplayName;
                     else
                         CommonUtils.LogWarning("Cannot find package :[{0}]", packageID);
                 }

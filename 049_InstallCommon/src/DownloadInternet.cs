@@ -966,7 +966,7 @@ namespace InstallCommon
             CUupdateDownload = CUupdateDownload.ToList().Except(CUSelectedupdateDownload.ToList());
             updateDownload = updateDownload.ToList().Except(CUupdateDownload.ToList());
 
-            if ((bool)InstallKey.bSelectedCU)
+            if (InstallKey.bSelectedCU)
             {
                 updateDownload = CUSelectedupdateDownload;
             }
@@ -1050,7 +1050,7 @@ namespace InstallCommon
                 string bname = hotfixname;
                 string filename = System.IO.Path.GetFileNameWithoutExtension(hotfixname);
 
-                BinaryInfo bi = new BinaryInfo(bname, (long)size, hotfixname, uchecksum, checksum2, true, filename);
+                BinaryInfo bi = new BinaryInfo(bname, size, hotfixname, uchecksum, checksum2, true, filename);
                 toDownload.Add(bi);
             }
             return toDownload;

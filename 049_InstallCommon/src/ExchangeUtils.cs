@@ -679,7 +679,7 @@ namespace InstallCommon
                     CommonUtils.Log("Information read from the Commserve does not contain data ExchangeProfile info");
                     return true;
                 }
-                ExchangeProfile ep = (ExchangeProfile)clientComposition.components.exchangeProfile;
+                ExchangeProfile ep = clientComposition.components.exchangeProfile;
                 SetExchangeProfileInRegistryFromXML(ep);
             }
 

@@ -1177,7 +1177,7 @@ namespace InstallCommon
 
             m_RequestMessage.Focus = allInstalledInstanceName;
             // Locale id retrival.
-            m_RequestMessage.LocaleID = (int)LocaleInfo.CurrentLanguageLocalID;
+            m_RequestMessage.LocaleID = LocaleInfo.CurrentLanguageLocalID;
             m_RequestMessage.requestType = RequestType.RT_SEND_CLIENT_INFO_TO_SERVER;
             
             string certificatePath = Regkey.InstallData.GetStringData("szCertificatePath", "", "", "", "");
@@ -1263,7 +1263,7 @@ namespace InstallCommon
             m_RequestMessage.Focus = allInstalledInstanceName;
 
             // Locale id retrival.
-            m_RequestMessage.LocaleID = (int)LocaleInfo.CurrentLanguageLocalID;
+            m_RequestMessage.LocaleID = LocaleInfo.CurrentLanguageLocalID;
 
             m_RequestMessage.requestType = RequestType.RT_SEND_CLIENT_INFO_TO_SERVER;
 

@@ -225,7 +225,7 @@ namespace InstallCommon
         {
             // Percentages are stored as a long so GetPercentage can read them back with
             // GetLongData.
-            return Regkey.Root.SetValue(sName, (long)value, UpdateKey);
+            return Regkey.Root.SetValue(sName, value, UpdateKey);
         }
 
         public static bool SetInstallMonitoringReg(string sName, string value)

@@ -111,7 +111,7 @@ namespace InstallCommon.Features
             ClusterUtilsWrapper.DeleteGenResource("CVAppPoolManager Script");
 
             // remove software cache
-            string softwareCache = GalaxyKeyValue.softwareCache.Value as String;
+            string softwareCache = GalaxyKeyValue.softwareCache.Value;
             CommonUtils.Log("Cleaning up Software cache folder [{0}] ...", softwareCache);
             // A failed cache folder delete is only a warning and does not stop deconfiguration.
             if (!FolderUtil.DeleteFolder(softwareCache, true))
@@ -239,9 +239,9 @@ namespace InstallCommon.Features
             // A dump is used only when the flag is set and the dump path is non-blank. The same
             // two-part test appears in AddMiniBrandProperties, DoLocalConfig and
             // DoLocalConfigFinalSteps, so keep all of them in step.
-            if ((bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.csDumpFilePath))
+            if ((bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)InstallKey.csDumpFilePath))
             {
-                xmlcsdbinfo.CommservDBdumpPath = (string)(StringRegValue)InstallKey.csDumpFilePath;
+                xmlcsdbinfo.CommservDBdumpPath = (string)InstallKey.csDumpFilePath;
                 xmlcsdbinfo.useDBDump = true;
             }
 
@@ -255,7 +255,7 @@ namespace InstallCommon.Features
             {
                 if (Regkey.InstallData.GetBoolData("bUseExistingCSDBFiles", "", false, "", ""))
                     xmlcsdbinfo.installMode = FenraRix.InstallMode.AG;
-                else if ((bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.csDumpFilePath))
+                else if ((bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)InstallKey.csDumpFilePath))
                     xmlcsdbinfo.installMode = FenraRix.InstallMode.RECOVER;
                 else
                     xmlcsdbinfo.installMode = FenraRix.InstallMode.INSTALL;
@@ -264,7 +264,7 @@ namespace InstallCommon.Features
             // This clears the value again before the SQL admin conversion, for the same reason as
             // above.
             passwordV5 = ""; 
-            if (CVlibs.EncryptPasswordToV5("SQL Admin", (string)m_DBWrapper.EncryptedAdminPassword, ref passwordV5))
+            if (CVlibs.EncryptPasswordToV5("SQL Admin", m_DBWrapper.EncryptedAdminPassword, ref passwordV5))
                 if (!string.IsNullOrWhiteSpace(passwordV5))
                 {
                     xmlcsdbinfo.cvSQLAdmin.password = CommonUtils.StringToBytes(passwordV5);
@@ -709,7 +709,7 @@ namespace InstallCommon.Features
                 CommonUtils.Log("Skip updating MiniBrand properties for doNotPatchDB mode install");
                 return true;
             }
-            if (InstallKey.IsGalaxyUpgrade || ((bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.csDumpFilePath)))
+            if (InstallKey.IsGalaxyUpgrade || ((bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)InstallKey.csDumpFilePath)))
             {
                 CommonUtils.Log("Skip updating MiniBrand properties for upgrade mode");
                 return true;
@@ -969,7 +969,7 @@ namespace InstallCommon.Features
 
                 // With a dump, the copy and create steps below are skipped but still marked done.
                 // The database then comes only from the restore in step 6.
-                bCSDBDump = (bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.csDumpFilePath);
+                bCSDBDump = (bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)InstallKey.csDumpFilePath);
       
 
                 //check if its galaxy upgrade or SP Upgrade
@@ -1115,7 +1115,7 @@ namespace InstallCommon.Features
                         // the whole CommServ phase checkpoint is deleted. The next run then drops,
                         // copies and creates again, instead of skipping to a half-restored
                         // database.
-                        if (!RestoreDBDump(DatabaseObject.CSDBName, (string)(StringRegValue)InstallKey.csDumpFilePath, "bValidateExistingDBFailed"))
+                        if (!RestoreDBDump(DatabaseObject.CSDBName, (string)InstallKey.csDumpFilePath, "bValidateExistingDBFailed"))
                         {
                             taskUI.StatusMessage = InstallCommon.Resources.InstallLocale.ConfigureCS_FailedRestoreCSDatabase;
                             Regkey.InstallSteps.SetValue("DatabaseInstallOptionViewModel", "InComplete", "", "", "");
@@ -1302,7 +1302,7 @@ namespace InstallCommon.Features
                 // JIRA 778399: SetCSDB overwrites the V5 key sets with the ones from backup. We need to call archSetCvPwdV5EncryptionInfo to update CV keys to latest CV keys.
                 if (!checkPoint["ResetCVKeys"] && InstallKey.nDatabaseRestoreType.Value == 1)
                 {   // only in case of DR
-                    if ((bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.csDumpFilePath))
+                    if ((bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)InstallKey.csDumpFilePath))
                     {
                         ResetCVKeys();
                         checkPoint["ResetCVKeys"] = true;
@@ -1555,7 +1555,7 @@ namespace InstallCommon.Features
 
             // arg 1
             // Security encrypted CommCell users password.
-            string sEncryptedAdminPassword = (string)(PasswordRegValue)InstallKey.Commcellp;
+            string sEncryptedAdminPassword = (string)InstallKey.Commcellp;
             string sEwsAdminPassword = "";
             // An empty stored password is passed as an empty argument. A stored password that
             // fails to decrypt stops the launch.
@@ -1768,7 +1768,7 @@ namespace InstallCommon.Features
             string historyPhase = Source.KeyLocalConfig_CS + "\\" + DatabaseObject.CSDBAdditionalDBNameHistory;
             TaskCheckPoint history_checkpoint = TaskCheckPoint.GetCheckPointKey(historyPhase);
 
-            bool bCSDBDump = (bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.historyDumpFilePath);
+            bool bCSDBDump = (bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)InstallKey.historyDumpFilePath);
 
             // JIRA 441242  PassiveNode, and doNotPatchDB flags updated
             if (InstallKey.PassiveNode && !InstallKey.IsClusterAG)
@@ -1873,7 +1873,7 @@ namespace InstallCommon.Features
             {
                 taskUI.StatusMessage = "Restoring History database...";
 
-                if (!RestoreDBDump(DatabaseObject.CSDBAdditionalDBNameHistory, (string)(StringRegValue)InstallKey.historyDumpFilePath, "bValidateExistingDBFailed"))
+                if (!RestoreDBDump(DatabaseObject.CSDBAdditionalDBNameHistory, (string)InstallKey.historyDumpFilePath, "bValidateExistingDBFailed"))
                 {
                     taskUI.StatusMessage = InstallCommon.Resources.InstallLocale.ConfigureCS_FailedRestoreHistoryDatabase;
                     Regkey.InstallSteps.SetValue("DatabaseInstallOptionViewModel", "InComplete", "", "", "");
@@ -1903,7 +1903,7 @@ namespace InstallCommon.Features
             TaskCheckPoint Audit_checkpoint = TaskCheckPoint.GetCheckPointKey(AuditPhase);
 
             bool bCSDBDump = (bool)InstallKey.useExistingDBDump
-                               && !string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.auditDumpFilePath);
+                               && !string.IsNullOrWhiteSpace((string)InstallKey.auditDumpFilePath);
 
             // JIRA 441242  PassiveNode, and doNotPatchDB flags updated
             if (InstallKey.doNotPatchDB && !InstallKey.IsClusterAG)
@@ -2005,7 +2005,7 @@ namespace InstallCommon.Features
             {
                 taskUI.StatusMessage = "Restoring Audit database...";
 
-                if (!RestoreDBDump(DatabaseObject.CSDBAdditionalDBNameAudit, (string)(StringRegValue)InstallKey.auditDumpFilePath, "bValidateExistingDBFailed"))
+                if (!RestoreDBDump(DatabaseObject.CSDBAdditionalDBNameAudit, (string)InstallKey.auditDumpFilePath, "bValidateExistingDBFailed"))
                 {
                     taskUI.StatusMessage = InstallCommon.Resources.InstallLocale.ConfigureCS_FailedRestoreAuditDatabase;
                     Regkey.InstallSteps.SetValue("DatabaseInstallOptionViewModel", "InComplete", "", "", "");
@@ -2123,7 +2123,7 @@ namespace InstallCommon.Features
             TaskCheckPoint Template_checkpoint = TaskCheckPoint.GetCheckPointKey(TemplatePhase);
 
             bool bCSDBDump = (bool)InstallKey.useExistingDBDump
-                                    && !string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.templateDumpFilePath);
+                                    && !string.IsNullOrWhiteSpace((string)InstallKey.templateDumpFilePath);
 
             // JIRA 441242  PassiveNode, and doNotPatchDB flags updated
             if (InstallKey.doNotPatchDB && !InstallKey.IsClusterAG)
@@ -2225,7 +2225,7 @@ namespace InstallCommon.Features
             {
                 taskUI.StatusMessage = "Restoring Template database...";
 
-                if (!RestoreDBDump(DatabaseObject.CSDBAdditionalDBNameTemplate, (string)(StringRegValue)InstallKey.templateDumpFilePath, "bValidateExistingDBFailed"))
+                if (!RestoreDBDump(DatabaseObject.CSDBAdditionalDBNameTemplate, (string)InstallKey.templateDumpFilePath, "bValidateExistingDBFailed"))
                 {
                     taskUI.StatusMessage = InstallCommon.Resources.InstallLocale.ConfigureCS_FailedRestoreTemplateDatabase;
                     Regkey.InstallSteps.SetValue("DatabaseInstallOptionViewModel", "InComplete", "", "", "");
@@ -2346,7 +2346,7 @@ namespace InstallCommon.Features
             TaskCheckPoint AppStudio_checkpoint = TaskCheckPoint.GetCheckPointKey(AppStudioPhase);
 
             bool bCSDBDump = (bool)InstallKey.useExistingDBDump
-                                    && (!string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.appStudioDumpFilePath));
+                                    && (!string.IsNullOrWhiteSpace((string)InstallKey.appStudioDumpFilePath));
 
             // JIRA 441242  PassiveNode, and doNotPatchDB flags updated
             if (InstallKey.PassiveNode && !InstallKey.IsClusterAG)
@@ -2447,7 +2447,7 @@ namespace InstallCommon.Features
             {
                 taskUI.StatusMessage = "Restoring AppStudio database...";
 
-                if (!RestoreDBDump(DatabaseObject.CSDBAdditionalDBNameAppStudio, (string)(StringRegValue)InstallKey.appStudioDumpFilePath, "bValidateExistingDBFailed"))
+                if (!RestoreDBDump(DatabaseObject.CSDBAdditionalDBNameAppStudio, (string)InstallKey.appStudioDumpFilePath, "bValidateExistingDBFailed"))
                 {
                     taskUI.StatusMessage = InstallCommon.Resources.InstallLocale.ConfigureCS_FailedRestoreAppStudioDatabase;
                     Regkey.InstallSteps.SetValue("DatabaseInstallOptionViewModel", "InComplete", "", "", "");
@@ -2473,7 +2473,7 @@ namespace InstallCommon.Features
         {
             string dm2Phase = Source.KeyLocalConfig_CS + "\\" + DatabaseObject.CSDBAdditionalDBNameDM2;
             TaskCheckPoint dm2_checkPoint = TaskCheckPoint.GetCheckPointKey(dm2Phase);
-            bool bCSDBDump = (bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.dm2DumpFilePath);
+            bool bCSDBDump = (bool)InstallKey.useExistingDBDump && !string.IsNullOrWhiteSpace((string)InstallKey.dm2DumpFilePath);
 
             // JIRA 441242  PassiveNode, and doNotPatchDB flags updated
             if (InstallKey.doNotPatchDB && !InstallKey.IsClusterAG)
@@ -2587,7 +2587,7 @@ namespace InstallCommon.Features
             {
                 taskUI.StatusMessage = "Restoring DM2 database...";
 
-                if (!RestoreDBDump(DatabaseObject.CSDBAdditionalDBNameDM2, (string)(StringRegValue)InstallKey.dm2DumpFilePath, "bValidateExistingDBFailed"))
+                if (!RestoreDBDump(DatabaseObject.CSDBAdditionalDBNameDM2, (string)InstallKey.dm2DumpFilePath, "bValidateExistingDBFailed"))
                 {
                     taskUI.StatusMessage = InstallCommon.Resources.InstallLocale.ConfigureCS_FailedRestoreDM2Database;
                     Regkey.InstallSteps.SetValue("DatabaseInstallOptionViewModel", "InComplete", "", "", "");
@@ -2629,7 +2629,7 @@ namespace InstallCommon.Features
             }
 
             // This is only for restore installation. If not restore, no need to change client displayname.
-            if (string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.csDumpFilePath) || (long)InstallKey.nDatabaseRestoreType != 0)  // Recovery = 0, DR = 1
+            if (string.IsNullOrWhiteSpace((string)InstallKey.csDumpFilePath) || (long)InstallKey.nDatabaseRestoreType != 0)  // Recovery = 0, DR = 1
             {
                 CommonUtils.debug("Skip client name change for non-recovery installation");
                 return true;
@@ -2737,7 +2737,7 @@ namespace InstallCommon.Features
             string sDecryptedPassword = string.Empty;
 
 
-            if (string.IsNullOrWhiteSpace((string)(StringRegValue)InstallKey.csDumpFilePath))
+            if (string.IsNullOrWhiteSpace((string)InstallKey.csDumpFilePath))
             {
                 CommonUtils.debug("Skip retrieve DR dump location as CS dump is not provided");
                 return true;
@@ -2951,7 +2951,7 @@ namespace InstallCommon.Features
                     CommonUtils.Log("Dropped Audit database.");
                 }
                 //Delete the DSN for audit server.
-                string sAuditConnectionProperty = GalaxyKeyValue.sAuditConnection.Value as string;
+                string sAuditConnectionProperty = GalaxyKeyValue.sAuditConnection.Value;
                 if (false == string.IsNullOrWhiteSpace(sAuditConnectionProperty))
                 {
                     DBWrapper.DeleteDSN(sAuditConnectionProperty);
@@ -2981,7 +2981,7 @@ namespace InstallCommon.Features
                     CommonUtils.Log("Dropped Template database.");
                 }
                 //Delete the DSN for Template server.
-                string sTemplateConnectionProperty = GalaxyKeyValue.sTemplateConnection.Value as string;
+                string sTemplateConnectionProperty = GalaxyKeyValue.sTemplateConnection.Value;
                 if (false == string.IsNullOrWhiteSpace(sTemplateConnectionProperty))
                 {
                     DBWrapper.DeleteDSN(sTemplateConnectionProperty);

@@ -900,7 +900,7 @@ namespace InstallCommon.Features
             // The registry flag can turn this on but not off.
             get
             {
-                return m_ShowAllFeatures || (bool)Regkey.InstallFlag.GetBoolData("bShowAllFeatures", "", false);
+                return m_ShowAllFeatures || Regkey.InstallFlag.GetBoolData("bShowAllFeatures", "", false);
             }
             set
             {

@@ -34,7 +34,7 @@ namespace InstallCommon.Features
                 // always shows it.
                 if (InstallKey.Processor == ProcessorType.ARM64
                        && InstallKey.InstallType != InstallTypeEnum.CreateCustomPackage
-                       && (bool)InstallKey.bEnablePackagesForARM64 == false)
+                       && InstallKey.bEnablePackagesForARM64 == false)
                 {
                     return false;
                 }

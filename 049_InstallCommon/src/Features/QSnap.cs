@@ -60,7 +60,7 @@ namespace InstallCommon.Features
             if ((!InstallKey.IsGalaxyUpgrade))
             {
 
-                defaultVolumeGUID = (string)Regkey.InstallData.GetStringData("szQSnapDefaultVolumeGuid", "");
+                defaultVolumeGUID = Regkey.InstallData.GetStringData("szQSnapDefaultVolumeGuid", "");
 
                 if (string.IsNullOrEmpty(defaultVolumeGUID))
                 {
@@ -102,15 +102,15 @@ namespace InstallCommon.Features
 
             // Any failed SetValue jumps to finish, whose message names the key current at that
             // moment, leaving values already written in place.
-            if (!Regkey.Root.SetValue("ErrorControl", (int)1, key))
+            if (!Regkey.Root.SetValue("ErrorControl", 1, key))
                 goto finish;
             CommonUtils.debug("Set key [ErrorControl = 1]");
 
-            if (!Regkey.Root.SetValue("Start", (int)0, key))
+            if (!Regkey.Root.SetValue("Start", 0, key))
                 goto finish;
             CommonUtils.debug("Set key [Start = 0]");
 
-            if (!Regkey.Root.SetValue("Type", (int)1, key))
+            if (!Regkey.Root.SetValue("Type", 1, key))
                 goto finish;
             CommonUtils.debug("Set key [Type = 1]");
 
@@ -129,7 +129,7 @@ namespace InstallCommon.Features
             CommonUtils.debug("Created key [{0}]", key);
 
 
-            if (!Regkey.Root.SetValue("Verbosity", (int)4, key))
+            if (!Regkey.Root.SetValue("Verbosity", 4, key))
                 goto finish;
             CommonUtils.Log("Set key [Verbosity = 4]");
 
@@ -158,41 +158,41 @@ namespace InstallCommon.Features
                 goto finish;
             CommonUtils.debug("Set key [KeepBmpFileOnSameVol = {0}]", keepBmpFileOnSameVol);
 
-            if (!Regkey.Root.SetValue("MaxBitmapSize", (int)8192, key))
+            if (!Regkey.Root.SetValue("MaxBitmapSize", 8192, key))
                 goto finish;
             CommonUtils.debug("Set key [MaxBitmapSize = 8192]");
 
-            if (!Regkey.Root.SetValue("MinBitmapSize", (int)512, key))
+            if (!Regkey.Root.SetValue("MinBitmapSize", 512, key))
                 goto finish;
             CommonUtils.debug("Set key [MinBitmapSize = 512]");
 
-            if (!Regkey.Root.SetValue("MinExtSize", (int)512, key))
+            if (!Regkey.Root.SetValue("MinExtSize", 512, key))
                 goto finish;
             CommonUtils.debug("Set key [MinExtSize = 512]");
 
-            if (!Regkey.Root.SetValue("BackupExtSize", (int)524288, key))
+            if (!Regkey.Root.SetValue("BackupExtSize", 524288, key))
                 goto finish;
             CommonUtils.debug("Set key [BackupExtSize = 524288]");
 
-            if (!Regkey.Root.SetValue("ReplicaExtSize", (int)262144, key))
+            if (!Regkey.Root.SetValue("ReplicaExtSize", 262144, key))
                 goto finish;
             CommonUtils.debug("Set key [ReplicaExtSize = 262144]");
 
-            if (!Regkey.Root.SetValue("BFActivateAll", (int)0, key))
+            if (!Regkey.Root.SetValue("BFActivateAll", 0, key))
                 goto finish;
             CommonUtils.debug("Set key [BFActivateAll = 0]");
 
 
-            int defaultBmpInitValue = (int)1;  //Classic data protection.
+            int defaultBmpInitValue = 1;  //Classic data protection.
             if (!Regkey.Root.SetValue("DefaultBmpInitValue", defaultBmpInitValue, key))
                 goto finish;
             CommonUtils.debug("Set key [BFActivateAll = {0}]", defaultBmpInitValue);
 
-            if (!Regkey.Root.SetValue("EnableSANEnvironment", (int)1, key))
+            if (!Regkey.Root.SetValue("EnableSANEnvironment", 1, key))
                 goto finish;
             CommonUtils.debug("Set key [BFActivateAll = 1]");
 
-            if (!Regkey.Root.SetValue("DefaultPersistState", (int)1, key))
+            if (!Regkey.Root.SetValue("DefaultPersistState", 1, key))
                 goto finish;
             CommonUtils.debug("Set key [DefaultPersistState = 1]");
 
@@ -209,28 +209,28 @@ namespace InstallCommon.Features
             }
             CommonUtils.debug("Created key [{0}]", key);
 
-            if (!Regkey.Root.SetValue("CacheThresholdPercent", (int)90, key))
+            if (!Regkey.Root.SetValue("CacheThresholdPercent", 90, key))
                 goto finish;
             CommonUtils.debug("Set key [CacheThresholdPercent = 90]");
 
-            if (!Regkey.Root.SetValue("WipInSec", (int)3, key))
+            if (!Regkey.Root.SetValue("WipInSec", 3, key))
                 goto finish;
             CommonUtils.debug("Set key [CacheThresholdPercent = 3]");
 
-            if (!Regkey.Root.SetValue("SnapRetries", (int)20, key))
+            if (!Regkey.Root.SetValue("SnapRetries", 20, key))
                 goto finish;
             CommonUtils.debug("Set key [SnapRetries = 20]");
 
             // 2 * 16384 = 32768 bytes per snap cluster.
-            if (!Regkey.Root.SetValue("SnapClusterBytes", (int)(2 * 16384), key))
+            if (!Regkey.Root.SetValue("SnapClusterBytes", 2 * 16384, key))
                 goto finish;
             CommonUtils.debug("Set key [SnapClusterBytes = 32768]");
 
-            if (!Regkey.Root.SetValue("CacheAllWrites", (int)0, key))
+            if (!Regkey.Root.SetValue("CacheAllWrites", 0, key))
                 goto finish;
             CommonUtils.debug("Set key [CacheAllWrites = 0]");
 
-            if (!Regkey.Root.SetValue("MaxConcurrentSnaps", (int)32, key))
+            if (!Regkey.Root.SetValue("MaxConcurrentSnaps", 32, key))
                 goto finish;
             CommonUtils.debug("Set key [MaxConcurrentSnaps = 32]");
 
@@ -261,7 +261,7 @@ namespace InstallCommon.Features
             CommonUtils.debug("Set key [EventMessageFile = {0}]", strDefaultVol);
 
             // 7 sets the Error, Warning and Information event type bits (1 | 2 | 4).
-            if (!Regkey.Root.SetValue("TypesSupported", (int)7, key))
+            if (!Regkey.Root.SetValue("TypesSupported", 7, key))
                 goto finish;
             CommonUtils.debug("Set key [TypesSupported = 7]");
 
@@ -336,7 +336,7 @@ namespace InstallCommon.Features
 
             string key = string.Format(@"{0}\{1}\Parameters\QSBF", "SYSTEM\\CurrentControlSet\\Services", driverName);
 
-            if (!Regkey.Root.SetValue("DefaultPersistState", (int)1, key))
+            if (!Regkey.Root.SetValue("DefaultPersistState", 1, key))
                 return false;
             CommonUtils.debug("Set key [DefaultPersistState = 1]");
 

@@ -229,7 +229,7 @@ namespace InstallCommon.Features
         {
             // Takes a snapshot of the keys, so later changes to the selection do not alter the
             // returned list.
-            get { return (List<PackageId>)m_SelectedPackages.Keys.ToList(); }
+            get { return m_SelectedPackages.Keys.ToList(); }
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace InstallCommon.Features
                 // holds a bool value.
                 if ((InstallKey.Processor == PROCESSOR_ARCHITECTURE.ARM64) &&
                               (InstallKey.InstallType != InstallTypeEnum.CreateCustomPackage) &&
-                              !(bool)InstallKey.bEnablePackagesForARM64)
+                              !InstallKey.bEnablePackagesForARM64)
                     return false;
 
                 return true;

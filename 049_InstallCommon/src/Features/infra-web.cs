@@ -22,7 +22,7 @@ namespace InstallCommon.Features
             { 
                 // When infra package install is allowed, the console is shown no matter what the
                 // base visibility rules say.
-                if ((bool)InstallKey.bAllowInfraPkgInstall) return true;
+                if (InstallKey.bAllowInfraPkgInstall) return true;
                 return base.IsShowToUser;
             }
         }
@@ -202,7 +202,7 @@ namespace InstallCommon.Features
             int port = (int)(long)InstallKey.nApachePort;
 
             //gets  the complete url for WebConsole install.
-            webconsole.webConsolePort = (int)port;
+            webconsole.webConsolePort = port;
             webconsole.webURL = string.Format("https://{0}/webconsole", hostUri);
             webconsole.webConsoleURL = string.Format("https://{0}/webconsole/clientDetails/fsDetails.do?clientName=CLIENTNAME", hostUri);
 
@@ -272,7 +272,7 @@ namespace InstallCommon.Features
 
                     // Failure to create the proxy site is only logged, and the checkpoint is set
                     // anyway, so it is never retried.
-                    if ((bool)!CVlibs.CreateProxyWebSiteforCalbeTiaUsingTool(ref status))
+                    if (!CVlibs.CreateProxyWebSiteforCalbeTiaUsingTool(ref status))
                     {
                         CommonUtils.LogWarning("Failed to create proxy service. Ignoring the failure and continuing with installation");
                     }

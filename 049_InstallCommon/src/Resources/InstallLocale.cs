@@ -47,7 +47,7 @@ namespace InstallCommon.Resources {
                     // The full type name and this type's assembly are the base name and assembly
                     // the manager is asked to resolve. Renaming or moving the class changes both
                     // arguments.
-                    global::System.Resources.ResourceManager temp = InstallCommon.Resources.LocaleResourceManager.getInstance((typeof(InstallLocale).FullName), ((global::System.Type)(typeof(InstallLocale))).Assembly);
+                    global::System.Resources.ResourceManager temp = InstallCommon.Resources.LocaleResourceManager.getInstance((typeof(InstallLocale).FullName), typeof(InstallLocale).Assembly);
                     // The result goes into a local first and is stored only after getInstance
                     // returns. If the call throws, the field stays null and the next read tries
                     // again.
