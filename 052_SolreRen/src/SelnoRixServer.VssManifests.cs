@@ -614,7 +614,7 @@ namespace SolreRen
                     //updating writerMetaData 
                     writerMetaData.version = "1.1";
                     writerMetaData.xmlns = "x-schema:#VssWriterMetadataInfo";
-                    writerMetaData.backupSchema = (UInt64)881;
+                    writerMetaData.backupSchema = 881;
 
                     //updateing identification 
                     identification.instanceId = "SQL-INSTANCE-ID";
@@ -664,7 +664,7 @@ namespace SolreRen
                     {
                         FILE_GROUP filegroup = new FILE_GROUP();
 
-                        SQLDBBackupInfo dbBackupInfo = (SQLDBBackupInfo)backupsetInfoList[index];
+                        SQLDBBackupInfo dbBackupInfo = backupsetInfoList[index];
 
                         //updating componentList for BCD manifest file
                         COMPONENT component = new COMPONENT();
@@ -696,7 +696,7 @@ namespace SolreRen
                         for (int j = 0; j < sqlDBFileList.Count; j++)
                         {
                             FDCMsg.FILE_LIST file = new FDCMsg.FILE_LIST();
-                            SQLDBFileInfo dbFile = (SQLDBFileInfo)sqlDBFileList[j];
+                            SQLDBFileInfo dbFile = sqlDBFileList[j];
 
                             // Splits the physical name, so "D:\data\db1.mdf" gives path "D:\data"
                             // and filespec "db1.mdf".
@@ -873,12 +873,12 @@ namespace SolreRen
                                // The first character of the file type, such as 'D' or 'L', is
                                // stored as its code. An empty value would throw, and the method
                                // would return 0.
-                               case 2: fileInfo.fileType = (int)(ds1.Tables[0].Rows[row][col].ToString())[0];
+                               case 2: fileInfo.fileType = (ds1.Tables[0].Rows[row][col].ToString())[0];
                                    break;
                                case 3: fileInfo.fileGroupName = ds1.Tables[0].Rows[row][col].ToString();
                                    // A log file with no filegroup gets "NULL", matching
                                    // updateBackupSetInfo.
-                                   if (fileInfo.fileGroupName.Length == 0 && fileInfo.fileType == (int)'L')
+                                   if (fileInfo.fileGroupName.Length == 0 && fileInfo.fileType == 'L')
                                    {
                                        fileInfo.fileGroupName = "NULL";
                                    }
