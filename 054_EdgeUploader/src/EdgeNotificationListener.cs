@@ -197,7 +197,7 @@ namespace EdgeUploader
                     {
                         Dictionary<string, object> inputValues = new Dictionary<string, object>();
 
-                        inputValues["Size"] = (long)restAPI.GetFileSize(fileGUID, shareId);
+                        inputValues["Size"] = restAPI.GetFileSize(fileGUID, shareId);
                         // The retry count is reset so that a file which had hit MaxRetryCount is
                         // eligible again.
                         inputValues["DownloadFlag"] = 1;
