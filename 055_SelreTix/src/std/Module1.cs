@@ -47,7 +47,7 @@ namespace std
         public static unsafe void DestroyPointer(exception_ptr* A_0)
         {
             // Hands the pointer to the native runtime to destroy it.
-            NativeMethods.__ExceptionPtrDestroy((void*)A_0);
+            NativeMethods.__ExceptionPtrDestroy(A_0);
         }
     }
 }
