@@ -736,23 +736,23 @@ namespace InstallerBA.Classes
                 // installed 10.50.6000.34 is published as 10.0.6000.34, while the separate Minor
                 // variable still carries 50.
                 m_Model.SetBurnVariable(WIX_InstalledSQLVersion, new System.Version(m_installedSQLVersion.Major, 0, m_installedSQLVersion.Build, m_installedSQLVersion.Revision));
-                m_Model.SetBurnVariable(WIX_InstalledSQLVersionMajor, (Int64)m_installedSQLVersion.Major);
-                m_Model.SetBurnVariable(WIX_InstalledSQLVersionMinor, (Int64)m_installedSQLVersion.Minor);
-                m_Model.SetBurnVariable(WIX_InstalledSQLVersionBuild, (Int64)m_installedSQLVersion.Build);
-                m_Model.SetBurnVariable(WIX_InstalledSQLVersionRevision, (Int64)m_installedSQLVersion.Revision);
+                m_Model.SetBurnVariable(WIX_InstalledSQLVersionMajor, m_installedSQLVersion.Major);
+                m_Model.SetBurnVariable(WIX_InstalledSQLVersionMinor, m_installedSQLVersion.Minor);
+                m_Model.SetBurnVariable(WIX_InstalledSQLVersionBuild, m_installedSQLVersion.Build);
+                m_Model.SetBurnVariable(WIX_InstalledSQLVersionRevision, m_installedSQLVersion.Revision);
             }
 
             m_Model.SetBurnVariable(WIX_RequiredSQLVersion, m_requiredSQLVersion);
-            m_Model.SetBurnVariable(WIX_RequiredSQLVersionMajor, (Int64)m_requiredSQLVersion.Major);
-            m_Model.SetBurnVariable(WIX_RequiredSQLVersionMinor, (Int64)m_requiredSQLVersion.Minor);
-            m_Model.SetBurnVariable(WIX_RequiredSQLVersionBuild, (Int64)m_requiredSQLVersion.Build);
-            m_Model.SetBurnVariable(WIX_RequiredSQLVersionRevision, (Int64)m_requiredSQLVersion.Revision);
+            m_Model.SetBurnVariable(WIX_RequiredSQLVersionMajor, m_requiredSQLVersion.Major);
+            m_Model.SetBurnVariable(WIX_RequiredSQLVersionMinor, m_requiredSQLVersion.Minor);
+            m_Model.SetBurnVariable(WIX_RequiredSQLVersionBuild, m_requiredSQLVersion.Build);
+            m_Model.SetBurnVariable(WIX_RequiredSQLVersionRevision, m_requiredSQLVersion.Revision);
 
             m_Model.SetBurnVariable(WIX_FreshSQLVersion, m_freshSQLVersion);
-            m_Model.SetBurnVariable(WIX_FreshSQLVersionMajor, (Int64)m_freshSQLVersion.Major);
-            m_Model.SetBurnVariable(WIX_FreshSQLVersionMinor, (Int64)m_freshSQLVersion.Minor);
-            m_Model.SetBurnVariable(WIX_FreshSQLVersionBuild, (Int64)m_freshSQLVersion.Build);
-            m_Model.SetBurnVariable(WIX_FreshSQLVersionRevision, (Int64)m_freshSQLVersion.Revision);
+            m_Model.SetBurnVariable(WIX_FreshSQLVersionMajor, m_freshSQLVersion.Major);
+            m_Model.SetBurnVariable(WIX_FreshSQLVersionMinor, m_freshSQLVersion.Minor);
+            m_Model.SetBurnVariable(WIX_FreshSQLVersionBuild, m_freshSQLVersion.Build);
+            m_Model.SetBurnVariable(WIX_FreshSQLVersionRevision, m_freshSQLVersion.Revision);
 
 
             m_Model.SetBurnVariable(WIX_ConfigureFilePath, ConfigurationFilePath);
@@ -768,7 +768,7 @@ namespace InstallerBA.Classes
             m_Model.SetBurnVariable(WIX_SQLEdition, (Int64)UsingSQLEdition);
             m_Model.SetBurnVariable(WIX_InstalledSQLEditionName, InstallKey.InstalledSQLEdition);
             m_Model.SetBurnVariable(WIX_SQLInstanceName, InstallCommon.InstallKey.SqlShortInstanceName);
-            m_Model.SetBurnVariable(WIX_SQLServer2014Major, (Int64)12);
+            m_Model.SetBurnVariable(WIX_SQLServer2014Major, 12);
 
             // SSMS is flagged for a new instance, or for an existing one that this installer put
             // in place, and only when the edition needs it.

@@ -1065,7 +1065,7 @@ namespace InstallerBA.ViewModels
                 CancelInstallation();
             }
 
-            else if ((int) e.Status != 0)
+            else if (e.Status != 0)
             {
                 //Restore config files after Binary Package/MSI installation
                 Utils.PreserveConfigurationFiles(PreserveMode.Restore);

@@ -277,7 +277,7 @@ namespace InstallerBA.ViewModels
             {
                 // The value is cast to long so that Burn stores it as a numeric variable for the
                 // install condition.
-                m_InstallerModel.SetBurnVariable("SharePointOnlineManagementShell_InstallCondition", (long)IsSPOMSInstallRequired());
+                m_InstallerModel.SetBurnVariable("SharePointOnlineManagementShell_InstallCondition", IsSPOMSInstallRequired());
             }
 
             if (ThirdPartyPackage.GetPackage("DotNetCoreWindowsHosting").Required)
@@ -292,7 +292,7 @@ namespace InstallerBA.ViewModels
 
                 int condition = CommonUtils.IsDotNetCoreInstallationRequired();
                 CommonUtils.Log("DotNetCoreWindowsHosting package is {0}", condition == (int)InstallationStatus.NotInstalled ? "required" : "already installed");
-                m_InstallerModel.SetBurnVariable("DotNetCoreWindowsHosting_InstallCondition", (long)condition);
+                m_InstallerModel.SetBurnVariable("DotNetCoreWindowsHosting_InstallCondition", condition);
                 // Required is kept consistent with the Burn condition, so an installed hosting
                 // bundle is no longer treated as required.
                 ThirdPartyPackage.GetPackage("DotNetCoreWindowsHosting").Required = condition == (int)InstallationStatus.NotInstalled;

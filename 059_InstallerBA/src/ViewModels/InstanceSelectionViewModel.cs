@@ -485,11 +485,11 @@ namespace InstallerBA.ViewModels
                 // Setting mode.
                 validinstance = CVlibs.ShouldPerformCleanupExistingInstance();
 
-                if (((CommandLine)navigation.CommandArgus).IsRepair)
+                if (navigation.CommandArgus.IsRepair)
                 {
                     CommonUtils.SetRepairMode();
                 }
-                else if (((CommandLine)navigation.CommandArgus).IsReinstallSP)
+                else if (navigation.CommandArgus.IsReinstallSP)
                 {
                     CommonUtils.SetReinstallMode();
                 }
@@ -551,26 +551,26 @@ namespace InstallerBA.ViewModels
             if (navigation.AnserFile != null && navigation.AnserFile.Focus != null)
                 focus = navigation.AnserFile.Focus;
             else
-                focus = ((CommandLine)navigation.CommandArgus).InstanceName;
+                focus = navigation.CommandArgus.InstanceName;
 
             bool result = false;
             if (InstallKey.IsPlayMode)
             {
                 result = ReadDataFromXML();
             }
-            else if (((CommandLine)navigation.CommandArgus).IsUpgrade ||
-                   ((CommandLine)navigation.CommandArgus).IsRepair ||
-                   ((CommandLine)navigation.CommandArgus).IsReinstallSP ||
-                   ((CommandLine)navigation.CommandArgus).IsInstallUpdates)
+            else if (navigation.CommandArgus.IsUpgrade ||
+                   navigation.CommandArgus.IsRepair ||
+                   navigation.CommandArgus.IsReinstallSP ||
+                   navigation.CommandArgus.IsInstallUpdates)
             {
-                InstallKey.InstallInstance = ((CommandLine)navigation.CommandArgus).InstanceName;
+                InstallKey.InstallInstance = navigation.CommandArgus.InstanceName;
                 Global.CurrentInstance = new InstalledInstance(InstallKey.InstallInstance, false);
                 m_InstallerModel.SelectedInstance = InstallKey.InstallInstance;
-                if (((CommandLine)navigation.CommandArgus).IsRepair)
+                if (navigation.CommandArgus.IsRepair)
                 {
                     CommonUtils.SetRepairMode();
                 }
-                else if (((CommandLine)navigation.CommandArgus).IsReinstallSP)
+                else if (navigation.CommandArgus.IsReinstallSP)
                 {
                     CommonUtils.SetReinstallMode();
                 }
@@ -587,7 +587,7 @@ namespace InstallerBA.ViewModels
                     result = false;
                 }
 
-                if (((CommandLine)navigation.CommandArgus).IsInstallUpdates)
+                if (navigation.CommandArgus.IsInstallUpdates)
                 {
                     result = true;
                 }

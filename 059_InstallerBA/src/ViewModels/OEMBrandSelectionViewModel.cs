@@ -116,7 +116,7 @@ namespace InstallerBA.ViewModels
                 else if (navigation.AnserFile != null &&
                     navigation.AnserFile.OEMID > 0)
                 {
-                    iOEMId = (int)navigation.AnserFile.OEMID;
+                    iOEMId = navigation.AnserFile.OEMID;
                     CommonUtils.Log("OEM ID from xml: [{0}].", iOEMId);
                 }
                 else

@@ -57,7 +57,7 @@ namespace InstallerBA.ViewModels
             SqlConnectionString connectString = new SqlConnectionString(InstallKey.SQLInstanceName, "master", false, "sa", password);
             try
             {
-                SqlConnection sqlConnection = new SqlConnection(((SqlConnectionString)connectString).ToString());
+                SqlConnection sqlConnection = new SqlConnection(connectString.ToString());
                 sqlConnection.Open();
                 if (sqlConnection.State == ConnectionState.Open)
                 {
@@ -69,7 +69,7 @@ namespace InstallerBA.ViewModels
             catch (Exception e)
             {
                 CommonUtils.debug("Failed to connect to the database server [{0}] with error: \"{1}\"", InstallKey.SQLInstanceName, e.Message);
-                CommonUtils.debug("{0}", ((SqlConnectionString)connectString).LogConnectString());
+                CommonUtils.debug("{0}", connectString.LogConnectString());
                 return false;
             }
         }

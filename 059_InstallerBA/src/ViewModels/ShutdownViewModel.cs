@@ -240,7 +240,7 @@ namespace InstallerBA.ViewModels
                     imResultFileName = Path.Combine(Target.dInstallLogs, imResultFileName);
                     StatusMessage = InstallCommon.Resources.InstallLocale.PostShutdownStepsMessage;
                     if (InstallKey.IsGalaxyUpgrade)
-                        CVlibs.GenerateProcessModuleInfo(imResultFileName, (string)InstallKey.InstallDirectory);
+                        CVlibs.GenerateProcessModuleInfo(imResultFileName, InstallKey.InstallDirectory);
                 }
                 else
                 {

@@ -198,7 +198,7 @@ namespace InstallerBA.ViewModels
             {
                 // The list may be split by spaces, commas or semicolons. For example "3, 7;9"
                 // selects packages 3, 7 and 9.
-                string[] unixPackages = ((CommandLine)navigation.CommandArgus).UnixPackageList.Split(new char[]{' ', ',', ';'}, StringSplitOptions.RemoveEmptyEntries);
+                string[] unixPackages = navigation.CommandArgus.UnixPackageList.Split(new char[]{' ', ',', ';'}, StringSplitOptions.RemoveEmptyEntries);
                 // A value that is not a number, or a number that is not a known package key,
                 // throws; the catch logs it and the silent install fails.
                 foreach(int index in unixPackages.Select(Int32.Parse))
