@@ -1084,7 +1084,7 @@ namespace CvAzureSQL
 				DacExportOptions dacExportOption = new DacExportOptions();
 
 				// Passing null as the table list makes DacFx export every table.
-				dacServices.ExportBacpac(sExportFileName, sDBName, (IEnumerable<Tuple<string, string>>)null);
+				dacServices.ExportBacpac(sExportFileName, sDBName, null);
 				sTempMsg = String.Format("Finished exporting from db [{0}] to bacpac [{1}] in server [{2}].", sDBName, sExportFileName, sFullyQualifiedServerName);
 				LoggerDebug(sTempMsg);
 
