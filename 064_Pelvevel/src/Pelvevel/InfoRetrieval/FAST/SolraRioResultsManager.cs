@@ -350,7 +350,7 @@ namespace Pelvevel.InfoRetrieval.FAST
                         // When sampling, the reported page size is divided by SampleSize, rounded
                         // up like the hits the loop fetches. For example, a page size of 100 with
                         // SampleSize 4 reports 25.
-                        irresultCollection.IndividualResponse.proccessingInfo.pageSize = (irresultCollection.IndividualResponse.proccessingInfo.pageSize + (int)Context.ProcessingInfo.SampleSize - 1) / (int)Context.ProcessingInfo.SampleSize;
+                        irresultCollection.IndividualResponse.proccessingInfo.pageSize = (irresultCollection.IndividualResponse.proccessingInfo.pageSize + Context.ProcessingInfo.SampleSize - 1) / Context.ProcessingInfo.SampleSize;
                     }
                     else
                     {
