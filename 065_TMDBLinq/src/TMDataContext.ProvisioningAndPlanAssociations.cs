@@ -30,7 +30,7 @@ namespace TMDBLinq
 		{
 			// The argument order passed here must match the declared parameter order. Values are
 			// bound by position against the reflected signature, not by name.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), ipxml, opxml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), ipxml, opxml);
 			// The index given to GetParameterValue is the zero-based position of the parameter in
 			// the signature. Here 1 is opxml, the second parameter. Adding, removing or reordering
 			// parameters shifts every index read in the method.
@@ -45,7 +45,7 @@ namespace TMDBLinq
 		[return: System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")]
 		public int MM_SProvListLunsToMount([System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] System.Xml.Linq.XElement ipxml, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] ref System.Xml.Linq.XElement opxml)
 		{
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), ipxml, opxml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), ipxml, opxml);
 			opxml = ((System.Xml.Linq.XElement)(result.GetParameterValue(1)));
 			return ((int)(result.ReturnValue));
 		}
@@ -56,7 +56,7 @@ namespace TMDBLinq
 		{
 			// A ref parameter is mapped as an input/output parameter, so whatever outxml holds on
 			// entry is also sent to the procedure, not only read back from it.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), ipxml, outxml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), ipxml, outxml);
 			outxml = ((System.Xml.Linq.XElement)(result.GetParameterValue(1)));
 			return ((int)(result.ReturnValue));
 		}
@@ -65,7 +65,7 @@ namespace TMDBLinq
 		[return: System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")]
 		public int MM_SProvRenewLuns([System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] System.Xml.Linq.XElement ipxml, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] ref System.Xml.Linq.XElement opxml)
 		{
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), ipxml, opxml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), ipxml, opxml);
 			opxml = ((System.Xml.Linq.XElement)(result.GetParameterValue(1)));
 			return ((int)(result.ReturnValue));
 		}
@@ -74,7 +74,7 @@ namespace TMDBLinq
 		[return: System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")]
 		public int MM_SProvUnRegisterHosts([System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] System.Xml.Linq.XElement ipxml, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] ref System.Xml.Linq.XElement outxml)
 		{
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), ipxml, outxml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), ipxml, outxml);
 			outxml = ((System.Xml.Linq.XElement)(result.GetParameterValue(1)));
 			return ((int)(result.ReturnValue));
 		}
@@ -121,7 +121,7 @@ namespace TMDBLinq
 		{
 			// Only responseXML is a ref parameter, so it is the only value read back after the
 			// call.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userId, preferenceNames, responseXML)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userId, preferenceNames, responseXML);
 			// Index 2 is responseXML, the third parameter after userId and preferenceNames.
 			responseXML = ((System.Xml.Linq.XElement)(result.GetParameterValue(2)));
 			return ((int)(result.ReturnValue));
@@ -133,7 +133,7 @@ namespace TMDBLinq
 		{
 			// The custom property add, get and delete wrappers share one shape. Two ints and an
 			// input XML go in, and the result XML comes back in outXml at index 3.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), inUserId, inLocaleId, inXml, outXml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), inUserId, inLocaleId, inXml, outXml);
 			// Index 3 is outXml, the fourth parameter. The same index is used in
 			// AppGetCustomProperty and AppDeleteCustomProperty because their signatures are
 			// identical.
@@ -145,7 +145,7 @@ namespace TMDBLinq
 		[return: System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")]
 		public int AppGetCustomProperty([System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> inUserId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> inLocaleId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] System.Xml.Linq.XElement inXml, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] ref System.Xml.Linq.XElement outXml)
 		{
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), inUserId, inLocaleId, inXml, outXml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), inUserId, inLocaleId, inXml, outXml);
 			outXml = ((System.Xml.Linq.XElement)(result.GetParameterValue(3)));
 			return ((int)(result.ReturnValue));
 		}
@@ -154,7 +154,7 @@ namespace TMDBLinq
 		[return: System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")]
 		public int AppDeleteCustomProperty([System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> inUserId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> inLocaleId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] System.Xml.Linq.XElement inXml, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] ref System.Xml.Linq.XElement outXml)
 		{
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), inUserId, inLocaleId, inXml, outXml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), inUserId, inLocaleId, inXml, outXml);
 			outXml = ((System.Xml.Linq.XElement)(result.GetParameterValue(3)));
 			return ((int)(result.ReturnValue));
 		}
@@ -163,7 +163,7 @@ namespace TMDBLinq
 		[return: System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")]
 		public int MM_SProvOperations([System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] System.Xml.Linq.XElement xmlip, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] ref System.Xml.Linq.XElement xmlop)
 		{
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), xmlip, xmlop)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), xmlip, xmlop);
 			xmlop = ((System.Xml.Linq.XElement)(result.GetParameterValue(1)));
 			return ((int)(result.ReturnValue));
 		}
@@ -174,7 +174,7 @@ namespace TMDBLinq
 		{
 			// userId comes first, so the output XML sits at index 2, not 1 as in the MM_SProv
 			// wrappers.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userId, inputxml, outputxml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userId, inputxml, outputxml);
 			outputxml = ((System.Xml.Linq.XElement)(result.GetParameterValue(2)));
 			return ((int)(result.ReturnValue));
 		}
@@ -183,7 +183,7 @@ namespace TMDBLinq
 		[return: System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")]
 		public int LMGetSharedList([System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> userid, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] System.Xml.Linq.XElement inputxml_req, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] ref System.Xml.Linq.XElement o_xmlMsg)
 		{
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userid, inputxml_req, o_xmlMsg)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userid, inputxml_req, o_xmlMsg);
 			o_xmlMsg = ((System.Xml.Linq.XElement)(result.GetParameterValue(2)));
 			return ((int)(result.ReturnValue));
 		}
@@ -194,7 +194,7 @@ namespace TMDBLinq
 		{
 			// clientCount is a ref parameter, so its current value is sent in as well. Its result
 			// is read back after the call.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userIdParam, commCellId, i_includeHiddenClients, clientCount)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userIdParam, commCellId, i_includeHiddenClients, clientCount);
 			// The count comes back as Nullable<int>. It can be null if the procedure never assigns
 			// it, so callers should not assume a value.
 			clientCount = ((System.Nullable<int>)(result.GetParameterValue(3)));
@@ -205,7 +205,7 @@ namespace TMDBLinq
 		[return: System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")]
 		public int GetSubclientCountForApptypeServer([System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_userId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_apptype, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_cloudappType, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] ref System.Nullable<int> o_clientCount)
 		{
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_userId, i_apptype, i_cloudappType, o_clientCount)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_userId, i_apptype, i_cloudappType, o_clientCount);
 			// Index 3 is o_clientCount, after the three input ints.
 			o_clientCount = ((System.Nullable<int>)(result.GetParameterValue(3)));
 			return ((int)(result.ReturnValue));
@@ -215,7 +215,7 @@ namespace TMDBLinq
 		[return: System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")]
 		public int AppPlanGetUsersAssociated([System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_userId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] ref System.Nullable<int> o_usersCount)
 		{
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_userId, o_usersCount)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_userId, o_usersCount);
 			// Index 1 is o_usersCount, since i_userId is the only input.
 			o_usersCount = ((System.Nullable<int>)(result.GetParameterValue(1)));
 			return ((int)(result.ReturnValue));
@@ -226,7 +226,7 @@ namespace TMDBLinq
 		public int AppPlanGetSubclientsAssociated([System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_planId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_planType, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_userId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] ref System.Xml.Linq.XElement o_xmlSubclients)
 		{
 			// Index 3 is o_xmlSubclients, after planId, planType and userId.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_planId, i_planType, i_userId, o_xmlSubclients)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_planId, i_planType, i_userId, o_xmlSubclients);
 			o_xmlSubclients = ((System.Xml.Linq.XElement)(result.GetParameterValue(3)));
 			return ((int)(result.ReturnValue));
 		}
@@ -237,7 +237,7 @@ namespace TMDBLinq
 		{
 			// x_xmlData is both input and output. The XML passed in reaches the procedure, and the
 			// element returned replaces the caller's reference.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_userId, i_localeId, i_planId, i_planSubType, x_xmlData)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_userId, i_localeId, i_planId, i_planSubType, x_xmlData);
 			// Index 4 is x_xmlData, the fifth parameter after the four ints.
 			x_xmlData = ((System.Xml.Linq.XElement)(result.GetParameterValue(4)));
 			return ((int)(result.ReturnValue));
@@ -249,7 +249,7 @@ namespace TMDBLinq
 		{
 			// Index 3 is o_xmlClients. This signature mirrors AppPlanGetSubclientsAssociated, and
 			// the two share the same index.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_planId, i_planType, i_userId, o_xmlClients)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_planId, i_planType, i_userId, o_xmlClients);
 			o_xmlClients = ((System.Xml.Linq.XElement)(result.GetParameterValue(3)));
 			return ((int)(result.ReturnValue));
 		}
@@ -259,7 +259,7 @@ namespace TMDBLinq
 		public int AppGetAssociatedPlanForUser([System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> userId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> localeId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] ref System.Nullable<int> o_PlanId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(255)")] ref string o_PlanName, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] ref System.Nullable<int> o_UserCentric, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] ref System.Nullable<int> o_errorCode, [System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] ref string o_errorString)
 		{
 			// Five of the seven parameters are ref, and each is read back below by its position.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userId, localeId, o_PlanId, o_PlanName, o_UserCentric, o_errorCode, o_errorString)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userId, localeId, o_PlanId, o_PlanName, o_UserCentric, o_errorCode, o_errorString);
 			// Indices 2 to 6 map in order to o_PlanId, o_PlanName, o_UserCentric, o_errorCode and
 			// o_errorString. Inserting a parameter before them shifts every one of these reads.
 			o_PlanId = ((System.Nullable<int>)(result.GetParameterValue(2)));
@@ -279,7 +279,7 @@ namespace TMDBLinq
 		{
 			// This call returns both a result set and an output parameter. The rows are the return
 			// value and the XML comes back through outputXml.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userId, inputXml, outputXml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userId, inputXml, outputXml);
 			// Index 2 is outputXml, the third parameter after userId and inputXml.
 			outputXml = ((System.Xml.Linq.XElement)(result.GetParameterValue(2)));
 			// The cast is to ISingleResult because the return value here is a row sequence, not an
@@ -293,7 +293,7 @@ namespace TMDBLinq
 		{
 			// xmlString is the third parameter and both input and output. Its outgoing value is
 			// sent before the procedure replaces it.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_userId, i_localeId, xmlString, o_errorCode, o_errorString)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_userId, i_localeId, xmlString, o_errorCode, o_errorString);
 			// Indices 2, 3 and 4 map to xmlString, o_errorCode and o_errorString in that order.
 			xmlString = ((System.Xml.Linq.XElement)(result.GetParameterValue(2)));
 			o_errorCode = ((System.Nullable<int>)(result.GetParameterValue(3)));
@@ -308,7 +308,7 @@ namespace TMDBLinq
 		public int sec_setSchedulePolicyCreator([System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> creatorUserId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> taskId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] ref System.Nullable<int> errorCode, [System.Data.Linq.Mapping.ParameterAttribute(DbType="NVarChar(MAX)")] ref string errorString)
 		{
 			// errorCode and errorString are ref, so any values the caller sets are also sent in.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), creatorUserId, taskId, errorCode, errorString)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), creatorUserId, taskId, errorCode, errorString);
 			// Indices 2 and 3 follow creatorUserId and taskId.
 			errorCode = ((System.Nullable<int>)(result.GetParameterValue(2)));
 			errorString = ((string)(result.GetParameterValue(3)));
@@ -321,7 +321,7 @@ namespace TMDBLinq
 		{
 			// components is a single NVarChar(MAX) string. How it is split into items is left to
 			// the procedure.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userId, components, o_xml)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), userId, components, o_xml);
 			// Index 2 is o_xml, the access result returned after userId and components.
 			o_xml = ((System.Xml.Linq.XElement)(result.GetParameterValue(2)));
 			return ((int)(result.ReturnValue));
@@ -365,7 +365,7 @@ namespace TMDBLinq
 		{
 			// All three ids are inputs. The rows returned are the only output, with no return
 			// status exposed.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_shareId, i_inviteeUserId, i_localeId)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_shareId, i_inviteeUserId, i_localeId);
 			return ((ISingleResult<AppSharingRequestInviteEmailResult>)(result.ReturnValue));
 		}
 		
@@ -375,7 +375,7 @@ namespace TMDBLinq
 		{
 			// The single parameter is both the request and the response XML. The element passed in
 			// is sent, then replaced by what the procedure returns.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), xmlString)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), xmlString);
 			// Index 0 is xmlString, the only parameter.
 			xmlString = ((System.Xml.Linq.XElement)(result.GetParameterValue(0)));
 			return ((int)(result.ReturnValue));
@@ -387,7 +387,7 @@ namespace TMDBLinq
 		{
 			// xmlString is input and output at index 0, followed by the error code and string at
 			// indices 1 and 2.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), xmlString, o_errCode, o_errString)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), xmlString, o_errCode, o_errString);
 			xmlString = ((System.Xml.Linq.XElement)(result.GetParameterValue(0)));
 			o_errCode = ((System.Nullable<int>)(result.GetParameterValue(1)));
 			// o_errString is declared VarChar(1024), not NVarChar, so it is sent and read as a
@@ -410,7 +410,7 @@ namespace TMDBLinq
 		public int AppLogoffUserSessions([System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] System.Xml.Linq.XElement sessions)
 		{
 			// Only the return status comes back. No output parameters are read after the call.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), sessions)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), sessions);
 			return ((int)(result.ReturnValue));
 		}
 		
@@ -428,7 +428,7 @@ namespace TMDBLinq
 		public int AppPlanCreate([System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_userId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_localeId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_ownerId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Int")] System.Nullable<int> i_classId, [System.Data.Linq.Mapping.ParameterAttribute(DbType="Xml")] ref System.Xml.Linq.XElement o_xmlText)
 		{
 			// Four ints go in by position, and o_xmlText is the fifth parameter.
-			IExecuteResult result = ((IExecuteResult)(this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_userId, i_localeId, i_ownerId, i_classId, o_xmlText)));
+			IExecuteResult result = this.ExecuteMethodCall(this, ((MethodInfo)(MethodInfo.GetCurrentMethod())), i_userId, i_localeId, i_ownerId, i_classId, o_xmlText);
 			// Index 4 is o_xmlText. Any change to the preceding parameters must update this index.
 			o_xmlText = ((System.Xml.Linq.XElement)(result.GetParameterValue(4)));
 			return ((int)(result.ReturnValue));
