@@ -68,7 +68,7 @@ namespace QuateFen
         /// <summary>
         /// All path-keyed maps compare keys case-insensitively, matching Windows path rules.
         /// </summary>
-        private  Dictionary<WhereOccured, int> adminSelectedContentsToIsaddedInTreeMap = new Dictionary<WhereOccured, int>((IEqualityComparer<WhereOccured>)StringComparer.OrdinalIgnoreCase);
+        private  Dictionary<WhereOccured, int> adminSelectedContentsToIsaddedInTreeMap = new Dictionary<WhereOccured, int>(StringComparer.OrdinalIgnoreCase);
 
         private class Nodestructure
         {
@@ -80,10 +80,10 @@ namespace QuateFen
             public bool expanded;
             public CloudorLocal CloudOrLocal;
         };
-        private Dictionary<WhereOccured, Nodestructure> PathToItemMap = new Dictionary<WhereOccured, Nodestructure>((IEqualityComparer<WhereOccured>)StringComparer.OrdinalIgnoreCase);
-        private Dictionary<WhereOccured, AppMsg.SelectiveSyncContentType> PathtoContentTypeAfterConfig = new Dictionary<WhereOccured, AppMsg.SelectiveSyncContentType>((IEqualityComparer<WhereOccured>)StringComparer.OrdinalIgnoreCase);
-        private  Dictionary<WhereOccured, int> adminPolicyContentsToIsaddedInTreeMap = new Dictionary<WhereOccured, int>((IEqualityComparer<WhereOccured>)StringComparer.OrdinalIgnoreCase);
-        private Dictionary<WhereOccured, int> selectiveSyncContentsWithContentTypeClientToIsAddedInTreeMap = new Dictionary<WhereOccured, int>((IEqualityComparer<WhereOccured>)StringComparer.OrdinalIgnoreCase);
+        private Dictionary<WhereOccured, Nodestructure> PathToItemMap = new Dictionary<WhereOccured, Nodestructure>(StringComparer.OrdinalIgnoreCase);
+        private Dictionary<WhereOccured, AppMsg.SelectiveSyncContentType> PathtoContentTypeAfterConfig = new Dictionary<WhereOccured, AppMsg.SelectiveSyncContentType>(StringComparer.OrdinalIgnoreCase);
+        private  Dictionary<WhereOccured, int> adminPolicyContentsToIsaddedInTreeMap = new Dictionary<WhereOccured, int>(StringComparer.OrdinalIgnoreCase);
+        private Dictionary<WhereOccured, int> selectiveSyncContentsWithContentTypeClientToIsAddedInTreeMap = new Dictionary<WhereOccured, int>(StringComparer.OrdinalIgnoreCase);
 
         private object Lock = new Object( );
 
@@ -524,7 +524,7 @@ namespace QuateFen
                 // treeitems at the same time.
                 lock (Lock)
                 {
-                    Dictionary<WhereOccured, int> PathToIsLocalEdgeDriveFolder = new Dictionary<WhereOccured, int>((IEqualityComparer<WhereOccured>)StringComparer.OrdinalIgnoreCase);
+                    Dictionary<WhereOccured, int> PathToIsLocalEdgeDriveFolder = new Dictionary<WhereOccured, int>(StringComparer.OrdinalIgnoreCase);
 
                     DoLocalEdgeDriveBrowseForGivenPath(obj.Path, ref PathToIsLocalEdgeDriveFolder);
 
@@ -708,7 +708,7 @@ namespace QuateFen
                 // is removed and the node is marked expanded.
                 if (CurrentNode.CloudOrLocal == CloudorLocal.LocalItemFlag || CurrentNode.CloudOrLocal == (CloudorLocal.LocalItemFlag | CloudorLocal.AdminItemFlag))
                 {
-                    Dictionary<WhereOccured, int> PathToIsLocalEdgeDriveFolder = new Dictionary<WhereOccured, int>((IEqualityComparer<WhereOccured>)StringComparer.OrdinalIgnoreCase);
+                    Dictionary<WhereOccured, int> PathToIsLocalEdgeDriveFolder = new Dictionary<WhereOccured, int>(StringComparer.OrdinalIgnoreCase);
 
                     DoLocalEdgeDriveBrowseForGivenPath(CurrentNode.Path, ref PathToIsLocalEdgeDriveFolder);
                     this.addLocalEdgeDriveFoldersToTree(ref CurrentNode, ref PathToIsLocalEdgeDriveFolder);

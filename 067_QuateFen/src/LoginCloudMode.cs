@@ -128,7 +128,7 @@ namespace QuateFen
 
         private void LoginCloudMode_Load(object sender, EventArgs e)
         {
-            this.Icon = (Icon)QuateFen.Program.appicon;
+            this.Icon = Program.appicon;
             iconlogo.Image = QuateFen.Program.Logo;
 
             panel1.BackColor = ColorTranslator.FromHtml(Program.DataManager.m_OEMBanerColor);

@@ -75,7 +75,7 @@ namespace QuateFen
                 catch (Exception) { }
             }
             else
-                this.ProgressDisplay.Value = (int)NewValue;
+                this.ProgressDisplay.Value = NewValue;
         }
         private void _MouseDown(object sender, MouseEventArgs e)
         {
