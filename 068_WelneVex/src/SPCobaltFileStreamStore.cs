@@ -288,8 +288,8 @@ dts.StreamId IN ({0})";
             BlobTag tag = ConvertSpFileStreamTypeToBlobTag(row.Type);
 
             return new HostBlobStore.Blob(
-                                    (UInt64)(row.StreamId),
-                                    (UInt64)(row.BSN),
+                                    row.StreamId,
+                                    row.BSN,
                                     atom,
                                     BlobChangeFrequency.Unknown,
                                     tag);
