@@ -292,7 +292,7 @@ namespace LumiSoft.MailServer.Dashboard
                 LumiSoft.Net.IMAP.Server.IMAP_Session session = null;
                 try
                 {
-                    session = (LumiSoft.Net.IMAP.Server.IMAP_Session)ServerMonitor.ImapServer.Sessions[id];
+                    session = ServerMonitor.ImapServer.Sessions[id];
                     session.Disconnect();
                 }
                 catch (DirectoryNotFoundException)
@@ -308,7 +308,7 @@ namespace LumiSoft.MailServer.Dashboard
                 LumiSoft.Net.IMAP.Server.IMAP_Session session = null;
                 try
                 {
-                    session = (LumiSoft.Net.IMAP.Server.IMAP_Session)ServerMonitor.ImapServer.Sessions[id];
+                    session = ServerMonitor.ImapServer.Sessions[id];
                 }
                 catch (DirectoryNotFoundException)
                 {
