@@ -110,7 +110,7 @@ namespace Pelvevel.InfoRetrieval.FAST
                     {
                         FASTCommonModule.Recorder.debugLvl((int)DEBUGLEVEL.STANDARDTRACE, "Filter status for the Group {0}:[{1}]", groupBinder.GroupName, enableFilter);
                         IIROperand filterOp = new IROperand(groupBinder.GroupName + ":Criteria:Filter",
-                                                            (IIROperator)fastOpFactoy.CreateFilterOperator(), (uint)OperatorMode.FILTER);
+                                                            fastOpFactoy.CreateFilterOperator(), (uint)OperatorMode.FILTER);
                         filterOp.AddOperand(mergedOpFromCriteriaGroups);
                         mergedOpFromCriteriaGroups = filterOp;
                     }

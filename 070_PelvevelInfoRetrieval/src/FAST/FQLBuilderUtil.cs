@@ -29,22 +29,22 @@ namespace Pelvevel.InfoRetrieval.FAST
             switch (op)
             {
                 case IRBooleanOperator.AND:
-                    retOp = (IIROperator)fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.AND);
+                    retOp = fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.AND);
                     break;
                 case IRBooleanOperator.NOT:
-                    retOp = (IIROperator)fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.NOT);
+                    retOp = fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.NOT);
                     break;
                 case IRBooleanOperator.OR:
-                    retOp = (IIROperator)fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.OR);
+                    retOp = fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.OR);
                     break;
                 case IRBooleanOperator.ONEAROFB:
-                    retOp = (IIROperator)fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.ONEAROFB);
+                    retOp = fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.ONEAROFB);
                     break;
                 case IRBooleanOperator.ALL:
-                    retOp = (IIROperator)fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.ALL);
+                    retOp = fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.ALL);
                     break;
                 case IRBooleanOperator.PP_NOT:
-                    retOp = (IIROperator)fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.PP_NOT);
+                    retOp = fastOpFactoy.CreateBooleanOperator(IRBooleanOperator.PP_NOT);
                     break;
             };
             return retOp;

@@ -138,21 +138,21 @@ namespace Pelvevel.InfoRetrieval.FAST
 			IIROperand queryFromCriteria	= new IROperand ("Content:" + IRBooleanOperator.OR.ToString(), sFac.CreateBooleanOperator(IRBooleanOperator.OR), Search.OperatorMode.BOOLEAN);
             
             IIROperand commonOp             = null ;
-            CommonCriteriaFQLBuilder csFQLBuilder  = fqlBuilders.Find<CommonCriteriaFQLBuilder>() as CommonCriteriaFQLBuilder ;
+            CommonCriteriaFQLBuilder csFQLBuilder  = fqlBuilders.Find<CommonCriteriaFQLBuilder>() ;
             if (csFQLBuilder != null) 
             {
                 commonOp                    = csFQLBuilder.ResultOperand ;
             }
 
             IIROperand emailOp              = null ;
-            EmailCriteriaFQLBuilder esFQLBuilder    = fqlBuilders.Find<EmailCriteriaFQLBuilder>() as EmailCriteriaFQLBuilder ;
+            EmailCriteriaFQLBuilder esFQLBuilder    = fqlBuilders.Find<EmailCriteriaFQLBuilder>() ;
             if (esFQLBuilder != null) 
             {
                 emailOp                     = esFQLBuilder.ResultOperand ;
             }
 
             IIROperand fileSysOp            = null ;
-            FileSysCriteriaFQLBuilder fssFQLBuilder = fqlBuilders.Find<FileSysCriteriaFQLBuilder>() as FileSysCriteriaFQLBuilder ;
+            FileSysCriteriaFQLBuilder fssFQLBuilder = fqlBuilders.Find<FileSysCriteriaFQLBuilder>() ;
             if (fssFQLBuilder != null) 
             {
                 fileSysOp                   = fssFQLBuilder.ResultOperand ;
@@ -184,7 +184,7 @@ namespace Pelvevel.InfoRetrieval.FAST
             }
 
             IIROperand securityOp           = null ;
-            SecurityCriteriaFQLBuilder ssFQLBuilder    = fqlBuilders.Find<SecurityCriteriaFQLBuilder>() as SecurityCriteriaFQLBuilder ;
+            SecurityCriteriaFQLBuilder ssFQLBuilder    = fqlBuilders.Find<SecurityCriteriaFQLBuilder>() ;
             if (ssFQLBuilder == null)
             {
                 FASTCommonModule.Recorder.debugLvl (ErrorLevel.ERROR, "Null Security Builder! FQL will not be built" ) ;
