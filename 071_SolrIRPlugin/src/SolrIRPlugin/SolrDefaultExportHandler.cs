@@ -97,7 +97,7 @@ namespace SolrIRPlugin
                 this.coreSort.DataType = this.sortType;
                 this.coreSort.Column = this.sortColIndex;
 
-                this.coreSort.FinalWriter = this.exportInput.reportWriter as csvWriter;
+                this.coreSort.FinalWriter = exportInput.reportWriter;
                 this.coreSort.MergeComplete += this.coreSort_MergeComplete;
 
                 // In parallel mode the merge starts before any file exists and takes files through

@@ -356,7 +356,7 @@ namespace SolrIRPlugin
                                     // facet limit.
                                     newFacet.MinDF = 10000;
                                     newFacet.Method = DM2SolrFacet.MethodType.Enumerate;
-                                    newFacet.Limit = (int)(((StringParameter)facet).count);
+                                    newFacet.Limit = ((StringParameter)facet).count;
                                     newFacet.AddQuery("_val_:score");
                                     queryBuilder.AddFacet(newFacet);
                                 }

@@ -650,7 +650,7 @@ namespace SolrIRPlugin
                     int.TryParse(propValue, out itemAddedTime);
                     // Parsed as a 32-bit int, so a value outside the int range becomes 0 rather
                     // than a long.
-                    resultItem.itemAddedTime = (long)itemAddedTime;
+                    resultItem.itemAddedTime = itemAddedTime;
                     break;
                 case "dateadded":
                 case "DateAdded":

@@ -497,14 +497,14 @@ namespace SolrIRPlugin
             indexDest.InsertFieldValue("AFILEOFFSET", item.aFileOffset);
             // Numeric ids are widened to long so that one integer overload is used for all of
             // them.
-            indexDest.InsertFieldValue("COMMCELLNO", (long)item.commcellNo);
-            indexDest.InsertFieldValue("DATA_TYPE", (long)item.dataType);
+            indexDest.InsertFieldValue("COMMCELLNO", item.commcellNo);
+            indexDest.InsertFieldValue("DATA_TYPE", item.dataType);
             indexDest.InsertFieldValue("CV_TURBO_GUID", item.turboGuid);
             indexDest.InsertFieldValue("FAST_VIEWSOURCEURL", item.viewsourceurl);
 
-            indexDest.InsertFieldValue("APPTYPE", (long)item.appType);
-            indexDest.InsertFieldValue("APPID", (long)item.appId);
-            indexDest.InsertFieldValue("CLIENTID", (long)item.clientId);
+            indexDest.InsertFieldValue("APPTYPE", item.appType);
+            indexDest.InsertFieldValue("APPID", item.appId);
+            indexDest.InsertFieldValue("CLIENTID", item.clientId);
 
             indexDest.InsertFieldValue("SIZEINKB", item.sizeKB);
             // Time properties go through InsertDateValue rather than InsertFieldValue, so they get
@@ -558,15 +558,15 @@ namespace SolrIRPlugin
                 indexDest.InsertFieldValue("EMAIL_CONVINDEX", item.appSpecific.eMail.convid);
                 indexDest.InsertFieldValue("EMAIL_CONVTOPIC", item.appSpecific.eMail.convtopic);
 
-                indexDest.InsertFieldValue("EMAIL_MSGFLAGS", (long)item.appSpecific.eMail.messageFlags);
+                indexDest.InsertFieldValue("EMAIL_MSGFLAGS", item.appSpecific.eMail.messageFlags);
                 indexDest.InsertFieldValue("EMAIL_CATEGORY", item.appSpecific.eMail.category);
-                indexDest.InsertFieldValue("EMAIL_IMPORTANCE", (long)item.appSpecific.eMail.importance);
+                indexDest.InsertFieldValue("EMAIL_IMPORTANCE", item.appSpecific.eMail.importance);
             }
 
             // A cloud id or added time of zero or less is treated as absent, and the field is left
             // out instead of being written as zero.
             if (item.cloudId > 0)
-                indexDest.InsertFieldValue("CLOUDID", (long)item.cloudId);
+                indexDest.InsertFieldValue("CLOUDID", item.cloudId);
             if (item.itemAddedTime > 0)
                 indexDest.InsertFieldValue("ITEM_ADDED_TIME", item.itemAddedTime);
 

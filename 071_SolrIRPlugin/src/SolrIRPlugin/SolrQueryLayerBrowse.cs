@@ -392,7 +392,7 @@ namespace SolrIRPlugin
                                     {
                                         level = param.name.Count<char>(f => f == '\\') + 1;
                                     }
-                                    count = (int)param.count;
+                                    count = param.count;
                                     prefix = param.name;
                                     if (prefix.Contains(@"\"))
                                         prefix = prefix.Replace(@"\", "/");// agent indexed view has file path with / but windows based client has \
