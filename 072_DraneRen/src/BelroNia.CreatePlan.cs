@@ -121,7 +121,7 @@ namespace DraneRen
                         commserver = new EntityModel()
                         {
 
-                            id = (int)iter1.to.clientId
+                            id = iter1.to.clientId
                         }
                     });
                 }
@@ -326,7 +326,7 @@ namespace DraneRen
                         {
                             entity = new EntityLevel()
                             {
-                                _type_ = (EntityType)EntityType.SUBTASK_TYPE,
+                                _type_ = EntityType.SUBTASK_TYPE,
                             },
                             status = new GenericResp()
                             {
@@ -358,7 +358,7 @@ namespace DraneRen
                        {
                            entity = new EntityLevel()
                            {
-                               _type_ = (EntityType)EntityType.STORAGEPOLICY_ENTITY,
+                               _type_ = EntityType.STORAGEPOLICY_ENTITY,
                            },
                            status = new GenericResp()
                            {
@@ -387,7 +387,7 @@ namespace DraneRen
                         {
                             entity = new EntityLevel()
                             {
-                                _type_ = (EntityType)EntityType.SUBTASK_TYPE,
+                                _type_ = EntityType.SUBTASK_TYPE,
                             },
                             status = new GenericResp()
                             {
@@ -416,7 +416,7 @@ namespace DraneRen
                        {
                            entity = new EntityLevel()
                            {
-                               _type_ = (EntityType)EntityType.STORAGEPOLICY_ENTITY,
+                               _type_ = EntityType.STORAGEPOLICY_ENTITY,
                            },
                            status = new GenericResp()
                            {
@@ -452,7 +452,7 @@ namespace DraneRen
                             {
                                 entity = new EntityLevel()
                                 {
-                                    _type_ = (EntityType)EntityType.SUBCLIENT_TYPE,
+                                    _type_ = EntityType.SUBCLIENT_TYPE,
                                 },
                                 status = new GenericResp()
                                 {
@@ -489,7 +489,7 @@ namespace DraneRen
             {
                 var updatePlanUsersReq = new ApiMsg.UpdatePlanUsers()
                 {
-                    userOperationType = (DraveMex.ListOperationType)DraveMex.ListOperationType.ADD_MODIFY,
+                    userOperationType = DraveMex.ListOperationType.ADD_MODIFY,
                     users = request.plan.laptop.users.users
 
                 };

@@ -353,7 +353,7 @@ namespace DraneRen
             {
                 foreach (PlanComponentError e in pResp.errors)
                 {
-                    if (e.entity != null && (EntityType)e.entity._type_ == EntityType.GP && e.status != null)
+                    if (e.entity != null && e.entity._type_ == EntityType.GP && e.status != null)
                     {
                         resp.errorCode = e.status.errorCode;
                         resp.errorMessage = e.status.errorMessage;
@@ -596,7 +596,7 @@ namespace DraneRen
                 resp.errorMessage = "Invalid Input recieved.";
             }
 
-            errorCode = (int)resp.errorCode;
+            errorCode = resp.errorCode;
             return XMLEncoder.encode(resp);
         }
      

@@ -91,7 +91,7 @@ namespace DraneRen
                                 {
                                     storagePolicyCopyInfo = new AppMsg.StoragePolicyCopyInfo()
                                         {
-                                            StoragePolicyCopy = new StoragePolicyCopyEntity() { storagePolicyId = (int)storagePolicyInfo.StoragePolicyId, storagePolicyName = storagePolicyInfo.StoragePolicyName, copyId = (int)storagePolicyInfo.CopyId, copyName = storagePolicyInfo.CopyName },
+                                            StoragePolicyCopy = new StoragePolicyCopyEntity() { storagePolicyId = storagePolicyInfo.StoragePolicyId, storagePolicyName = storagePolicyInfo.StoragePolicyName, copyId = storagePolicyInfo.CopyId, copyName = storagePolicyInfo.CopyName },
                                             dataPathProperties = new List<DataPathProperties>()
                                         }
                                 };
@@ -118,14 +118,14 @@ namespace DraneRen
                                 {
                                     operationFlags = new AppMsg.DataPathOperationType() { addDataPath = true, setDefault = true },
                                     library = new LibraryEntity() { libraryId = libraryInfo.LibraryId, libraryName = libraryInfo.LibraryName },
-                                    mediaAgent = new MediaAgentEntity() { mediaAgentId = libraryInfo.MediaAgentId, mediaAgentName = subDB.ExecuteQuery<string>("SELECT ISNULL((SELECT name FROM APP_Client WHERE id = {0}), '')", (int)libraryInfo.MediaAgentId).FirstOrDefault() }
+                                    mediaAgent = new MediaAgentEntity() { mediaAgentId = libraryInfo.MediaAgentId, mediaAgentName = subDB.ExecuteQuery<string>("SELECT ISNULL((SELECT name FROM APP_Client WHERE id = {0}), '')", libraryInfo.MediaAgentId).FirstOrDefault() }
                                 });
 
                                 changeLibrawReqMsg.storagePolicyCopyInfo.dataPathProperties.Add(new AppMsg.DataPathProperties()
                                 {
                                     operationFlags = new AppMsg.DataPathOperationType() { removeDataPath = true },
                                     library = new LibraryEntity() { libraryId = storagePolicyInfo.LibraryId, libraryName = storagePolicyInfo.LibraryName },
-                                    mediaAgent = new MediaAgentEntity() { mediaAgentId = storagePolicyInfo.MediaAgentId, mediaAgentName = subDB.ExecuteQuery<string>("SELECT ISNULL((SELECT name FROM APP_Client WHERE id = {0}), '')", (int)storagePolicyInfo.MediaAgentId).FirstOrDefault() }
+                                    mediaAgent = new MediaAgentEntity() { mediaAgentId = storagePolicyInfo.MediaAgentId, mediaAgentName = subDB.ExecuteQuery<string>("SELECT ISNULL((SELECT name FROM APP_Client WHERE id = {0}), '')", storagePolicyInfo.MediaAgentId).FirstOrDefault() }
                                 });
                                 }
                             }
@@ -269,7 +269,7 @@ namespace DraneRen
                             {
                                 storagePolicyCopyInfo = new AppMsg.StoragePolicyCopyInfo()
                                 {
-                                    StoragePolicyCopy = new StoragePolicyCopyEntity() { storagePolicyId = (int)storagePolicyInfo.StoragePolicyId, storagePolicyName = storagePolicyInfo.StoragePolicyName, copyId = (int)storagePolicyInfo.CopyId, copyName = storagePolicyInfo.CopyName },
+                                    StoragePolicyCopy = new StoragePolicyCopyEntity() { storagePolicyId = storagePolicyInfo.StoragePolicyId, storagePolicyName = storagePolicyInfo.StoragePolicyName, copyId = storagePolicyInfo.CopyId, copyName = storagePolicyInfo.CopyName },
                                     dataPathProperties = new List<DataPathProperties>()
                                 }
                             };

@@ -3140,7 +3140,7 @@ namespace DraneRen
                     using (var db = new TMDataContext())
                     {
                         XElement xErrors = new XElement("Api_PlanComponentErrorList");
-                        db.AppPlanPrepareCSForACApp(userId, localeId, updateResponse.plan.summary.plan.planId, (int)updateResponse.plan.summary.plan.planSubtype, ref xErrors);
+                        db.AppPlanPrepareCSForACApp(userId, localeId, updateResponse.plan.summary.plan.planId, updateResponse.plan.summary.plan.planSubtype, ref xErrors);
 
                         var errors = XMLDecoder.ReadXml(xErrors.ToString(), new PlanComponentErrorList()) as PlanComponentErrorList;
 

@@ -512,7 +512,7 @@ namespace DraneRen
                     flatCountResp.browseResult.queryId = "countQuery";
                     flatCountResp.browseResult.aggrResultSet = new List<AggregateResult>();
                     AggregateResult aggRes = new AggregateResult();
-                    aggRes.result = (long)(folderCount + fileCount);
+                    aggRes.result = folderCount + fileCount;
                     flatCountResp.browseResult.aggrResultSet.Add(aggRes);
                     flatCountResp.session = session;
 
@@ -543,7 +543,7 @@ namespace DraneRen
                 }
                 else
                 {
-                    i = (int)skipFolder;
+                    i = skipFolder;
                     for (; resDatasize < queryPageSize && i < folders.Count; i++)
                     {
                         MachineBrowseItem item = folders[i];
@@ -569,7 +569,7 @@ namespace DraneRen
                     countResp.browseResult.queryId = "countQueryFolders";
                     countResp.browseResult.aggrResultSet = new List<AggregateResult>();
                     AggregateResult aggRes = new AggregateResult();
-                    aggRes.result = (long)(folderCount);
+                    aggRes.result = folderCount;
                     countResp.browseResult.aggrResultSet.Add(aggRes);
                     countResp.session = session;
 
@@ -598,7 +598,7 @@ namespace DraneRen
                 }
                 else
                 {
-                    i = (int)skipFile;
+                    i = skipFile;
                     for (; pageSize < queryFilePageSize && i < files.Count; i++)
                     {
                         MachineBrowseItem item = files[i];
@@ -622,7 +622,7 @@ namespace DraneRen
                     countResp.browseResult.queryId = "countQueryFiles";
                     countResp.browseResult.aggrResultSet = new List<AggregateResult>();
                     AggregateResult aggRes = new AggregateResult();
-                    aggRes.result = (long)(fileCount);
+                    aggRes.result = fileCount;
                     countResp.browseResult.aggrResultSet.Add(aggRes);
                     countResp.session = session;
 

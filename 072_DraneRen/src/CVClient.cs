@@ -2400,7 +2400,7 @@ namespace DraneRen
                 // status, not thrown.
                 error.errorCode = 1;
                 error.errorString = "Error in getting Message Queue connection string";
-                SetStatus(OperationStatus.Error.DatabaseError, string.Empty, (string)null);
+                SetStatus(OperationStatus.Error.DatabaseError, string.Empty, null);
                 return "";
             }
         }

@@ -484,7 +484,7 @@ namespace DraneRen
 
             int exitCode = 0;
 
-            if (requestHandler == null || (exitCode = requestHandler.Process(request, ref strResponse, out strError, authorId, (int)localeId, extraParam)) != 0)
+            if (requestHandler == null || (exitCode = requestHandler.Process(request, ref strResponse, out strError, authorId, localeId, extraParam)) != 0)
             {
                 int errorCode = 0;
                 
@@ -521,7 +521,7 @@ namespace DraneRen
 
             // The handler's exit code goes back through errorCode and is not thrown, so the caller
             // must check it.
-            errorCode=requestHandler.Process(request, ref strResponse, out strError, userId, (int)localeId);
+            errorCode=requestHandler.Process(request, ref strResponse, out strError, userId, localeId);
 
             return strResponse;
         }
@@ -771,7 +771,7 @@ namespace DraneRen
                 // Passing -1 still lets GetUsersForEdgeMode read parent/providerId from the query
                 // string. A malformed value there fails this call, even though the group id takes
                 // precedence in the request.
-                strResponse = GetUsersForEdgeMode(userId, (CvEntitiesMsg.UserEntity)null, localeId, AppMsg.ListPropertyLevels.LIST_BASIC_LEVEL, groupId.ToString(), "", -1);
+                strResponse = GetUsersForEdgeMode(userId, null, localeId, AppMsg.ListPropertyLevels.LIST_BASIC_LEVEL, groupId.ToString(), "", -1);
             }
             else
             {

@@ -170,7 +170,7 @@ namespace DraneRen
             bool checkResult = false;
            //Security check object 
             BelriTra.CreateNewCloneResp resp = new BelriTra.CreateNewCloneResp();
-            EvSecurityCheckManaged esc = new EvSecurityCheckManaged((long)localeId);
+            EvSecurityCheckManaged esc = new EvSecurityCheckManaged(localeId);
             try
             {
                 string reqStr = XMLHelper.encode(req);
@@ -179,10 +179,10 @@ namespace DraneRen
                 int userId = WebSessionInfo.GetLoggedInUserId();
                 int adminUserId = WebSessionInfo.GetAdminUserId();
                 // For snap workflow, check if user has capability to Snap for the source client and the rights on the snap. 
-                if (req.creationType == (BelriTra.CloneCreationSnapType)BelriTra.CloneCreationSnapType.CloneOnly)
+                if (req.creationType == BelriTra.CloneCreationSnapType.CloneOnly)
                 {
                     // The backup check runs only for CloneOnly creation.
-                    checkResult = esc.canBackup( userId, 2, req.sourceClient.clientId, req.appType.applicationId, (int)req.sourceInstance.instanceId, (int)0 , (int)req.subClient.subclientId );
+                    checkResult = esc.canBackup( userId, 2, req.sourceClient.clientId, req.appType.applicationId, req.sourceInstance.instanceId, 0, req.subClient.subclientId);
                     if( checkResult== false )
                     {
                         resp.errorMsg = esc.getResponseString() ;
@@ -194,7 +194,7 @@ namespace DraneRen
                 checkResult = false;
                 // For clone workflow, check if user has capability to view the source data, can restore the source on the destination.
                 // For this we need the app id of the destination, which is either the file system or oracle rac or  internet applications which support browse and restore.
-                checkResult = esc.canRestore( userId, 2, req.sourceClient.clientId, req.appType.applicationId, (int)req.sourceInstance.instanceId, (int)0 , req.tgtClient.clientId, req.subClient.applicationId, true);
+                checkResult = esc.canRestore( userId, 2, req.sourceClient.clientId, req.appType.applicationId, req.sourceInstance.instanceId, 0, req.tgtClient.clientId, req.subClient.applicationId, true);
                 if( checkResult== false )
                 {
                     resp.errorMsg = esc.getResponseString() ;

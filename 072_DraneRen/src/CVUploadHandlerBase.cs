@@ -427,8 +427,8 @@ namespace DraneRen
                 return false;
 
             }
-            else if ((cachedData.flag & (uint)SyncUploadFlags.APP_UPLOAD_CACHE_FLAG_READY) ==
-                                        (uint)SyncUploadFlags.APP_UPLOAD_CACHE_FLAG_READY)
+            else if ((cachedData.flag & SyncUploadFlags.APP_UPLOAD_CACHE_FLAG_READY) ==
+                                        SyncUploadFlags.APP_UPLOAD_CACHE_FLAG_READY)
             {
                 logger.DebugLvl("CVUploadHandlerBase::UpdateCacheInfoForChunk", 1, "UploadFile - Bad Chunk. End of File already exists in cache");
 
@@ -450,7 +450,7 @@ namespace DraneRen
             int newEntityId = 0, newUserId = 0;
             String path = String.Empty;
             //entityType, subClientId, newUserId, destPath, fileSize, offset = dataSize
-            dmSyncUploadDb.AddCacheInfo(false, newEntityId, entityType, newUserId, requestId, path, localFilePath, (long)fileSize, cachedData.chunkOffset + chunkSize, uploadFlags, timestamp);
+            dmSyncUploadDb.AddCacheInfo(false, newEntityId, entityType, newUserId, requestId, path, localFilePath, fileSize, cachedData.chunkOffset + chunkSize, uploadFlags, timestamp);
 
             uploadFileResponse.chunkOffset = cachedData.chunkOffset + chunkSize;
             return true;

@@ -1658,7 +1658,7 @@ namespace DraneRen
                             commservEvent.jobId = rowData.jobId;
                         commservEvent.severity = rowData.severity;
                         commservEvent.subsystem = rowData.subsystem;
-                        commservEvent.timeSource = (long)(rowData.timeSource);
+                        commservEvent.timeSource = rowData.timeSource;
                         commservEvent.type = rowData.type;
                         // -1 is the ISNULL fallback in the query, meaning the event has no client.
                         if (rowData.clientID != -1)

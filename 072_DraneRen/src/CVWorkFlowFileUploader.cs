@@ -158,7 +158,7 @@ namespace DraneRen
         {
             int WFEngineValidStatus = 0;
             int WFJobValidStatus = 0;
-            using (EvSecurityCheckManaged evSecChk = new EvSecurityCheckManaged((long)localeId))
+            using (EvSecurityCheckManaged evSecChk = new EvSecurityCheckManaged(localeId))
             {
                 if (evSecChk.canPerformWorkFlowFileUpload(userId, m_workFlowId, m_WFClient, m_WFJobId, ref WFEngineValidStatus, ref WFJobValidStatus) == false)
                 {

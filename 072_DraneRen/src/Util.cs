@@ -1445,7 +1445,7 @@ namespace DraneRen
             j = e - s;
             while (j != 0)
             {
-                crc = (uint)((crc << 8) ^ CRC_4bit_table[(ulong)((ulong)(crc >> 24) ^ (ulong)((ulong)j & (ulong)255))]);
+                crc = (uint)((crc << 8) ^ CRC_4bit_table[crc >> 24 ^ (ulong)j & 255]);
                 j = (int)((uint)j >> 8);
             }
 

@@ -340,7 +340,7 @@ namespace DraneRen.Plan
                                         // up under that storage policy. The id found is
                                         // written back into the request's subtask.
                                         using (TMDataContext xdb = new TMDataContext())
-                                            subtask.options.restoreOptions.storagePolicy.copyId = (int)LinqQueryUtil.GetCopyIdForName(xdb, sp.storagePolicy.storagePolicyId, subtask.options.restoreOptions.storagePolicy.copyName);
+                                            subtask.options.restoreOptions.storagePolicy.copyId = LinqQueryUtil.GetCopyIdForName(xdb, sp.storagePolicy.storagePolicyId, subtask.options.restoreOptions.storagePolicy.copyName);
                                     }
 
                                     // validate the copyid

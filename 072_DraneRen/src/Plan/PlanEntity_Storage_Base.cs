@@ -62,7 +62,7 @@ namespace DraneRen.Plan
 				// SLAValue starts as a boxed int 0. slaInMinutes is copied only when getFieldValue
 				// reports the field as set, so an unset SLA leaves the target's existing value
 				// alone. The cast expects the field to come back as a boxed int.
-				object SLAValue = (int)0;
+				object SLAValue = 0;
 				if (create != null && create.plan != null && create.plan.database != null && 
 				    create.plan.database.getFieldValue(create.plan.database.getNameToFieldId("slaInMinutes"), ref SLAValue) == true )
 				{
@@ -104,7 +104,7 @@ namespace DraneRen.Plan
 				dest.database.storageLog = dest.database.definesStorageLog.definesEntity ? 
 					source.database.storageLog : null;
 				
-				object SLAValue = (int)0;
+				object SLAValue = 0;
 				if (source != null && source.database != null && 
 				    source.database.getFieldValue(source.database.getNameToFieldId("slaInMinutes"), ref SLAValue) == true )
 				{
