@@ -144,8 +144,8 @@ namespace ZenneDex.EntryPoint
         {
             try
             {
-                ewsProvider = new Connector(new UserData((String)loginInfo.domain, (String)loginInfo.userName, (String)loginInfo.password,
-                                                    (String)loginInfo.smtpAddress, (String)loginInfo.exchangeVersion, autoDiscoverUrl));
+                ewsProvider = new Connector(new UserData(loginInfo.domain, loginInfo.userName, loginInfo.password,
+                                                    loginInfo.smtpAddress, loginInfo.exchangeVersion, autoDiscoverUrl));
             }
             catch (Exception ex)
             {
@@ -184,8 +184,8 @@ namespace ZenneDex.EntryPoint
             XmlManagedMsg.XMLDecoder.ReadXml(ewsLoginInfo, loginInfo);
             try
             {
-                ewsProvider = new Connector(new UserData((String)loginInfo.domain, (String)loginInfo.userName, (String)loginInfo.password,
-                                                    (String)loginInfo.smtpAddress, (String)loginInfo.exchangeVersion, autoDiscoverUrl));
+                ewsProvider = new Connector(new UserData(loginInfo.domain, loginInfo.userName, loginInfo.password,
+                                                    loginInfo.smtpAddress, loginInfo.exchangeVersion, autoDiscoverUrl));
             }
             catch (Exception ex)
             {
@@ -468,7 +468,7 @@ namespace ZenneDex.EntryPoint
             // expand folder if it has children
             if (curFolder.ChildFolderCount > 0)
             {
-                var folderReader = new FolderReader(mbx, (CVFolderTag)curFolder);
+                var folderReader = new FolderReader(mbx, curFolder);
                 foreach (CVFolder innerFolder in folderReader.Folders)
                 {
                     recurseMailbox(mbx, new ParentFolder(folderPath, curFolder.EntryId), innerFolder, ref workQueue);

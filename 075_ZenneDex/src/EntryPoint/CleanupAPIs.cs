@@ -213,7 +213,7 @@ namespace ZenneDex.EntryPoint
                     var curFolder = foldersInfo[folderName];
                     ManagedLogging.EvEventLogger.Instance.DebugLvl(3, MethodBase.GetCurrentMethod().Name,
                        "Pruning Folder : [{0}]", curFolder.DisplayName);
-                    var curFolderReader = new FolderReader(mailbox, curFolder as CVFolderTag);
+                    var curFolderReader = new FolderReader(mailbox, curFolder);
                     curFolderReader._OpSpecificSearchFilter = CVFetchFolders.opSpecificSearchFilter;
                     // we ideaslly do not need lowercuttof time as it gets defaulted to MinValue while calling CreateSrcRemovalFilter() 
                     // but we've passed lowerCutoffTime so that is visible explicitely
@@ -225,7 +225,7 @@ namespace ZenneDex.EntryPoint
                     {
                         foreach (var emsg in curFolderReader.Messages)
                         {
-                            var mr = new MessageReader(mailbox, emsg as CVMessageTag);
+                            var mr = new MessageReader(mailbox, emsg);
                             mr.DeleteItem();
                         }
                     }
@@ -306,7 +306,7 @@ namespace ZenneDex.EntryPoint
                     ManagedLogging.EvEventLogger.Instance.DebugLvl(3, MethodBase.GetCurrentMethod().Name,
                         "Pruning Public Folder : [{0}]", curFolder.DisplayName);
                     var mailboxFromPublicFolder = new MailboxReader(BackupCleanupCommonAPIs.ewsProvider, curMbxTag);
-                    var curPublicFolderReader = new FolderReader(mailboxFromPublicFolder, curFolder as CVFolderTag);
+                    var curPublicFolderReader = new FolderReader(mailboxFromPublicFolder, curFolder);
                     curPublicFolderReader._OpSpecificSearchFilter = CVFetchFolders.opSpecificSearchFilter;
 
                     // we ideaslly do not need lowercuttof time as it gets defaulted to MinValue while calling CreateSrcRemovalFilter() 
@@ -317,7 +317,7 @@ namespace ZenneDex.EntryPoint
                     {
                         foreach (var emsg in curPublicFolderReader.Messages)
                         {
-                            var mr = new MessageReader(mailboxFromPublicFolder, emsg as CVMessageTag);
+                            var mr = new MessageReader(mailboxFromPublicFolder, emsg);
                             mr.DeleteItem();
                         }
                     }
@@ -495,7 +495,7 @@ namespace ZenneDex.EntryPoint
                     var curFolder = foldersInfo[folderName];
                     ManagedLogging.EvEventLogger.Instance.DebugLvl(3, MethodBase.GetCurrentMethod().Name,
                        "Cleaning Folder : [{0}]", curFolder.DisplayName);
-                    var curFolderReader = new FolderReader(mailbox, curFolder as CVFolderTag);
+                    var curFolderReader = new FolderReader(mailbox, curFolder);
                     //Set up more complex search filters for this folder
                     curFolderReader._OpSpecificSearchFilter = CVFetchFolders.opSpecificSearchFilter;
                     curFolderReader._lowerCutOffTime = DateTime.MinValue;
@@ -535,7 +535,7 @@ namespace ZenneDex.EntryPoint
                             {
                                 // Dictionary.Add throws on a repeated entry ID. That exception is
                                 // caught below and ends the whole job with -5.
-                                EntryID_CVMessage_Map.Add(emsg.EntryId, emsg as CVMessage);
+                                EntryID_CVMessage_Map.Add(emsg.EntryId, emsg);
                                 // We want at least this many messages. That way we can disambiguate
                                 // the errors from calls to the indexing engine better.
 
@@ -636,7 +636,7 @@ namespace ZenneDex.EntryPoint
                         if (curFolder.TotalCount > 0)
                         {
                             int nCounter = 0;
-                            var curFolderReader = new FolderReader(mailbox, curFolder as CVFolderTag);
+                            var curFolderReader = new FolderReader(mailbox, curFolder);
                             // timeOfExch2k10Birth is DateTime.MinValue, so no lower limit applies.
                             curFolderReader._lowerCutOffTime = timeOfExch2k10Birth;
                             curFolderReader._upperCutOffTime = UtilityFunctions.UnixTimeToDateTime(mailboxtime);
@@ -645,7 +645,7 @@ namespace ZenneDex.EntryPoint
                             {
                                 foreach (var emsg in curFolderReader.Messages)
                                 {
-                                    var mr = new MessageReader(mailbox, emsg as CVMessageTag);
+                                    var mr = new MessageReader(mailbox, emsg);
                                     mr.DeleteItem();
                                     nCounter++;
                                 }

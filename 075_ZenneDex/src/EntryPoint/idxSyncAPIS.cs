@@ -137,7 +137,7 @@ namespace ZenneDex.EntryPoint
                     {
                         ManagedLogging.EvEventLogger.Instance.DebugLvl(ConstDef.TLS_LOG_TYPE.LOW, "GetFolderItems", "Processing folder [{0}]", curFolder.DisplayName);
 
-                        ZenneDex.Readers.FolderReader exchFolderReader = new ZenneDex.Readers.FolderReader(reader, (ZenneDex.DataModel.CVFolderTag)curFolder);
+                        ZenneDex.Readers.FolderReader exchFolderReader = new ZenneDex.Readers.FolderReader(reader, curFolder);
                         exchFolderReader._lowerCutOffTime = DateTime.MinValue;
                         // Messages modified after the last backup fall outside the comparison.
                         exchFolderReader._upperCutOffTime = ZenneDex.Utils.UtilityFunctions.UnixTimeToDateTime(refBackupTime);

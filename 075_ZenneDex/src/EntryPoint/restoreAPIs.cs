@@ -223,7 +223,7 @@ namespace ZenneDex.EntryPoint
                     CustomPropList.Add(DataModelConstants.PR_SEARCH_KEY);
                     CustomPropList.Add(extended_property_def);
 
-                    findItems = CVFetchMessages.Messages(tmpService, new FolderId(restoreAPIs.parentFolderID as string), filters, itemView, CustomPropList);
+                    findItems = CVFetchMessages.Messages(tmpService, new FolderId(parentFolderID), filters, itemView, CustomPropList);
                 }
                 success = false;
                 // iterate through items and get its properties
@@ -248,7 +248,7 @@ namespace ZenneDex.EntryPoint
                             // An empty toList accepts the first candidate. Otherwise the display
                             // To value must contain toList as a case-sensitive substring, and the
                             // first match wins.
-                            if (String.IsNullOrEmpty(toList) || (displayToValue != null && (displayToValue as string).Contains(toList)))
+                            if (String.IsNullOrEmpty(toList) || (displayToValue != null && displayToValue.Contains(toList)))
                             {
 
                                 ManagedLogging.EvEventLogger.Instance.DebugLvl(ConstDef.TLS_LOG_TYPE.MINFO, MethodBase.GetCurrentMethod().Name, "Found duplicate for item with Subject [{0}], To [{1}], sender [{2}]", subject, toList, senderName);

@@ -67,7 +67,7 @@ namespace ZenneDex.Enumerators
                 }
                 _itemIds.Add(result.Id.ToString(), _itemCount++);
                 _messages[j].Id = result.Id.ToString();
-                _messages[j].ChangeKey = (result.Id as ServiceId).ChangeKey;
+                _messages[j].ChangeKey = result.Id.ChangeKey;
                 if (result.Subject != null)
                 {
                     _messages[j].Subject = result.Subject;
@@ -130,7 +130,7 @@ namespace ZenneDex.Enumerators
                 _view.Offset = _itemCount - PAGED_VIEW/2;
             }
             // A null result is treated as the end of the folder.
-            FindItemsResults<Item> findResults = CVFetchMessages.Messages(_mbxReader._connector._serviceConnector, new FolderId(_tag.folder.Id as string), _searchFilter, _view, null);
+            FindItemsResults<Item> findResults = CVFetchMessages.Messages(_mbxReader._connector._serviceConnector, new FolderId(_tag.folder.Id), _searchFilter, _view, null);
             if (findResults != null)
             {
                 if (findResults.NextPageOffset.HasValue)
@@ -214,7 +214,7 @@ namespace ZenneDex.Enumerators
         {
             get 
             {
-                return Current as object;
+                return Current;
             }
         }
 

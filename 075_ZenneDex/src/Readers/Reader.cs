@@ -95,7 +95,7 @@ namespace ZenneDex.Readers
                         new Microsoft.Exchange.WebServices.Data.FolderId(_tag.folder.Id), searchFilter, itemView, null);
             // A null result counts as 0.
             if (folderitems != null)
-                return (int)(folderitems.TotalCount);
+                return folderitems.TotalCount;
             else
                 return 0;
         }

@@ -341,8 +341,8 @@ namespace ZenneDex.Utils
                     foreach (string s in arrayData)
                     {
                         convVal = Encoding.UTF8.GetString(Convert.FromBase64String(s)).TrimEnd('\0');
-                        convVal = RemoveInvalidXmlChars((string)convVal);
-                        convVal = System.Security.SecurityElement.Escape((string)convVal);
+                        convVal = RemoveInvalidXmlChars(convVal);
+                        convVal = System.Security.SecurityElement.Escape(convVal);
                         strCol.Add(convVal);
                     }
                     convertedValue = strCol.ToArray();

@@ -117,15 +117,15 @@ namespace ZenneDex.Utils
                         // The low 16 bits of a MAPI tag give its property type. Only the binary
                         // type (0x0102) is read into Data; any other type leaves Data null.
                         if (0x0102u ==
-                            ((uint)PropertyTag & 0xFFFFu))
+                            (PropertyTag & 0xFFFFu))
                         {
-                            data.Data = (byte[])MAPIUtils.CovertToMapiType((MAPIUtils.PT)((uint)PropertyTag & 0xFFFFu), property.Value[0].Text);
+                            data.Data = (byte[])MAPIUtils.CovertToMapiType((MAPIUtils.PT)(PropertyTag & 0xFFFFu), property.Value[0].Text);
                         }
                         continue;
                     }
                     else if (PR_ATTACH_ID_A == PropertyTag || PR_ATTACH_ID_W == PropertyTag)
                     {
-                        data.AttachmentId = (string)MAPIUtils.CovertToMapiType((MAPIUtils.PT)((uint)PropertyTag & 0xFFFFu), property.Value[0].Text);
+                        data.AttachmentId = (string)MAPIUtils.CovertToMapiType((MAPIUtils.PT)(PropertyTag & 0xFFFFu), property.Value[0].Text);
                         continue;
                     }
                     else if ((!dataFetched) &&
@@ -137,7 +137,7 @@ namespace ZenneDex.Utils
                         data.AttachmentName =
                             (string)MAPIUtils.CovertToMapiType(
                                 (MAPIUtils.PT)
-                                    ((uint)PropertyTag & 0xFFFFu),
+                                    (PropertyTag & 0xFFFFu),
                                 property.Value[0].Text);
                         if (!String.IsNullOrEmpty(data.AttachmentName))
                         {
@@ -187,7 +187,7 @@ namespace ZenneDex.Utils
                 try
                 {
                     var propertyTag = Convert.ToUInt32(property.Tag);
-                    MapiPropertyType mpt = MAPIUtils.GetMapiPropertyType((MAPIUtils.PT)((uint)propertyTag & 0xFFFFu));
+                    MapiPropertyType mpt = MAPIUtils.GetMapiPropertyType((MAPIUtils.PT)(propertyTag & 0xFFFFu));
                     if (property.Value == null)
                     {
                         continue;
@@ -196,7 +196,7 @@ namespace ZenneDex.Utils
                     {
                         data.RecipientName =
                             (string)MAPIUtils.CovertToMapiType(
-                                (MAPIUtils.PT)((uint)propertyTag & 0xFFFFu),
+                                (MAPIUtils.PT)(propertyTag & 0xFFFFu),
                                 property.Value[0].Text);
                         continue;
                     }
@@ -204,7 +204,7 @@ namespace ZenneDex.Utils
                     {
                         data.Type =
                             (RecipientType)(MapiPropertyType)MAPIUtils.CovertToMapiType(
-                                (MAPIUtils.PT)((uint)propertyTag & 0xFFFFu),
+                                (MAPIUtils.PT)(propertyTag & 0xFFFFu),
                                 property.Value[0].Text);
                         continue;
                     }
@@ -216,7 +216,7 @@ namespace ZenneDex.Utils
                         if (string.IsNullOrEmpty(data.RecipientSMTP) && mpt == MapiPropertyType.String)
                         {
                             string mailId = (string)MAPIUtils.CovertToMapiType(
-                                (MAPIUtils.PT)((uint)propertyTag & 0xFFFFu),
+                                (MAPIUtils.PT)(propertyTag & 0xFFFFu),
                                 property.Value[0].Text);
                             if (IsValidEmail(mailId))
                             {

@@ -45,7 +45,7 @@ namespace ZenneDex.Utils
         /// <summary>
         /// One second is 10,000,000 ticks of 100 ns.
         /// </summary>
-        public const long SECONDTOTICKSCONVERTOR = (long)(10000000);
+        public const long SECONDTOTICKSCONVERTOR = 10000000;
 
         private const char backSlash = '\\';
         /// <summary>
@@ -204,7 +204,7 @@ namespace ZenneDex.Utils
             DateTime date = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             // The multiplication is done in long, so even the largest uint fits. Example: 86400
             // gives 1970-01-02 00:00 UTC.
-            long seconds = (long)((long)unixTime) * SECONDTOTICKSCONVERTOR;
+            long seconds = (long)unixTime * SECONDTOTICKSCONVERTOR;
             TimeSpan timeSpan = new TimeSpan(seconds);
             DateTime localDateTimeUTC = new DateTime(date.Add(timeSpan).Ticks, DateTimeKind.Utc); // make the datetime UTC
             return localDateTimeUTC;
