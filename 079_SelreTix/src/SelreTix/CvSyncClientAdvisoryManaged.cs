@@ -36,7 +36,7 @@ namespace SelreTix
             {
                 // If construction throws, the finally block frees the raw allocation so no
                 // unconstructed block leaks.
-                SyncSRMClientAdvisories* newAdv = (SyncSRMClientAdvisories*)Module_CVLibWin32.@new(SyncAdvisoriesSize);
+                SyncSRMClientAdvisories* newAdv = Module_CVLibWin32.@new(SyncAdvisoriesSize);
                 bool constructed = false;
                 try
                 {

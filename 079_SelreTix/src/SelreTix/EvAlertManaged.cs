@@ -159,7 +159,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_urlName1 = new IntPtr((void*)_nativeParam_urlName);
+            IntPtr __tmpNativeString_urlName1 = new IntPtr(_nativeParam_urlName);
             // The ANSI buffer is freed as soon as the native call returns. The native side may use
             // the pointer only for the length of that call and must copy anything it keeps.
             Marshal.FreeHGlobal(__tmpNativeString_urlName1);
@@ -219,7 +219,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
             // Returns this so pushes can be chained, for example alert.push("job").push(5).
@@ -324,7 +324,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }
@@ -344,7 +344,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }
@@ -364,7 +364,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }
@@ -384,7 +384,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }
@@ -404,7 +404,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }
@@ -424,7 +424,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }
@@ -444,7 +444,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }
@@ -464,7 +464,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }
@@ -487,7 +487,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }
@@ -510,7 +510,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }
@@ -589,7 +589,7 @@ namespace SelreTix
                 e = ex;
                 throw new System.ApplicationException(e.Message);
             }
-            IntPtr __tmpNativeString_inStr1 = new IntPtr((void*)_nativeParam_inStr);
+            IntPtr __tmpNativeString_inStr1 = new IntPtr(_nativeParam_inStr);
             Marshal.FreeHGlobal(__tmpNativeString_inStr1);
             System.GC.KeepAlive(this);
         }

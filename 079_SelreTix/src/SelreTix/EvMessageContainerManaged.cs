@@ -245,7 +245,7 @@ namespace SelreTix
                 Module1.dgi((ArgumentInfo*) evMessageContainer);
                 // 1088 is the size handed to the native delete. It must stay equal to the size of
                 // the native container, or the sized delete gets a wrong size.
-                Module1.delete((void*) evMessageContainer, 1088UL);
+                Module1.delete(evMessageContainer, 1088UL);
                 m_pEvMessageContainer = null;
             }
             // GC.KeepAlive keeps this object reachable until the native calls above have finished.
@@ -264,7 +264,7 @@ namespace SelreTix
             if (evMessageContainer != null)
             {
                 Module1.dgi((ArgumentInfo*) evMessageContainer);
-                Module1.delete((void*) evMessageContainer, 1088UL);
+                Module1.delete(evMessageContainer, 1088UL);
             }
             GC.KeepAlive(this);
         }
@@ -323,7 +323,7 @@ namespace SelreTix
             Module1.dea((ArgumentInfo*) m_pEvMessageContainer, s);
             // The IntPtr is rebuilt from the same pointer that came from StringToHGlobalUni, so
             // FreeHGlobal releases exactly that block.
-            IntPtr ptr = new IntPtr((void*) s);
+            IntPtr ptr = new IntPtr(s);
             Marshal.FreeHGlobal(ptr);
             GC.KeepAlive(this);
             EvMessageContainerManaged result = this;
