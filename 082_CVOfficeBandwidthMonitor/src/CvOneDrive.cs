@@ -179,7 +179,7 @@ namespace CVOfficeBandwidthMonitor
                 foreach (FileOrFolder item in itemOnlyList)
                 {
                     Log.WriteLine("Getting file: " + item.name, LogLevel.DEBUG_HIGH);
-                    HttpWebRequest idWebRequest = (HttpWebRequest)WebRequest.CreateHttp(content_baseurl + string.Format("/drive/items/{0}/content", item.id));
+                    HttpWebRequest idWebRequest = WebRequest.CreateHttp(content_baseurl + string.Format("/drive/items/{0}/content", item.id));
                     idWebRequest.Headers.Add("Authorization", "Bearer " + access_token);
                     Stream strStream = null;
                     bool first_time = true;
@@ -220,7 +220,7 @@ namespace CVOfficeBandwidthMonitor
                                 }
 
                                 // The request is rebuilt so it carries the refreshed token.
-                                idWebRequest = (HttpWebRequest)WebRequest.CreateHttp(content_baseurl + string.Format("/drive/items/{0}/content", item.id));
+                                idWebRequest = WebRequest.CreateHttp(content_baseurl + string.Format("/drive/items/{0}/content", item.id));
                                 idWebRequest.Headers.Add("Authorization", "Bearer " + access_token);
                                 continue;
                             }
