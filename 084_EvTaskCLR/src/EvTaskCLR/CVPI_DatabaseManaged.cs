@@ -75,7 +75,7 @@ namespace EvTaskCLR
 
             IntPtr p_result;
             sbyte* result;
-            result = ((CVPI_DataBase*)_database)->getInstance();
+            result = _database->getInstance();
             p_result = new IntPtr(result);
 
             // Copied into a managed string; the native buffer stays with the database object.
@@ -88,7 +88,7 @@ namespace EvTaskCLR
             _database->Get(CVPI_Focus.get());
 
             // Only mode 1 counts as Windows authentication; any other value returns false.
-            return 1u == ((CVPI_DataBase*)_database)->getSQLAuthenticationMode();
+            return 1u == _database->getSQLAuthenticationMode();
         }
 
         public unsafe string getSQLUserName()
@@ -97,7 +97,7 @@ namespace EvTaskCLR
 
             IntPtr result;
 
-            sbyte* result_cs = ((CVPI_DataBase*)_database)->getSQLUserName();
+            sbyte* result_cs = _database->getSQLUserName();
             result = new IntPtr(result_cs);
 
             return Marshal.PtrToStringAnsi(result);
@@ -109,7 +109,7 @@ namespace EvTaskCLR
 
             IntPtr result;
 
-            sbyte* result_cs = ((CVPI_DataBase*)_database)->getSQLPassword();
+            sbyte* result_cs = _database->getSQLPassword();
             result = new IntPtr(result_cs);
 
             // The password comes back as a plain managed string and cannot be cleared from memory

@@ -26,7 +26,7 @@ namespace EvTaskCLR
 						// path.
 						m_pEdgeQuota = null;
 						NativeMethods.osl(pNativePtr);
-						NativeMethods.delete((void*)pNativePtr);
+						NativeMethods.delete(pNativePtr);
 					}
 				}
 			}
@@ -38,7 +38,7 @@ namespace EvTaskCLR
 					if (pNativePtr != null)
 					{
 						NativeMethods.osl(pNativePtr);
-						NativeMethods.delete((void*)pNativePtr);
+						NativeMethods.delete(pNativePtr);
 					}
 				}
 			}
@@ -66,7 +66,7 @@ namespace EvTaskCLR
 			{
 				// If the native constructor throws, the raw block is freed here before rethrowing,
 				// because the field was never set and Dispose could not reach it.
-				NativeMethods.delete((void*)pNativePtr);
+				NativeMethods.delete(pNativePtr);
 				throw;
 			}
 			// Assigned only after construction succeeds; if the allocation returned null, the

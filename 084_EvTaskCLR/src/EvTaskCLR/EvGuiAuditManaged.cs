@@ -69,7 +69,7 @@ namespace EvTaskCLR
 
         public unsafe void setGUIAuditOperation(int opMessageId, int uid)
         {
-            ((EvGuiAudit*)_evGuiAudit)->setGUIAuditOperation(opMessageId, uid);
+            _evGuiAudit->setGUIAuditOperation(opMessageId, uid);
         }
 
         /// <summary>
@@ -77,17 +77,17 @@ namespace EvTaskCLR
         /// </summary>
         public unsafe void setGUIAuditOperation(GUIAuditOperation opMessageId, int uid)
         {
-            ((EvGuiAudit*)_evGuiAudit)->setGUIAuditOperation((int)opMessageId, uid);
+            _evGuiAudit->setGUIAuditOperation((int)opMessageId, uid);
         }
 
         public unsafe void clear()
         {
-            ((EvGuiAudit*)_evGuiAudit)->clear();
+            _evGuiAudit->clear();
         }
 
         public unsafe void guiAudit(long auditTime)
         {
-            ((EvGuiAudit*)_evGuiAudit)->guiAudit(auditTime);
+            _evGuiAudit->guiAudit(auditTime);
         }
 
         /// <summary>
@@ -95,12 +95,12 @@ namespace EvTaskCLR
         /// </summary>
         public unsafe void guiAudit()
         {
-            ((EvGuiAudit*)_evGuiAudit)->guiAudit(0L);
+            _evGuiAudit->guiAudit(0L);
         }
 
         public unsafe void prune()
         {
-            ((EvGuiAudit*)_evGuiAudit)->prune();
+            _evGuiAudit->prune();
         }
 
         /// <summary>
@@ -108,12 +108,12 @@ namespace EvTaskCLR
         /// </summary>
         public unsafe void numParam()
         {
-            ((EvGuiAudit*)_evGuiAudit)->numParam();
+            _evGuiAudit->numParam();
         }
 
         public unsafe int GetAuditOperationId()
         {
-            return ((EvGuiAudit*)_evGuiAudit)->getAuditOperationId();
+            return _evGuiAudit->getAuditOperationId();
         }
 
         public unsafe void SetEntityParam(int paramEntityType, int paramEntityId)
@@ -123,14 +123,14 @@ namespace EvTaskCLR
             // ignored.
             if ((uint)paramEntityType <= 174u)
             {
-                ((EvGuiAudit*)_evGuiAudit)->setEntityParam((CvEntities.EntityType)paramEntityType, paramEntityId);
+                _evGuiAudit->setEntityParam((CvEntities.EntityType)paramEntityType, paramEntityId);
             }
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsAnyDiffAdded()
         {
-            return ((EvGuiAudit*)_evGuiAudit)->isAnyDiffAdded();
+            return _evGuiAudit->isAnyDiffAdded();
         }
 
         [HandleProcessCorruptedStateExceptions]

@@ -84,7 +84,7 @@ namespace EvTaskCLR
             // pointer.
             IntPtr l_destClientName = Marshal.StringToHGlobalAnsi(destClientName);
             sbyte* s_destClientName = (sbyte*)l_destClientName.ToPointer();
-            bool b_result_cs = ((EvQCliScript*)_evQCli)->setDestClientInfo(destClientId, s_destClientName);
+            bool b_result_cs = _evQCli->setDestClientInfo(destClientId, s_destClientName);
             IntPtr p_destClientName = new IntPtr(s_destClientName);
             Marshal.FreeHGlobal(p_destClientName);
 
@@ -97,7 +97,7 @@ namespace EvTaskCLR
 
             // The returned string is copied into a managed string; the native buffer stays owned
             // by the script object.
-            sbyte* result_cs = ((EvQCliScript*)_evQCli)->getInputFileName();
+            sbyte* result_cs = _evQCli->getInputFileName();
             result = new IntPtr(result_cs);
 
             return Marshal.PtrToStringAnsi(result);
@@ -116,16 +116,16 @@ namespace EvTaskCLR
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public unsafe bool FileExists()
         {
-            return ((EvQCliScript*)_evQCli)->fileExists();
+            return _evQCli->fileExists();
         }
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public unsafe bool IsDirectory()
         {
-            return ((EvQCliScript*)_evQCli)->isDirectory();
+            return _evQCli->isDirectory();
         }
         public unsafe void SetUserAuthenticationMode(int UserAuthenticationModeArg)
         {
-            ((EvQCliScript*)_evQCli)->setUserAuthenticationMode(UserAuthenticationModeArg);
+            _evQCli->setUserAuthenticationMode(UserAuthenticationModeArg);
         }
 
         [HandleProcessCorruptedStateExceptions]

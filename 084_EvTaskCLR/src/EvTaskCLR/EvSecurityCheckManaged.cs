@@ -24,7 +24,7 @@ namespace EvTaskCLR
 						// Teardown runs before delete in both branches; the pointer is reset
 						// to null afterwards, so a second dispose does nothing.
 						NativeMethods.osw(pNativePtr);
-						NativeMethods.delete((void*)pNativePtr);
+						NativeMethods.delete(pNativePtr);
 						_evSecurityCheck = null;
 					}
 				}
@@ -37,7 +37,7 @@ namespace EvTaskCLR
 					if (pNativePtr != null)
 					{
 						NativeMethods.osw(pNativePtr);
-						NativeMethods.delete((void*)pNativePtr);
+						NativeMethods.delete(pNativePtr);
 						_evSecurityCheck = null;
 					}
 				}
@@ -138,7 +138,7 @@ namespace EvTaskCLR
             }
             catch
             {
-                NativeMethods.delete((void*)pValue);
+                NativeMethods.delete(pValue);
                 throw;
             }
             this._evSecurityCheck = pResult;
@@ -162,7 +162,7 @@ namespace EvTaskCLR
             }
             catch
             {
-                NativeMethods.delete((void*)pValue);
+                NativeMethods.delete(pValue);
                 throw;
             }
             this._evSecurityCheck = pResult;

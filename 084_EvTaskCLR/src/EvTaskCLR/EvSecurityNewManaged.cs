@@ -33,7 +33,7 @@ namespace EvTaskCLR
                         // Uses the same native teardown call as EvSecurityCheckManaged before
                         // freeing the object.
                         NativeMethods.osw(pNativePtr);
-                        NativeMethods.delete((void*)pNativePtr);
+                        NativeMethods.delete(pNativePtr);
                         _evSecurityNew = null;
                     }
                 }
@@ -46,7 +46,7 @@ namespace EvTaskCLR
                     if (pNativePtr != null)
                     {
                         NativeMethods.osw(pNativePtr);
-                        NativeMethods.delete((void*)pNativePtr);
+                        NativeMethods.delete(pNativePtr);
                     }
                 }
             }

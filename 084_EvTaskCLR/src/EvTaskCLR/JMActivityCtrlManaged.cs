@@ -20,7 +20,7 @@ namespace EvTaskCLR
                     if (pNativePtr != null)
                     {
                         NativeMethods.oxb(pNativePtr);
-                        NativeMethods.delete((void*)pNativePtr);
+                        NativeMethods.delete(pNativePtr);
                         _jmActivityCtrl = null;
                     }
                 }
@@ -33,7 +33,7 @@ namespace EvTaskCLR
                     if (pNativePtr != null)
                     {
                         NativeMethods.oxb(pNativePtr);
-                        NativeMethods.delete((void*)pNativePtr);
+                        NativeMethods.delete(pNativePtr);
                     }
                 }
             }
@@ -93,7 +93,7 @@ namespace EvTaskCLR
             }
             catch
             {
-                NativeMethods.delete((void*)pValue);
+                NativeMethods.delete(pValue);
                 throw;
             }
             this._jmActivityCtrl = pResult;

@@ -62,7 +62,7 @@ namespace EvTaskCLR
             }
             catch
             {
-                NativeMethods.delete((void*)pValue);
+                NativeMethods.delete(pValue);
                 throw;
             }
 
@@ -72,7 +72,7 @@ namespace EvTaskCLR
             // A negative taskId widens to a large UInt64, for example -1 becomes
             // 18446744073709551615.
             NativeMethods.oze((global::CVDroppedJobStats*)pStats, (UInt64)taskId);
-            NativeMethods.ozg((global::CVDroppedJobStats*)pStats, (Int64)jobId);
+            NativeMethods.ozg((global::CVDroppedJobStats*)pStats, jobId);
             NativeMethods.ozh((global::CVDroppedJobStats*)pStats, schedTime);
             // The error string must stay allocated through this call; it is freed right after.
             NativeMethods.owx(pStats, (global::CVJobSubmitError)error, errorch);
@@ -82,7 +82,7 @@ namespace EvTaskCLR
             if (pStats != null)
             {
                 NativeMethods.owz(pStats);
-                NativeMethods.delete((void*)pStats);
+                NativeMethods.delete(pStats);
             }
 
             // Always returns true; native failures show up only as exceptions.
@@ -106,13 +106,13 @@ namespace EvTaskCLR
             }
             catch
             {
-                NativeMethods.delete((void*)pValue);
+                NativeMethods.delete(pValue);
                 throw;
             }
 
             NativeMethods.ozd((global::CVDroppedJobStats*)pStats, (global::CVInitiatedFrom)initFrom);
             NativeMethods.oze((global::CVDroppedJobStats*)pStats, (UInt64)taskId);
-            NativeMethods.ozg((global::CVDroppedJobStats*)pStats, (Int64)jobId);
+            NativeMethods.ozg((global::CVDroppedJobStats*)pStats, jobId);
             // Only the admin stats object sets an operation type; opType is cast with no range
             // check.
             NativeMethods.ozf((global::CVDroppedJobStats*)pStats, (global::CVOpType)opType);
@@ -124,7 +124,7 @@ namespace EvTaskCLR
             if (pStats != null)
             {
                 NativeMethods.ozr(pStats);
-                NativeMethods.delete((void*)pStats);
+                NativeMethods.delete(pStats);
             }
 
             return true;

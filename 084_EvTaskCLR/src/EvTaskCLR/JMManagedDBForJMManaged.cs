@@ -88,7 +88,7 @@ namespace EvTaskCLR
         public unsafe int GetJmOperationType(int tmSubTaskType, int tmSubTaskOperationType, long jobId)
         {
             // The int is cast straight to the native enum with no range check.
-            return (int)_jmManageDBForJM->GetJmOperationType((TMMsg.SubTaskType)tmSubTaskType, tmSubTaskOperationType, jobId);
+            return _jmManageDBForJM->GetJmOperationType((TMMsg.SubTaskType)tmSubTaskType, tmSubTaskOperationType, jobId);
         }
 
         [HandleProcessCorruptedStateExceptions]
