@@ -43,7 +43,7 @@ namespace AzureStackSDKWrapper
                 {
                     // The helpers are captured at the moment of first use. A later Connect
                     // replaces the m_ fields but not the helpers held here.
-                    _blobCommon = new AzurePageBlobCommon(m_compute, m_connection, m_storage, (IAzureLogger)AzureLogger);
+                    _blobCommon = new AzurePageBlobCommon(m_compute, m_connection, m_storage, AzureLogger);
                 }
 
                 return _blobCommon;
