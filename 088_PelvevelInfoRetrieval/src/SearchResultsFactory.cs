@@ -102,7 +102,7 @@ namespace Pelvevel.InfoRetrieval
 
                     if (ctxInfo.HostType.CompareTo("FAST5") == 0)
                     {
-                        resultsMgr = new FAST.SolraRioResultsManager() as ISearchResultsManager;
+                        resultsMgr = new FAST.SolraRioResultsManager();
                         resultsMgr.Name = "FAST5";
                     }
                     else if (ctxInfo.HostType.CompareTo("FAST4") == 0)
@@ -113,7 +113,7 @@ namespace Pelvevel.InfoRetrieval
                     }
                     else if (ctxInfo.HostType.CompareTo("SPP") == 0)
                     {
-                        resultsMgr = new SharePoint.SharePointSearchResultsManager() as ISearchResultsManager;
+                        resultsMgr = new SharePoint.SharePointSearchResultsManager();
                         resultsMgr.Name = "SPP";
                     }
 
@@ -159,7 +159,7 @@ namespace Pelvevel.InfoRetrieval
                     if (ctxInfo.HostType.CompareTo("FAST5") == 0)
                     {
                         resultsMgrProxy.Name = "FAST5";
-                        resultsMgr = new FAST.SolraRioResultsManager() as ISearchResultsManager;
+                        resultsMgr = new FAST.SolraRioResultsManager();
                     }
                     else if (ctxInfo.HostType.CompareTo("FAST4") == 0)
                     {
@@ -168,7 +168,7 @@ namespace Pelvevel.InfoRetrieval
                     }
                     else if (ctxInfo.HostType.CompareTo("SPP") == 0)
                     {
-                        resultsMgr = new SharePoint.SharePointSearchResultsManager() as ISearchResultsManager;
+                        resultsMgr = new SharePoint.SharePointSearchResultsManager();
                         resultsMgrProxy.Name = "SPP";
                     }
 
