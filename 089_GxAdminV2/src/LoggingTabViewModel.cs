@@ -120,7 +120,7 @@ namespace GxAdminV2
             }
 
             ProcessStartInfo cmd = new ProcessStartInfo();
-            string logFolderPath = ((IGxClientInfo)new GxClientInfo("GxAdmin", true)).GetLogFilesFolderPath(instancename);
+            string logFolderPath = new GxClientInfo("GxAdmin", true).GetLogFilesFolderPath(instancename);
             if (string.IsNullOrEmpty(logFolderPath))
             {
                 // With no configured folder, a path relative to the working directory is used.
