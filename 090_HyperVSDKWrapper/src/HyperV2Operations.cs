@@ -406,7 +406,7 @@ namespace HyperVSDKWrapper
             try
             {
                 // Name is the VM identifier, which the planned settings query keys on.
-                string vmName = (string)m_hyperVUtils.GetStringProperty(vmObject, "Name");
+                string vmName = m_hyperVUtils.GetStringProperty(vmObject, "Name");
 
 
                 using (ManagementObject vmService = m_hyperVUtils.GetVMService())
@@ -425,7 +425,7 @@ namespace HyperVSDKWrapper
                     {
                         ushort nResType = (ushort)m_hyperVUtils.GetIntProperty(res, "ResourceType");
 
-                        string resubtype = (string)m_hyperVUtils.GetStringProperty(res, "ResourceSubType");
+                        string resubtype = m_hyperVUtils.GetStringProperty(res, "ResourceSubType");
 
                         string[] hostResource = (string[])m_hyperVUtils.GetProperty(res, "HostResource");
 
@@ -437,7 +437,7 @@ namespace HyperVSDKWrapper
                             // treated as a host disk that is not present, and the drive is
                             // removed.
                             ManagementObject hostObj = m_hyperVUtils.GetObject(hostResource[0]);
-                            string deviceid = (string)m_hyperVUtils.GetStringProperty(hostObj, "DeviceID");
+                            string deviceid = m_hyperVUtils.GetStringProperty(hostObj, "DeviceID");
 
                             //If it is not physical disk, then DeviceID will be null
                             if (String.IsNullOrEmpty(deviceid))
@@ -864,7 +864,7 @@ namespace HyperVSDKWrapper
                             DateTime maxCreated = DateTime.MinValue;
                             foreach (ManagementObject snapObj in snapCollection)
                             {
-                                DateTime createTime = (DateTime)m_hyperVUtils.GetDateTimeProperty(snapObj, "CreationTime");
+                                DateTime createTime = m_hyperVUtils.GetDateTimeProperty(snapObj, "CreationTime");
                                 // The comparison is strict, so of two snapshots with the same
                                 // creation time the first one enumerated is kept.
                                 if (createTime > maxCreated)
@@ -1138,7 +1138,7 @@ namespace HyperVSDKWrapper
         {
             bool retVal = true;
 
-            string vmName = (string)m_hyperVUtils.GetStringProperty(vm, "Name");
+            string vmName = m_hyperVUtils.GetStringProperty(vm, "Name");
             // Recovery snapshots are found by their system type and the VM's Name, so other
             // snapshots of the VM are untouched.
             string query = string.Format("select * from Msvm_VirtualSystemSettingData where VirtualSystemIdentifier=\"{0}\" AND VirtualSystemType=\"{1}\"",
@@ -1175,7 +1175,7 @@ namespace HyperVSDKWrapper
 
             // The name is read before the conversion because the lookup after the call matches the
             // new reference point by this name.
-            string snapName = (string)m_hyperVUtils.GetStringProperty(snapObj, "ElementName");
+            string snapName = m_hyperVUtils.GetStringProperty(snapObj, "ElementName");
 
             using(ManagementObject snapshotService = m_hyperVUtils.GetSnapshotService())
             {
@@ -1206,7 +1206,7 @@ namespace HyperVSDKWrapper
                             {
                                 foreach (ManagementObject refPointObj in refPointList)
                                 {
-                                    string refPointName = (string)m_hyperVUtils.GetStringProperty(refPointObj, "ElementName");
+                                    string refPointName = m_hyperVUtils.GetStringProperty(refPointObj, "ElementName");
                                     // The match ignores case and takes the first reference point
                                     // with that name. A snapshot with no ElementName skips the
                                     // lookup, and the method then returns false.
@@ -1250,7 +1250,7 @@ namespace HyperVSDKWrapper
             // identifier.
             if (vmGuid.Length == 0)
             {
-                vmGuid = (string)m_hyperVUtils.GetStringProperty(vmObject, "Name");
+                vmGuid = m_hyperVUtils.GetStringProperty(vmObject, "Name");
             }
             string query = string.Format("select * from Msvm_VirtualSystemReferencePoint where VirtualSystemIdentifier=\"{0}\"", EscapeWqlValue(vmGuid));
 
@@ -1376,11 +1376,11 @@ namespace HyperVSDKWrapper
                 if (vmObj == null)
                     return false;
 
-                string vmName = (string)m_hyperVUtils.GetStringProperty(vmObj, "ElementName");
+                string vmName = m_hyperVUtils.GetStringProperty(vmObj, "ElementName");
 
                 // The cutoff is UTC now minus refPointExpiryDays. Example: with 7 days, anything
                 // stamped 7 or more days ago is removed. With 0, everything up to now is removed.
-                dtExpiryDate = dtExpiryDate.Subtract(TimeSpan.FromDays((double)refPointExpiryDays));
+                dtExpiryDate = dtExpiryDate.Subtract(TimeSpan.FromDays(refPointExpiryDays));
                 ManagementObjectCollection vmRefPointList = m_hyperVUtils.GetRelatedObjects(vmObj, "Msvm_VirtualSystemReferencePoint", "Msvm_ReferencePointOfVirtualSystem");
 
                 if (vmRefPointList == null)
@@ -1388,7 +1388,7 @@ namespace HyperVSDKWrapper
 
                 foreach (ManagementObject refPointObj in vmRefPointList)
                 {
-                    string refPointName = (string)m_hyperVUtils.GetStringProperty(refPointObj, "ElementName");
+                    string refPointName = m_hyperVUtils.GetStringProperty(refPointObj, "ElementName");
 
                     //
                     // Check if the refpoint were created by Dr, Only such refpoints should be destoryed by Dr
@@ -1525,7 +1525,7 @@ namespace HyperVSDKWrapper
             
             // vmGuid is set before the later steps, so the caller gets it even if the import then
             // fails and the planned VM is destroyed.
-            vmGuid = (string)m_hyperVUtils.GetStringProperty(newVm, "Name");
+            vmGuid = m_hyperVUtils.GetStringProperty(newVm, "Name");
 
             string newVmName = m_hyperVUtils.GetStringProperty(newVm, "ElementName");
 
@@ -1602,7 +1602,7 @@ namespace HyperVSDKWrapper
 
                 foreach (ManagementObject settingObj in vmResults)
                 {
-                    string virtType = (string)m_hyperVUtils.GetStringProperty(settingObj, "VirtualSystemType");
+                    string virtType = m_hyperVUtils.GetStringProperty(settingObj, "VirtualSystemType");
 
                     //
                     // Remove missing snapshots/checkpoints
@@ -1630,7 +1630,7 @@ namespace HyperVSDKWrapper
                     }
                     else
                     {
-                        string vsName = (string)m_hyperVUtils.GetStringProperty(settingObj, "ElementName");
+                        string vsName = m_hyperVUtils.GetStringProperty(settingObj, "ElementName");
                         // The imported name is replaced with the requested name wherever it
                         // appears in the element name, so snapshot names that embed the VM name
                         // follow the rename. An empty newVmName makes Replace throw.
@@ -1718,7 +1718,7 @@ namespace HyperVSDKWrapper
                                     diskInfo.strFileName = hostResource;
                                     // RemoveDiskFromVM needs the drive path, which is the Parent
                                     // of the storage allocation.
-                                    diskInfo.wmiPath = (string)m_hyperVUtils.GetStringProperty(allocObj, "Parent");
+                                    diskInfo.wmiPath = m_hyperVUtils.GetStringProperty(allocObj, "Parent");
                                     if (!RemoveDiskFromVM(vmService, newVm, diskInfo, false))
                                     {
                                         HyperVLogger.error("Could not remove virtual disk [{0}]. Continuing", hostResource);
@@ -1758,7 +1758,7 @@ namespace HyperVSDKWrapper
                             {
                                 vs = m_hyperVUtils.GetObject(hostRes[0]);
 
-                                string vswitchName = (string)m_hyperVUtils.GetStringProperty(vs, "ElementName");
+                                string vswitchName = m_hyperVUtils.GetStringProperty(vs, "ElementName");
                                 // A switch reference that no longer resolves to a named switch on
                                 // this host has its port cleared and disabled (EnabledState 3), so
                                 // the VM can be realized without it.
@@ -1790,7 +1790,7 @@ namespace HyperVSDKWrapper
                             {
 
                                 HyperVLogger.debug("Processor count {0} on VM is greter than processor count {1} on host.", origVmProcCount, hostProcessorCount);
-                                vmProcObj["VirtualQuantity"] = (int)hostProcessorCount;
+                                vmProcObj["VirtualQuantity"] = hostProcessorCount;
                                 ManagementObject vmProcObj1 = vmProcObj;
                                 if (!m_hyperVUtils.ModifyVirtualSystemResource(newVm, ref vmProcObj1))
                                 {
@@ -1875,7 +1875,7 @@ namespace HyperVSDKWrapper
 
                 if (m_hyperVUtils.WaitForJob(outParams))
                 {
-                    string importedSysPath = (string)m_hyperVUtils.GetStringProperty(outParams, "ImportedSystem");
+                    string importedSysPath = m_hyperVUtils.GetStringProperty(outParams, "ImportedSystem");
 
                     importedSystem = m_hyperVUtils.GetObject(importedSysPath);
 
@@ -2293,7 +2293,7 @@ namespace HyperVSDKWrapper
                 // the same nth entry.
                 int nicCount = 0;
 
-                string settingElementName = (string)m_hyperVUtils.GetStringProperty(vmSettObj, "ElementName");
+                string settingElementName = m_hyperVUtils.GetStringProperty(vmSettObj, "ElementName");
 
                 ManagementObjectCollection netAllocCollection = m_hyperVUtils.GetRelatedObjects(vmSettObj, "Msvm_EthernetPortAllocationSettingData", "Msvm_VirtualSystemSettingDataComponent");
 
@@ -2327,7 +2327,7 @@ namespace HyperVSDKWrapper
                             continue;
                         }
                
-                        nicPortObj["EnabledState"] = (int)3;
+                        nicPortObj["EnabledState"] = 3;
                     }
                     else
                     {
@@ -2338,7 +2338,7 @@ namespace HyperVSDKWrapper
                         if (hostRes != null && !String.IsNullOrEmpty(hostRes[0]))
                         {
                             ManagementObject vs = m_hyperVUtils.GetObject(hostRes[0]);
-                            string vswitchName = (string)m_hyperVUtils.GetStringProperty(vs, "ElementName");
+                            string vswitchName = m_hyperVUtils.GetStringProperty(vs, "ElementName");
                             // The switch name comparison ignores case. When the adapter already
                             // points at the requested switch, only its enabled state is changed
                             // and HostResource is kept.
@@ -2355,7 +2355,7 @@ namespace HyperVSDKWrapper
                                     nicCount++;
                                     continue;
                                 }
-                                nicPortObj["EnabledState"] = (int)2;
+                                nicPortObj["EnabledState"] = 2;
                                 needToModify = false;
                             }
                         }
@@ -2372,7 +2372,7 @@ namespace HyperVSDKWrapper
                                 continue;
                             }
                             nicPortObj["HostResource"] = new string[] { vs.Path.ToString() };
-                            nicPortObj["EnabledState"] = (int)2;
+                            nicPortObj["EnabledState"] = 2;
                         }
                     }
                     // The first failed modify stops the loop. Adapters already changed, in this or
@@ -2406,7 +2406,7 @@ namespace HyperVSDKWrapper
             foreach (ManagementObject vmSettObj in vmResults)
             {
 
-                string settingElementName = (string)m_hyperVUtils.GetStringProperty(vmSettObj, "ElementName");
+                string settingElementName = m_hyperVUtils.GetStringProperty(vmSettObj, "ElementName");
 
                 ManagementObjectCollection netAllocCollection = m_hyperVUtils.GetRelatedObjects(vmSettObj, "Msvm_EthernetPortAllocationSettingData", "Msvm_VirtualSystemSettingDataComponent");
                 foreach (ManagementObject nicObj in netAllocCollection)
