@@ -288,7 +288,7 @@ namespace SeltaRio
         {
             string val = string.Empty;
             // The cast only yields null when record itself is null.
-            var columnObj = record as MailSyncInfo;
+            var columnObj = record;
 
             if (columnObj != null)
             {
