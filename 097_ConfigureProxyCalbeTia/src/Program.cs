@@ -134,7 +134,7 @@ namespace ConfigureProxyCalbeTia
 
                 //Add proxy virtual directory
                 sVDirPath = Path.Combine((string)
-                    (RegValue<StringRegValue, string>)GalaxyKeyValue.dGALAXYHOME, "SeltaRio");
+                    GalaxyKeyValue.dGALAXYHOME, "SeltaRio");
                 if (!CVlibs.CreateApplication(sProxyVDir, sVDirPath, "WebSearchProxyApplicationPool", "Consoles"))
                 {
                     CommonUtils.LogError("Failed to create proxy application virtual directory: {0}", sProxyVDir);
@@ -152,10 +152,10 @@ namespace ConfigureProxyCalbeTia
                 }
                 LogOutPut(true,"Windows authentication enabled successfully");
 
-                sCmdPath = Path.Combine((string)(RegValue<StringRegValue, string>)
+                sCmdPath = Path.Combine((string)
                     GalaxyKeyValue.dGALAXYHOME, @"SeltaRio", "ConfigureProxyService.cmd");
-                sProxyHostName = ((RegValue<StringRegValue, string>)GalaxyKeyValue.sZDM2WEBSERVERHOSTNAME).Value;
-                sProxyPortNo = (long)(RegValue<LongRegValue, long>)GalaxyKeyValue.nDM2WebsitePortWebConsole;
+                sProxyHostName = GalaxyKeyValue.sZDM2WEBSERVERHOSTNAME.Value;
+                sProxyPortNo = (long)GalaxyKeyValue.nDM2WebsitePortWebConsole;
 
                 // The values are joined with single spaces and no quotes. Each value must be free
                 // of spaces to reach the script as one separate argument.
@@ -196,7 +196,7 @@ namespace ConfigureProxyCalbeTia
             }
             // The update script runs on both paths. Its result alone decides the final exit code
             // once setup is complete or already done.
-            string sPath = Path.Combine((string)(RegValue<StringRegValue, string>)GalaxyKeyValue.dBASEHOME,"UpdateProxyService.cmd");
+            string sPath = Path.Combine((string)GalaxyKeyValue.dBASEHOME, "UpdateProxyService.cmd");
             if (!CommonUtils.LaunchAppWait(sPath, null, null, true, true, null, false, 0))
             {
                 sLogMsg = "Failed to Update Proxy Service";
@@ -226,7 +226,7 @@ namespace ConfigureProxyCalbeTia
             }
             else
             {
-                sLogFile = Path.Combine((string)(RegValue<StringRegValue, string>)GalaxyKeyValue.dEVLOGDIR,
+                sLogFile = Path.Combine((string)GalaxyKeyValue.dEVLOGDIR,
                     Program.S_LOGFILE_NAME);
             }
 
@@ -266,7 +266,7 @@ namespace ConfigureProxyCalbeTia
             {
                 CommonUtils.Log("Installing (adding roles) IIS...");
                 string sCmdLine = "dism.exe";
-                string sArgs = Path.Combine((string)(RegValue<StringRegValue, string>)GalaxyKeyValue.dEVLOGDIR,S_IISLOGFILE);
+                string sArgs = Path.Combine((string)GalaxyKeyValue.dEVLOGDIR, S_IISLOGFILE);
                 // The trailing space follows the quoted path, which completes the /LogPath:
                 // argument at the end of the role string.
                 sArgs = string.Format("\"{0}\" ", sArgs);
@@ -300,7 +300,7 @@ namespace ConfigureProxyCalbeTia
                 }
                 if (!bReturn)
                 {
-                    string sLogFile = Path.Combine((string)(RegValue<StringRegValue, string>)GalaxyKeyValue.dEVLOGDIR, S_IISLOGFILE);
+                    string sLogFile = Path.Combine((string)GalaxyKeyValue.dEVLOGDIR, S_IISLOGFILE);
                     string sLogPhrase1 = @"Reboot required=yes";
                     string sLogPhrase2 = string.Empty;
                     // Reboot detection only happens on the failure path. m_Reboot is set when the
