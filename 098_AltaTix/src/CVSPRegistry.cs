@@ -307,7 +307,7 @@ namespace AltaTix
         /// The first call for a name fixes the result for the life of the process. A later call
         /// with a different defaultValue gets the cached value, not its own default.
         /// </summary>
-        public static bool GetCachedRegistryBoolValue(String name, bool defaultValue = (bool)false)
+        public static bool GetCachedRegistryBoolValue(String name, bool defaultValue = false)
         {
             lock (CachedRegistryBoolValues)
             {
@@ -324,9 +324,9 @@ namespace AltaTix
         /// </summary>
         public static int GetCachedRegistryIntValue(
             String name,
-            int defaultValue = (int)0,
-            int minValue = (int)Int32.MinValue,
-            int maxValue = (int)Int32.MaxValue
+            int defaultValue = 0,
+            int minValue = int.MinValue,
+            int maxValue = int.MaxValue
         ) {
             lock (CachedRegistryIntValues)
             {
@@ -344,9 +344,9 @@ namespace AltaTix
         /// </summary>
         private static int GetRegistryIntValue(
             String name,
-            int defaultValue = (int)0,
-            int minValue = (int)Int32.MinValue,
-            int maxValue = (int)Int32.MaxValue
+            int defaultValue = 0,
+            int minValue = int.MinValue,
+            int maxValue = int.MaxValue
         ) {
             int result = defaultValue;
 
@@ -375,12 +375,12 @@ namespace AltaTix
                 if (defaultValue == null)
                     defaultValue = "";
                 if (CachedRegistryStringValues.ContainsKey(name))
-                    return (String)CachedRegistryStringValues[name];
+                    return CachedRegistryStringValues[name];
                 String retVal = defaultValue;
                 if (!GetSPAgentRegistryValue(name, defaultValue, ref retVal))
                     retVal = defaultValue;
                 CachedRegistryStringValues[name] = retVal;
-                return (String)CachedRegistryStringValues[name];
+                return CachedRegistryStringValues[name];
             }
         }
         /// <summary>
