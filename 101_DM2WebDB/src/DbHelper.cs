@@ -122,7 +122,7 @@ namespace DM2WebDB
             }
             else
             {
-                throw new CustomException((int)DM2GenericErrorCodes.IDataAccessError,
+                throw new CustomException(DM2GenericErrorCodes.IDataAccessError,
                     String.Format("MessageId: [{0}] does not exists in DBHandlerMap", messageId));
             }
         }

@@ -92,7 +92,7 @@ namespace DM2WebDB
         public void close()
         {
             if (isInit)
-                _txtWriterObj.close((System.IO.BinaryWriter)null);
+                _txtWriterObj.close(null);
         }
 
 

@@ -161,7 +161,7 @@ namespace DM2WebDB
         {
             csCaseManager db_caseInfo=new csCaseManager(this, typeof(SaveCaseColumns));
             DataTable dtExistingClients=db_caseInfo.Save(conn, ref dbCaseErr);
-            if (dbCaseErr.errorCode == (int)ErrorCode.Success)
+            if (dbCaseErr.errorCode == ErrorCode.Success)
             {
                 this[SaveCaseColumns.CaseId.ToString()] = db_caseInfo[SaveCaseColumns.CaseId.ToString()];
 
@@ -171,7 +171,7 @@ namespace DM2WebDB
                 
                 if (!int.TryParse(Convert.ToString(this[SaveCaseColumns.CaseId.ToString()]), out tempCaseId))
                 {
-                    dbCaseErr.errorCode = (int)ErrorCode.FailedToSaveItem;
+                    dbCaseErr.errorCode = ErrorCode.FailedToSaveItem;
                 }
             }
             return (dtExistingClients);
@@ -301,7 +301,7 @@ namespace DM2WebDB
                     {
                         debug.DebugLvl("dmCaseManager::getCaseManagerList", Constants.CV_SERVER_DEBUG1, 
                             "Case #[{0}] requested either not exists or it is not allowed for specified user #[{1}]", caseId, userId);
-                        Error err = new Error(){errorCode=(int)ErrorCode.R2ERR_CASE_ACCESS_DENIED,
+                        Error err = new Error(){errorCode= ErrorCode.R2ERR_CASE_ACCESS_DENIED,
                             errLogMessage="User is not allowed to view or operate on requested case."};
                         co.errors.Add(err);
                     }

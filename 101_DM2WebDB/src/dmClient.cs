@@ -1116,7 +1116,7 @@ namespace DM2WebDB
 
             if (subclientContent != null)
             {
-                subclientContent = (List<string>)subclientContent;
+                subclientContent = subclientContent;
             }
             else
             {

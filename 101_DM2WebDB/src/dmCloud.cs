@@ -60,7 +60,7 @@ namespace DM2WebDB
 
                     // Code 12729 gets the readable message built above in place of whatever text
                     // the row carried.
-                    if (errorCode == (int) 12729)
+                    if (errorCode == 12729)
                         errorMsg = defaultErrMsg;
 
                     errResp = new Tuple<int, string>(errorCode, errorMsg);
@@ -1165,7 +1165,7 @@ namespace DM2WebDB
             catch (Exception ex)
             {
                 LogUtil.getLogger().logException(nameof(dmCloud) + ":" + nameof(UpdateSearchServerDataStats), ex);
-                retUpdateInfo.errorCode = (int)ErrorCodes.SEARCH_SERVER_UPDATE_STATS_EXCEPTION;
+                retUpdateInfo.errorCode = ErrorCodes.SEARCH_SERVER_UPDATE_STATS_EXCEPTION;
                 retUpdateInfo.errLogMessage = "Error updating search server stats info to the db";
             }
             return retUpdateInfo;
@@ -1186,7 +1186,7 @@ namespace DM2WebDB
             catch (Exception ex)
             {
                 LogUtil.getLogger().logException(nameof(dmCloud) + ":" + nameof(SaveIndexServerStats), ex);
-                retUpdateInfo.errorCode = (int)ErrorCodes.SEARCH_SERVER_UPDATE_STATS_EXCEPTION;
+                retUpdateInfo.errorCode = ErrorCodes.SEARCH_SERVER_UPDATE_STATS_EXCEPTION;
                 retUpdateInfo.errLogMessage = "Error updating search server stats info to the db";
             }
             return retUpdateInfo;
@@ -1265,14 +1265,14 @@ namespace DM2WebDB
                 {
                     evDebug.DebugLvl(DEBUGTAG, 1, $"Invalid dc plan Id: [{dcPlanId}]");
                      entityExtractorInfo.err = new Error()
-                        {errLogMessage = $"Invalid dc plan Id: [{dcPlanId}]", errorCode = (int) (ErrorCodes.INVALID_DC_PLAN)};
+                        {errLogMessage = $"Invalid dc plan Id: [{dcPlanId}]", errorCode = ErrorCodes.INVALID_DC_PLAN };
                 }
             }
             catch (Exception e)
             {
                 evDebug.logException(DEBUGTAG, e);
                 // On an exception the whole response is replaced, dropping any partial result.
-                entityExtractorInfo = new EntityDetailsResp() { err = new Error() { errorCode = (int)(ErrorCodes.SERVER_ERROR), errLogMessage = e.ToString() } };
+                entityExtractorInfo = new EntityDetailsResp() { err = new Error() { errorCode = ErrorCodes.SERVER_ERROR, errLogMessage = e.ToString() } };
             }
             return entityExtractorInfo;
         }

@@ -795,8 +795,8 @@ namespace DM2WebDB
             // time. Paging values are narrowed to int before being passed on.
             List<string> items = this.GetItems(request, SortDirection.Ascending, ItemViewFilterOption.CreateTime, (int) gInfo.pageSize, (int) gInfo.resultOffset, userGuid, out totalCount);
             DM2ContentIndexingMsg.GetContainerItemResp resp = this.createResponse(items);
-            resp.totalHits = (long) totalCount;
-            resp.fromResultOffset = (long) ((int) gInfo.resultOffset);
+            resp.totalHits = totalCount;
+            resp.fromResultOffset = (int)gInfo.resultOffset;
             return resp;
         }
 
@@ -805,8 +805,8 @@ namespace DM2WebDB
             int totalCount = 0;
             List<string> items = this.GetItems(req, SortDirection.Ascending, ItemViewFilterOption.CreateTime, request.pagingData.pageSize, request.pagingData.startIndex, request.containerOpReq.userGuid, out totalCount);
             DM2ContentIndexingMsg.GetContainerItemResp resp = this.createResponse(items);
-            resp.totalHits = (long) totalCount;
-            resp.fromResultOffset = (long) request.pagingData.startIndex;
+            resp.totalHits = totalCount;
+            resp.fromResultOffset = request.pagingData.startIndex;
             return resp;
         }
 

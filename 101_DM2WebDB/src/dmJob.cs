@@ -77,7 +77,7 @@ namespace DM2WebDB
                 }
                 else
                 {
-                    (LogUtil.getLogger()).DebugLvl(logHeader, (int)Logger.DB_MEDIUM, 
+                    (LogUtil.getLogger()).DebugLvl(logHeader, Logger.DB_MEDIUM, 
                         string.Format ("Job [{0}] not found in resp, resp : [{1}]", jobId, XmlManagedMsg.XMLEncoder.encodeForLogging (resp)));
                     return false;
                 }

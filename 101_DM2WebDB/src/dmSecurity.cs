@@ -1097,7 +1097,7 @@ namespace DM2WebDB
             foreach (string guid in guidToTypeMap.Keys)
             {
                 DataRow drow = dtGuidMap.NewRow();
-                drow["Id"] = (int) guidToTypeMap[guid];
+                drow["Id"] = guidToTypeMap[guid];
                 drow["name"] = guid;
                 dtGuidMap.Rows.Add(drow);
             }
@@ -1493,7 +1493,7 @@ namespace DM2WebDB
         public static IdmSecurity instance()
         {
             // Callers get the interface, so they depend only on IdmSecurity members.
-            IdmSecurity security = (IdmSecurity)(new dmSecurity());
+            IdmSecurity security = new dmSecurity();
             return security;
         }
 

@@ -398,7 +398,7 @@ namespace DM2WebDB.CommServ
                 lhOpt.userGuid = lhRestoreReq.userId;
                 association.backupsetId = lhRestoreReq.backupsetId;
                 // The association's client is the destination client here, narrowed to int.
-                association.clientId = (int)lhRestoreReq.destClientId;
+                association.clientId = lhRestoreReq.destClientId;
                 LHRestoreOption lhRestoreOption = restoreOption.lhRestoreOption = new LHRestoreOption();
                 if (!string.IsNullOrEmpty(lhRestoreReq.downloadId))
                 {

@@ -597,7 +597,7 @@ namespace DM2WebDB.CommServ
                     // thrown into the catch below, logged, and gives false.
                     if (setClientGroupPropertyResp.iserrorCodeSet && setClientGroupPropertyResp.errorCode != 0)
                     {
-                        throw new CustomException((int)setClientGroupPropertyResp.errorCode,
+                        throw new CustomException(setClientGroupPropertyResp.errorCode,
                                 string.Format("SP [{0}] Execution Completed With Errors, ", storedProcName) +
                                 string.Format("Error Code : [{0}], Error Message : [{1}]",
                                 setClientGroupPropertyResp.errorCode, setClientGroupPropertyResp.errorString));

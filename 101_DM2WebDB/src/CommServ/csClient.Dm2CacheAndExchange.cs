@@ -235,7 +235,7 @@ WHERE E.userGuid = @UserGUID AND E.modified = 0";
                         // This throw is caught by the handler below, so it only logs the error.
                         // The decoded response, with its errorCode set, is still returned, and
                         // callers must check errorCode themselves.
-                        throw new CustomException((int)response.errorCode, $"SP [{queryStr}] Execution Completed With Errors, " +
+                        throw new CustomException(response.errorCode, $"SP [{queryStr}] Execution Completed With Errors, " +
                                 $"Error Code : [{response.errorCode}],Error Message : [{response.errorString}] ");
                     }
                 }
@@ -566,7 +566,7 @@ WHERE E.userGuid = @UserGUID AND E.modified = 0";
                     XMLDecoder.Unserialize(resultXmlstr, response);
                     if (response.iserrorCodeSet && response.errorCode != 0)
                     {
-                        throw new CustomException((int)response.errorCode, $"SP [{queryStr}] Execution Completed With Errors," +
+                        throw new CustomException(response.errorCode, $"SP [{queryStr}] Execution Completed With Errors," +
                                 $" ErrorCode : [{response.errorCode}], Error Message : [{response.errorString}]");
                     }
                     // An unset attrVal is reported as an empty string, the same result as an error

@@ -221,7 +221,7 @@ namespace DM2WebDB.CommServ
                             archiveFileId = (int)compOptions.searchPaths[index].archiveFileId,
                             ccNumber = compOptions.searchPaths[index].ccId,
                             fileName = compOptions.searchPaths[index].fileName,
-                            appType = (int)compOptions.searchPaths[index].appType
+                            appType = compOptions.searchPaths[index].appType
                         });
                     }
                 }

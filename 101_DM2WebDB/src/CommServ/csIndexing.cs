@@ -69,7 +69,7 @@ namespace DM2WebDB.CommServ
                     // on it after the throw.
                     if (resp.iserrorCodeSet && resp.errorCode != 0)
                     {
-                        throw new DM2WebLib.CustomException((int)resp.errorCode, string.Format("SP Execution Completed with errors : " + "Error Code : [{0}], Error Message  : [{1}]", resp.errorCode, resp.errorString));
+                        throw new DM2WebLib.CustomException(resp.errorCode, string.Format("SP Execution Completed with errors : " + "Error Code : [{0}], Error Message  : [{1}]", resp.errorCode, resp.errorString));
                     }
 
                 }

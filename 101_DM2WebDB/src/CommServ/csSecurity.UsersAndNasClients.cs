@@ -300,7 +300,7 @@ namespace DM2WebDB.CommServ
 
         internal object GetNASClients()
         {
-            object output = executeXMLOnSP("NASClients", (Hashtable)null);
+            object output = executeXMLOnSP("NASClients", null);
             return output;
         }
 
@@ -389,7 +389,7 @@ namespace DM2WebDB.CommServ
         internal object GetMasterUserCredentialForBrowse()
         {
 
-            object output = executeXMLOnSP("GetMasterUserInfo", (Hashtable)null);
+            object output = executeXMLOnSP("GetMasterUserInfo", null);
             return output;
         }
 

@@ -340,7 +340,7 @@ namespace DM2WebDB.CommServ
                     // jobId is written before errorCode is checked, so the caller's variable
                     // changes even when the method returns false.
                     jobId = (int)resp.jobId;
-                    taskId = (int)resp.taskId;
+                    taskId = resp.taskId;
                     errorCode = (int)resp.errorCode;
                     errorString = resp.errorString;
 

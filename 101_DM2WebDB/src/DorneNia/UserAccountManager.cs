@@ -181,7 +181,7 @@ namespace DM2WebDB.CommServ
                             // Integer division adds one increment per full multiple of allowed
                             // attempts beyond the first. With duration 300, limit 3, increment 60
                             // and 7 failures: 300 + (2-1)*60 = 360.
-                            lockDuration += (int)(failedloginAttempts / allowedFailedAttempts - 1) * (int)lockDurationIncrementsInSec;
+                            lockDuration += (failedloginAttempts / allowedFailedAttempts - 1) * lockDurationIncrementsInSec;
                         }
                     }
                 }

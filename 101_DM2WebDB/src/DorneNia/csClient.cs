@@ -74,7 +74,7 @@ namespace DM2WebDB.CommServ
                     {
                         // This is caught below and only logged, so callers see null for a
                         // procedure error just as for a missing mapping.
-                        throw new CustomException((int)respMsg.errorCode, $"Stored Proc [GetVirtualExchangeMailboxTypeXML] Execution failed . Error Message: [{respMsg.errorString}]");
+                        throw new CustomException(respMsg.errorCode, $"Stored Proc [GetVirtualExchangeMailboxTypeXML] Execution failed . Error Message: [{respMsg.errorString}]");
                     }
                 }
             }

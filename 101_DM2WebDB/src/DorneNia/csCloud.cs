@@ -294,7 +294,7 @@ namespace DM2WebDB.CommServ
                     // read its errorCode themselves.
                     if (getSolrCloudInfoResp.iserrorCodeSet && getSolrCloudInfoResp.errorCode != 0)
                     {
-                        throw new DM2WebLib.CustomException((int)getSolrCloudInfoResp.errorCode, string.Format("SP [{0}] execution completed with errors, ", storedProcedureName)
+                        throw new DM2WebLib.CustomException(getSolrCloudInfoResp.errorCode, string.Format("SP [{0}] execution completed with errors, ", storedProcedureName)
                             + string.Format("Error Code : [{0}], Error Message : [{1}]", getSolrCloudInfoResp.errorCode, getSolrCloudInfoResp.errorString));
                     }
                 }
@@ -660,7 +660,7 @@ namespace DM2WebDB.CommServ
                     // response, so callers never see the exception.
                     if (getRoleMasterInfoResp.iserrorCodeSet)
                     {
-                        throw new DM2WebLib.CustomException((int)getRoleMasterInfoResp.errorCode, string.Format("[GetRoleMasterInfo] failed with error : [{0}]", getRoleMasterInfoResp.errorString));
+                        throw new DM2WebLib.CustomException(getRoleMasterInfoResp.errorCode, string.Format("[GetRoleMasterInfo] failed with error : [{0}]", getRoleMasterInfoResp.errorString));
                     }
                 }
             }
@@ -704,7 +704,7 @@ namespace DM2WebDB.CommServ
                         XMLDecoder.Unserialize(xmlResponse, resp);
                         if (resp.iserrorCodeSet && resp.errorCode != 0)
                         {
-                            throw new DM2WebLib.CustomException((int)resp.errorCode, string.Format("Stored Proc [{0}] Execution CompletedWithErrors. Please Check logs , ", storedProcedureName)
+                            throw new DM2WebLib.CustomException(resp.errorCode, string.Format("Stored Proc [{0}] Execution CompletedWithErrors. Please Check logs , ", storedProcedureName)
                                 + string.Format("Error Code : [{0}], Error Message : [{1}]", resp.errorCode, resp.errorString));
                         }
 

@@ -82,7 +82,7 @@ namespace DM2WebDB.SQL2005
                 errorMsg = ex.Message;
                 // Any exception is turned into STORED_PROC_ERROR with the exception message, and
                 // the method returns null instead of throwing.
-                errorCode = (int)ErrorCode.STORED_PROC_ERROR;
+                errorCode = ErrorCode.STORED_PROC_ERROR;
                 return null;
             }
 

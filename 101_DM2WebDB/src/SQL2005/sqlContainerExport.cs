@@ -376,7 +376,7 @@ namespace DM2WebDB.SQL2005
 
                 log.DebugLvl("sqlContainer::Update", 5, " Command String : [{0}] ", sqlCmd.CommandText);
 
-                doCommand(sqlCmd, (DbConnection)null);
+                doCommand(sqlCmd, null);
 
 
 

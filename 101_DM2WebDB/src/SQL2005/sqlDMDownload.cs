@@ -1114,7 +1114,7 @@ namespace DM2WebDB.SQL2005
                 // ErrorCode 0 counts as success, and no row at all means false.
                 if (resultTable != null && resultTable.Rows.Count > 0)
                 {
-                    int errorCode = (int)resultTable.Rows[0].Field<int>("ErrorCode");
+                    int errorCode = resultTable.Rows[0].Field<int>("ErrorCode");
                     string errorMessage = resultTable.Rows[0].Field<string>("ErrorString");
                     finalResult = (errorCode == 0 );
                     if (finalResult == false)
@@ -1201,7 +1201,7 @@ namespace DM2WebDB.SQL2005
 
                 // -1 covers a missing row, a null Status and a failed query alike.
                 ret = ((tbl != null) && (tbl.Rows?.Count > 0) ) 
-                    ? (int)(tbl.Rows[0].Field<int?>(dmDownload.DMDownloadSet_Columns.Status.ToString()) ?? -1) 
+                    ? tbl.Rows[0].Field<int?>(dmDownload.DMDownloadSet_Columns.Status.ToString()) ?? -1
                     : -1 ;
 
                 logger.DebugLvl(logTag, 10, $"Return status: {ret}");

@@ -109,7 +109,7 @@ namespace DM2WebDB.SQL2005
       DataTable dbBulkResult = null;
       DataTable dbMessage = null;
       // Fallback level for the procedure's message. A DBNull MessageLogLevel becomes 0.
-      int logLevel = (int)EevDebug_lvl_Helper.E_LG_INFO_X4;
+      int logLevel = EevDebug_lvl_Helper.E_LG_INFO_X4;
       string sqlOutputMessage = string.Empty;
       // SqlClient does not send a parameter whose value is null, so the procedure would report it
       // as not supplied. Empty strings are sent instead.
@@ -825,7 +825,7 @@ namespace DM2WebDB.SQL2005
       selectCommand.Parameters.AddWithValue("@restoreStatus", (int)restoreStatus);
       // COUNT(*) without GROUP BY always returns one row, so Rows[0] exists whenever the select
       // returned a table. A value that does not parse leaves the count at 0.
-      DataTable reader = (DataTable)doSelectCommand(selectCommand);
+      DataTable reader = doSelectCommand(selectCommand);
       if (reader != null && reader.Rows != null)
       {
         int.TryParse(reader.Rows[0][0].ToString(), out count);
@@ -873,7 +873,7 @@ namespace DM2WebDB.SQL2005
       selectCommand.CommandType = CommandType.Text;
       selectCommand.Parameters.AddWithValue("@containerID", containerID);
 
-      DataTable reader = (DataTable)doSelectCommand(selectCommand);
+      DataTable reader = doSelectCommand(selectCommand);
       if (reader != null && reader.Rows != null)
       {
         int.TryParse(reader.Rows[0][0].ToString(), out count);
@@ -2414,7 +2414,7 @@ namespace DM2WebDB.SQL2005
         selectCommand.Parameters.Add(groupingXml);
 
         DateTime dt1 = DateTime.Now;
-        getItems.resultItemsTable = (DataTable)doSelectCommand(selectCommand, true);
+        getItems.resultItemsTable = doSelectCommand(selectCommand, true);
         DateTime dt2 = DateTime.Now;
         logger.DebugLvl("sqlResultSet::Select", EevDebug_lvl_Helper.E_LG_INFO_X2, "Time taken by sp_dm2_GetResultSetWithGrouping : [{0}]ms", (dt2 - dt1).TotalMilliseconds);
 

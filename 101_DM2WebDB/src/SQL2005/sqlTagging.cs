@@ -114,7 +114,7 @@ namespace DM2WebDB.SQL2005
                 cmd1.Parameters.AddWithValue("@i_TagGUIDList", TagXML);
                 // A null connection is passed, leaving the connection choice to doCommand. No
                 // result set is read, so success means only that no exception was thrown.
-                doCommand(cmd1, (DbConnection)null);
+                doCommand(cmd1, null);
             }
             catch (Exception e)
             {

@@ -95,7 +95,7 @@ namespace DM2WebDB.SQL2005
                 // the parameter.
                 cmd1.Parameters.AddWithValue("@i_" + dmUserComment.Columns.CommentID, commentID);
                 cmd1.Parameters.AddWithValue("@i_" + dmUserComment.Columns.Comment, newComments);
-                doCommand(cmd1, (DbConnection)null);
+                doCommand(cmd1, null);
             }
             catch (Exception e)
             {
@@ -130,7 +130,7 @@ namespace DM2WebDB.SQL2005
                 SqlCommand cmd1 = new SqlCommand("sp_dm2_PruneUserComment");
                 cmd1.CommandType = CommandType.StoredProcedure;
                 cmd1.Parameters.AddWithValue("@i_" + dmUserComment.Columns.CommentID, commentID);
-                doCommand(cmd1, (DbConnection)null);
+                doCommand(cmd1, null);
             }
             catch (Exception e)
             {

@@ -52,7 +52,7 @@ namespace DM2WebDB.SQL2005
                 cmd1.CommandType = CommandType.StoredProcedure;
                 cmd1.Parameters.AddWithValue("@i_" + dmUserPref.Columns.UserGUID, userGUID);
                 cmd1.Parameters.AddWithValue("@i_" + dmUserPref.Columns.UserPrefName, userPrefName);
-                doCommand(cmd1, (DbConnection)null);
+                doCommand(cmd1, null);
             }
             catch (Exception e)
             {

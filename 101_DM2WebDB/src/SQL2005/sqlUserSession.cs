@@ -446,7 +446,7 @@ namespace DM2WebDB.SQL2005
 
         internal string GetIPForSession(string sessionId)
         {
-            string sessionIP = (string)String.Empty;
+            string sessionIP = string.Empty;
             string sqlQuery = "SELECT TOP 1 ISNULL(U.IP,'') AS IP FROM DMUserSession U WITH (NOLOCK) WHERE U.SessionID = @SessionID";
 
             SqlCommand cmd = new SqlCommand(sqlQuery);
@@ -454,7 +454,7 @@ namespace DM2WebDB.SQL2005
 
             DataTable table = sqlBase.doSelectCommand(cmd, false);
             if (table != null && table.Rows.Count > 0)
-                sessionIP = (string)(table.Rows[0]).Field<string>(0);
+                sessionIP = (table.Rows[0]).Field<string>(0);
 
             return sessionIP;
         }

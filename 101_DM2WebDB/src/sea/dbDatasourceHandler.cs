@@ -1448,7 +1448,7 @@ namespace DM2WebDB.sea
             var cacheKey = string.Format("{0}{1}", DSROUTINGKEY_HEADER, multinodeDatasourceId);
 
             //Check if routing info exists in cache.
-            var result = DM2WebLib.DM2Cache.CacheImpl.Get(cacheKey) as Object;
+            var result = DM2WebLib.DM2Cache.CacheImpl.Get(cacheKey);
 
             if (result == null)
             {
@@ -1459,7 +1459,7 @@ namespace DM2WebDB.sea
 
                 lock (lockObj)
                 {
-                    result = DM2WebLib.DM2Cache.CacheImpl.Get(cacheKey) as Object;
+                    result = DM2WebLib.DM2Cache.CacheImpl.Get(cacheKey);
                     if (result == null)
                     {
                         AppMsg.NameValueMaps dataSouceRoutingRequest = new AppMsg.NameValueMaps();

@@ -522,7 +522,7 @@ namespace DM2WebDB.CommServ.DownloadCenter
                 SqlCommand command = new SqlCommand("DM2ConfigureCvDrillServer");
                 command.CommandType = CommandType.StoredProcedure;
 
-                command.Parameters.AddWithValue("@i_opType", (int)reqMsg.opType);
+                command.Parameters.AddWithValue("@i_opType", reqMsg.opType);
                 command.Parameters.AddWithValue("@i_clientId", reqMsg.maClientId);
                 command.Parameters.AddWithValue("@i_coreId", reqMsg.coreId);
                 command.Parameters.AddWithValue("@i_dataSourceId", reqMsg.dataSourceId);

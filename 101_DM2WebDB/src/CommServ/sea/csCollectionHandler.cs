@@ -53,8 +53,8 @@ namespace DM2WebDB.CommServ.sea
                     DataRow dataRow = dataTable.Rows[0];
                     // The enum member names double as result column names, so renaming a member
                     // breaks the lookup. A NULL column reads as 0.
-                    opCoreId = (int) (dataRow.Field<Int32?>(ESECreateCollectionInfo.o_coreId.ToString()) ?? 0);
-                    errorCode = (int)(dataRow.Field<Int32?>(ESECreateCollectionInfo.o_errorCode.ToString()) ?? 0);
+                    opCoreId = dataRow.Field<Int32?>(ESECreateCollectionInfo.o_coreId.ToString()) ?? 0;
+                    errorCode = dataRow.Field<Int32?>(ESECreateCollectionInfo.o_errorCode.ToString()) ?? 0;
                     errorMessage = dataRow.Field<string>(ESECreateCollectionInfo.o_errorMsg.ToString());
                 }
             }catch(Exception e )
@@ -165,7 +165,7 @@ namespace DM2WebDB.CommServ.sea
                     {
                         // Thrown only to reach the catch below, where it is logged and false is
                         // returned.
-                        throw new CustomException((int)opResp.errorCode, string.Format("SP [{0}] Execution Completed With Errors . ", strProcedureName) + string.Format("Error Code : [{0}], Error Message : [{1}]", opResp.errorCode, opResp.errorString));
+                        throw new CustomException(opResp.errorCode, string.Format("SP [{0}] Execution Completed With Errors . ", strProcedureName) + string.Format("Error Code : [{0}], Error Message : [{1}]", opResp.errorCode, opResp.errorString));
                     }
                     result = true;
                 }
@@ -240,7 +240,7 @@ namespace DM2WebDB.CommServ.sea
                     if (opResp.iserrorCodeSet && opResp.errorCode != 0)
                     {
                         // Caught below, so the caller sees only false.
-                        throw new CustomException((int)opResp.errorCode, "SP Execution Completed With Error , " + string.Format("ErrorCode: [{0}], ErrorMessage: [{1}]", opResp.errorCode, opResp.errorString));
+                        throw new CustomException(opResp.errorCode, "SP Execution Completed With Error , " + string.Format("ErrorCode: [{0}], ErrorMessage: [{1}]", opResp.errorCode, opResp.errorString));
                     }
                     result = true;
                 }
@@ -278,7 +278,7 @@ namespace DM2WebDB.CommServ.sea
 
                     if (opResp.iserrorCodeSet && opResp.errorCode != 0)
                     {
-                        throw new CustomException((int)opResp.errorCode,  "SP Execution Completed With Errors " + string.Format(" : Error Code : [{0}], ErrorMessage : [{1}]", opResp.errorCode, opResp.errorString));
+                        throw new CustomException(opResp.errorCode,  "SP Execution Completed With Errors " + string.Format(" : Error Code : [{0}], ErrorMessage : [{1}]", opResp.errorCode, opResp.errorString));
 
                     }
                     // A missing coreStatus, an empty result or any error all yield false, so false
@@ -319,7 +319,7 @@ namespace DM2WebDB.CommServ.sea
 
                     if (opResp.iserrorCodeSet && opResp.errorCode != 0)
                     {
-                        throw new CustomException((int)opResp.errorCode, string.Format("SP [{0}] Execution Completed With Errors . ", strProcedureName) + string.Format("Error Code: [{0}], Error Message : [{1}]", opResp.errorCode, opResp.errorString));
+                        throw new CustomException(opResp.errorCode, string.Format("SP [{0}] Execution Completed With Errors . ", strProcedureName) + string.Format("Error Code: [{0}], Error Message : [{1}]", opResp.errorCode, opResp.errorString));
 
                     }
                     // Returns 0 when the id is not set, the result is empty, or the call fails.

@@ -43,7 +43,7 @@ namespace DM2WebDB.CommServ.sea
                         XMLDecoder.Unserialize(respXml, resp);
                         if (resp.iserrorCodeSet && resp.errorCode != 0)
                         {
-                            throw new CustomException((int)resp.errorCode, $"SP [{spName}] Complated With Errors . "
+                            throw new CustomException(resp.errorCode, $"SP [{spName}] Complated With Errors . "
                                 + $"Error Code : [{resp.errorCode}], Error Message : [{resp.errorString}]");
                         }
                     }

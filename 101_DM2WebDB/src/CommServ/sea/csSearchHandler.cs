@@ -186,7 +186,7 @@ namespace DM2WebDB.CommServ.sea
                     XmlManagedMsg.XMLDecoder.Unserialize(respXml, resp);
                     if (resp.iserrorCodeSet && resp.errorCode != 0)
                     {
-                        throw new CustomException((int)resp.errorCode, $"SP [{spName}] Execution completed with errors, "
+                        throw new CustomException(resp.errorCode, $"SP [{spName}] Execution completed with errors, "
                             + $"Error Code : [{resp.errorCode}], Error Message : [{resp.errorString}]");
                     }
                 }

@@ -441,7 +441,7 @@ namespace DM2WebDB.CommServ.sea
                         // empty set instead of an exception.
                         if (rspInfo.iserrorCodeSet && rspInfo.errorCode != 0)
                         {
-                            throw new CustomException((int)rspInfo.errorCode,
+                            throw new CustomException(rspInfo.errorCode,
                                 $"SP [{strSP}] Execution Completed With Errors, " +
                                 $"Error Code : [{rspInfo.errorCode}], Error Message : [{rspInfo.errorString}]");
                         }
@@ -584,7 +584,7 @@ namespace DM2WebDB.CommServ.sea
 
                     if (rspInfo.iserrorCodeSet && rspInfo.errorCode != 0)
                     {
-                        throw new CustomException((int)rspInfo.errorCode,
+                        throw new CustomException(rspInfo.errorCode,
                             $"SP [{strSP}] Execution Completed With Errors ." +
                             $"Error Code : [{rspInfo.errorCode}], Error Message : [{rspInfo.errorString}]");
                     }
@@ -622,7 +622,7 @@ namespace DM2WebDB.CommServ.sea
 
                     if (rspInfo.iserrorCodeSet && rspInfo.errorCode != 0)
                     {
-                        throw new CustomException((int)rspInfo.errorCode,
+                        throw new CustomException(rspInfo.errorCode,
                             $"SP [{strSP}] Execution Completed With Errors," +
                             $" Error Code : [{rspInfo.errorCode}], Error Message : [{rspInfo.errorString}]");
                     }
@@ -1342,7 +1342,7 @@ namespace DM2WebDB.CommServ.sea
 
                     if (rspInfo.iserrorCodeSet && rspInfo.errorCode != 0)
                     {
-                        throw new CustomException((int)rspInfo.errorCode,
+                        throw new CustomException(rspInfo.errorCode,
                             $"SP Execution Completed With Errors ." +
                             $" Error Code : [{rspInfo.errorCode}], Error Message : [{rspInfo.errorString}]");
                     }
