@@ -58,7 +58,7 @@ namespace SolreRen
                     DataSet dSet = m_Server.ConnectionContext.ExecuteWithResults(strToExecute);
                     // The row count is narrowed to uint before it widens to ulong. Counts above
                     // 4,294,967,295 would wrap.
-                    xmlMsgSQLLogMarkUpdateReq.unLogMark_len = (ulong)(uint)dSet.Tables[0].Rows.Count;
+                    xmlMsgSQLLogMarkUpdateReq.unLogMark_len = (uint)dSet.Tables[0].Rows.Count;
                     xmlMsgSQLLogMarkUpdateReq.oSQLLogMark = new System.Collections.Generic.List<SQLiDAMsg.SQLLogMark>();
                     SQLiDAMsg.SQLLogMark oSQLLogMark;
                     for (uint indx = 0; indx < xmlMsgSQLLogMarkUpdateReq.unLogMark_len; indx++)
@@ -436,7 +436,7 @@ namespace SolreRen
             try
             {
                 ServerConnection oServerConnection = m_Server.ConnectionContext;
-                ulong ulVersion = getInstanceMajorVersion(((Microsoft.SqlServer.Management.Common.ConnectionSettings)(m_Server.ConnectionContext)).ServerInstance);
+                ulong ulVersion = getInstanceMajorVersion(m_Server.ConnectionContext.ServerInstance);
                 string strToExecute = "select  top 1  recovery_model , name from msdb..backupset  where database_name = N'" + getEscapedDbName(sDatabaseName) + "' and server_name = SERVERPROPERTY ('ServerName')  order by backup_set_id DESC";
                 if (m_sFileName != null)
                 {
@@ -530,7 +530,7 @@ namespace SolreRen
             try
             {
                 ServerConnection oServerConnection = m_Server.ConnectionContext;
-                ulong ulVersion = getInstanceMajorVersion(((Microsoft.SqlServer.Management.Common.ConnectionSettings)(m_Server.ConnectionContext)).ServerInstance);
+                ulong ulVersion = getInstanceMajorVersion(m_Server.ConnectionContext.ServerInstance);
                 string strToExecute = "select  top 1  backup_set_id , name from msdb..backupset  where database_name = N'" + getEscapedDbName(sDatabaseName) + "' and server_name = SERVERPROPERTY ('ServerName')  and type = '" + ((char)backupType).ToString() + "'";
                 // The is_copy_only column is used only when the major version is above 8, since
                 // that is the cut-off where the column is queried.

@@ -232,7 +232,7 @@ namespace SolreRen
 
             try
             {
-                sSQLServInstance = ((ServerConnection)m_Server.ConnectionContext).ServerInstance;
+                sSQLServInstance = m_Server.ConnectionContext.ServerInstance;
                 if (getDatabaseContents(sSQLServInstance, 0, sDatabaseName, out sXmlDBContents))
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(SqlDatabaseContents));
@@ -546,7 +546,7 @@ namespace SolreRen
                 fileBackupInfo.pageSize = Convert.ToInt64(ds.Tables[0].Rows[(int)i][4].ToString());
                 // The type is stored as the code of the first character of file_type, for example
                 // 'L' (76) for a log file.
-                fileBackupInfo.type = (int)sDBFileType[0];
+                fileBackupInfo.type = sDBFileType[0];
                 sFileGroupname = ds.Tables[0].Rows[(int)i][FILEGROUP_NAME_COLUMN_INDEX].ToString();
                 if (sDBFileType[0] == 'L')
                 {
@@ -588,7 +588,7 @@ namespace SolreRen
             try
             {
                 // Get SQL Server version.
-                ulong uSqlVersion = getInstanceMajorVersion(((ServerConnection)m_Server.ConnectionContext).ServerInstance);
+                ulong uSqlVersion = getInstanceMajorVersion(m_Server.ConnectionContext.ServerInstance);
                 SQLDBBackupMetadata sqlDBBackupInfo = new SQLDBBackupMetadata();
                 SQLDBBackupInfo dbBackupInfo = new SQLDBBackupInfo();
                 List<SQLFileBackupInfo> fileList = new System.Collections.Generic.List<SQLFileBackupInfo>();

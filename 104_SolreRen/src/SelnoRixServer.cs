@@ -230,7 +230,7 @@ USE [{1}]; ",
                             // CreateDate is treated as local time when converted to Unix time.
                             dbEntry.CreationDate = (long)SQLUtility.ConvertLocalTimeToUnixTime(SmoDb.CreateDate);
                             dbEntry.DBName = SmoDb.Name;
-                            dbEntry.DBID = (long)SmoDb.ID;
+                            dbEntry.DBID = SmoDb.ID;
                             dbEntry.RecoveryModelType = getDBRecoveryModel(SmoDb);
                             msg.SQLDBInfoList.Add(dbEntry);
                         }
@@ -247,7 +247,7 @@ USE [{1}]; ",
                                     SQLiDAMsg.SQLDBInfo dbEntry = new SQLiDAMsg.SQLDBInfo();
                                     dbEntry.CreationDate = (long)SQLUtility.ConvertLocalTimeToUnixTime(SmoDb.CreateDate);
                                     dbEntry.DBName = SmoDb.Name;
-                                    dbEntry.DBID = (long)SmoDb.ID;
+                                    dbEntry.DBID = SmoDb.ID;
                                     dbEntry.RecoveryModelType = getDBRecoveryModel(SmoDb);
                                     msg.SQLDBInfoList.Add(dbEntry);
                                     break;
@@ -352,7 +352,7 @@ USE [{1}]; ",
                             //create file group
                             fileGroup = new SQLiDAMsg.SqlDBFileGroup();
                             fileGroup.nSize = NumFiles;
-                            fileGroup.sFileGroupId = (long)database.FileGroups[i].ID;
+                            fileGroup.sFileGroupId = database.FileGroups[i].ID;
                             fileGroup.sGroupName = database.FileGroups[i].Name;
                             dbInfo.fileGroups.Add(fileGroup);
                             fileGroup.dbFiles = new List<SQLiDAMsg.SqlDatabaseFile>();
@@ -361,7 +361,7 @@ USE [{1}]; ",
                                 //create data file
                                 fileT = new SQLiDAMsg.SqlDatabaseFile();
 
-                                fileT.ulFileId = (long)database.FileGroups[i].Files[j].ID;
+                                fileT.ulFileId = database.FileGroups[i].Files[j].ID;
                                 // The size is SMO's DataFile.Size, in kilobytes.
                                 fileT.ulFileSize = (long)database.FileGroups[i].Files[j].Size;
                                 fileT.ulFileMaxSize = 68;
@@ -392,7 +392,7 @@ USE [{1}]; ",
                         //create data file
                         fileT = new SQLiDAMsg.SqlDatabaseFile();
 
-                        fileT.ulFileId = (long)database.LogFiles[i].ID;
+                        fileT.ulFileId = database.LogFiles[i].ID;
                         fileT.ulFileSize = (long)database.LogFiles[i].Size;
                         fileT.ulFileMaxSize = 76;
                         fileT.sFileName = database.LogFiles[i].FileName;
