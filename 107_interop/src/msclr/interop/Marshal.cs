@@ -58,7 +58,7 @@ namespace msclr.interop
 		{
 			if (_ptr != null)
 			{
-				NativeHeap.Free((void*)_ptr);
+				NativeHeap.Free(_ptr);
 				_ptr = null;
 			}
 		}
