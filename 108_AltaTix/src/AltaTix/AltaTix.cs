@@ -38,12 +38,12 @@ namespace AltaTix
         public static ILocalIndexingRepository GetLocalIndexingRepository()
         {
             // A new repository instance is returned on every call.
-            return (ILocalIndexingRepository)new InFileLocalIndexingRepository();
+            return new InFileLocalIndexingRepository();
         }
 
         public static ILocalIndexingRepository GetV2LocalIndexingRepository()
         {
-            return (ILocalIndexingRepository)new InFileLocalIndexingRepositoryV2();
+            return new InFileLocalIndexingRepositoryV2();
         }
     }
     #endregion
