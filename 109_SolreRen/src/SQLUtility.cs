@@ -9,7 +9,7 @@ namespace SolreRen
 			// The epoch is built with Unspecified kind, so ToLocalTime treats the sum as local
 			// time rather than UTC.
 			DateTime utcStarter = new DateTime (1970,1,1,0,0,0,0);
-			DateTime utcTime = utcStarter.AddSeconds ((double)unixtime);
+			DateTime utcTime = utcStarter.AddSeconds (unixtime);
 			DateTime localTime = utcTime.ToLocalTime ();
 			return localTime;
 		}
