@@ -2246,7 +2246,7 @@ namespace GxAdminBackendDll
                     // reporting zero total size would divide to infinity or NaN.
                     if (GetDriveSpaceDetails(sInfoObject.BasePath, ref totalDriveSpace, ref freeDriveSpace))
                     {
-                        sInfoObject.fractionFreeDriveSpace = (double)freeDriveSpace / (double)totalDriveSpace;
+                        sInfoObject.fractionFreeDriveSpace = freeDriveSpace / (double)totalDriveSpace;
                         sInfoObject.totDriveSpace = GetDriveSpaceString(totalDriveSpace);
                         sInfoObject.freeDriveSpace = GetDriveSpaceString(freeDriveSpace);
                     }

@@ -432,15 +432,15 @@ namespace GxAdminBackendDll
             // reads the fields whose flags appear in the type mask.
             OSVersionHelper.OSVERSIONINFOEX osvi = new OSVersionHelper.OSVERSIONINFOEX
             {
-                dwMajorVersion = (uint)6,
-                dwMinorVersion = (uint)0,
-                wServicePackMajor = (ushort)0,
-                wServicePackMinor = (ushort)0
+                dwMajorVersion = 6,
+                dwMinorVersion = 0,
+                wServicePackMajor = 0,
+                wServicePackMinor = 0
             };
             ulong num = 0UL;
             // Condition 3 is VER_GREATER_EQUAL, so each checked field must be at least the value
             // set above.
-            byte conditionOperator = (byte)3;
+            byte conditionOperator = 3;
             // 2 is VER_MAJORVERSION and 1 is VER_MINORVERSION. 32 and 16 below are the service
             // pack major and minor. The mask 51 passed to VerifyVersionInfo is 1 + 2 + 16 + 32,
             // which covers exactly these four.

@@ -1663,7 +1663,7 @@ namespace GxAdminBackendDll
                     {
                         isDelayedStartEnabled = Convert.ToBoolean(key.GetValue("bEnableDelayedAutomaticStart"));
 
-                        GxLogger.Debug((short)1,
+                        GxLogger.Debug(1,
                                     funcName,
                                     "Registry read - {0}, Value : {1}",
                                     "bEnableDelayedAutomaticStart",
@@ -1718,7 +1718,7 @@ namespace GxAdminBackendDll
                 }
                 else
                 {
-                    ServiceHelper.ChangeStartMode(ctrl, (ServiceStartMode)startMode);
+                    ServiceHelper.ChangeStartMode(ctrl, startMode);
                 }
                 return;
             }
