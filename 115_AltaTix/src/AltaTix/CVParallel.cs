@@ -47,7 +47,7 @@ namespace AltaTix
                 // max(3, ceil(8/4)) = 3; over 100,000, max(3, ceil(8/2)) = 4.
                 if ((nThreads > 1) && (nForEachRunning > 1))
                 {
-                    int nMinThreads = (int)Math.Ceiling(((double)nThreads) / (double)nForEachRunning);
+                    int nMinThreads = (int)Math.Ceiling(nThreads / (double)nForEachRunning);
                     if (source.Count() > 100000)
                     {
                         nMinThreads = Math.Max(nMinThreads, (int)Math.Ceiling(((double)nThreads) / 2));
@@ -78,7 +78,7 @@ namespace AltaTix
 
                 // Example: 10 items on 4 threads gives 3 per batch: 3, 3, 3, 1. With 6 threads, 2
                 // per batch gives only 5 batches.
-                int nItemsPerThread = (int)Math.Ceiling(((double)nItems) / ((double)nThreads));
+                int nItemsPerThread = (int)Math.Ceiling(nItems / ((double)nThreads));
                 List<List<T>> threadsBatches = BreakIntoBatches(itemsList, nItemsPerThread);
                 RALNEREXLogger.Trace(method, "nItems={0}; nItemsPerThread={1}; nThreads={2}; threadsBatches.Count={3}",
                     nItems, nItemsPerThread, nThreads, threadsBatches.Count);
@@ -238,7 +238,7 @@ namespace AltaTix
             if ((batchList.Count >= 2) && (batchList.Count <= itemsPerBatch / 2))
             {
                 // re-calculate number of items per batch
-                int nItemsPerBatch = (int)Math.Ceiling((double)nItemsClassified / (double)batchList.Count);
+                int nItemsPerBatch = (int)Math.Ceiling(nItemsClassified / (double)batchList.Count);
                 // currentBatch is the last partial batch, or empty when the last batch filled
                 // exactly; in that case the per-batch size is raised by one.
                 if ((nItemsPerBatch * currentBatch.Count) < nItemsClassified)

@@ -47,8 +47,8 @@ namespace Pelvevel.Profiling
                 // 10,000 ticks per millisecond. Example: 25,000,000 ticks over 4 calls gives 2,500
                 // ms total ("2.5 s") and 625 ms per call.
                 long accMilliSecs = AccumulatedTicks / (10000);      // Convert ticks to milliseconds
-                double perCall = ((double)AccumulatedTicks) / (double)(((long)NPost) * 10000);  // Milliseconds per call
-                double secs = (double)accMilliSecs / 1000d;
+                double perCall = AccumulatedTicks / (double)(((long)NPost) * 10000);  // Milliseconds per call
+                double secs = accMilliSecs / 1000d;
                 string s = string.Format("[{0}]: Total {1}, per call {2}, calls: {3}/{4}.",
                     Function, 
                     GetTimeInRelevantUnits(accMilliSecs),
