@@ -538,7 +538,7 @@ namespace SolviTor
             try
             {
                 //call the ShowWaitImage routine on the UI thread while the message is shown in the wait screen
-                Invoke((Action<bool>)ShowWaitImage, true);
+                Invoke(ShowWaitImage, true);
 
                 string sUseOnDemandSubclientVal = CvSQLAddInUtils.getMSSQLAgentKeyValue("bUseOnDemandSubclient");
                 if (!string.IsNullOrEmpty(sUseOnDemandSubclientVal))
@@ -640,7 +640,7 @@ namespace SolviTor
             {
                 //call the proc on the UI thread and cleanup the wait screen message
                 if (!IsDisposed)
-                    Invoke((Action<bool>)ShowWaitImage, false);
+                    Invoke(ShowWaitImage, false);
                 SendMessageToUI("");
             }
 

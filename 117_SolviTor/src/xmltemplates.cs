@@ -165,7 +165,7 @@ namespace SolviTor
                 // Data Backup options
 
                 oSubTaskInfo.options.backupOpts.dataOpt = new EvveTix.DataBkpOtion();
-                oSubTaskInfo.options.backupOpts.dataOpt.backupCopyType = (EvveTix.ImmediateBackupCopyType)0; // none: the enum names only the two copy kinds
+                oSubTaskInfo.options.backupOpts.dataOpt.backupCopyType = 0; // none: the enum names only the two copy kinds
                 // Only checksum, continue-after-error, copy-only, tail-log and compression come
                 // from the caller's options. Every other dataOpt flag is fixed for all jobs.
                 oSubTaskInfo.options.backupOpts.dataOpt.checksum = oBackupOptions.bCheckSum;
@@ -691,7 +691,7 @@ namespace SolviTor
                 // Data Backup options
 
                 oSubTaskInfo.options.backupOpts.dataOpt = new EvveTix.DataBkpOtion();
-                oSubTaskInfo.options.backupOpts.dataOpt.backupCopyType = (EvveTix.ImmediateBackupCopyType)0; // none: the enum names only the two copy kinds
+                oSubTaskInfo.options.backupOpts.dataOpt.backupCopyType = 0; // none: the enum names only the two copy kinds
                 oSubTaskInfo.options.backupOpts.dataOpt.checksum = oBackupOptions.oBackupOptions.bCheckSum;
                 oSubTaskInfo.options.backupOpts.dataOpt.continueaftererror = oBackupOptions.oBackupOptions.bContinueAfterError;
                 oSubTaskInfo.options.backupOpts.dataOpt.copyOnly = oBackupOptions.oBackupOptions.bCopyOnly;
