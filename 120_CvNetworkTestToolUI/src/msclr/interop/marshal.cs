@@ -9,7 +9,7 @@ namespace msclr.interop
 
         private void destroy()
         {
-            Module1.ajc((void*)_ptr);
+            Module1.ajc(_ptr);
         }
 
         protected virtual void Dispose(bool disposing)
