@@ -41,7 +41,7 @@ namespace msclr.interop
         {
             // The buffer is released with the native array delete, so it must have been allocated
             // as a native array.
-            NativeModule.DeleteArray((void*)_ptr);
+            NativeModule.DeleteArray(_ptr);
         }
 
         protected virtual void Dispose(bool disposing)
@@ -278,7 +278,7 @@ namespace std {
     
         public static void DestroyExceptionPtr(exception_ptr *_thisptr)
         {
-            NativeModule.__ExceptionPtrDestroy((void*)_thisptr);
+            NativeModule.__ExceptionPtrDestroy(_thisptr);
         }
     }
 }
