@@ -326,7 +326,7 @@ namespace AzureStackSDKWrapper
 			{
 				AzureLogger.debug("Attempting to connect via TLS channel");
 				// This adds TLS to the protocol set for the whole process, so it stays in effect
-				// for every later registryAccessor. The retry uses AcquireTokenAsync and waits for its result, and any
+				// for every later connection. The retry uses AcquireTokenAsync and waits for its result, and any
 				// exception it throws goes to the caller, since no catch surrounds it.
 				ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls;
 
