@@ -67,6 +67,15 @@ public class ImapGatewayTests : IDisposable
             // the dashboard hub lists the signed-in session; each counter ticks to the listener
             var session = new imapgw::LumiSoft.MailServer.Dashboard.ServerStateHub().GetServerStatus().sessions.Single();
             Assert.Equal("bob@corp|Inbox", session.loginUser + "|" + session.selectedFolderName);
+            // the hub's test setter answers signed-in callers only: an anonymous client's call leaves the access code as it is
+            var hubs = new Microsoft.AspNet.SignalR.Hubs.HubDispatcher(null);
+            var gatewaySettings = typeof(ImapServer).Assembly.GetType("LumiSoft.MailServer.Settings");
+            Func<string, object> setting = name => gatewaySettings.GetProperty(name).GetValue(gatewaySettings.GetProperty("Instance").GetValue(null));
+            object code = setting("DashboardAccessCode");
+            Assert.False(hubs.Invoke("ServerStateHub", "dash", HubCaller.Anonymous, "TestSetValue", "DashboardAccessCode", "x"));
+            Assert.Equal(code, setting("DashboardAccessCode"));
+            Assert.True(hubs.Invoke("ServerStateHub", "dash", HubCaller.SignedIn, "TestSetValue", "MessageListPageSize", "40"));
+            Assert.Equal(40, setting("MessageListPageSize"));
             var counters = imapgw::LumiSoft.MailServer.Counters.CounterManager.Instance;
             var ticks = new Dictionary<string, long>();
             counters.OnTick = (name, data) => { lock (ticks) ticks[name] = data.data; };

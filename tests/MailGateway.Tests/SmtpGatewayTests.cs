@@ -71,6 +71,12 @@ public class SmtpGatewayTests
             Assert.True(status.isRunning);
             Assert.Equal("40.92.0.0/15", string.Join(",", status.msExchangeIps.Select(i => i.startAddress + "/" + i.endAddress)));
             Assert.Contains("Messages per hour", new smtpgw::LumiSoft.MailServer.SmtpWebDashboard.ServerStateHub().GetCounterList().Select(c => c.Name));
+            // the test setter answers signed-in callers only: an anonymous client's call leaves the access code as it is
+            string code = Settings.Instance.DashboardAccessCode;
+            Assert.False(hubs.Invoke("ServerStateHub", "dash", HubCaller.Anonymous, "TestSetValue", "DashboardAccessCode", "x"));
+            Assert.Equal(code, Settings.Instance.DashboardAccessCode);
+            Assert.True(hubs.Invoke("ServerStateHub", "dash", HubCaller.SignedIn, "TestSetValue", "MessageListPageSize", "40"));
+            Assert.Equal(40, Settings.Instance.MessageListPageSize);
             var reports = smtpgw::LumiSoft.MailServer.ReportManager.Instance;
             reports.GetType().GetMethod("tickTimer_Elapsed", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(reports, new object[] { null, null });
             string report = File.ReadAllText(Directory.GetFiles(Path.Combine(Store, "report"), "HourlyReport*.xml").Single());
@@ -191,6 +197,18 @@ static class SettingsReload
         AppDomain.CurrentDomain.SetData("result", s.SmtpGreetingText + "|" + s.SmtpMaxRecipients + "|" + string.Join(",", s.UsersInfo.Where(u => u.userId == "u9").Select(u => u.userName))
             + "|" + s.SmtpRequireAuth + "|" + s.BindInfos.Single().EndPoint);
     }
+}
+
+/// <summary>A hub client's request: anonymous, or signed in.</summary>
+sealed class HubCaller : Microsoft.AspNet.SignalR.IRequest
+{
+    public static readonly HubCaller Anonymous = new HubCaller(""), SignedIn = new HubCaller("admin");
+    HubCaller(string user) { User = new System.Security.Principal.GenericPrincipal(new System.Security.Principal.GenericIdentity(user), null); }
+    public Uri Url { get { return new Uri("http://127.0.0.1/signalr/connect"); } }
+    public System.Collections.Specialized.NameValueCollection QueryString { get; } = new System.Collections.Specialized.NameValueCollection();
+    public System.Collections.Specialized.NameValueCollection Headers { get; } = new System.Collections.Specialized.NameValueCollection();
+    public System.Collections.Generic.IDictionary<string, object> Items { get; } = new System.Collections.Generic.Dictionary<string, object>();
+    public System.Security.Principal.IPrincipal User { get; }
 }
 
 static class Ports

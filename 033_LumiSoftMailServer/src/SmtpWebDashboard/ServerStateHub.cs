@@ -393,6 +393,7 @@ namespace LumiSoft.MailServer.SmtpWebDashboard
             }
         }
 
+        [Authorize]
         public void TestSetValue(string name, object value)
         {
             var prop = Settings.Instance.GetType().GetProperty(name);

@@ -242,6 +242,7 @@ namespace LumiSoft.MailServer.Dashboard
             return "Succeeded";
         }
 
+        [Authorize]
         public void TestSetValue(string name, object value)
         {
             var propInfo = Settings.Instance.GetType().GetProperty(name);
