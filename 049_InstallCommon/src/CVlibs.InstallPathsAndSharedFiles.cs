@@ -336,7 +336,7 @@ namespace InstallCommon
             }
             return true;
         }
-        internal static string EscapeCommandLineArgument(string value)
+        public static string EscapeCommandLineArgument(string value)
         {
             // A null or empty value becomes "", which on the command line is an empty quoted
             // argument.

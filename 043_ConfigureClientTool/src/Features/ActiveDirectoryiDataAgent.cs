@@ -98,11 +98,11 @@ namespace ConfigureClientTool.Features
             // -1 means no port was given: the domain controller run omits the -port switch, while
             // instance runs pass their LDAP port.
             if (nPort != -1)
-                parameters = String.Format(@"{0}\{1} {2} -adam -setschema {3} -port {4}",
-                    domain, username, pWord, nQuiet, nPort);
+                parameters = String.Format(@"""{0}"" ""{1}"" -adam -setschema {2} -port {3}",
+                    CVlibs.EscapeCommandLineArgument(domain + @"\" + username), CVlibs.EscapeCommandLineArgument(pWord), nQuiet, nPort);
             else
-                parameters = String.Format(@"{0}\{1} {2} -adam -setschema {3}  ",
-                    domain, username, pWord, nQuiet);
+                parameters = String.Format(@"""{0}"" ""{1}"" -adam -setschema {2}  ",
+                    CVlibs.EscapeCommandLineArgument(domain + @"\" + username), CVlibs.EscapeCommandLineArgument(pWord), nQuiet);
 
             // The password is passed a second time, separately from the argument string.
             bool success = CommonUtils.LaunchAppWait(tool, parameters, pWord);
