@@ -179,6 +179,8 @@ namespace CvRTCServer
         {
             string tid = m.Topic;
             string data = m.Param;
+            if (!Utils.DoesUserHadAdminMgmtRights(Context.Request.Headers["Cookie2"]))
+                return;
 
             RTCServer.logger.LogFunction(2,
                 "RTCHub:TestPublish",

@@ -44,18 +44,33 @@ public class RTCServerTests
     public void SubscribersOfATopicGetWhatIsPublishedToIt()
     {
         var req = new HubRequest("");
+        var admin = new HubRequest("", "admin");
         Assert.True(hubs.Connect("RTC", "t1", req));
-        Assert.True(hubs.Connect("RTC", "t2", req));
+        Assert.True(hubs.Connect("RTC", "t2", admin));
         hubs.Invoke("RTC", "t1", req, "Subscribe", "jobs");
         dynamic m = new ExpandoObject();
         m.Topic = "jobs";
         m.Param = "job 7 done";
-        hubs.Invoke("RTC", "t2", req, "TestPublish", (object)m);
+        hubs.Invoke("RTC", "t2", admin, "TestPublish", (object)m);
         hubs.Invoke("RTC", "t1", req, "Unsubscribe", "jobs");
         m.Param = "job 8 done";
-        hubs.Invoke("RTC", "t2", req, "TestPublish", (object)m);
+        hubs.Invoke("RTC", "t2", admin, "TestPublish", (object)m);
         Assert.Equal(new[] { "OnPublish(job 7 done)" }, HubDispatcher.Received("t1").Select(c => c.ToString()));
         Assert.Empty(Received("t2"));
+    }
+
+    [Fact]
+    public void APublishFromAClientWithoutCommandRightsReachesNoSubscriber()
+    {
+        var req = new HubRequest("");
+        Assert.True(hubs.Connect("RTC", "p1", req));
+        Assert.True(hubs.Connect("RTC", "p2", new HubRequest("", "user")));
+        hubs.Invoke("RTC", "p1", req, "Subscribe", "backups");
+        dynamic m = new ExpandoObject();
+        m.Topic = "backups";
+        m.Param = "job 9 done";
+        hubs.Invoke("RTC", "p2", new HubRequest("", "user"), "TestPublish", (object)m);
+        Assert.Empty(Received("p1"));
     }
 
     [Fact]
