@@ -272,6 +272,14 @@ namespace DraneRen
                     }
                     else
                     {
+                        CommonWebApi CommonWebApiObj = new CommonWebApi(null, null);
+                        if (db.UMQSDKSessions.Where(s => s.id == _notification.sessionId).Select(s => s.userId).FirstOrDefault() != WebSessionInfo.GetLoggedInUserId()
+                            && CommonWebApiObj.CanManageUsers(CommonWebApiObj.GetLocaleId(WebSessionInfo.GetLocaleString())) == false)
+                        {
+                            string msg = string.Format("User doesn't have rights to delete subscription: [{0}]", subscriptionId);
+                            this.SetStatus(OperationStatus.Error.AccessDenied, msg, msg);
+                            return false;
+                        }
                         db.App_NotificationSubscriptions.DeleteOnSubmit(_notification);
                     }
 
