@@ -88,7 +88,8 @@ namespace DraneRen
             
             logger.DebugLvl("CVVMManagement::getVSPseudoClientsList", 3, "Recieved request to Get the VS pseudo clients list.");
             // A user id of 0 in the request is replaced by the logged-in user before the request
-            // is encoded. So the procedure sees the session user.
+            // is encoded. So the procedure sees the session user. Another user's id is taken only
+            // from a caller who may manage users.
             if (clientId == 0)
             {
                 if (request.user.userId == 0)
@@ -102,7 +103,9 @@ namespace DraneRen
                 {
                     logger.Error("CVVMManagement::getVSPseudoClientsList",
                                  "Logged user id {0} mismatched with request user id {1}", WebSessionInfo.GetLoggedInUserId(), clientId);
-                
+                    CommonWebApi CommonWebApiObj = new CommonWebApi(null, null);
+                    if (CommonWebApiObj.CanManageUsers(CommonWebApiObj.GetLocaleId(WebSessionInfo.GetLocaleString())) == false)
+                        throw SetStatus(OperationStatus.Error.AccessDenied, "Access denied");
                }
             }
 

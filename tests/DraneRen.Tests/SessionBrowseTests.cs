@@ -73,6 +73,16 @@ public class SessionBrowseTests
     }
 
     [Fact]
+    public void VSPseudoClientsList_ForAnotherUser_IsDenied()
+    {
+        TMDBLinq.DBUtil.ConnectionString = PlanHandlerTests.NoDatabase;
+        var vm = new CVVMManagement();
+        var request = new AppMsg.VSPseudoClientsRequest { user = new CvEntitiesMsg.UserEntity { userId = 5 } };
+        Assert.Throws<WebFault>(() => vm.getVSPseudoClientsList(request, 0));
+        Assert.Equal(WebHandlerBase.OperationStatus.Error.AccessDenied, vm.Status.Code);
+    }
+
+    [Fact]
     public void ProcessSync_SecondCallerForTheSameValueTimesOut()
     {
         using (new ProcessSync("plan-7"))
