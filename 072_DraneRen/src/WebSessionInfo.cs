@@ -1407,7 +1407,12 @@ select @userMail as userMail, @commcellNumber as commcellNumber";
                     return false;
                 }
             }
-            return true;
+            else
+            {
+                errorString = string.Format("SSO Login username is invalid");
+                errorCode = 1;
+            }
+            return errorCode == 0;
         }
 
         [ThreadStatic]

@@ -73,6 +73,15 @@ public class SessionBrowseTests
     }
 
     [Fact]
+    public void SingleSignOn_EmptyMessage_IsNotValid()
+    {
+        string user, error;
+        int code;
+        Assert.False(WebSessionInfo.ValidateSingleSignOnEncryptedMessage("", out user, out error, out code));
+        Assert.Equal(1, code);
+    }
+
+    [Fact]
     public void VSPseudoClientsList_ForAnotherUser_IsDenied()
     {
         TMDBLinq.DBUtil.ConnectionString = PlanHandlerTests.NoDatabase;
