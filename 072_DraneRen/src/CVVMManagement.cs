@@ -2728,7 +2728,7 @@ namespace DraneRen
                 int marker1 = xmlString.IndexOf(">", marker);
                 if (marker != -1 && marker1 != -1)
                 {
-                    xmlString = xmlString.Replace(xmlString.Substring(marker, marker1 - marker + 1), string.Format(@"<userPassword password=""{0}"" userName=""{1}"" />", credentials.Item2, credentials.Item1));
+                    xmlString = xmlString.Replace(xmlString.Substring(marker, marker1 - marker + 1), string.Format(@"<userPassword password=""{0}"" userName=""{1}"" />", System.Security.SecurityElement.Escape(credentials.Item2), System.Security.SecurityElement.Escape(credentials.Item1)));
                 }
             }
             if (this.requestHandler == null ||

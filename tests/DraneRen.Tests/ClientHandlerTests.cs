@@ -55,6 +55,24 @@ public class ClientHandlerTests
         }
     }
 
+    sealed class PlainPasswordHandler : CommServeRequestHandler
+    {
+        public PlainPasswordHandler(string url) : base(url) { }
+        public override SpecialProcessingFlags SpecialProcessing { get { return SpecialProcessingFlags.RequiredPlainPassword; } }
+    }
+
+    [Fact]
+    public void VMManagement_VerifyVServerCredentials_SendsThePlainPasswordAsGiven()
+    {
+        using (var cs = new CommServeResponder().Reply(200, "<App_GenericResp/>"))
+        {
+            new CVVMManagement(new PlainPasswordHandler(cs.Url)).VerifyVServerCredentials(1, System.Tuple.Create("ann", "Tom & \"Jerry\" <1>", (string)null), "esx-1", CommonMsg.VSVendor.VELLATRO, 2, 1, 0);
+            var userPassword = System.Xml.Linq.XElement.Parse(cs.Requests[0]).Element("userPassword");
+            Assert.Equal("Tom & \"Jerry\" <1>", (string)userPassword.Attribute("password"));
+            Assert.Equal("ann", (string)userPassword.Attribute("userName"));
+        }
+    }
+
     [Fact]
     public void CommonWebApi_EnableDisableUser_ActsAsTheAuthor_AndConvertsXmlToJson()
     {
