@@ -1056,7 +1056,7 @@ namespace DM2WebLib.Security
             string opnDirectoryEntryPath = LDAPPROTOCOLPREFIX + hostname + "/" + modifiedDomain;
             string opnDirectoryUserName = "uid=" + EscapeDNValue(username) + ",cn=users," + modifiedDomain;
             string filter = "uid=" + ReplaceSpecialCharacters(username);
-            if (originalUsername.Equals("LocalSystemAccount"))
+            if (originalUsername.Equals("LocalSystemAccount") && string.IsNullOrEmpty(password) && isPasswordLessLoginAllowed())
             {
                 debug.DebugLvl(functionName, 1, "Querying open directory with opnDirectoryEntryPath [{0}] Anonymous", opnDirectoryEntryPath);
                 entry = new DirectoryEntry(opnDirectoryEntryPath);
