@@ -291,6 +291,7 @@ namespace DM2WebDB
             p_userName = Utilities.FormatXMLString(p_userName);
             p_netUserName = Utilities.FormatXMLString(p_netUserName);
             p_netUserPswd = Utilities.FormatXMLString(p_netUserPswd);
+            p_extendedOpts = Utilities.FormatXMLString(p_extendedOpts);
 
             string jobExpirationDate = string.Empty;
             // Only the date part is compared. MinValue is written as "0" and MaxValue as "-1"; any
@@ -310,7 +311,6 @@ namespace DM2WebDB
                 jobExpirationDate = this.LHJobExpirationDate.Date.ToString(new System.Globalization.CultureInfo("en-US"));
             }
 
-            // extendedOpts is written without escaping, unlike the other string fields.
             string strBuilder = "<CVGui_StartPowerRstSearchReq "
                             + "searchId=\"" + searchId + "\" "
                             + "JobExpirationDate=\"" + jobExpirationDate + "\" "

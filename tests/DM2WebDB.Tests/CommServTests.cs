@@ -22,6 +22,15 @@ public class CommServTests
     }
 
     [Fact]
+    public void PowerRestoreRequestCarriesExtendedOptionsWithAQuote()
+    {
+        var req = new StartPowerRstSearchReq { extendedOpts = "size > 5 and name = \"a\"" };
+        var xml = new System.Xml.XmlDocument();
+        xml.LoadXml((string)Call("DM2WebDB.StartPowerRstSearchReq", req, "ToXml"));
+        Assert.Equal("size > 5 and name = \"a\"", xml.DocumentElement.GetAttribute("extendedOpts"));
+    }
+
+    [Fact]
     public void SessionCreationFailsWhenTheDatabaseCannotBeReached()
     {
         var sec = Activator.CreateInstance(typeof(dbBase).Assembly.GetType("DM2WebDB.CommServ.csSecurity"), true);
