@@ -314,10 +314,10 @@ namespace DM2WebDB
                     }
                     string[] userContainers = getContainerListAsStrings(userGuid);
                     // With no container criterion, or one that split into nothing, the query falls
-                    // back to every container the user owns.
+                    // back to every container the user owns, none when the user owns none.
                     if ((containers == null) || (containers.Length == 0))
                     {
-                        containers = userContainers;
+                        containers = userContainers ?? new string[0];
                     }
                     else
                     {
@@ -327,8 +327,6 @@ namespace DM2WebDB
                         // and the query matches nothing.
                         containers = (userContainers != null) ? containers.Intersect<string>(userContainers, StringComparer.OrdinalIgnoreCase).ToArray<string>() : new string[0];
                     }
-                    // When the user has no containers and no container criterion was given,
-                    // containers stays null and no container restriction is added to the query.
                     if (containers != null)
                     {
                         Expression<Func<ResultItemView, bool>> expression3 = PredicateBuilder.True<ResultItemView>();
@@ -343,9 +341,6 @@ namespace DM2WebDB
                     }
                     Table<ResultItemView> iqResults = dataContext.ResultItemViews;
                     Expression<Func<ResultItemView, bool>> whereExpression = whereFilter;
-                    // If no criterion and no container restriction produced a predicate,
-                    // whereExpression is null here and Where throws; the outer catch then logs the
-                    // error and the method returns null.
                     IQueryable<ResultItemView> source = iqResults.Where<ResultItemView>(whereExpression);
                     if (orderByOption == ItemViewFilterOption.LastModified)
                     {
@@ -480,8 +475,8 @@ namespace DM2WebDB
         {
             string[] array = null;
             GetContainersResp resp = getContainers(userGuid);
-            // A user with no containers yields null instead of an empty array; GetItems relies on
-            // this to skip the container restriction.
+            // A user with no containers yields null instead of an empty array; GetItems then
+            // restricts the query to no container.
             if ((resp.containers != null) && (resp.containers.Count > 0))
             {
                 array = new string[resp.containers.Count];
