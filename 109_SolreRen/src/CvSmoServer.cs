@@ -696,6 +696,7 @@ namespace SolreRen {
                 }
 
                 //Connect to the server
+                releaseSqlConnection();
                 if (!Connect(sInstance, out sErrorMsg))
                 {
                     // loginHandle is non-zero only after a successful LogonUser, and impUser is
