@@ -82,3 +82,12 @@ public class IntegerIdTests
             Assert.Equal(16777217, d.instanceId);
     }
 }
+
+public class ClassAttributeTests
+{
+    [Fact]
+    public void ClassAttributesAnswerTheirOwnKindAndMessage()
+    {
+        Assert.IsType<ProtoContractAttribute>(new AppMsg.GetWebServerConfigReq().getClassAttribute(AttributeEnum.ProtoContract));
+    }
+}

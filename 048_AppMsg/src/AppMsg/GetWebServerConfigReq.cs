@@ -170,7 +170,7 @@ namespace AppMsg
         /// <returns>System.Attribute type attribute for the message</returns>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.Proto:
+                case AttributeEnum.ProtoContract:
                     return new XmlManagedMsg.ProtoContract();
                 case AttributeEnum.ProtoClass:
                     return new XmlManagedMsg.ProtoClass(506877403L);
