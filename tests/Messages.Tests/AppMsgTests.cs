@@ -89,5 +89,6 @@ public class ClassAttributeTests
     public void ClassAttributesAnswerTheirOwnKindAndMessage()
     {
         Assert.IsType<ProtoContractAttribute>(new AppMsg.GetWebServerConfigReq().getClassAttribute(AttributeEnum.ProtoContract));
+        Assert.Equal("GetAssociatedEntitiesProc", ((StoredProcedureAttribute)new AppMsg.GetAssociatedEntitiesProc().getClassAttribute(AttributeEnum.StoredProcedureAttribute)).name);
     }
 }

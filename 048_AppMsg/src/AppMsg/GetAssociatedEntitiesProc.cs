@@ -251,12 +251,9 @@ namespace AppMsg
                 return new System.Xml.Serialization.XmlRootAttribute
                  { ElementName = "App_GetAssociatedEntitiesProc", Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.storedProcedure:
-                // The procedure name here differs from the class name, and nothing in this class
-                // ties the two together, so renaming the class does not change the name given
-                // here.
                 return new XmlManagedMsg.StoredProcedureAttribute
                 {
-                    name = @"GetStartedEntitiesProc"
+                    name = @"GetAssociatedEntitiesProc"
                 };
                 default: return null;
             }
