@@ -15,7 +15,7 @@ namespace AppMsg
       [StringValue( "URL" )] URL,
       [StringValue( "IndexLocation" )] INDEXLOCATION,
       [StringValue( "isEnabled" )] ISENABLED,
-      [StringValue( "isEnabled" )] ISCLOUDMODE,
+      [StringValue( "isCloudMode" )] ISCLOUDMODE,
       [StringValue( "WebServer" )] WEBSERVER,
       [StringValue( "IsAssociated" )] ISASSOCIATED,
       [StringValue( "Replication" )] REPLICATION,

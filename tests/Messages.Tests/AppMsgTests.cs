@@ -91,4 +91,11 @@ public class ClassAttributeTests
         Assert.IsType<ProtoContractAttribute>(new AppMsg.GetWebServerConfigReq().getClassAttribute(AttributeEnum.ProtoContract));
         Assert.Equal("GetAssociatedEntitiesProc", ((StoredProcedureAttribute)new AppMsg.GetAssociatedEntitiesProc().getClassAttribute(AttributeEnum.StoredProcedureAttribute)).name);
     }
+
+    [Fact]
+    public void CloudModeHasItsOwnSettingName()
+    {
+        System.Func<string, string> name = n => ((StringValueAttribute)typeof(AppMsg.cloudProperties).GetField(n).GetCustomAttributes(typeof(StringValueAttribute), false)[0]).value;
+        Assert.NotEqual(name("ISENABLED"), name("ISCLOUDMODE"));
+    }
 }

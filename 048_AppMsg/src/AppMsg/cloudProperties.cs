@@ -23,7 +23,7 @@ namespace AppMsg {
 		[XmlManagedMsg.StringValueAttribute("isEnabled")]
 		ISENABLED,
 		/// <remarks/>
-		[XmlManagedMsg.StringValueAttribute("isEnabled")]
+		[XmlManagedMsg.StringValueAttribute("isCloudMode")]
 		ISCLOUDMODE,
 		/// <remarks/>
 		[XmlManagedMsg.StringValueAttribute("WebServer")]
