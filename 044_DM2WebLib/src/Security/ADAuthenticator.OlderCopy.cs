@@ -954,6 +954,13 @@ namespace DM2WebLib.Security
 
             debug.DebugLvl(methodName, EvDebugDM2Wrapper.ERR_LEV_1, "Querying open directory with opnDirectoryEntryPath [{0}] , Username[{1}] , filter [{2}]", opnDirectoryEntryPath, userName, filter);
 
+            // A simple bind with an empty password is an unauthenticated bind, whose anonymous
+            // search would find the user without checking any password.
+            if (string.IsNullOrEmpty(password))
+            {
+                debug.DebugLvl(methodName, EvDebugDM2Wrapper.ERR_LEV_1, "Empty password for user [{0}]", username);
+                return false;
+            }
 
             entry = new DirectoryEntry(opnDirectoryEntryPath);
             entry.AuthenticationType = AuthenticationTypes.None;
