@@ -60,6 +60,21 @@ public class TestCommCellMigrationTests
         Assert.Contains("no User input file exist", Log);
     }
 
+    // Workgroup machines (no domain name): the domain steps are passed by, not the rest; here the
+    // rename and the install fail (no PAExec), and a failed rename stops the refresh at its step.
+    [Theory]
+    [InlineData(6, 6)]
+    public void SameNameRefreshWithoutDomainGoesOnFromItsStep(int from, int stop)
+    {
+        File.WriteAllText(@"C:\UserInput.txt", "ConfigurationType:SameName[stop]DRCSIP:127.0.0.1[stop]DomainName:[stop]DREXEPath:" + Path.GetTempPath()
+            + @"ccm\x.exe[stop]ProductionCSLocalUserName:p\u[stop]DRCSLocalUserName:d\u[stop]DRCSLocalPassword:p[stop]DomainUserName:u[stop]DomainPassword:p" + "\nRestartFrom:" + from + "\n");
+        bool done = new TestCommCellMigration.WindowsUtility("t", "").HardwareRefresh("", true, 0);
+        string saved = File.ReadAllLines(@"C:\UserInput.txt")[1];
+        File.Delete(Path.GetFullPath(@"C:\UserInput.txt")); // where the write put it, also under MONO_IOMAP
+        Assert.False(done);
+        Assert.Equal("RestartFrom:" + stop, saved);
+    }
+
     [Fact]
     public void DbRestoreRejectsUnknownProduct()
     {

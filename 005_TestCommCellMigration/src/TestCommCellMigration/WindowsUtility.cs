@@ -1565,6 +1565,7 @@ namespace TestCommCellMigration
                         SemdMail(EmailId, SMTPServer, SMTPPort, message);
                         Restart = 6;
                         WriteFile();
+                        return false;
                     }
                     Restart = 7;
                     WriteFile();
