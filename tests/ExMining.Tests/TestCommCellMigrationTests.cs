@@ -63,7 +63,9 @@ public class TestCommCellMigrationTests
     // Workgroup machines (no domain name): the domain steps are passed by, not the rest; here the
     // rename and the install fail (no PAExec), and a failed rename stops the refresh at its step.
     [Theory]
+    [InlineData(4, 6)]
     [InlineData(6, 6)]
+    [InlineData(8, 13)]
     public void SameNameRefreshWithoutDomainGoesOnFromItsStep(int from, int stop)
     {
         File.WriteAllText(@"C:\UserInput.txt", "ConfigurationType:SameName[stop]DRCSIP:127.0.0.1[stop]DomainName:[stop]DREXEPath:" + Path.GetTempPath()

@@ -1500,6 +1500,8 @@ namespace TestCommCellMigration
                         utility.WriteErrorLog("Machine is removed from domain and waiting for the operation to complete.");
                         Thread.Sleep(TimeSpan.FromMinutes(timeout));
                     }//if !IsNullOrEmpty
+                    else
+                        Restart = 5;
                 }//if Restart = 4 
                 if (Restart == 5 || Restart == 1000)
                 {
@@ -1645,6 +1647,8 @@ namespace TestCommCellMigration
                         utility.WriteErrorLog("DR commserver is added to domain after renaming to Production commserver, waiting for the operation to complete");
                         Thread.Sleep(TimeSpan.FromMinutes(timeout));
                     }
+                    else
+                        Restart = 9;
                 }//if Restart = 8 AddmachineInToDomain
                 if (Restart == 9 || Restart == 1000)
                 {
