@@ -41,12 +41,11 @@ namespace LorroRix
         /// </remarks>
         public static DateTime ConvertUnixTimeToLocalTime(ulong unixtime)
         {
-            // The epoch is built with DateTimeKind.Unspecified and AddSeconds keeps that kind, so
-            // no zone shift happens here. For example, 90061 gives one day, one hour, one minute
-            // and one second past the epoch. Values above 253402300799 pass DateTime.MaxValue and
-            // AddSeconds throws ArgumentOutOfRangeException.
+            // The epoch has Kind Unspecified, which ToLocalTime treats as UTC, so the seconds are
+            // counted from UTC midnight before moving to this machine's zone. Values above
+            // 253402300799 pass DateTime.MaxValue and AddSeconds throws ArgumentOutOfRangeException.
             DateTime jan1giventime = new DateTime(1970, 1, 1, 0, 0, 0, 0);
-            return jan1giventime.AddSeconds(unixtime);
+            return jan1giventime.AddSeconds(unixtime).ToLocalTime();
         }
 
         /// <summary>

@@ -139,4 +139,13 @@ public class LorroRixTests
         Assert.False(amo.verifyUser("DOM\\bob", "pw", inst)); // advapi32 LogonUser is absent here
         Assert.Contains("advapi32", amo.getErrorString());
     }
+
+    [Fact]
+    public void UnixTimeIsConvertedToLocalTime()
+    {
+        var convert = typeof(CvSQLAMOServer).Assembly.GetType("LorroRix.CvSQLUtility").GetMethod("ConvertUnixTimeToLocalTime");
+        var t = (DateTime)convert.Invoke(null, new object[] { 86400UL });
+        Assert.Equal(DateTimeKind.Local, t.Kind);
+        Assert.Equal(new DateTime(1970, 1, 2, 0, 0, 0, DateTimeKind.Utc).ToLocalTime(), t);
+    }
 }
