@@ -419,7 +419,7 @@ namespace ZalreNor
                 Boolean bParentCurrent = IsSPObjectTypeParent(oldObjectType);
                 Boolean bParentNew = IsSPObjectTypeParent(newObjectType);
                 if (bParentCurrent != bParentNew)
-                    return bParentCurrent ? oldObjectType : newObjectType; // One should be parenet and one not.. take the non-parent. Might make this too simple though.
+                    return bParentCurrent ? newObjectType : oldObjectType; // One should be parenet and one not.. take the non-parent. Might make this too simple though.
                 else if ((int)newObjectType > (int)oldObjectType)
                     return newObjectType; // Prefer Docs over Folder/List and List over FOlder etc
                 else

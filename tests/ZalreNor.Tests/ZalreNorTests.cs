@@ -76,6 +76,23 @@ public class ZalreNorTests
         Assert.False(bm.LookUpLists[self].Included);
     }
 
+    // Two objects written to one folder: the merged entry takes the item or file type, not the parent's.
+    [Theory]
+    [InlineData(CVSPObjectType.Folder, CVSPObjectType.ListItem, CVSPObjectType.ListItem)]
+    [InlineData(CVSPObjectType.File, CVSPObjectType.List, CVSPObjectType.File)]
+    public void MergedEntryKeepsTheNonParentType(CVSPObjectType first, CVSPObjectType second, CVSPObjectType merged)
+    {
+        var bm = new CVSPDirectBackupManager("");
+        bm.AddOrUpdateObject("d", new RALNEREXDirectBackupObject { url = "u", type = first });
+        bm.AddOrUpdateObject("d", new RALNEREXDirectBackupObject { url = "u", type = second });
+        bm.AddFileToObject("d", "Manifest.xml");
+        var info = new CVSPObjectInfo();
+        bm.GetEnumerator("");
+        Assert.True(bm.GetNextObject(out _, ref info));
+        Assert.Equal(merged, info.type);
+        Assert.False(info.isParent);
+    }
+
     [Fact]
     public void FactoryCreatesTheDirectDocServerThatNeedsAnExportBeforeBackup()
     {
