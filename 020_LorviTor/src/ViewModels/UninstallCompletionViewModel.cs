@@ -50,10 +50,11 @@ namespace LorviTor.ViewModels
             CommonUtils.CheckPendingFileRenameOperations(ref pendingStatus, ref pendingRebootRequired, ref pendingRestartRequired, ref isLogoffNeeded, false);
 
             // A reboot already requested, or pending file renames or restarts, turns the exit code
-            // into WAIT_FOR_REBOOT even after a successful uninstall.
+            // of a successful uninstall into WAIT_FOR_REBOOT; a failure code is kept.
             if (InstallKey.RebootAndResumeRequired || pendingStatus || pendingRestartRequired)
             {
-                navigation.AppExitCode = ExitCode.RebootRequiredAtEnd;
+                if (navigation.AppExitCode == ExitCode.Succeed)
+                    navigation.AppExitCode = ExitCode.RebootRequiredAtEnd;
                 ExitMessage = ExitMessage + "\r\n\r\n" + InstallLocale.UninstallRebootMessage;
                 ShowRebootButton = Visibility.Visible;
             }
@@ -74,11 +75,11 @@ namespace LorviTor.ViewModels
         {
 
             CommonUtils.Log("User clicked [Reboot]");
-            // Marks the reboot as forced before exiting. The exit code is WAIT_FOR_REBOOT whatever
-            // code was set before.
+            // Marks the reboot as forced before exiting. The exit code is the one the page set:
+            // WAIT_FOR_REBOOT after a successful uninstall, else the failure code.
             InstallKey.ForceReboot = true;
 
-            navigation.ExitApplication(ExitCode.RebootRequiredAtEnd);
+            navigation.ExitApplication(navigation.AppExitCode);
         }
 
         public override bool ShowDialog(ExecuteStepDirection direction)
