@@ -157,6 +157,16 @@ public class SmtpGatewayTests
     }
 
     [Fact]
+    public void DailyTotals_GroupTwentyFourHoursAndKeepTheOldestPartialDay()
+    {
+        var stats = new ServerMonitor._smtpStatisticsMessages();
+        var start = typeof(ServerMonitor._smtpStatisticsMessages).GetField("lastLogStartTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        for (int hour = 0; hour < 30; hour++) { start.SetValue(stats, DateTime.MinValue); stats.Push(1024 * 1024); } // one 1 MB message an hour
+        Assert.Equal(new long[] { 6, 24 }, stats.messagesPerDay());
+        Assert.Equal(new long[] { 6, 24 }, stats.messageSizeMbPerDay());
+    }
+
+    [Fact]
     public void Certificate_IsStoredAsBytesInANewStoresBindings()
     {
         byte[] cert = { 48, 130, 1, 10 };

@@ -274,13 +274,14 @@ namespace LumiSoft.MailServer.SmtpWebDashboard
                     for (int i = listMessageCount.Count - 1; i >= 0; i--)
                     {
                         total += listMessageCount[i].Second;
-                        if(++cnt>24)
+                        if(++cnt==24)
                         {
                             stat.Add((long)Math.Ceiling((1.0 * total) / (1024 * 1024)));
                             cnt=0;
                             total=0;
                         }
                     }
+                    if (cnt > 0) stat.Add((long)Math.Ceiling((1.0 * total) / (1024 * 1024)));
                 }
                 catch (Exception e) { }
                 stat.Reverse();
@@ -296,13 +297,14 @@ namespace LumiSoft.MailServer.SmtpWebDashboard
                     for (int i = listMessageCount.Count - 1; i >= 0; i--)
                     {
                         total += listMessageCount[i].First;
-                        if(++cnt>24)
+                        if(++cnt==24)
                         {
                             stat.Add(total);
                             cnt=0;
                             total=0;
                         }
                     }
+                    if (cnt > 0) stat.Add(total);
                 }
                 catch (Exception e) { }
                 stat.Reverse();
