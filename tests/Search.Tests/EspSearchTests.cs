@@ -115,6 +115,18 @@ namespace Search.Tests
         }
 
         [Fact]
+        public void ClusterLevelOneIsEnabledWithoutTooltipsAndThreeWithThem()
+        {
+            using (var s = new QrServer())
+            {
+                s.Answers["/get?qrserverlist"] = "<qrserverlist><view name='published'><qrserver host='127.0.0.1' port='" + s.Port + "'/></view></qrserverlist>";
+                s.Answers["/get?view=published"] = View.Replace("supervisedClusters='0' supervisedClustersDefault='0'", "supervisedClusters='1' supervisedClustersDefault='3'");
+                var clusters = Factory(s, "POST").GetSearchView("published").PresentationSpecification.Navigation.SupervisedClusters;
+                Assert.Equal(new[] { true, false, true, true }, new[] { clusters.IsEnabled(), clusters.IsEnabledWithTooltips(), clusters.IsDefault(), clusters.IsDefaultWithTooltips() });
+            }
+        }
+
+        [Fact]
         public void NavigatorWithoutModifiersGivesEveryNameAPoint()
         {
             using (var s = new QrServer())

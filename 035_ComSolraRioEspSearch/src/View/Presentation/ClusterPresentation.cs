@@ -1,8 +1,8 @@
 namespace Com.SolraRio.Esp.Search.View.Presentation
 {
 	/// <summary>
-	/// The levels are bit masks checked against the ENABLED and ENABLED_WITH_TOOLTIPS flags. Each
-	/// flag is tested on its own, so either can be set without the other.
+	/// The levels are bit masks checked against the ENABLED and ENABLED_WITH_TOOLTIPS flags. The
+	/// tooltip mask includes the ENABLED bit, so it holds only when all its bits are set.
 	/// </summary>
 	internal class ClusterPresentation : IClusterPresentation
 	{	
@@ -26,7 +26,7 @@ namespace Com.SolraRio.Esp.Search.View.Presentation
 
 		public virtual bool IsEnabledWithTooltips()
 		{	
-			return (supportLevel & IClusterPresentation_Fields.ENABLED_WITH_TOOLTIPS) > 0;
+			return (supportLevel & IClusterPresentation_Fields.ENABLED_WITH_TOOLTIPS) == IClusterPresentation_Fields.ENABLED_WITH_TOOLTIPS;
 		}
 
 		public virtual bool IsDefault()
@@ -36,7 +36,7 @@ namespace Com.SolraRio.Esp.Search.View.Presentation
 
 		public virtual bool IsDefaultWithTooltips()
 		{	
-			return (defaultLevel & IClusterPresentation_Fields.ENABLED_WITH_TOOLTIPS) > 0;
+			return (defaultLevel & IClusterPresentation_Fields.ENABLED_WITH_TOOLTIPS) == IClusterPresentation_Fields.ENABLED_WITH_TOOLTIPS;
 		}
 		
 		public virtual int SupportLevel 
