@@ -215,8 +215,7 @@ namespace ConfigureClientTool.ViewModels
             CVCloudDumpFilePath = InstallKey.cloudDumpFilePath;
             CVLicGenDumpFilePath = InstallKey.lgDumpFilePath;
             InitializeCommands();
-            // Called after all paths are loaded; setValue only re-evaluates Next on a valid path,
-            // so this covers the case where every loaded path is empty or invalid.
+            // Called after all paths are loaded, so Next reflects every one of them.
             IsShowNextButton();            
         }
 
@@ -262,8 +261,8 @@ namespace ConfigureClientTool.ViewModels
         }
 
         /// <summary>
-        /// Always stores the normalized value, valid or not; returns true only when validation
-        /// passes, and only then re-evaluates the Next button.
+        /// Always stores the normalized value, valid or not, and re-evaluates the Next button;
+        /// returns true only when validation passes.
         /// </summary>
         private bool setValue(ref string dumpPath,ref string error, string value)
         {
@@ -275,9 +274,9 @@ namespace ConfigureClientTool.ViewModels
 
             if (ValidDestinationPath(dumpPath,ref error))
             {
-                IsShowNextButton();
                 ret = true;
             }
+            IsShowNextButton();
             return ret;
         }
 
