@@ -68,6 +68,7 @@ public class TestCommCellMigrationTests
     [InlineData(8, 13)]
     public void SameNameRefreshWithoutDomainGoesOnFromItsStep(int from, int stop)
     {
+        Directory.CreateDirectory("C:"); // where MONO_IOMAP maps the drive
         File.WriteAllText(@"C:\UserInput.txt", "ConfigurationType:SameName[stop]DRCSIP:127.0.0.1[stop]DomainName:[stop]DREXEPath:" + Path.GetTempPath()
             + @"ccm\x.exe[stop]ProductionCSLocalUserName:p\u[stop]DRCSLocalUserName:d\u[stop]DRCSLocalPassword:p[stop]DomainUserName:u[stop]DomainPassword:p" + "\nRestartFrom:" + from + "\n");
         bool done = new TestCommCellMigration.WindowsUtility("t", "").HardwareRefresh("", true, 0);
