@@ -151,10 +151,10 @@ namespace EdgeUploader
                 {
                     using (SQLiteCommand com = new SQLiteCommand())
                     {
+                        com.Connection = conn;
+                        conn.Open();
                         if (sh == null)
                         {
-                            com.Connection = conn;
-                            conn.Open();
                             sh = new SQLiteHelper(com);
                         }
                         com.CommandText = "PRAGMA table_info(FolderScanMeta)";

@@ -84,4 +84,28 @@ public class EdgeUploaderTests
             server.Stop();
         }
     }
+
+    [Fact]
+    public void UpgradeCheckOverTheCallersHelperSeesTheUpgradedLayout()
+    {
+        var dbFile = Type.GetType("EdgeUploader.Config, EdgeUploader").GetField("DatabaseFile");
+        object saved = dbFile.GetValue(null);
+        string db = Path.Combine(Path.GetTempPath(), "edgedb" + Guid.NewGuid().ToString("N") + ".db");
+        dbFile.SetValue(null, db);
+        try
+        {
+            object database = Activator.CreateInstance(Type.GetType("EdgeUploader.Database, EdgeUploader"), true);
+            Assert.True((bool)Reflect.Call(database, "CreateDatabase", db));
+            using (var conn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
+            {
+                conn.Open();
+                Assert.True((bool)Reflect.Call(database, "IsDatabaseUpgraded", new System.Data.SQLite.SQLiteHelper(conn.CreateCommand())));
+            }
+        }
+        finally
+        {
+            dbFile.SetValue(null, saved);
+            foreach (string f in Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(db) + "*")) File.Delete(f);
+        }
+    }
 }
