@@ -305,6 +305,7 @@ VALUES  ({0}, 'Assgined Edge Drive', 275, {1}, {2}, 0);";
                     // storage policy.
                     policy.subClientPolicy.subClientList[0].commonProperties.storageDevice.dataBackupStoragePolicy.storagePolicyId = storageId;
                     policy.subClientPolicy.subClientList[0].contentOperationType = DraveMex.ListOperationType.ADD;
+                    if (policy.subClientPolicy.subClientList[0].fsSubClientProp == null) policy.subClientPolicy.subClientList[0].fsSubClientProp = new AppMsg.FSSubclientProp();
                     // Scanning is turned off for this IDA type and on for every other type.
                     if (policy.idatype == 2)
                     {

@@ -34,6 +34,20 @@ public class PlanHandlerTests
     }
 
     [Fact]
+    public void CreatePlan_ContentWithoutSubclientsGetsOneThatScans()
+    {
+        TMDBLinq.DBUtil.ConnectionString = NoDatabase;
+        var content = new AppMsg.SubClientPolicy { idatype = 33, subClientPolicy = new AppMsg.BackupSetInfo { backupSetEntity = new CvEntitiesMsg.BackupSetEntity { backupsetId = 4 } } };
+        var req = new ApiMsg.CreatePlanReq { plan = new ApiMsg.PlanInfo { summary = new ApiMsg.PlanSummary { plan = new CvEntitiesMsg.PlanEntity { planName = "Gold" } },
+            storage = new AppMsg.StoragePolicyInfoResp { storagePolicy = new CvEntitiesMsg.StoragePolicyEntity { storagePolicyId = 5 } },
+            laptop = new ApiMsg.PlanLaptopInfo { content = new ApiMsg.PlanContent { backupContent = new System.Collections.Generic.List<AppMsg.SubClientPolicy> { content } } } } };
+        Record.Exception(() => new BelroNia(new CommServeRequestHandler("http://127.0.0.1:1/")).CreatePlan(req, false, false, false, 1, 0));
+        var subclient = Assert.Single(content.subClientPolicy.subClientList);
+        Assert.Equal(5, subclient.commonProperties.storageDevice.dataBackupStoragePolicy.storagePolicyId);
+        Assert.Equal(AppMsg.SCAN_OPTIONS.SCAN_OPTIONS_SCAN, subclient.fsSubClientProp.scanOption);
+    }
+
+    [Fact]
     public void DeletePlan_RunsToThePlanProcedure_AndReportsADatabaseError()
     {
         // No SQL Server here: the CommServe database setting points at a closed port on this machine.
