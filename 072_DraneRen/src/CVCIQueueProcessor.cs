@@ -246,7 +246,7 @@ namespace DraneRen
                         {
                             Logger.DebugLvl("CVCIQueueProcessor::Add", 10, "Found [{0}] messages to process.", messageList.Count);
                             int metric = 0;
-                            foreach (string msg in messageList)
+                            foreach (string msg in messageList.ToList())
                             {
                                 // Cached messages get ids derived from the new one, e.g. "A1"
                                 // gives "A1_0", "A1_1".
@@ -255,6 +255,7 @@ namespace DraneRen
                                 if (resp.errorCode == 0)
                                 {
                                     booster = true;
+                                    lock (messageList) messageList.Remove(msg);
                                     Logger.DebugLvl("CVCIQueueProcessor::Add", 5, "Message [{0}] added to the queue.", msg);
                                 }
                             }
@@ -264,9 +265,9 @@ namespace DraneRen
                             Logger.DebugLvl("CVCIQueueProcessor::Add", 10, "No cached message to process.", uniqueId);
                         }
 
-                        // The cache entry is removed as a whole once any cached message was
-                        // queued.
-                        if (booster)
+                        // Queued messages are taken off the cached list; a message that failed
+                        // or was cached meanwhile stays, and the entry goes once the list is empty.
+                        if (booster && messageList.Count == 0)
                         {
                             /// clear all the message from cache
                             DM2Cache.CacheImpl.Remove("EdgeClientCIMessageList", DM2Cache.CacheImpl.CacheEntity.CIServer);
