@@ -28,7 +28,7 @@ namespace TMDBLinq
 		
 		private int _longVal;
 		
-		private int _longlongVal;
+		private long _longlongVal;
 		
 		private string _stringVal;
 		
@@ -156,12 +156,8 @@ namespace TMDBLinq
 			}
 		}
 		
-		/// <summary>
-		/// The column is bigint but the property is int. Values outside the int range cannot be
-		/// held here without loss.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_longlongVal", DbType="bigint")]
-		public int longlongVal
+		public long longlongVal
 		{
 			get
 			{

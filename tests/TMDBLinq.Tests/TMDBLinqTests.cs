@@ -65,6 +65,24 @@ public class TMDBLinqTests
     }
 
     [Fact]
+    public void TMDataContext_ReadsRowsAsTheColumnsHoldThem()
+    {
+        var db = Offline(new TMDataContext(new SqlConnection()));
+        // No SqlDataReader without a server: let the provider materialize from any DbDataReader.
+        var p = typeof(DataContext).GetProperty("Provider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(db);
+        var rc = p.GetType().GetField("readerCompiler", BindingFlags.NonPublic | BindingFlags.Instance);
+        var t = rc.GetValue(p).GetType();
+        var svc = t.GetField("services", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(rc.GetValue(p));
+        rc.SetValue(p, Activator.CreateInstance(t, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new[] { typeof(System.Data.Common.DbDataReader), svc }, null));
+        var props = new DataTable();
+        foreach (var c in new[] { "id", "componentType", "componentId", "propertyTypeId", "dataType", "longVal" }) props.Columns.Add(c, typeof(int));
+        props.Columns.Add("longlongVal", typeof(long));
+        props.Columns.Add("stringVal", typeof(string));
+        props.Rows.Add(1, 3, 2, 15, 2, 0, 5000000000L, "");
+        Assert.Equal(5000000000L, db.Translate<APP_ComponentProp>(props.CreateDataReader()).Single().longlongVal);
+    }
+
+    [Fact]
     public void DBUtil_RetargetsDesignTimeConnection()
     {
         DBUtil.ConnectionString = null;
