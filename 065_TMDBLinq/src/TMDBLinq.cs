@@ -52,7 +52,7 @@ namespace TMDBLinq
 		
 		private string _csGUID;
 		
-		private byte _type;
+		private int _type;
 		
 		public App_Commcell()
 		{
@@ -339,7 +339,7 @@ namespace TMDBLinq
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_type", DbType="Int NOT NULL")]
-		public byte type
+		public int type
 		{
 			get
 			{

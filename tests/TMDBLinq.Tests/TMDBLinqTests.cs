@@ -80,6 +80,11 @@ public class TMDBLinqTests
         props.Columns.Add("stringVal", typeof(string));
         props.Rows.Add(1, 3, 2, 15, 2, 0, 5000000000L, "");
         Assert.Equal(5000000000L, db.Translate<APP_ComponentProp>(props.CreateDataReader()).Single().longlongVal);
+        var cells = new DataTable();
+        cells.Columns.Add("id", typeof(int));
+        cells.Columns.Add("type", typeof(int));
+        cells.Rows.Add(2, 300);
+        Assert.Equal(300, db.Translate<App_Commcell>(cells.CreateDataReader()).Single().type);
     }
 
     [Fact]
