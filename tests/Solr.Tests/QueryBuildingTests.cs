@@ -23,6 +23,14 @@ namespace Solr.Tests
         }
 
         [Fact]
+        public void DM2QueryParameter_GivesTheSameTextOnEveryCall()
+        {
+            var p = new DM2QueryParameter("conv", "red car", true);
+            Assert.Equal("conv:(+red +car)", p.ToString());
+            Assert.Equal("conv:(+red +car)", p.ToString());
+        }
+
+        [Fact]
         public void CloudLayer_MapsClientFieldsThroughItsPrivateMapping()
         {
             using (var solr = new SolrResponder((path, body) => SearchTests.Schema))

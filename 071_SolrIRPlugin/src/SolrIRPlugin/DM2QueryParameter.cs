@@ -18,21 +18,22 @@ namespace SolrIRPlugin
             bool isString = Value.StartsWith("\"") && Value.EndsWith("\"");
             // Operators count only with spaces around them, or as a leading "NOT ".
             bool isCondtional = Value.Contains(" OR ") || Value.Contains(" AND ") || Value.Contains(" NOT ") ? true : Value.StartsWith("NOT ");
+            string value = Value;
             if (!isString)
             {
-                if (Value.Contains(" "))
+                if (value.Contains(" "))
                 {
                     if (!isCondtional)
                     {
                         // Every word becomes required: "red car" becomes "(+red +car)".
                         // Conditional values keep their operators and only get parentheses.
-                        Value = string.Format("+{0}", Value.Replace(" ", " +"));
+                        value = string.Format("+{0}", value.Replace(" ", " +"));
                     }
-                    // The rewritten text is stored back into Value, not only returned.
-                    Value = string.Format("({0})", Value);
+                    // The rewritten text is only returned; Value stays as given.
+                    value = string.Format("({0})", value);
                 }
             }
-            return string.Format("{0}:{1}", Field, Value);
+            return string.Format("{0}:{1}", Field, value);
         }
 
         private string LuceneEscape(string s)
