@@ -1,6 +1,22 @@
 using XmlManagedMsg;
 using Xunit;
 
+public class FieldDefinitionTests64b
+{
+    // Fields holding messages are described as messages by getFieldDef and getAllFields alike, so callers
+    // that walk the descriptions (query parameters of a request) reach into them.
+    [Fact]
+    public void MessageFieldsAreDescribedAsMessages()
+    {
+        foreach (var f in new (CSMessageBase msg, int id)[] { (new CVModelsMsg.AddDiskAccessPath(), 7536402) })
+        {
+            Assert.Equal(PrimitiveType.class_, f.msg.getFieldDef(f.id).PrimitiveType);
+            Assert.False(f.msg.getFieldDef(f.id).isEnum());
+            Assert.Equal(PrimitiveType.class_, f.msg.getAllFields().Find(d => d.HashId == f.id).PrimitiveType);
+        }
+    }
+}
+
 public class AppMsgTests
 {
     [Fact]

@@ -151,7 +151,7 @@ namespace CVModelsMsg
                 case 2:
                     switch (fieldId)
                     {
-                        case 7536402: return new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.STRING, 7536402, true, false);
+                        case 7536402: return new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.MESSAGE, 7536402, true, false);
                         default:
                             break;
                     }
@@ -164,7 +164,7 @@ namespace CVModelsMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = base.getAllFields();
-            fdefList.Add(new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.STRING, 7536402, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.MESSAGE, 7536402, true, false));
             return fdefList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
