@@ -207,7 +207,7 @@ namespace CVModelsMsg {
 				case 2: {
 					switch(fieldId) {
 						case 10934252: {
-							return new Fdef("storageAcceleratorCredentials", PrimitiveType.STRING,  10934252u, false, false);
+							return new Fdef("storageAcceleratorCredentials", PrimitiveType.MESSAGE,  10934252u, false, false);
 						}
 					}
 					break;
@@ -244,9 +244,9 @@ namespace CVModelsMsg {
 			allFields.Add(new Fdef("enable", PrimitiveType.BOOL,  9774467u, false, false));
 			allFields.Add(new Fdef("disableBackupLocationForFutureBackups", PrimitiveType.BOOL,  9618468u, false, false));
 			allFields.Add(new Fdef("prepareForRetirement", PrimitiveType.BOOL,  75739u, false, false));
-			// Credentials are described as STRING even though they are an IdName object, the same
-			// as in the other message type.
-			allFields.Add(new Fdef("storageAcceleratorCredentials", PrimitiveType.STRING,  10934252u, false, false));
+			// Credentials are described as MESSAGE, the IdName object they hold, the same as in the
+			// other message type.
+			allFields.Add(new Fdef("storageAcceleratorCredentials", PrimitiveType.MESSAGE,  10934252u, false, false));
 			return allFields;
 		}
 		/// <summary>
