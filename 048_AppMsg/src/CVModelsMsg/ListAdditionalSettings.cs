@@ -154,14 +154,14 @@ namespace CVModelsMsg
         }
 
         /// <summary>
-        /// Describes the list field with PrimitiveType.ENUM and the list flag set to true.
+        /// Describes the list field with PrimitiveType.MESSAGE and the list flag set to true.
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
             if (((fieldId%10)==8)) {
                 switch(fieldId){
                 case 3342698:
-                    return new Fdef("additionalSettings",PrimitiveType.ENUM,3342698,true,false);break;}
+                    return new Fdef("additionalSettings",PrimitiveType.MESSAGE,3342698,true,false);break;}
             }
             return base.getFieldDef(fieldId);
         }
@@ -173,7 +173,7 @@ namespace CVModelsMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fList =  base.getAllFields();
-            fList.Add(new Fdef("additionalSettings",PrimitiveType.ENUM,3342698,true,false));
+            fList.Add(new Fdef("additionalSettings",PrimitiveType.MESSAGE,3342698,true,false));
             return fList;
         }
 
