@@ -9,7 +9,7 @@ public class FieldDefinitionTests64b
     public void MessageFieldsAreDescribedAsMessages()
     {
         foreach (var f in new (CSMessageBase msg, int id)[] { (new CVModelsMsg.AddDiskAccessPath(), 7536402), (new CVModelsMsg.CloudBucketConfiguration(), 10934252),
-            (new CVModelsMsg.ListAdditionalSettings(), 3342698) })
+            (new CVModelsMsg.ListAdditionalSettings(), 3342698), (new CVModelsMsg.StorageAssociatedCopies(), 4224723) })
         {
             Assert.Equal(PrimitiveType.class_, f.msg.getFieldDef(f.id).PrimitiveType);
             Assert.False(f.msg.getFieldDef(f.id).isEnum());

@@ -149,7 +149,7 @@ namespace CVModelsMsg
                 case 3:
                     switch (fieldId)
                     {
-                        case 4224723: return new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.STRING, 4224723, true, false);
+                        case 4224723: return new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.MESSAGE, 4224723, true, false);
                         default:
                             break;
                     }
@@ -162,7 +162,7 @@ namespace CVModelsMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefList = base.getAllFields();
-            fdefList.Add(new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.STRING, 4224723, true, false));
+            fdefList.Add(new XmlManagedMsg.Fdef("copies", XmlManagedMsg.PrimitiveType.MESSAGE, 4224723, true, false));
             return fdefList;
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
