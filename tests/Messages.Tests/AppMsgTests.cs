@@ -107,6 +107,7 @@ public class ClassAttributeTests
     {
         Assert.IsType<ProtoContractAttribute>(new AppMsg.GetWebServerConfigReq().getClassAttribute(AttributeEnum.ProtoContract));
         Assert.Equal("GetAssociatedEntitiesProc", ((StoredProcedureAttribute)new AppMsg.GetAssociatedEntitiesProc().getClassAttribute(AttributeEnum.StoredProcedureAttribute)).name);
+        Assert.Equal(2018243621L, ((ProtoClassAttribute)new CVModelsMsg.Office365AzureAdApp().getClassAttribute(AttributeEnum.ProtoClass)).classId);
     }
 
     [Fact]

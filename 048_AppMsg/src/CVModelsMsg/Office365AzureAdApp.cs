@@ -220,7 +220,7 @@ namespace CVModelsMsg {
             switch (attributeName) {
                 case AttributeEnum.contract:
                     return new ProtoContract();
-                case AttributeEnum.message:
+                case AttributeEnum.ProtoClass:
                     return new ProtoClass(2018243621);
                 case AttributeEnum.serializable:
                     return new SerializableAttribute();
