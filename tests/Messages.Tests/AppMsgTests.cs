@@ -16,6 +16,18 @@ public class FieldDefinitionTests64b
             Assert.Equal(PrimitiveType.class_, f.msg.getAllFields().Find(d => d.HashId == f.id).PrimitiveType);
         }
     }
+
+    // PlanBackupDestinationBasicResp's fields are XML attributes: the attribute kind answers them, not the element kind.
+    [Fact]
+    public void AttributeFieldsAnswerTheAttributeKind()
+    {
+        var o = new CVModelsMsg.PlanBackupDestinationBasicResp();
+        foreach (int id in new[] { 8723895, 3373707, 3355 })
+        {
+            Assert.IsType<System.Xml.Serialization.XmlAttributeAttribute>(o.getFieldAttribute(id, AttributeEnum.XmlAttributeAttribute));
+            Assert.Null(o.getFieldAttribute(id, AttributeEnum.XmlElementAttribute));
+        }
+    }
 }
 
 public class AppMsgTests

@@ -304,8 +304,8 @@ namespace CVModelsMsg
         }
 
         /// <summary>
-        /// Each field exposes XmlFieldAttribute rather than IncludeElement, to match its
-        /// XmlAttributeAttribute.
+        /// Each field answers the XmlAttributeAttribute kind, not the element kind, to match the
+        /// XmlAttributeAttribute on its property.
         /// </summary>
         override public System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
@@ -320,7 +320,7 @@ namespace CVModelsMsg
                        {
                           return new TextAttribute{text="Tells if this is the default (primary) backup destination"};
                        }
-                        case AttributeEnum.XmlFieldAttribute:
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             return new XmlAttributeAttribute();
                         }
@@ -343,7 +343,7 @@ namespace CVModelsMsg
                        {
                           return new TextAttribute{text="Id of the backup destination affected or created"};
                        }
-                        case AttributeEnum.XmlFieldAttribute:
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             return new XmlAttributeAttribute();
                         }
@@ -369,7 +369,7 @@ namespace CVModelsMsg
                        {
                           return new TextAttribute{text="Name of the backup destination affected or created"};
                        }
-                        case AttributeEnum.XmlFieldAttribute:
+                        case AttributeEnum.XmlAttributeAttribute:
                         {
                             return new XmlAttributeAttribute();
                         }
