@@ -1,7 +1,7 @@
 using XmlManagedMsg;
 using Xunit;
 
-public class FieldDefinitionTests64b
+public class FieldDefinitionTests
 {
     // Fields holding messages are described as messages by getFieldDef and getAllFields alike, so callers
     // that walk the descriptions (query parameters of a request) reach into them.
