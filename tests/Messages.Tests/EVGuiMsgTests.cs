@@ -49,6 +49,15 @@ public class EVGuiMsgTests
         Assert.Equal("/sites/a/doc.txt", d.fullPath); Assert.Equal("{1}", d.siteId); Assert.Equal(4, d.objectType);
         Assert.False(d.iswebPathSet);
     }
+
+    // currencyInfo holds a CurrencyInfo message: getFieldDef and getAllFields describe it as one.
+    [Fact]
+    public void PreferredCurrencyIsDescribedAsAMessage()
+    {
+        var o = new EVGuiMsg.SetPreferredCurrency();
+        Assert.Equal(PrimitiveType.class_, o.getFieldDef(15095903).PrimitiveType);
+        Assert.Equal(PrimitiveType.class_, o.getAllFields().Find(d => d.HashId == 15095903).PrimitiveType);
+    }
 }
 
 public class ManifestNamespaceTests

@@ -122,7 +122,7 @@ namespace EVGuiMsg {
       switch (bucketId) {
         case 3: 
           switch (fieldId) {
-            case 15095903: return new Fdef("currencyInfo", PrimitiveType.Int32Type, 15095903u, false, false);
+            case 15095903: return new Fdef("currencyInfo", PrimitiveType.MessageType, 15095903u, false, false);
           }
           break;
       }
@@ -131,7 +131,7 @@ namespace EVGuiMsg {
     public override List<Fdef> getAllFields() {
       // Order is base fields, then currencyInfo.
       List<Fdef> allFields = base.getAllFields();
-      allFields.Add(new Fdef("currencyInfo", PrimitiveType.Int32Type, 15095903u, false, false) );
+      allFields.Add(new Fdef("currencyInfo", PrimitiveType.MessageType, 15095903u, false, false) );
       return allFields;
     }
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
