@@ -643,8 +643,7 @@ namespace WebReportMsg {
                     break;
                 case 8:
                     if(fieldId == 6020748) {
-                        // maxPageRows is unboxed as int; its field definition lists TYPE_BOOLEAN,
-                        // but the boxed value must still be an int.
+                        // maxPageRows is unboxed as int, the TYPE_INT32 its field definition lists.
                         maxPageRows = (int) fieldValue;
                         return;
                     }
