@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using ExchangeVirtualAgentMsg;
 using Microsoft.Exchange.WebServices;
@@ -13,6 +15,7 @@ using ZenneDex.DataPuller;
 using ZenneDex.EntryPoint;
 using ZenneDex.MiscData;
 using ZenneDex.Readers;
+using ZenneDex.Utils;
 
 // The agent's EWS engine against the EWS stand-in: mailboxes in a store file, raw SOAP on 127.0.0.1.
 public class ZenneDexTests : IDisposable
@@ -196,5 +199,21 @@ public class ZenneDexTests : IDisposable
         List<string> folders = BackupCleanupCommonAPIs.GetFirstLevelPublicFolders(ref error);
         Assert.Equal(0, error);
         Assert.Contains("Projects", Assert.Single(folders));   // the hidden SCHEDULE+ FREE BUSY folder is skipped
+    }
+
+    // Many callers at once on a version with one connection: each gets that connection, and no null joins the rotation.
+    [Fact]
+    public void ConcurrentCallersOfAOneConnectionPoolAllGetIt()
+    {
+        var only = new Microsoft.Exchange.WebServices.Data.ExchangeService(Microsoft.Exchange.WebServices.Data.ExchangeVersion.Exchange2010);
+        ConnectionManager.Add(only.RequestedServerVersion, only);
+        Assert.Equal(0, Misses(() => ConnectionManager.Get(only.RequestedServerVersion) != only));
+    }
+
+    static int Misses(Func<bool> miss)
+    {
+        int n = 0;
+        Parallel.For(0, 200000, i => { if (miss()) Interlocked.Increment(ref n); });
+        return n;
     }
 }

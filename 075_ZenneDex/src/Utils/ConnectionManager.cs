@@ -39,9 +39,13 @@ namespace ZenneDex.Utils
             {
                 ExchangeService ews = null;
                 // The connection is put back at the tail. Each call gets the next one in rotation,
-                // and none leaves the pool.
-                conns.TryDequeue(out ews);
-                conns.Enqueue(ews);
+                // and none leaves the pool: the lock keeps a caller from finding the queue empty
+                // while another holds its only connection.
+                lock (conns)
+                {
+                    conns.TryDequeue(out ews);
+                    conns.Enqueue(ews);
+                }
                 
                 return ews;
             }
