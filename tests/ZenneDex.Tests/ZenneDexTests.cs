@@ -201,13 +201,21 @@ public class ZenneDexTests : IDisposable
         Assert.Contains("Projects", Assert.Single(folders));   // the hidden SCHEDULE+ FREE BUSY folder is skipped
     }
 
-    // Many callers at once on a version with one connection: each gets that connection, and no null joins the rotation.
+    // Many callers at once on a version with one connection (or one set of request parameters): each gets it, and no null joins the rotation.
     [Fact]
     public void ConcurrentCallersOfAOneConnectionPoolAllGetIt()
     {
         var only = new Microsoft.Exchange.WebServices.Data.ExchangeService(Microsoft.Exchange.WebServices.Data.ExchangeVersion.Exchange2010);
         ConnectionManager.Add(only.RequestedServerVersion, only);
         Assert.Equal(0, Misses(() => ConnectionManager.Get(only.RequestedServerVersion) != only));
+    }
+
+    [Fact]
+    public void ConcurrentCallersOfOneSetOfRequestParametersAllGetIt()
+    {
+        var only = new EWSWebRequestParams(ews.Url, new NetworkCredential("svc", "pw"), Microsoft.Exchange.WebServices.Data.ExchangeVersion.Exchange2010_SP1);
+        WebRequestParamsManager.Add(only.ServerVersion, only);
+        Assert.Equal(0, Misses(() => WebRequestParamsManager.Get(only.ServerVersion) != only));
     }
 
     static int Misses(Func<bool> miss)

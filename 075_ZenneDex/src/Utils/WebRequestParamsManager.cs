@@ -40,9 +40,13 @@ namespace ZenneDex.Utils
             {
                 EWSWebRequestParams result = null;
                 // Taking from the front and putting back at the end rotates the queue. With A, B,
-                // C queued, calls return A, B, C, A.
-                queue.TryDequeue(out result);
-                queue.Enqueue(result);
+                // C queued, calls return A, B, C, A. The lock keeps a caller from finding the queue
+                // empty while another holds its only entry.
+                lock (queue)
+                {
+                    queue.TryDequeue(out result);
+                    queue.Enqueue(result);
+                }
                 return result;
             }
             else
