@@ -49,8 +49,10 @@ internal unsafe partial class Module1
             }
             catch
             {
-                // The block is freed and the exception is passed on unchanged, so the caller still
-                // sees the original failure.
+                // The slot is emptied and the block freed, so no later call finds the freed block
+                // there, and the exception is passed on unchanged, so the caller still sees the
+                // original failure.
+                *slot = null;
                 Module1.delete((void*)allocated);
                 throw;
             }
@@ -109,7 +111,9 @@ internal unsafe partial class Module1
             }
             catch
             {
-                // The allocation is freed only on the failure path. On success, the job owns it.
+                // The allocation is freed, and the slot emptied, only on the failure path. On
+                // success, the job owns it.
+                *slot = null;
                 Module1.delete((void*)allocated);
                 throw;
             }
@@ -159,8 +163,9 @@ internal unsafe partial class Module1
             }
             catch
             {
-                // On failure, the unattached detail block is released before the exception is
-                // rethrown.
+                // On failure, the slot is emptied and the unattached detail block released before
+                // the exception is rethrown.
+                *slot = null;
                 Module1.delete((void*)allocated);
                 throw;
             }
