@@ -24,7 +24,9 @@ namespace AzureCredentialGenerator
         /// </summary>
         private static InitialSessionState rc = InitialSessionState.CreateDefault();
         private static Runspace rs = RunspaceFactory.CreateRunspace(rc);
-        private static PowerShell pipeLine;
+        // Held while the shared runspace is opened, replaced or running a script, so requests
+        // running scripts at once take it in turn.
+        private static readonly object rsLock = new object();
 
         // Constants
         private string ADMINUSERNAME = "##USERNAME##";
@@ -78,8 +80,9 @@ namespace AzureCredentialGenerator
         {
             // The runspace may already be open from an earlier instance, and opening an already
             // opened runspace throws.
-            if (rs.RunspaceStateInfo.State != RunspaceState.Opened)
-                rs.Open();
+            lock (rsLock)
+                if (rs.RunspaceStateInfo.State != RunspaceState.Opened)
+                    rs.Open();
             int iValue = 0;
             // A registry value above 0 sends Exchange service-account creation through the
             // AzureAD-module script. A missing value or 0 keeps the PS-session script.
@@ -259,10 +262,13 @@ namespace AzureCredentialGenerator
 
             EvEventLogger.Instance.DebugLvl(1, sMethod, "Restarting Powrshell Runspace");
             // Replacing rc and rs here also changes the runspace every other instance uses.
-            rs.Close();
-            rc = InitialSessionState.CreateDefault();
-            rs = RunspaceFactory.CreateRunspace(rc);
-            rs.Open();
+            lock (rsLock)
+            {
+                rs.Close();
+                rc = InitialSessionState.CreateDefault();
+                rs = RunspaceFactory.CreateRunspace(rc);
+                rs.Open();
+            }
 
             LoginStatus iLoginStatus = LoginStatus.UnknownError;
             IsLoggedIn = false;
@@ -484,8 +490,7 @@ namespace AzureCredentialGenerator
             var taskTimeOut = 600;
             // A new pipeline for each run, disposed by the using block below, as the note below
             // requires.
-            pipeLine = PowerShell.Create();
-            pipeLine.Runspace = rs;
+            PowerShell pipeLine = PowerShell.Create();
 
             try
             {
@@ -497,8 +502,10 @@ namespace AzureCredentialGenerator
                  * With asynchronous method, first, you need to call the Stop command and then dispose.
                  * Always new up new Pipeline object when you execute and call pipeline.Dispose() when you are done*/
                 ICollection<PSObject> tempResults = null;
+                lock (rsLock)
                 using (pipeLine)
                 {
+                    pipeLine.Runspace = rs;
                     pipeLine.Commands.AddScript(script);
                     // Invoke runs on a task so that Wait can bound it; a terminating script error
                     // arrives from Wait wrapped in an exception and goes to the general catch.
