@@ -380,7 +380,7 @@ namespace DraneRen
             // Proxy and user name are checked last, after all vendor fields are filled. A missing
             // proxy returns 1005 and is logged only at debug level. AMAZON is exempt from the
             // user-name check.
-            if (validateReq.proxyClientEntity.clientName == null && validateReq.proxyClientEntity.clientId == 0)
+            if (validateReq.proxyClientEntity == null || (validateReq.proxyClientEntity.clientName == null && validateReq.proxyClientEntity.clientId == 0))
             {
                 nRetCode = 1005;
                 logger.DebugLvl("CVClients::PopulateValidateVSCredentialsReq", 1, "Proxy client is not specified.");

@@ -144,4 +144,14 @@ public class ClientHandlerTests
         Assert.Equal(1, reply.response.errorCode);
         Assert.Contains("errorCode=\"1\"", XmlManagedMsg.XMLEncoder.encode(reply));
     }
+
+    [Fact]
+    public void CreateVirtualClient_WithoutAProxy_Answers1005()
+    {
+        string req = "<App_CreatePseudoClientRequest><entity clientName=\"vc1\"/><clientInfo><virtualServerClientProperties><virtualServerInstanceInfo vsInstanceType=\"1\">"
+            + "<evtetoVendor vcenterHostName=\"vc.example\"><virtualCenter userName=\"admin\"/></evtetoVendor></virtualServerInstanceInfo></virtualServerClientProperties></clientInfo></App_CreatePseudoClientRequest>";
+        var client = new CVClient(new CommServeRequestHandler("http://127.0.0.1:1/"));
+        var fault = Assert.Throws<WebFault>(() => client.CreateVirtualClient(req));
+        Assert.Contains("errorCode=\"1005\"", fault.Detail);
+    }
 }
