@@ -232,6 +232,9 @@ namespace DraneRen
                         return false;
                     }
 
+                    _notification.QClientId = subscription.qClientId;
+                    _notification.Type = (int)subscription.type;
+                    _notification.filter = this.GetXmlElementFromString(XmlManagedMsg.XMLEncoder.encode(subscription.filter ?? new ApiMsg.NotificationFilter()));
                     db.SubmitChanges(ConflictMode.FailOnFirstConflict);
                     this.SetStatus(OperationStatus.Error.Success, string.Format("Updated subscriptionId:[{0}] for userId:[{1}], type:[{2}], subtype:[{3}], qClientId:[{4}]",
                         subscription.subscriptionId, subscription.userId, subscription.type, subscription.filter.subType, subscription.qClientId));
