@@ -109,9 +109,10 @@ namespace DraneRen
         }
 
         /// <summary>
-        /// Passes both strings to the native collector and returns its code unchanged.
+        /// Passes both strings to the native collector and returns its code unchanged; the changed-file
+        /// list comes back in BrowseInfoListStrResp.
         /// </summary>
-        public int CollectChangedFiles(String BrowseInfoListStrReq, String BrowseInfoListStrResp)
+        public int CollectChangedFiles(String BrowseInfoListStrReq, ref String BrowseInfoListStrResp)
         {
             CollectChangedFilesManaged cObj = new CollectChangedFilesManaged();
             // make a call to native side
