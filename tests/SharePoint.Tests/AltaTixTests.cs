@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using System.Xml.Linq;
 using AltaTix;
+using CVSPCLRLibrary;
 using CVSPComUtilsNamespace;
 using CVXmlExtensions;
 using ManagedLogging;
@@ -129,6 +130,23 @@ public class AltaTixTests
     {
         Assert.True(OriginalFilesIndexing.Index("http://srv/", NewDir()));
         Assert.Empty(OriginalFilesIndexing.IndexFailedFiles);
+    }
+
+    [Fact]
+    public void IndexedFileMetadataCarriesItsStagedPath()
+    {
+        string dir = NewDir(), file = Path.Combine(dir, "a.txt");
+        File.WriteAllText(file, "x");
+        var fvd = new FileVersionData { TopLevelUrl = "http://srv", Url = "Docs/a.txt", RestoredOriginalFilePath = file };
+        var t = typeof(OriginalFilesIndexing);
+        var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+        var responses = new Dictionary<string, IndexingBridgeEventArgs>();
+        EventHandler<IndexingBridgeEventArgs> answer = (s, e) => { lock (responses) responses[e.Guid] = e; };
+        CVWSContentIndexerCLR.IndexingBridgeEvent += answer;
+        try { t.GetMethod("IndexCollection", flags).Invoke(null, new object[] { dir, new CVWSContentIndexerCLR(), new List<FileVersionData> { fvd }, responses, 0, 1 }); }
+        finally { CVWSContentIndexerCLR.IndexingBridgeEvent -= answer; }
+        var meta = ((Dictionary<FileVersionData, Dictionary<string, string>>)t.GetField("CachedV2MetaInfo", flags).GetValue(null))[fvd];
+        Assert.Equal(dir + "\\" + fvd.VersionGUID + ".a.txt", meta["Path"]);
     }
 
     [Fact]

@@ -259,14 +259,13 @@ namespace AltaTix
 	  int fileNumber = 0; // this is for debugging
       foreach (var fvd in folderAndFiles)
       {
-        var metaInfo = MapV2IndexData(fvd);
-
         if (fvd.IsFile && string.IsNullOrEmpty(fvd.StagedFilePath))
         {
           // Example: "{stagingDir}\{VersionGUID}.report.docx". The GUID prefix keeps versions with
           // the same file name apart.
           fvd.StagedFilePath = string.Format("{0}\\{2}.{1}", stagingDir, Path.GetFileName(fvd.RestoredOriginalFilePath), fvd.VersionGUID);
         }
+        var metaInfo = MapV2IndexData(fvd);
         try
         {
           // FileStaged stops a second move when the same item comes through again. An existing
