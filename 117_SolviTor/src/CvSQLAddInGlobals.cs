@@ -109,11 +109,11 @@ namespace SolviTor
                 if (string.Equals(oClientInfo.m_sClientName, sClientName, StringComparison.OrdinalIgnoreCase))
                 {
                     // Once a client matches, the instance comes from the shared
-                    // SqlInstanceInfoList by name alone. The first name that matches without
-                    // regard to case is returned.
+                    // SqlInstanceInfoList by name and that client's ID. The first name that
+                    // matches without regard to case is returned.
                     foreach(CvSQLInstanceInfo_V1 oInstInfo in SqlInstanceInfoList)
                     {
-                        if(string.Equals(oInstInfo.m_sInstanceName, sInstanceName, StringComparison.OrdinalIgnoreCase))
+                        if(string.Equals(oInstInfo.m_sInstanceName, sInstanceName, StringComparison.OrdinalIgnoreCase) && oInstInfo.m_nClientID == oClientInfo.m_nClientID)
                         {
                             return oInstInfo;
                         }

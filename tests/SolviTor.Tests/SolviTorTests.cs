@@ -62,6 +62,18 @@ public class SolviTorTests
     }
 
     [Fact]
+    public void InstanceLookupTakesTheNamedClientsInstance()
+    {
+        var g = CvSQLAddInGlobals.getInstance();
+        var (clients, instances) = (g.SqlClientInfoList, g.SqlInstanceInfoList);
+        g.SqlClientInfoList = new List<TalneVelInfo> { new TalneVelInfo { m_nClientID = 1, m_sClientName = "c1" }, new TalneVelInfo { m_nClientID = 2, m_sClientName = "c2" } };
+        g.SqlInstanceInfoList = new List<CvSQLInstanceInfo_V1> { new CvSQLInstanceInfo_V1 { m_nClientID = 1, m_sInstanceName = "SQL1", m_nInstanceID = 11 },
+            new CvSQLInstanceInfo_V1 { m_nClientID = 2, m_sInstanceName = "SQL1", m_nInstanceID = 22 } };
+        try { Assert.Equal(22, g.getInstanceObject("sql1", "C2").m_nInstanceID); }
+        finally { (g.SqlClientInfoList, g.SqlInstanceInfoList) = (clients, instances); }
+    }
+
+    [Fact]
     public void ExpiredTokenFailsTheCommandAndAsksForLogin()
     {
         Tools("", "Error 0x139: Session expired");
