@@ -126,6 +126,7 @@ namespace AgentlessUI
                 PowerShell pipeline = PowerShell.Create();
                 pipeline.Runspace = runspace;
 
+                using (runspace)
                 using (pipeline)
                 {
                     Console.WriteLine("Executing Exchange PowerShell script: '" + script + "'");
@@ -228,6 +229,7 @@ namespace AgentlessUI
 
 
 
+                using (runspace)
                 using (pipeline)
                 {
                     Console.WriteLine("Executing Remote Exchange PowerShell script: '" + script + "' as " + m_sCredential.m_sUsername);
