@@ -137,6 +137,7 @@ namespace ZenlaRia
 
                 //create a pipeline and feed it the script text
                 PowerShell pipeLine = CreatePipeline(rs);
+                using (rs)
                 using (pipeLine)
                 {
                     EvEventLogger.Instance.DebugLvl(3, MethodInfo.GetCurrentMethod().Name, "Executing Remote Exchange PowerShell script: '" + script + "' as " + serviceAccounEmail);
@@ -277,6 +278,7 @@ namespace ZenlaRia
 
                 //create a pipeline and feed it the script text
                 PowerShell pipeLine = CreatePipeline(rs);
+                using (rs)
                 using (pipeLine)
                 {
                     pipeLine.Commands.AddScript(MainScript); //runs shared library
