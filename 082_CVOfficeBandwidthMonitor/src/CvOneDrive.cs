@@ -244,6 +244,7 @@ namespace CVOfficeBandwidthMonitor
                     Log.WriteLine("Stream created successfully.", LogLevel.DEBUG_HIGH);
                     try
                     {
+                        using (strStream)
                         using (FileStream fl = new System.IO.FileStream(tempFilePath, System.IO.FileMode.Create))
                         {
                             // "strStream" file data is written to fileHandle(is fl).
