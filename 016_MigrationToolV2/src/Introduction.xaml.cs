@@ -44,7 +44,7 @@ namespace MigrationToolV2
                 IntroductionViewModel vm = e.Argument as IntroductionViewModel;
                 vm.init();
             }
-            catch (Exception) { }
+            catch (Exception ex) { e.Result = ex; }
         }
 
         /// <summary>
@@ -107,7 +107,13 @@ namespace MigrationToolV2
         private void LoaderThread_RunWorkerCompleted_CheckUser(object sender, RunWorkerCompletedEventArgs e)
         {
             Mouse.OverrideCursor = Cursors.Arrow;
-            if (IntroductionViewModel.flag == 1)
+            if (e.Result is Exception)
+            {
+                // The wrapper could not be made or set up, so no later step can run.
+                MessageBox.Show(((Exception)e.Result).Message);
+                Application.Current.Shutdown();
+            }
+            else if (IntroductionViewModel.flag == 1)
             {
                 NavigationService.Navigate(new Uri("SignIn.xaml", UriKind.Relative));
             }
